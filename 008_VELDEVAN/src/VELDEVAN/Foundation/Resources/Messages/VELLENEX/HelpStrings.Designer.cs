@@ -1,0 +1,1213 @@
+namespace VELDEVAN.Foundation.Resources.Messages.VELLENEX {
+    /// <summary>
+    ///   指定された厳密に型指定されたリソース クラスです。文字列を検索するため等に使用します。
+    /// </summary>
+    // このクラスは StronglyTypedResourceBuilder クラスが ResGen
+    // または Visual Studio のようなツールを使用して自動生成されました。
+    // メンバーを追加または削除するには、.ResX ファイルを編集して、/str オプションと共に
+    // ResGen を実行し直すか、または VS プロジェクトをビルドし直します。
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    public class HelpStrings {
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        private static global::System.Globalization.CultureInfo resourceCulture;
+        
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal HelpStrings() {
+        }
+        
+        /// <summary>
+        ///   このクラスで使用されているキャッシュされた ResourceManager インスタンスを返します。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("VELDEVAN.Foundation.Resources.Messages.VELLENEX.HelpStrings", typeof(HelpStrings).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+        
+        /// <summary>
+        ///   厳密に型指定されたこのリソース クラスを使用して、すべての検索リソースの
+        ///   現在のスレッドの CurrentUICulture プロパティをオーバーライドします。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+        
+        public static string authSettingsView_SecureDelete_check_Content {
+            get {
+                return ResourceManager.GetString("authSettingsView_SecureDelete_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string authSettingsView_SecureDelete_check_Uri {
+            get {
+                return ResourceManager.GetString("authSettingsView_SecureDelete_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string BonjourSettingView_server_lbl_Content {
+            get {
+                return ResourceManager.GetString("BonjourSettingView_server_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string BonjourSettingView_server_lbl_Uri {
+            get {
+                return ResourceManager.GetString("BonjourSettingView_server_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string calibnote_ColorDeviceSetting_lbl_Content {
+            get {
+                return ResourceManager.GetString("calibnote_ColorDeviceSetting_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string calibnote_ColorDeviceSetting_lbl_Uri {
+            get {
+                return ResourceManager.GetString("calibnote_ColorDeviceSetting_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string calibNote_Title_Content {
+            get {
+                return ResourceManager.GetString("calibNote_Title_Content", resourceCulture);
+            }
+        }
+        
+        public static string calibNote_Title_Uri {
+            get {
+                return ResourceManager.GetString("calibNote_Title_Uri", resourceCulture);
+            }
+        }
+        
+        public static string comLogsSettingView_keepSetting_label_Content {
+            get {
+                return ResourceManager.GetString("comLogsSettingView_keepSetting_label_Content", resourceCulture);
+            }
+        }
+        
+        public static string comLogsSettingView_keepSetting_label_Uri {
+            get {
+                return ResourceManager.GetString("comLogsSettingView_keepSetting_label_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_loginTimeout_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_loginTimeout_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_loginTimeout_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_loginTimeout_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_receiveDataTimeout_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_receiveDataTimeout_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_receiveDataTimeout_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_receiveDataTimeout_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_receiveMaxSize_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_receiveMaxSize_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_receiveMaxSize_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_receiveMaxSize_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_securityMode_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_securityMode_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_securityMode_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_securityMode_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_server_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_server_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_server_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_server_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_user_lbl_Content {
+            get {
+                return ResourceManager.GetString("ftpSettings_user_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string ftpSettings_user_lbl_Uri {
+            get {
+                return ResourceManager.GetString("ftpSettings_user_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelDate_Content {
+            get {
+                return ResourceManager.GetString("internationalView_labelDate_Content", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelDate_Uri {
+            get {
+                return ResourceManager.GetString("internationalView_labelDate_Uri", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelJobFileSize_Content {
+            get {
+                return ResourceManager.GetString("internationalView_labelJobFileSize_Content", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelJobFileSize_Uri {
+            get {
+                return ResourceManager.GetString("internationalView_labelJobFileSize_Uri", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelLang_Content {
+            get {
+                return ResourceManager.GetString("internationalView_labelLang_Content", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelLang_Uri {
+            get {
+                return ResourceManager.GetString("internationalView_labelLang_Uri", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelUnit_Content {
+            get {
+                return ResourceManager.GetString("internationalView_labelUnit_Content", resourceCulture);
+            }
+        }
+        
+        public static string internationalView_labelUnit_Uri {
+            get {
+                return ResourceManager.GetString("internationalView_labelUnit_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jdfNetworkSettings_port_lbl_Content {
+            get {
+                return ResourceManager.GetString("jdfNetworkSettings_port_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jdfNetworkSettings_port_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jdfNetworkSettings_port_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jdfNetworkSettings_proxy_check_Content {
+            get {
+                return ResourceManager.GetString("jdfNetworkSettings_proxy_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jdfNetworkSettings_proxy_check_Uri {
+            get {
+                return ResourceManager.GetString("jdfNetworkSettings_proxy_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobLog_save_check_Content {
+            get {
+                return ResourceManager.GetString("jobLog_save_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobLog_save_check_Uri {
+            get {
+                return ResourceManager.GetString("jobLog_save_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobLogSettingView_Backup_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobLogSettingView_Backup_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobLogSettingView_Backup_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobLogSettingView_Backup_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobLogSettingView_displayAlart_chk_Content {
+            get {
+                return ResourceManager.GetString("jobLogSettingView_displayAlart_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobLogSettingView_displayAlart_chk_Uri {
+            get {
+                return ResourceManager.GetString("jobLogSettingView_displayAlart_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingsView_spotSize_chk_Content {
+            get {
+                return ResourceManager.GetString("jobSettingsView_spotSize_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingsView_spotSize_chk_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingsView_spotSize_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_autoSpoolDelete_chk_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_autoSpoolDelete_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_autoSpoolDelete_chk_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_autoSpoolDelete_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_cmykprofile_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_cmykprofile_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_cmykprofile_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_cmykprofile_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_create_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_create_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_create_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_create_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_deletejob_title_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_deletejob_title_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_deletejob_title_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_deletejob_title_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_deleteRasterData_chk_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_deleteRasterData_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_deleteRasterData_chk_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_deleteRasterData_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_error_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_error_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_error_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_error_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_fastBlack_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_fastBlack_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_fastBlack_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_fastBlack_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_forceDeletejob_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_forceDeletejob_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_forceDeletejob_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_forceDeletejob_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_hairLineMinWidth_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_hairLineMinWidth_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_hairLineMinWidth_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_hairLineMinWidth_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_hold_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_hold_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_hold_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_hold_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_imageWarning_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_imageWarning_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_imageWarning_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_imageWarning_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_importJobPopup_chk_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_importJobPopup_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_importJobPopup_chk_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_importJobPopup_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_jobScheduleMode_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_jobScheduleMode_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_jobScheduleMode_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_jobScheduleMode_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_multiSelectJobSetting_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_multiSelectJobSetting_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_multiSelectJobSetting_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_multiSelectJobSetting_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_photo_lbl_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_photo_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_photo_lbl_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_photo_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_save_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_save_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_save_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_save_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_SeparationAllBlack_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_SeparationAllBlack_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_SeparationAllBlack_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_SeparationAllBlack_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_smooth_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_smooth_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_smooth_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_smooth_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_treat_check_Content {
+            get {
+                return ResourceManager.GetString("jobSettingView_treat_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string jobSettingView_treat_check_Uri {
+            get {
+                return ResourceManager.GetString("jobSettingView_treat_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string logonModeSetting_auto_ckeck_Content {
+            get {
+                return ResourceManager.GetString("logonModeSetting_auto_ckeck_Content", resourceCulture);
+            }
+        }
+        
+        public static string logonModeSetting_auto_ckeck_Uri {
+            get {
+                return ResourceManager.GetString("logonModeSetting_auto_ckeck_Uri", resourceCulture);
+            }
+        }
+        
+        public static string lprSettings_lprmAdmin_lbl_Content {
+            get {
+                return ResourceManager.GetString("lprSettings_lprmAdmin_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string lprSettings_lprmAdmin_lbl_Uri {
+            get {
+                return ResourceManager.GetString("lprSettings_lprmAdmin_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string lprSettingView_client_lbl_Content {
+            get {
+                return ResourceManager.GetString("lprSettingView_client_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string lprSettingView_client_lbl_Uri {
+            get {
+                return ResourceManager.GetString("lprSettingView_client_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string lprSettingView_Server_lbl_Content {
+            get {
+                return ResourceManager.GetString("lprSettingView_Server_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string lprSettingView_Server_lbl_Uri {
+            get {
+                return ResourceManager.GetString("lprSettingView_Server_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_auth_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_auth_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_auth_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_auth_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_before_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_before_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_before_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_before_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_email_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_email_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_email_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_email_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_port_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_port_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_port_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_port_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_request_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_request_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_request_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_request_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_timeout_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_timeout_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_in_timeout_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_in_timeout_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_incoming_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_incoming_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_incoming_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_incoming_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_login_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_login_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_login_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_login_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_method_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_method_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_method_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_method_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_port_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_port_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_port_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_port_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_request_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_request_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_request_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_request_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_timeout_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_timeout_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_out_timeout_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_out_timeout_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_outgoing_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_outgoing_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_outgoing_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_outgoing_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_sender_lbl_Content {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_sender_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string mailServerSettingView_sender_lbl_Uri {
+            get {
+                return ResourceManager.GetString("mailServerSettingView_sender_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_checkCover_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_checkCover_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_checkCover_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_checkCover_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_coverPageJobpropertySheetTray_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_coverPageJobpropertySheetTray_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_coverPageJobpropertySheetTray_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_coverPageJobpropertySheetTray_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_coverPagePosition_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_coverPagePosition_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_coverPagePosition_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_coverPagePosition_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_ejectProofOuttray_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_ejectProofOuttray_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_ejectProofOuttray_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_ejectProofOuttray_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_font_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_font_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_font_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_font_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_IgnorePdfFontError_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_IgnorePdfFontError_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_IgnorePdfFontError_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_IgnorePdfFontError_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_IgnorePdfSupError_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_IgnorePdfSupError_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_IgnorePdfSupError_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_IgnorePdfSupError_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_labelPreflight_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_labelPreflight_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_labelPreflight_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_labelPreflight_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_PdfExternalRef_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_PdfExternalRef_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_PdfExternalRef_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_PdfExternalRef_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_recoveryOffset_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_recoveryOffset_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_recoveryOffset_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_recoveryOffset_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_waitProcessing_lbl_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_waitProcessing_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_waitProcessing_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_waitProcessing_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_WinSysFontAPPE_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_WinSysFontAPPE_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_WinSysFontAPPE_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_WinSysFontAPPE_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_WinSysFontCPSI_check_Content {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_WinSysFontCPSI_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string printerPreferenceView_WinSysFontCPSI_check_Uri {
+            get {
+                return ResourceManager.GetString("printerPreferenceView_WinSysFontCPSI_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printServerNetworkSettingsView_ipv4_lbl_Content {
+            get {
+                return ResourceManager.GetString("printServerNetworkSettingsView_ipv4_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printServerNetworkSettingsView_ipv4_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printServerNetworkSettingsView_ipv4_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printServerNetworkSettingsView_ipv6_lbl_Content {
+            get {
+                return ResourceManager.GetString("printServerNetworkSettingsView_ipv6_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printServerNetworkSettingsView_ipv6_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printServerNetworkSettingsView_ipv6_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_computerName_lbl_Content {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_computerName_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_computerName_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_computerName_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_form_lbl_Content {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_form_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_form_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_form_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_printServerName_lbl_Content {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_printServerName_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string printServerSettingsView_printServerName_lbl_Uri {
+            get {
+                return ResourceManager.GetString("printServerSettingsView_printServerName_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_auto_delete_chk_Content {
+            get {
+                return ResourceManager.GetString("receiveMailView_auto_delete_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_auto_delete_chk_Uri {
+            get {
+                return ResourceManager.GetString("receiveMailView_auto_delete_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_auto_print_chk_Content {
+            get {
+                return ResourceManager.GetString("receiveMailView_auto_print_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_auto_print_chk_Uri {
+            get {
+                return ResourceManager.GetString("receiveMailView_auto_print_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_interval_chk_Content {
+            get {
+                return ResourceManager.GetString("receiveMailView_interval_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_interval_chk_Uri {
+            get {
+                return ResourceManager.GetString("receiveMailView_interval_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_receipt_chk_Content {
+            get {
+                return ResourceManager.GetString("receiveMailView_receipt_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_receipt_chk_Uri {
+            get {
+                return ResourceManager.GetString("receiveMailView_receipt_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_restrict_chk_Content {
+            get {
+                return ResourceManager.GetString("receiveMailView_restrict_chk_Content", resourceCulture);
+            }
+        }
+        
+        public static string receiveMailView_restrict_chk_Uri {
+            get {
+                return ResourceManager.GetString("receiveMailView_restrict_chk_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SaveDestinationView_destinationList_label_Content {
+            get {
+                return ResourceManager.GetString("SaveDestinationView_destinationList_label_Content", resourceCulture);
+            }
+        }
+        
+        public static string SaveDestinationView_destinationList_label_Uri {
+            get {
+                return ResourceManager.GetString("SaveDestinationView_destinationList_label_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SaveDestinationView_vippRemoteHostList_lbl_Content {
+            get {
+                return ResourceManager.GetString("SaveDestinationView_vippRemoteHostList_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SaveDestinationView_vippRemoteHostList_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SaveDestinationView_vippRemoteHostList_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_spilit_lbl_Content {
+            get {
+                return ResourceManager.GetString("sendMailView_spilit_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_spilit_lbl_Uri {
+            get {
+                return ResourceManager.GetString("sendMailView_spilit_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_jobs_lbl_Content {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_jobs_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_jobs_lbl_Uri {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_jobs_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_lbl_Content {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_lbl_Uri {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_request_lbl_Content {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_request_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string sendMailView_trans_request_lbl_Uri {
+            get {
+                return ResourceManager.GetString("sendMailView_trans_request_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_client_label_Content {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_client_label_Content", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_client_label_Uri {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_client_label_Uri", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_restrict_check_Content {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_restrict_check_Content", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_restrict_check_Uri {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_restrict_check_Uri", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_timeout_label_Content {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_timeout_label_Content", resourceCulture);
+            }
+        }
+        
+        public static string serverCommunicationView_timeout_label_Uri {
+            get {
+                return ResourceManager.GetString("serverCommunicationView_timeout_label_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_AgentPort_lbl_Content {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_AgentPort_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_AgentPort_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_AgentPort_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_mib_lbl_Content {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_mib_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_mib_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_mib_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_rocommunity_lbl_Content {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_rocommunity_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_rocommunity_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_rocommunity_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_Server_lbl_Content {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_Server_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_Server_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_Server_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_Trap_lbl_Content {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_Trap_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string SnmpSettingView_Trap_lbl_Uri {
+            get {
+                return ResourceManager.GetString("SnmpSettingView_Trap_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string usergrMgr_grheading_lbl_Content {
+            get {
+                return ResourceManager.GetString("usergrMgr_grheading_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string usergrMgr_grheading_lbl_Uri {
+            get {
+                return ResourceManager.GetString("usergrMgr_grheading_lbl_Uri", resourceCulture);
+            }
+        }
+        
+        public static string userMgr_heading_lbl_Content {
+            get {
+                return ResourceManager.GetString("userMgr_heading_lbl_Content", resourceCulture);
+            }
+        }
+        
+        public static string userMgr_heading_lbl_Uri {
+            get {
+                return ResourceManager.GetString("userMgr_heading_lbl_Uri", resourceCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace VELDEVAN.Framework
+{
+    /// <summary>
+    /// Values are explicit, so a stored value keeps its meaning if members are reordered.
+    /// </summary>
+    public enum PointingDeviceType
+    {
+        /// <summary>
+        /// マウス
+        /// </summary>
+        Mouse = 0,
+
+        /// <summary>
+        /// タッチ
+        /// </summary>
+        Touch = 1,
+
+        /// <summary>
+        /// ハイブリッド
+        /// </summary>
+        Hybrid = 2,
+    }
+}

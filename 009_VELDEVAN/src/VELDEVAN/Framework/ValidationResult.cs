@@ -1,0 +1,11 @@
+namespace VELDEVAN.Framework
+{
+    /// <summary>
+    /// OK is 0, so a default-initialized ValidationResult reads as OK.
+    /// </summary>
+    public enum ValidationResult : int
+    {
+        OK = 0,
+        Error = 1,
+    }
+}

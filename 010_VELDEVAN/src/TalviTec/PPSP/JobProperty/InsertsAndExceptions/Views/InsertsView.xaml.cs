@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using TalviTec.PPSP.Controls;
+using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
+using TalviTec.PPSP.JobProperty.Models;
+using TalviTec.PPSP.Foundation.Resources.Messages.Common;
+
+namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Views
+{
+    public partial class InsertsView : TalviTec.PPSP.Controls.UserControl,IJobProperty
+    {
+        /// <summary>
+        /// Container view for the inserts dialog; it only loads its markup.
+        /// </summary>
+        public InsertsView()
+        {
+            InitializeComponent();
+        }
+    }
+}

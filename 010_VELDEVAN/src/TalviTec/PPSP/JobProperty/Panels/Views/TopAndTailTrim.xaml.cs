@@ -1,0 +1,23 @@
+using System.Windows.Controls;
+using System.Windows;
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.Framework.Printer;
+using TalviTec.PPSP.Portability.Helper;
+using TalviTec.PPSP.ResourceManager;
+using TalviTec.PPSP.Services.Configurations.Metadata;
+
+
+namespace TalviTec.PPSP.JobProperty.Panels.Views
+{
+    public partial class TopAndTailTrim
+    {
+        /// <summary>
+        /// Only loads the XAML-defined layout; trim options are driven by markup and bindings, not
+        /// code here.
+        /// </summary>
+        public TopAndTailTrim()
+        {
+            InitializeComponent();
+        }
+    }
+}

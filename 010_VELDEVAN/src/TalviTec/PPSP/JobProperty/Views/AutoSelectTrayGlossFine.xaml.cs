@@ -1,0 +1,21 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using TalviTec.PPSP.JobProperty.ViewModels;
+using Telerik.Windows.Data;
+using TalviTec.PPSP.Framework;
+
+namespace TalviTec.PPSP.JobProperty.Views
+{
+    public partial class AutoSelectTrayGlossFine : TalviTec.PPSP.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML; the panel's content and bindings are all declared in
+        /// markup.
+        /// </summary>
+        public AutoSelectTrayGlossFine()
+        {
+            InitializeComponent();
+        }
+    }
+}

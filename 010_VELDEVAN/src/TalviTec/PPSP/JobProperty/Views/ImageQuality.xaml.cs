@@ -1,0 +1,27 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using TalviTec.PPSP.ResourceManager.Job.Imposition.Views;
+using TalviTec.PPSP.ResourceManager.Job.Imposition.ViewModels;
+using TalviTec.PPSP.ResourceManager.Job.Imposition.ViewModels.Parameter;
+namespace TalviTec.PPSP.JobProperty.Views
+{
+    /// <summary>
+    /// The JobProperty Control to edit "Image Quality" setting with display .
+    /// This UserControl inherits the UserControl class of PS.Controls.dll, and implements
+    /// the IJobProperty interface.
+    /// </summary>
+    public partial class ImageQuality : PPSP.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// The default constructor to initialize component.
+        /// </summary>
+        public ImageQuality()
+        {              
+            // The image quality setting is handled entirely by XAML bindings, so nothing besides
+            // loading the markup happens here.
+            InitializeComponent();
+        }
+    }
+}

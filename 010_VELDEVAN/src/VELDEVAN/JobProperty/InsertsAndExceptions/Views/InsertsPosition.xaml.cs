@@ -1,0 +1,23 @@
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
+using System.Windows;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.Views
+{
+    public partial class InsertsPosition : UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Kept as a field so the filter stays with the control as long as its text box.
+        /// </summary>
+        InsertsPageRangeFormatFilter pageRangeFormatFilter;
+        public InsertsPosition()
+        {
+            InitializeComponent();
+            pageRangeFormatFilter = new InsertsPageRangeFormatFilter();
+            // Hooked after InitializeComponent, since the text box only exists from then on.
+            pageRangeFormatFilter.AddTextChangedEventHander(this.InsertsPageRange);
+        }
+    }
+}

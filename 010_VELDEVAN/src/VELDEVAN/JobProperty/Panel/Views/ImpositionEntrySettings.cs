@@ -1,0 +1,13 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.JobProperty.Panel.Views
+{
+    public partial class ImpositionEntrySettings : UserControl
+    {
+
+        public ImpositionEntrySettings()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows;
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.JobProperty.Panels.Views
+{
+    public partial class ImageAdjust : UserControl
+    {
+        public ImageAdjust()
+        {
+            // Loads the paired XAML; named elements stay null until this runs.
+            InitializeComponent();
+        }
+    }
+}

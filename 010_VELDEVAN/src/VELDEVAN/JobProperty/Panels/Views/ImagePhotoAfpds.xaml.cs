@@ -1,0 +1,14 @@
+namespace VELDEVAN.JobProperty.Panels.Views
+{
+    public partial class ImagePhotoAfpds : VELDEVAN.Controls.UserControl
+    {
+        /// <summary>
+        /// InitializeComponent loads this panel's XAML layout; named elements stay null until it
+        /// has run.
+        /// </summary>
+        public ImagePhotoAfpds()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using VELDEVAN.JobProperty.Panels.Views;
+
+namespace VELDEVAN.JobProperty.Panels.Views
+{
+    public partial class ImageWarning : VELDEVAN.Controls.UserControl
+    {
+        /// <summary>
+        /// InitializeComponent loads this panel's XAML layout; named elements stay null until it
+        /// has run.
+        /// </summary>
+        public ImageWarning()
+        {
+            InitializeComponent();
+        }
+    }
+
+}

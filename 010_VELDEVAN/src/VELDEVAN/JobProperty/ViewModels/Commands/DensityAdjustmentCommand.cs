@@ -1,0 +1,108 @@
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.ResourceManager.Cms;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+
+namespace VELDEVAN.JobProperty.ViewModels.Commands
+{
+    /// <summary>
+    /// 颜色调整命令
+    /// </summary>
+    public class DensityAdjustmentCommand : ActiveCommandBase<JobPropsViewModel>
+    {
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        /// <param name="viewModel"></param>
+        public DensityAdjustmentCommand(JobPropsViewModel viewModel) : base(viewModel) { }
+
+        /// <summary>
+        /// 是否可以执行
+        /// </summary>
+        /// <param name="parameter">参数</param>
+        /// <returns></returns>
+        public override bool CanExecute(object parameter)
+        {
+            if (!_viewModel.IsColorPhotoUnitEnabled) return false;
+            if (_viewModel.Model.ImageTonerCurve) return true;
+            return false;
+        }
+
+        /// <summary>
+        /// 执行
+        /// </summary>
+        /// <param name="parameter">参数</param>
+        public override void Execute(object parameter)
+        {
+            DensityAdjustFactory factory = new DensityAdjustFactory(WHERE_FROM_ENUM.JOB_PROPERTY, _viewModel.IsLocalDataMode);
+            string initialName = null;
+            // A null parameter opens the dialog without an initial name and ignores the result,
+            // whichever it is.
+            if (parameter != null)
+            {
+                // The parameter must be a PhotoTextEnum; any other type throws
+                // InvalidCastException when cast.
+                if ((PhotoTextEnum)parameter == PhotoTextEnum.Photo)
+                {
+                    initialName = _viewModel.Model.ImageTonerCurveName;
+                }
+                else
+                {
+                    initialName = _viewModel.Model.TextTonerCurveName;
+                }
+            }
+            factory.ShowDialog(new System.Action<string, object>((string result, object dict) =>
+            {
+                // A null result switches the chosen curve off and clears its name together.
+                if (dict == null)
+                {
+                    if (parameter != null)
+                    {
+                        if ((PhotoTextEnum)parameter == PhotoTextEnum.Photo)
+                        {
+                            _viewModel.Model.ImageTonerCurve = false;
+                            _viewModel.Model.ImageTonerCurveName = "";
+                        }
+                        else
+                        {
+                            _viewModel.Model.TextTonerCurve = false;
+                            _viewModel.Model.TextTonerCurveName = "";
+                        }
+                    }
+                }
+                else
+                {
+                    if (parameter != null)
+                    {
+                        if ((PhotoTextEnum)parameter == PhotoTextEnum.Photo)
+                        {
+                            _viewModel.Model.ImageTonerCurveName = (string)dict;
+                        }
+                        else
+                        {
+                            _viewModel.Model.TextTonerCurveName = (string)dict;
+                        }
+                    }
+                }
+                return;
+            }), initialName);
+
+            // The handler is attached after ShowDialog, so it takes effect only if the dialog
+            // raises OpenHandler after this point.
+            factory.OpenHandler += (s, e) =>
+            {
+                PrintOptionKind optionKind = _viewModel.Model.OptionKind;
+                // The New button is hidden for the driver, drop utility and template kinds.
+                bool isShow = optionKind != PrintOptionKind.Driver && optionKind != PrintOptionKind.DropUtility && optionKind != PrintOptionKind.Template;
+                // DialogView must be a FrameworkElement; if its DataContext is another type, the
+                // visibility is left unchanged.
+                var dV = ((System.Windows.FrameworkElement)factory.DialogView).DataContext as ColorResourceManagerVM;
+                if (dV != null)
+                {
+                    dV.NewVisibility = isShow ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+                }
+            };
+        }
+    }
+}

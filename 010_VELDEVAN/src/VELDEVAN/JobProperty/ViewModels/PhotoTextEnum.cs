@@ -1,0 +1,18 @@
+namespace VELDEVAN.JobProperty.ViewModels
+{
+	/// <summary>
+	/// 	Combox box data enumeration
+	/// </summary>
+	public enum PhotoTextEnum
+	{
+		/// <summary>
+		/// Photo 
+		/// </summary>
+		Photo = 0,
+
+		/// <summary>
+		/// Text 
+		/// </summary>
+		Text,
+	}
+}

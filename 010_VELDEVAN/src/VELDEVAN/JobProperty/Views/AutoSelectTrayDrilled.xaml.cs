@@ -1,0 +1,23 @@
+using System.Windows;
+using VELDEVAN;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework.Common;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class AutoSelectTrayDrilled : UserControl, IJobProperty
+    {
+        #region Public Constructors
+
+        /// <summary>
+        /// Constructs the drilled paper panel for automatic tray selection; its XAML is empty.
+        /// </summary>
+        public AutoSelectTrayDrilled()
+        {
+            // Loads AutoSelectTrayDrilled.xaml; this class has no other setup besides this call.
+            InitializeComponent();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class Binding : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        public Binding()
+        {
+            // Loads the XAML and creates LayoutRoot, so use LayoutRoot only after this call.
+            this.InitializeComponent();
+        }
+    }
+}

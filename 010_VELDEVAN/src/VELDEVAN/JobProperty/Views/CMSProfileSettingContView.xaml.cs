@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    /// <summary>
+    /// Interaction logic for CMSProfileSettingContView.xaml
+    /// </summary>
+    public partial class CMSProfileSettingContView : Controls.UserControl
+    {
+        public CMSProfileSettingContView()
+        {
+            // InitializeComponent loads the markup and assigns named elements, so nothing may
+            // touch them before it.
+            InitializeComponent();
+        }
+    }
+}

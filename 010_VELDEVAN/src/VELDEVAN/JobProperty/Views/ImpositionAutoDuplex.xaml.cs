@@ -1,0 +1,14 @@
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class ImpositionAutoDuplex : Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Empty view with no code-behind state; it exists so this job property has its own
+        /// IJobProperty view.
+        /// </summary>
+        public ImpositionAutoDuplex()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class IpdsNotifyPositionCheckError : Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Empty view with no code-behind state; it exists so this job property has its own
+        /// IJobProperty view.
+        /// </summary>
+        public IpdsNotifyPositionCheckError()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    /// <summary>
+    /// 作业标识
+    /// </summary>
+    public partial class JobSlug : UserControl, IJobProperty
+    {
+        public JobSlug()
+        {
+            // Loads the XAML; named elements are null before this call.
+            InitializeComponent();
+        }
+    }
+}

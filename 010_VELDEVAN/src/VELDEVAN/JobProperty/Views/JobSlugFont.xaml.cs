@@ -1,0 +1,16 @@
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class JobSlugFont : IJobProperty
+    {
+        public JobSlugFont()
+        {
+            // Loads the XAML layout; without it the panel renders empty and named controls stay
+            // null.
+            InitializeComponent();
+        }
+
+        #region IJOBPROPERTY
+
+        #endregion
+    }
+}

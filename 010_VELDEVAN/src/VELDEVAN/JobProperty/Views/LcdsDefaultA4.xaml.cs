@@ -1,0 +1,14 @@
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class LcdsDefaultA4 : Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Empty view with no code-behind state; it exists so this job property has its own
+        /// IJobProperty view.
+        /// </summary>
+        public LcdsDefaultA4()
+        {
+            InitializeComponent();
+        }
+    }
+}

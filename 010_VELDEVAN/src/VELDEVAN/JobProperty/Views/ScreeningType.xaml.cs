@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    /// <summary>
+    /// Interaction logic for ScreeningType.xaml
+    /// </summary>
+    public partial class ScreeningType : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// The XAML declares no child elements, so the view shows no controls of its own.
+        /// </summary>
+        public ScreeningType()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerEdgeDensity : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// One edge density panel serves both sides, so there is no front and back pair here.
+        /// </summary>
+        public SpTonerEdgeDensity()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Setting = VELDEVAN.Portability.PrinterObjectModel.Setting;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerEmboss : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// A single emboss panel with no side split. InitializeComponent must run before any named
+        /// element is used.
+        /// </summary>
+        public SpTonerEmboss()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

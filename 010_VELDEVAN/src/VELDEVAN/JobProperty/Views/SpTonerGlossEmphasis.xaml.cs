@@ -1,0 +1,20 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerGlossEmphasis : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Gloss emphasis uses one panel for both sides. Its layout is loaded when
+        /// InitializeComponent runs.
+        /// </summary>
+        public SpTonerGlossEmphasis()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

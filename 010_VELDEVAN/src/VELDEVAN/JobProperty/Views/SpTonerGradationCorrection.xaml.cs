@@ -1,0 +1,20 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerGradationCorrection : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// A single gradation correction panel. Its layout comes from the markup with the matching
+        /// x:Class.
+        /// </summary>
+        public SpTonerGradationCorrection()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

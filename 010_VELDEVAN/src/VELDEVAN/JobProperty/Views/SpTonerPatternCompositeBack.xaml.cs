@@ -1,0 +1,20 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerPatternCompositeBack : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// Only a back-side pattern composite panel is declared. InitializeComponent loads its
+        /// layout.
+        /// </summary>
+        public SpTonerPatternCompositeBack()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using VELDEVAN.Portability;
+using VELDEVAN.Portability.PrinterObjectModel;
+using VELDEVAN.Portability.PrinterObjectModel.Minimal;
+using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
+using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
+
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class SpTonerRgbColorCorrection : VELDEVAN.Controls.UserControl, IJobProperty
+    {
+        /// <summary>
+        /// RGB correction is one shared panel, not split into front and back. Its layout comes from
+        /// the matching x:Class.
+        /// </summary>
+        public SpTonerRgbColorCorrection()
+        {
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace VELDEVAN.JobProperty.Views
+{
+    public partial class TransparencyFlatteningLevel : IJobProperty
+    {
+        public TransparencyFlatteningLevel()
+        {
+            // Sets the TransparencyFlatteningLevelUnit and TransparencyFlatteningLevelCombo
+            // fields, which are null before this call.
+            InitializeComponent();
+        }
+    }
+}

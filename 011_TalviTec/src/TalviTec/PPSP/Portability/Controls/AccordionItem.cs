@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace TalviTec.PPSP.Portability.Controls
+{
+    /// <summary>
+    /// This only moves the toolkit control into this namespace.
+    /// </summary>
+    public class AccordionItem : System.Windows.Controls.AccordionItem
+    {
+    }
+}

@@ -1,0 +1,249 @@
+using System;
+using TalviTec.PPSP.ResourceManager.Cms.Models;
+using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using TalviTec.PPSP.Framework;
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.Controls;
+using TalviTec.PPSP.Foundation.Resources.Messages;
+using TalviTec.PPSP.ResourceManager.Cms.Views;
+
+namespace TalviTec.PPSP.ResourceManager.Cms
+{
+    /// <summary>
+    ///jobプロパティ、フィードバック、またはジョブプロパティBookletPrintDesignから起動されるジョブレゾース管理のダイアログ提供工場であります。
+    /// </summary>
+	public class DeviceLinkProfileFactory : DialogFactory<DeviceLinkProfileModel, DeviceLinkProfileVM, DeviceLinkProfileManagerView>
+	{
+		private const int WIDTH = 1024;
+		private const int HEIGHT = 768;
+		
+		/// <summary>
+		/// These flags are fixed at construction and decide which model constructor ShowDialog uses
+		/// and what title and buttons the dialog gets.
+		/// </summary>
+		private bool _isFromJobProps;
+		private bool _isFromPrintChart;
+		private bool _isFromFeedBack;
+        private bool _isRasterImageView;
+		private bool _isLocalDataMode;
+		
+		/// <summary>
+		/// Resource set passed to the model on every ShowDialog call, unless SetJobPropRecSetName
+		/// replaces it beforehand.
+		/// </summary>
+		private string _strRecSetName = "SYSTEM_DEFAULT";
+
+		/// <summary>
+		///jobプロパティ、フィードバック、またはジョブプロパティBookletPrintDesignから起動されるジョブレゾース管理のコンストラクタ
+		/// </summary>
+		/// <param name="isFromJobProps">jobプロパティからかどうか</param>
+        /// <param name="isFromPrintChart">プリントチャートからかどうか</param>
+		/// <param name="isFromFeedBack">フィードバックからかどうか</param>
+        /// <param name="isRasterImageView">ラスタイメージビューからかどうか</param>
+		public DeviceLinkProfileFactory(bool isFromJobProps, bool isFromPrintChart, bool isFromFeedBack, bool isRasterImageView=false)
+		{
+			_isFromJobProps = isFromJobProps;
+			_isFromPrintChart = isFromPrintChart;
+			_isFromFeedBack = isFromFeedBack;
+            _isRasterImageView = isRasterImageView;			
+			
+			Width = WIDTH;
+			Height = HEIGHT;
+			// The checks run in order, so the first true flag wins; passing both isFromJobProps
+			// and isFromFeedBack gives the selection title, not the feedback title.
+			if(_isFromJobProps)
+			{
+				Title = ApplicationStrings.deviceLinkProfile_select_title;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+			else if(isFromPrintChart)
+			{
+				Title = ApplicationStrings.deviceLinkProfile_select_title;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+			else if(isFromFeedBack)
+			{
+				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+            else if (isRasterImageView)
+            {
+                Title = ApplicationStrings.deviceLinkProfile_select_title;
+                Buttons = (int)(DIALOG_BUTTON_OK |
+                                DIALOG_BUTTON_CANCEL);
+            }
+			else
+			{
+			Title = ApplicationStrings.deviceLinkProfile_mgr_title;				
+				// Management mode uses a raw button value instead of the OK/Cancel flags used by
+				// the selection modes.
+				Buttons = 32;
+			}
+		}
+
+		/// <summary>
+		///jobプロパティ、フィードバック、またはジョブプロパティBookletPrintDesignから起動されるジョブレゾース管理のコンストラクタ
+		/// </summary>
+		/// <param name="isFromJobProps">jobプロパティからかどうか</param>
+        /// <param name="isFromPrintChart">プリントチャートからかどうか</param>
+		/// <param name="isFromFeedBack">フィードバックからかどうか</param>
+		/// <param name="isLocalDataMode">ローカルデータモードかどうか</param>
+        /// <param name="isRasterImageView">ラスタイメージビューからかどうか</param>
+		public DeviceLinkProfileFactory(bool isFromJobProps, bool isFromPrintChart, bool isFromFeedBack, bool isLocalDataMode, bool isRasterImageView=false)
+		{
+			_isFromJobProps = isFromJobProps;
+			_isFromPrintChart = isFromPrintChart;
+			_isFromFeedBack = isFromFeedBack;
+			_isRasterImageView = isRasterImageView;
+			
+			Width = WIDTH;
+			Height = HEIGHT;
+			if(_isFromJobProps)
+			{
+				Title = ApplicationStrings.deviceLinkProfile_select_title;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+			else if(isFromPrintChart)
+			{
+				Title = ApplicationStrings.deviceLinkProfile_select_title;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+			else if(isFromFeedBack)
+			{
+				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+			else if(isRasterImageView)
+			{
+				Title = ApplicationStrings.deviceLinkProfile_select_title;				
+				Buttons = (int)(DIALOG_BUTTON_OK | 
+								DIALOG_BUTTON_CANCEL);
+			}
+		    else
+			{
+			Title = ApplicationStrings.deviceLinkProfile_mgr_title;				
+				Buttons = 32;
+			}
+			// Only this constructor sets local data mode; the other one leaves it false, so the
+			// IOT-setting warning is always shown there.
+			_isLocalDataMode = isLocalDataMode;
+		}
+
+		/// <summary>
+		/// ダイアログ表示
+		/// </summary>
+		/// <param name="callerback">ダイアログを閉じた後、ViewModelが実行してくるべしコールバック</param>
+		public override void ShowDialog(Action<string, object> callerback)
+		{
+            ShowDialog(callerback,null);
+		}
+
+		/// <summary>
+		/// ダイアログ表示
+		/// </summary>
+		/// <param name="callerback">ダイアログを閉じた後、ViewModelが実行してくるべしコールバック</param>
+		/// <param name="selectName">初期選択対象レソースファイル名</param>
+        public void ShowDialog(Action<string, object> callerback, string selectName)
+		{
+			// A true result from StartOpening means this call must not go on opening a window, so
+			// it returns before any model is built or loaded.
+			if (StartOpening())
+			{
+				return;
+			}
+
+            DeviceLinkProfileModel model;
+            // Only the job-properties caller passes local data mode to the model; the other modes
+            // use the constructor without it.
+            if (_isFromJobProps)
+            {
+                model = new DeviceLinkProfileModel(_isFromJobProps, _isFromPrintChart, _isFromFeedBack, _isLocalDataMode, this);
+            }
+            else
+            {
+                model = new DeviceLinkProfileModel(_isFromJobProps, _isFromPrintChart, _isFromFeedBack, this);
+            }
+			model.IsRasterImageView = _isRasterImageView;
+
+			
+			// Must be set before Load, because the load result and the not-exist warning read this
+			// name.
+			model.JobPropResourceSet = _strRecSetName; //set default resource set
+			
+			model.Load( result => {
+				
+				if (result)
+				{
+					var vm = new DeviceLinkProfileVM(model);				
+					CreateDialogView(vm, callerback);
+					
+					// Setting zero delay makes the busy indicator show at once instead of after
+					// its default wait.
+					var busyIndicator = DialogView.FindName("BusyIndicator") as BusyIndicator;
+					if (busyIndicator != null)
+					{
+						busyIndicator.DisplayAfter = new System.TimeSpan(0, 0, 0);
+					}
+																						
+					// 初期設定でCMYK処理中のファイルを選択 
+					_dialogView.Loaded += (s, e) => {
+						if (selectName != null) {
+							foreach (var item in vm.CmykFiles) {
+								if (item.Name == selectName) {
+					                vm.SelectedItemCMYK  = item;
+								}
+							}
+						}
+					};
+					
+				}
+				else
+				{
+                    // An undefined detail code shows no message, but the opening is still
+                    // cancelled below.
+                    if (model.CmsResultDetail != (int)CmsResultDetail.CMS_RESULT_UNDEFINE)
+                    {
+                        switch(model.CmsResultDetail)
+                        {
+                            case (int)CmsResultDetail.CMS_RESULT_IOT_SETTING:
+                                //対象プリンタフィーバックプロフィール管理情報取得失敗
+								if(!_isLocalDataMode)
+								{
+                                AsyncMessage.ShowWarningMessage(null, MessageLevel.Warning, "deviceLinkProf_FeedBack_NotExist");
+								}
+                                break;
+                            case (int)CmsResultDetail.CMS_RESULT_RESOURCELIST_RECSET_NOTEXIST:
+                                //ジョブプロパティで指定されているレソースセット名称がレソース管理情報内っていなくて場合があり
+                                AsyncMessage.ShowWarningMessage(null, MessageLevel.Warning, "jobRes_ResourceList_Recset_NotExist_Error", model.JobPropResourceSet);
+                                break;
+                            default:
+                                AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
+                                break;
+                        }
+                    }
+
+					//Loadが失敗することを伝える
+                    CancelOpening();
+                }
+			});
+
+	
+		}
+
+		/// <summary>
+		/// 読込するジョブレゾースセット名を設定
+		/// </summary>
+		/// <param name="strRecSetName">読込するジョブレゾースセット名称</param>
+		public void SetJobPropRecSetName(string strRecSetName)
+		{
+			// Takes effect only for ShowDialog calls made after this one.
+			_strRecSetName = strRecSetName;
+		}
+	}
+}

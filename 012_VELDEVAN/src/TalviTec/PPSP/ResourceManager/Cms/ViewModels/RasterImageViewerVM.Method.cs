@@ -1,0 +1,1249 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Timers;
+using System.Windows;
+using System.Windows.Input;
+using System.Windows.Interop;
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.Foundation.Resources.Messages;
+using TalviTec.PPSP.Foundation.Utils;
+using TalviTec.PPSP.Framework;
+using TalviTec.PPSP.Framework.ViewModels;
+using TalviTec.PPSP.Framework.Views;
+using TalviTec.PPSP.ResourceManager.Cms.Models;
+using TalviTec.PPSP.ResourceManager.Cms.Utils;
+using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using TalviTec.PPSP.ResourceManager.Cms.Views;
+using TalviTec.PPSP.Services;
+
+namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+{
+    public partial class RasterImageViewerVM : PropsDialogViewModel<RasterImageViewerModel>
+    {
+
+        /// <summary>
+        /// 設置合わせ位置Point
+        /// </summary>
+        /// <returns></returns>
+        public Dictionary<int, Point> SetRegisterPointDict()
+        {
+            // Converts the last right-click position on the preview into an image coordinate and
+            // stores it as a new alignment point. The conversion depends on the current rotation.
+            // An angle not listed leaves the point at (0, 0).
+            Dictionary<int, Point> returnRegisterPoint = new Dictionary<int, Point>();
+            Point realRegisterPoint = new Point();
+            switch (ImageRotationAngle)
+            {
+                case Define.NUM_ROTATION_ANGLE_0:
+                    // At 0 degrees the mouse position only needs dividing by the current display
+                    // scale to get image pixels. Example: mouse at 300 with scale 0.5 gives image
+                    // X 600.
+                    realRegisterPoint.X = (PreViewImageRightMousePosition.X / _viewMagnificationValue);
+                    realRegisterPoint.Y = (PreViewImageRightMousePosition.Y / _viewMagnificationValue);
+                    break;
+                case Define.NUM_ROTATION_ANGLE_90:
+                    realRegisterPoint.X = (PreViewImageRightMousePosition.Y / _viewMagnificationValue);
+                    realRegisterPoint.Y = (PagePreViewImageHeight - (PreViewImageRightMousePosition.X) / _viewMagnificationValue);
+                    break;
+                case Define.NUM_ROTATION_ANGLE_180:
+                    realRegisterPoint.X = (PagePreViewImageWidth - (PreViewImageRightMousePosition.X) / _viewMagnificationValue);
+                    realRegisterPoint.Y = (PagePreViewImageHeight - (PreViewImageRightMousePosition.Y) / _viewMagnificationValue);
+                    break;
+                case Define.NUM_ROTATION_ANGLE_270:
+                    realRegisterPoint.X = (PagePreViewImageWidth - (PreViewImageRightMousePosition.Y) / _viewMagnificationValue);
+                    realRegisterPoint.Y = (PreViewImageRightMousePosition.X / _viewMagnificationValue);
+                    break;
+            }
+            int i = 1;
+            // Picks the smallest positive number not yet used as a key, so numbers freed by
+            // deleting a point are reused first. The loop runs once per existing key, which is
+            // enough to reach one past the largest run. Example: keys {1, 2, 4} give 3, keys {1,
+            // 2, 3} give 4, and an empty dictionary gives 1.
+            foreach (int key in Model._registerPointDict.Keys)
+            {
+                if (!Model._registerPointDict.Keys.Contains(i))
+                {
+                    break;
+                }
+                i++;
+            }
+            // The same number and point go both into the model dictionary and into the returned
+            // one-entry dictionary, so the caller learns which number was assigned.
+            Model._registerPointDict.Add(i, realRegisterPoint);
+            returnRegisterPoint.Add(i, realRegisterPoint);
+            return returnRegisterPoint;
+        }
+
+        /// <summary>
+        /// プレビュー表示画像の回転角度設定をコントロールに反映する。
+        /// </summary>
+        public void SetPreViewImageRotationAngle(bool isMagnificationChanged = false)
+        {
+            int angle = 0;
+            // A SelectedRotationAngle that does not parse keeps the current ImageRotationAngle.
+            if (int.TryParse(SelectedRotationAngle, out angle))
+            {
+                ImageRotationAngle = (_rotationAngleDict[(RotationAngleEnum)angle]);
+            }
+            // For 90 and 270 degrees the displayed width and height swap, so the fit, the canvas
+            // and the navigator canvas get swapped sizes. The navigator image size stays unrotated
+            // because the rotation is applied to it as a transform.
+            switch (ImageRotationAngle)
+            {
+                case Define.NUM_ROTATION_ANGLE_0:
+                case Define.NUM_ROTATION_ANGLE_180:
+                    {
+                        if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+                        {
+                            SetPagePreViewMagnification(PagePreViewImageWidth, PagePreViewImageHeight);
+                        }
+                        SetImageCanvasSize(PagePreViewImageViewWidth, PagePreViewImageViewHeight);
+                        SetNavigatorMagnification(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageWidth, NavigatorImageHeight);
+                        break;
+                    }
+                case Define.NUM_ROTATION_ANGLE_90:
+                case Define.NUM_ROTATION_ANGLE_270:
+                    {
+                        if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+                        {
+                            SetPagePreViewMagnification(PagePreViewImageHeight, PagePreViewImageWidth);
+                        }
+                        SetImageCanvasSize(PagePreViewImageViewHeight, PagePreViewImageViewWidth);
+                        SetNavigatorMagnification(PagePreViewImageHeight, PagePreViewImageWidth);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageHeight, NavigatorImageWidth);
+                        break;
+                    }
+            }
+            // These steps run after the sizes are set, because they read the new canvas and
+            // navigator sizes.
+            SetImageMoveDistance();
+            SetNavigatorRectangleSize();
+            SetNavigatroRectangleMoveDistance(isMagnificationChanged);
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおける画像表示倍率の更新
+        /// </summary>
+        /// <param name="dblPagePreViewImageWidth">画像の横幅</param>
+        /// <param name="dblPagePreViewImageHeight">画像の縦幅</param>
+        public void ChangePagePreViewMagnification(double dblPagePreViewImageWidth, double dblPagePreViewImageHeight)
+        {
+            double dblTmpMagnification = 0.0;
+
+            // The fit factor is the smaller of the two ratios, so the whole page fits without
+            // scrollbars. Example: an 800x600 area and a 1600x900 image give 0.5 and 0.667, so the
+            // factor is 0.5. A zero image size makes the ratio Infinity, not an exception.
+            _viewMagnificationValue = ((ScrollNotExistPreViewWidth / dblPagePreViewImageWidth)
+                    < (ScrollNotExistPreViewHeight / dblPagePreViewImageHeight))
+                    ? (ScrollNotExistPreViewWidth / dblPagePreViewImageWidth)
+                    : (ScrollNotExistPreViewHeight / dblPagePreViewImageHeight);
+            dblTmpMagnification = Math.Round(_viewMagnificationValue, 2);
+            // The unrounded fit factor is stored, so fit-to-window gives the exact size. Only the
+            // label uses the rounded value.
+            _magnificationDict[MagnificationEnum.FIT_TO_WINDOW] = _viewMagnificationValue;
+
+            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            {
+                _selectedMagnificationChanged = true;
+                SetMagnificationValue(dblTmpMagnification * 100);
+                Magnification_SelChange();
+                _magnificationSelectionDict[MagnificationEnum.ACTUAL_PIXEL] = ComboStrings.RasterImageViewerMagnification_100;
+                _magnificationSelectionDict[MagnificationEnum.FIT_TO_WINDOW] = Magnification;
+            }
+            else
+            {
+                _selectedMagnificationChanged = false;
+                double.TryParse(Magnification.Substring(0, _viewMagnification.Length - 1), out _viewMagnificationValue);
+                _viewMagnificationValue = _viewMagnificationValue / 100.0;
+                Magnification_SelChange();
+            }
+
+            SetReductionAndExpansionButtonCommand();
+        }
+
+        /// <summary>
+        /// プレビュー表示画像の表示倍率を設定する。
+        /// </summary>
+        public void SetPagePreViewMagnification(double dblPagePreViewImageWidth, double dblPagePreViewImageHeight)
+        {
+            double dblTmpMagnification = 0.0;
+
+            // Same fit calculation as ChangePagePreViewMagnification. Callers swap width and
+            // height for 90 and 270 degrees.
+            _viewMagnificationValue = ((ScrollNotExistPreViewWidth / dblPagePreViewImageWidth)
+                    < (ScrollNotExistPreViewHeight / dblPagePreViewImageHeight))
+                    ? (ScrollNotExistPreViewWidth / dblPagePreViewImageWidth)
+                    : (ScrollNotExistPreViewHeight / dblPagePreViewImageHeight);
+            dblTmpMagnification = Math.Round(_viewMagnificationValue, 2);
+
+            _selectedMagnificationChanged = false;
+            // When the rounded fit factor equals a preset, that preset's label is selected, so the
+            // combo shows the preset rather than a percentage. Example: a fit of 0.998 rounds to
+            // 1.0 and matches a preset of 1.0.
+            foreach (MagnificationEnum key in _magnificationDict.Keys)
+            {
+                if (dblTmpMagnification.Equals(_magnificationDict[key]))
+                {
+                    Magnification = _magnificationSelectionDict[key];
+                    Magnification_SelChange();
+                    break;
+                }
+            }
+            // The fit entry is overwritten only after the preset search, so the search never
+            // matches against an older fit value.
+            _magnificationDict[MagnificationEnum.FIT_TO_WINDOW] = _viewMagnificationValue;
+            SetMagnificationValue(dblTmpMagnification * 100);
+            Magnification_SelChange();
+            _magnificationSelectionDict[MagnificationEnum.ACTUAL_PIXEL] = ComboStrings.RasterImageViewerMagnification_100;
+            _magnificationSelectionDict[MagnificationEnum.FIT_TO_WINDOW] = Magnification;
+
+            SetReductionAndExpansionButtonCommand();
+        }
+
+        /// <summary>
+        /// 縮小或Ⅱ拡大倍率をセットする
+        /// </summary>
+        /// <param name="magnification">倍率値</param>
+        /// <param name="startPoint">移動位置</param>
+
+        public void SetPreViewWindowMagnification(double magnification, Point startPoint)
+        {
+            // SetPreViewImageRotationAngle runs before the new magnification is stored, so its fit
+            // step sees the old value. The view sizes are then recalculated below from the new
+            // magnification.
+            SetReductionAndExpansionButtonCommand();
+            _model.SelectedMagnification = string.Empty;
+            SetPreViewImageRotationAngle();
+            _viewMagnificationValue = magnification;
+            // An empty selection marks a custom zoom. SetExpansion uses it to step to the next
+            // preset above the current value.
+            SelectedMagnification = string.Empty;
+            ShowMagnification = Math.Round(magnification, 2);
+            SetMagnificationValue(magnification * 100);
+            _selectedMagnificationChanged = false;
+            Magnification_SelChange();
+            // The view size is the unrotated page size times the magnification. The rotated cases
+            // only swap which value goes to the canvas.
+            PagePreViewImageViewWidth = PagePreViewImageWidth * magnification;
+            PagePreViewImageViewHeight = PagePreViewImageHeight * magnification;
+            switch (ImageRotationAngle)
+            {
+                case Define.NUM_ROTATION_ANGLE_0:
+                case Define.NUM_ROTATION_ANGLE_180:
+                    {
+                        SetImageCanvasSize(PagePreViewImageViewWidth, PagePreViewImageViewHeight);
+                        SetNavigatorMagnification(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageWidth, NavigatorImageHeight);
+                        break;
+                    }
+                case Define.NUM_ROTATION_ANGLE_90:
+                case Define.NUM_ROTATION_ANGLE_270:
+                    {
+                        SetImageCanvasSize(PagePreViewImageViewHeight, PagePreViewImageViewWidth);
+                        SetNavigatorMagnification(PagePreViewImageHeight, PagePreViewImageWidth);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageHeight, NavigatorImageWidth);
+                        break;
+                    }
+            }
+            SetImageMoveDistance();
+            SetNavigatorRectangleSize();
+            SetNavigatroRectangleMoveDistance();
+        }
+
+        public void SetMagnificationValue(double magnification)
+        {
+            string magnification_String = magnification.ToString();
+            int tprecision = 0;
+            if (magnification_String.Contains("."))
+            {
+                // Counts the digits after the decimal point. Example: "33.3333333" gives 7 digits,
+                // so the value is rounded to 33.33 and shown as "33.33%". "50" has none and stays
+                // "50%".
+                tprecision = magnification_String.Length - magnification_String.IndexOf(".") - 1;
+            }
+            // Long strings are also rounded, which keeps the label short for large values with
+            // fewer decimals.
+            if (tprecision > 2 || magnification_String.Length >= 8)
+            {
+                magnification = Math.Round(magnification, 2);
+            }
+            Magnification = magnification.ToString() + "%";
+        }
+
+        /// <summary>
+        /// 画面初期表示時、もしくは「環境設定ページ」ボタン押下で、
+        /// プレビュー表示エリアの倍率が異なるためプレビュー画像位置を調整。
+        /// </summary>
+        public void EnvironmentSetMagnification()
+        {
+            // The preview offset is taken from the navigator rectangle before the rotation step
+            // recalculates sizes. The steps that follow rebuild the alignment-point markers for
+            // the new scale.
+            SetPreViewImageOffset(NavigatorRectangleMoveX, NavigatorRectangleMoveY);
+            SetImageMoveDistance();
+            SetPreViewImageRotationAngle();
+            SetRegisterPointProperty(_visiblePointDict);
+            SetNavigatorRegisterMargin();
+            SetReductionAndExpansionButtonCommand();
+        }
+
+        public void SetOriginalPreViewWindowProperty(Cursor originalImageCanvasCursor, Visibility originalPreViewCursorImageCanvasVisibility, string originalPreViewCursorUrl)
+        {
+            OriginalImageCanvasCursor = originalImageCanvasCursor;
+            OriginalPreViewCursorImageCanvasVisibility = originalPreViewCursorImageCanvasVisibility;
+            OriginalPreViewCursorUrl = originalPreViewCursorUrl;
+        }
+
+        public void SetPreViewImageOffset(double positionX, double positionY, double oldMagnification, double newMagnification, bool isFromMagnification = false)
+        {
+            // Turns the point back into unscaled image units, then scales it to the new
+            // magnification, so the same image spot stays under the point. Example: 200 at 0.5 is
+            // image unit 400. At 1.0 that is 400, and the offset centres it by subtracting half
+            // the viewport.
+            double displayPositionX = positionX / oldMagnification;
+            double displayPositionY = positionY / oldMagnification;
+            displayPositionX = displayPositionX * newMagnification;
+            displayPositionY = displayPositionY * newMagnification;
+
+
+            // After a zoom the viewport still has scrollbars, so their width is taken off before
+            // halving. Otherwise the scrollbar-free size is used.
+            if (isFromMagnification)
+            {
+                PreViewImageHorizontalOffset = displayPositionX - (PreViewWindowViewWidth - SCROLLBAR_WIDTH) / 2;
+                PreViewImageVerticalOffset = displayPositionY - (PreViewWindowViewHeight - SCROLLBAR_WIDTH) / 2;
+            }
+            else
+            {
+                PreViewImageHorizontalOffset = displayPositionX - (ScrollNotExistPreViewWidth) / 2;
+                PreViewImageVerticalOffset = displayPositionY - (ScrollNotExistPreViewHeight) / 2;
+            }
+        }
+
+        public void SetPreViewWindowProperty(Cursor imageCanvasCursor, Visibility preViewCursorImageCanvasVisibility, string preViewCursorUrl)
+        {
+            ImageCanvasCursor = imageCanvasCursor;
+            PreViewCursorImageCanvasVisibility = preViewCursorImageCanvasVisibility;
+            PreViewCursorUrl = preViewCursorUrl;
+        }
+
+        public void ShowColorImageExecute(object parameter)
+        {
+            // The values are single bits, one per colour plane. Any other value toggles the CT
+            // plane.
+            switch (SelectedColorItem.XyzRivminifinisherColor)
+            {
+                case 2:
+                    IsCheckedC = !IsCheckedC;
+                    break;
+                case 4:
+                    IsCheckedM = !IsCheckedM;
+                    break;
+                case 8:
+                    IsCheckedY = !IsCheckedY;
+                    break;
+                case 1:
+                    IsCheckedK = !IsCheckedK;
+                    break;
+                case 16:
+                    IsCheckedSTFront = !IsCheckedSTFront;
+                    break;
+                case 32:
+                    IsCheckedSTBack = !IsCheckedSTBack;
+                    break;
+                default:
+                    IsCheckedCT = !IsCheckedCT;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// _ShowColorImageCmd制御法
+        /// </summary>
+        /// <param name="parameter"></param>
+        /// <returns></returns>
+        public bool ShowColorImageCanExecute(object parameter)
+        {
+            return true;
+        }
+
+        #region プロパティ
+
+        #region プレビュー表示画像
+
+        /// <summary>
+        /// プレビュー表示画像を移動させるための水平方向オフセット値。
+        /// </summary>
+        public double PreViewImageHorizontalOffset
+        {
+            set
+            {
+                // Every set also moves the navigator rectangle, so the preview scroll and the
+                // navigator stay in step without the caller syncing them.
+                _preViewImageHorizontalOffset = value;
+                OnPropertyChanged("PreViewImageHorizontalOffset");
+
+                SetNavigatroRectangleMoveXDistance();
+            }
+            get
+            {
+                return _preViewImageHorizontalOffset;
+            }
+        }
+
+        #endregion
+
+        #region ナビゲータ
+
+        #region 画像表示エリア
+
+        /// <summary>
+        /// Navigatorのサイズ変更
+        /// </summary>
+        public bool NavigatorSizeChanged
+        {
+            set;
+            get;
+        }
+
+        /// <summary>
+        /// ナビゲータ内画像表示エリアの横幅
+        /// </summary>
+        public double NavigatorImageWidth
+        {
+            set
+            {
+                _navigatorImageWidth = value;
+                OnPropertyChanged("NavigatorImageWidth");
+            }
+            get
+            {
+                return _navigatorImageWidth;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ内画像表示エリアの縦幅
+        /// </summary>
+        public double NavigatorImageHeight
+        {
+            set
+            {
+                _navigatorImageHeight = value;
+                OnPropertyChanged("NavigatorImageHeight");
+            }
+            get
+            {
+                return _navigatorImageHeight;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ内画像表示エリアの横幅表示サイズ
+        /// </summary>
+        public double NavigatorViewWidth
+        {
+            set
+            {
+                _navigatorViewWidth = value;
+                OnPropertyChanged("NavigatorViewWidth");
+            }
+            get
+            {
+                return _navigatorViewWidth;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ内画像表示エリアの縦幅表示サイズ
+        /// </summary>
+        public double NavigatorViewHeight
+        {
+            set
+            {
+                _navigatorViewHeight = value;
+                OnPropertyChanged("NavigatorViewHeight");
+            }
+            get
+            {
+                return _navigatorViewHeight;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ全体エリアの横幅
+        /// </summary>
+        public double NavigatorCanvasWidth
+        {
+            set
+            {
+                _navigatorCanvasWidth = value;
+                OnPropertyChanged("NavigatorCanvasWidth");
+            }
+            get
+            {
+                return _navigatorCanvasWidth;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ全体エリアの縦幅
+        /// </summary>
+        public double NavigatorCanvasHeight
+        {
+            set
+            {
+                _navigatorCanvasHeight = value;
+                OnPropertyChanged("NavigatorCanvasHeight");
+            }
+            get
+            {
+                return _navigatorCanvasHeight;
+            }
+        }
+
+        private double _windowViewWidth;
+
+        /// <summary>
+        /// ナビゲータサイズ調整
+        /// </summary>
+        public double NavigatorWindowViewWidth
+        {
+            set
+            {
+                _windowViewWidth = value;
+            }
+            get
+            {
+                return _windowViewWidth;
+            }
+        }
+
+        private double _windowViewHeight;
+
+        /// <summary>
+        /// ナビゲータサイズ調整
+        /// </summary>
+        public double NavigatorWindowViewHeight
+        {
+            set
+            {
+                _windowViewHeight = value;
+            }
+            get
+            {
+                return _windowViewHeight;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲーターの横様対象画像の移動距離設定用配列
+        /// </summary>
+        public double NavigatorImageMoveX
+        {
+            set
+            {
+                _navigatorImageMoveX = value;
+                OnPropertyChanged("NavigatorImageMoveX");
+            }
+            get
+            {
+                return _navigatorImageMoveX;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲーターの縦横対象画像の移動距離設定用配列
+        /// </summary>
+        public double NavigatorImageMoveY
+        {
+            set
+            {
+                _navigatorImageMoveY = value;
+                OnPropertyChanged("NavigatorImageMoveY");
+            }
+            get
+            {
+                return _navigatorImageMoveY;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲーター倍率
+        /// </summary>
+        public double NavigatorImageMagnification
+        {
+            set;
+            get;
+        }
+
+        /// <summary>
+        /// ナビゲーター倍率
+        /// </summary>
+        public double NavigatorViewMagnification
+        {
+            set;
+            get;
+        }
+
+
+        #endregion
+
+        #region 画像表示範囲
+
+        /// <summary>
+        /// ナビゲーター矩形範囲の横方向移動距離
+        /// </summary>
+        public double NavigatorRectangleMoveX
+        {
+            set
+            {
+                _navigatorRectangleMoveX = value;
+                OnPropertyChanged("NavigatorRectangleMoveX");
+            }
+            get
+            {
+                return _navigatorRectangleMoveX;
+            }
+        }
+
+        /// <summary>
+        ///ナビゲーター矩形範囲の横方向移動距離
+        /// </summary>
+        public double NavigatorRectangleMoveY
+        {
+            set
+            {
+                _navigatorRectangleMoveY = value;
+                OnPropertyChanged("NavigatorRectangleMoveY");
+            }
+            get
+            {
+                return _navigatorRectangleMoveY;
+            }
+        }
+        #endregion
+
+        #region カーソル
+
+        public Visibility NavigatorCursorImageCanvasVisibility
+        {
+            set
+            {
+                _isNavigatorCursorImageCanvasVisibility = value;
+                OnPropertyChanged("NavigatorCursorImageCanvasVisibility");
+            }
+            get
+            {
+                return _isNavigatorCursorImageCanvasVisibility;
+            }
+        }
+
+        /// <summary>
+        /// カーソルのY座標
+        /// </summary>
+        public double NavigatorCursorImageTop
+        {
+            set
+            {
+                _navigatorCursorImageTop = value;
+                OnPropertyChanged("NavigatorCursorImageTop");
+            }
+            get
+            {
+                return _navigatorCursorImageTop;
+            }
+        }
+
+        /// <summary>
+        /// カーソルのX座標
+        /// </summary>
+        public double NavigatorCursorImageLeft
+        {
+            set
+            {
+                _navigatorCursorImageLeft = value;
+                OnPropertyChanged("NavigatorCursorImageLeft");
+            }
+            get
+            {
+                return _navigatorCursorImageLeft;
+            }
+        }
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// ビュアー起動タイプ
+        /// </summary>
+        public OPENING_DIALOG_TYPE OpeningType
+        {
+            set
+            {
+                Model.OpeningType = value;
+            }
+            get
+            {
+                return Model.OpeningType;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// 「RasterImageViewer」画面の各ボタンステータスを初期化します。
+        /// </summary>
+        public void InitRasterImageViewerButtonStatus()
+        {
+            PointerCmd.RaiseCanExecuteChanged();
+            PalmCmd.RaiseCanExecuteChanged();
+            MagnifyCmd.RaiseCanExecuteChanged();
+            EnvironmentSettingCmd.RaiseCanExecuteChanged();
+            DeviceLinkSelectCmd.RaiseCanExecuteChanged();
+            DeviceLinkEditCmd.RaiseCanExecuteChanged();
+            PhotoSelectCmd.RaiseCanExecuteChanged();
+            PhotoEditCmd.RaiseCanExecuteChanged();
+            TextSelectCmd.RaiseCanExecuteChanged();
+            TextEditCmd.RaiseCanExecuteChanged();
+
+        }
+
+        /// <summary>
+        /// プレビュー表示画像の表示倍率を自動調整する。
+        /// </summary>
+        public void SetExpansion()
+        {
+            SetSelectedMagnificationProperty();
+        }
+
+        /// <summary>
+        /// プレビュー表示画像の表示倍率計算
+        /// </summary>
+        private void SetPreViewImageOffset(double distanceX, double distanceY)
+        {
+            // A zero navigator image size would make the scale Infinity, so the offset is reset to
+            // 0 instead.
+            if (NavigatorImageWidth != 0 && NavigatorImageHeight != 0)
+            {
+                // Converts a distance in the navigator into a preview offset using the ratio of
+                // preview size to thumbnail size. Example: a 1000-wide preview with a 100-wide
+                // thumbnail turns a move of 10 into an offset of 100.
+                PreViewImageHorizontalOffset = distanceX / (NavigatorImageWidth / PagePreViewImageViewWidth);
+                PreViewImageVerticalOffset = distanceY / (NavigatorImageHeight / PagePreViewImageViewHeight);
+                // Negative offsets are clamped to 0, because the preview cannot scroll before its
+                // left or top edge. Each set also moves the navigator rectangle through the
+                // property setter.
+                if (PreViewImageHorizontalOffset < 0)
+                {
+                    PreViewImageHorizontalOffset = 0;
+                }
+                if (PreViewImageVerticalOffset < 0)
+                {
+                    PreViewImageVerticalOffset = 0;
+                }
+            }
+            else
+            {
+                PreViewImageHorizontalOffset = 0;
+                PreViewImageVerticalOffset = 0;
+            }
+        }
+
+        /// <summary>
+        /// 表示倍率を選出する。
+        /// </summary>
+        private void SetSelectedMagnificationProperty()
+        {
+            // From fit-to-window it takes the first preset at or above the current factor. From
+            // custom it goes to actual pixels. From an empty selection it takes the first preset
+            // strictly above. Otherwise it moves to the next enum value. Presets are visited in
+            // the dictionary's key order.
+            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            {
+                foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
+                {
+                    if (_viewMagnificationValue <= _magnificationDict[magnificationType])
+                    {
+                        int type = (int)magnificationType;
+                        SelectedMagnification = type.ToString();
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                if (SelectedMagnification.Equals(CUSTOM.ToString()))
+                {
+                    int type = (int)ACTUAL_PIXEL;
+                    SelectedMagnification = type.ToString();
+                }
+                else
+                {
+                    if (SelectedMagnification.Equals(string.Empty))
+                    {
+                        foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
+                        {
+                            if (_viewMagnificationValue < _magnificationDict[magnificationType])
+                            {
+                                int type = (int)magnificationType;
+                                SelectedMagnification = type.ToString();
+                                break;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        int type = 0;
+                        // A non-numeric selection leaves the magnification unchanged.
+                        if (int.TryParse(SelectedMagnification, out type))
+                        {
+                            type++;
+                            SelectedMagnification = type.ToString();
+                        }
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// プレビュー表示画像の表示倍率を自動調整する。
+        /// </summary>
+        /// <param name="positionX">プレビュー表示エリアの横幅方向移動座標</param>
+        /// <param name="positionY">プレビュー表示エリアの縦幅方向移動座標</param>
+        public void SetExpansion(double positionX, double positionY)
+        {
+            // The old and new magnifications are both captured, so the point under the cursor can
+            // be kept in place after the step.
+            double currentMagnification = ShowMagnification;
+            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            {
+                foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
+                {
+                    if (_viewMagnificationValue <= _magnificationDict[magnificationType])
+                    {
+                        int type = (int)magnificationType;
+                        SelectedMagnification = type.ToString();
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                if (SelectedMagnification.Equals(CUSTOM.ToString()))
+                {
+                    int type = (int)ACTUAL_PIXEL;
+                    SelectedMagnification = type.ToString();
+                }
+                else
+                {
+                    if (SelectedMagnification.Equals(string.Empty))
+                    {
+                        foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
+                        {
+                            if (_viewMagnificationValue < _magnificationDict[magnificationType])
+                            {
+                                int type = (int)magnificationType;
+                                SelectedMagnification = type.ToString();
+                                break;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        int type = 0;
+                        if (int.TryParse(SelectedMagnification, out type))
+                        {
+                            type++;
+                            SelectedMagnification = type.ToString();
+                        }
+                    }
+                }
+            }
+            double newMagnification = ShowMagnification;
+            SetPreViewImageOffset(positionX, positionY, currentMagnification, newMagnification);
+        }
+
+        /// <summary>
+        /// ナビゲータ内の合わせ位置UIの表示位置をセットする。
+        /// </summary>
+        public void SetNavigatorRegisterMargin()
+        {
+            // Only numbers that have a margin entry are repositioned. Keys outside 1 to 10 are
+            // ignored.
+            foreach (int key in _registerPointMarginDict.Keys)
+            {
+                switch (key)
+                {
+                    case Define.NUM_PREVIEWCANVAS_REDPOINT_1:
+                        RedNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_YELLOWPOINT_2:
+                        YellowNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_GREENPOINT_3:
+                        GreenNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_LIGHTBLUEPOINT_4:
+                        LightBlueNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_BLUEPOINT_5:
+                        BlueNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_PINKPOINT_6:
+                        PinkNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_ORANGEPOINT_7:
+                        OrangeNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_SPRINGGREENPOINT_8:
+                        SpringGreenNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_BLUEVIOLETPOINT_9:
+                        BlueVioletNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                    case Define.NUM_PREVIEWCANVAS_GRAYPOINT_10:
+                        GrayNavigatorPointMargin = GetNavigatorRegisterMargin(_registerPointMarginDict[key]);
+                        break;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 終了する前に実行(、設定情報保存)。
+        /// </summary>
+        public void RasterImageViewerViewWindowClose(object sender, EventArgs e)
+        {
+            // The flag makes closing run only once. Closing the linked dialogs below can raise
+            // this handler again.
+            if (_closeFlag)
+            {
+                return;
+            }
+
+            _closeFlag = true;
+
+            switch (OpeningType)
+            {
+                case OPENING_DIALOG_TYPE.USER_TRC_OPENING:
+
+                    if (UTrcfactory != null && UTrcfactory.TrcPropModel != null && UTrcfactory.TrcPropVM != null)
+                    {
+                        // CloseFlag is set before Close, so the linked dialog knows it is being
+                        // closed by this viewer.
+                        UTrcfactory.TrcPropModel.CloseFlag = true;
+                        ((UTrcPropWindow)UTrcfactory.DialogView).Close();
+                    }
+
+                    break;
+
+                case OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING:
+                    if (DLinkProfilefactory != null && DLinkProfilefactory.DLinkProfileModel != null && DLinkProfilefactory.DLinkProfileVM != null)
+                    {
+                        DLinkProfilefactory.DLinkProfileModel.CloseFlag = true;
+                        ((DLinkProfileViewWindow)DLinkProfilefactory.DialogView).Close();
+                    }
+                    break;
+
+                default:
+                    break;
+            }
+
+            // When finalize succeeds, the job ends and the status handler is removed only after
+            // the data file deletion calls back. Otherwise both happen at once. The handler is
+            // removed in both paths.
+            if (Model.FinalizeMiniFinisher())
+            {
+                Model.DeleteRasterImageViewerDataFile((ret) =>
+                    {
+                        Model.EndJob();
+                        ServiceLocator.Event.RemoveEventHandler(EventNames.JobStatus, Model.JobStatusEventReceived);
+                    });
+            }
+            else
+            {
+                Model.EndJob();
+                ServiceLocator.Event.RemoveEventHandler(EventNames.JobStatus, Model.JobStatusEventReceived);
+            }
+        }
+
+        /// <summary>
+        /// ナビゲーターの矩形カーソルの大きさを求める
+        /// </summary>
+        public void SetNavigatorRectangleSize()
+        {
+            // A zero canvas size would make the ratios Infinity, so the method returns early and
+            // the rectangle keeps its previous size.
+            if (ImageCanvasWidth == 0 || ImageCanvasHeight == 0)
+            {
+                Logger.Debug("Canvas width {0} or height {1} is invalid ", ImageCanvasWidth, ImageCanvasHeight);
+                return;
+            }
+            // A ratio above 1 means the whole image already fits, so the rectangle is clamped to
+            // the full navigator. Example: an 800 viewport over a 1600 canvas gives 0.5, so the
+            // rectangle covers half the navigator width.
+            double visibleRatioX = ScrollNotExistPreViewWidth / ImageCanvasWidth;
+            double visibleRatioY = ScrollNotExistPreViewHeight / ImageCanvasHeight;
+
+            if (visibleRatioX > 1)
+            {
+                NavigatorViewWidth = NavigatorCanvasWidth;
+            }
+            else
+            {
+                NavigatorViewWidth = NavigatorCanvasWidth * visibleRatioX;
+            }
+            if (visibleRatioY > 1)
+            {
+                NavigatorViewHeight = NavigatorCanvasHeight;
+            }
+            else
+            {
+                NavigatorViewHeight = NavigatorCanvasHeight * visibleRatioY;
+            }
+        }
+
+        /// <summary>
+        /// ナビゲーターの対象画像の移動距離計算式
+        /// </summary>
+        public void SetImageMoveDistance()
+        {
+            // Rotating about the top-left corner moves the image out of the visible quadrant, so
+            // it is shifted back by the extent that became negative. At 90 degrees that is the
+            // height along X. At 180 it is both sizes. At 270 it is the width along Y. The
+            // navigator thumbnail gets the same shift.
+            switch (ImageRotationAngle)
+            {
+                case Define.NUM_ROTATION_ANGLE_0:
+                    ImageMoveX = 0;
+                    ImageMoveY = 0;
+                    NavigatorImageMoveX = 0;
+                    NavigatorImageMoveY = 0;
+                    break;
+                case Define.NUM_ROTATION_ANGLE_90:
+                    ImageMoveX = PagePreViewImageViewHeight;
+                    ImageMoveY = 0;
+                    NavigatorImageMoveX = NavigatorImageHeight;
+                    NavigatorImageMoveY = 0;
+                    break;
+                case Define.NUM_ROTATION_ANGLE_180:
+                    ImageMoveX = PagePreViewImageViewWidth;
+                    ImageMoveY = PagePreViewImageViewHeight;
+                    NavigatorImageMoveX = NavigatorImageWidth;
+                    NavigatorImageMoveY = NavigatorImageHeight;
+                    break;
+                case Define.NUM_ROTATION_ANGLE_270:
+                    ImageMoveX = 0;
+                    ImageMoveY = PagePreViewImageViewWidth;
+                    NavigatorImageMoveX = 0;
+                    NavigatorImageMoveY = NavigatorImageWidth;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおける、原稿画像の表示倍率を求める
+        /// </summary>
+        public void NavigatorScrollViewerSizeChanged()
+        {
+            switch (ImageRotationAngle)
+            {
+                case Define.NUM_ROTATION_ANGLE_0:
+                case Define.NUM_ROTATION_ANGLE_180:
+                    {
+                        SetNavigatorMagnification(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageWidth, NavigatorImageHeight);
+                        break;
+                    }
+                case Define.NUM_ROTATION_ANGLE_90:
+                case Define.NUM_ROTATION_ANGLE_270:
+                    {
+                        // Fit and canvas use the swapped sizes for 90 and 270 degrees, the same as
+                        // SetPreViewImageRotationAngle but without changing the preview zoom.
+                        SetNavigatorMagnification(PagePreViewImageHeight, PagePreViewImageWidth);
+                        SetNavigatorImageSize(PagePreViewImageWidth, PagePreViewImageHeight);
+                        SetNavigatorCanvasSize(NavigatorImageHeight, NavigatorImageWidth);
+                        break;
+                    }
+            }
+            SetImageMoveDistance();
+            SetNavigatorRectangleSize();
+            SetNavigatroRectangleMoveDistance();
+            SetNavigatorRegisterMargin();
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおける原稿画像の表示倍率を求める
+        /// </summary>
+        public void SetNavigatorMagnification(double pagePreViewImageWidth, double pagePreViewImageHeight)
+        {
+            // Takes the larger of the two shrink ratios, so the whole page fits the navigator in
+            // both directions. Example: a 2000x1000 page in a 200x200 navigator gives ratios 10
+            // and 5. The factor is 10, so the thumbnail is 200x100. A zero navigator size gives
+            // Infinity, not an exception.
+            NavigatorImageMagnification = ((pagePreViewImageWidth / NavigatorWindowViewWidth) > (pagePreViewImageHeight / NavigatorWindowViewHeight))
+                                        ? (pagePreViewImageWidth / NavigatorWindowViewWidth)
+                                        : (pagePreViewImageHeight / NavigatorWindowViewHeight);
+
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおける原稿画像の表示倍率を取得する
+        /// </summary>
+        public double GetMagnigication()
+        {
+            // This is the ratio of the preview view size to the navigator thumbnail, and the
+            // inverse of the scale used in SetPreViewImageOffset. A zero thumbnail width gives
+            // Infinity.
+            return (PagePreViewImageViewWidth / NavigatorImageWidth);
+        }
+
+        /// <summary>
+        /// プレビュー悪画像を通じ、点の位置を置く
+        /// </summary>
+        /// <param name="mousePoint"></param>
+        public void SetImageDegradationData(Point mousePoint)
+        {
+            ActualPixel tmpActualPixel = new ActualPixel();
+            tmpActualPixel = GetActualPixel(mousePoint.X, mousePoint.Y);
+            XYZ_RIVMINIFINISHER_POSITION aPixselectXYZRv = new XYZ_RIVMINIFINISHER_POSITION();
+            // Convert.ToUInt32 rounds to the nearest integer and throws OverflowException for
+            // negative or too large pixel positions.
+            aPixselectXYZRv.x = Convert.ToUInt32(tmpActualPixel.X);
+            aPixselectXYZRv.y = Convert.ToUInt32(tmpActualPixel.Y);
+
+            string strGetRet = string.Empty;
+            if (OpeningType == OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING)
+            {
+                XYZ_RIVMINIFINISHER_COLORINFO imageCYan = new XYZ_RIVMINIFINISHER_COLORINFO();
+                XYZ_RIVMINIFINISHER_COLORINFO imageMagenta = new XYZ_RIVMINIFINISHER_COLORINFO();
+                XYZ_RIVMINIFINISHER_COLORINFO imageKey = new XYZ_RIVMINIFINISHER_COLORINFO();
+                strGetRet = Model.GetPixelInfoFromSource(aPixselectXYZRv, ref imageCYan, ref imageMagenta, ref imageKey);
+                // _messageFlag makes sure only one error message is shown while the mouse keeps
+                // moving. It is cleared when the viewer window closes. An error stops the update,
+                // and the window is closed from the message callback.
+                if (strGetRet == null && !_messageFlag)
+                {
+                    _messageFlag = true;
+                    AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) =>
+                    {
+                        if (factory.DialogView != null)
+                        {
+                            ((RasterImageViewerWindow)factory.DialogView).Close();
+                            _messageFlag = false;
+                        }
+                    }, AlertMsgKey.RasterImageViewer_ImageData_Error);
+                    return;
+                }
+                SetCMYKConcentrationData(strGetRet, imageCYan, imageMagenta, imageKey);
+                return;
+            }
+            XYZ_RIVMINIFINISHER_COLORINFO imageCyan = new XYZ_RIVMINIFINISHER_COLORINFO();
+            XYZ_RIVMINIFINISHER_COLORINFO imageBlack = new XYZ_RIVMINIFINISHER_COLORINFO();
+
+            // For jobs other than device links, pixel values are read only once ProgressStatus is
+            // above 15. Until then the displayed values are not updated.
+            if (Model.ProgressStatus > 15)
+            {
+                strGetRet = Model.GetPixelInfo(aPixselectXYZRv, ref imageCyan, ref imageBlack);
+                if (strGetRet == null && !_messageFlag)
+                {
+                    _messageFlag = true;
+                    AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) =>
+                    {
+                        if (factory.DialogView != null)
+                        {
+                            ((RasterImageViewerWindow)factory.DialogView).Close();
+                            _messageFlag = false;
+                        }
+                    }, AlertMsgKey.RasterImageViewer_ImageData_Error);
+                    return;
+                }
+                SetColorConcentrationData(strGetRet, imageCyan, imageBlack);
+            }
+        }
+
+        /// <summary>
+        /// ナビゲータ内の原稿画像の表示サイズをセットする。
+        /// </summary>
+        /// <param name="pagePreViewImageWidth">ナビゲータ内の原稿画像の横幅表示サイズ</param>
+        /// <param name="pagePreViewImageHeight">ナビゲータ内の原稿画像の縦幅表示サイズ</param>
+        public void SetNavigatorImageSize(double pagePreViewImageWidth, double pagePreViewImageHeight)
+        {
+            // Divides by the factor set in SetNavigatorMagnification, so that method has to run
+            // first. Callers always pass unrotated width and height here. Rotation only swaps the
+            // canvas size.
+            NavigatorImageWidth = pagePreViewImageWidth / NavigatorImageMagnification;
+            NavigatorImageHeight = pagePreViewImageHeight / NavigatorImageMagnification;
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおける原稿画像の表示サイズをセットする。
+        /// </summary>
+        /// <param name="navigatorCanvasWidth">プレビュー表示エリアの横幅表示サイズ</param>
+        /// <param name="navigatorCanvasHeight">プレビュー表示エリアの縦幅表示サイズ</param>
+        public void SetNavigatorCanvasSize(double navigatorCanvasWidth, double navigatorCanvasHeight)
+        {
+            NavigatorCanvasWidth = navigatorCanvasWidth;
+            NavigatorCanvasHeight = navigatorCanvasHeight;
+        }
+
+        /// <summary>
+        /// プレビュー表示エリアにおけるカーソル表示画像用プロパティをセットする。
+        /// </summary>
+        /// <param name="navigatorCursorImageCanvasCursor"></param>
+        /// <param name="navigatorCursorImageCanvasVisibility"></param>
+        /// <param name="navigatorCursorUrl"></param>
+        public void SetNavigatorCursorProperty(Cursor navigatorCursorImageCanvasCursor, Visibility navigatorCursorImageCanvasVisibility, string navigatorCursorUrl)
+        {
+            NavigatorCursorImageCanvasCursor = navigatorCursorImageCanvasCursor;
+            NavigatorCursorImageCanvasVisibility = navigatorCursorImageCanvasVisibility;
+            NavigatorCursorUrl = navigatorCursorUrl;
+        }
+
+
+        /// <summary>
+        /// RasterImageViewerViewModelを初期化します。
+        /// </summary>
+        private void InitButtonCommand()
+        {
+            # region Command初期化
+            // 左選択カラム
+
+            _pointerCmd = new PointerCommand(true);
+            _palmCmd = new PalmCommand(true);
+            _magnifyCmd = new MagnifyCommand(true);
+            _reductionCmd = new ReductionCommand(true);
+            _actualPixelSizeCmd = new ActualPixelSizeCommand(true);
+            _entireDisplayCmd = new EntireDisplayCommand(true);
+            _expansionCmd = new ExpansionCommand(true);
+            _firstPageCmd = new FirstPageCommand(true);
+            _previousPageCmd = new PreviousPageCommand(true);
+            _followingPageCmd = new FollowingPageCommand(true);
+            _lastPageCmd = new LastPageCommand(true);
+            _photoSelectCmd = new PhotoSelectCommand(true);
+            _photoEditCmd = new PhotoEditCommand(true);
+            _textSelectCmd = new TextSelectCommand(true);
+            _textEditCmd = new TextEditCommand(true);
+            _switchCmd = new SwitchCommand(true, this);
+            _environmentSettingCmd = new EnvironmentSettingCommand(true);
+            // 右選択カラム
+            _registerCmd = new RegisterCommand(true);
+            _deletePointCmd = new DeletePointCommand(true);
+            _registPointCmd = new RegistPointCommand(true);
+            _photoSelectCmd = new PhotoSelectCommand(true);
+            _photoEditCmd = new PhotoEditCommand(true);
+            _textSelectCmd = new TextSelectCommand(true);
+            _textEditCmd = new TextEditCommand(true);
+            # endregion
+        }
+    }
+
+}

@@ -1,0 +1,55 @@
+using System.Windows;
+using System.Windows.Controls;
+using TalviTec.PPSP.Controls;
+using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    public partial class ColorResourceManagerUIView : TalviTec.PPSP.Controls.UserControl
+    {        
+        public ColorResourceManagerUIView()
+        {
+            InitializeComponent();
+            ResourceSetLbl.Visibility = Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// Pushes the box text into the filter of whichever view model is bound. A DataContext that
+        /// is neither UserTrcVM nor DensityAdjustVM leaves the text unused, and an empty string is
+        /// passed through unchanged.
+        /// </summary>
+        private void searchTextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            ColorResourceManagerVM colorResourceManager = this.DataContext as ColorResourceManagerVM;
+
+            if (colorResourceManager != null)
+            {
+                // Both checks run, so a DataContext that matched both types would set both
+                // filters.
+                if (colorResourceManager == this.DataContext as UserTrcVM)
+                {
+                    UserTrcVM userTrc = this.DataContext as UserTrcVM;
+                    string keyWord = searchTextBox.Text;
+
+                    userTrc.FilteredList.SearchKeyword = keyWord;
+                }
+
+                if (colorResourceManager == this.DataContext as DensityAdjustVM)
+                {
+                    DensityAdjustVM densityAdjust = this.DataContext as DensityAdjustVM;
+                    string keyWord = searchTextBox.Text;
+
+                    densityAdjust.FilteredList.SearchKeyword = keyWord;
+                }
+            }
+        }
+    }
+
+    public partial class ColorResourceManagerView : TalviTec.PPSP.Controls.UserControl
+    {
+        public ColorResourceManagerView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// Interaction logic for DeviceLinkCmykProfileView.xaml
+    /// </summary>
+    public partial class DeviceLinkCmykProfileView
+    {
+        /// <summary>
+        /// Init DeviceLinkCmykProfileView
+        /// </summary>
+        public DeviceLinkCmykProfileView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// Interaction logic for DeviceLinkProfImportView.xaml
+    /// </summary>
+    public partial class DeviceLinkProfImportView
+    {
+        /// <summary>
+        /// constructor of DeviceLinkProfImportView
+        /// </summary>
+        public DeviceLinkProfImportView()
+        {
+            InitializeComponent();
+        }
+    }
+}

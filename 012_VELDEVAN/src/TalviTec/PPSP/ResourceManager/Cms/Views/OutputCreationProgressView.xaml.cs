@@ -1,0 +1,13 @@
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// Interaction logic for OutputCreationProgressView.xaml
+    /// </summary>
+    public partial class OutputCreationProgressView
+    {
+        public OutputCreationProgressView()
+        {
+            InitializeComponent();
+        }
+    }
+}

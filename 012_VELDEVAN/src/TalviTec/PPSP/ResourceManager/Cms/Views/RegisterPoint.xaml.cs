@@ -1,0 +1,13 @@
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    public partial class RegisterPointView
+    {
+        /// <summary>
+        /// The code-behind only loads the XAML, which holds all layout and bindings.
+        /// </summary>
+        public RegisterPointView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using TalviTec.PPSP.Controls;
+
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    public partial class RgbInputPropertiesView
+    {
+        public RgbInputPropertiesView()
+        {
+            // Only the XAML layout is built here. This view adds no code-behind behaviour.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using TalviTec.PPSP.Controls;
+
+namespace TalviTec.PPSP.ResourceManager.Cms.Views
+{
+    public partial class SpotColorPalettePrintView
+    {
+        public SpotColorPalettePrintView()
+        {
+            // Only the XAML layout is built here. This view adds no code-behind behaviour.
+            InitializeComponent();
+        }
+    }
+}

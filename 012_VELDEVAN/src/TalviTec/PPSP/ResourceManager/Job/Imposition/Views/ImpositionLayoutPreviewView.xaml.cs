@@ -1,0 +1,19 @@
+using System.Windows;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+using TalviTec.PPSP.Controls;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+    public partial class ImpositionLayoutPreviewView : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML.
+        /// </summary>
+        public ImpositionLayoutPreviewView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls.Primitives;
+using TalviTec.PPSP.Controls;
+using TalviTec.PPSP.ResourceManager.Job.Imposition.ViewModels;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+    /// <summary>
+    /// Description for MarkSettingTabView.
+    /// </summary>
+    public partial class MarkSettingTabView : UserControl
+    {
+        /// <summary>
+        /// Initializes a new instance of the MarkSettingTabView class.
+        /// </summary>
+        public MarkSettingTabView()
+        {
+            // Markup-only view; all of its behaviour comes from the XAML and its bindings.
+            InitializeComponent();
+        }
+    }
+}

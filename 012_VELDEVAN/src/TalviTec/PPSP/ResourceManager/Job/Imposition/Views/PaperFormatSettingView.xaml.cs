@@ -1,0 +1,16 @@
+using TalviTec.PPSP.Controls;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+   
+    public partial class PaperFormatSettingView : UserControl
+    {
+        /// <summary>
+        /// Code-behind only loads the XAML.
+        /// </summary>
+        public PaperFormatSettingView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+    public partial class PaperPreviewOffsetInfoView : TalviTec.PPSP.Controls.UserControl
+    {
+        /// <summary>
+        /// Code-behind only builds the XAML tree for the offset info.
+        /// </summary>
+        public PaperPreviewOffsetInfoView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+    public partial class SheetFaceView : TalviTec.PPSP.Controls.UserControl
+    {
+        /// <summary>
+        /// Holds no code-behind logic.
+        /// </summary>
+        public SheetFaceView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+{
+    public partial class SheetSingleView : TalviTec.PPSP.Controls.UserControl
+    {
+        /// <summary>
+        /// Code-behind only builds the XAML tree, which shows front and back faces.
+        /// </summary>
+        public SheetSingleView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using TalviTec.PPSP.PrintService;
+using TalviTec.PPSP.Framework;
+using TalviTec.PPSP.Framework.Controls;
+using TalviTec.PPSP.Framework.Printer;
+using TalviTec.PPSP.Framework.Models;
+using TalviTec.PPSP.Framework.ResourceSet;
+using TalviTec.PPSP.Framework.Media;
+using TalviTec.PPSP.Services;
+using TalviTec.PPSP.Foundation.Resources.Messages;
+using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+
+namespace TalviTec.PPSP.ResourceManager.Job.Models {
+
+    /// <summary>
+    /// Copy dialog model for watermark resources. It copies the selected records from the current
+    /// resource set into CopyJobRecSetName_Dist, under names it builds or under the name the user
+    /// typed.
+    /// </summary>
+    public class WatermarkCopyModel : SettingCommonModel
+    {
+        private WatermarkItemModel _waterItem = null;
+        private WatermarkModel _waterModel = null;
+        private WatermarkListModel _waterList = null;
+        private string _CopyJobRecListName_Dist = "";
+
+        public WatermarkCopyModel(WatermarkItemModel item, WatermarkModel model)
+        {
+            _waterItem = item;
+            _waterModel = model;
+            // A null item is replaced by an empty placeholder, so later reads of its name, comment
+            // and date get empty strings instead of throwing.
+            if (_waterItem == null)
+            {
+                _waterItem = new WatermarkItemModel(new PropDict());
+                _waterItem.JobRecListName = "";
+                _waterItem.JobRecListComment = "";
+                _waterItem.JobRecListDateTime = "";
+            }
+        }
+        public override void Load(Action<bool> completed)
+        {
+            completed(true);
+        }
+        public override void Apply(Action<bool> completed)
+        {
+            // Suffix counter for generated copy names. It starts at 1 and is reset for each source
+            // name.
+            int nIndex = 1;
+            // Resource type code passed to the copy call here. The list and edit calls in these
+            // files use 6.
+            int nType = 5;
+            List<string> nameSet = new List<string>();
+            foreach (WatermarkItemModel item in _waterModel.JobRscListSelectedItems)
+            {
+                nameSet.Add(item.JobRecListName);
+            }
+            List<string> nameSet_Dist = new List<string>();        
+            string newName = "";
+            // With zero or one selected record, the destination name is the single name the user
+            // typed. A name list of two or more gets generated names instead.
+            if (nameSet.Count < 2)
+            {
+                nameSet_Dist.Add(_CopyJobRecListName_Dist);
+                // The callback result is passed straight through to completed.
+                CopyJobResourceCall(nType, CopyJobRecSetName_Src, nameSet, CopyJobRecSetName_Dist, nameSet_Dist, false,
+                    result =>
+                    {
+                        if (result)
+                        {
+                            completed(true);
+                        }
+                        else
+                        {
+                            completed(false);
+                        }
+                    });
+            }
+            else
+            {
+                // A fresh list from a new WatermarkModel is loaded here, so that generated names
+                // are checked against the set's current contents.
+                _waterList = new WatermarkListModel(new WatermarkModel());
+                _waterList.LoadAsync(result =>
+                {
+                    foreach (string name in nameSet)
+                    {
+                        // Each name is first formatted with jobRes_copyName. Only if that collides
+                        // with a listed name is jobRes_copyName2 used, with the counter.
+                        newName = String.Format(ApplicationStrings.jobRes_copyName, name);
+                        foreach (var item in _waterList)
+                        {
+                            // Only names that collide are compared. After the name switches to the
+                            // numbered form, later list entries are compared against that numbered
+                            // form, in list order.
+                            if (newName.Equals(item.JobRecListName))
+                            {
+                                newName = String.Format(ApplicationStrings.jobRes_copyName2, name, nIndex);
+                                ++nIndex;
+                            }
+                        }
+                        nameSet_Dist.Add(newName);
+                        // Resetting the counter keeps each source name's suffixes starting at 1.
+                        nIndex = 1;
+                    }
+                    // This call has no result callback, so completed(true) is reported whether or
+                    // not the copy succeeds. The load result is also ignored.
+                    CopyJobResource(nType, CopyJobRecSetName_Src, nameSet, CopyJobRecSetName_Dist, nameSet_Dist, false);
+                    completed(true);
+                });
+            }
+        }
+        /// <summary>
+        /// 共有・複数レコードプロパティコピー
+        /// </summary>
+        public string CopyJobRecSetName_Src
+        {
+            // Reads the current resource set every time. The setter discards assignments.
+            get { return ResourceSetInfo.Current.RscSetList.SelectedResourceSet; }
+            set { }
+        }
+        /// <summary>
+        /// 複数レコードプロパティコピー
+        /// </summary>
+        public string CopyJobRecListName_Src
+        {
+            // Throws if _waterModel was passed as null.
+            get { return _waterModel.JobRscListSelect.JobRecListName; }
+            set { }
+        }
+        /// <summary>
+        /// Destination name for a single-record copy. Apply reads it through the backing field.
+        /// </summary>
+        public string CopyJobRecListName_Dist
+        {
+            get { return _CopyJobRecListName_Dist; }
+            set { _CopyJobRecListName_Dist = value; }
+        }
+    }
+}

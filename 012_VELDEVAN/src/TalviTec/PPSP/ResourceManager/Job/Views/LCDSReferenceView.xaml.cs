@@ -1,0 +1,51 @@
+using System.Windows.Controls;
+using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using TalviTec.PPSP.ResourceManager.Common;
+using System.Text.RegularExpressions;
+using System;
+using TalviTec.PPSP.ResourceManager.Library;
+using TalviTec.PPSP.Services.JobService;
+using TalviTec.PPSP.ResourceManager.Common.Messages;
+using System.Windows;
+using TalviTec.PPSP.ResourceManager.Job.Services;
+namespace TalviTec.PPSP.ResourceManager.Job.Views
+{
+    public partial class LCDSReferenceView : Controls.UserControl
+    {
+        /// <summary>
+        /// Set while Restract writes the box so the TextChanged raised by that write returns at
+        /// once instead of filtering again.
+        /// </summary>
+        bool _isProcessing;
+
+        public LCDSReferenceView()
+        {
+            InitializeComponent();
+        }
+
+        private void ReferenceTextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (_isProcessing)
+            {
+                return;
+            }
+
+            Restract(sender as TextBox);
+        }
+
+        private void Restract(TextBox txt)
+        {
+            if (txt != null)
+            {
+                _isProcessing = true;
+                // Drops every character outside letters, digits, '.', '*', '?' and '$'. For
+                // example, "a-b c$" becomes "abc$".
+                string reference = Regex.Replace(txt.Text, "[^0-9.*?$a-zA-Z]*", "", RegexOptions.None);
+                // Writing Text raises TextChanged again. The flag set above makes that nested call
+                // a no-op.
+                txt.Text = reference;
+                _isProcessing = false;
+            }
+        }
+    }
+}

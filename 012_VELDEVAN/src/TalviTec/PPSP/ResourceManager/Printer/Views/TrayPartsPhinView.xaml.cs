@@ -1,0 +1,23 @@
+namespace TalviTec.PPSP.ResourceManager.Printer.Views
+{
+    using System.Windows;
+    using System.Windows.Controls;
+    using System.Windows.Ink;
+    using TalviTec.PPSP.Controls;
+
+    using TalviTec.PPSP.Foundation.Util;
+    using TalviTec.PPSP.Foundation.Resources.Messages;
+    using TalviTec.PPSP.Services;
+    using TalviTec.PPSP.Printer;
+
+    public partial class TrayPartsPhinView : TalviTec.PPSP.Controls.UserControl
+    {
+        /// <summary>
+        /// Mimic view for the PHIN engine; its data context is set by TrayListView.
+        /// </summary>
+        public TrayPartsPhinView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels;
+
+namespace TalviTec.PPSP.ResourceManager.ResourceSet.Views
+{
+    /// <summary>
+    /// ResourceSetMainView.xaml の相互作用ロジック
+    /// </summary>
+    public partial class ResourceSetMainView : TalviTec.PPSP.Controls.UserControl
+    {
+        public ResourceSetMainView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Pushes every keystroke of the search box into the filtered list as its keyword, so the
+        /// list refilters on each change. The DataContext is assumed to be a ResourceSetVM.
+        /// </summary>
+        private void searchTextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            ResourceSetVM viewModel = this.DataContext as ResourceSetVM;
+            String searchWord = searchTextBox.Text;
+
+            viewModel.FilteredItems.SearchKeyword = searchWord;
+        }
+
+    }
+    
+
+}

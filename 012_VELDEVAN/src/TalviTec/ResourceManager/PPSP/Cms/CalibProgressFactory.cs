@@ -1,0 +1,183 @@
+using System;
+using System.Windows;
+
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.Foundation.Resources.Messages;
+using TalviTec.PPSP.Framework;
+using TalviTec.PPSP.Framework.Controls;
+using TalviTec.PPSP.Framework.Printer;
+using TalviTec.PPSP.ResourceManager.Cms.Models;
+using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using TalviTec.PPSP.ResourceManager.Cms.Views;
+
+namespace TalviTec.ResourceManager.PPSP.Cms
+{
+    /// <summary>
+    /// Opens the calibration progress dialog for one printer and start source; JobId and ILSType
+    /// can be set before or after it opens.
+    /// </summary>
+    public class CalibProgressFactory : DialogFactory<CalibProgressModel, CalibProgressVM, CalibProgressView>
+    {
+        #region Constructor
+
+        /// <summary>
+        /// With the defaults the dialog starts as CREATION_START with device type 0 and an OK
+        /// button only.
+        /// </summary>
+        public CalibProgressFactory(uint iotId, PROGRESS_TYPE startSource = PROGRESS_TYPE.CREATION_START, uint deviceType = 0, int buttons = DialogView.Button_OK)
+            : base()
+        {
+            this.Title = ApplicationStrings.calibProcessing_title;
+            // spot read画面の場合はW330にする
+            if (startSource == PROGRESS_TYPE.SPOTREADCOLORIMETRYINFO) { this.Width = 330; }
+            else { this.Width = 250; }
+            this.Buttons = buttons;
+            this._startSource = startSource;
+            this._iotId = iotId;
+            this._deviceType = deviceType;
+            // The model is built here and not in ShowDialog, so the property setters below can
+            // forward values to it before the dialog opens.
+            this.model = new CalibProgressModel(this, this._iotId, this._startSource, this._deviceType);
+        }
+
+        # endregion
+
+        # region Members
+
+        // Dialog表示先をプリンタ区切りに限定したら引数が増えてしまったため、内部で保持する
+        private uint _iotId = DeviceInfo.Items[0].Id;
+        private PROGRESS_TYPE _startSource;
+        private uint _deviceType;
+
+        # endregion
+
+        # region Properties
+
+        private CalibProgressModel model;
+
+        public uint JobId
+        {
+            set
+            {
+                this._jobId = value;
+                this.model.JobId = this._jobId;
+                // Setting a job id turns OK back on, which undoes the disable done for print
+                // sources in ShowDialog.
+                this.SetButtonEnable(true);
+            }
+            get { return this._jobId; }
+        }
+        private uint _jobId;
+
+        public uint ILSType
+        {
+            set
+            {
+                this._ilsType = value;
+                this.model.ILSType = this._ilsType;
+                // Setting the ILS type also turns OK back on, just as JobId does.
+                this.SetButtonEnable(true);
+            }
+            get { return this._ilsType; }
+        }
+        private uint _ilsType = 0x3240001;
+
+        public bool IsAutoWindowClose
+        {
+            set
+            {
+                this._isAutoWindowClose = value;
+                this.model.IsAutoWindowClose = this._isAutoWindowClose;
+            }
+            get { return this._isAutoWindowClose; }
+        }
+        private bool _isAutoWindowClose;
+
+        public string ProgressMes
+        {
+            set
+            {
+                this._progressMes = value;
+                this.model.ProgressMes = value;
+            }
+            get { return this._progressMes; }
+        }
+        private string _progressMes = string.Empty;
+
+        # endregion
+
+        # region Functions
+
+        /// <summary>
+        /// If the model fails to load, the opening is cancelled and no view is created.
+        /// </summary>
+        public override void ShowDialog(Action<string, object> callerback)
+        {
+            if (this.StartOpening()) { return; }
+
+            this.model.Load(result =>
+            {
+                if (result)
+                {
+                    CalibProgressVM vm = new CalibProgressVM(this.model, this, this._startSource);
+                    base.CreateDialogView(vm, callerback);
+
+                    // The title bar close button is hidden, so the dialog only closes through its
+                    // buttons or through code.
+                    this.DialogView.HasCloseButton = false;
+                    this.DialogView.Closed += (sender, e) =>
+                    {
+                        // Forwards the close to the view model so it can react when the window
+                        // goes away.
+                        vm.PrintWindowClose(sender, e);
+                    };
+
+                    switch (this._startSource)
+                    {
+                        case PROGRESS_TYPE.FWACREATION_CREATRESULT:
+                        case PROGRESS_TYPE.PLATENCREATION_CREATRESULT:
+                        case PROGRESS_TYPE.PLATENTARGET_READ:
+                        case PROGRESS_TYPE.FWASCAN_START:
+                        case PROGRESS_TYPE.PLATENSCAN_START:
+                        case PROGRESS_TYPE.SPOTREADCOLORIMETRYINFO:
+                            // nothing to do
+                            break;
+                        case PROGRESS_TYPE.CREATION_PRINT:
+                        case PROGRESS_TYPE.CONFIRM_PRINT:
+                        case PROGRESS_TYPE.FWACREATION_PRINT:
+                        case PROGRESS_TYPE.PLATENCREATION_PRINT:
+                        case PROGRESS_TYPE.FWASCAN_PRINT:
+                        case PROGRESS_TYPE.PLATENSCAN_PRINT:
+                        case PROGRESS_TYPE.ACQSCREATION_PRINT:
+                            // While a test print runs, OK stays off until JobId or ILSType is set.
+                            this.SetButtonEnable(false);
+                            break;
+                        default:
+                            // nothing to do
+                            break;
+                    }
+                }
+                else
+                {
+                    Logger.Error("CalibProcessingModel load failed.");
+                    this.CancelOpening();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Does nothing until the view exists, so setters called before ShowDialog only update the
+        /// model.
+        /// </summary>
+        public void SetButtonEnable(bool isEnable)
+        {
+            if (this.DialogView != null)
+            {
+                this.DialogView.EnableButton((int)DialogView.Button_OK, isEnable);
+            }
+        }
+
+
+        # endregion
+    }
+}

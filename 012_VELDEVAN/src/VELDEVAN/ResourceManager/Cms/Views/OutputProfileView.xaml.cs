@@ -1,0 +1,17 @@
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Portability.Extensions;
+using VELDEVAN.Controls.Extensions.GridViewExtend;
+using VELDEVAN.ResourceManager.Cms.Views;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class OutputProfileView
+    {
+        public OutputProfileView()
+        {
+            // No DataContext is set here, so bindings use whatever context the parent supplies.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using VELDEVAN.Controls.HybridInput;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Portability.Extensions;
+using VELDEVAN.Controls.Extensions.GridViewExtend;
+using VELDEVAN.ResourceManager.Cms.Views;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// ProfileInfoSettingView.xaml 的交互逻辑
+    /// </summary>
+    public partial class ProfileInfoSettingView
+    {
+        public ProfileInfoSettingView()
+        {
+            // Nothing beyond XAML loading happens here; any data binding relies on the DataContext
+            // inherited from the host.
+            InitializeComponent();
+        }
+    }
+}

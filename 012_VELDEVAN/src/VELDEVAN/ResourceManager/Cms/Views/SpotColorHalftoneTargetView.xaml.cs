@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class SpotColorHalftoneTargetView : VELDEVAN.Controls.UserControl
+    {
+        /// <summary>
+        /// Only builds the XAML content; target behaviour rests on the DataContext and bindings.
+        /// </summary>
+        public SpotColorHalftoneTargetView()
+        {
+            InitializeComponent();
+        }
+    }
+}

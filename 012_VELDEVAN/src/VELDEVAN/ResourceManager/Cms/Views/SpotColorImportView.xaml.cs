@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class SpotColorImportView : VELDEVAN.Controls.UserControl
+    {
+        /// <summary>
+        /// Only builds the XAML content; import behaviour rests on the DataContext and bindings.
+        /// </summary>
+        public SpotColorImportView()
+        {
+            InitializeComponent();
+        }
+    }
+}

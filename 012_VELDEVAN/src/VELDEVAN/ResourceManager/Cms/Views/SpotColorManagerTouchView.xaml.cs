@@ -1,0 +1,28 @@
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class SpotColorManagerTouchView : VELDEVAN.Controls.UserControl
+    {
+        public SpotColorManagerTouchView()
+        {
+            InitializeComponent();
+
+            // The view model is built only after the asynchronous load reports back, so until then
+            // DataContext is null and the text handler below would throw if it fired.
+            var model = new Models.SpotColorManagerModel(STARTUP_TYPE.SPOTCOLORMANAGER);
+            model.LoadAsync((result) => {
+                SpotColorManagerVM vm = new SpotColorManagerVM(model);
+                this.DataContext = vm;
+            });
+        }
+
+        private void searchSpotTextBox_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            (this.DataContext as SpotColorManagerVM).InputKeyword = SearchSpotColorName.Text;
+        }
+    }
+}

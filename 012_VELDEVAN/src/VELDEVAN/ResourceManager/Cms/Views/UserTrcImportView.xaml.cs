@@ -1,0 +1,16 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class UserTrcImportView : Controls.UserControl
+    {
+        /// <summary>
+        /// Builds only the empty layout grid declared in the markup.
+        /// </summary>
+        public UserTrcImportView()
+        {
+            InitializeComponent();
+        }
+    }
+}

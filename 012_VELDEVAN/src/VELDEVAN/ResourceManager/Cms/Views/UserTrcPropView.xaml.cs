@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class UserTrcPropView : VELDEVAN.Controls.UserControl
+    {
+        /// <summary>
+        /// Has no behaviour of its own; everything is set up by the XAML.
+        /// </summary>
+        public UserTrcPropView()
+        {
+            InitializeComponent();
+        }
+    }
+}

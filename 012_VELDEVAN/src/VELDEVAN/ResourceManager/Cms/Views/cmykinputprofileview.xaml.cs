@@ -1,0 +1,10 @@
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    public partial class CmykInputProfileView
+    {
+        public CmykInputProfileView()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+using VELDEVAN.FileUtilities;
+using VELDEVAN.Foundation.BusinessLogics;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Utilities;
+using Telerik.Windows.Controls.GridView;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+
+namespace VELDEVAN.ResourceManager.Job.Views
+{
+	/// <summary>
+	/// Watermark copy dialog. It inherits the destination name limit and filter from the copy form.
+	/// </summary>
+	public class WatermarkCopyView : JobResCopyCommonView
+	{
+		public WatermarkCopyView()
+			: base()
+		{
+		}
+	}
+}

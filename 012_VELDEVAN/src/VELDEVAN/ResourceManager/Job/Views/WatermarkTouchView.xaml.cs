@@ -1,0 +1,44 @@
+using System.Windows.Controls;
+using VELDEVAN.FileUtilities;
+using VELDEVAN.Foundation.BusinessLogics;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Utilities;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+
+namespace VELDEVAN.ResourceManager.Job.Views
+{
+	/// <summary>
+	/// Touch watermark list. It creates and owns its model and view model and binds through
+	/// DataContext.
+	/// </summary>
+	public class WatermarkTouchView : SettingCommonTouchView
+	{
+		#region private
+
+		private WatermarkModel _waterModel;
+		private WatermarkVM _waterVM;
+
+		#endregion private
+
+		public WatermarkTouchView()
+		{
+			_waterModel = new WatermarkModel();
+			_waterVM = new WatermarkVM(_waterModel);
+			this.DataContext = _waterVM;
+		}
+
+		/// <summary>
+		/// Scrolls the selected record into view using the first column. It does nothing while
+		/// there is no selection.
+		/// </summary>
+		public void ScrollSelectView()
+		{
+			var column = this.dgRecList.Columns[0];
+			if (_waterModel.JobRscListSelect != null)
+			{
+				this.dgRecList.ScrollIntoView(_waterModel.JobRscListSelect, column);
+			}
+		}
+	}
+}

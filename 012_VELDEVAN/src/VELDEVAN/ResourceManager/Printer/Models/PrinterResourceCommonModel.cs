@@ -1,0 +1,227 @@
+using System.Resources;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+namespace VELDEVAN.ResourceManager.Printer.Models {
+
+    /// <summary>
+    /// Enum ids for media item rows and resource error codes, plus display labels for printer paper
+    /// property values.
+    /// </summary>
+    public class PrinterResourceCommonModel
+    {
+        public enum MEDIA_ITEM_ID
+        {
+            PaperSize = 0,
+            PaperType = 1,
+            Sequence = 2,
+            PaperColor = 3,
+            PaperWeight = 4,
+            CoatType = 5,
+            Drilled = 6,
+            Preprint = 7,
+            PaperGrain = 8,
+            CalibName = 9,
+        }
+
+        /// <summary>
+        /// Item ids for a separate media item set, numbered on their own from 0.
+        /// </summary>
+        public enum MEDIA_ITEM_ID_ASKS
+        {
+            UseWide = 0,
+            PaperWidth = 1,
+            PaperLength = 2,
+            PinHole = 3,
+            CoatType = 4,
+            PaperThickness = 5,
+            Separator = 6,
+            CueSignal = 7,
+            SetSheetNum = 8,
+            PrePrint = 9,
+            ActiveRegiHor = 10,
+            ActiveRegiHorGain = 11,
+            ActiveRegiVert = 12,
+            RegistMark = 13,
+            TomboMark = 14,
+            VerifyCode = 15,
+            PageNum = 16,
+        }
+
+        /// <summary>
+        /// Item ids for another media item set, also numbered from 0.
+        /// </summary>
+        public enum MEDIA_ITEM_ID_KEYK
+        {
+            PaperWidth = 0,
+            PaperLength = 1,
+            DuplexMarkH = 2,
+            DuplexMarkV = 3,
+        }
+
+        public enum PAPERSIZE_ITEM_ID
+        {
+            Type = 0,                               // 用紙サイズ種類
+            Width = 1,                              // 縦(mm)
+            Length = 2,                             // 横(mm)
+            Visibility = 3,                         // 表示非表示
+        }
+
+
+        /// <summary>
+        /// Resource error codes are negative; -37 to -40 and -43 to -63 have no name here, so a
+        /// cast from those values matches no member.
+        /// </summary>
+        public enum PRINTER_RESOURCE_ERROR
+        {
+            INTERNAL = -1,
+            NOINIT = -2,
+            RSCTYPE = -3,
+            RSCSET_NAME = -4,
+            RSCSET_NAME2 = -5,
+            RSC_NAME = -6,
+            RSC_NAME2 = -7,
+            RSC_NAME3 = -8,
+            PATH = -9,
+            PATH2 = -10,
+            INIFILE = -11,
+            RSCSET_MAXENTRY = -12,
+            RSC_MAXENTRY = -13,
+            RSCSET_EXIST = -14,
+            RSCSET_NOT_EXIST = -15,
+            RSC_EXIST = -16,
+            RSC_NOT_EXIST = -17,
+            RSCSET_MODIFY_NG = -18,
+            RSC_MODIFY_NG = -19,
+            RSCSET_DELETE_NG = -20,
+            RSC_DELETE_NG = -21,
+            RSCSET_ATTR = -22,
+            RSC_ATTR = -23,
+            RSCSET_PATH = -24,
+            RSC_PATH = -25,
+            RSC_ATTR_PATH = -26,
+            RSCSET_ATTR_PATH = -27,
+            RSCSET_USING = -28,
+            RSC_USING = -29,
+            RSCSET_REFER = -30,
+            RSC_REFER = -31,
+            FILE_EXIST = -32,
+            RSC_VERSION = -33,
+            RSC_OPTION = -34,
+            FILE = -35,
+            DISKFULL = -36,
+            RSCSET_LOCKED = -41,
+            RSC_LOCKED = -42,
+            PROCESSING_JOB = -64
+        }
+
+        /// <summary>
+        /// Printer resource type codes for media and paper size resources.
+        /// </summary>
+        public enum PRINTER_RESOURCE_TYPE
+        {
+            MEDIA = 0x4001,    // 媒体
+            PAPER_SIZE = 0x4004,
+        }
+
+        public enum MEDIA_DRILL
+        {
+            HOLES_NONE = 1,
+            HOLES_2 = 2,
+            HOLES_3 = 3,
+            HOLES_4 = 4
+        }
+
+
+        /// <summary>
+        /// Each label method casts the raw uint straight to its enum; a value with no member still
+        /// goes to EnumUtility.GetString.
+        /// </summary>
+        public string Tray_String(uint type)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_TRAY)type));
+        }
+
+        public string PaperId_String(uint paper)
+        {
+            // Unlike the other labels, the paper size name comes from the current size list
+            // including custom sizes.
+            return Framework.Printer.PaperSizeInfo.Current.AllPaperSizesWithCustom.GetOutputPaperSizeNameWithDirection((CommonInfoEnum.COMM_MEDIA_SIZE)paper);
+        }
+
+        public string PaperColor_String(uint color)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_COLOR)color));
+        }
+        /// <summary>
+        /// A CUSTOM colour shows the user-given name only when it is not empty; otherwise the plain
+        /// enum label is used.
+        /// </summary>
+        public string PaperColor_String(uint color,string paperColorCustom = "")
+        {
+            if(color ==  (uint) CommonInfoEnum.COMM_MEDIA_COLOR.CUSTOM && paperColorCustom != "")
+            {
+                return string.Format(ApplicationStrings.MediaLib_CustomColor, paperColorCustom);
+            }
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_COLOR)color));
+        }
+
+        public string PaperType_String(uint type)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)type));
+        }
+        /// <summary>
+        /// Order matters: a named CUSTOM type wins and adds the weight only when paperGsm is
+        /// nonzero; otherwise a nonzero custom number is used; otherwise the enum label.
+        /// </summary>
+        public string PaperType_String(uint type,string PaperTypeCustom = "",uint paperGsm = 0, uint paperTypeCustomNumber = 0)
+        {
+            if (type == (uint)CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM && PaperTypeCustom != "")
+            {
+                if (paperGsm != 0)
+                    return string.Format(ApplicationStrings.MediaLib_CustomTypeWithWeight, PaperTypeCustom,paperGsm.ToString());
+                else
+                    return string.Format(ApplicationStrings.MediaLib_CustomType, PaperTypeCustom);
+            }
+            else if (paperTypeCustomNumber != 0)
+            {
+                return string.Format(ApplicationStrings.Media_PaperType_Custom, paperTypeCustomNumber.ToString());
+            }
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)type));
+        }
+
+        public string PaperDrilled_String(uint hole)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_DRILLED)hole));
+        }
+
+        public string PaperGsmRange_String(uint range)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_WEIGHT)range));
+        }
+
+        public string PaperCoatedType_String(uint coat_type)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_COATING_MATERIAL)coat_type));
+        }
+
+        public string PaperGloss_String(uint gloss)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_GLOSS_FINE)gloss));
+        }
+
+        public string PrePrint_String(uint pre_print)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_PREPRINTED)pre_print));
+        }
+
+        public string PaperGrain_String(uint grain)
+        {
+            return EnumUtility.GetString(((CommonInfoEnum.COMM_MEDIA_GRAIN)grain));
+        }
+    }
+}
