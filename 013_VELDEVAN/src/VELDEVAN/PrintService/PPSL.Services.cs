@@ -1,6 +1,4 @@
 namespace VELDEVAN.PrintService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<VELDEVAN.PrintService.PrintServicePortType>, VELDEVAN.PrintService.PrintServicePortType {
         
         public VELDEVAN.PrintService.setInspectionTemplateResponse setInspectionTemplate(VELDEVAN.PrintService.setInspectionTemplate setInspectionTemplate1) {

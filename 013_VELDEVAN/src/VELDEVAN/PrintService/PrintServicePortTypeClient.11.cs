@@ -1,7 +1,5 @@
 namespace VELDEVAN.PrintService {
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<VELDEVAN.PrintService.PrintServicePortType>, VELDEVAN.PrintService.PrintServicePortType {
         private System.IAsyncResult OnBegingetPrintServerNetworkSettingsInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
             VELDEVAN.PrintService.getPrintServerNetworkSettingsInfo requestmessage = ((VELDEVAN.PrintService.getPrintServerNetworkSettingsInfo)(inValues[0]));

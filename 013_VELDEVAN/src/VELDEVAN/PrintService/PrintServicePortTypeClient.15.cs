@@ -4,8 +4,6 @@ namespace VELDEVAN.PrintService {
     
     
     /// <remarks/>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<VELDEVAN.PrintService.PrintServicePortType>, VELDEVAN.PrintService.PrintServicePortType {
         
         private BeginOperationDelegate onBeginsetInspectionSettingsInfoDelegate;

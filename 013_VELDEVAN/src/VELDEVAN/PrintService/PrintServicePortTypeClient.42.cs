@@ -5,8 +5,6 @@ namespace VELDEVAN.PrintService
     using System.ServiceModel;
     using System.CodeDom.Compiler;
 
-    [DebuggerStepThrough]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
         public partial class PrintServicePortTypeClient : ClientBase<PrintServicePortType>, PrintServicePortType {
 
         public JobResourceSetBackupResponse JobResourceSetBackup(JobResourceSetBackup JobResourceSetBackup1) {

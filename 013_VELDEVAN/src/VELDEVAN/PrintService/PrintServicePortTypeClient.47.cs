@@ -4,8 +4,6 @@ namespace VELDEVAN.PrintService {
     using System.Xml.Serialization;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<PrintServicePortType>, PrintServicePortType {
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginStkCfResourceListExport(StkCfResourceListExport StkCfResourceListExport, System.AsyncCallback callback, object asyncState) {

@@ -2,8 +2,6 @@ namespace VELDEVAN.PrintService {
     using VELDEVAN.PrintService;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<VELDEVAN.PrintService.PrintServicePortType>, VELDEVAN.PrintService.PrintServicePortType {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult Beginuninstall(VELDEVAN.PrintService.uninstall uninstall, System.AsyncCallback callback, object asyncState) {

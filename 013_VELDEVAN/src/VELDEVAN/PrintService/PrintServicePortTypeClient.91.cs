@@ -2,8 +2,6 @@ namespace VELDEVAN.PrintService {
     /// <summary>
     /// Represents the interaction methods of the print service..
     /// </summary>
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<PrintServicePortType>, PrintServicePortType {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         rivDeletePrintJobResponse1 PrintServicePortType.rivDeletePrintJob(rivDeletePrintJobRequest request) {

@@ -1,8 +1,6 @@
 namespace VELDEVAN.PrintService {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<PrintServicePortType>, PrintServicePortType {
         private System.IAsyncResult OnBegingetFeedBackInfoData(object[] inValues, System.AsyncCallback callback, object asyncState) {
             getFeedBackInfoData request1 = ((getFeedBackInfoData)(inValues[0]));

@@ -1,8 +1,6 @@
 #pragma warning disable 1591
 
 namespace VELDEVAN.PrintService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<PrintServicePortType>, PrintServicePortType {
         public void SetResourceSetAsync(SetResourceSet SetResourceSet, object userState) {
             if ((this.onBeginSetResourceSetDelegate == null)) {

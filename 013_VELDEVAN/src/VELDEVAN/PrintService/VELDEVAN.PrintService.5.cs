@@ -6,8 +6,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization.Advanced;
 namespace VELDEVAN.PrintService {
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class PrintServicePortTypeClient : System.ServiceModel.ClientBase<PrintServicePortType>, PrintServicePortType {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         public System.IAsyncResult BeginsetDetectingDischarge(setDetectingDischarge setDetectingDischarge, System.AsyncCallback callback, object asyncState) {

@@ -2,11 +2,11 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 
-namespace TalviTec.PPSP.PrintService
+namespace VELDEVAN.PrintService
 {
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum PrinterStatus : int
   {
     Unknown = 0,
@@ -37,7 +37,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ReceiveLogResult : int
   {
     Unknown = 0,
@@ -54,7 +54,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ResourceResult : int
   {
     OK = 0,
@@ -130,7 +130,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum SendLogResult : int
   {
     Unknown = 0,
@@ -146,7 +146,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ServerEventLevel : int
   {
     Error = 0,
@@ -157,7 +157,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ServerEventStatus : int
   {
     OK = 0,
@@ -168,7 +168,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ServerEventType : int
   {
     Printer = 0,
@@ -181,7 +181,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ServerLoggingLevel : int
   {
     Unknown = 0,
@@ -197,7 +197,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ServiceResult : int
   {
     OK = 0,
@@ -262,7 +262,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum SystemStatus : int
   {
     Unknown = 0,
@@ -295,7 +295,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum ThumbnailImageType : int
   {
     Job = 0,
@@ -305,7 +305,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum TransferLogResult : int
   {
     Unknown = 0,
@@ -318,7 +318,7 @@ namespace TalviTec.PPSP.PrintService
 
   [Serializable]
   [GeneratedCode("svcutil", "3.0.4506.2152")]
-  [XmlType(Namespace = "talvitec:ppsp")]
+  [XmlType(Namespace = "ff:ppsp")]
   public enum transferJobProtocol : int
   {
     FTP = 0,
