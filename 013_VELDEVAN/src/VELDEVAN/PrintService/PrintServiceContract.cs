@@ -3349,6 +3349,11 @@ namespace VELDEVAN.PrintService {
         
         getPdfReportResponse1 EndgetPdfReport(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BegingetPlaInfo(getPlaInfoRequest request, System.AsyncCallback callback, object asyncState);
+        
+        getPlaInfoResponse1 EndgetPlaInfo(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute()]
         getPlatformInfoResponse1 getPlatformInfo(getPlatformInfoRequest request);
         
@@ -3652,6 +3657,11 @@ namespace VELDEVAN.PrintService {
         System.IAsyncResult BegingetRootFolderList(getRootFolderListRequest request, System.AsyncCallback callback, object asyncState);
         
         getRootFolderListResponse1 EndgetRootFolderList(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BegingetSavedIotMemory(getSavedIotMemoryRequest request, System.AsyncCallback callback, object asyncState);
+        
+        getSavedIotMemoryResponse1 EndgetSavedIotMemory(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute()]
         getScannerProfileListResponse1 getScannerProfileList(getScannerProfileListRequest request);
@@ -5645,6 +5655,11 @@ namespace VELDEVAN.PrintService {
         
         setComLogsSettingResponse1 EndsetComLogsSetting(System.IAsyncResult result);
         
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginsetCurrentPrinterConfTemplateName(setCurrentPrinterConfTemplateNameRequest request, System.AsyncCallback callback, object asyncState);
+        
+        setCurrentPrinterConfTemplateNameResponse1 EndsetCurrentPrinterConfTemplateName(System.IAsyncResult result);
+        
         [System.ServiceModel.OperationContractAttribute()]
         setCustomImposerDataResponse1 setCustomImposerData(setCustomImposerDataRequest request);
         
@@ -5980,6 +5995,21 @@ namespace VELDEVAN.PrintService {
         System.IAsyncResult BeginsetOutputTrayInfo(setOutputTrayInfoRequest request, System.AsyncCallback callback, object asyncState);
         
         setOutputTrayInfoResponse1 EndsetOutputTrayInfo(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginsetPaperSetting(setPaperSettingRequest request, System.AsyncCallback callback, object asyncState);
+        
+        setPaperSettingResponse1 EndsetPaperSetting(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginsetPaperSettingCommit(setPaperSettingCommitRequest request, System.AsyncCallback callback, object asyncState);
+        
+        setPaperSettingCommitResponse1 EndsetPaperSettingCommit(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        System.IAsyncResult BeginsetPaperSettingRollback(setPaperSettingRollbackRequest request, System.AsyncCallback callback, object asyncState);
+        
+        setPaperSettingRollbackResponse1 EndsetPaperSettingRollback(System.IAsyncResult result);
         
         [System.ServiceModel.OperationContractAttribute()]
         SetPaperSizeListResponse1 SetPaperSizeList(SetPaperSizeListRequest request);

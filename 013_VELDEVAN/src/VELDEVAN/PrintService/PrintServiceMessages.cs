@@ -14201,6 +14201,40 @@ namespace VELDEVAN.PrintService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getPlaInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public getPlaInfo getPlaInfo;
+        
+        public getPlaInfoRequest() {
+        }
+        
+        public getPlaInfoRequest(getPlaInfo getPlaInfo) {
+            this.getPlaInfo = getPlaInfo;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getPlaInfoResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public getPlaInfoResponse getPlaInfoResponse;
+        
+        public getPlaInfoResponse1() {
+        }
+        
+        public getPlaInfoResponse1(getPlaInfoResponse getPlaInfoResponse) {
+            this.getPlaInfoResponse = getPlaInfoResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class getPlatformInfoRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
@@ -15486,6 +15520,40 @@ namespace VELDEVAN.PrintService {
         
         public getRootFolderListResponse1(getRootFolderListResponse getRootFolderListResponse) {
             this.getRootFolderListResponse = getRootFolderListResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getSavedIotMemoryRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public getSavedIotMemory getSavedIotMemory;
+        
+        public getSavedIotMemoryRequest() {
+        }
+        
+        public getSavedIotMemoryRequest(getSavedIotMemory getSavedIotMemory) {
+            this.getSavedIotMemory = getSavedIotMemory;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class getSavedIotMemoryResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public getSavedIotMemoryResponse getSavedIotMemoryResponse;
+        
+        public getSavedIotMemoryResponse1() {
+        }
+        
+        public getSavedIotMemoryResponse1(getSavedIotMemoryResponse getSavedIotMemoryResponse) {
+            this.getSavedIotMemoryResponse = getSavedIotMemoryResponse;
         }
     }
     
@@ -23959,6 +24027,40 @@ namespace VELDEVAN.PrintService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setCurrentPrinterConfTemplateNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setCurrentPrinterConfTemplateName setCurrentPrinterConfTemplateName;
+        
+        public setCurrentPrinterConfTemplateNameRequest() {
+        }
+        
+        public setCurrentPrinterConfTemplateNameRequest(setCurrentPrinterConfTemplateName setCurrentPrinterConfTemplateName) {
+            this.setCurrentPrinterConfTemplateName = setCurrentPrinterConfTemplateName;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setCurrentPrinterConfTemplateNameResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setCurrentPrinterConfTemplateNameResponse setCurrentPrinterConfTemplateNameResponse;
+        
+        public setCurrentPrinterConfTemplateNameResponse1() {
+        }
+        
+        public setCurrentPrinterConfTemplateNameResponse1(setCurrentPrinterConfTemplateNameResponse setCurrentPrinterConfTemplateNameResponse) {
+            this.setCurrentPrinterConfTemplateNameResponse = setCurrentPrinterConfTemplateNameResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class setCustomImposerDataRequest {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
@@ -25380,6 +25482,108 @@ namespace VELDEVAN.PrintService {
         
         public setOutputTrayInfoResponse1(setOutputTrayInfoResponse setOutputTrayInfoResponse) {
             this.setOutputTrayInfoResponse = setOutputTrayInfoResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSetting setPaperSetting;
+        
+        public setPaperSettingRequest() {
+        }
+        
+        public setPaperSettingRequest(setPaperSetting setPaperSetting) {
+            this.setPaperSetting = setPaperSetting;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSettingResponse setPaperSettingResponse;
+        
+        public setPaperSettingResponse1() {
+        }
+        
+        public setPaperSettingResponse1(setPaperSettingResponse setPaperSettingResponse) {
+            this.setPaperSettingResponse = setPaperSettingResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingCommitRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSettingCommit setPaperSettingCommit;
+        
+        public setPaperSettingCommitRequest() {
+        }
+        
+        public setPaperSettingCommitRequest(setPaperSettingCommit setPaperSettingCommit) {
+            this.setPaperSettingCommit = setPaperSettingCommit;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingCommitResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSettingCommitResponse setPaperSettingCommitResponse;
+        
+        public setPaperSettingCommitResponse1() {
+        }
+        
+        public setPaperSettingCommitResponse1(setPaperSettingCommitResponse setPaperSettingCommitResponse) {
+            this.setPaperSettingCommitResponse = setPaperSettingCommitResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingRollbackRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSettingRollback setPaperSettingRollback;
+        
+        public setPaperSettingRollbackRequest() {
+        }
+        
+        public setPaperSettingRollbackRequest(setPaperSettingRollback setPaperSettingRollback) {
+            this.setPaperSettingRollback = setPaperSettingRollback;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class setPaperSettingRollbackResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public setPaperSettingRollbackResponse setPaperSettingRollbackResponse;
+        
+        public setPaperSettingRollbackResponse1() {
+        }
+        
+        public setPaperSettingRollbackResponse1(setPaperSettingRollbackResponse setPaperSettingRollbackResponse) {
+            this.setPaperSettingRollbackResponse = setPaperSettingRollbackResponse;
         }
     }
     

@@ -2272,6 +2272,12 @@ namespace VELDEVAN.PrintService {
         
         private System.Threading.SendOrPostCallback ongetPdfReportCompletedDelegate;
         
+        private BeginOperationDelegate onBegingetPlaInfoDelegate;
+        
+        private EndOperationDelegate onEndgetPlaInfoDelegate;
+        
+        private System.Threading.SendOrPostCallback ongetPlaInfoCompletedDelegate;
+        
         private BeginOperationDelegate onBegingetPlatformInfoDelegate;
         
         private EndOperationDelegate onEndgetPlatformInfoDelegate;
@@ -2475,6 +2481,12 @@ namespace VELDEVAN.PrintService {
         private EndOperationDelegate onEndgetRootFolderListDelegate;
         
         private System.Threading.SendOrPostCallback ongetRootFolderListCompletedDelegate;
+        
+        private BeginOperationDelegate onBegingetSavedIotMemoryDelegate;
+        
+        private EndOperationDelegate onEndgetSavedIotMemoryDelegate;
+        
+        private System.Threading.SendOrPostCallback ongetSavedIotMemoryCompletedDelegate;
         
         private BeginOperationDelegate onBegingetScannerProfileListDelegate;
         
@@ -3904,6 +3916,12 @@ namespace VELDEVAN.PrintService {
         
         private System.Threading.SendOrPostCallback onsetComLogsSettingCompletedDelegate;
         
+        private BeginOperationDelegate onBeginsetCurrentPrinterConfTemplateNameDelegate;
+        
+        private EndOperationDelegate onEndsetCurrentPrinterConfTemplateNameDelegate;
+        
+        private System.Threading.SendOrPostCallback onsetCurrentPrinterConfTemplateNameCompletedDelegate;
+        
         private BeginOperationDelegate onBeginsetDetectingDischargeDelegate;
         
         private EndOperationDelegate onEndsetDetectingDischargeDelegate;
@@ -4137,6 +4155,24 @@ namespace VELDEVAN.PrintService {
         private EndOperationDelegate onEndsetOutputTrayInfoDelegate;
         
         private System.Threading.SendOrPostCallback onsetOutputTrayInfoCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginsetPaperSettingDelegate;
+        
+        private EndOperationDelegate onEndsetPaperSettingDelegate;
+        
+        private System.Threading.SendOrPostCallback onsetPaperSettingCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginsetPaperSettingCommitDelegate;
+        
+        private EndOperationDelegate onEndsetPaperSettingCommitDelegate;
+        
+        private System.Threading.SendOrPostCallback onsetPaperSettingCommitCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginsetPaperSettingRollbackDelegate;
+        
+        private EndOperationDelegate onEndsetPaperSettingRollbackDelegate;
+        
+        private System.Threading.SendOrPostCallback onsetPaperSettingRollbackCompletedDelegate;
         
         private BeginOperationDelegate onBeginSetPaperSizeListDelegate;
         
@@ -4695,6 +4731,336 @@ namespace VELDEVAN.PrintService {
                 InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
                 this.getDeviceStructureCompleted(this, new getDeviceStructureCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BegingetPlaInfo(getPlaInfoRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BegingetPlaInfo(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BegingetPlaInfo(getPlaInfo getPlaInfo, System.AsyncCallback callback, object asyncState) {
+            getPlaInfoRequest inValue = new getPlaInfoRequest();
+            inValue.getPlaInfo = getPlaInfo;
+            return ((PrintServicePortType)(this)).BegingetPlaInfo(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        getPlaInfoResponse1 PrintServicePortType.EndgetPlaInfo(System.IAsyncResult result) {
+            return base.Channel.EndgetPlaInfo(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public getPlaInfoResponse EndgetPlaInfo(System.IAsyncResult result) {
+            getPlaInfoResponse1 retVal = ((PrintServicePortType)(this)).EndgetPlaInfo(result);
+            return retVal.getPlaInfoResponse;
+        }
+        
+        private System.IAsyncResult OnBegingetPlaInfo(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            getPlaInfo getPlaInfo = ((getPlaInfo)(inValues[0]));
+            return this.BegingetPlaInfo(getPlaInfo, callback, asyncState);
+        }
+        
+        private object[] OnEndgetPlaInfo(System.IAsyncResult result) {
+            getPlaInfoResponse retVal = this.EndgetPlaInfo(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OngetPlaInfoCompleted(object state) {
+            if ((this.getPlaInfoCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.getPlaInfoCompleted(this, new getPlaInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void getPlaInfoAsync(getPlaInfo getPlaInfo, object userState) {
+            if ((this.onBegingetPlaInfoDelegate == null)) {
+                this.onBegingetPlaInfoDelegate = new BeginOperationDelegate(this.OnBegingetPlaInfo);
+            }
+            if ((this.onEndgetPlaInfoDelegate == null)) {
+                this.onEndgetPlaInfoDelegate = new EndOperationDelegate(this.OnEndgetPlaInfo);
+            }
+            if ((this.ongetPlaInfoCompletedDelegate == null)) {
+                this.ongetPlaInfoCompletedDelegate = new System.Threading.SendOrPostCallback(this.OngetPlaInfoCompleted);
+            }
+            base.InvokeAsync(this.onBegingetPlaInfoDelegate, new object[] {
+                        getPlaInfo}, this.onEndgetPlaInfoDelegate, this.ongetPlaInfoCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BegingetSavedIotMemory(getSavedIotMemoryRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BegingetSavedIotMemory(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BegingetSavedIotMemory(getSavedIotMemory getSavedIotMemory, System.AsyncCallback callback, object asyncState) {
+            getSavedIotMemoryRequest inValue = new getSavedIotMemoryRequest();
+            inValue.getSavedIotMemory = getSavedIotMemory;
+            return ((PrintServicePortType)(this)).BegingetSavedIotMemory(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        getSavedIotMemoryResponse1 PrintServicePortType.EndgetSavedIotMemory(System.IAsyncResult result) {
+            return base.Channel.EndgetSavedIotMemory(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public getSavedIotMemoryResponse EndgetSavedIotMemory(System.IAsyncResult result) {
+            getSavedIotMemoryResponse1 retVal = ((PrintServicePortType)(this)).EndgetSavedIotMemory(result);
+            return retVal.getSavedIotMemoryResponse;
+        }
+        
+        private System.IAsyncResult OnBegingetSavedIotMemory(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            getSavedIotMemory getSavedIotMemory = ((getSavedIotMemory)(inValues[0]));
+            return this.BegingetSavedIotMemory(getSavedIotMemory, callback, asyncState);
+        }
+        
+        private object[] OnEndgetSavedIotMemory(System.IAsyncResult result) {
+            getSavedIotMemoryResponse retVal = this.EndgetSavedIotMemory(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OngetSavedIotMemoryCompleted(object state) {
+            if ((this.getSavedIotMemoryCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.getSavedIotMemoryCompleted(this, new getSavedIotMemoryCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void getSavedIotMemoryAsync(getSavedIotMemory getSavedIotMemory, object userState) {
+            if ((this.onBegingetSavedIotMemoryDelegate == null)) {
+                this.onBegingetSavedIotMemoryDelegate = new BeginOperationDelegate(this.OnBegingetSavedIotMemory);
+            }
+            if ((this.onEndgetSavedIotMemoryDelegate == null)) {
+                this.onEndgetSavedIotMemoryDelegate = new EndOperationDelegate(this.OnEndgetSavedIotMemory);
+            }
+            if ((this.ongetSavedIotMemoryCompletedDelegate == null)) {
+                this.ongetSavedIotMemoryCompletedDelegate = new System.Threading.SendOrPostCallback(this.OngetSavedIotMemoryCompleted);
+            }
+            base.InvokeAsync(this.onBegingetSavedIotMemoryDelegate, new object[] {
+                        getSavedIotMemory}, this.onEndgetSavedIotMemoryDelegate, this.ongetSavedIotMemoryCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BeginsetCurrentPrinterConfTemplateName(setCurrentPrinterConfTemplateNameRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginsetCurrentPrinterConfTemplateName(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginsetCurrentPrinterConfTemplateName(setCurrentPrinterConfTemplateName setCurrentPrinterConfTemplateName, System.AsyncCallback callback, object asyncState) {
+            setCurrentPrinterConfTemplateNameRequest inValue = new setCurrentPrinterConfTemplateNameRequest();
+            inValue.setCurrentPrinterConfTemplateName = setCurrentPrinterConfTemplateName;
+            return ((PrintServicePortType)(this)).BeginsetCurrentPrinterConfTemplateName(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        setCurrentPrinterConfTemplateNameResponse1 PrintServicePortType.EndsetCurrentPrinterConfTemplateName(System.IAsyncResult result) {
+            return base.Channel.EndsetCurrentPrinterConfTemplateName(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public setCurrentPrinterConfTemplateNameResponse EndsetCurrentPrinterConfTemplateName(System.IAsyncResult result) {
+            setCurrentPrinterConfTemplateNameResponse1 retVal = ((PrintServicePortType)(this)).EndsetCurrentPrinterConfTemplateName(result);
+            return retVal.setCurrentPrinterConfTemplateNameResponse;
+        }
+        
+        private System.IAsyncResult OnBeginsetCurrentPrinterConfTemplateName(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            setCurrentPrinterConfTemplateName setCurrentPrinterConfTemplateName = ((setCurrentPrinterConfTemplateName)(inValues[0]));
+            return this.BeginsetCurrentPrinterConfTemplateName(setCurrentPrinterConfTemplateName, callback, asyncState);
+        }
+        
+        private object[] OnEndsetCurrentPrinterConfTemplateName(System.IAsyncResult result) {
+            setCurrentPrinterConfTemplateNameResponse retVal = this.EndsetCurrentPrinterConfTemplateName(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnsetCurrentPrinterConfTemplateNameCompleted(object state) {
+            if ((this.setCurrentPrinterConfTemplateNameCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.setCurrentPrinterConfTemplateNameCompleted(this, new setCurrentPrinterConfTemplateNameCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void setCurrentPrinterConfTemplateNameAsync(setCurrentPrinterConfTemplateName setCurrentPrinterConfTemplateName, object userState) {
+            if ((this.onBeginsetCurrentPrinterConfTemplateNameDelegate == null)) {
+                this.onBeginsetCurrentPrinterConfTemplateNameDelegate = new BeginOperationDelegate(this.OnBeginsetCurrentPrinterConfTemplateName);
+            }
+            if ((this.onEndsetCurrentPrinterConfTemplateNameDelegate == null)) {
+                this.onEndsetCurrentPrinterConfTemplateNameDelegate = new EndOperationDelegate(this.OnEndsetCurrentPrinterConfTemplateName);
+            }
+            if ((this.onsetCurrentPrinterConfTemplateNameCompletedDelegate == null)) {
+                this.onsetCurrentPrinterConfTemplateNameCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnsetCurrentPrinterConfTemplateNameCompleted);
+            }
+            base.InvokeAsync(this.onBeginsetCurrentPrinterConfTemplateNameDelegate, new object[] {
+                        setCurrentPrinterConfTemplateName}, this.onEndsetCurrentPrinterConfTemplateNameDelegate, this.onsetCurrentPrinterConfTemplateNameCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BeginsetPaperSetting(setPaperSettingRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginsetPaperSetting(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginsetPaperSetting(setPaperSetting setPaperSetting, System.AsyncCallback callback, object asyncState) {
+            setPaperSettingRequest inValue = new setPaperSettingRequest();
+            inValue.setPaperSetting = setPaperSetting;
+            return ((PrintServicePortType)(this)).BeginsetPaperSetting(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        setPaperSettingResponse1 PrintServicePortType.EndsetPaperSetting(System.IAsyncResult result) {
+            return base.Channel.EndsetPaperSetting(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public setPaperSettingResponse EndsetPaperSetting(System.IAsyncResult result) {
+            setPaperSettingResponse1 retVal = ((PrintServicePortType)(this)).EndsetPaperSetting(result);
+            return retVal.setPaperSettingResponse;
+        }
+        
+        private System.IAsyncResult OnBeginsetPaperSetting(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            setPaperSetting setPaperSetting = ((setPaperSetting)(inValues[0]));
+            return this.BeginsetPaperSetting(setPaperSetting, callback, asyncState);
+        }
+        
+        private object[] OnEndsetPaperSetting(System.IAsyncResult result) {
+            setPaperSettingResponse retVal = this.EndsetPaperSetting(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnsetPaperSettingCompleted(object state) {
+            if ((this.setPaperSettingCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.setPaperSettingCompleted(this, new setPaperSettingCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void setPaperSettingAsync(setPaperSetting setPaperSetting, object userState) {
+            if ((this.onBeginsetPaperSettingDelegate == null)) {
+                this.onBeginsetPaperSettingDelegate = new BeginOperationDelegate(this.OnBeginsetPaperSetting);
+            }
+            if ((this.onEndsetPaperSettingDelegate == null)) {
+                this.onEndsetPaperSettingDelegate = new EndOperationDelegate(this.OnEndsetPaperSetting);
+            }
+            if ((this.onsetPaperSettingCompletedDelegate == null)) {
+                this.onsetPaperSettingCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnsetPaperSettingCompleted);
+            }
+            base.InvokeAsync(this.onBeginsetPaperSettingDelegate, new object[] {
+                        setPaperSetting}, this.onEndsetPaperSettingDelegate, this.onsetPaperSettingCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BeginsetPaperSettingCommit(setPaperSettingCommitRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginsetPaperSettingCommit(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginsetPaperSettingCommit(setPaperSettingCommit setPaperSettingCommit, System.AsyncCallback callback, object asyncState) {
+            setPaperSettingCommitRequest inValue = new setPaperSettingCommitRequest();
+            inValue.setPaperSettingCommit = setPaperSettingCommit;
+            return ((PrintServicePortType)(this)).BeginsetPaperSettingCommit(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        setPaperSettingCommitResponse1 PrintServicePortType.EndsetPaperSettingCommit(System.IAsyncResult result) {
+            return base.Channel.EndsetPaperSettingCommit(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public setPaperSettingCommitResponse EndsetPaperSettingCommit(System.IAsyncResult result) {
+            setPaperSettingCommitResponse1 retVal = ((PrintServicePortType)(this)).EndsetPaperSettingCommit(result);
+            return retVal.setPaperSettingCommitResponse;
+        }
+        
+        private System.IAsyncResult OnBeginsetPaperSettingCommit(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            setPaperSettingCommit setPaperSettingCommit = ((setPaperSettingCommit)(inValues[0]));
+            return this.BeginsetPaperSettingCommit(setPaperSettingCommit, callback, asyncState);
+        }
+        
+        private object[] OnEndsetPaperSettingCommit(System.IAsyncResult result) {
+            setPaperSettingCommitResponse retVal = this.EndsetPaperSettingCommit(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnsetPaperSettingCommitCompleted(object state) {
+            if ((this.setPaperSettingCommitCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.setPaperSettingCommitCompleted(this, new setPaperSettingCommitCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void setPaperSettingCommitAsync(setPaperSettingCommit setPaperSettingCommit, object userState) {
+            if ((this.onBeginsetPaperSettingCommitDelegate == null)) {
+                this.onBeginsetPaperSettingCommitDelegate = new BeginOperationDelegate(this.OnBeginsetPaperSettingCommit);
+            }
+            if ((this.onEndsetPaperSettingCommitDelegate == null)) {
+                this.onEndsetPaperSettingCommitDelegate = new EndOperationDelegate(this.OnEndsetPaperSettingCommit);
+            }
+            if ((this.onsetPaperSettingCommitCompletedDelegate == null)) {
+                this.onsetPaperSettingCommitCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnsetPaperSettingCommitCompleted);
+            }
+            base.InvokeAsync(this.onBeginsetPaperSettingCommitDelegate, new object[] {
+                        setPaperSettingCommit}, this.onEndsetPaperSettingCommitDelegate, this.onsetPaperSettingCommitCompletedDelegate, userState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult PrintServicePortType.BeginsetPaperSettingRollback(setPaperSettingRollbackRequest request, System.AsyncCallback callback, object asyncState) {
+            return base.Channel.BeginsetPaperSettingRollback(request, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginsetPaperSettingRollback(setPaperSettingRollback setPaperSettingRollback, System.AsyncCallback callback, object asyncState) {
+            setPaperSettingRollbackRequest inValue = new setPaperSettingRollbackRequest();
+            inValue.setPaperSettingRollback = setPaperSettingRollback;
+            return ((PrintServicePortType)(this)).BeginsetPaperSettingRollback(inValue, callback, asyncState);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        setPaperSettingRollbackResponse1 PrintServicePortType.EndsetPaperSettingRollback(System.IAsyncResult result) {
+            return base.Channel.EndsetPaperSettingRollback(result);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public setPaperSettingRollbackResponse EndsetPaperSettingRollback(System.IAsyncResult result) {
+            setPaperSettingRollbackResponse1 retVal = ((PrintServicePortType)(this)).EndsetPaperSettingRollback(result);
+            return retVal.setPaperSettingRollbackResponse;
+        }
+        
+        private System.IAsyncResult OnBeginsetPaperSettingRollback(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            setPaperSettingRollback setPaperSettingRollback = ((setPaperSettingRollback)(inValues[0]));
+            return this.BeginsetPaperSettingRollback(setPaperSettingRollback, callback, asyncState);
+        }
+        
+        private object[] OnEndsetPaperSettingRollback(System.IAsyncResult result) {
+            setPaperSettingRollbackResponse retVal = this.EndsetPaperSettingRollback(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        private void OnsetPaperSettingRollbackCompleted(object state) {
+            if ((this.setPaperSettingRollbackCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.setPaperSettingRollbackCompleted(this, new setPaperSettingRollbackCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void setPaperSettingRollbackAsync(setPaperSettingRollback setPaperSettingRollback, object userState) {
+            if ((this.onBeginsetPaperSettingRollbackDelegate == null)) {
+                this.onBeginsetPaperSettingRollbackDelegate = new BeginOperationDelegate(this.OnBeginsetPaperSettingRollback);
+            }
+            if ((this.onEndsetPaperSettingRollbackDelegate == null)) {
+                this.onEndsetPaperSettingRollbackDelegate = new EndOperationDelegate(this.OnEndsetPaperSettingRollback);
+            }
+            if ((this.onsetPaperSettingRollbackCompletedDelegate == null)) {
+                this.onsetPaperSettingRollbackCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnsetPaperSettingRollbackCompleted);
+            }
+            base.InvokeAsync(this.onBeginsetPaperSettingRollbackDelegate, new object[] {
+                        setPaperSettingRollback}, this.onEndsetPaperSettingRollbackDelegate, this.onsetPaperSettingRollbackCompletedDelegate, userState);
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using VELDEVAN.PrintService;
 using System.ServiceModel;
 using VELDEVAN.Services.Attrs;
-using VELDEVAN.Services.Callbacks;
 using VELDEVAN.Services.Impls;
 
 namespace VELDEVAN.Services

@@ -1,11 +1,11 @@
 using System;
 using System.Net.Sockets;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services.Attrs;
-using TalviTec.PPSP.Services.Impls;
-using TalviTec.PPSP.Services.Mocks;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services.Attrs;
+using VELDEVAN.Services.Impls;
+using VELDEVAN.Services.Mocks;
 
-namespace TalviTec.PPSP.Services
+namespace VELDEVAN.Services
 {
   /// <summary>
   /// The implementation and the mock are both named here, so either can be chosen for this

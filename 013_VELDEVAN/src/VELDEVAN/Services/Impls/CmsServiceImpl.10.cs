@@ -11,7 +11,7 @@ namespace VELDEVAN.Services.Impls
     /// once or reports Error. On success it passes the server's result to the callback. The
     /// callback is invoked exactly once per call, unless the retry path itself never completes.
     /// </summary>
-    public class CmsServiceImpl : ServiceBase, ICmsService
+    public partial class CmsServiceImpl : ServiceBase, ICmsService
     {
         /// <summary>
         /// Asks the server to save a scanner calibration adjustment described by props. The

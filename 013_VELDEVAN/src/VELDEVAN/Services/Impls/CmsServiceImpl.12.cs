@@ -1,8 +1,6 @@
 using System;
 using VELDEVAN.Foundation;
-using VELDEVAN.Portability.Extensions;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Generated;
 using Array = System.Array;
 using IFS = VELDEVAN.Foundation.IFS;
 

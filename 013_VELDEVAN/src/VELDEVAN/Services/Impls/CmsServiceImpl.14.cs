@@ -9,7 +9,7 @@ namespace VELDEVAN.Services.Impls
     /// built from RetryableServiceProxy.cmdId, and a failed call is resent at most once before the
     /// error reaches the callback.
     /// </summary>
-    public class CmsServiceImpl : ServiceBase, ICmsService
+    public partial class CmsServiceImpl : ServiceBase, ICmsService
     {
         /// <summary>
         /// スキャナーCMSプロファイル作成要求送信

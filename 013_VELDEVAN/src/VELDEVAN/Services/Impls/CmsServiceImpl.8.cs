@@ -2,10 +2,6 @@ using System;
 
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Net;
-using VELDEVAN.Foundation.Collection;
-using VELDEVAN.Foundation.Component;
-using VELDEVAN.Service;
 using System.ServiceModel;
 
 namespace VELDEVAN.Services.Impls

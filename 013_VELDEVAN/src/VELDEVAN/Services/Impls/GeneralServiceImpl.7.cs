@@ -1,13 +1,8 @@
 using System;
-using PS.Envs;
-using PS.Exceptions;
-using VELDEVAN.Resources.Language;
-using VELDEVAN.Resources.Fields;
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 
-using LogLevel = PS.Log.LogLevel;
 
 namespace VELDEVAN.Services.Impls
 {

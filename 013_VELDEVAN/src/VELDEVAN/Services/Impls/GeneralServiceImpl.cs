@@ -3,7 +3,6 @@ using System.ServiceModel;
 
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Interfaces;
 
 namespace VELDEVAN.Services.Impls
 {

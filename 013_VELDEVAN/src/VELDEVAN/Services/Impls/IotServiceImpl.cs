@@ -1,6 +1,5 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.IO;
 using VELDEVAN.PrintService;
 using System;
 using System.IO.IsolatedStorage;

@@ -1,16 +1,6 @@
 using VELDEVAN.PrintService;
 using System.ServiceModel;
 using System.Windows;
-using VELDEVAN.Services.Contracts;
-using VELDEVAN.Services.Contracts.Exceptions;
-using VELDEVAN.Services.Impls.Exceptions;
-using VELDEVAN.ViewModel.Models;
-using VELDEVAN.ViewModel.States;
-using VELDEVAN.Services.Impls.Converts;
-using VELDEVAN.Services.Impls.Utilities;
-using VELDEVAN.Services.Impls.Constants;
-using VELDEVAN.ViewModel.Utilities;
-using VELDEVAN.Services.Impls.Constants.PrintService;
 
 namespace VELDEVAN.Services.Impls
 {

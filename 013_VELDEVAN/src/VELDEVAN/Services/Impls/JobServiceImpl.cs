@@ -1,8 +1,4 @@
-using VELDEVAN.Controllers.Support;
 using VELDEVAN.Services.Mocks;
-using VELDEVAN.Services.Proxies;
-using VELDEVAN.Services.Utils;
-using CALTAVIA.Portability.Utils;
 using System.Collections.Concurrent;
 using System.ServiceModel;
 

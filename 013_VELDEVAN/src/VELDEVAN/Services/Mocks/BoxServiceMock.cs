@@ -249,14 +249,14 @@ namespace VELDEVAN.Services.Mocks
 		#endregion
 
 		#region 送信メール一覧取得サービス
-		public void GetSendMailList(Action<ServiceResult, PPSP.PrintService.PropArray> callback)
+		public void GetSendMailList(Action<ServiceResult, PrintService.PropArray> callback)
 		{
 			callback(ServiceResult.OK, sendMailList);
 		}
 		#endregion
 
 		#region 送信メールの削除
-		public void DeleteSendMail(PPSP.PrintService.PropArray idList, Action<uint, ServiceResult> callback)
+		public void DeleteSendMail(PrintService.PropArray idList, Action<uint, ServiceResult> callback)
 		{
 			var length = idList.Length;
 			// With fewer than three ids the callback gets 0. Otherwise it gets the third id, which
@@ -274,7 +274,7 @@ namespace VELDEVAN.Services.Mocks
 		#endregion
 
 		#region 送信メールの解放
-		public void ReleaseSendMail(PPSP.PrintService.PropArray idList, Action<uint, ServiceResult> callback)
+		public void ReleaseSendMail(PrintService.PropArray idList, Action<uint, ServiceResult> callback)
 		{
 			// Same rule as for deleting sent mail: 0 below three ids, else the third id as uint.
 			var length = idList.Length;
@@ -292,7 +292,7 @@ namespace VELDEVAN.Services.Mocks
 		#endregion
 
 		#region 受信メール一覧取得
-		public void GetReceiveMailList(Action<ServiceResult, PPSP.PrintService.PropArray> callback)
+		public void GetReceiveMailList(Action<ServiceResult, PrintService.PropArray> callback)
 		{
 			callback(ServiceResult.OK, receiveMailList);
 		}
@@ -306,7 +306,7 @@ namespace VELDEVAN.Services.Mocks
 		#endregion
 
 		#region 受信メールの削除
-		public void DeleteReceiveMail(PPSP.PrintService.PropArray idList, Action<uint, ServiceResult> callback)
+		public void DeleteReceiveMail(PrintService.PropArray idList, Action<uint, ServiceResult> callback)
 		{
 			// Same rule as for deleting sent mail: 0 below three ids, else the third id as uint.
 			var length = idList.Length;
@@ -324,13 +324,13 @@ namespace VELDEVAN.Services.Mocks
 		/// <summary>
 		/// The id is ignored, and every call builds the same new details.
 		/// </summary>
-		public void GetReceiveMailProps(uint id, Action<ServiceResult, PPSP.PrintService.PropDict> callback)
+		public void GetReceiveMailProps(uint id, Action<ServiceResult, PrintService.PropDict> callback)
 		{
-			var prop = new PPSP.PrintService.PropDict();
+			var prop = new PrintService.PropDict();
 			prop.Add("From", "Sender@mail.example");
 			prop.Add("Subject", "Subject");
 			prop.Add("SendingTime", DateTime.Now);
-			var toList = new PPSP.PrintService.PropArray();
+			var toList = new PrintService.PropArray();
 			for (uint j = 0; j < 2; j++)
 			{
 				var to = "receipient" + j.ToString() + "@xxx.co.jp";
@@ -354,7 +354,7 @@ namespace VELDEVAN.Services.Mocks
 		#endregion
 
 		#region ジョブとして実行
-		public void SubmitAsJob(PPSP.PrintService.PropArray idList, string vpName, bool isPrintContents, uint trayNo, Action<uint, ServiceResult> callback)
+		public void SubmitAsJob(PrintService.PropArray idList, string vpName, bool isPrintContents, uint trayNo, Action<uint, ServiceResult> callback)
 		{
 			// Same rule as for deleting sent mail. The tray, print name and contents flag are not
 			// read.

@@ -1,5 +1,4 @@
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Ui;
 using System;
 
 namespace VELDEVAN.Services.Mocks

@@ -10,7 +10,7 @@ namespace VELDEVAN.Services.Mocks
     /// and RecListAry_* at the same index holds that set's list entries. Every write below depends
     /// on these two arrays keeping the same length and order.
     /// </summary>
-    public class JobServiceMock : ServiceBase, IJobService
+    public partial class JobServiceMock : ServiceBase, IJobService
     {
         /// <summary>
         /// Copies set strSrcSet into set strDistSet for the kind picked by type. If the destination

@@ -1,6 +1,5 @@
 using System;
 using System.ServiceModel;
-using PS.Portability.Toolkit;
 using VELDEVAN.PrintService;
 
 namespace VELDEVAN.Services.Mocks

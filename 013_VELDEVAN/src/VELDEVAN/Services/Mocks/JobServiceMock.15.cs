@@ -8,21 +8,9 @@ namespace VELDEVAN.Services.Mocks
 	///<summary>
 	/// ジョブサービス
 	///</summary>
-	public class JobServiceMock : ServiceBase, IJobService
+	public partial class JobServiceMock : ServiceBase, IJobService
 	{
 		#region メンバ
-		/// <summary>インクリスト</summary>
-		private VELDEVAN.PrintService.PropArray InkList = null;
-
-		/// <summary>記録ジョブリストの辞書</summary>
-		private VELDEVAN.PrintService.PropDict RecSetDict = null;
-
-		/// <summary>サムネイル編集情報格納用辞書</summary>
-		private VELDEVAN.PrintService.PropDict ThumbnailEditDict = null;
-
-		/// <summary>テンプレートジョブID</summary>
-		private const uint _templateJobId = 1000100;
-
 		/// <summary>1970年1月1日0時0分0秒（UTC）</summary>
 		private static readonly DateTime UNIX_EPOCH = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
 		#endregion

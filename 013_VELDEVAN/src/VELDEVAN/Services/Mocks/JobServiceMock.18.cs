@@ -8,7 +8,7 @@ namespace VELDEVAN.Services.Mocks
     /// Test double for IJobService: each call completes synchronously by invoking the callback with
     /// ServiceResult.OK before returning, so callers never see a failure or a delay.
     /// </summary>
-    public class JobServiceMock : ServiceBase, IJobService
+    public partial class JobServiceMock : ServiceBase, IJobService
     {
         public void SaveAccountLog(string folderPath, string fileName, string csvSeparator, uint code, Action<ServiceResult> callback)
         {

@@ -1,7 +1,6 @@
 #region
 
 using VELDEVAN.PrintService;
-using PS.PrintService;
 using System;
 using System.Linq;
 using System.Windows;

@@ -554,7 +554,6 @@ namespace VELDEVAN.Services.Mocks
         /// The epoch is built with Kind Unspecified, so arithmetic against a UTC or local DateTime
         /// applies no time zone shift.
         /// </summary>
-        private static DateTime UNIX_EPOCH = new DateTime(1970, 1, 1, 0, 0, 0, 0);
 
         private static int calledCount = 1;
 

@@ -3,7 +3,7 @@ using System;
 
 namespace VELDEVAN.Services.Mocks
 {
-    public class JobServiceMock : ServiceBase, IJobService
+    public partial class JobServiceMock : ServiceBase, IJobService
     {
         #region jobとjoblist作成メソッド(imposition to repeat)
 

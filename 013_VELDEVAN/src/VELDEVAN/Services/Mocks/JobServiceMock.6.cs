@@ -1,8 +1,6 @@
  using System;
  using System.ServiceModel;
  using VELDEVAN.PrintService;
- using VELDEVAN.WebClient;
- using CALTAVIA.Framework.Common.Service;
  namespace VELDEVAN.Services.Mocks
  {
      /// <summary>

@@ -1,8 +1,5 @@
 using System;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Common;
-using VELDEVAN.Services.Jobs;
-using VELDEVAN.WS.PJTicket;
 
 namespace VELDEVAN.Services.Mocks
 {

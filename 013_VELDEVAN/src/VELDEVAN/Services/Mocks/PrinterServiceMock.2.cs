@@ -1,7 +1,6 @@
 using System;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Real;
 
 namespace VELDEVAN.Services.Mocks
 {

@@ -1,6 +1,6 @@
 using System;
 using VELDEVAN.PrintService;
-using static UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.Services.Mocks
 {

@@ -1,11 +1,8 @@
 using VELDEVAN.PrintService;
-using PS.Foundation;
-using PS.Foundation.PSDataType;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using static VELDEVAN.Services.UPRTStructuresEnum;
-using static PS.Foundation.SDAction;
 using Convert = System.Convert;
 
 namespace VELDEVAN.Services.Mocks

@@ -4,7 +4,6 @@ using System.Windows.Threading;
 using UPRTStructuresEnum = VELDEVAN.PrintService.UPRTStructuresEnum;
 using System.Windows.Controls;
 using VELDEVAN.Foundation;
-using VELDEVAN.Adapters;
 
 namespace VELDEVAN.Services.Mocks
 {

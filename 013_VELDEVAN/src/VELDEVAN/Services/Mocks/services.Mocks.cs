@@ -9,7 +9,7 @@ namespace VELDEVAN.Services.Mocks {
 	/// answers through a callback instead of a return value, so callers see the same shape as the
 	/// real service.
 	/// </summary>
-	public class JobServiceMock : ServiceBase, IJobService {
+	public partial class JobServiceMock : ServiceBase, IJobService {
 
 		/// <summary>
 		/// type selects the resource kind, select names the resource set, list_src names the entry

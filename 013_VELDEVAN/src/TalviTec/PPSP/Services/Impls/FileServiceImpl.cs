@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Threading;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Portability;
+using VELDEVAN.PrintService;
 using System.Linq;
 
-namespace TalviTec.PPSP.Services.Impls
+namespace VELDEVAN.Services.Impls
 {
     public class FileServiceImpl : FileServiceBase
     {
