@@ -233,6 +233,198 @@ namespace CustomInstaller.Properties {
             }
         }
         
+        internal static string Chamonix2_Description {
+            get {
+                return ResourceManager.GetString("Chamonix2_Description", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_DropUtilityShortCutName {
+            get {
+                return ResourceManager.GetString("Chamonix2_DropUtilityShortCutName", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_Extension {
+            get {
+                return ResourceManager.GetString("Chamonix2_Extension", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_FileTypeName {
+            get {
+                return ResourceManager.GetString("Chamonix2_FileTypeName", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_ProductName {
+            get {
+                return ResourceManager.GetString("Chamonix2_ProductName", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_ProductNumber {
+            get {
+                return ResourceManager.GetString("Chamonix2_ProductNumber", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_RegistryValueCLSID {
+            get {
+                return ResourceManager.GetString("Chamonix2_RegistryValueCLSID", resourceCulture);
+            }
+        }
+        
+        internal static string Chamonix2_ShellExtentionDLL {
+            get {
+                return ResourceManager.GetString("Chamonix2_ShellExtentionDLL", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_Description {
+            get {
+                return ResourceManager.GetString("Matt_Description", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_DropUtilityShortCutName {
+            get {
+                return ResourceManager.GetString("Matt_DropUtilityShortCutName", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_Extension {
+            get {
+                return ResourceManager.GetString("Matt_Extension", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_FileTypeName {
+            get {
+                return ResourceManager.GetString("Matt_FileTypeName", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_ProductName {
+            get {
+                return ResourceManager.GetString("Matt_ProductName", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_ProductNumber {
+            get {
+                return ResourceManager.GetString("Matt_ProductNumber", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_RegistryValueCLSID {
+            get {
+                return ResourceManager.GetString("Matt_RegistryValueCLSID", resourceCulture);
+            }
+        }
+        
+        internal static string Matt_ShellExtentionDLL {
+            get {
+                return ResourceManager.GetString("Matt_ShellExtentionDLL", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_Description {
+            get {
+                return ResourceManager.GetString("Orca_Description", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_DropUtilityShortCutName {
+            get {
+                return ResourceManager.GetString("Orca_DropUtilityShortCutName", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_Extension {
+            get {
+                return ResourceManager.GetString("Orca_Extension", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_FileTypeName {
+            get {
+                return ResourceManager.GetString("Orca_FileTypeName", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_ProductName {
+            get {
+                return ResourceManager.GetString("Orca_ProductName", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_ProductNumber {
+            get {
+                return ResourceManager.GetString("Orca_ProductNumber", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_RegistryValueCLSID {
+            get {
+                return ResourceManager.GetString("Orca_RegistryValueCLSID", resourceCulture);
+            }
+        }
+        
+        internal static string Orca_ShellExtentionDLL {
+            get {
+                return ResourceManager.GetString("Orca_ShellExtentionDLL", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_Description {
+            get {
+                return ResourceManager.GetString("Phin_Description", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_DropUtilityShortCutName {
+            get {
+                return ResourceManager.GetString("Phin_DropUtilityShortCutName", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_Extension {
+            get {
+                return ResourceManager.GetString("Phin_Extension", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_FileTypeName {
+            get {
+                return ResourceManager.GetString("Phin_FileTypeName", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_ProductName {
+            get {
+                return ResourceManager.GetString("Phin_ProductName", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_ProductNumber {
+            get {
+                return ResourceManager.GetString("Phin_ProductNumber", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_RegistryValueCLSID {
+            get {
+                return ResourceManager.GetString("Phin_RegistryValueCLSID", resourceCulture);
+            }
+        }
+        
+        internal static string Phin_ShellExtentionDLL {
+            get {
+                return ResourceManager.GetString("Phin_ShellExtentionDLL", resourceCulture);
+            }
+        }
+        
         internal static string STR_UNINST_SAVEDATA_QUESTION {
             get {
                 return ResourceManager.GetString("STR_UNINST_SAVEDATA_QUESTION", resourceCulture);
