@@ -79,7 +79,7 @@ namespace IWshRuntimeLibrary
         }
 
         public string TargetPath { private get; set; }
-        public int WindowStyle { private get; set; } = 1;
+        public int WindowStyle { private get; set; }
         public string Description { private get; set; }
         public string IconLocation { private get; set; }
 

@@ -28,12 +28,17 @@ namespace CustomInstaller.Tests
             Registry.ClassesRoot.CreateSubKey("CLSID").Close();
             Registry.LocalMachine.CreateSubKey(RSC.RegistryKeyApproved).Close();
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
-            Directory.CreateDirectory(dir);
-            Dispose();
+            RemoveTheProduct();
             Directory.CreateDirectory(dir);
         }
 
         public void Dispose()
+        {
+            RemoveTheProduct();
+            Directory.Delete(dir, true);
+        }
+
+        private void RemoveTheProduct()
         {
             Registry.ClassesRoot.DeleteSubKeyTree(product.Extension, false);
             Registry.ClassesRoot.DeleteSubKeyTree(product.FileType, false);
@@ -42,7 +47,6 @@ namespace CustomInstaller.Tests
                 approved.DeleteValue(product.ProductCLSID, false);
             File.Delete(setup.GetShortCutPath());
             File.Delete(setup.GetSendToPath());
-            Directory.Delete(dir, true);
         }
 
         private static CustomInstaller Installer(string dir)
