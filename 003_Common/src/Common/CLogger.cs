@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 
 namespace Common
@@ -67,6 +68,24 @@ namespace Common
 		{
 			LogOut(LogLevel.LEVEL_FAITAL, targetFileName, targetLineNo, targetFuncName, str);
 		}		
+
+		/// <summary>
+		/// Appends one line to the log file; nothing is written while the log folder is missing.
+		/// </summary>
+		static void LogOut(LogLevel level, string targetFileName, Int32 targetLineNo, string targetFuncName, string str)
+		{
+			if (!Directory.Exists(m_LogFilePath))
+			{
+				return;
+			}
+			try
+			{
+				File.AppendAllText(m_LogFileName, String.Format("{0} [{1}] {2}({3}) {4}: {5}{6}", GetDateTime(), level, targetFileName, targetLineNo, targetFuncName, str, Environment.NewLine));
+			}
+			catch (Exception)
+			{
+			}
+		}
 		
 	}
 }

@@ -151,5 +151,28 @@ namespace Common
 			}
 		}
 		
+		/// <summary>
+		/// Each table (current, default, preview, favorite) is a subkey of the setting key, with one
+		/// DWORD value a keyword, named by its number; a missing value reads as 0.
+		/// </summary>
+		void SetTableValue(String registryKeyName, String table, int kw, UInt32 val)
+		{
+			SetRegistryKeyValue(registryKeyName + "\\" + table, kw.ToString(), unchecked((int)val), RegistryValueKind.DWord);
+		}
+
+		UInt32 GetTableValue(String registryKeyName, String table, int kw)
+		{
+			Object val = GetRegistryKeyValue(registryKeyName + "\\" + table, kw.ToString());
+			return (val == null) ? 0 : unchecked((UInt32)Convert.ToInt32(val));
+		}
+
+		public void SetCurrentValue(String registryKeyName, int kw, UInt32 val) { SetTableValue(registryKeyName, "Current", kw, val); }
+		public UInt32 GetCurValue(String registryKeyName, int kw) { return GetTableValue(registryKeyName, "Current", kw); }
+		public void SetDefValue(String registryKeyName, int kw, UInt32 val) { SetTableValue(registryKeyName, "Default", kw, val); }
+		public UInt32 GetDefValue(String registryKeyName, int kw) { return GetTableValue(registryKeyName, "Default", kw); }
+		public void SetPrevValue(String registryKeyName, int kw, UInt32 val) { SetTableValue(registryKeyName, "Preview", kw, val); }
+		public UInt32 GetPrevValue(String registryKeyName, int kw) { return GetTableValue(registryKeyName, "Preview", kw); }
+		public void SetFavoriteValue(String registryKeyName, int kw, UInt32 val) { SetTableValue(registryKeyName, "Favorite", kw, val); }
+		public UInt32 GetFavoriteValue(String registryKeyName, int kw) { return GetTableValue(registryKeyName, "Favorite", kw); }
 	}
 }
