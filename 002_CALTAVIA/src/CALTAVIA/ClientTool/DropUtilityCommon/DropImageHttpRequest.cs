@@ -28,7 +28,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
         /// Result "0" means success and the reply goes to the subclass. Any other result throws,
         /// carrying both the result code and the status.
         /// </summary>
-        public void SendExtend()
+        public override void Send()
         {
             Request();
             string replyParam = Response();

@@ -65,7 +65,15 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
       }
 
       //コマンドをコンテナにまとめて実行
-      si.StartCommand();
+      RequestCounter.GetInstance().StartRequest();
+      try
+      {
+        si.StartCommand();
+      }
+      finally
+      {
+        RequestCounter.GetInstance().EndRequest();
+      }
       return true;
     }
   }

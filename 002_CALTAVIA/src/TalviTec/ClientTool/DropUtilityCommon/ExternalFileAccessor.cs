@@ -1,5 +1,5 @@
-namespace TalviTec.ClientTool.DropUtilityCommon {
-    using TalviTec.ClientTool.DropUtilityCommon.Properties;
+namespace CALTAVIA.ClientTool.DropUtilityCommon {
+    using CALTAVIA.ClientTool.DropUtilityCommon.Properties;
     using System;
     using System.IO;
     using System.Reflection;
@@ -37,7 +37,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
             pathbuilder.Append(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments));
 
             //パスの構築
-            pathbuilder.Append(TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DROPUTILITY_PATH);
+            pathbuilder.Append(CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DROPUTILITY_PATH);
             // CommonDocuments plus DROPUTILITY_PATH is joined with no separator, so the resource
             // string must carry its own leading and trailing backslash for the later "{0}{1}"
             // joins to form a valid folder.
@@ -54,7 +54,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
             // are kept per user, while destination lists live in the shared folder.
             pathbuilder.Append(Environment.GetFolderPath(Environment.SpecialFolder.Personal));
 
-            pathbuilder.Append(TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DROPUTILITY_PATH);
+            pathbuilder.Append(CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DROPUTILITY_PATH);
             mPersonalDropSettingDir = pathbuilder.ToString();
 
             mLogger.LogWrite("DropUtilityDefault Setting Path:{0}", mPersonalDropSettingDir);
@@ -83,7 +83,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
 
             dirpath.Append(mPersonalDropSettingDir + '\\');
             dirpath.Append(productfoldername + '\\');
-            dirpath.Append(TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
+            dirpath.Append(CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
 
             return dirpath.ToString();
         }
@@ -92,7 +92,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
         public static void SaveDefaultPOSetting(string productfoldername, XElement xml) {
             // If CreateProductPath throws, for example because the folder cannot be created, the
             // exception leaves this method, since only the Save call is guarded.
-            string savefilepath = CreateProductPath(mPersonalDropSettingDir, productfoldername, TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
+            string savefilepath = CreateProductPath(mPersonalDropSettingDir, productfoldername, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
             try {
                 xml.Save(savefilepath);
             } catch (Exception ex) {
@@ -114,7 +114,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
             //デフォルト設定が存在している場合読み込む
             mLogger.LogWrite("{0} start", MethodBase.GetCurrentMethod().Name);
             XElement xml = null;
-            string loadfilepath = CreateProductPath(mPersonalDropSettingDir, productfoldername, TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
+            string loadfilepath = CreateProductPath(mPersonalDropSettingDir, productfoldername, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
             try {
                 if (System.IO.File.Exists(loadfilepath)) {
                     xml = XElement.Load(loadfilepath);
@@ -193,7 +193,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
 
             try {
                 //シリアライズを行う製品フォルダを生成、ファイルパスを設定
-                string destinationpath = CreateProductPath(mDestinationListFilePath, productname, TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME);
+                string destinationpath = CreateProductPath(mDestinationListFilePath, productname, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME);
 
                 // xmlのシリアライズ設定を作成
                 System.Runtime.Serialization.DataContractSerializer serializer;
@@ -227,7 +227,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
                 Directory.CreateDirectory(foldername);
             }
 
-            return foldername = foldername + "\\" + TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME;
+            return foldername = foldername + "\\" + CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME;
         }
 
         //ドロップ先情報の読み出しを行います
@@ -263,7 +263,7 @@ namespace TalviTec.ClientTool.DropUtilityCommon {
                 serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(DropUtilityConfig));
 
                 //ファイルパスの生成
-                string destinationpath = CreateProductPath(mDestinationListFilePath,productname, TalviTec.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME);
+                string destinationpath = CreateProductPath(mDestinationListFilePath,productname, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME);
 
                 // xmlのデシリアライズ
                 System.IO.FileStream fs = new System.IO.FileStream(destinationpath, System.IO.FileMode.Open);
