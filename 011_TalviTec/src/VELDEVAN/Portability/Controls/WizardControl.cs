@@ -569,9 +569,9 @@ namespace VELDEVAN.Portability.Controls
         private void UpdateContentState(bool useTransitions)
         {
             if (this._stepChanging)
-                VisualStateManager.GoToState((FrameworkElement)this, "Changing", useTransitions);
+                VisualStateManager.GoToState((System.Windows.FrameworkElement)this, "Changing", useTransitions);
             else
-                VisualStateManager.GoToState((FrameworkElement)this, "Changed", useTransitions);
+                VisualStateManager.GoToState((System.Windows.FrameworkElement)this, "Changed", useTransitions);
         }
 
         private void RaiseStepChangingEvent()

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 
-namespace TalviTec.PPSP.Portability.Helper
+namespace VELDEVAN.Portability.Helper
 {
     public static class VisualTreeHelper
     {
