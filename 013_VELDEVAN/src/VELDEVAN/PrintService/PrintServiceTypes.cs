@@ -4402,6 +4402,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("collectPageInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class collectPageInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4412,6 +4425,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("collectPageInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class collectPageInfoResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4553,6 +4579,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("confirmJobHistoryPassword", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class confirmJobHistoryPassword {
+        
+        private uint jobHistoryIdField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobHistoryId {
+            get {
+                return this.jobHistoryIdField;
+            }
+            set {
+                this.jobHistoryIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4563,6 +4615,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("confirmJobHistoryPasswordResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class confirmJobHistoryPasswordResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4573,6 +4638,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("confirmJobPassword", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class confirmJobPassword {
+        
+        private uint jobIdField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4583,6 +4674,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("confirmJobPasswordResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class confirmJobPasswordResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4692,6 +4796,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("copyColorSubstData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class copyColorSubstData {
+        
+        private PropDict dictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict dict {
+            get {
+                return this.dictField;
+            }
+            set {
+                this.dictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4702,6 +4819,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("copyColorSubstDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class copyColorSubstDataResponse {
+        
+        private ResourceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -5915,6 +6045,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("createRipData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class createRipData {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -5925,6 +6081,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("createRipDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class createRipDataResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -5994,6 +6163,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("createRivRipData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class createRivRipData {
+        
+        private PropDict infoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict infoDict {
+            get {
+                return this.infoDictField;
+            }
+            set {
+                this.infoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -6004,6 +6186,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("createRivRipDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class createRivRipDataResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -6454,6 +6649,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteColorSubstData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteColorSubstData {
+        
+        private PropDict dictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict dict {
+            get {
+                return this.dictField;
+            }
+            set {
+                this.dictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -6464,6 +6672,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteColorSubstDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteColorSubstDataResponse {
+        
+        private ResourceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -7616,6 +7837,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteRipData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteRipData {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -7626,6 +7873,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteRipDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteRipDataResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -9985,6 +10245,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("endPageInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class endPageInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -9995,6 +10268,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("endPageInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class endPageInfoResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10728,6 +11014,45 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("forcePrint", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class forcePrint {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        private uint trayField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public uint tray {
+            get {
+                return this.trayField;
+            }
+            set {
+                this.trayField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10738,6 +11063,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("forcePrintResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class forcePrintResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -12697,6 +13035,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getColorSubstListData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getColorSubstListData {
+        
+        private PropDict dictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict dict {
+            get {
+                return this.dictField;
+            }
+            set {
+                this.dictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -12707,6 +13058,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getColorSubstListDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getColorSubstListDataResponse {
+        
+        private ResourceResult statusField;
+        
+        private PropArray resInfoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray resInfo {
+            get {
+                return this.resInfoField;
+            }
+            set {
+                this.resInfoField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16077,6 +16454,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getHaveSheetBreakPage", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getHaveSheetBreakPage {
+        
+        private uint jobidField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobid {
+            get {
+                return this.jobidField;
+            }
+            set {
+                this.jobidField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16087,6 +16477,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getHaveSheetBreakPageResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getHaveSheetBreakPageResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16773,6 +17189,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getInspectionData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getInspectionData {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16783,6 +17212,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getInspectionDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getInspectionDataResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict dictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict dict {
+            get {
+                return this.dictField;
+            }
+            set {
+                this.dictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16839,6 +17294,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getInspectionSummary", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getInspectionSummary {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16849,6 +17317,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getInspectionSummaryResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getInspectionSummaryResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict dictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict dict {
+            get {
+                return this.dictField;
+            }
+            set {
+                this.dictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -18661,6 +19155,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getJobPropatyInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getJobPropatyInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -18671,6 +19178,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getJobPropatyInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getJobPropatyInfoResponse {
+        
+        private ResourceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19422,6 +19955,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getJointMemberListInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getJointMemberListInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19432,6 +19978,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getJointMemberListInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getJointMemberListInfoResponse {
+        
+        private PropArray propsField;
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropArray props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19606,6 +20178,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsOpeInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsOpeInfo {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19616,6 +20201,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsOpeInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsOpeInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict infoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19626,6 +20237,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsOpeInfoHistory", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsOpeInfoHistory {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19636,6 +20260,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsOpeInfoHistoryResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsOpeInfoHistoryResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict infoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict info {
+            get {
+                return this.infoField;
+            }
+            set {
+                this.infoField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19646,6 +20296,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsReportList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsReportList {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -19656,6 +20319,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getLcdsReportListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getLcdsReportListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray reportListField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray reportList {
+            get {
+                return this.reportListField;
+            }
+            set {
+                this.reportListField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -23137,6 +23826,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getRivOutputPageNumber", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getRivOutputPageNumber {
+        
+        private PropDict infoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict infoDict {
+            get {
+                return this.infoDictField;
+            }
+            set {
+                this.infoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -23147,6 +23849,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getRivOutputPageNumberResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getRivOutputPageNumberResponse {
+        
+        private PropDict propsField;
+        
+        private ResourceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ResourceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -25329,6 +26057,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getTrcFile", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getTrcFile {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -25339,6 +26080,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getTrcFileResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getTrcFileResponse {
+        
+        private ResourceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -25690,6 +26457,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getUserDefinitionSize", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getUserDefinitionSize {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -25700,6 +26480,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getUserDefinitionSizeResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getUserDefinitionSizeResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28232,6 +29038,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertAbort", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertAbort {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28242,6 +29061,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertAbortResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertAbortResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28252,6 +29084,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertDelete", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertDelete {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28262,6 +29107,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertDeleteResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertDeleteResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28272,6 +29130,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertStart", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertStart {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28282,6 +29153,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lcdsConvertStartResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lcdsConvertStartResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28698,6 +29582,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lowerJobPriority", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lowerJobPriority {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -28708,6 +29605,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("lowerJobPriorityResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class lowerJobPriorityResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29118,6 +30028,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("moveCompletedJobToHeldList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class moveCompletedJobToHeldList {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29128,6 +30051,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("moveCompletedJobToHeldListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class moveCompletedJobToHeldListResponse {
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29312,6 +30248,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("notifyOTEXTRequestResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class notifyOTEXTRequestResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -30304,6 +31253,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("printAndHoldJob", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class printAndHoldJob {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -30314,6 +31289,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("printAndHoldJobResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class printAndHoldJobResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31129,6 +32117,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("promoteJob", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class promoteJob {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31139,6 +32140,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("promoteJobResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class promoteJobResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31149,6 +32163,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("proofPrint", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class proofPrint {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31159,6 +32199,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("proofPrintResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class proofPrintResponse {
+        
+        private uint newJobIdField;
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint newJobId {
+            get {
+                return this.newJobIdField;
+            }
+            set {
+                this.newJobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31359,6 +32425,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("raiseJobPriority", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class raiseJobPriority {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31369,6 +32448,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("raiseJobPriorityResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class raiseJobPriorityResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31510,6 +32602,45 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("readyRivPrint", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class readyRivPrint {
+        
+        private int clientIDField;
+        
+        private PropDict printInfoDictField;
+        
+        private PropArray changeOptionArrayField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict printInfoDict {
+            get {
+                return this.printInfoDictField;
+            }
+            set {
+                this.printInfoDictField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public PropArray changeOptionArray {
+            get {
+                return this.changeOptionArrayField;
+            }
+            set {
+                this.changeOptionArrayField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -31520,6 +32651,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("readyRivPrintResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class readyRivPrintResponse {
+        
+        private PropDict propsField;
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -32265,6 +33422,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeSheetBreakPage", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeSheetBreakPage {
+        
+        private int clientIDField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -32275,6 +33458,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeSheetBreakPageResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeSheetBreakPageResponse {
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -32601,6 +33797,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("replyOTEXT", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class replyOTEXT {
+        
+        private uint jobIdField;
+        
+        private uint pageNoField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint pageNo {
+            get {
+                return this.pageNoField;
+            }
+            set {
+                this.pageNoField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -32611,6 +33833,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("replyOTEXTResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class replyOTEXTResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -32841,6 +34076,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("resetJobIDResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class resetJobIDResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33583,6 +34831,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("resumeJobProcessingResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class resumeJobProcessingResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33639,6 +34900,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivBeginPageInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivBeginPageInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33649,6 +34923,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivBeginPageInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivBeginPageInfoResponse {
+        
+        private PropDict respDictField;
+        
+        private CmsResResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict respDict {
+            get {
+                return this.respDictField;
+            }
+            set {
+                this.respDictField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public CmsResResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33659,6 +34959,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivCancelPrintJob", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivCancelPrintJob {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33669,6 +34982,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivCancelPrintJobResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivCancelPrintJobResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33679,6 +35005,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivDeletePrintJob", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivDeletePrintJob {
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33689,6 +35028,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivDeletePrintJobResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivDeletePrintJobResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33699,6 +35051,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivGetProfilePathInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivGetProfilePathInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33709,6 +35074,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivGetProfilePathInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivGetProfilePathInfoResponse {
+        
+        private ResourceResult statusField;
+        
+        private PropDict resDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict resDict {
+            get {
+                return this.resDictField;
+            }
+            set {
+                this.resDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33719,6 +35110,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivPrint", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivPrint {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33729,6 +35146,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rivPrintResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rivPrintResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33739,6 +35169,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rushPrint", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rushPrint {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33749,6 +35205,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rushPrintResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rushPrintResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33759,6 +35228,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rushPrintMulti", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rushPrintMulti {
+        
+        private int clientIDField;
+        
+        private PropArray jobListField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray jobList {
+            get {
+                return this.jobListField;
+            }
+            set {
+                this.jobListField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33769,6 +35264,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("rushPrintMultiResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class rushPrintMultiResponse {
+        
+        private uint indexField;
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint index {
+            get {
+                return this.indexField;
+            }
+            set {
+                this.indexField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35708,6 +37229,45 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("saveLcdsOpeInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class saveLcdsOpeInfo {
+        
+        private uint jobIdField;
+        
+        private uint kindField;
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35718,6 +37278,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("saveLcdsOpeInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class saveLcdsOpeInfoResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35728,6 +37301,45 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("saveLcdsOpeInfoHistory", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class saveLcdsOpeInfoHistory {
+        
+        private uint jobIdField;
+        
+        private uint kindField;
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint kind {
+            get {
+                return this.kindField;
+            }
+            set {
+                this.kindField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35738,6 +37350,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("saveLcdsOpeInfoHistoryResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class saveLcdsOpeInfoHistoryResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35748,6 +37373,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("savePageTrcInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class savePageTrcInfo {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -35758,6 +37396,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("savePageTrcInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class savePageTrcInfoResponse {
+        
+        private CmsResResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public CmsResResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -37944,6 +39595,45 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("setHaveSheetBreakPage", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class setHaveSheetBreakPage {
+        
+        private int clientIDField;
+        
+        private uint jobIdField;
+        
+        private bool haveSheetBreakPageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int clientID {
+            get {
+                return this.clientIDField;
+            }
+            set {
+                this.clientIDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint jobId {
+            get {
+                return this.jobIdField;
+            }
+            set {
+                this.jobIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public bool haveSheetBreakPage {
+            get {
+                return this.haveSheetBreakPageField;
+            }
+            set {
+                this.haveSheetBreakPageField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -37954,6 +39644,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("setHaveSheetBreakPageResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class setHaveSheetBreakPageResponse {
+        
+        private ServiceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -41951,6 +43654,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("spotEnd", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class spotEnd {
+        
+        private PropDict paramDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict paramDict {
+            get {
+                return this.paramDictField;
+            }
+            set {
+                this.paramDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -41961,6 +43677,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("spotEndResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class spotEndResponse {
+        
+        private ResourceResult statusField;
+        
+        private PropDict resDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict resDict {
+            get {
+                return this.resDictField;
+            }
+            set {
+                this.resDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -43092,6 +44834,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("stopJobProcessing", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class stopJobProcessing {
+        
+        private bool isCancelField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public bool isCancel {
+            get {
+                return this.isCancelField;
+            }
+            set {
+                this.isCancelField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -43102,6 +44857,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("stopJobProcessingResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class stopJobProcessingResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -44146,6 +45914,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("updateJobProperty", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class updateJobProperty {
+        
+        private uint jobIDField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint jobID {
+            get {
+                return this.jobIDField;
+            }
+            set {
+                this.jobIDField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -44156,6 +45937,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("updateJobPropertyResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class updateJobPropertyResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -44920,6 +46714,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("validateRipData", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class validateRipData {
+        
+        private PropDict jobInfoDictField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict jobInfoDict {
+            get {
+                return this.jobInfoDictField;
+            }
+            set {
+                this.jobInfoDictField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -44930,6 +46737,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("validateRipDataResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class validateRipDataResponse {
+        
+        private PropDict respDictField;
+        
+        private ResourceResult statusField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict respDict {
+            get {
+                return this.respDictField;
+            }
+            set {
+                this.respDictField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ResourceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -56,7 +56,7 @@ namespace VELDEVAN.Services.Impls
                         {
                             Logger.Info("{0} retry(only once)", key);
                             // The re-run is started with false, unlike the first start, which
-                            // passes retryNextTimeout: true. As the log line says, a second
+                            // passes retry: true. As the log line says, a second
                             // failure is expected to fall through to the error callback rather
                             // than retry again.
                             RetryableServiceProxy.start(key, task, false);
@@ -78,7 +78,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resDict);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         /// <summary>
@@ -129,7 +129,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.respDict, e.Result.status);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivBeginPageInfoCompleted(object sender, rivBeginPageInfoCompletedEventArgs e)
@@ -173,7 +173,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_endPageInfoCompleted(object sender, endPageInfoCompletedEventArgs e)
@@ -211,7 +211,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_collectPageInfoCompleted(object sender, collectPageInfoCompletedEventArgs e)
@@ -259,7 +259,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getJobPropatyInfoCompleted(object sender, getJobPropatyInfoCompletedEventArgs e)
@@ -304,7 +304,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getTrcFileCompleted(object sender, getTrcFileCompletedEventArgs e)
@@ -345,7 +345,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resDict);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivGetProfilePathInfoCompleted(object sender,
@@ -391,7 +391,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.status);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getJointMemberListInfoCompleted(object sender,
@@ -431,7 +431,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_savePageTrcInfoCompleted(object sender, savePageTrcInfoCompletedEventArgs e)
@@ -487,7 +487,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_readyRivPrintCompleted(object sender, readyRivPrintCompletedEventArgs e)
@@ -528,7 +528,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivPrintCompleted(object sender, rivPrintCompletedEventArgs e)
@@ -570,7 +570,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivCancelPrintJobCompleted(object sender, rivCancelPrintJobCompletedEventArgs e)
@@ -614,7 +614,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivDeletePrintJobCompleted(object sender, rivDeletePrintJobCompletedEventArgs e)
@@ -659,7 +659,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getRivOutputPageNumberCompleted(object sender, getRivOutputPageNumberCompletedEventArgs e)
@@ -707,7 +707,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resInfo);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getColorSubstListDataCompleted(object sender, getColorSubstListDataCompletedEventArgs e)
@@ -750,7 +750,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_deleteColorSubstDataCompleted(object sender, deleteColorSubstDataCompletedEventArgs e)
@@ -795,7 +795,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         #endregion

@@ -62,7 +62,7 @@ namespace VELDEVAN.Services.Impls {
                                 // Restarting with retryable false means the next failure sees
                                 // retryable as false and reaches the callback, so at most two
                                 // attempts are made.
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 // Returning here keeps the caller's callback from running for the
                                 // failed first attempt; it runs once, after the retry completes.
@@ -123,7 +123,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -178,7 +178,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -226,7 +226,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -275,7 +275,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -326,7 +326,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -374,7 +374,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -426,7 +426,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -480,7 +480,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -528,7 +528,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -576,7 +576,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -627,7 +627,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -675,7 +675,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -723,7 +723,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -774,7 +774,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -825,7 +825,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }
@@ -886,7 +886,7 @@ namespace VELDEVAN.Services.Impls {
                             if (retryable) {
 
                                 Logger.Info("{0} retry(only once)", key);
-                                RetryableServiceProxy.start(key, starter, retryable: false);
+                                RetryableServiceProxy.start(key, starter, retry: false);
 
                                 return;
                             }

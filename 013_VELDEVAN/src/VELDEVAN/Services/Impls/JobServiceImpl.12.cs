@@ -19,8 +19,8 @@ namespace VELDEVAN.Services.Impls
             // retry share the same key. Stop and start can then find the same entry, and both log
             // lines carry the same identifier.
             string id_Key = string.Format("JobService_getHaveSheetBreakPage_{0}", RetryableServiceProxy.cmdId);
-            // isNeedRetry: true allows exactly one more attempt. The completion handler below
-            // starts the retry with isNeedRetry: false, so a second failure reaches the callback
+            // retry: true allows exactly one more attempt. The completion handler below
+            // starts the retry with retry: false, so a second failure reaches the callback
             // instead of looping.
             RetryableServiceProxy.start(key: id_Key, action: delegate
             {
@@ -39,13 +39,13 @@ namespace VELDEVAN.Services.Impls
                     if (e.Error != null)
                     {
                         VELDEVAN.Foundation.Logger.Error(e.Error.ToString());
-                        // This is true only on the first failure. The restart passes isNeedRetry:
+                        // This is true only on the first failure. The restart passes retry:
                         // false, so the retried attempt sees false here and falls through to the
                         // callback.
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             // The caller's callback is not invoked for the first failure. Exactly
                             // one callback happens per call, either after the retry finishes or
                             // after a success.
@@ -61,7 +61,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         public  void ServiceProxy_getHaveSheetBreakPageCompleted(object sender, getHaveSheetBreakPageCompletedEventArgs e)
@@ -102,7 +102,7 @@ namespace VELDEVAN.Services.Impls
                             // The retry re-sends the same request values captured by the closure.
                             // A set that reached the server before the error occurred is therefore
                             // sent a second time.
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -112,7 +112,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         public void ServiceProxy_setHaveSheetBreakPageCompleted(object sender, setHaveSheetBreakPageCompletedEventArgs e)
@@ -143,9 +143,9 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            // Retried once with isNeedRetry: false. A second failure reports
+                            // Retried once with retry: false. A second failure reports
                             // ServiceResult.Error.
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -155,7 +155,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_removeSheetBreakPageCompleted(object sender, removeSheetBreakPageCompletedEventArgs e)
@@ -196,7 +196,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error, null);
@@ -208,7 +208,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_GetUserDefinitionSize(object sender, getUserDefinitionSizeCompletedEventArgs e)
@@ -239,7 +239,7 @@ namespace VELDEVAN.Services.Impls
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
                             // One retry only, as with the other calls. The update request is sent
                             // again with the same jobID.
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -249,7 +249,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_updateJobPropertyCompleted(object sender, updateJobPropertyCompletedEventArgs e)
@@ -281,7 +281,7 @@ namespace VELDEVAN.Services.Impls
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
                             // A start that reached the server but failed on the way back is
                             // requested a second time.
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -291,7 +291,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_lcdsConvertStartCompleted(object sender, lcdsConvertStartCompletedEventArgs e)
@@ -321,7 +321,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -331,7 +331,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_lcdsConvertAbortCompleted(object sender, lcdsConvertAbortCompletedEventArgs e)
@@ -361,7 +361,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -371,7 +371,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_lcdsConvertDeleteCompleted(object sender, lcdsConvertDeleteCompletedEventArgs e)
@@ -402,7 +402,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         // CommunicationError, not Error, is the failure status for this group of
@@ -414,7 +414,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.reportList);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getLcdsReportListCompleted(object sender, getLcdsReportListCompletedEventArgs e)
@@ -444,7 +444,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);
@@ -454,7 +454,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.info);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getLcdsOpeInfoCompleted(object sender, getLcdsOpeInfoCompletedEventArgs e)
@@ -484,7 +484,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);
@@ -494,7 +494,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.info);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getLcdsOpeInfoHistoryCompleted(object sender, getLcdsOpeInfoHistoryCompletedEventArgs e)
@@ -526,7 +526,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         // The save calls report final failure as ServiceResult.Error, not
@@ -538,7 +538,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_saveLcdsOpeInfoCompleted(object sender, saveLcdsOpeInfoCompletedEventArgs e)
@@ -570,7 +570,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -580,7 +580,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_saveLcdsOpeInfoHistoryCompleted(object sender, saveLcdsOpeInfoHistoryCompletedEventArgs e)
@@ -611,7 +611,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError);
@@ -621,7 +621,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_replyOTEXTCompleted(object sender, replyOTEXTCompletedEventArgs e)
@@ -651,7 +651,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError);
@@ -661,7 +661,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_notifyOTEXTRequestCompleted(object sender, notifyOTEXTRequestCompletedEventArgs e)
@@ -691,7 +691,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);
@@ -701,7 +701,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.dict);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getInspectionSummaryCompleted(object sender, getInspectionSummaryCompletedEventArgs e)
@@ -731,7 +731,7 @@ namespace VELDEVAN.Services.Impls
                         if (isNeedRetry_once)
                         {
                             VELDEVAN.Foundation.Logger.Info("{0} retry(only once)", id_Key);
-                            RetryableServiceProxy.start(id_Key, id_Behavior, isNeedRetry: false);
+                            RetryableServiceProxy.start(id_Key, id_Behavior, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);
@@ -741,7 +741,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.dict);
                     }
                 });
-            }, isNeedRetry: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getInspectionDataCompleted(object sender, getInspectionDataCompletedEventArgs e)

@@ -56,7 +56,7 @@ namespace VELDEVAN.Services.Impls
                             // The retry reruns the same action under the same key with keepAlive
                             // false, so a second failure finds onceMore unset and reports the
                             // error; this is what limits the command to two attempts in total.
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -71,7 +71,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_promoteJobCompleted(object sender, promoteJobCompletedEventArgs e)
@@ -106,7 +106,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -118,7 +118,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_raiseJobPriorityCompleted(object sender, raiseJobPriorityCompletedEventArgs e)
@@ -153,7 +153,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -165,7 +165,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_lowerJobPriorityCompleted(object sender, lowerJobPriorityCompletedEventArgs e)
@@ -202,7 +202,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -216,7 +216,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.newJobId, result.Result.status);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_proofPrintCompleted(object sender, proofPrintCompletedEventArgs e)
@@ -253,7 +253,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -265,7 +265,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_printAndHoldJobCompleted(object sender, printAndHoldJobCompletedEventArgs e)
@@ -301,7 +301,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -313,7 +313,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rushPrintCompleted(object sender, rushPrintCompletedEventArgs e)
@@ -350,7 +350,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -364,7 +364,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.index, result.Result.status);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rushPrintMultiCompleted(object sender, rushPrintMultiCompletedEventArgs e)
@@ -402,7 +402,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -414,7 +414,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_forcePrintCompleted(object sender, forcePrintCompletedEventArgs e)
@@ -449,7 +449,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -461,7 +461,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_createRipDataCompleted(object sender, createRipDataCompletedEventArgs e)
@@ -494,7 +494,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -506,7 +506,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_createRivRipDataCompleted(object sender, createRivRipDataCompletedEventArgs e)
@@ -542,7 +542,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -556,7 +556,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.respDict, result.Result.status);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_validateRipDataCompleted(object sender, validateRipDataCompletedEventArgs e)
@@ -592,7 +592,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -604,7 +604,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_deleteRipDataCompleted(object sender, deleteRipDataCompletedEventArgs e)
@@ -640,7 +640,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -652,7 +652,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_confirmJobPasswordCompleted(object sender, confirmJobPasswordCompletedEventArgs e)
@@ -685,7 +685,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -697,7 +697,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_confirmJobHistoryPasswordCompleted(object sender, confirmJobHistoryPasswordCompletedEventArgs e)
@@ -729,7 +729,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -741,7 +741,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_stopJobProcessingCompleted(object sender, stopJobProcessingCompletedEventArgs e)
@@ -772,7 +772,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -784,7 +784,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_resumeJobProcessingCompleted(object sender, resumeJobProcessingCompletedEventArgs e)
@@ -815,7 +815,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -827,7 +827,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.result);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
 
         }
 
@@ -862,7 +862,7 @@ namespace VELDEVAN.Services.Impls
                         if (onceMore)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, callbackAction, keepAlive: false);
+                            RetryableServiceProxy.start(key, callbackAction, retry: false);
                         }
                         else
                         {
@@ -874,7 +874,7 @@ namespace VELDEVAN.Services.Impls
                         callback(result.Result.status);
                     }
                 }));
-            }, keepAlive: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_moveCompletedJobToHeldListCompleted(object sender, moveCompletedJobToHeldListCompletedEventArgs e)

@@ -35,7 +35,7 @@ namespace VELDEVAN.Services.Impls
                             // The retry is started with isRetry set to false, and the log line
                             // above marks it as the only one. If this attempt also fails, the next
                             // completion reaches the error callback instead of retrying again.
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             // Returns without calling the callback, so the caller hears only the
                             // outcome of the retry.
                             return;
@@ -83,7 +83,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error, false);
@@ -120,7 +120,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // Lock and unlock report a final failure as CommunicationError, while most
@@ -159,7 +159,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError);
@@ -196,7 +196,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // A jobId of 0 comes with a communication failure. It is not a job
@@ -234,7 +234,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // Same failure contract as LockMultiJobs: the id is 0 and the status is
@@ -269,7 +269,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // On final failure the dictionary is null, so callbacks must check for
@@ -307,7 +307,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The dictionary is null after a final failure.
@@ -340,7 +340,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The dictionary is null after a final failure.
@@ -373,7 +373,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The dictionary is null after a final failure.
@@ -406,7 +406,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The dictionary is null after a final failure.
@@ -441,7 +441,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -475,7 +475,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -508,7 +508,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The props are null after a final failure. On success the status comes
@@ -544,7 +544,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -583,7 +583,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         callback(ServiceResult.Error);
@@ -634,7 +634,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // Load failures report Error, not CommunicationError.
@@ -681,7 +681,7 @@ namespace VELDEVAN.Services.Impls
                         if (retry)
                         {
                             Logger.Info("{0} retry(only once)", key);
-                            RetryableServiceProxy.start(key, retryMethod, isRetry: false);
+                            RetryableServiceProxy.start(key, retryMethod, retry: false);
                             return;
                         }
                         // The array is null after a final failure, so check it before use.

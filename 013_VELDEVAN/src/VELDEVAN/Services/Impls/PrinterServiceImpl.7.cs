@@ -51,7 +51,7 @@ namespace VELDEVAN.Services.Impls
                             // The retry is started under the same cmd key with doRetry false. A
                             // second failure therefore reaches the error callback instead of
                             // looping, so each call is sent at most twice.
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             // Returning here keeps the caller's callback from firing on the first
                             // failure. The caller gets exactly one answer, from the retry.
                             return;
@@ -97,7 +97,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -138,7 +138,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -177,7 +177,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -217,7 +217,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -259,7 +259,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback, retry: false);
                             return;
                         }
                         PropDict obj = new PropDict();
@@ -305,7 +305,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback, retry: false);
                             return;
                         }
                         PropDict obj = new PropDict();
@@ -346,7 +346,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback, retry: false);
                             return;
                         }
                         PropDict obj = new PropDict();
@@ -389,7 +389,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -428,7 +428,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -465,7 +465,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -502,7 +502,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -543,7 +543,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         // The last two operations pass ServiceResult.CommunicationError, and the
@@ -588,7 +588,7 @@ namespace VELDEVAN.Services.Impls
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, doRetry: false);
+                            RetryableServiceProxy.start(cmd, callback2, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);
