@@ -94,6 +94,8 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         Inspecting,
+        Deleted,
+        Held,
     }
     
     /// <remarks/>
@@ -125,6 +127,7 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         PDF,
+        Common,
     }
     
     /// <remarks/>

@@ -112,6 +112,8 @@ namespace VELDEVAN.Services
             NORMAL = 0,
             JOINT = 1,
             BLANK = 2,
+            PROOF = 3,
+            TEST_JOB = 4,
         };
 
         /* SPOOL RESULT */

@@ -368,7 +368,8 @@ namespace VELDEVAN.Services
             MODE_6COLOR             = 0x00000002u,
             MODE_FULLCOLOR2         = 0x00000003u,
             MODE_SAME_AS_FRONT      = 0x00000005u,
-            MODE_SAME_AS_JOB        = 0x00000014u
+            MODE_SAME_AS_JOB        = 0x00000014u,
+            AUTO                    = 0x00000015u,
         };
 
         public enum COMM_COLOR_SPACE : uint
@@ -1302,7 +1303,8 @@ namespace VELDEVAN.Services
             PDF_VT_ALL              = 0x00000015u,
             JOB_PROP_SHEET          = 0x00000016u,
             PCL                     = 0x00000017u,
-            URF                     = 0x00000018u
+            URF                     = 0x00000018u,
+            COMM_INPUT_FILE_LPRNTF  = 0x00000019u,
         };
 
         public enum COMM_INSPECTION_BLANK_PAGE_MODE : uint
@@ -2512,7 +2514,8 @@ namespace VELDEVAN.Services
             NO                      = 0x00000000u,
             PAPER_BASE              = 0x00000001u,
             ORIGINAL_BASE           = 0x00000002u,
-            JOBSAME                 = 0x000000C8u
+            JOBSAME                 = 0x000000C8u,
+            FRONT_BACK              = 0x000000C9u,
         };
         /// <summary>
         /// Numbering starts at 3. 0 to 2 are not members, so a zeroed field matches no name.
@@ -2917,7 +2920,8 @@ namespace VELDEVAN.Services
         public enum COMM_SHEET_DIRECTION : uint
         {
             PORTRAIT                = 0x00000000u,
-            LANDSCAPE               = 0x00000001u
+            LANDSCAPE               = 0x00000001u,
+            SAME_DIRECTION          = 0x00000002u,
         };
 
         public enum COMM_SKIN_IMPROVEMENT_AREA : uint
@@ -3431,5 +3435,16 @@ namespace VELDEVAN.Services
             RANGE_ALL               = 0x00000002u
         };
 
+
+        public enum COMM_DUPLEX_MODE : uint
+        {
+            COM_SIMPLEX,
+            DUPLEX_LONG,
+        }
+
+        public enum COMM_PRINT_SIDE : uint
+        {
+            ONE_SIDE,
+        }
     }
 }

@@ -60,7 +60,8 @@ namespace VELDEVAN.Services
             PRE,
             NEAR,
             POST,
-            LIFE
+            LIFE,
+            LONG,
         }
 
         /// <summary>
@@ -908,6 +909,27 @@ namespace VELDEVAN.Services
             HWPrintServer = 0x04,
             HWUPS	    = 0x05,
             SW		    = 0x06,
+        }
+
+        public enum UPD_CONS_COL : uint
+        {
+            Y,
+            M,
+            C,
+            LK,
+        }
+
+        public enum UPD_OPERATE_MATERIAL : uint
+        {
+            TONER_RECLAIM,
+            OB_Y,
+            OB_M,
+            OB_C,
+            OB_LK,
+            BOX_Y,
+            BOX_M,
+            BOX_C,
+            BOX_LK,
         }
     }
 }

@@ -225,5 +225,11 @@ namespace VELDEVAN.Services
             LIFE		    = 4,	//LIFE
             NO_POS		    = 5,	//NO_POS
         }
+
+        public enum UPD_OPERATE_MATERIAL_NPU : uint
+        {
+            NPU_FINISHER_C,
+            NPU_FINISHER_LK,
+        }
     }
 }

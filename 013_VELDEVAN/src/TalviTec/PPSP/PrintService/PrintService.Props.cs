@@ -44,6 +44,12 @@ namespace VELDEVAN.PrintService {
             }
         }
 
+        public object this[int index]
+        {
+            get { return this.item[index]; }
+            set { this.item[index] = value; }
+        }
+
         public int IndexOf(object obj)
         {
             if (this.item == null)

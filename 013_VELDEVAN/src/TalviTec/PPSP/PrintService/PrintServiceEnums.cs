@@ -33,6 +33,7 @@ namespace VELDEVAN.PrintService
     PostProcessingIdle = 21,
     PostProcessingPaused = 22,
     DiagTestPrinting = 23,
+    Ready            = 24,
   }
 
   [Serializable]
@@ -291,6 +292,7 @@ namespace VELDEVAN.PrintService
     SysError = 23,
     SysHwDown = 24,
     SamplePrint = 25,
+    SystemReady = 26,
   }
 
   [Serializable]

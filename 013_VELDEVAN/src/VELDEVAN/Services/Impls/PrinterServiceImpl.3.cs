@@ -42,9 +42,8 @@ namespace VELDEVAN.Services.Impls
                     bool retLater;
                     Action retryAction;
                     // Stop runs before the error is inspected, so the key is released on both
-                    // success and failure. On failure it also hands back the action to re-run. The
-                    // returned value is not used.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    // success and failure. On failure it also hands back the action to re-run.
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -109,7 +108,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop runs before the error check on every completion, so the entry never
                     // stays registered after a reply.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -164,7 +163,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // The key is released first and only then is the result inspected. The retry
                     // action comes from stop, not from this lambda.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -219,7 +218,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop runs on every completion so the key does not stay active after this
                     // reply.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -273,7 +272,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop is called before the error branch, so success and failure both release
                     // the key.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -326,7 +325,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop runs before the error check so that the retry decision and the retry
                     // action come from the proxy.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
 
                     if (e.Error != null)
                     {
@@ -381,7 +380,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop releases the key and supplies the retry action before the result is
                     // examined.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -468,7 +467,7 @@ namespace VELDEVAN.Services.Impls
                     bool retLater;
                     Action retryAction;
                     // Stop runs before the error check on every completion.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
 
                     if (e.Error != null)
                     {
@@ -521,7 +520,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // The key is released before the result is inspected, and the retry reuses the
                     // action returned here.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
 
                     if (e.Error != null)
                     {
@@ -575,7 +574,7 @@ namespace VELDEVAN.Services.Impls
                     bool retLater;
                     Action retryAction;
                     // Stop runs before the error check, so both outcomes release the key.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
 
                     if (e.Error != null)
                     {
@@ -629,7 +628,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop supplies the retry decision and the action before the error is
                     // examined.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -680,7 +679,7 @@ namespace VELDEVAN.Services.Impls
                     bool retLater;
                     Action retryAction;
                     // The key is released on every completion, before the error branch.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -732,7 +731,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop is called before the error check, so the key is released on success
                     // too.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -788,7 +787,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // Stop releases the key and supplies the retry action before the result is
                     // inspected.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
 
                     if (e.Error != null)
                     {
@@ -888,7 +887,7 @@ namespace VELDEVAN.Services.Impls
                     bool retLater;
                     Action retryAction;
                     // Stop runs before the error check on every completion.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
@@ -941,7 +940,7 @@ namespace VELDEVAN.Services.Impls
                     Action retryAction;
                     // The key is released before the result is examined, and the retry action
                     // comes from stop.
-                    var stopped = RetryableServiceProxy.stop(key, out retLater, out retryAction);
+                    RetryableServiceProxy.stop(key, out retLater, out retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());

@@ -239,27 +239,26 @@ namespace VELDEVAN.Services.Mocks
                 // Id is the firing count, so it rises by one per Console event. UnitId cycles
                 // through 0 to 6 with the raw counter. For example, counter 700 gives Id 7 and
                 // UnitId 0.
-                yield return new PropDict()
-                {
-                    {"Id", counter / Interval},
-                    {"System", "SYS"},
-                    {"Task", "SubTaskMgr"},
-                    {"TaskShort", "S-STM"},
-                    {"Service", ""},
-                    {"Thread", "main"},
-                    {"Section", lv},
-                    {"Message", id},
-                    {"Level", (uint)level},
-                    {"Time", System.DateTime.Now.ToLocalTime()},
-                    {"TimeUsec", (uint)0},
-                    {"Params", (PropArray)null},
-                    {"Kind", (uint)0},
-                    {"UnitId", counter % 7},
-                    {"HasAuthInfo", false},
-                    {"Address", "hostAdress"},
-                    {"User", "User"},
-                    {"OperationUnitId", operation},
-                };
+                var eventArgs = new PropDict();
+                eventArgs.Add("Id", counter / Interval);
+                eventArgs.Add("System", "SYS");
+                eventArgs.Add("Task", "SubTaskMgr");
+                eventArgs.Add("TaskShort", "S-STM");
+                eventArgs.Add("Service", "");
+                eventArgs.Add("Thread", "main");
+                eventArgs.Add("Section", lv);
+                eventArgs.Add("Message", id);
+                eventArgs.Add("Level", (uint)level);
+                eventArgs.Add("Time", System.DateTime.Now.ToLocalTime());
+                eventArgs.Add("TimeUsec", (uint)0);
+                eventArgs.Add("Params", (PropArray)null);
+                eventArgs.Add("Kind", (uint)0);
+                eventArgs.Add("UnitId", counter % 7);
+                eventArgs.Add("HasAuthInfo", false);
+                eventArgs.Add("Address", "hostAdress");
+                eventArgs.Add("User", "User");
+                eventArgs.Add("OperationUnitId", operation);
+                yield return eventArgs;
             }
         }
 
@@ -321,28 +320,27 @@ namespace VELDEVAN.Services.Mocks
                 // Focus is the quotient mod 3 plus 2, that is 2, 3 or 4. This always equals the id
                 // of the last action added above. For example, quotient 5 gives 5 % 3 = 2, actions
                 // 1 to 4 and Focus 4.
-                yield return new PropDict()
-                {
-                    {"Id", counter / Interval},
-                    {"System", "CEP"},
-                    {"Task", "JobDir"},
-                    {"TaskShort", "C-JD"},
-                    {"Service", ""},
-                    {"Thread", "main"},
-                    {"Section", "MESSAGE"},
-                    {"Message", id},
-                    {"Level", (uint)level},
-                    {"Time", System.DateTime.Now.ToLocalTime()},
-                    {"TimeUsec", (uint)0},
-                    {"Params", (PropArray)null},
-                    {"Kind", (uint)0},
-                    {"HasAuthInfo", false},
-                    {"PopupType", (uint)0},
-                    {"IsModal", modal},
-                    {"Timeout", (uint)5},
-                    {"Actions", actions},
-                    {"Focus", (counter / Interval)%3 + 2}
-                };
+                var eventArgs = new PropDict();
+                eventArgs.Add("Id", counter / Interval);
+                eventArgs.Add("System", "CEP");
+                eventArgs.Add("Task", "JobDir");
+                eventArgs.Add("TaskShort", "C-JD");
+                eventArgs.Add("Service", "");
+                eventArgs.Add("Thread", "main");
+                eventArgs.Add("Section", "MESSAGE");
+                eventArgs.Add("Message", id);
+                eventArgs.Add("Level", (uint)level);
+                eventArgs.Add("Time", System.DateTime.Now.ToLocalTime());
+                eventArgs.Add("TimeUsec", (uint)0);
+                eventArgs.Add("Params", (PropArray)null);
+                eventArgs.Add("Kind", (uint)0);
+                eventArgs.Add("HasAuthInfo", false);
+                eventArgs.Add("PopupType", (uint)0);
+                eventArgs.Add("IsModal", modal);
+                eventArgs.Add("Timeout", (uint)5);
+                eventArgs.Add("Actions", actions);
+                eventArgs.Add("Focus", (counter / Interval)%3 + 2);
+                yield return eventArgs;
             }
         }
 
@@ -372,21 +370,20 @@ namespace VELDEVAN.Services.Mocks
                     case 1: level = ServerEventLevel.Warning; id = 3; break;
                     default: level = ServerEventLevel.Info; id = 12; break;
                 }
-                yield return new PropDict()
-                {
-                    {"Id", counter / Interval},
-                    {"System", "CEP"},
-                    {"Task", "StatCnt"},
-                    {"Service", ""},
-                    {"Thread", "main"},
-                    {"Section", "ERROR_PrintServer"},
-                    {"Message", id},
-                    {"Level", (uint)level},
-                    {"Time", System.DateTime.Now.ToLocalTime()},
-                    {"TimeUsec", (uint)0},
-                    {"Params", (PropArray)null},
-                    {"Kind", (uint)1}
-                };
+                var eventArgs = new PropDict();
+                eventArgs.Add("Id", counter / Interval);
+                eventArgs.Add("System", "CEP");
+                eventArgs.Add("Task", "StatCnt");
+                eventArgs.Add("Service", "");
+                eventArgs.Add("Thread", "main");
+                eventArgs.Add("Section", "ERROR_PrintServer");
+                eventArgs.Add("Message", id);
+                eventArgs.Add("Level", (uint)level);
+                eventArgs.Add("Time", System.DateTime.Now.ToLocalTime());
+                eventArgs.Add("TimeUsec", (uint)0);
+                eventArgs.Add("Params", (PropArray)null);
+                eventArgs.Add("Kind", (uint)1);
+                yield return eventArgs;
             }
         }
 

@@ -396,7 +396,7 @@ namespace VELDEVAN.Services.Mocks
 			// PDF is chosen only for multiples of 8, which are always single jobs. IDs such as 4
 			// or 12 are single jobs but still report LPRNTF.
 			CommonInfoEnum.COMM_INPUT_FILE format = (jobId % 8) == 0
-				? CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_PDF
+				? CommonInfoEnum.COMM_INPUT_FILE.PDF
 				: CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_LPRNTF;
 
 			// The dictionary is replaced on every call, so an earlier result held by a caller is

@@ -221,16 +221,19 @@ namespace VELDEVAN.Services.Mocks
             // Only BookBind 1 uses the canned sequence from GetNewMockData. Every other value
             // builds pages from the layout props and takes the page count the factory reports back
             // through supportPagesCount.
-            var imposeLayout = (bookBindLayout != 1)
-                                ? new PrintService.PropDict{
-                                    {"PrintSide", printSide},
-                                    {"PhysicalPageArray", factory.GetImpositionLayout(layoutProp, numberOfPages, out int supportPagesCount)},
-                                    {"BookletPreviewPageCount", (uint)supportPagesCount},
-                                    {"BookletPreviewLogicalPagesOnOneSheet", 8u},
-                                    {"BookletPreviewRepeatInfoArray", new PrintService.PropArray()},
-                                    {"ErrorCode", 0}
-                                    }
-                                : factory.GetNewMockData(calledCount);
+            PrintService.PropDict imposeLayout;
+            if (bookBindLayout != 1)
+            {
+                imposeLayout = new PrintService.PropDict();
+                imposeLayout.Add("PrintSide", printSide);
+                imposeLayout.Add("PhysicalPageArray", factory.GetImpositionLayout(layoutProp, numberOfPages, out int supportPagesCount));
+                imposeLayout.Add("BookletPreviewPageCount", (uint)supportPagesCount);
+                imposeLayout.Add("BookletPreviewLogicalPagesOnOneSheet", 8u);
+                imposeLayout.Add("BookletPreviewRepeatInfoArray", new PrintService.PropArray());
+                imposeLayout.Add("ErrorCode", 0);
+            }
+            else
+                imposeLayout = factory.GetNewMockData(calledCount);
 
             // Both branches must provide PhysicalPageArray; an empty array skips all the guide and
             // highlight data.

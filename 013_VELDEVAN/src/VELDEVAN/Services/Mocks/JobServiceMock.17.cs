@@ -1,5 +1,5 @@
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Resources;
+using Messages = VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using System;
 

@@ -280,7 +280,7 @@ namespace VELDEVAN.Services.Mocks {
             // OK, the next returns NG, and so on; a GetJobProps call in between shifts this
             // alternation by one.
             _setJobPropsSuccess = !_setJobPropsSuccess;
-            callback(_setJobPropsSuccess ? JobPropServiceResult.OK : JobPropServiceResult.NG);
+            callback(_setJobPropsSuccess ? JobPropServiceResult.OK : JobPropServiceResult.Error);
         }
 
         public void SetJobPropsWithTemplate(int clientID, uint id, uint memId, string templateName, JobTemplateType type, int setOption, Action<JobPropServiceResult> callback) {

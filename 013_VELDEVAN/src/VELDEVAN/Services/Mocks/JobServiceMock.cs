@@ -366,15 +366,15 @@ namespace VELDEVAN.Services.Mocks {
                 props.Add<UInt32>("HistoryStatus", (UInt32)((i % 9) + 1));
                 props.Add<String>("LogicalPrinter", "LP" + (i % 5).ToString());
                 props.Add<String>("Template", "Template" + (i % 5).ToString());
-                CommonInfoEnum.COMM_COLOR_MODE colormode = (i % 2 == 0) ? CommonInfoEnum.COMM_COLOR_MODE.MONO : CommonInfoEnum.COMM_COLOR_MODE.COLOR;
+                CommonInfoEnum.COMM_COLOR_MODE colormode = (i % 2 == 0) ? CommonInfoEnum.COMM_COLOR_MODE.MODE_GRAY : CommonInfoEnum.COMM_COLOR_MODE.MODE_COLOR;
                 props.Add<UInt32>("ColorMode", (UInt32)colormode);
                 // An explicit back-side mode is given only when i % 5 == 0. It is color when i is
                 // also divisible by 3, otherwise mono. All other jobs use AUTO.
                 if (i % 5 == 0) {
                     if (i % 3 == 0)
-                        props.Add<UInt32>("BackSideColorMode", (UInt32)CommonInfoEnum.COMM_COLOR_MODE.COLOR);
+                        props.Add<UInt32>("BackSideColorMode", (UInt32)CommonInfoEnum.COMM_COLOR_MODE.MODE_COLOR);
                     else
-                        props.Add<UInt32>("BackSideColorMode", (UInt32)CommonInfoEnum.COMM_COLOR_MODE.MONO);
+                        props.Add<UInt32>("BackSideColorMode", (UInt32)CommonInfoEnum.COMM_COLOR_MODE.MODE_GRAY);
                 }
                 else
                     props.Add<UInt32>("BackSideColorMode", (UInt32)CommonInfoEnum.COMM_COLOR_MODE.AUTO);

@@ -805,5 +805,23 @@ namespace VELDEVAN.Services.Mocks
                     return this._getNewMockData_3();
             }
         }
+
+        /// <summary>
+        /// The third canned result: one two-sided sheet of the 2x1 saddle-stitch template, built
+        /// from this factory's own templates.
+        /// </summary>
+        private PropDict _getNewMockData_3()
+        {
+            var layout = new PropDict();
+            layout.Add("SheetDirection", CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT);
+            var pages = new PropArray();
+            pages.Add(this.GetPhysicalItem(layout, this.BindLayoutPhysicalTemplates[BindLayout.LAYOUT_2x1]));
+
+            var dict = new PropDict();
+            dict.Add<int>("ErrorCode", 0);
+            dict.Add<int>("PrintSide", 1);
+            dict.Add("PhysicalPageArray", pages);
+            return dict;
+        }
     }
 }

@@ -7,9 +7,9 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using System.IO.Compression;
 using System.Security.Cryptography.X509Certificates;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.Services.Mocks
+namespace VELDEVAN.Services.Mocks
 {
     public class MockCommonUtil
     {
