@@ -5,12 +5,17 @@ using System.Windows.Controls.Primitives;
 using VELDEVAN.Foundation.Loggings;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.Base;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Foundation.Resources.Messages;
 using Telerik.Windows.Controls;
 using System.Windows.Interactivity;
 using Telerik.Windows.Controls.Navigation;
+using Button = System.Windows.Controls.Button;
+using CheckBox = System.Windows.Controls.CheckBox;
+using RadioButton = System.Windows.Controls.RadioButton;
+using ComboBox = System.Windows.Controls.ComboBox;
+using TabItem = System.Windows.Controls.TabItem;
+using TreeViewItem = System.Windows.Controls.TreeViewItem;
 
 namespace VELDEVAN.Foundation
 {

@@ -1,7 +1,6 @@
 using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.States;
-using VELDEVAN.Foundation.Parameters;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Portability;
 

@@ -3,7 +3,7 @@ using System.Globalization;
 using System.Management;
 
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.Browser;
+using static VELDEVAN.Portability.Browser;
 using VELDEVAN.Portability.Helper;
 
 namespace VELDEVAN.Foundation.States

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using VELDEVAN.Portability.Browser;
 
 namespace VELDEVAN.Foundation.States
 {

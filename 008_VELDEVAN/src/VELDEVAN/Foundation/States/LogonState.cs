@@ -5,12 +5,11 @@ using Telerik.Windows.Controls;
 using Telerik.Windows;
 using System.Collections.ObjectModel;
 using VELDEVAN.Foundation.Settings;
-using VELDEVAN.Foundation.Hardware.Power;
 using System.Windows.Media.Imaging;
-using VELDEVAN.Foundation.Audios;
 using VELDEVAN.Foundation.Attrs;
-using VELDEVAN.Foundation.Graphs;
 using VELDEVAN.Portability;
+using Application = VELDEVAN.Portability.Application;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 
 namespace VELDEVAN.Foundation.States
 {

@@ -7,7 +7,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 
-namespace TalviTec.PPSP.Foundation.Collections
+namespace VELDEVAN.Foundation.Collections
 {
     /// <summary>
     /// SourceItemsのうちFilterActionの条件に合う要素を保持するコレクション

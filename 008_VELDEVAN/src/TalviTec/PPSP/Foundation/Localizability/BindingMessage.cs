@@ -1,12 +1,19 @@
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Portability.Controls;
-using TalviTec.PPSP.Portability.Helper;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Portability.Controls;
+using VELDEVAN.Portability.Helper;
 using Telerik.Windows.Controls;
+using FrameworkElement = System.Windows.FrameworkElement;
+using Button = System.Windows.Controls.Button;
+using CheckBox = System.Windows.Controls.CheckBox;
+using RadioButton = System.Windows.Controls.RadioButton;
+using TabItem = System.Windows.Controls.TabItem;
+using TreeViewItem = System.Windows.Controls.TreeViewItem;
+using ContentControl = System.Windows.Controls.ContentControl;
 
-namespace TalviTec.PPSP.Foundation.Localizability
+namespace VELDEVAN.Foundation.Localizability
 {
     /// <summary>
     /// ローカライズリング情報の抽出試験を行うためのメッセージ操作クラス
@@ -155,7 +162,7 @@ namespace TalviTec.PPSP.Foundation.Localizability
                 }
                 return text;
             }
-            else if (elem is TalviTec.PPSP.Portability.Controls.ToggleButton)
+            else if (elem is VELDEVAN.Portability.Controls.ToggleButton)
             {
                 string text = GetBindingPropertyString(elem, ContentControl.ContentProperty, isMessageID);
                 if (text != null)
@@ -163,7 +170,7 @@ namespace TalviTec.PPSP.Foundation.Localizability
                     return text;
                 }
 
-                return GetBindingText((elem as TalviTec.PPSP.Portability.Controls.ToggleButton).Content as FrameworkElement, isMessageID);
+                return GetBindingText((elem as VELDEVAN.Portability.Controls.ToggleButton).Content as FrameworkElement, isMessageID);
             }
             else if (elem is CheckBox)
             {

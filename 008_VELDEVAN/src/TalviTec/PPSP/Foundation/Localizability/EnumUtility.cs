@@ -1,7 +1,7 @@
 using System;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Resources.Messages;
 
-namespace TalviTec.PPSP.Foundation.Localizability
+namespace VELDEVAN.Foundation.Localizability
 {
     /// <summary>
     /// 列挙型の対応メッセージ文字列化実用部品

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Resources;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Resources.Messages;
 
-namespace TalviTec.PPSP.Foundation.Localizability
+namespace VELDEVAN.Foundation.Localizability
 {
     /// <summary>
     /// メッセージリソースからメッセージ文字列を取得する実用部品
@@ -14,7 +14,7 @@ namespace TalviTec.PPSP.Foundation.Localizability
         /// <summary>
         /// リソースマネージャーの生成に必要なネームシェープ名
         /// </summary>
-        public const string MSG_RESX_NAMESPACE = "TalviTec.PPSP.Foundation.Resources.Messages.Msg";
+        public const string MSG_RESX_NAMESPACE = "VELDEVAN.Foundation.Resources.Messages.Msg";
 
         /// <summary>
         /// 指定されたリソース番号の文字列をリソースマネージャから取得する
@@ -103,7 +103,7 @@ namespace TalviTec.PPSP.Foundation.Localizability
                 if (o.StartsWith(MSG_RESX_NAMESPACE + ".") && o.EndsWith(".resources"))
                 {
                     // The namespace prefix and ".resources" suffix are stripped. For example,
-                    // "TalviTec.PPSP.Foundation.Resources.Messages.Msg.AB.resources" becomes "AB",
+                    // "VELDEVAN.Foundation.Resources.Messages.Msg.AB.resources" becomes "AB",
                     // the name GetMsgResxNumbers expects.
                     yield return o.Replace(MSG_RESX_NAMESPACE + ".", "").Replace(".resources", "");
                 }

@@ -1,11 +1,11 @@
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using Telerik.Windows.Controls;
 using System.Threading;
 using System.Windows;
 using System.Globalization;
 
-namespace TalviTec.PPSP.Foundation.Localizability
+namespace VELDEVAN.Foundation.Localizability
 {
     // resource wrapper
     public sealed class ResourceWrapper : NotificationObject

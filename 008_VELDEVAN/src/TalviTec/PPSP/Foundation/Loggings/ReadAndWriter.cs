@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 
-namespace TalviTec.PPSP.Foundation.Loggings
+namespace VELDEVAN.Foundation.Loggings
 {
     /// <summary>
     /// ファイルの読み書きを行う.

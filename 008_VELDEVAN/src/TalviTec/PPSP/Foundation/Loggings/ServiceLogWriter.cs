@@ -1,6 +1,6 @@
 using System;
 
-namespace TalviTec.PPSP.Foundation.Loggings
+namespace VELDEVAN.Foundation.Loggings
 {
     /// <summary>
     /// サービスがホストするアプリにログ出力する.
@@ -42,6 +42,14 @@ namespace TalviTec.PPSP.Foundation.Loggings
                 // class and method names are not passed on; only time, level and message are.
                 handler(new LogWrittenEventArgs(time, level, message));
             }
+        }
+
+        /// <summary>
+        /// プロセス情報はアプリに出力しない.
+        /// </summary>
+        /// <param name="message">プロセス情報</param>
+        public void WriteProcessInfo(string message)
+        {
         }
 
         #endregion // ILogWriter

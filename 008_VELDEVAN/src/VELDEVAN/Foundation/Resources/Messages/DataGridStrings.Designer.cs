@@ -12,7 +12,7 @@ namespace VELDEVAN.Foundation.Resources.Messages {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    public class DataGridStrings {
+    public partial class DataGridStrings {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
