@@ -6,6 +6,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Markup;
+using System.Windows.Media;
 
 [assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls")]
 [assembly: XmlnsDefinition("http://schemas.telerik.com/2008/xaml/presentation", "Telerik.Windows.Controls.GridView")]
@@ -138,8 +139,164 @@ namespace Telerik.Windows.Controls
         }
     }
 
-    public class VirtualizingWrapPanel : WrapPanel
+    /// <summary>
+    /// Lays its items out left to right in rows of ItemWidth by ItemHeight cells, and scrolls them
+    /// for its ScrollViewer.
+    /// </summary>
+    public class VirtualizingWrapPanel : VirtualizingPanel, IScrollInfo
     {
+        public static readonly DependencyProperty ItemWidthProperty = DependencyProperty.Register(
+            "ItemWidth", typeof(double), typeof(VirtualizingWrapPanel), new FrameworkPropertyMetadata(100.0, FrameworkPropertyMetadataOptions.AffectsMeasure));
+
+        public static readonly DependencyProperty ItemHeightProperty = DependencyProperty.Register(
+            "ItemHeight", typeof(double), typeof(VirtualizingWrapPanel), new FrameworkPropertyMetadata(100.0, FrameworkPropertyMetadataOptions.AffectsMeasure));
+
+        Size extent;
+        Size viewport;
+        Point offset;
+
+        public double ItemWidth
+        {
+            get { return (double)GetValue(ItemWidthProperty); }
+            set { SetValue(ItemWidthProperty, value); }
+        }
+
+        public double ItemHeight
+        {
+            get { return (double)GetValue(ItemHeightProperty); }
+            set { SetValue(ItemHeightProperty, value); }
+        }
+
+        int Columns(double width)
+        {
+            return Math.Max(1, double.IsInfinity(width) ? int.MaxValue : (int)(width / ItemWidth));
+        }
+
+        protected override Size MeasureOverride(Size availableSize)
+        {
+            var children = InternalChildren;
+            int count = ItemsControl.GetItemsOwner(this)?.Items.Count ?? 0;
+            IItemContainerGenerator generator = ItemContainerGenerator;
+            if (generator != null && children.Count < count)
+            {
+                using (generator.StartAt(generator.GeneratorPositionFromIndex(children.Count), GeneratorDirection.Forward, true))
+                {
+                    for (int i = children.Count; i < count; i++)
+                    {
+                        bool isNew;
+                        var child = (UIElement)generator.GenerateNext(out isNew);
+                        if (isNew)
+                        {
+                            AddInternalChild(child);
+                            generator.PrepareItemContainer(child);
+                        }
+                    }
+                }
+            }
+            foreach (UIElement child in children)
+                child.Measure(new Size(ItemWidth, ItemHeight));
+            int columns = Math.Min(Columns(availableSize.Width), Math.Max(1, children.Count));
+            extent = new Size(columns * ItemWidth, Math.Ceiling(children.Count / (double)columns) * ItemHeight);
+            viewport = new Size(double.IsInfinity(availableSize.Width) ? extent.Width : availableSize.Width,
+                double.IsInfinity(availableSize.Height) ? extent.Height : availableSize.Height);
+            ScrollOwner?.InvalidateScrollInfo();
+            return viewport;
+        }
+
+        protected override Size ArrangeOverride(Size finalSize)
+        {
+            int columns = Columns(finalSize.Width);
+            for (int i = 0; i < InternalChildren.Count; i++)
+            {
+                InternalChildren[i].Arrange(new Rect(new Point((i % columns) * ItemWidth - offset.X, (i / columns) * ItemHeight - offset.Y),
+                    new Size(ItemWidth, ItemHeight)));
+            }
+            return finalSize;
+        }
+
+        protected override void OnItemsChanged(object sender, ItemsChangedEventArgs args)
+        {
+            base.OnItemsChanged(sender, args);
+            if (args.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Reset)
+                RemoveInternalChildRange(0, InternalChildren.Count);
+            else if (args.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Remove || args.Action == System.Collections.Specialized.NotifyCollectionChangedAction.Replace)
+                RemoveInternalChildRange(args.Position.Index, args.ItemUICount);
+            InvalidateMeasure();
+        }
+
+        /// <summary>Scrolls the row of the item into view.</summary>
+        protected override void BringIndexIntoView(int index)
+        {
+            double top = (index / Columns(viewport.Width)) * ItemHeight;
+            if (top < offset.Y)
+                SetVerticalOffset(top);
+            else if (top + ItemHeight > offset.Y + viewport.Height)
+                SetVerticalOffset(top + ItemHeight - viewport.Height);
+        }
+
+        public bool CanHorizontallyScroll { get; set; }
+
+        public bool CanVerticallyScroll { get; set; }
+
+        public double ExtentWidth { get { return extent.Width; } }
+
+        public double ExtentHeight { get { return extent.Height; } }
+
+        public double ViewportWidth { get { return viewport.Width; } }
+
+        public double ViewportHeight { get { return viewport.Height; } }
+
+        public double HorizontalOffset { get { return offset.X; } }
+
+        public double VerticalOffset { get { return offset.Y; } }
+
+        public ScrollViewer ScrollOwner { get; set; }
+
+        public void SetHorizontalOffset(double value)
+        {
+            offset.X = Math.Max(0, Math.Min(value, extent.Width - viewport.Width));
+            ScrollOwner?.InvalidateScrollInfo();
+            InvalidateArrange();
+        }
+
+        public void SetVerticalOffset(double value)
+        {
+            offset.Y = Math.Max(0, Math.Min(value, extent.Height - viewport.Height));
+            ScrollOwner?.InvalidateScrollInfo();
+            InvalidateArrange();
+        }
+
+        public void LineUp() { SetVerticalOffset(offset.Y - 16); }
+
+        public void LineDown() { SetVerticalOffset(offset.Y + 16); }
+
+        public void LineLeft() { SetHorizontalOffset(offset.X - 16); }
+
+        public void LineRight() { SetHorizontalOffset(offset.X + 16); }
+
+        public void PageUp() { SetVerticalOffset(offset.Y - viewport.Height); }
+
+        public void PageDown() { SetVerticalOffset(offset.Y + viewport.Height); }
+
+        public void PageLeft() { SetHorizontalOffset(offset.X - viewport.Width); }
+
+        public void PageRight() { SetHorizontalOffset(offset.X + viewport.Width); }
+
+        public void MouseWheelUp() { SetVerticalOffset(offset.Y - 48); }
+
+        public void MouseWheelDown() { SetVerticalOffset(offset.Y + 48); }
+
+        public void MouseWheelLeft() { SetHorizontalOffset(offset.X - 48); }
+
+        public void MouseWheelRight() { SetHorizontalOffset(offset.X + 48); }
+
+        public Rect MakeVisible(Visual visual, Rect rectangle)
+        {
+            int index = InternalChildren.IndexOf(visual as UIElement);
+            if (index >= 0)
+                BringIndexIntoView(index);
+            return rectangle;
+        }
     }
 
     public class RadMenu : Menu
@@ -160,6 +317,15 @@ namespace Telerik.Windows.Controls
 
     public class RadContextMenu : ContextMenu
     {
+        /// <summary>Raised as the menu opens.</summary>
+        public event EventHandler<RadRoutedEventArgs> Opening;
+
+        protected override void OnOpened(RoutedEventArgs e)
+        {
+            Opening?.Invoke(this, new RadRoutedEventArgs(e.RoutedEvent, this));
+            base.OnOpened(e);
+        }
+
         /// <summary>
         /// Attached: the menu that opens on a right click of the element; it is handed to the
         /// element's own ContextMenu.

@@ -126,9 +126,15 @@ namespace Telerik.Windows.Documents.Spreadsheet.Model
             Argb = ((uint)color.A << 24) | ((uint)color.R << 16) | ((uint)color.G << 8) | color.B;
         }
 
-        internal ThemableColor(uint argb)
+        ThemableColor(uint argb)
         {
             Argb = argb;
+        }
+
+        /// <summary>Named apart from the constructors, so that calling it loads no WPF assembly.</summary>
+        internal static ThemableColor FromArgb(uint argb)
+        {
+            return new ThemableColor(argb);
         }
 
         /// <summary>The colour as AARRGGBB.</summary>
@@ -159,11 +165,17 @@ namespace Telerik.Windows.Documents.Spreadsheet.Model
             BackgroundColor = new ThemableColor(backgroundColor);
         }
 
-        internal PatternFill(PatternType patternType, ThemableColor patternColor, ThemableColor backgroundColor)
+        PatternFill(PatternType patternType, ThemableColor patternColor, ThemableColor backgroundColor)
         {
             PatternType = patternType;
             PatternColor = patternColor;
             BackgroundColor = backgroundColor;
+        }
+
+        /// <summary>Named apart from the constructors, so that calling it loads no WPF assembly.</summary>
+        internal static PatternFill Create(PatternType patternType, ThemableColor patternColor, ThemableColor backgroundColor)
+        {
+            return new PatternFill(patternType, patternColor, backgroundColor);
         }
 
         public PatternType PatternType { get; }
