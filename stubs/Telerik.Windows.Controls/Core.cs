@@ -42,6 +42,19 @@ namespace Telerik.Windows
 
 namespace Telerik.Windows.Controls
 {
+    public enum PageFlipMode
+    {
+        None,
+        SingleClick,
+        DoubleClick,
+    }
+
+    public enum PagePosition
+    {
+        Left,
+        Right,
+    }
+
     public class RadButton : Button
     {
     }

@@ -107,7 +107,7 @@ namespace Telerik.Windows.Controls
         {
             SelectionMode = SelectionMode.Extended;
             ItemsPanel = new ItemsPanelTemplate(new FrameworkElementFactory(typeof(Canvas)));
-            ServiceLocator = new ServiceLocator();
+            ServiceLocator = new DiagramServices();
             ServiceLocator.Register<IToolService>(new ToolService(this));
             ((INotifyCollectionChanged)Items).CollectionChanged += (s, e) =>
                 ItemsChanged?.Invoke(this, new DiagramItemsChangedEventArgs(e.Action, e.NewItems, e.OldItems));
@@ -137,7 +137,7 @@ namespace Telerik.Windows.Controls
             set { SetValue(IsZoomEnabledProperty, value); }
         }
 
-        public ServiceLocator ServiceLocator { get; }
+        public DiagramServices ServiceLocator { get; }
 
         ToolService Tools
         {
@@ -515,7 +515,7 @@ namespace Telerik.Windows.Diagrams.Core
         }
     }
 
-    public class ServiceLocator
+    public class DiagramServices
     {
         readonly Dictionary<Type, object> services = new Dictionary<Type, object>();
 

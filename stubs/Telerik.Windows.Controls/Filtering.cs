@@ -1,5 +1,6 @@
 // Stand-in for the column filtering of Telerik UI for WPF, written from the calls of this program:
 // a filtering control turns the two conditions of its view model into a filter of the grid.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -12,6 +13,17 @@ namespace Telerik.Windows.Controls
 {
     public static class ChildrenOfTypeExtensions
     {
+        /// <summary>The nearest ancestor of the element in the visual tree that is a T, or null.</summary>
+        public static T ParentOfType<T>(this DependencyObject element) where T : DependencyObject
+        {
+            for (DependencyObject parent = element is Visual ? VisualTreeHelper.GetParent(element) : null; parent != null; parent = VisualTreeHelper.GetParent(parent))
+            {
+                if (parent is T match)
+                    return match;
+            }
+            return null;
+        }
+
         /// <summary>Every descendant of the element in the visual tree that is a T, depth first.</summary>
         public static IEnumerable<T> ChildrenOfType<T>(this DependencyObject element) where T : DependencyObject
         {
@@ -30,6 +42,13 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.GridView
 {
+    public class FilterOperatorsLoadingEventArgs : EventArgs
+    {
+        public GridViewColumn Column { get; set; }
+
+        public ICollection<FilterOperator> AvailableOperators { get; } = new List<FilterOperator>();
+    }
+
     /// <summary>One condition of a filtering control: an operator and a value.</summary>
     public class FilterDescriptorViewModel : INotifyPropertyChanged
     {
@@ -108,6 +127,10 @@ namespace Telerik.Windows.Controls.GridView
             DataColumn = columnToPrepare as GridViewBoundColumnBase;
             if (!(DataContext is FilteringViewModel))
                 DataContext = new FilteringViewModel();
+            var operators = new FilterOperatorsLoadingEventArgs { Column = columnToPrepare };
+            foreach (FilterOperator filterOperator in Enum.GetValues(typeof(FilterOperator)))
+                operators.AvailableOperators.Add(filterOperator);
+            columnToPrepare?.DataControl?.OnFilterOperatorsLoading(operators);
         }
 
         protected virtual void OnApplyFilter()

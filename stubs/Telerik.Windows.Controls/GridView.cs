@@ -303,6 +303,14 @@ namespace Telerik.Windows.Controls
             remove { RemoveHandler(FilteredEvent, value); }
         }
 
+        /// <summary>Raised before a column's filtering control lists the operators it offers.</summary>
+        public event EventHandler<FilterOperatorsLoadingEventArgs> FilterOperatorsLoading;
+
+        internal void OnFilterOperatorsLoading(FilterOperatorsLoadingEventArgs e)
+        {
+            FilterOperatorsLoading?.Invoke(this, e);
+        }
+
         /// <summary>Raised for each header row, group row and data row while the grid is exported.</summary>
         public event EventHandler<GridViewElementExportingToDocumentEventArgs> ElementExportingToDocument;
 
