@@ -1216,5 +1216,17 @@ namespace VELDEVAN.Foundation.Resources.Messages {
                 return ResourceManager.GetString("appleTalkSettingsView_afp_tcp_chk", resourceCulture);
             }
         }
+        
+        public static string RasterImageViewer_Color_PixlInformation_Photo_Text {
+            get {
+                return ResourceManager.GetString("RasterImageViewer_Color_PixlInformation_Photo_Text", resourceCulture);
+            }
+        }
+        
+        public static string ResourceManagerJobThumbnailEditorView_PageThumbnail_Size_tp {
+            get {
+                return ResourceManager.GetString("ResourceManagerJobThumbnailEditorView_PageThumbnail_Size_tp", resourceCulture);
+            }
+        }
     }
 }

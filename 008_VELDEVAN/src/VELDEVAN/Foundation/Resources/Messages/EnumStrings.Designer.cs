@@ -1038,5 +1038,11 @@ namespace VELDEVAN.Foundation.Resources.Messages {
                 return ResourceManager.GetString("Certificate_Type_Mid", resourceCulture);
             }
         }
+        
+        public static string COMM_SP_TONER_COLOR_CLEAR {
+            get {
+                return ResourceManager.GetString("COMM_SP_TONER_COLOR_CLEAR", resourceCulture);
+            }
+        }
     }
 }

@@ -1179,5 +1179,41 @@ namespace VELDEVAN.Foundation.Resources.Messages.JobProperty {
                 return ResourceManager.GetString("CMSProfileSetting_Spot_lbl", resourceCulture);
             }
         }
+        
+        public static string CustomSettingDialog_select {
+            get {
+                return ResourceManager.GetString("CustomSettingDialog_select", resourceCulture);
+            }
+        }
+        
+        public static string DevicePropertyWindow_AddOne {
+            get {
+                return ResourceManager.GetString("DevicePropertyWindow_AddOne", resourceCulture);
+            }
+        }
+        
+        public static string DevicePropertyWindow_DeleteOne {
+            get {
+                return ResourceManager.GetString("DevicePropertyWindow_DeleteOne", resourceCulture);
+            }
+        }
+        
+        public static string DevicePropertyWindow_MoveUp {
+            get {
+                return ResourceManager.GetString("DevicePropertyWindow_MoveUp", resourceCulture);
+            }
+        }
+        
+        public static string DevicePropertyWindow_MoveDown {
+            get {
+                return ResourceManager.GetString("DevicePropertyWindow_MoveDown", resourceCulture);
+            }
+        }
+        
+        public static string JobProperty_DeviceProperty {
+            get {
+                return ResourceManager.GetString("JobProperty_DeviceProperty", resourceCulture);
+            }
+        }
     }
 }
