@@ -2,7 +2,8 @@
 // printers and is not here. It serves SOAP 1.1 over HTTP on 127.0.0.1, reads the operation's body
 // element from each request it is sent and answers the error operations that the error service calls
 // (requestErrorList, resetDeviceError, resetTaskError, resetAllError) from the printers (IoT ids) and
-// their errors that the caller gives it. Any other operation is answered with a SOAP fault.
+// their errors that the caller gives it. Any other operation, or any request while Failing is set, is
+// answered with a SOAP fault.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,9 @@ namespace PrintServiceStandIn
 
         /// <summary>Printers by IoT id, each with the ids of the errors it holds.</summary>
         public Dictionary<uint, List<string>> Errors { get; } = new Dictionary<uint, List<string>>();
+
+        /// <summary>When set, every request is answered with a SOAP fault, as a failing server does.</summary>
+        public bool Failing { get; set; }
 
         /// <summary>The operations received, in order.</summary>
         public List<string> Received { get; } = new List<string>();
@@ -60,6 +64,8 @@ namespace PrintServiceStandIn
                         request = XDocument.Parse(reader.ReadToEnd());
                     XElement body = request.Root.Element(Soap + "Body").Elements().First();
                     lock (Received) Received.Add(body.Name.LocalName);
+                    if (Failing)
+                        throw new InvalidOperationException("the print service is failing");
                     reply = Envelope(Answer(body));
                 }
                 catch (Exception ex)

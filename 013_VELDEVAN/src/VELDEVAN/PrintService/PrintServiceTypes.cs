@@ -4756,6 +4756,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("connectNetworkFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class connectNetworkFolder {
+        
+        private string destField;
+        
+        private int clientIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dest {
+            get {
+                return this.destField;
+            }
+            set {
+                this.destField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4766,6 +4792,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("connectNetworkFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class connectNetworkFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8625,6 +8664,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("disconnectNetworkFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class disconnectNetworkFolder {
+        
+        private string destField;
+        
+        private int clientIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dest {
+            get {
+                return this.destField;
+            }
+            set {
+                this.destField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8635,6 +8700,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("disconnectNetworkFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class disconnectNetworkFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10534,6 +10612,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("exportFiles", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class exportFiles {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10544,6 +10635,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("exportFilesResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class exportFilesResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15718,6 +15835,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFileList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFileList {
+        
+        private string pathField;
+        
+        private string patternsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string patterns {
+            get {
+                return this.patternsField;
+            }
+            set {
+                this.patternsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15728,6 +15871,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFileListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFileListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15797,6 +15966,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFolderList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFolderList {
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15807,6 +15989,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16677,6 +16885,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getImageDecodePixelSize", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getImageDecodePixelSize {
+        
+        private PropDict propsField;
+        
+        private ThumbnailImageType typeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ThumbnailImageType type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16687,6 +16921,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getImageDecodePixelSizeResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getImageDecodePixelSizeResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20808,6 +21068,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getMsgLog", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getMsgLog {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20818,6 +21091,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getMsgLogResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getMsgLogResponse {
+        
+        private PropDict propsField;
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20897,6 +21196,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getNetworkFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getNetworkFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -23895,6 +24220,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getRootFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getRootFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33264,6 +33615,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeFiles", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeFiles {
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33274,6 +33638,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeFilesResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeFilesResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33481,6 +33871,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeTempFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeTempFolder {
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33491,6 +33894,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeTempFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeTempFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -4,7 +4,7 @@ using System.Net;
 using System.ServiceModel;
 using VELDEVAN.PrintService;
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.Browser;
+using static VELDEVAN.Portability.Browser;
 
 namespace VELDEVAN.Services
 {
@@ -35,6 +35,15 @@ namespace VELDEVAN.Services
             {
                 return _serverUri;
             }
+            return GetHostAddress();
+        }
+
+        /// <summary>
+        /// The address of the host the application runs from. Kept apart from GetServerAddress so
+        /// that an address set with SetServerAddress never touches the WPF application.
+        /// </summary>
+        private static Uri GetHostAddress()
+        {
             if (Application.Current.IsRunningOutOfBrowser)
             {
                 Uri uri = Application.Current.Host.Source;

@@ -2,7 +2,6 @@ using System;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using Array = System.Array;
-using IFS = VELDEVAN.Foundation.IFS;
 
 namespace VELDEVAN.Services.Impls
 {

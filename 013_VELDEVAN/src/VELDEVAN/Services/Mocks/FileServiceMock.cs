@@ -6,6 +6,7 @@ using System.Windows.Resources;
 using System.Windows.Threading;
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
+using Application = VELDEVAN.Portability.Application;
 using VELDEVAN.PrintService;
 
 namespace VELDEVAN.Services.Mocks

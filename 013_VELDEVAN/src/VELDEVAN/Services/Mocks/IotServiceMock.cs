@@ -96,6 +96,14 @@ public partial class IotServiceMock: ServiceBase, IIotService
 	bool _exchangeSupplyErr = false;
 	bool _exchangeSupplyErr_R2a = false;
 	bool _exchangeSupplyErr_R2b = false;
+	// Last Yes/No answer (1/0) not yet consumed by the sequence timer; -1 when none is pending.
+	int _exchangeSupplyYesNo = -1;
+	int _exchangeSupplyYesNo_R2a = -1;
+	int _exchangeSupplyYesNo_R2b = -1;
+	// Page on which the simulated error was last raised; -1 when none.
+	int _beforePage = -1;
+	int _beforePage_R2a = -1;
+	int _beforePage_R2b = -1;
 	#endregion // For Exchange Supply Replacement
     /// <summary>
     /// ヒータ温度状態通知応答
@@ -152,10 +160,27 @@ public partial class IotServiceMock: ServiceBase, IIotService
     int _iot_supply_seq_index_R2a = 0;
     int _iot_supply_seq_index_R2b = 0;
     /// <summary>
+    /// The pages of the simulated supply exchanges in the order they are shown, ending with END.
+    /// </summary>
+    IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE[] _iot_supply_seq = SupplySequence<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE>();
+    IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2A[] _iot_supply_seq_R2a = SupplySequence<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2A>();
+    IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2B[] _iot_supply_seq_R2b = SupplySequence<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2B>();
+    /// <summary>
+    /// Steps to move on from each page, by answer (row 0 = No, 1 = Yes): one page on, none at END.
+    /// </summary>
+    int[,] _iot_supply_seq_step = SupplySteps<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE>();
+    int[,] _iot_supply_seq_step_R2a = SupplySteps<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2A>();
+    int[,] _iot_supply_seq_step_R2b = SupplySteps<IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2B>();
+    /// <summary>
     /// UIで選択された情報
     /// </summary>
 	int vrtAdjust = 0;
 	int printQuality = 0;
+	int headGapStatus = 0;
+	int backUnitSave = 0;
+	int economyMode = 0;
+	int economyPages = 0;
+	int paperThick = 0;
     //----------------------------------------------------
     //★IOCへ状態を取得もしくは指示を行うAPI
     //----------------------------------------------------

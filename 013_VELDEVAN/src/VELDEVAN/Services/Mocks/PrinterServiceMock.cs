@@ -1,7 +1,7 @@
 using VELDEVAN.PrintService;
 using System;
 using System.Windows.Threading;
-using UPRTStructuresEnum = VELDEVAN.PrintService.UPRTStructuresEnum;
+using UPRTStructuresEnum = VELDEVAN.Services.UPRTStructuresEnum;
 using System.Windows.Controls;
 using VELDEVAN.Foundation;
 

@@ -417,7 +417,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_getRootFolderList_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getRootFolderListAsync(new Action<getRootFolderListCompletedEventArgs>(e =>
+                ServiceProxy.getRootFolderListAsync(new getRootFolderList(), new Action<getRootFolderListCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -450,7 +450,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.status, e.Result);
+                        callback(e.Result.status, e.Result.ary);
                     }
                 }));
             }, true);
@@ -472,7 +472,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_getFolderList_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getFolderListAsync(path, new Action<getFolderListCompletedEventArgs>(e =>
+                ServiceProxy.getFolderListAsync(new getFolderList { path = path }, new Action<getFolderListCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -503,7 +503,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.status, e.Result);
+                        callback(e.Result.status, e.Result.ary);
                     }
                 }));
             }, true);
@@ -519,7 +519,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_getFileList_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getFileListAsync(path, patterns, new Action<getFileListCompletedEventArgs>(e =>
+                ServiceProxy.getFileListAsync(new getFileList { path = path, patterns = patterns }, new Action<getFileListCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -548,7 +548,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.status, e.Result);
+                        callback(e.Result.status, e.Result.ary);
                     }
                 }));
             }, true);
@@ -564,7 +564,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_removeTempFolder_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.removeTempFolderAsync(path, new Action<removeTempFolderCompletedEventArgs>(e =>
+                ServiceProxy.removeTempFolderAsync(new removeTempFolder { path = path }, new Action<removeTempFolderCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -587,7 +587,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result);
+                        callback(e.Result.result);
                     }
                 }));
             }, true);
@@ -605,7 +605,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_getNetworkFolderList_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getNetworkFolderListAsync(new Action<getNetworkFolderListCompletedEventArgs>(e =>
+                ServiceProxy.getNetworkFolderListAsync(new getNetworkFolderList(), new Action<getNetworkFolderListCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -633,7 +633,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.status, e.Result);
+                        callback(e.Result.status, e.Result.ary);
                     }
                 }));
             }, true);
@@ -651,7 +651,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_connectNetworkFolder_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.connectNetworkFolderAsync(clientId, dest, new Action<connectNetworkFolderCompletedEventArgs>(e =>
+                ServiceProxy.connectNetworkFolderAsync(new connectNetworkFolder { clientId = clientId, dest = dest }, new Action<connectNetworkFolderCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -673,7 +673,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result);
+                        callback(e.Result.result);
                     }
                 }));
             }, true);
@@ -691,7 +691,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_disconnectNetworkFolder_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.disconnectNetworkFolderAsync(clientId, dest, new Action<disconnectNetworkFolderCompletedEventArgs>(e =>
+                ServiceProxy.disconnectNetworkFolderAsync(new disconnectNetworkFolder { clientId = clientId, dest = dest }, new Action<disconnectNetworkFolderCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -713,7 +713,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result);
+                        callback(e.Result.result);
                     }
                 }));
             }, true);
@@ -916,7 +916,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_getImageDecodePixelSize_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getImageDecodePixelSizeAsync(type, props, new Action<getImageDecodePixelSizeCompletedEventArgs>(e =>
+                ServiceProxy.getImageDecodePixelSizeAsync(new getImageDecodePixelSize { type = type, props = props }, new Action<getImageDecodePixelSizeCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -947,7 +947,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result, e.props);
+                        callback(e.Result.result, e.Result.props);
                     }
                 }));
             }, true);
@@ -967,7 +967,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_GetMsgLog_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.getMsgLogAsync(props, new Action<getMsgLogCompletedEventArgs>(e =>
+                ServiceProxy.getMsgLogAsync(new getMsgLog { props = props }, new Action<getMsgLogCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -990,13 +990,13 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        if (e.Result == ServiceResult.OK)
+                        if (e.Result.result == ServiceResult.OK)
                         {
                             var urlList = new List<string>();
                             // The log contents are fetched through a second download from the URI
                             // the server returns. The stream is passed to the callback, which must
                             // close it.
-                            urlList.Add(e.props.Get<string>("URI"));
+                            urlList.Add(e.Result.props.Get<string>("URI"));
                             DownloadFiles(
                                 urlList,
                                 null,
@@ -1004,7 +1004,7 @@ namespace VELDEVAN.Services.Impls
                                 {
                                     if (result == ServiceResult.OK)
                                     {
-                                        callback(result, e.props, stream);
+                                        callback(result, e.Result.props, stream);
                                     }
                                     else
                                     {
@@ -1015,7 +1015,7 @@ namespace VELDEVAN.Services.Impls
                         }
                         else
                         {
-                            callback(e.Result, new PropDict(), null);
+                            callback(e.Result.result, new PropDict(), null);
                         }
                     }
                 }));
@@ -1037,7 +1037,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_removeFiles_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.removeFilesAsync(ary, new Action<removeFilesCompletedEventArgs>(e =>
+                ServiceProxy.removeFilesAsync(new removeFiles { ary = ary }, new Action<removeFilesCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -1061,7 +1061,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result, e.props);
+                        callback(e.Result.result, e.Result.props);
                     }
                 }));
             }, true);
@@ -1082,7 +1082,7 @@ namespace VELDEVAN.Services.Impls
             var key = string.Format("FileService_exportFiles_{0}", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () =>
             {
-                ServiceProxy.exportFilesAsync(props, new Action<exportFilesCompletedEventArgs>(e =>
+                ServiceProxy.exportFilesAsync(new exportFiles { props = props }, new Action<exportFilesCompletedEventArgs>(e =>
                 {
                     bool needRetry;
                     Action action;
@@ -1104,7 +1104,7 @@ namespace VELDEVAN.Services.Impls
                     }
                     else
                     {
-                        callback(e.Result, e.props);
+                        callback(e.Result.result, e.Result.props);
                     }
                 }));
             }, true);

@@ -1,7 +1,7 @@
 using System;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.Services.Mocks
+namespace VELDEVAN.Services.Mocks
 {
 	public partial class JobServiceMock : ServiceBase, IJobService
 	{
@@ -760,17 +760,17 @@ namespace TalviTec.PPSP.Services.Mocks
                 // Clear pattern overlay recipes. The nested ClearPatternInfo is rebuilt from six
                 // keys.
                 case 7:    //Clear pattern overlay recipe
-                    max = RecSetAry_ClearPattern.Length;
+                    max = RecSetAry_SpecialToner.Length;
                     for (int i = 0; i < max; i++)
                     {
-                        PropDict ns = (PropDict)RecSetAry_ClearPattern.item[i];
+                        PropDict ns = (PropDict)RecSetAry_SpecialToner.item[i];
                         string name = ns.Get<string>("JobRecSetName");
                         if (select.Equals(name))
                         {
                             lpos = i;
-                            for (int j = 0; j < RecListAry_ClearPattern[i].Length; j++)
+                            for (int j = 0; j < RecListAry_SpecialToner[i].Length; j++)
                             {
-                                PropDict nlist = (PropDict)RecListAry_ClearPattern[i].item[j];
+                                PropDict nlist = (PropDict)RecListAry_SpecialToner[i].item[j];
                                 string nName = nlist.Get<string>("JobRecListName");
                                 if (list.Get<string>("JobRecListName").Equals(nName))
                                 {
@@ -804,11 +804,11 @@ namespace TalviTec.PPSP.Services.Mocks
                     data.Add<PropDict>("ClearPatternInfo", clk);
                     if (bnew)
                     {
-                        RecListAry_ClearPattern[lpos].Add<PropDict>(data);
+                        RecListAry_SpecialToner[lpos].Add<PropDict>(data);
                     }
                     else
                     {
-                        RecListAry_ClearPattern[lpos].Set<PropDict>(pos, data);
+                        RecListAry_SpecialToner[lpos].Set<PropDict>(pos, data);
                     }
                     break;
             }

@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using Xunit;
+
+namespace PS.Services.Tests
+{
+    /// <summary>
+    /// ServiceLocator keeps one instance a service and one Standalone flag for the process, so its
+    /// tests share this class and run one after another.
+    /// </summary>
+    public class ServiceLocatorTests : IDisposable
+    {
+        private readonly PrintServiceStandIn.PrintServiceStandIn _service = Shared.Service;
+
+        public void Dispose()
+        {
+            ServiceLocator.Standalone = false;
+            _service.Failing = false;
+        }
+
+        private static ServiceResult Wait(Action<Action<ServiceResult>> call)
+        {
+            var done = new ManualResetEventSlim();
+            var result = (ServiceResult)(-1);
+            call(r => { result = r; done.Set(); });
+            Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer");
+            return result;
+        }
+
+        [Fact]
+        public void Standalone_BoxServiceIsTheMock_AndKeepsTheAddressesAdded()
+        {
+            ServiceLocator.Standalone = true;
+            ServiceLocator.Box.AddMailAddress("Operator", "operator@mail.example", "night shift", r => Assert.Equal(ServiceResult.OK, r));
+
+            PropArray addresses = null;
+            ServiceLocator.Box.GetAddressBookItemList((r, a, g) => addresses = a);
+
+            var last = (PropDict)addresses.item[addresses.Length - 1];
+            Assert.Equal("operator@mail.example", last.Get<string>("Address"));
+        }
+
+        [Fact]
+        public void Standalone_ServiceWithoutMockAttribute_IsRefused()
+        {
+            ServiceLocator.Standalone = true;
+            Assert.Throws<NotImplementedException>(() => ServiceLocator.General);
+        }
+
+        [Fact]
+        public void ErrorServiceImpl_AsksThePrintServiceOverTheClient()
+        {
+            _service.Errors[3] = new List<string> { "E200" };
+
+            Assert.Equal(ServiceResult.OK, Wait(cb => ServiceLocator.Error.RequestErrorList(3, cb)));
+            Assert.Equal(ServiceResult.Error, Wait(cb => ServiceLocator.Error.RequestErrorList(9, cb)));
+            Assert.Contains("requestErrorList", _service.Received);
+        }
+
+        [Fact]
+        public void ErrorServiceImpl_FailedCall_IsRetriedOnceThenReportsError()
+        {
+            _service.Failing = true;
+            int before = _service.Received.Count;
+
+            Assert.Equal(ServiceResult.Error, Wait(cb => ServiceLocator.Error.ResetAllError(3, new PropArray(), cb)));
+            Assert.Equal(2, _service.Received.Count - before);
+        }
+    }
+
+    /// <summary>One stand-in for the process: ServiceBase reads the server address once.</summary>
+    internal static class Shared
+    {
+        public static readonly PrintServiceStandIn.PrintServiceStandIn Service = Start();
+
+        private static PrintServiceStandIn.PrintServiceStandIn Start()
+        {
+            var service = new PrintServiceStandIn.PrintServiceStandIn();
+            ServiceBase.SetServerAddress(service.Address);
+            return service;
+        }
+    }
+}
