@@ -10,6 +10,58 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("addConsoleLog", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class addConsoleLog {
+        
+        private uint msgNumField;
+        
+        private PropArray paramField;
+        
+        private string userNameField;
+        
+        private string sectionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint msgNum {
+            get {
+                return this.msgNumField;
+            }
+            set {
+                this.msgNumField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray param {
+            get {
+                return this.paramField;
+            }
+            set {
+                this.paramField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string section {
+            get {
+                return this.sectionField;
+            }
+            set {
+                this.sectionField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -6573,6 +6625,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteAllPlatformResponseInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteAllPlatformResponseInfoResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -11518,6 +11583,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getAllPlatformInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getAllPlatformInfo {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -11528,6 +11606,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getAllPlatformInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getAllPlatformInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -22236,6 +22340,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getPlatformInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getPlatformInfo {
+        
+        private ClientType clientTypeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ClientType clientType {
+            get {
+                return this.clientTypeField;
+            }
+            set {
+                this.clientTypeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -22246,6 +22363,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getPlatformInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getPlatformInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -27136,6 +27279,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getVersionInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getVersionInfo {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -27146,6 +27302,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getVersionInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getVersionInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29913,6 +30095,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("logon", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class logon {
+        
+        private string usernameField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29923,6 +30131,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("logonResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class logonResponse {
+        
+        private ServiceResult statusField;
+        
+        private uint logonLevelField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint logonLevel {
+            get {
+                return this.logonLevelField;
+            }
+            set {
+                this.logonLevelField = value;
+            }
+        }
     }
     
     /// <remarks/>

@@ -8,6 +8,18 @@ namespace VELDEVAN.Services
     [ServiceImpl(typeof(GeneralServiceImpl))]
     public interface IGeneralService
     {
+        void GetVersionInfo(PropDict propDict, Action<ServiceResult, PropDict> callback);
+
+        void GetAllPlatformInfo(PropDict paramDict, Action<ServiceResult, PropDict> callback);
+
+        void GetPlatformInfo(ClientType clientType, Action<ServiceResult, PropDict> callback);
+
+        void DeleteAllPlatformResponseInfo(Action<ServiceResult> callback);
+
+        void AddConsoleLog(string section, uint msgNum, PropArray param, Action<ServiceResult> callback);
+
+        void Logon(string username, string password, Action<ServiceResult, uint> callback);
+
         void RestartService(Action<ServiceResult> callback);
 
         void SaveConsoleLog(PropDict props, Action<PropDict, ServiceResult> callback);
