@@ -1,3 +1,5 @@
+// Part of the print service's contract, in the generated (svcutil) style of the client beside it: written
+// from the client's own calls, each operation once, with the fields that the services read and set.
 #pragma warning disable 1591
 
 namespace VELDEVAN.PrintService {
