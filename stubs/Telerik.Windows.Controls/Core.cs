@@ -328,6 +328,15 @@ namespace Telerik.Windows.Controls
     {
     }
 
+    public static class FocusManagerHelper
+    {
+        /// <summary>The element that has the focus in the focus scope of element.</summary>
+        public static object GetFocusedElement(DependencyObject element)
+        {
+            return System.Windows.Input.FocusManager.GetFocusedElement(System.Windows.Input.FocusManager.GetFocusScope(element));
+        }
+    }
+
     public class RadContextMenu : ContextMenu
     {
         /// <summary>Raised as the menu opens.</summary>

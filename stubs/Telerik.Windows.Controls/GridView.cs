@@ -174,6 +174,12 @@ namespace Telerik.Windows.Controls
 
     public class RadGridView : DataGrid
     {
+        /// <summary>Each row of the grid is a GridViewRow.</summary>
+        protected override DependencyObject GetContainerForItemOverride()
+        {
+            return new GridViewRow();
+        }
+
         public static readonly DependencyProperty ShowColumnHeadersProperty = DependencyProperty.Register(
             "ShowColumnHeaders", typeof(bool), typeof(RadGridView), new PropertyMetadata(true,
                 (d, e) => ((RadGridView)d).HeadersVisibility = (bool)e.NewValue ? DataGridHeadersVisibility.All : DataGridHeadersVisibility.Row));
@@ -644,6 +650,11 @@ namespace Telerik.Windows.Controls
 
 namespace Telerik.Windows.Controls.GridView
 {
+    /// <summary>A row of a RadGridView.</summary>
+    public class GridViewRow : DataGridRow
+    {
+    }
+
     public class GridViewFilteredEventArgs : RadRoutedEventArgs
     {
         public GridViewFilteredEventArgs(IEnumerable<IFilterDescriptor> added, IEnumerable<IFilterDescriptor> removed)

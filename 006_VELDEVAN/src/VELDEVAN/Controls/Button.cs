@@ -11,7 +11,7 @@ using VELDEVAN.Controls.Converter;
 using VELDEVAN.Foundation;
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Controls.Helper.Resources;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.Controls.Helper.Reflection;
 using System.Windows.Shapes;

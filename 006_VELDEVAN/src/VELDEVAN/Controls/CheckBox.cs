@@ -3,7 +3,7 @@ using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Controls.Helper;
 using System.Windows.Controls;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Foundation;
 
 namespace VELDEVAN.Controls
@@ -74,6 +74,15 @@ namespace VELDEVAN.Controls
 			// Marking right clicks handled keeps them from reaching the window and anything
 			// beneath it.
 			e.Handled = true;
+		}
+
+		/// <summary>Fades the window out, then calls completed (e.g. to close it).</summary>
+		public void AnimationFadeOut(Action completed)
+		{
+			var fade = new System.Windows.Media.Animation.DoubleAnimation(0, new Duration(TimeSpan.FromMilliseconds(200)));
+			if (completed != null)
+				fade.Completed += (s, e) => completed();
+			BeginAnimation(OpacityProperty, fade);
 		}
 
 		public void SetParent(object parent)

@@ -12,7 +12,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Data;
 using System.Windows.Media;
 using System.Windows.Shapes;
-using Theme = ZENRIVAN.Resource;
+using Theme = VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

@@ -1,4 +1,4 @@
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using System.Windows;
 
 namespace VELDEVAN.Controls

@@ -1,7 +1,4 @@
 using VELDEVAN.Controls.Helper;
-using VELDEVAN.Portability.Controls.Primitives;
-using VELDEVAN.Portability.Data;
-using VELDEVAN.Portability.Helper.Threading;
 using System.Reflection;
 using System.Windows;
 using System.Windows.Controls;

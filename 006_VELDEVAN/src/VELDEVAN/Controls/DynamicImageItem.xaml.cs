@@ -1,6 +1,5 @@
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Portability.Controls.Primitives;
 using System;
 using System.Windows;
 using System.Windows.Controls;

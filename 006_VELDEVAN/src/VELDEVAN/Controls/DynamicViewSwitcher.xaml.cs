@@ -1,7 +1,6 @@
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Controls.Helper.Reflection;
-using VELDEVAN.Portability.Controls.Primitives;
 using System;
 using System.Linq;
 using System.Reflection;
@@ -10,7 +9,7 @@ using System.Windows.Controls;
 using System.Windows.Markup;
 using System.Windows.Media.Animation;
 using portable = VELDEVAN.Portability.Controls;
-using VELDEVAN.Controls.Constrols.Primitives;
+using VELDEVAN.Controls.Helper.Xaml;
 
 namespace VELDEVAN.Controls
 {

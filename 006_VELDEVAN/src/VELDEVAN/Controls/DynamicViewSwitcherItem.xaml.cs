@@ -1,6 +1,5 @@
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Portability.Controls.Primitives;
 using System.Windows;
 using System.Windows.Controls;
 using portable = VELDEVAN.Portability.Controls;

@@ -1,7 +1,6 @@
 using VELDEVAN.Controls.Converter;
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using VELDEVAN.Portability.Controls.Primitives;
 using VELDEVAN.Portability.Helper;
 using Telerik.Windows.Controls.GridView;
 using portable = VELDEVAN.Portability.Controls;
@@ -14,7 +13,6 @@ using Telerik.Windows.Controls;
 using VELDEVAN.Portability.Controls;
 using System.Windows.Automation.Peers;
 using System.Windows.Media.Animation;
-using VELDEVAN.Portability.Data;
 using Telerik.Windows.Data;
 using VELDEVAN.Controls.Helper.Reflection;
 

@@ -1,4 +1,3 @@
-using VELDEVAN.Portability.Controls.Primitives;
 using System.Windows;
 using System.Windows.Automation.Peers;
 using System.Windows.Controls;

@@ -18,7 +18,7 @@ namespace VELDEVAN.Controls
             // The header text style is only replaced for expanders whose style is based on
             // FxExpanderStyle_Default, and never in the designer. It assumes a Style is set, since
             // Style.BasedOn is read without a null check.
-            if (!DesignerProperties.GetIsInDesignMode(this) && (sender as FrameworkElement).Style.BasedOn == (Application.Current.Resources["FxExpanderStyle_Default"] as Style))
+            if (!System.ComponentModel.DesignerProperties.GetIsInDesignMode(this) && (sender as FrameworkElement).Style.BasedOn == (Application.Current.Resources["FxExpanderStyle_Default"] as Style))
             {
                 // Uses the first TextBlock found in the visual tree, which is expected to be the
                 // header.

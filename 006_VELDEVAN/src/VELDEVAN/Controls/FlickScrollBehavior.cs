@@ -12,6 +12,7 @@ using System.Windows.Media.Animation;
 using System.Reflection;
 using Telerik.Windows.Controls;
 using VisualTreeHelper = VELDEVAN.Portability.Helper.VisualTreeHelper;
+using System.Windows.Controls.Primitives;
 
 namespace VELDEVAN.Controls
 {

@@ -607,7 +607,7 @@ namespace VELDEVAN.Controls
         /// Wrapping follows the same Double rule as the move itself. Returns {-1,-1} when the
         /// search runs off the last row. Each recursion moves forward, so it always ends.
         /// </summary>
-        public static int[] GetNewPosition(Gadget selfGadget, int checkRow, int checkCol, List<GadgetItem> arrangedList, Grid rootGrid)
+        public static int[] GetNewPosition(Gadget selfGadget, int checkRow, int checkCol, List<GadgetItem> arrangedList, System.Windows.Controls.Grid rootGrid)
         {
             int totalCols = rootGrid.ColumnDefinitions.Count;
             int totalRows = rootGrid.RowDefinitions.Count;
@@ -668,7 +668,7 @@ namespace VELDEVAN.Controls
         /// Removes every placeholder, then fills each cell that has no gadget with a new empty one.
         /// A Double at a cell skips the next column, because it covers that cell.
         /// </summary>
-        public static void ResetEmptyFields(Grid rootGrid)
+        public static void ResetEmptyFields(System.Windows.Controls.Grid rootGrid)
         {
             foreach (var item in rootGrid.Children.OfType<Gadget>().Where(x => x.IsEmpty).ToList())
             {

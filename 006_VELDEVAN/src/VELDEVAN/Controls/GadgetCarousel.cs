@@ -1,4 +1,3 @@
-using VELDEVAN.GadgetCategory;
 using VELDEVAN.Foundation;
 using System;
 using System.Collections;
@@ -10,7 +9,6 @@ using System.Windows.Media.Animation;
 using System.Windows.Media;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using VELDEVAN.Lang;
 using System.ComponentModel;
 using System.Windows.Shapes;
 
@@ -312,7 +310,7 @@ namespace VELDEVAN.Controls
         private void RemoveGadgetGrid(int page)
         {
             GadgetGrid tmp = Items[page] as GadgetGrid;
-            Grid RootGrid = tmp.RootGrid;
+            System.Windows.Controls.Grid RootGrid = tmp.RootGrid;
             if (RootGrid != null)
             {
                 // Walk backwards so RemoveAt does not skip the next entry. Skipped cells on the
@@ -395,7 +393,7 @@ namespace VELDEVAN.Controls
                 {
                     //get next page
                     GadgetGrid nextGrid = this.Items[current + 1] as GadgetGrid;
-                    Grid RootGrid = nextGrid.RootGrid;
+                    System.Windows.Controls.Grid RootGrid = nextGrid.RootGrid;
 
                     int TotalCol = RootGrid.ColumnDefinitions.Count;
 
@@ -464,7 +462,7 @@ namespace VELDEVAN.Controls
         /// <summary>
         /// 將此頁重新排序, 收到 nexPageUI or GadgetItems 時的佈局設定
         /// </summary> 
-        private void Relayout(int ParentId, Grid RootGrid, List<GadgetItem> unArrangedList)
+        private void Relayout(int ParentId, System.Windows.Controls.Grid RootGrid, List<GadgetItem> unArrangedList)
         {
             //在此之下index 都屬於原始頁
             int TotalCol = RootGrid.ColumnDefinitions.Count;
@@ -537,7 +535,7 @@ namespace VELDEVAN.Controls
             }
 
             Logger.Debug("GadgetCarousel Items[0] is {0}", gadgetCarousel.Items[0].GetType().Name);
-            Grid RootGrid = (gadgetCarousel.Items[0] as GadgetGrid).RootGrid;
+            System.Windows.Controls.Grid RootGrid = (gadgetCarousel.Items[0] as GadgetGrid).RootGrid;
             if (RootGrid != null)
             {
                 if (gadgetCarousel.StartupGadgetListSource != null)
@@ -587,7 +585,7 @@ namespace VELDEVAN.Controls
 
         private void Relayout(GadgetGrid grid, int parentId, int oldRows, int oldCols)
         {
-            Grid RootGrid = grid.RootGrid;
+            System.Windows.Controls.Grid RootGrid = grid.RootGrid;
             int TotalCol = RootGrid.ColumnDefinitions.Count;
             int TotalRow = RootGrid.RowDefinitions.Count;
 

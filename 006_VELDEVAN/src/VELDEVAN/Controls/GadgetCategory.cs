@@ -1,4 +1,3 @@
-using VELDEVAN.Portability.Extensions;
 using VELDEVAN.Portability.Helper;
 using System;
 using System.Windows;

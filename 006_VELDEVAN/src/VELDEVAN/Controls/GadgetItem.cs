@@ -1,4 +1,3 @@
-using VELDEVAN.Portability.Extensions;
 using System;
 using System.ComponentModel;
 using System.Windows;

@@ -16,7 +16,7 @@ namespace VELDEVAN.Controls
         public string message;
         public object[] msgargs;
 
-        public GadgetWarningEventArgs(System.Action<bool> ret, string msg, object[] args)
+        public GadgetWarningEventArgs(System.Action<bool> ret, string msg, params object[] args)
         {
             result = ret;
             message = msg;

@@ -64,7 +64,7 @@ namespace VELDEVAN.Controls
         {
             if (imageIcon != null)
             {
-                BindingOperations.ClearBinding(imageIcon, Image.SourceProperty);
+                BindingOperations.ClearBinding(imageIcon, System.Windows.Controls.Image.SourceProperty);
                 BindingOperations.ClearBinding(imageIcon, FrameworkElement.WidthProperty);
                 BindingOperations.ClearBinding(imageIcon, FrameworkElement.HeightProperty);
 
@@ -82,9 +82,9 @@ namespace VELDEVAN.Controls
                 {
                     if (imageIcon != null)
                     {
-                        if(BindingOperations.GetBinding(imageIcon, Image.SourceProperty) == null)
+                        if(BindingOperations.GetBinding(imageIcon, System.Windows.Controls.Image.SourceProperty) == null)
                         {
-                            imageIcon.SetBinding(Image.SourceProperty, new Binding
+                            imageIcon.SetBinding(System.Windows.Controls.Image.SourceProperty, new Binding
                             {
                                 Source = image
                             });

@@ -8,6 +8,7 @@ using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using System.Collections.Specialized;
 using System.ComponentModel;
+using GridViewColumn = Telerik.Windows.Controls.GridViewColumn;
 
 namespace VELDEVAN.Controls
 {

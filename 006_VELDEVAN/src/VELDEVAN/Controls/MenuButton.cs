@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 
 namespace VELDEVAN.Controls
 {

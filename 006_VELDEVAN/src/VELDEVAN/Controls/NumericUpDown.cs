@@ -73,7 +73,7 @@ namespace VELDEVAN.Controls
             // 第二优先鼠标格式键盘
             if (TouchKeyboardManager.Instance.ShowTouchKeyboard && !TouchKeyboardManager.IsShowTouchKeyBoard())
             {
-                TextBox box = this.ValueTextBox;
+                System.Windows.Controls.TextBox box = this.ValueTextBox;
                 TouchKeyboardManager.Instance.Show(box, () =>
                 {
                     this.UpdateValue();
@@ -128,7 +128,7 @@ namespace VELDEVAN.Controls
             {
                 if (ValueTextBox.IsFocused)
                 {
-                    TextBox box = this.ValueTextBox;
+                    System.Windows.Controls.TextBox box = this.ValueTextBox;
                     TouchKeyboardManager.Instance.Show(box, () =>
                     {
                         this.UpdateValue();
@@ -181,7 +181,7 @@ namespace VELDEVAN.Controls
             {
                 if (ValueTextBox.IsFocused)
                 {
-                    TextBox box = this.ValueTextBox;
+                    System.Windows.Controls.TextBox box = this.ValueTextBox;
                     TouchKeyboardManager.Instance.Show(box, () =>
                     {
                         this.UpdateValue();

@@ -127,7 +127,7 @@ namespace VELDEVAN.Controls
         private void RadSlider_Loaded(object sender, RoutedEventArgs e)
         {
             // The visual tree is walked only when the standard slider style resource is present.
-            if (Application.Current.TryFindResource("FxRadSliderStyle_Standard") != null)
+            if (System.Windows.Application.Current.TryFindResource("FxRadSliderStyle_Standard") != null)
             {
                 FindItems(this);
             }

@@ -11,7 +11,7 @@ using System.Windows.Media.Imaging;
 using VELDEVAN.Controls.Helper.Resources;
 using VELDEVAN.Foundation;
 using ControlBuilder = VELDEVAN.Controls.Helper.ControlBuilder;
-using Theme = VELDEVAN.Controls.Helper.Theme;
+using Theme = VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

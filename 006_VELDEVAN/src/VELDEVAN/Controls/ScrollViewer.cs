@@ -7,7 +7,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

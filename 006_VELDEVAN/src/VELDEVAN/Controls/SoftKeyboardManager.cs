@@ -409,7 +409,7 @@ namespace VELDEVAN.Controls
         }
 
         // ソフトキーボードを表示する
-        public void Show(TextBox target, KeyCategory category = KeyCategory.All, Action closedHandler = null)
+        public void Show(System.Windows.Controls.TextBox target, KeyCategory category = KeyCategory.All, Action closedHandler = null)
         {
             //readonlyの場合は表示しない
             if (target.IsReadOnly)
@@ -420,7 +420,7 @@ namespace VELDEVAN.Controls
             Show(category, closedHandler);
         }
 
-        public void Show(PasswordBox target, KeyCategory category = KeyCategory.All)
+        public void Show(System.Windows.Controls.PasswordBox target, KeyCategory category = KeyCategory.All)
         {
             Target = new PasswordBoxAdapter(target);
             Show(category);
@@ -614,8 +614,8 @@ namespace VELDEVAN.Controls
 
         public class TextBoxAdapter : ITextControlAdapter
         {
-            private TextBox _target;
-            public TextBoxAdapter(TextBox tb)
+            private System.Windows.Controls.TextBox _target;
+            public TextBoxAdapter(System.Windows.Controls.TextBox tb)
             {
                 _target = tb;
             }
@@ -674,8 +674,8 @@ namespace VELDEVAN.Controls
 
         public class PasswordBoxAdapter : ITextControlAdapter
         {
-            private PasswordBox _target;
-            public PasswordBoxAdapter(PasswordBox pw)
+            private System.Windows.Controls.PasswordBox _target;
+            public PasswordBoxAdapter(System.Windows.Controls.PasswordBox pw)
             {
                 _target = pw;
             }
@@ -940,7 +940,7 @@ namespace VELDEVAN.Controls
                 // key replaces it. This applies only to a TextBox.
                 if (_mgr.IsTenKey && target != null)
                 {
-                    TextBox textBox = target.TextControl as TextBox;
+                    System.Windows.Controls.TextBox textBox = target.TextControl as System.Windows.Controls.TextBox;
                     if (textBox != null)
                     {
                         textBox.SelectAll();
@@ -1065,7 +1065,8 @@ namespace VELDEVAN.Controls
 
         public enum KeyCategory
         {
-            None, All, Alphabet, Digit, AlphabetOrDigit, Number, PositiveNumber, Hex
+            None, All, Alphabet, Digit, AlphabetOrDigit, Number, PositiveNumber, Hex,
+            NumSigned = Number, NumUnsigned = PositiveNumber
         }
 
         public interface ITextControlAdapter

@@ -8,7 +8,7 @@ using System.Windows.Controls.Primitives;
 
 namespace VELDEVAN.Controls
 {
-    public partial class TagSelectBox : UserControl
+    public partial class TagSelectBox : System.Windows.Controls.UserControl
     {
         /// <summary>
         /// Outcome of the last popup session, read from PopResult by handlers of Closed.

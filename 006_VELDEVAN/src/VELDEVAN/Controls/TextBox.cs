@@ -8,7 +8,8 @@ using VELDEVAN.Controls.Converter;
 using VELDEVAN.Controls.Helper;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Portability.Controls;
-using Theme;
+using static VELDEVAN.Controls.Theme;
+using PPSPTextBox = System.Windows.Controls.TextBox;
 
 namespace VELDEVAN.Controls
 {

@@ -1,5 +1,5 @@
 using System.Windows;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

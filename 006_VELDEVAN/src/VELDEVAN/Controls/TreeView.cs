@@ -5,7 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using VELDEVAN.Portability.Helper;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

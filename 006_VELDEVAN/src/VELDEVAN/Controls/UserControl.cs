@@ -6,8 +6,7 @@ using System.Windows.Data;
 using System.Windows.Input;
 using VELDEVAN.Controls.Converter;
 using VELDEVAN.Controls.Helper;
-using Portability_Primitives = VELDEVAN.Portability.Primitives;
-using Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.Controls
 {

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
+using VELDEVAN.Controls.Helper.Xaml;
 
 namespace VELDEVAN.Controls
 {

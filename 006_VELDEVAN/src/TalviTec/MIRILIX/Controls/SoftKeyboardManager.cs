@@ -1,4 +1,4 @@
-using TalviTec.MIRILIX.Foundation;
+using VELDEVAN.Foundation;
 using System;
 using System.Linq;
 using System.Diagnostics;
@@ -9,9 +9,9 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using System.Runtime.InteropServices;
 
-namespace TalviTec.MIRILIX.Controls
+namespace VELDEVAN.Controls
 {
-    public partial class SoftKeyboardManager : NotificationObject
+    public partial class TouchKeyboardManager : NotificationObject
     {
         private static string TouchKeyboardProcessName = "TabTip.exe";
         private static string TouchKeyboardName = "TabTip";
@@ -32,7 +32,7 @@ namespace TalviTec.MIRILIX.Controls
         private static extern IntPtr GetDesktopWindow();
 
         private KeyLayoutType _keyLayout;
-        private static SoftKeyboardManager _instance;
+        private static TouchKeyboardManager _instance;
         public bool IsCloseStart = false;
         public static bool IsShowTouchKeyBoard()
         {
@@ -137,7 +137,7 @@ namespace TalviTec.MIRILIX.Controls
         DispatcherTimer dispatchertimer = new DispatcherTimer(DispatcherPriority.Normal);
         
 
-        private SoftKeyboardManager()
+        private TouchKeyboardManager()
         {
             KeyLayout = KeyLayoutType.JIS;
         }
@@ -159,9 +159,9 @@ namespace TalviTec.MIRILIX.Controls
         /// <summary>
         /// The single instance is created on first access.
         /// </summary>
-        public static SoftKeyboardManager Instance
+        public static TouchKeyboardManager Instance
         {
-            get { return _instance = _instance ?? new SoftKeyboardManager(); }
+            get { return _instance = _instance ?? new TouchKeyboardManager(); }
         }
 
         public KeyCategory Category { get; set; }
@@ -321,7 +321,7 @@ namespace TalviTec.MIRILIX.Controls
         /// Opening is skipped for a read-only TextBox, so Target and the overlay stay unchanged for
         /// it.
         /// </summary>
-        public void Show(TextBox target, KeyCategory category = KeyCategory.All, Action closedHandler = null)
+        public void Show(System.Windows.Controls.TextBox target, KeyCategory category = KeyCategory.All, Action closedHandler = null)
         {
             if (target.IsReadOnly)
             {
@@ -334,7 +334,7 @@ namespace TalviTec.MIRILIX.Controls
         /// <summary>
         /// Unlike the TextBox overload, there is no read-only check and no closed handler here.
         /// </summary>
-        public void Show(PasswordBox target, KeyCategory category = KeyCategory.All)
+        public void Show(System.Windows.Controls.PasswordBox target, KeyCategory category = KeyCategory.All)
         {
             Target = new PasswordBoxAdapter(target);
             Show(category);
@@ -553,11 +553,11 @@ namespace TalviTec.MIRILIX.Controls
 
         public abstract class SoftKeyboardCommandBase : ICommand
         {
-            protected SoftKeyboardManager _mgr;
+            protected TouchKeyboardManager _mgr;
 
             public abstract void Execute(object parameter);
 
-            public SoftKeyboardCommandBase(SoftKeyboardManager mgr)
+            public SoftKeyboardCommandBase(TouchKeyboardManager mgr)
             {
                 this._mgr = mgr;
             }
@@ -581,7 +581,7 @@ namespace TalviTec.MIRILIX.Controls
 
         public class CloseCommand : SoftKeyboardCommandBase
         {
-            public CloseCommand(SoftKeyboardManager mgr)
+            public CloseCommand(TouchKeyboardManager mgr)
                 : base(mgr)
             {
             }
@@ -594,7 +594,7 @@ namespace TalviTec.MIRILIX.Controls
 
         public class OpenedCommand : SoftKeyboardCommandBase
         {
-            public OpenedCommand(SoftKeyboardManager mgr)
+            public OpenedCommand(TouchKeyboardManager mgr)
                 : base(mgr)
             {
             }
@@ -608,9 +608,9 @@ namespace TalviTec.MIRILIX.Controls
                 ITextControlAdapter tb = _mgr.Target;
                 if (_mgr.IsTenKey && tb != null)
                 {
-                    if (tb.TextControl is TextBox)
+                    if (tb.TextControl is System.Windows.Controls.TextBox)
                     {
-                        (tb.TextControl as TextBox).SelectAll();
+                        (tb.TextControl as System.Windows.Controls.TextBox).SelectAll();
                     }
                 }
             }
@@ -627,9 +627,9 @@ namespace TalviTec.MIRILIX.Controls
 
         public class TextBoxAdapter : ITextControlAdapter
         {
-            private TextBox _target;
+            private System.Windows.Controls.TextBox _target;
 
-            public TextBoxAdapter(TextBox tb)
+            public TextBoxAdapter(System.Windows.Controls.TextBox tb)
             {
                 this._target = tb;
             }
@@ -680,9 +680,9 @@ namespace TalviTec.MIRILIX.Controls
 
         public class PasswordBoxAdapter : ITextControlAdapter
         {
-            private PasswordBox _target;
+            private System.Windows.Controls.PasswordBox _target;
 
-            public PasswordBoxAdapter(PasswordBox pw)
+            public PasswordBoxAdapter(System.Windows.Controls.PasswordBox pw)
             {
                 this._target = pw;
             }

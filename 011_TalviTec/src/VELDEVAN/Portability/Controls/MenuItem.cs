@@ -1,5 +1,5 @@
 namespace VELDEVAN.Portability.Controls{
-	public class MenuItem : global::System.Windows.Controls.MenuItem{
+	public class MenuItem : global::Telerik.Windows.Controls.RadMenuItem{
 		/// <summary>
 		/// Thin wrapper so markup can use this namespace.
 		/// </summary>

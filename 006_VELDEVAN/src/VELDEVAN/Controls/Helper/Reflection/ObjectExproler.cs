@@ -534,7 +534,7 @@ namespace VELDEVAN.Controls.Helper.Reflection
         /// A void method returns true, which lets callers such as SetControlOn treat a plain call
         /// as success.
         /// </summary>
-        public static object CallMethod(object classObject, string methodName, object[] parameters)
+        public static object CallMethod(object classObject, string methodName, params object[] parameters)
         {
             int index = 0;
             Type[] parameterTypes = new Type[parameters.Length];

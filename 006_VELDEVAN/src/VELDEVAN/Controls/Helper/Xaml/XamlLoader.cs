@@ -20,6 +20,15 @@ namespace VELDEVAN.Controls.Helper.Xaml
         }
 
         /// <summary>
+        /// A new view of the class that name gives (e.g. the view class of a grid cell); null when
+        /// no loaded assembly holds it.
+        /// </summary>
+        public static object CreateObject(string name)
+        {
+            return VELDEVAN.Controls.Helper.Reflection.ObjectExproler.CreateObject(name);
+        }
+
+        /// <summary>
         /// Returns null in design mode, when not running out of browser, or when the file is
         /// absent; parse errors are not caught here.
         /// </summary>

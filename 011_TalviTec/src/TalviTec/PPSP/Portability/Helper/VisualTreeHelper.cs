@@ -16,7 +16,7 @@ namespace VELDEVAN.Portability.Helper
         /// <typeparam name="T">返却を期待する型</typeparam>
         /// <param name="from">対象FrameworkElement要素</param>
         /// <returns>親の要素</returns>
-        public static T FindParent<T>(DependencyObject from) where T : class
+        public static T FindParent<T>(this DependencyObject from) where T : class
         {
             T searchResult = null;
 
@@ -42,7 +42,7 @@ namespace VELDEVAN.Portability.Helper
         /// <param name="e">マウスイベント引数</param>
         /// <param name="reference">ヒットテストの対象要素</param>
         /// <returns>親の要素</returns>
-        public static T HitTest<T>(MouseEventArgs e, Visual reference) where T : class
+        public static T HitTest<T>(this MouseEventArgs e, Visual reference) where T : class
         {
             // The reference must implement IInputElement to get a position, and otherwise the
             // position is taken relative to the window.
@@ -184,7 +184,7 @@ namespace VELDEVAN.Portability.Helper
         /// </summary>
         /// <param name="element"></param>
         /// <returns></returns>
-        public static T FindChild<T>(DependencyObject element) where T : DependencyObject
+        public static T FindChild<T>(this DependencyObject element) where T : DependencyObject
         {
             if (element == null)
             {

@@ -1,0 +1,9 @@
+namespace VELDEVAN.Controls
+{
+    /// <summary>
+    /// Accordion whose items ItemsBuilder builds as AccordionSelectorItem.
+    /// </summary>
+    public class AccordionSelector : Accordion
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System.Windows;
+using static VELDEVAN.Controls.Theme;
+
+namespace VELDEVAN.Controls
+{
+    /// <summary>
+    /// Date picker that takes the theme colour and background of the user control it stands in.
+    /// </summary>
+    public class DatePicker : System.Windows.Controls.DatePicker
+    {
+        public ThemeColor? ThemeColor
+        {
+            get { return (ThemeColor?)GetValue(ThemeColorProperty); }
+            set { SetValue(ThemeColorProperty, value); }
+        }
+
+        public static readonly DependencyProperty ThemeColorProperty =
+            DependencyProperty.Register("ThemeColor", typeof(ThemeColor?), typeof(DatePicker), new PropertyMetadata(null));
+
+        public Background? OnBackground
+        {
+            get { return (Background?)GetValue(OnBackgroundProperty); }
+            set { SetValue(OnBackgroundProperty, value); }
+        }
+
+        public static readonly DependencyProperty OnBackgroundProperty =
+            DependencyProperty.Register("OnBackground", typeof(Background?), typeof(DatePicker), new PropertyMetadata(null));
+    }
+}

@@ -1,0 +1,53 @@
+using System.ComponentModel;
+using System.Windows;
+using VELDEVAN.Controls.Helper;
+
+namespace VELDEVAN.Controls
+{
+    /// <summary>
+    /// Tree whose items (TreeItem) are built from the items settings under ItemsKey.
+    /// </summary>
+    public class TreeSelector : TreeView, ISupportInitialize, IControl
+    {
+        public static readonly DependencyProperty IconMarginProperty = DependencyProperty.Register("IconMargin", typeof(Thickness), typeof(TreeSelector), null);
+        public static readonly DependencyProperty LabelMarginProperty = DependencyProperty.Register("LabelMargin", typeof(Thickness), typeof(TreeSelector), null);
+
+        public TreeSelector()
+        {
+            ControlBuilder = new ControlBuilder(this);
+        }
+
+        internal ControlBuilder ControlBuilder { get; set; }
+
+        public string KeyName { get; set; }
+        public string StyleResource { get; set; }
+        public string Resource { get; set; }
+
+        public Thickness IconMargin
+        {
+            get { return (Thickness)GetValue(IconMarginProperty); }
+            set { SetValue(IconMarginProperty, value); }
+        }
+
+        public Thickness LabelMargin
+        {
+            get { return (Thickness)GetValue(LabelMarginProperty); }
+            set { SetValue(LabelMarginProperty, value); }
+        }
+
+        public string Icon { get; set; }
+        public string ShortCutKey { get; set; }
+        public string Accelarator { get; set; }
+        public string ItemsKey { get; set; }
+
+        public override void BeginInit()
+        {
+        }
+
+        /// <summary>The control is built once markup has set its properties.</summary>
+        public override void EndInit()
+        {
+            ControlBuilder.ConstructControl();
+        }
+    }
+}
