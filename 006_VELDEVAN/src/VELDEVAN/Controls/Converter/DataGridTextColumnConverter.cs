@@ -27,6 +27,10 @@ namespace VELDEVAN.Controls.Converter
             XElement list = settings == null ? null : settings.GetElement(null, parameter as string);
             XElement item = list == null ? null : list.Elements().FirstOrDefault(e => (string)e.Attribute("Value") == text);
             string resource = item == null ? null : (string)item.Attribute("Resource");
+            if (resource == null)
+            {
+                return text;
+            }
             return AssemblyResource.GetResourceString(resource, Application.Current.Resources) as string ?? text;
         }
 

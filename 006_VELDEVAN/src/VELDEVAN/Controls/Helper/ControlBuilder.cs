@@ -30,11 +30,24 @@ namespace VELDEVAN.Controls.Helper
         /// <summary>The control this one was built into, before it stands in the visual tree.</summary>
         public object LogicalParent { get; set; }
 
+        private ItemsSettings itemsSettings;
+
         /// <summary>
-        /// The item definitions; when none is set, those of the application's current engine type
-        /// are taken as the control is built.
+        /// The item definitions; unless set, those of the application's current engine type.
         /// </summary>
-        public ItemsSettings ItemsSettings { get; set; }
+        public ItemsSettings ItemsSettings
+        {
+            get
+            {
+                IItemsSettingsManager manager = System.Windows.Application.Current as IItemsSettingsManager;
+                if (itemsSettings == null && manager != null && manager.ItemsSettingsDict != null)
+                {
+                    itemsSettings = manager.ItemsSettingsDict.Get(manager.CurrentEngineType);
+                }
+                return itemsSettings;
+            }
+            set { itemsSettings = value; }
+        }
 
         public void ConstructControl()
         {
@@ -53,12 +66,6 @@ namespace VELDEVAN.Controls.Helper
             }
 
             ObjectBinder.BindVisibilityProperty(control, control.KeyName);
-
-            IItemsSettingsManager manager = System.Windows.Application.Current as IItemsSettingsManager;
-            if (ItemsSettings == null && manager != null && manager.ItemsSettingsDict != null)
-            {
-                ItemsSettings = manager.ItemsSettingsDict.Get(manager.CurrentEngineType);
-            }
 
             if (control.ItemsKey != null && ItemsSettings != null && control is FrameworkElement)
             {
