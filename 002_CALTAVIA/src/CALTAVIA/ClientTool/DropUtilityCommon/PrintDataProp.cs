@@ -26,9 +26,17 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
         [DataMember]
         public bool ProductAppWndNotOpenDirect { get; set; }
 
+        /// <summary>残りのファイルも同じ設定で続けて印刷する</summary>
+        public bool SameSettingToNexPrint { get; set; }
+
         public XElement GetPrinterConfig()
         {
             return mPrinterConfig;
+        }
+
+        public void SetPrinterConfig(XElement printerconfig)
+        {
+            mPrinterConfig = printerconfig;
         }
 
         /// <summary>

@@ -1,12 +1,12 @@
 using System.Windows;
 using System.Windows.Controls;
 
-namespace TalviTec.ClientTool.ProdcutDropUtilityApp
+namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
 {
     /// <summary>
     /// ClientBaseVeiw.xaml の相互作用ロジック
     /// </summary>
-    public partial class ClientBaseVeiw : TalviTec.PPSP.Controls.UserControl
+    public partial class ClientBaseVeiw : VELDEVAN.Controls.UserControl
     {
         public ClientBaseVeiw()
         {

@@ -1,9 +1,9 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.JobProperty.Models;
-using TalviTec.PPSP.JobProperty.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.JobProperty.ViewModels;
 using System.Windows;
 
-namespace TalviTec.ClientTool.ProdcutDropUtilityApp
+namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
 {
     public class PropViewModel : JobPropsViewModel
     {

@@ -313,6 +313,33 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp.Properties {
         }
         
         /// <summary>
+        ///   KOOLINA_DROPLET_EXTENSION に類似したローカライズされた文字列を検索します。
+        /// </summary>
+        public static string KOOLINA_DROPLET_EXTENSION {
+            get {
+                return ResourceManager.GetString("KOOLINA_DROPLET_EXTENSION", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   KOOLINA_FOLDER_NAME に類似したローカライズされた文字列を検索します。
+        /// </summary>
+        public static string KOOLINA_FOLDER_NAME {
+            get {
+                return ResourceManager.GetString("KOOLINA_FOLDER_NAME", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   KOOLINA_MW_TITLE に類似したローカライズされた文字列を検索します。
+        /// </summary>
+        public static string KOOLINA_MW_TITLE {
+            get {
+                return ResourceManager.GetString("KOOLINA_MW_TITLE", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   :OneLine_TopOffset に類似したローカライズされた文字列を検索します。
         /// </summary>
         public static string ONELINEPRODUCT_VERSION_TBLOCK_TOP_OFFSET {
@@ -399,6 +426,16 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp.Properties {
         public static System.Drawing.Bitmap Version_DropUtility_Galnetor {
             get {
                 object obj = ResourceManager.GetObject("Version_DropUtility_Galnetor", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   System.Drawing.Bitmap 型のローカライズされたリソースを検索します。
+        /// </summary>
+        public static System.Drawing.Bitmap Version_DropUtility_Orca {
+            get {
+                object obj = ResourceManager.GetObject("Version_DropUtility_Orca", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
