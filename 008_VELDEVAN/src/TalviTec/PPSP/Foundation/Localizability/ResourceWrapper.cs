@@ -1,6 +1,7 @@
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using Telerik.Windows.Controls;
+using System;
 using System.Threading;
 using System.Windows;
 using System.Globalization;
@@ -233,6 +234,27 @@ namespace VELDEVAN.Foundation.Localizability
             {
                 _currentDateCulture = new CultureInfo(value);
                 Thread.CurrentThread.CurrentCulture = _currentDateCulture;
+            }
+        }
+
+        /// <summary>
+        /// 表示言語と日付の言語、週の始まり("SUN", "MON", ...)、短い日付の書式を設定する
+        /// </summary>
+        public static void initCultureSetting(string culture, string dateCulture, string weekStart, string shortDateFormat)
+        {
+            Culture = culture;
+            DateCulture = dateCulture;
+            DateTimeFormatInfo format = _currentDateCulture.DateTimeFormat;
+            foreach (DayOfWeek day in Enum.GetValues(typeof(DayOfWeek)))
+            {
+                if (day.ToString().ToUpperInvariant().StartsWith(weekStart))
+                {
+                    format.FirstDayOfWeek = day;
+                }
+            }
+            if (!string.IsNullOrEmpty(shortDateFormat))
+            {
+                format.ShortDatePattern = shortDateFormat;
             }
         }
     }
