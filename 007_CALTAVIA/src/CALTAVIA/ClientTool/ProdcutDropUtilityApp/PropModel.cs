@@ -33,7 +33,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
         public PropModel(string templateName)
         {
             this._templateName = templateName;
-            base.OptionKind = PrintOptionKind.ForDropUtility;
+            base.OptionKind = PrintOptionKind.DropUtility;
             this.mLogger = CLogger.GetInstance();
         }
         /// <summary>
