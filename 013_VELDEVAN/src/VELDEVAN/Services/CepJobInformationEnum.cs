@@ -114,6 +114,16 @@ namespace VELDEVAN.Services
             BLANK = 2,
             PROOF = 3,
             TEST_JOB = 4,
+            CUSTOM   = 5,
+            JOB_TYPE_SUB = 6,
+            JOB_INFO_JOB_TYPE_PRINT = 7,
+            FLOWPRINT = 8,
+            CEP_JOB_INFO_SPLIT = 9,
+            JOB_INFO_ACCOUNT_TYPE_GENERAL = 10,
+            APPLY_IMAGE = 11,
+            JOB_INFO_JOB_TYPE_PAGE = 12,
+            JOB_INFO_JOB_TYPE_SCAN_JOB = 13,
+            JOB_INFO_JOB_TYPE_COPY = 14,
         };
 
         /* SPOOL RESULT */

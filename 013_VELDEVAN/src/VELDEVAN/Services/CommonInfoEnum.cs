@@ -370,6 +370,8 @@ namespace VELDEVAN.Services
             MODE_SAME_AS_FRONT      = 0x00000005u,
             MODE_SAME_AS_JOB        = 0x00000014u,
             AUTO                    = 0x00000015u,
+            COMM_COLOR_MODE_MONOCHROME2
+                                    = 0x00000016u,
         };
 
         public enum COMM_COLOR_SPACE : uint
@@ -390,7 +392,13 @@ namespace VELDEVAN.Services
             Y                       = 0x00000003u,
             S1                      = 0x00000004u,
             S2                      = 0x00000005u,
-            ALL                     = 0x00000006u
+            ALL                     = 0x00000006u,
+            TONE                    = 0x00000007u,
+            TRC                     = 0x00000008u,
+            SP3                     = 0x00000009u,
+            Orange                  = 0x0000000Au,
+            Violet                  = 0x0000000Bu,
+            MAX                     = 0x0000000Cu
         };
 
         public enum COMM_COMPOSE_APP_DIVIDED_IMAGE : uint
@@ -590,6 +598,21 @@ namespace VELDEVAN.Services
             COATED_3_BACK_B         = 0x00000084u,
             TAB_PAPER               = 0x00000085u,
             TAB_EMBOSS              = 0x00000086u,
+            TYPE_PLAIN              = 0x00000087u,
+            TYPE_CARD               = 0x00000088u,
+            TYPE_PLAIN_COATED       = 0x00000089u,
+            TYPE_RECYCLED           = 0x0000008Au,
+            TYPE_LABEL_FILM         = 0x0000008Bu,
+            COMM_CONV_PLAIN         = 0x0000008Cu,
+            COMM_CONV_MEDIA_TYPE_NONE
+                                    = 0x0000008Du,
+            MEDIA_PLAIN             = 0x0000008Eu,
+            MEDIA_DIG_COAT_PAGED_TAB
+                                    = 0x0000008Fu,
+            MEDIA_CUT_PAGED_TAB     = 0x00000090u,
+            MEDIA_UNKNOWN           = 0x00000091u,
+            MEDIA_PAGED_TAB         = 0x00000092u,
+            MEDIA_COAT_PAGED_TAB    = 0x00000093u,
             OTHER                   = 0x000000C8u,
             CUSTOM_1                = 0x000000C9u,
             CUSTOM_2                = 0x000000CAu,
@@ -822,7 +845,8 @@ namespace VELDEVAN.Services
         {
             TYPE_1                  = 0x00000000u,
             TYPE_2                  = 0x00000001u,
-            TYPE_3                  = 0x00000002u
+            TYPE_3                  = 0x00000002u,
+            TYPE1_TYPE2             = 0x00000003u
         };
 
         /// <summary>
@@ -884,6 +908,8 @@ namespace VELDEVAN.Services
                                     = 0x00000002u,
             DUPLEX_2SIDES           = 0x00000003u,
             DUPLEX_HEAD_TO_TOE      = 0x00000004u,
+            COMM_DUPLEX_TWO_SIDED_FACING_UP
+                                    = 0x00000005u,
             DUPLEX_JOBSAME          = 0x000000C8u
         };
 
@@ -934,7 +960,9 @@ namespace VELDEVAN.Services
         {
             NONE                    = 0x00000001u,
             MANUAL                  = 0x00000002u,
-            AUTO                    = 0x00000003u
+            AUTO                    = 0x00000003u,
+            COMM_FASICLE_SUBSET     = 0x00000004u,
+            SHEETS                  = 0x00000005u
         };
 
         public enum COMM_FEEDER_CLUSTER : uint
@@ -1305,6 +1333,32 @@ namespace VELDEVAN.Services
             PCL                     = 0x00000017u,
             URF                     = 0x00000018u,
             COMM_INPUT_FILE_LPRNTF  = 0x00000019u,
+            DIGITAL_BITMAP          = 0x0000001Au,
+            FL_DATA                 = 0x0000001Bu,
+            JFIF                    = 0x0000001Cu,
+            JOB_TEMPLATE            = 0x0000001Du,
+            JOB_USERQUEUE           = 0x0000001Eu,
+            COMM_INPUT_ONEBIT_TIFF  = 0x0000001Fu,
+            PDFSPLIT                = 0x00000020u,
+            MPS                     = 0x00000021u,
+            PSD_SINGLE              = 0x00000022u,
+            COMM_INPUT_FILE_OFFICEPDF
+                                    = 0x00000023u,
+            COMM_INPUT_IMAGE_PDF_VDP
+                                    = 0x00000024u,
+            COMM_INPUT_VDP          = 0x00000025u,
+            PS_LCDS                 = 0x00000026u,
+            COMM_INPUT_FILE_TEXT    = 0x00000027u,
+            WebPress                = 0x00000028u,
+            MIXIND                  = 0x00000029u,
+            XPS_FILE                = 0x0000002Au,
+            RIF_FILE                = 0x0000002Bu,
+            COMM_IN_DROPUTILPKG     = 0x0000002Cu,
+            JAWS_CONNECTION         = 0x0000002Du,
+            JAWS_DOC_PALETTE        = 0x0000002Eu,
+            JAWS_ICC_PROFILE        = 0x0000002Fu,
+            JAWS_SPOT_COLOR_PROFILE = 0x00000030u,
+            JAWS_USER_TRC           = 0x00000031u,
         };
 
         public enum COMM_INSPECTION_BLANK_PAGE_MODE : uint
@@ -1996,6 +2050,405 @@ namespace VELDEVAN.Services
                                     = 0x000000E3u,
             SIZE_ENVCHOU4_SEF       = 0x000000E4u,
             SIZE_ENVCHOU4_LEF       = 0x000000E5u,
+            COMM_MEDIA_SIZE_ANSI_B_3HOLES_END_LEF
+                                    = 0x000000E6u,
+            COMM_MEDIA_SIZE_16K_147X210_YOKO_LEF
+                                    = 0x000000E7u,
+            COMM_MEDIA_SIZE_B5_EXTRA_LEF
+                                    = 0x000000E8u,
+            COMM_MEDIA_SIZE_STATEMENT_LEF
+                                    = 0x000000E9u,
+            COMM_MEDIA_SIZE_STATEMENT_SEF
+                                    = 0x000000EAu,
+            COMM_MEDIA_SIZE_EXECUTIVE_LEF
+                                    = 0x000000EBu,
+            COMM_MEDIA_SIZE_EXECUTIVE_SEF
+                                    = 0x000000ECu,
+            COMM_MEDIA_SIZE_LEDGER_LEF
+                                    = 0x000000EDu,
+            COMM_MEDIA_SIZE_LETTER_SEF
+                                    = 0x000000EEu,
+            COMM_MEDIA_SIZE_LEGAL_SEF
+                                    = 0x000000EFu,
+            COMM_MEDIA_SIZE_OUTLINE_330X216_YOKO
+                                    = 0x000000F0u,
+            COMM_MEDIA_SIZE_FOLIO_SEF
+                                    = 0x000000F1u,
+            COMM_MEDIA_SIZE_OUTLINE_355x216_YOKO
+                                    = 0x000000F2u,
+            COMM_MEDIA_SIZE_C4_LEF  = 0x000000F3u,
+            COMM_MEDIA_SIZE_TABLOID_SEF
+                                    = 0x000000F4u,
+            COMM_MEDIA_SIZE_OUTLINE_304X457_HALF_LETTER_YOKO
+                                    = 0x000000F5u,
+            COMM_MEDIA_SIZE_TABLOID_LEF
+                                    = 0x000000F6u,
+            COMM_MEDIA_SIZE_SRA3_LEF
+                                    = 0x000000F7u,
+            COMM_MEDIA_SIZE_SRA3_SEF
+                                    = 0x000000F8u,
+            COMM_MEDIA_SIZE_B6_54X97
+                                    = 0x000000F9u,
+            COMM_MEDIA_SIZE_OUTLINE_148X100_YOKO
+                                    = 0x000000FAu,
+            COMM_MEDIA_SIZE_A4_3HOLES_LEF
+                                    = 0x000000FBu,
+            COMM_MEDIA_SIZE_A5_3HOLES_SEF
+                                    = 0x000000FCu,
+            COMM_MEDIA_SIZE_A3_3HOLES_LEF
+                                    = 0x000000FDu,
+            COMM_MEDIA_SIZE_A4_3HOLES_SEF
+                                    = 0x000000FEu,
+            COMM_MEDIA_SIZE_ANSI_A_SEF
+                                    = 0x000000FFu,
+            COMM_MEDIA_SIZE_OUTLINE_297X420
+                                    = 0x00000100u,
+            COMM_MEDIA_SIZE_ANSI_A_3HOLES_END_SEF
+                                    = 0x00000101u,
+            COMM_MEDIA_SIZE_ANSI_A_LEF
+                                    = 0x00000102u,
+            COMM_MEDIA_SIZE_ANSI_A_3HOLES_END_LEF
+                                    = 0x00000103u,
+            COMM_MEDIA_SIZE_ANSI_B_SEF
+                                    = 0x00000104u,
+            COMM_MEDIA_SIZE_ANSI_B_3HOLES_END_SEF
+                                    = 0x00000105u,
+            COMM_MEDIA_SIZE_ANSI_B_LEF
+                                    = 0x00000106u,
+            COMM_MEDIA_SIZE_ANSI_B_SRA3_SEF
+                                    = 0x00000107u,
+            COMM_MEDIA_SIZE_OUTLINE_286X420
+                                    = 0x00000108u,
+            COMM_MEDIA_SIZE_ANSI_B_SRA3_3HOLES_SEF
+                                    = 0x00000109u,
+            COMM_MEDIA_SIZE_ANSI_B_SRA3_LEF
+                                    = 0x0000010Au,
+            COMM_MEDIA_SIZE_ANSI_B_SRA3_3HOLES_LEF
+                                    = 0x0000010Bu,
+            COMM_MEDIA_SIZE_B5_EXTRA_SEF
+                                    = 0x0000010Cu,
+            COMM_MEDIA_SIZE_C4F4_LEF
+                                    = 0x0000010Du,
+            COMM_MEDIA_SIZE_F4_SEF  = 0x0000010Eu,
+            COMM_MEDIA_SIZE_D_LEF   = 0x0000010Fu,
+            COMM_MEDIA_SIZE_D_SEF   = 0x00000110u,
+            COMM_MEDIA_SIZE_E_LEF   = 0x00000111u,
+            COMM_MEDIA_SIZE_E_SEF   = 0x00000112u,
+            COMM_MEDIA_SIZE_E_SRA1_SEF
+                                    = 0x00000113u,
+            COMM_MEDIA_SIZE_OUTLINE_540x720
+                                    = 0x00000114u,
+            COMM_MEDIA_SIZE_ROC_16K_LEF
+                                    = 0x00000115u,
+            COMM_MEDIA_SIZE_ROC_8K_LEF
+                                    = 0x00000116u,
+            COMM_MEDIA_SIZE_16K_147X210_LEF
+                                    = 0x00000117u,
+            COMM_MEDIA_SIZE_LETTER_LEF
+                                    = 0x00000118u,
+            COMM_MEDIA_SIZE_A3_YOKO_LEF
+                                    = 0x00000119u,
+            COMM_MEDIA_SIZE_B4_YOKO_LEF
+                                    = 0x0000011Au,
+            COMM_MEDIA_SIZE_OUTLINE_322X432
+                                    = 0x0000011Bu,
+            COMM_MEDIA_SIZE_OUTLINE_322X432_YOKO
+                                    = 0x0000011Cu,
+            COMM_MEDIA_SIZE_DOUBLE_LETTER_SEF
+                                    = 0x0000011Du,
+            COMM_MEDIA_SIZE_OUTLINE_330X457
+                                    = 0x0000011Eu,
+            COMM_MEDIA_SIZE_OUTLINE_114X162
+                                    = 0x0000011Fu,
+            COMM_MEDIA_SIZE_POSTCARD_YOKO_LEF
+                                    = 0x00000120u,
+            COMM_MEDIA_SIZE_POSTCARD_YOKO_END_LEF
+                                    = 0x00000121u,
+            COMM_MEDIA_SIZE_POSTCARD_YOKO_END_SEF
+                                    = 0x00000122u,
+            COMM_MEDIA_SIZE_FOLDING_OUFUKU_YOKO_LEF
+                                    = 0x00000123u,
+            COMM_MEDIA_SIZE_OUTLINE_235X105
+                                    = 0x00000124u,
+            COMM_MEDIA_SIZE_HAGAKI_B6_LEF
+                                    = 0x00000125u,
+            COMM_MEDIA_SIZE_HAGAKI_B6_SEF
+                                    = 0x00000126u,
+            COMM_MEDIA_SIZE_OUTLINE_305X482
+                                    = 0x00000127u,
+            COMM_MEDIA_SIZE_OUTLINE_305X482_YOKO
+                                    = 0x00000128u,
+            COMM_MEDIA_SIZE_OUTLINE_328X453
+                                    = 0x00000129u,
+            COMM_MEDIA_SIZE_OUTLINE_328X453_YOKO
+                                    = 0x0000012Au,
+            COMM_MEDIA_SIZE_OUTLINE_320X488
+                                    = 0x0000012Bu,
+            COMM_MEDIA_SIZE_OUTLINE_320X488_YOKO
+                                    = 0x0000012Cu,
+            COMM_MEDIA_SIZE_OUTLINE_660X457
+                                    = 0x0000012Du,
+            COMM_MEDIA_SIZE_OUTLINE_660X457_YOKO
+                                    = 0x0000012Eu,
+            COMM_MEDIA_SIZE_OUTLINE_330X482
+                                    = 0x0000012Fu,
+            COMM_MEDIA_SIZE_OUTLINE_330X482_YOKO
+                                    = 0x00000130u,
+            COMM_MEDIA_SIZE_OUTLINE_229X324
+                                    = 0x00000131u,
+            COMM_MEDIA_SIZE_OUTLINE_229X324_YOKO
+                                    = 0x00000132u,
+            COMM_MEDIA_SIZE_OUTLINE_162X229
+                                    = 0x00000133u,
+            COMM_MEDIA_SIZE_OUTLINE_162X229_YOKO
+                                    = 0x00000134u,
+            COMM_MEDIA_SIZE_POSTCARD_YOKO_SEF
+                                    = 0x00000135u,
+            COMM_MEDIA_SIZE_B6_YOKO_LEF
+                                    = 0x00000136u,
+            COMM_MEDIA_SIZE_OUTLINE_330X228_YOKO
+                                    = 0x00000137u,
+            COMM_MEDIA_SIZE_OUTLINE_267X388
+                                    = 0x00000138u,
+            COMM_MEDIA_SIZE_OUTLINE_267X388_YOKO
+                                    = 0x00000139u,
+            COMM_MEDIA_SIZE_OUTLINE_194X267
+                                    = 0x0000013Au,
+            COMM_MEDIA_SIZE_OUTLINE_267X194_YOKO
+                                    = 0x0000013Bu,
+            COMM_MEDIA_SIZE_OUTLINE_240X332
+                                    = 0x0000013Cu,
+            COMM_MEDIA_SIZE_OUTLINE_332X240_YOKO
+                                    = 0x0000013Du,
+            COMM_MEDIA_SIZE_OUTLINE_184X267
+                                    = 0x0000013Eu,
+            COMM_MEDIA_SIZE_OUTLINE_267X184_YOKO
+                                    = 0x0000013Fu,
+            COMM_MEDIA_SIZE_OUTLINE_102X152
+                                    = 0x00000140u,
+            COMM_MEDIA_SIZE_OUTLINE_152X102_YOKO
+                                    = 0x00000141u,
+            COMM_MEDIA_SIZE_OUTLINE_270X390
+                                    = 0x00000142u,
+            COMM_MEDIA_SIZE_OUTLINE_270X390_YOKO
+                                    = 0x00000143u,
+            COMM_MEDIA_SIZE_OUTLINE_270X195
+                                    = 0x00000144u,
+            COMM_MEDIA_SIZE_OUTLINE_270X195_YOKO
+                                    = 0x00000145u,
+            COMM_MEDIA_SIZE_OUTLINE_127X188
+                                    = 0x00000146u,
+            COMM_MEDIA_SIZE_OUTLINE_188X127_YOKO
+                                    = 0x00000147u,
+            COMM_MEDIA_SIZE_OUTLINE_150X220
+                                    = 0x00000148u,
+            COMM_MEDIA_SIZE_OUTLINE_220X150_YOKO
+                                    = 0x00000149u,
+            COMM_MEDIA_SIZE_OUTLINE_103X182
+                                    = 0x0000014Au,
+            COMM_MEDIA_SIZE_OUTLINE_182X103_YOKO
+                                    = 0x0000014Bu,
+            COMM_MEDIA_SIZE_OUTLINE_55X91
+                                    = 0x0000014Cu,
+            COMM_MEDIA_SIZE_OUTLINE_91X55_YOKO
+                                    = 0x0000014Du,
+            COMM_MEDIA_SIZE_OUTLINE_660X482
+                                    = 0x0000014Eu,
+            COMM_MEDIA_SIZE_OUTLINE_660X482_YOKO
+                                    = 0x0000014Fu,
+            COMM_MEDIA_SIZE_OUTLINE_159X234
+                                    = 0x00000150u,
+            COMM_MEDIA_SIZE_OUTLINE_234X159_YOKO
+                                    = 0x00000151u,
+            COMM_MEDIA_SIZE_OUTLINE_234X318
+                                    = 0x00000152u,
+            COMM_MEDIA_SIZE_OUTLINE_318X234_YOKO
+                                    = 0x00000153u,
+            COMM_MEDIA_SIZE_OUTLINE_318X469
+                                    = 0x00000154u,
+            COMM_MEDIA_SIZE_OUTLINE_469X318_YOKO
+                                    = 0x00000155u,
+            COMM_MEDIA_SIZE_OUTLINE_197X272
+                                    = 0x00000156u,
+            COMM_MEDIA_SIZE_OUTLINE_272X197_YOKO
+                                    = 0x00000157u,
+            COMM_MEDIA_SIZE_OUTLINE_272X394
+                                    = 0x00000158u,
+            COMM_MEDIA_SIZE_OUTLINE_394X272_YOKO
+                                    = 0x00000159u,
+            COMM_MEDIA_SIZE_OUTLINE_270X382
+                                    = 0x0000015Au,
+            COMM_MEDIA_SIZE_OUTLINE_382X270_YOKO
+                                    = 0x0000015Bu,
+            COMM_MEDIA_SIZE_OUTLINE_216X277
+                                    = 0x0000015Cu,
+            COMM_MEDIA_SIZE_OUTLINE_277X216_YOKO
+                                    = 0x0000015Du,
+            COMM_MEDIA_SIZE_OUTLINE_120X235
+                                    = 0x0000015Eu,
+            COMM_MEDIA_SIZE_OUTLINE_235X120_YOKO
+                                    = 0x0000015Fu,
+            COMM_MEDIA_SIZE_OUTLINE_355X457
+                                    = 0x00000160u,
+            COMM_MEDIA_SIZE_OUTLINE_457X355_YOKO
+                                    = 0x00000161u,
+            COMM_MEDIA_SIZE_OUTLINE_279X457
+                                    = 0x00000162u,
+            COMM_MEDIA_SIZE_OUTLINE_457X279_YOKO
+                                    = 0x00000163u,
+            COMM_MEDIA_SIZE_OUTLINE_304X381
+                                    = 0x00000164u,
+            COMM_MEDIA_SIZE_OUTLINE_381X304_YOKO
+                                    = 0x00000165u,
+            COMM_MEDIA_SIZE_OUTLINE_279X381
+                                    = 0x00000166u,
+            COMM_MEDIA_SIZE_OUTLINE_381X279_YOKO
+                                    = 0x00000167u,
+            COMM_MEDIA_SIZE_OUTLINE_142X205
+                                    = 0x00000168u,
+            COMM_MEDIA_SIZE_OUTLINE_205X142_YOKO
+                                    = 0x00000169u,
+            COMM_MEDIA_SIZE_OUTLINE_119X197
+                                    = 0x0000016Au,
+            COMM_MEDIA_SIZE_OUTLINE_197X119_YOKO
+                                    = 0x0000016Bu,
+            COMM_MEDIA_SIZE_OUTLINE_190X98_YOKO
+                                    = 0x0000016Cu,
+            COMM_MEDIA_SIZE_OUTLINE_98X190
+                                    = 0x0000016Du,
+            COMM_MEDIA_SIZE_OUTLINE_142X332
+                                    = 0x0000016Eu,
+            COMM_MEDIA_SIZE_OUTLINE_332X142_YOKO
+                                    = 0x0000016Fu,
+            COMM_MEDIA_SIZE_OUTLINE_119X277
+                                    = 0x00000170u,
+            COMM_MEDIA_SIZE_OUTLINE_277X119_YOKO
+                                    = 0x00000171u,
+            COMM_MEDIA_SIZE_OUTLINE_223X297
+                                    = 0x00000172u,
+            COMM_MEDIA_SIZE_OUTLINE_297X223_YOKO
+                                    = 0x00000173u,
+            COMM_MEDIA_SIZE_OUTLINE_228X279
+                                    = 0x00000174u,
+            COMM_MEDIA_SIZE_OUTLINE_279X228_YOKO
+                                    = 0x00000175u,
+            COMM_MEDIA_SIZE_OUTLINE_226X310
+                                    = 0x00000176u,
+            COMM_MEDIA_SIZE_OUTLINE_310X226_YOKO
+                                    = 0x00000177u,
+            COMM_MEDIA_SIZE_OUTLINE_310X432
+                                    = 0x00000178u,
+            COMM_MEDIA_SIZE_OUTLINE_432X310_YOKO
+                                    = 0x00000179u,
+            COMM_MEDIA_SIZE_OUTLINE_127X177
+                                    = 0x0000017Au,
+            COMM_MEDIA_SIZE_OUTLINE_177X127_YOKO
+                                    = 0x0000017Bu,
+            COMM_MEDIA_SIZE_OUTLINE_215X315
+                                    = 0x0000017Cu,
+            COMM_MEDIA_SIZE_OUTLINE_315X215_YOKO
+                                    = 0x0000017Du,
+            COMM_MEDIA_SIZE_OUTLINE_394X545
+                                    = 0x0000017Eu,
+            COMM_MEDIA_SIZE_OUTLINE_545X394_YOKO
+                                    = 0x0000017Fu,
+            COMM_MEDIA_SIZE_OUTLINE_545X788
+                                    = 0x00000180u,
+            COMM_MEDIA_SIZE_OUTLINE_788X545_YOKO
+                                    = 0x00000181u,
+            COMM_MEDIA_SIZE_OUTLINE_1091X788_YOKO
+                                    = 0x00000182u,
+            COMM_MEDIA_SIZE_OUTLINE_788X1091
+                                    = 0x00000183u,
+            COMM_MEDIA_SIZE_OUTLINE_469X636
+                                    = 0x00000184u,
+            COMM_MEDIA_SIZE_OUTLINE_636X469_YOKO
+                                    = 0x00000185u,
+            COMM_MEDIA_SIZE_OUTLINE_636X939
+                                    = 0x00000186u,
+            COMM_MEDIA_SIZE_OUTLINE_939X636_YOKO
+                                    = 0x00000187u,
+            COMM_MEDIA_SIZE_OUTLINE_156X220
+                                    = 0x00000188u,
+            COMM_MEDIA_SIZE_OUTLINE_220X156_YOKO
+                                    = 0x00000189u,
+            COMM_MEDIA_SIZE_OUTLINE_220X312
+                                    = 0x0000018Au,
+            COMM_MEDIA_SIZE_OUTLINE_312X220_YOKO
+                                    = 0x0000018Bu,
+            COMM_MEDIA_SIZE_OUTLINE_312X440
+                                    = 0x0000018Cu,
+            COMM_MEDIA_SIZE_OUTLINE_440X312_YOKO
+                                    = 0x0000018Du,
+            COMM_MEDIA_SIZE_OUTLINE_440X625
+                                    = 0x0000018Eu,
+            COMM_MEDIA_SIZE_OUTLINE_625X440_YOKO
+                                    = 0x0000018Fu,
+            COMM_MEDIA_SIZE_OUTLINE_625X880
+                                    = 0x00000190u,
+            COMM_MEDIA_SIZE_OUTLINE_880X625_YOKO
+                                    = 0x00000191u,
+            COMM_MEDIA_SIZE_OUTLINE_191X271
+                                    = 0x00000192u,
+            COMM_MEDIA_SIZE_OUTLINE_271X191_YOKO
+                                    = 0x00000193u,
+            COMM_MEDIA_SIZE_OUTLINE_382X271
+                                    = 0x00000194u,
+            COMM_MEDIA_SIZE_OUTLINE_382X271_YOKO
+                                    = 0x00000195u,
+            COMM_MEDIA_SIZE_OUTLINE_382X542
+                                    = 0x00000196u,
+            COMM_MEDIA_SIZE_OUTLINE_542X382_YOKO
+                                    = 0x00000197u,
+            COMM_MEDIA_SIZE_OUTLINE_542X765
+                                    = 0x00000198u,
+            COMM_MEDIA_SIZE_OUTLINE_765X542_YOKO
+                                    = 0x00000199u,
+            COMM_MEDIA_SIZE_OUTLINE_1085X765_YOKO
+                                    = 0x0000019Au,
+            COMM_MEDIA_SIZE_OUTLINE_765X1085
+                                    = 0x0000019Bu,
+            COMM_MEDIA_SIZE_OUTLINE_585X750
+                                    = 0x0000019Cu,
+            COMM_MEDIA_SIZE_OUTLINE_750X585_YOKO
+                                    = 0x0000019Du,
+            COMM_MEDIA_SIZE_OUTLINE_532X750
+                                    = 0x0000019Eu,
+            COMM_MEDIA_SIZE_OUTLINE_750X532_YOKO
+                                    = 0x0000019Fu,
+            COMM_MEDIA_SIZE_OUTLINE_190X98_TATE
+                                    = 0x000001A0u,
+            COMM_MEDIA_SIZE_OUTLINE_190x98
+                                    = 0x000001A1u,
+            COMM_MEDIA_SIZE_OUTLINE_241X104
+                                    = 0x000001A2u,
+            COMM_MEDIA_SIZE_OUTLINE_241x104_YOKO
+                                    = 0x000001A3u,
+            COMM_MEDIA_SIZE_OUTLINE_220X110
+                                    = 0x000001A4u,
+            COMM_MEDIA_SIZE_OUTLINE_220X110_YOKO
+                                    = 0x000001A5u,
+            COMM_MEDIA_SIZE_OUTLINE_250X176
+                                    = 0x000001A6u,
+            COMM_MEDIA_SIZE_OUTLINE_250X176_YOKO
+                                    = 0x000001A7u,
+            COMM_MEDIA_SIZE_OUTLINE_340X216
+                                    = 0x000001A8u,
+            COMM_MEDIA_SIZE_OUTLINE_340X216_YOKO
+                                    = 0x000001A9u,
+            COMM_MEDIA_SIZE_OUTLINE_90X205
+                                    = 0x000001AAu,
+            COMM_MEDIA_SIZE_OUTLINE_90X205_YOKO
+                                    = 0x000001ABu,
+            COMM_MEDIA_SIZE_NONE    = 0x000001ACu,
+            COMM_MEDIA_SIZE_SPLIT_PAPER
+                                    = 0x000001ADu,
+            COMM_MEDIA_A3_EX        = 0x000001AEu,
+            COMM_MEDIA_SIZE_AUTO_DETECT
+                                    = 0x000001AFu,
+            COMM_MEDIA_SIZE_UNKNOWN = 0x000001B0u,
+            FREE                    = 0x000001B1u,
+            INVALID                 = 0x000001B2u,
             /// <summary>
             /// From here on, names without an orientation suffix reuse codes defined above; they
             /// add no new codes. Most match the _SEF entry, e.g. SIZE_A3 = SIZE_A3_SEF = 1. Some
@@ -2049,7 +2502,7 @@ namespace VELDEVAN.Services
             SIZE_215x315_LEF        = 0x00000093u,
             SIZE_215x315_SEF        = 0x00000094u,
             /// <summary>
-            /// 0x3FD = 1021, far past the last size code (0xE5). It does not follow the size
+            /// 0x3FD = 1021, far past the last size code (0x1B2). It does not follow the size
             /// sequence.
             /// </summary>
             SIZE_TOLERANCE          = 0x000003FDu
@@ -2060,7 +2513,10 @@ namespace VELDEVAN.Services
             OFF                     = 0x00000000u,
             PRECUT                  = 0x00000001u,
             FULL_CUT                = 0x00000002u,
-            SEQUENCED               = 0x00000003u
+            SEQUENCED               = 0x00000003u,
+            MEDIA_TABBED_DIVIDER_SIDE
+                                    = 0x00000004u,
+            MEDIA_TABBED_TABSTOCK   = 0x00000005u
         };
 
         /// <summary>
@@ -2085,7 +2541,16 @@ namespace VELDEVAN.Services
             ENVELOPE                = 0x0000000Cu,
             METALLIC                = 0x0000000Du,
             SPECIFIC_OTHER          = 0x0000000Eu,
-            ROUGH                   = 0x0000000Fu
+            ROUGH                   = 0x0000000Fu,
+            Medium_customMedia      = 0x00000010u,
+            MEDIA_JAPAN_POSTCARD_2S = 0x00000011u,
+            MEDIA_USER_POST_CARD    = 0x00000012u,
+            MEDIA_PLAIN             = 0x00000013u,
+            MEDIA_BOND              = 0x00000014u,
+            MEDIA_RECYCLED          = 0x00000015u,
+            MEDIA_ATTACH_LABEL      = 0x00000016u,
+            MEDIA_USER_LABEL        = 0x00000017u,
+            MEDIA_USER_ENVELOPE     = 0x00000018u
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
@@ -2115,6 +2580,19 @@ namespace VELDEVAN.Services
             G11                     = 0x0000000Cu,
             G12                     = 0x0000000Du,
             G13                     = 0x0000000Eu,
+            WEIGHT_OTHER            = 0x0000000Fu,
+            UD_WEIGHTLENGTH_LUTNONE = 0x00000010u,
+            WEIGHT_BASIS60          = 0x0000003Cu,
+            WEIGHT_BASIS61          = 0x0000003Du,
+            WEIGHT_BASIS64          = 0x00000040u,
+            WEIGHT_BASIS68          = 0x00000044u,
+            WEIGHT_BASIS75          = 0x0000004Bu,
+            WEIGHT_BASIS80          = 0x00000050u,
+            WEIGHT_BASIS81          = 0x00000051u,
+            WEIGHT_BASIS90          = 0x0000005Au,
+            WEIGHT_BASIS105         = 0x00000069u,
+            WEIGHT_BASIS120         = 0x00000078u,
+            WEIGHT_BASIS128         = 0x00000080u,
             UNSPECIFIED             = 0x000000FFu
         };
 
@@ -2260,6 +2738,20 @@ namespace VELDEVAN.Services
             BIN                             = 0x0018,
             PDL                             = 0x0019,
             BYPASS_TRANSPORT                = 0x001A,
+            COMM_OUTPUTTYPE_MINSORTER       = 0x001B,
+            COMM_OUTPUTTYPE_SHIFT           = 0x001C,
+            COMM_OUTPUTTYPE_BYPASSTRAY      = 0x001D,
+            CENTER                          = 0x001E,
+            FINISHER_3_SADDLETR_CL          = 0x001F,
+            PRINTENGINE                     = 0x0020,
+            FINISHER_3_SADDLEFOLDING_CL     = 0x0021,
+            STACKERTR_CL                    = 0x0022,
+            FINISHER_3_TR_CL                = 0x0023,
+            PUNCHER_PUNCHER3_CL             = 0x0024,
+            ML                              = 0x0025,
+            OFFLINETRAY                     = 0x0026,
+            EVENTTRAY                       = 0x0027,
+            EVENTTRAY_BINARY                = 0x0028,
             JOBSAME                         = 0x00C8
         };
 
@@ -2293,6 +2785,17 @@ namespace VELDEVAN.Services
             BODY                    = 0x00000005u,
             NONE                    = 0x00000006u,
             CUR_PAGE                = 0x00000007u,
+            COMM_PAGE_RANGE_NOT_SPECIFIED
+                                    = 0x00000008u,
+            COMM_PAGE_RANGE_SPECIFIC_ODD
+                                    = 0x00000009u,
+            COMM_PAGE_RANGE_SPECIFIC_EVEN
+                                    = 0x0000000Au,
+            SELECT_PAGE             = 0x0000000Bu,
+            FRONT_PAGE_SIDE         = 0x0000000Cu,
+            COVER_PAGE_SIDE         = 0x0000000Du,
+            Point                   = 0x0000000Eu,
+            RANGE_PAGE              = 0x0000000Fu,
         };
         /// <summary>
         /// Backed by int so that NON can be -1. After RESET = 1 the members take implicit values in
@@ -2461,6 +2964,7 @@ namespace VELDEVAN.Services
             ICC                     = 0x00000000u,
             MEASUREMENT             = 0x00000001u,
             PRINTER_STANDARD        = 0x00000002u, 
+            NONEICC                 = 0x00000003u,
             EXT_ICC                 = 0x0000000A,
             EXT_MEASUREMENT         = 0x0000000B,
         };
@@ -2534,7 +3038,8 @@ namespace VELDEVAN.Services
         {
             DONOT                   = 0x00000000u,
             AFTER_EACH_SET          = 0x00000001u,
-            AFTER_EACH_SET_CHANGED  = 0x00000003u
+            AFTER_EACH_SET_CHANGED  = 0x00000003u,
+            ALPHA_WIDE_FOLD         = 0x00000004u
         };
 
         /// <summary>
@@ -2892,7 +3397,9 @@ namespace VELDEVAN.Services
             TEMPLATE                = 0x00000001u,
             JOB                     = 0x00000002u,
             PDL                     = 0x00000003u,
-            FREE_IMPOSITION         = 0x00000004u
+            FREE_IMPOSITION         = 0x00000004u,
+            NOT_EXPLANATION         = 0x00000005u,
+            MANUAL                  = 0x00000006u
         };
         /// <summary>
         /// The value is the step plus 3: SHARPNESS_MINUS_3 = 0, SHARPNESS_0 = 3, SHARPNESS_PLUS_6 =
@@ -2922,6 +3429,8 @@ namespace VELDEVAN.Services
             PORTRAIT                = 0x00000000u,
             LANDSCAPE               = 0x00000001u,
             SAME_DIRECTION          = 0x00000002u,
+            COMM_SHEET_LEFTEDGE     = 0x00000003u,
+            NORMAL                  = 0x00000004u,
         };
 
         public enum COMM_SKIN_IMPROVEMENT_AREA : uint
@@ -3004,6 +3513,12 @@ namespace VELDEVAN.Services
             TX                      = 0x00000005u,
             FLUORO_PINK             = 0x00000006u,
             PA                      = 0x00000007u,
+            Dic_TC_Pearl            = 0x00000008u,
+            Dic_TC_Pink             = 0x00000009u,
+            Dic_TC_Blue             = 0x0000000Au,
+            Dic_TC_ElectroConductive
+                                    = 0x0000000Bu,
+            Dic_TC_BarcodeToner     = 0x0000000Cu,
             NON                     = 0x000000FFu
         };
 
@@ -3327,6 +3842,22 @@ namespace VELDEVAN.Services
             TRAY_MEDIA              = 0x00000019u,
             TRAY_PB_COVER           = 0x0000001Au,
             TRAY_SYSTEM_SETTING     = 0x0000001Bu,
+            UnKnow                  = 0x0000001Cu,
+            ASF1                    = 0x0000001Du,
+            ASF2                    = 0x0000001Eu,
+            BANNER                  = 0x0000001Fu,
+            COMPUTER                = 0x00000020u,
+            BYPASS                  = 0x00000021u,
+            H2_EXTD_PAPER_DECK      = 0x00000022u,
+            M3_PAPER_DECK           = 0x00000023u,
+            FIRSTPAGE               = 0x00000024u,
+            Tray25                  = 0x00000025u,
+            CUSTOM_PAPER_STOCK_NUMBER
+                                    = 0x00000026u,
+            MANUAL_CUSTOM_STOCK     = 0x00000027u,
+            UNSPECIFIED             = 0x00000028u,
+            FOREIGN_PAPER_TRAY      = 0x00000029u,
+            MEDIA_SIZE              = 0x0000002Au,
             TRAY_CUSTOM             = 0x000000C8u,
             TRAY_OTHER              = 0x000000C9u
         };
@@ -3446,5 +3977,169 @@ namespace VELDEVAN.Services
         {
             ONE_SIDE,
         }
+
+        public enum COMM_PAPEROUTWAY : uint
+        {
+            DFE_BOOKLET             = 0x00000001u,
+            DFE_FOLDER              = 0x00000002u,
+            DFE_TRIMMER             = 0x00000004u
+        };
+
+        public enum COMM_POSTDEVICE : uint
+        {
+            RM1_PostDevice          = 0x00000001u,
+            RM2_PostDevice          = 0x00000002u,
+            Normal_Finisher         = 0x00000004u,
+            HI_CAPA_FINISHER        = 0x00000008u,
+            NEW_FINISHER            = 0x00000010u,
+            PFIM_PostDevice         = 0x00000020u,
+            SPARTA_C_FINISHER       = 0x00000040u,
+            D2G_FINISHER            = 0x00000080u
+        };
+
+        public enum COMM_FOLDER_MODE : uint
+        {
+            FOLDER_UNFINISH         = 0x00000000u,
+            Z_FOLDER                = 0x00000001u,
+            HALF_FOLDING            = 0x00000002u,
+            ONE_THIRD_DOUBLE_FOLD   = 0x00000003u,
+            SADDLE_FOLD             = 0x00000004u,
+            TRI_FOLD_IN             = 0x00000005u,
+            TRI_FOLD_CHUKIFOLD      = 0x00000006u,
+            TRI_FOLD_OUT            = 0x00000007u,
+            TRI_FOLD_ZFOLD          = 0x00000008u,
+            TRI_FOLD_OUT_IN         = 0x00000009u
+        };
+
+        public enum COMM_PUNCH_MODE : uint
+        {
+            COM_PUNCH_MODE_NONE     = 0x00000000u,
+            COM_PUNCH_MODE2_4_31_64INCH
+                                    = 0x00000001u
+        };
+
+        public enum COMM_FINISHING_ITEM : uint
+        {
+            NON_FINISH              = 0x00000000u,
+            SADDLESTITCH            = 0x00000001u,
+            SADDLESTITCH_TOP        = 0x00000002u,
+            SADDLESTITCH_BOTTOM     = 0x00000003u,
+            SADDLESTITCH_T_B        = 0x00000004u,
+            STITCH_MIDDLEDETECT     = 0x00000005u,
+            OPEN_SADDLE_STITCH_TOP  = 0x00000006u,
+            OPEN_SADDLE_STITCH_BOTTOM
+                                    = 0x00000007u,
+            OPEN_SADDLE_STITCH_T_B  = 0x00000008u,
+            OPEN_SADDLE_STITCH      = 0x00000009u,
+            OPEN_STITCH_MIDDLEDETECT
+                                    = 0x0000000Au,
+            TCBM_SADDLESTITCH_LEFT  = 0x0000000Bu,
+            TCBM_SADDLESTITCH_RIGHT = 0x0000000Cu,
+            CENTERFOLD_STITCH       = 0x0000000Du,
+            CALENDAR_SADDLESTITCH_LEFT
+                                    = 0x0000000Eu,
+            CALENDAR_SADDLESTITCH_RIGHT
+                                    = 0x0000000Fu,
+            CALENDAR_SADDLESTITCH_TOP
+                                    = 0x00000010u,
+            CALENDAR_SADDLESTITCH_BOTTOM
+                                    = 0x00000011u,
+            STITCH_4_SADDLE         = 0x00000012u,
+            STITCH_4_OPEN_SADDLE    = 0x00000013u,
+            STITCH_4_SADDLE_TEB     = 0x00000014u,
+            STITCH_4_OPEN_SADDLE_TEB
+                                    = 0x00000015u
+        };
+
+        public enum PPSPMediaSizeType : uint
+        {
+            PaperSizeTypeBasic      = 0x00000000u
+        };
+
+        public enum COMM_IMPOSITION_EDIT_MODE : uint
+        {
+            SAVE_PROP               = 0x00000000u
+        };
+
+        public enum COMM_FORM_ORIGIN : uint
+        {
+            BOTTOM_AND_LEFT         = 0x00000000u
+        };
+
+        public enum COMM_PAGINATION_MODE : uint
+        {
+            CUSTOM                  = 0x00000000u
+        };
+
+        public enum VALUE_NUMBER_RANGE : uint
+        {
+            COMM_VALUE_BYTE_NOT_USING
+                                    = 0x000000FFu
+        };
+
+        public enum COMM_FOLD_MODE : uint
+        {
+            FOLD_MODE_Z             = 0x00000000u
+        };
+
+        public enum DELIVER_TRAY : uint
+        {
+            DELIVER_TRAY_INNER_BFA  = 0x00000000u
+        };
+
+        public enum JOBPROP_FORMCODE : uint
+        {
+            FORM_A3                 = 0x00000000u,
+            FORM_A4                 = 0x00000001u,
+            FORM_A4W                = 0x00000002u,
+            FORM_A5                 = 0x00000003u,
+            FORM_B4                 = 0x00000004u,
+            FORM_B5                 = 0x00000005u
+        };
+
+        public enum JOBPROP_ORIENTATIO : uint
+        {
+            ORIENTATIO_PORTRAIT     = 0x00000000u,
+            ORIENTATIO_RIGHT        = 0x00000001u,
+            ORIENTATIO_180          = 0x00000002u,
+            ORIENTATIO_LEFT         = 0x00000003u
+        };
+
+        public enum OUTPUT_FORM_DATA_TYPE : uint
+        {
+            VERTICAL                = 0x00000000u,
+            HORIZONTAL              = 0x00000001u
+        };
+
+        public enum SAMPLE_TYPE : uint
+        {
+            FORM_ALL                = 0x00000000u,
+            SHEET_NUMBER            = 0x00000001u
+        };
+
+        public enum COMM_PROTOCOL_TYPE : uint
+        {
+            COMM_PROT_JDF_JMF       = 0x00000000u
+        };
+
+        public enum CMYK_PROFILE_TYPE : uint
+        {
+            DEVICELINK_PROFILE      = 0x00000001u
+        };
+
+        public enum COMM_BOOK_ORIENTATION : uint
+        {
+            CENTERBINDING           = 0x00000000u
+        };
+
+        public enum COMM_IMP_BOOKTYPE : uint
+        {
+            COMM_IMP_BOOKTYPE_FOLD  = 0x00000000u
+        };
+
+        public enum CustomerImposerBooklet : uint
+        {
+            Fold                    = 0x00000000u
+        };
     }
 }

@@ -51,6 +51,8 @@ namespace VELDEVAN.Services
             FULL		= 4,
             NO_POS		= 5,
             BROKEN		= 6,
+            UPD_DUST_STS_OK		= 7,
+            UPD_DUST_STS_TOOUSE		= 8,
         }
         /// <summary>
         /// Codes are sparse (0, 2, 7, 15); values in the gaps are not members.
@@ -129,6 +131,22 @@ namespace VELDEVAN.Services
             M2,             //Magenta   image for SPOT
             Y2,             //Yellow    image for SPOT
             PA,             //Clear for Pattern
+            UNKNOWN,
+            EVO_EXTBLACK,
+            EVO_EXTCYAN,
+            EVO_EXTMAGENTA,
+            EVO_EXTYELLOW,
+            MICR_TONER,
+            COPIDROLLER,
+            IMGUNITM1,
+            IMGUNITM2,
+            IMGUNITM3,
+            IMGUNITM4,
+            WASTETNR,
+            R,
+            G,
+            B,
+            T,
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,
@@ -230,6 +248,11 @@ namespace VELDEVAN.Services
         {
             NPU_FINISHER_C,
             NPU_FINISHER_LK,
+        }
+
+        public enum UPD_IOT_QUANTITY_UNIT : uint
+        {
+            SQU_DRUM                = 0,
         }
     }
 }
