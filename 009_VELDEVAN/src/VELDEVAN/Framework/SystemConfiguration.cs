@@ -322,7 +322,7 @@ namespace VELDEVAN.Framework
             {
                 // IsNBTouch is evaluated first, so Items[0] is read only when the theme and
                 // pointing device match. Even so, the list must not be empty at that point.
-                return IsNBTouch && Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_KEYK;
+                return IsNBTouch && Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.KEYK;
             }
         }
 
@@ -336,7 +336,7 @@ namespace VELDEVAN.Framework
                 // IsFenviroTouch guards Items itself, but this second read of Items[0] does not, so
                 // it throws on an empty list once IsFenviroTouch is true because of the theme.
                 return IsFenviroTouch 
-                    && Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_ASKS;
+                    && Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.ASKS;
             }
         }
 
@@ -349,7 +349,7 @@ namespace VELDEVAN.Framework
             {
                 // Because of the OR, a touch device returns true without reading Items. Any other
                 // pointing device reads Items[0], which must exist.
-                return PointingDevice == PointingDeviceType.Touch || Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_ASKS;
+                return PointingDevice == PointingDeviceType.Touch || Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.ASKS;
             }
         }
 
@@ -929,7 +929,7 @@ namespace VELDEVAN.Framework
                     case UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_XHTL:
                         return (CfInkType != (uint)UPD_CF_INK_TYPE.UPD_CF_INK_TYPE_NONE);
 
-                    case UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         return true;
 
                     default: // 上記以外はSelect false固定
@@ -1026,7 +1026,7 @@ namespace VELDEVAN.Framework
                 }
                 ServerLocale = dict.Get<string>("ServerLocale");
                 // If the dongle reports no language, JP is assumed.
-                DongleLocale = dict.Contains("DongleLocale") ? dict.Get<UPRTStructuresEnum.UPD_LANG>("DongleLocale") : UPRTStructuresEnum.UPD_LANG.UPD_LANG_JP;
+                DongleLocale = dict.Contains("DongleLocale") ? dict.Get<UPRTStructuresEnum.UPD_LANG>("DongleLocale") : UPRTStructuresEnum.UPD_LANG.JAPANESE;
                 ClientUniqueID = dict.Get<int>("ClientUniqueID");
                 Theme = theme;
                 PointingDevice = pointingDevice;
@@ -1659,7 +1659,7 @@ namespace VELDEVAN.Framework
                     }
                 }
             }
-            else if (UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_KEYK == Printer.DeviceInfo.Items[0].EngineType)
+            else if (UPRTStructuresEnum.UPD_ENGINE.KEYK == Printer.DeviceInfo.Items[0].EngineType)
             {
                 // Only a maximum mono speed of exactly 602 selects the base keys. Any other speed
                 // uses the "2" keys.

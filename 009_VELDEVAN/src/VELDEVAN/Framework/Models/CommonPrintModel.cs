@@ -19,7 +19,7 @@ namespace VELDEVAN.Framework.Models
     {
         private CommonPrintDialog _factory;
 
-        private SERVICE.CommonInfoEnum.COMM_TRAY _selectedTrayNum = SERVICE.CommonInfoEnum.COMM_TRAY.TRA1;
+        private SERVICE.CommonInfoEnum.COMM_TRAY _selectedTrayNum = SERVICE.CommonInfoEnum.COMM_TRAY.TRAY_1;
         private ISyteRo _selectedTrayItem;
         private DeviceInfo _selectedPrinterItem;
         /// <summary>
@@ -273,8 +273,8 @@ namespace VELDEVAN.Framework.Models
                 DeviceInfo.Items[0].InkUsages.Count > 0)
                 {
                 int index = DeviceInfo.Items[0].InkUsages.Count - 1;
-                if (DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.SIL ||
-                   DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.GOL)
+                if (DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.SLV ||
+                   DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.GLD)
                     {
                     return true;
                     }
@@ -291,7 +291,7 @@ namespace VELDEVAN.Framework.Models
                 DeviceInfo.Items[0].InkUsages.Count > 0)
                 {
                     int index = DeviceInfo.Items[0].InkUsages.Count - 1;
-                if (DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.SIL )
+                if (DeviceInfo.Items[0].InkUsages[index].Color == SERVICE.UPRTStructuresSABAEnum.UPD_IOT_COL.SLV )
                     {
                    return true;
                     }

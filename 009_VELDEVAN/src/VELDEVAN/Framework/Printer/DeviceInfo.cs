@@ -123,7 +123,7 @@ namespace VELDEVAN.Framework.Printer
 
                 // MONO OTLP123 Fix SpTonerSupported by Engine only 2016/11/28
                 // CH2
-                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2)
+                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.CHM2)
                 {
                     // For CH2, NEBU and GRON these engine rules run after the per-slot values and
                     // override them, whatever the device reported. These three engines therefore
@@ -134,7 +134,7 @@ namespace VELDEVAN.Framework.Printer
                     di.SpTonerSupportedBack = true; // OTLP_MDA_121-1 feature icon (Spot toner) 2017/1/17 
                 }
                 // NEBU
-                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU)
+                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.NEBU)
                 {
                     // NEBU and GRON support spot toner on the front only. The back flag is forced
                     // false even if slot 2 is loaded.
@@ -143,7 +143,7 @@ namespace VELDEVAN.Framework.Printer
                     di.SpTonerSupportedBack = false; // OTLP_MDA_121-1 feature icon (Spot toner) 2017/1/17 
                 }
                 // GRON
-                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON)
+                if (di.EngineType == UPRTStructuresEnum.UPD_ENGINE.GION)
                 {
                     di.SpTonerSupported = true;
                     di.SpTonerSupportedFront = true; // OTLP_MDA_121-1 feature icon (Spot toner) 2017/1/17 
@@ -548,9 +548,9 @@ namespace VELDEVAN.Framework.Printer
         /// </summary>
         List<UPRTStructuresEnum.UPD_ENGINE> fenviroTouchViewBaseEngine = new List<UPRTStructuresEnum.UPD_ENGINE>()
         {
-          UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR
-        , UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU
-        , UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS 
+          UPRTStructuresEnum.UPD_ENGINE.SARO
+        , UPRTStructuresEnum.UPD_ENGINE.RAUS
+        , UPRTStructuresEnum.UPD_ENGINE.ASKS 
         };
 
         public bool IsFenviroTouchViewBaseEngine
@@ -586,8 +586,8 @@ namespace VELDEVAN.Framework.Printer
                 // PM - HOU　～1_L(HOUX3), 2_C(HOUX4)
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                         return "HOUX";
 
                     default:
@@ -605,70 +605,70 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NONE:
+                    case UPRTStructuresEnum.UPD_ENGINE.NONE:
                         return "NON";
 
                     // TH
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCH:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCH:
                         return "EPH";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCM:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCM:
                         return "EPM";
 
                     // PREMIER
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RISR:
+                    case UPRTStructuresEnum.UPD_ENGINE.RISR:
                         return "RIS";
                         
                     // PREMIER ILS
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SED:
+                    case UPRTStructuresEnum.UPD_ENGINE.SED:
                         return "SED";
 
                     // OB10 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DISN:
+                    case UPRTStructuresEnum.UPD_ENGINE.DISN:
                         return "DAI";
 
                     // OB10 モノかカラー
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                         return "HOU";
 
                     // INKJET HT ENGINE
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FMAL:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUMA:
                         return "FMA";
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2:
+                    case UPRTStructuresEnum.UPD_ENGINE.CHM2:
                         return "CH2";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
                         return "STN";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_JP8K:
+                    case UPRTStructuresEnum.UPD_ENGINE.JETP:
                         return "JET";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRS:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRSM:
                         return "PRS";
                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         return "ASK";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         return "KYK";
                     
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DFD:
+                    case UPRTStructuresEnum.UPD_ENGINE.DEFE:
                         return "DFD";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
                         return "MTE";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
                         return "GRF";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return "SHB";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return "VELLENEX";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
                         return "NEB";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON:
+                    case UPRTStructuresEnum.UPD_ENGINE.GION:
                         return "GON";
                     // OACIS3
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
                         return "SAR";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return "RAU";
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return "FDO";
 
                     default:
@@ -700,15 +700,15 @@ namespace VELDEVAN.Framework.Printer
         public bool SpTonerSupportedColor(CommonInfoEnum.COMM_SP_TONER_COLOR color)
         {
             // CH2
-            if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2)
+            if (EngineType == UPRTStructuresEnum.UPD_ENGINE.CHM2)
             {
                 // MONO
                 switch (color)
                 {
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Gold:
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Silver:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.GOLD:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.SILVER:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Pearl:
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_White:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.WHITE:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Pink:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Blue:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_ElectroConductive:
@@ -722,15 +722,15 @@ namespace VELDEVAN.Framework.Printer
 
             // NEBU
             // GRON
-            if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU || EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON)
+            if (EngineType == UPRTStructuresEnum.UPD_ENGINE.NEBU || EngineType == UPRTStructuresEnum.UPD_ENGINE.GION)
             {
                 // COLOR
                 switch (color)
                 {
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Gold:
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Silver:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.GOLD:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.SILVER:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Pearl:
-                    case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_White:
+                    case CommonInfoEnum.COMM_SP_TONER_COLOR.WHITE:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_Blue:
                     case CommonInfoEnum.COMM_SP_TONER_COLOR.Dic_TC_ElectroConductive:
                         return true;
@@ -747,8 +747,8 @@ namespace VELDEVAN.Framework.Printer
         /// IsContinuousSheet false, and such a device takes the cut-sheet paths of the size
         /// properties below.
         /// </summary>
-        public bool IsCutSheet { get { return FeedType == UPRTStructuresEnum.UPD_FEED.UPD_CUTSHEET; } }
-        public bool IsContinuousSheet { get { return FeedType == UPRTStructuresEnum.UPD_FEED.UPD_CONTINUOUS; } }
+        public bool IsCutSheet { get { return FeedType == UPRTStructuresEnum.UPD_FEED.CUT; } }
+        public bool IsContinuousSheet { get { return FeedType == UPRTStructuresEnum.UPD_FEED.CONT; } }
 
         public bool IsDuplex { get; private set; }
 
@@ -764,9 +764,9 @@ namespace VELDEVAN.Framework.Printer
                 {
                     // KYK has the media library only in duplex. FUDO never has it, and every other
                     // engine always does.
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK: return IsDuplex;
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK: return IsDuplex;
                     // REMOVE_10_D_MODEL
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO: return false;
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO: return false;
                     default: return true;
                 }
             }
@@ -804,7 +804,7 @@ namespace VELDEVAN.Framework.Printer
         {
             get
             {
-                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN)
+                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.STAN)
                 {
                     return true;
                 }
@@ -829,8 +829,8 @@ namespace VELDEVAN.Framework.Printer
 
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return true;
 
                     default:
@@ -853,12 +853,12 @@ namespace VELDEVAN.Framework.Printer
 
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRS:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRSM:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
                         return true;
 
                     default:
@@ -881,13 +881,13 @@ namespace VELDEVAN.Framework.Printer
 
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRS:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRSM:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
                         return true;
 
                     default:
@@ -905,10 +905,10 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCM:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DFD:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCH:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCM:
+                    case UPRTStructuresEnum.UPD_ENGINE.DEFE:
+                    case UPRTStructuresEnum.UPD_ENGINE.GION:
                         return false;
 
                     default:
@@ -931,13 +931,13 @@ namespace VELDEVAN.Framework.Printer
 
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRS:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRSM:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
                         return true;
 
                     default:
@@ -981,7 +981,7 @@ namespace VELDEVAN.Framework.Printer
         {
             switch (engineType)
             {
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCH:
+                case UPRTStructuresEnum.UPD_ENGINE.EPCH:
                     if (variantType == 0)
                     {
                         return ProductNameStrings.productName_EPCH;
@@ -991,7 +991,7 @@ namespace VELDEVAN.Framework.Printer
                         return ProductNameStrings.productName_EPCH_3100;
                     }
                    
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCM:
+                case UPRTStructuresEnum.UPD_ENGINE.EPCM:
                     if (variantType == 0)
                     {
                         return ProductNameStrings.productName_EPCM;
@@ -1001,19 +1001,19 @@ namespace VELDEVAN.Framework.Printer
                         // REMOVE_10_D_MODEL
                         return ProductNameStrings.productName_EPCM_180;
                     }
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SKSM:
+                case UPRTStructuresEnum.UPD_ENGINE.SKSM:
                     return ProductNameStrings.productName_SKSM;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RISR:
+                case UPRTStructuresEnum.UPD_ENGINE.RISR:
                     return ProductNameStrings.productName_RISR;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DISN:
+                case UPRTStructuresEnum.UPD_ENGINE.DISN:
                     return ProductNameStrings.productName_DISN;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SED:
+                case UPRTStructuresEnum.UPD_ENGINE.SED:
                     return ProductNameStrings.productName_SED;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
+                case UPRTStructuresEnum.UPD_ENGINE.HOUH:
                     return ProductNameStrings.productName_HOUH;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                     return ProductNameStrings.productName_HOUC;
-                case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FMAL:
+                case UPRTStructuresEnum.UPD_ENGINE.FUMA:
                     return ProductNameStrings.productName_FUMA;
                 default:
                     return "Unknown";
@@ -1733,44 +1733,44 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RISR:                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SKSM:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DISN:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_JP8K:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SED:
+                    case UPRTStructuresEnum.UPD_ENGINE.RISR:                    
+                    case UPRTStructuresEnum.UPD_ENGINE.SKSM:
+                    case UPRTStructuresEnum.UPD_ENGINE.DISN:
+                    case UPRTStructuresEnum.UPD_ENGINE.JETP:
+                    case UPRTStructuresEnum.UPD_ENGINE.SED:
                         return PAPERSIZE_WIDTH_MIN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                         return PAPERSIZE_WIDTH_MIN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FMAL:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUMA:
                         return PAPERSIZE_WIDTH_MIN;    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRS:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRSM:
                         return PAPERSIZE_WIDTH_MIN_STAN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_STN:
+                    case UPRTStructuresEnum.UPD_ENGINE.STAN:
                         return PAPERSIZE_WIDTH_MIN_STAN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2:
+                    case UPRTStructuresEnum.UPD_ENGINE.CHM2:
                         return PAPERSIZE_WIDTH_MIN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return PAPERSIZE_WIDTH_MIN_SHOB;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return PAPERSIZE_WIDTH_MIN_ASKS;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         return PAPERSIZE_WIDTH_MIN_KEYK;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return PAPERSIZE_WIDTH_MIN_FUDO;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return PAPERSIZE_WIDTH_MIN_PRDA;
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DFD:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
+                    case UPRTStructuresEnum.UPD_ENGINE.DEFE:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
                         return PAPERSIZE_WIDTH_MIN;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:	//is 80mm : 56692 cep
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:	//is 80mm : 56692 cep
                         return PAPERSIZE_WIDTH_MIN_STAN;
                                        
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.GION:
                         return PAPERSIZE_WIDTH_MIN_NEBU;
                   
                     default:
@@ -1913,16 +1913,16 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return PAPERSIZE_WIDTH_MAX_SHOB;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return PAPERSIZE_WIDTH_MAX_FUDO;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         return PAPERSIZE_WIDTH_MAX_KEYK;
                     // OACIS
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         // For ASKS, SAR and RAU the wide-paper setting is read on every access, so
                         // the value can change at runtime.
                         if (SystemConfiguration.Current.WidePaperValid)
@@ -1936,11 +1936,11 @@ namespace VELDEVAN.Framework.Printer
 
                     // Use this value in display histories,but OACIS3 supports ASKS value.
                     // Because of history has been collected data with RISR 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RISR:
+                    case UPRTStructuresEnum.UPD_ENGINE.RISR:
                     default:
                         return PAPERSIZE_WIDTH_MAX;
                     //LC-x
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return PAPERSIZE_WIDTH_MAX_PRDA;
                 }
             }
@@ -1955,10 +1955,10 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:    // OACIS
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:    // OACIS
                     // OACIS3
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return PAPERSIZE_WIDTH_MAX_ASKS;
                     default:
                         return PaperSizeWidthMax;
@@ -2095,19 +2095,19 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {                                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return PAPERSIZE_HEIGHT_MIN_SHOB;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                     // OACIS3
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return PAPERSIZE_HEIGHT_MIN_ASKS;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                     // REMOVE_10_D_MODEL
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return PAPERSIZE_HEIGHT_MIN_KEYK;
                         
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return PAPERSIZE_HEIGHT_MIN_PRDA;
                     default:
                         return PAPERSIZE_HEIGHT_MIN;
@@ -2162,39 +2162,39 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2:
+                    case UPRTStructuresEnum.UPD_ENGINE.CHM2:
                         return FinishedSizeHeight_CH2_Max;	//Rainbow limit (extended)
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DFD:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NONE:
+                    case UPRTStructuresEnum.UPD_ENGINE.DEFE:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
+                    case UPRTStructuresEnum.UPD_ENGINE.NONE:
                         return PAPERSIZE_MAXIMUM_EX;
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
                         return PAPERSIZE_HEIGHT_MAX_GRIF;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return PAPERSIZE_HEIGHT_MAX_SHOB;
                         
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         return PAPERSIZE_HEIGHT_MAX_ASKS;
                     // OACIS3
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return PAPERSIZE_HEIGHT_MAX_ASKS;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         return PAPERSIZE_HEIGHT_MAX_KEYK;
                     // REMOVE_10_D_MODEL
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return CustomFinishedSizeHeight_FUDO_Max;
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return PAPERSIZE_HEIGHT_MAX_PRDA;
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.GION:
                         return PAPERSIZE_HEIGHT_MAX_NEBU;
                         
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_EPCM:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCH:
+                    case UPRTStructuresEnum.UPD_ENGINE.EPCM:
                         if (SystemConfiguration.Current.PaperSizeLimitBreak)
                         {
                             return PAPERSIZE_MAXIMUM_EX;	//Rainbow limit (extended)
@@ -2275,17 +2275,17 @@ namespace VELDEVAN.Framework.Printer
                 if (Items[0].IsContinuousSheet)
                     switch (engine)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                             // These continuous-feed maximums are plain literals except for HOUX,
                             // so a matching constant changed above does not change them.
                             return CustomFinishedSizeHeight_HOUX_Max; //conf jq value
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                        case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                             return 403200; //conf jq value
 
                         // REMOVE_10_D_MODEL
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                        case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                             return 259200; //conf jq value
 
                         default:
@@ -2302,17 +2302,17 @@ namespace VELDEVAN.Framework.Printer
 
                 switch (engine)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2:
+                    case UPRTStructuresEnum.UPD_ENGINE.CHM2:
                         return FinishedSizeHeight_CH2_Max;
                     //MaxHeight of OTLP for PRK1
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRIF:
+                    case UPRTStructuresEnum.UPD_ENGINE.GRIF:
                         return FinishedSizeHeight_GRIF_Max;                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                    case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                         return FinishedSizeHeight_SHOB_Max;                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                    case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                         return FinishedSizeHeight_PRDA_Max;                    
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_NEBU:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_GRON:
+                    case UPRTStructuresEnum.UPD_ENGINE.NEBU:
+                    case UPRTStructuresEnum.UPD_ENGINE.GION:
                         return FinishedSizeHeight_NEBU_Max;                    
 
                     default:
@@ -2333,13 +2333,13 @@ namespace VELDEVAN.Framework.Printer
                 if (item.IsContinuousSheet)
                     switch (item.EngineType)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                             return CustomFinishedSizeHeight_HOUX_Min;
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                        case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         // REMOVE_10_D_MODEL
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                        case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                             return CustomFinishedSizeHeight_KEYK_Min;
 
                         default:
@@ -2349,8 +2349,8 @@ namespace VELDEVAN.Framework.Printer
                 // OTLP_MDA_193(2017241465) - SR[MDA]5m位置調整機能を追加する
                 switch (item.EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_DFD:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_MTE:
+                    case UPRTStructuresEnum.UPD_ENGINE.DEFE:
+                    case UPRTStructuresEnum.UPD_ENGINE.MATE:
                         return FinishedSizeHeight_Min;
 
                     default:
@@ -2372,14 +2372,14 @@ namespace VELDEVAN.Framework.Printer
                 if (item.IsContinuousSheet)
                     switch (item.EngineType)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                             return 280800; //conf jq value
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                        case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         // OACIS3
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                        case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                        case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                             if (SystemConfiguration.Current.WidePaperValid)
                             {
                                 return WidePaperSizeWidthMax;
@@ -2389,10 +2389,10 @@ namespace VELDEVAN.Framework.Printer
                                 return 295200; //conf jq value
                             }
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:                        
+                        case UPRTStructuresEnum.UPD_ENGINE.KEYK:                        
                             return 280800; //conf jq value
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                        case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                             return 259200; //conf jq value
                         
                         default:
@@ -2401,9 +2401,9 @@ namespace VELDEVAN.Framework.Printer
                 else //CF with no limit, conf Jq value 
                     switch (item.EngineType)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SHOB:
+                        case UPRTStructuresEnum.UPD_ENGINE.SHOB:
                             return FinishedSizeWidth_SHOB_Max;
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA:
+                        case UPRTStructuresEnum.UPD_ENGINE.PRDA:
                             return FinishedSizeWidth_PRDA_Max;
                         default:
                             return FinishedSizeWidth_Max;
@@ -2424,16 +2424,16 @@ namespace VELDEVAN.Framework.Printer
                 if (item.IsContinuousSheet)
                     switch (item.EngineType)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                             return CustomFinishedSizeWidth_HOUX_Min;
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                        case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                             return CustomFinishedSizeWidth_ASKS_Min;
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                        case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         // REMOVE_10_D_MODEL
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                        case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                             return CustomFinishedSizeWidth_KEYK_Min;
 
                         default: //RIS, DIS, SED
@@ -2458,16 +2458,16 @@ namespace VELDEVAN.Framework.Printer
                 if (DeviceInfo.Items[0].IsContinuousSheet)
                     switch (engine)
                     {
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                        case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                             return 172800;
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                        case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                             return 172800;
 
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                        case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                         // REMOVE_10_D_MODEL
-                        case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                        case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                             return 172800;
                     }
 
@@ -2486,16 +2486,16 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (DeviceInfo.Items[0].EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUH:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_HOUC:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUH:
+                    case UPRTStructuresEnum.UPD_ENGINE.HOUC:
                         return 259200; //conf jq value
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         return 259200; //conf jq value
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                     // REMOVE_10_D_MODEL
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return 259200; //conf jq value
 
                     //RIS, DIS, SED
@@ -2514,13 +2514,13 @@ namespace VELDEVAN.Framework.Printer
             get
             {
                 var doc = DeviceInfo.Items[0];
-                if (doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS)
+                if (doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.ASKS)
                 {
                     return FinishedSizeHeight_Default;
                 }
-                else if (doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK
+                else if (doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.KEYK
                     // REMOVE_10_D_MODEL
-                    || doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO)
+                    || doc.EngineType == UPRTStructuresEnum.UPD_ENGINE.FUDO)
                 {
                     return FinishedSizeHeight_Default;
                 }
@@ -2538,12 +2538,12 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (DeviceInfo.Items[0].EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS:
+                    case UPRTStructuresEnum.UPD_ENGINE.ASKS:
                         return FinishedSizeWidth_Default;
 
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_KYK:
+                    case UPRTStructuresEnum.UPD_ENGINE.KEYK:
                     // REMOVE_10_D_MODEL
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO:
+                    case UPRTStructuresEnum.UPD_ENGINE.FUDO:
                         return FinishedSizeWidth_Default;
 
                     default:
@@ -2555,10 +2555,10 @@ namespace VELDEVAN.Framework.Printer
         /// <summary>
         /// Reads Items[0]. PRDA uses its maximum width, and every other engine uses 168378 cep.
         /// </summary>
-        public int DefaultCustomPaperSizeWidth { get { return (Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA) ? PAPERSIZE_WIDTH_MAX_PRDA : DefaultCustomPaperSizeWidthCommon; } }
+        public int DefaultCustomPaperSizeWidth { get { return (Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.PRDA) ? PAPERSIZE_WIDTH_MAX_PRDA : DefaultCustomPaperSizeWidthCommon; } }
 
         //For cut的が来た Added in the latest SRVMnt
-        public int DefaultCustomPaperSizeLength { get { return (Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_PRDA) ? FinishedSizeHeight_PRDA_Max : DefaultCustomPaperSizeLengthCommon; } }
+        public int DefaultCustomPaperSizeLength { get { return (Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.PRDA) ? FinishedSizeHeight_PRDA_Max : DefaultCustomPaperSizeLengthCommon; } }
 
         //option sub  add heater
         public int SubHeaterOption { get; set; }
@@ -2583,7 +2583,7 @@ namespace VELDEVAN.Framework.Printer
         {
             get
             {
-                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_ASKS)
+                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ASKS)
                 {
                     return true;
                 }
@@ -2597,8 +2597,8 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_SAR:
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_RAU:
+                    case UPRTStructuresEnum.UPD_ENGINE.SARO:
+                    case UPRTStructuresEnum.UPD_ENGINE.RAUS:
                         return true;
 
                     default:
@@ -2613,7 +2613,7 @@ namespace VELDEVAN.Framework.Printer
         {
             get
             {
-                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_FUDO)
+                if (EngineType == UPRTStructuresEnum.UPD_ENGINE.FUDO)
                 {
                     return false;
                 }
@@ -2631,7 +2631,7 @@ namespace VELDEVAN.Framework.Printer
         { 
             get 
             {
-                return EngineType == UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2 && SrvHwInfo == "V1_K";
+                return EngineType == UPRTStructuresEnum.UPD_ENGINE.CHM2 && SrvHwInfo == "V1_K";
             }
         }
 
@@ -2644,7 +2644,7 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (EngineType)
                 {
-                    case UPRTStructuresEnum.UPD_ENGINE.ENGINE_TYPE_CH2:
+                    case UPRTStructuresEnum.UPD_ENGINE.CHM2:
                         return false;
 
                     default:

@@ -119,14 +119,14 @@ namespace VELDEVAN.Framework.Printer
             {
                 switch (type)
                 {
-                    case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_BOND:
+                    case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.BOND:
 
                         return MediaWeightCollection.Where(
                             item => item.Value == ((uint)CommonInfoEnum.COMM_MEDIA_WEIGHT.WEIGHT_BASIS60).ToString() ||
                                     item.Value == ((uint)CommonInfoEnum.COMM_MEDIA_WEIGHT.WEIGHT_BASIS81).ToString() ||
                                     item.Value == ((uint)CommonInfoEnum.COMM_MEDIA_WEIGHT.WEIGHT_BASIS120).ToString()).ToList();
 
-                    case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_COATED:
+                    case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COATED:
                     case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_PLAIN:
                     case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_CARD:
                     case CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_PLAIN_COATED:
@@ -250,7 +250,7 @@ namespace VELDEVAN.Framework.Printer
         public CommonInfoEnum.COMM_MEDIA_WEIGHT GetDefaultMediaPaperTypeWeight(CommonInfoEnum.COMM_CONV_MEDIA_TYPE type)
         {
             // Envelopes always default to WEIGHT_OTHER, before any list lookup.
-            if (type == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_ENV)
+            if (type == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.ENVELOPE)
             {
                 return CommonInfoEnum.COMM_MEDIA_WEIGHT.WEIGHT_OTHER;
             }
@@ -261,7 +261,7 @@ namespace VELDEVAN.Framework.Printer
             {
                 // On RIGEL and ION, label and label film types always default to BASIS81, whatever
                 // the filtered list holds.
-                if (type == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_LABEL ||
+                if (type == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.LABELS ||
                     type == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.TYPE_LABEL_FILM)
                 {
                     return CommonInfoEnum.COMM_MEDIA_WEIGHT.WEIGHT_BASIS81;

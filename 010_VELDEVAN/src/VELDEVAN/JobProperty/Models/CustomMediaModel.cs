@@ -442,7 +442,7 @@ namespace VELDEVAN.JobProperty.Models
             {
                 PaperTypeItemModel item = new PaperTypeItemModel();
                 item.DisplayName = MessagesStrings.PaperTypeOptions_Custom;
-                item.Value = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM.ToString();
+                item.Value = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM.ToString();
                 _paperTypeCollection.Add(item);
             }
             else
@@ -457,11 +457,11 @@ namespace VELDEVAN.JobProperty.Models
                         // TIGERSHARK1 values take the form "<custom type as int>_<index>". All
                         // other engines use "<enum name>?<index>". The separator must match the
                         // one Apply splits on for the running engine.
-                        newPaperTypeItem.Value = ((int)CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM).ToString() + "_" + paperTypeItem.Index.ToString();
+                        newPaperTypeItem.Value = ((int)CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM).ToString() + "_" + paperTypeItem.Index.ToString();
                     }
                     else
                     {
-                        newPaperTypeItem.Value = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM.ToString() + "?" + paperTypeItem.Index.ToString();
+                        newPaperTypeItem.Value = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM.ToString() + "?" + paperTypeItem.Index.ToString();
                     }
 
                     newPaperTypeItem.Type = (int)paperTypeItem.Type;
@@ -856,7 +856,7 @@ namespace VELDEVAN.JobProperty.Models
 
                         // Only a custom type carries the "?" number; Apply reads items[1] only for
                         // a custom type.
-                        if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM)
+                        if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM)
                         {
                             _originalDict.Add("MediaPaperTypeUI", convertMediaType.ToString() + "?" + MediaCustomPaperNumber.ToString());
                         }
@@ -902,7 +902,7 @@ namespace VELDEVAN.JobProperty.Models
 
                         var convertMediaType = MediaTypeInfoConverter.GetConvertMediaType(mediaTypeInfo, UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_EMULATION);
 
-                        if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM)
+                        if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM)
                         {
                             _originalDict.Add("MediaPaperTypeUI", convertMediaType.ToString() + "?" + MediaCustomPaperNumber.ToString());
                         }
@@ -1025,7 +1025,7 @@ namespace VELDEVAN.JobProperty.Models
                         MediaPreprinted = ((int)mediaTypeInfo.Preprinted).ToString();
                         // A custom type on NAIAD always stores weight "0" rather than the
                         // converted weight.
-                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.COMM_MEDIA_TYPE_CUSTOM)
+                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             MediaWeight = "0";
                         }
@@ -1043,7 +1043,7 @@ namespace VELDEVAN.JobProperty.Models
                         var items = MediaPaperTypeUI.Split('?');
                         var mediaTypeInfo = MediaTypeInfoConverter.GetMediaTypeInfo((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)Enum.Parse(typeof(CommonInfoEnum.COMM_CONV_MEDIA_TYPE), items[0]));
 
-                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.COMM_MEDIA_TYPE_CUSTOM)
+                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // A custom selection must carry a number after "?", or items[1]
                             // throws. Non-custom types reset the number to 1, matching the default
@@ -1071,7 +1071,7 @@ namespace VELDEVAN.JobProperty.Models
                         var items = MediaPaperTypeUI.Split('_');
                         var mediaTypeInfo = MediaTypeInfoConverter.GetMediaTypeInfo((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)Enum.Parse(typeof(CommonInfoEnum.COMM_CONV_MEDIA_TYPE), items[0]));
 
-                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.COMM_MEDIA_TYPE_CUSTOM)
+                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             MediaCustomPaperNumber = int.Parse(items[1]);
                         }
@@ -1092,7 +1092,7 @@ namespace VELDEVAN.JobProperty.Models
                         var items = MediaPaperTypeUI.Split('?');
                         var mediaTypeInfo = MediaTypeInfoConverter.GetMediaTypeInfo((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)Enum.Parse(typeof(CommonInfoEnum.COMM_CONV_MEDIA_TYPE), items[0]));
 
-                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.COMM_MEDIA_TYPE_CUSTOM)
+                        if (mediaTypeInfo.PaperType == CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             MediaCustomPaperNumber = int.Parse(items[1]);
                         }
@@ -1276,7 +1276,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 var convertMediaType = MediaTypeInfoConverter.GetConvertMediaType(mediaTypeInfo, UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_EMULATION);
 
-                if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.COMM_CONV_CUSTOM)
+                if (convertMediaType == CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM)
                 {
                     _originalDict.Set("MediaPaperTypeUI", convertMediaType.ToString() + "?" + MediaCustomPaperNumber.ToString());
                 }

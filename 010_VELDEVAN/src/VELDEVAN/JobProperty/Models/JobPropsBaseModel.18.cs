@@ -573,7 +573,7 @@ namespace VELDEVAN.JobProperty.Models
                 }
             }
 
-            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_LCDS)
+            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.LCDS)
             {
                 if (string.IsNullOrEmpty(this.LcdsJdlName))
                 {
@@ -585,12 +585,12 @@ namespace VELDEVAN.JobProperty.Models
                 }
             }
 
-            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_IPDS)
+            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.IPDS)
             {
                 validator.ValidateMandatory(this.IpdsAttachmentName, "JobProps_IpdsAttachmentName_Empty");
             }
 
-            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_AFPDS)
+            if (this.DataType == CommonInfoEnum.COMM_INPUT_FILE.AFPDS)
             {
                 validator.ValidateMandatory(this.AfpdsAttachmentName, "JobProps_AfpdsAttachmentName_Empty");
             }

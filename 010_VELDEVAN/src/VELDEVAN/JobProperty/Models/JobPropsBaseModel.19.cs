@@ -73,10 +73,10 @@ namespace VELDEVAN.JobProperty.Models
                         }
                     }
                     else {
-                        if (ChgPrintPaperSizeType == (int)VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.COM_MEDIA_CUSTOM_SIZE) {
+                        if (ChgPrintPaperSizeType == (int)VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM) {
                             
                             if (item.PaperSizeName == EnumUtility.GetString(
-                                VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.COM_MEDIA_CUSTOM_SIZE)) {
+                                VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM)) {
                                 _defaultdPaperSizeItem = item;
                                 _selectedPaperSizeItem = item;
                                 result1 = true;
@@ -98,7 +98,7 @@ namespace VELDEVAN.JobProperty.Models
                 if (!result1) {
                     foreach (PaperSizeItemModel item in _paperSizeCollection) {
                         if (item.PaperSizeName == EnumUtility.GetString(
-                            VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.COM_MEDIA_CUSTOM_SIZE)) {
+                            VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM)) {
                             _defaultdPaperSizeItem = item;
                             _selectedPaperSizeItem = item;
                             break;

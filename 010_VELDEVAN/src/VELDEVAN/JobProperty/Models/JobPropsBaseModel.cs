@@ -159,15 +159,15 @@ namespace VELDEVAN.JobProperty.Models
         {
             get
             {
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
                 {
                     return DefaultLcdsPropertyDict;
                 }
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.IPDS)
                 {
                     return DefaultIpdsPropertyDict;
                 }
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_AFPDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.AFPDS)
                 {
                     return DefaultAfpdsPropertyDict;
                 }
@@ -315,7 +315,7 @@ namespace VELDEVAN.JobProperty.Models
                 {
                     return DeviceInfo.Items[0].AllSyteRos;
                 }
-                if (DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                if (DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
                 {
                     return ((SyteRoListModel)DeviceInfo.Items[0].CoverPageJobTray).CopySelf();
                 }
@@ -604,7 +604,7 @@ namespace VELDEVAN.JobProperty.Models
                 // 部数も進捗も0で出力ができていない状態なら受付済み情報もエラー情報に加える
                 if (this.CanPrintRest)
                 {
-                    if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                    if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
                     {
                         // ErrorDetailText is appended to, not replaced. Calling this method more
                         // than once on the same model repeats the text.
@@ -692,7 +692,7 @@ namespace VELDEVAN.JobProperty.Models
             else if (this.CanPrintRest)
             {
                 // アドバンス編集の場合
-                if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
                 {
                     HeaderInformation =
                         string.Format(JobPropertyStrings.CanPrintRestLcds_msg, PrintedReport, PrintedReportCurrentPage);
@@ -705,7 +705,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 _defaultHeaderInformation = HeaderInformation;
             }
-            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS) && DataType != PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
+            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS) && DataType != PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.IPDS)
             {
                 HeaderInformation = JobPropertyStrings.OverwriteTemplate_msg;
                 _defaultHeaderInformation = HeaderInformation;

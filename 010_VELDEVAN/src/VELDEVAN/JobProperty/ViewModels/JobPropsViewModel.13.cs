@@ -783,7 +783,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 				{
 					return Visibility.Collapsed;
 				}
-				if (Model.DataType == CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_FILE_PDF)
+				if (Model.DataType == CommonInfoEnum.COMM_INPUT_FILE.PDF)
 				{
 					return Visibility.Collapsed;
 				}

@@ -1620,7 +1620,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                 // are.
                 if (((int.Parse(Model.ColorMode) == (int)TE_COLOR.TE_MONO) || (int.Parse(Model.BackSideColorMode) == (int)TE_COLOR.TE_MONO))
                     && (Model.ShadowTonePriority == (uint)TE_SPECIAL_PRINT_SETTING.TE_SPCL_OMIT)
-                    || Model.DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUTFILE_PDF)
+                    || Model.DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.PDF)
                 {
                     return false;
                 }

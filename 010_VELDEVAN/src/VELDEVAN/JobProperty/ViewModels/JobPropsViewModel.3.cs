@@ -112,7 +112,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
                 // ProtocolType is stored as an int, so it is compared against the enum's numeric
                 // value.
-                if (this.Model.ProtocolType != (int)CommonInfoEnum.COMM_PROTOCOL.JDF)
+                if (this.Model.ProtocolType != (int)CommonInfoEnum.COMM_PROTOCOL_TYPE.COMM_PROT_JDF_JMF)
                 {
                     return Visibility.Collapsed;
                 }

@@ -65,9 +65,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                     if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENG_DIGITAL)
                     {
                         string paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
-                        if (currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -136,41 +136,41 @@ namespace VELDEVAN.JobProperty.ViewModels
                         }
                         // Coating, drilled and preprinted lines appear only when tabs are off, and
                         // each is limited to the paper types listed in its switch.
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Drilled_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Drilled", Model.MediaTypeDrilled) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
@@ -209,9 +209,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                 break;
                             default:
@@ -220,9 +220,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
                                 break;
                             default:
@@ -233,12 +233,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";
@@ -252,10 +252,10 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // fields.
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
                         // Custom paper is recognised from PaperType when the job is not from the
                         // driver, and from PaperTypeD (201 and up) when it is.
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -319,7 +319,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
 
@@ -331,7 +331,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             // the custom-number key built in the next branch.
                             strkindPaperTypeNumber = ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)currPaperD).ToString().Replace('_', '?');
                         }
-                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // This builds the custom-paper key from the MEDIA_CUSTOM enum name, a
                             // '?' and the custom number, so custom number 3 gives
@@ -394,14 +394,14 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
 
 
                         List<MediaWeightItemModel> weightItems;
 
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -481,7 +481,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
                         if (IsDriver && currPaperD >= 201)
@@ -490,7 +490,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             // '?', which matches the custom-key form built in the next branch.
                             strkindPaperTypeNumber = ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)currPaperD).ToString().Replace('_', '?');
                         }
-                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // Custom paper is looked up as "MEDIA_CUSTOM?" followed by the custom
                             // number, for example "MEDIA_CUSTOM?3" for number 3.
@@ -547,9 +547,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // Envelopes and custom paper show no preprinted line.
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";
@@ -560,12 +560,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
                         List<MediaWeightItemModel> weightItems;
 
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -641,16 +641,16 @@ namespace VELDEVAN.JobProperty.ViewModels
 
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // For custom paper the plain paper-type combo is used, with the tab
                             // part of the key fixed at "0" whatever the tab setting is.
                             paperTypeName = ComboBox.GetStringFromValue(
                                 "JobPropCombo_PaperType", currPaperType + "_0");
                         }
-                        else if (IsDriver && currPaperD == (uint)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (IsDriver && currPaperD == (uint)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // Only InvalidOperationException is caught here. Any other exception
                             // from the lookup leaves the getter.
@@ -721,41 +721,41 @@ namespace VELDEVAN.JobProperty.ViewModels
                                 sRetVal += JobPropertyStrings.BasisWeightSpin_Title + COLON_STR + Model.MediaTypeWeightValue + "\n";
                                 break;
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Drilled_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Drilled", Model.MediaTypeDrilled) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
@@ -793,9 +793,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
                                 break;
                             default:
@@ -805,12 +805,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";

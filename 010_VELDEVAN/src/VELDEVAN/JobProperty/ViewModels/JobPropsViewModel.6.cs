@@ -302,14 +302,14 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // and "1" when horizontal. The other group swaps these to "1" and "3", so
                         // the two pages of a pair carry opposite codes for the same staple
                         // setting.
-                        if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_FINISHING_MODE_NO.FS_CORNER_TL)
+                        if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_STAPLE_2.TOP_LEFT_CORNER)
                         {
                             if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.VERTICAL)
                                 return "3";
                             else if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.HORIZONTAL)
                                 return "1";
                         }
-                        else if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_FINISHING_MODE_NO.FS_CORNER_TR)
+                        else if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_STAPLE_2.TOP_RIGHT_CORNER)
                         {
                             if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.VERTICAL)
                                 return "4";
@@ -320,14 +320,14 @@ namespace VELDEVAN.JobProperty.ViewModels
                     case (int)CommonInfoEnum.JOBPROP_FORMCODE.FORM_A3:
                     case (int)CommonInfoEnum.JOBPROP_FORMCODE.FORM_B5:
                     case (int)CommonInfoEnum.JOBPROP_FORMCODE.FORM_A5:
-                        if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_FINISHING_MODE_NO.FS_CORNER_TL)
+                        if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_STAPLE_2.TOP_LEFT_CORNER)
                         {
                             if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.VERTICAL)
                                 return "1";
                             else if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.HORIZONTAL)
                                 return "3";
                         }
-                        else if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_FINISHING_MODE_NO.FS_CORNER_TR)
+                        else if (uint.Parse(StapleMode) == (uint)CommonInfoEnum.COMM_STAPLE_2.TOP_RIGHT_CORNER)
                         {
                             if (uint.Parse(MixSizeFirstPageOrientation) == (uint)CommonInfoEnum.OUTPUT_FORM_DATA_TYPE.VERTICAL)
                                 return "2";

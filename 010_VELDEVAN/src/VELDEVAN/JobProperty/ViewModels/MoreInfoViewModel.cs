@@ -54,7 +54,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
                 // A custom size is shown as width and length converted to UI units with 2
                 // decimals; unknown gives a fixed text.
-                if (Model.OrgPaperSizeType == (int)Services.CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
+                if (Model.OrgPaperSizeType == (int)Services.CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM)
                 {
                     // originalPaperSize is still empty here, so the format's first argument adds
                     // nothing.
@@ -184,7 +184,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 // Visible for every data type except LCDS; LCDS jobs collapse the bound area.
-                if (Model.DataType != Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                if (Model.DataType != Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
                 {
                     return Visibility.Visible;
                 }

@@ -16,17 +16,17 @@ namespace VELDEVAN.Framework.Printer.Models
         {
             // OTHER goes in at index 0 before ASF1 at index 1, so swapping these two inserts
             // changes the head order.
-            Insert(0, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.OTHER));
+            Insert(0, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.TRAY_OTHER));
             Insert(1, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.ASF1));
             Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.ASF2));
-            Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.AUTO));
+            Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.TRAY_AUTO));
         }
 
         public override bool IsVisibleItem(FeederTrayItemModel trayItem)
         {
             // Only MSI and BANNER are hidden; every other source type, including ones added later,
             // stays visible.
-            if (trayItem.SourceType == CommonInfoEnum.COMM_TRAY.MSI
+            if (trayItem.SourceType == CommonInfoEnum.COMM_TRAY.TRAY_MSI
                 || trayItem.SourceType == CommonInfoEnum.COMM_TRAY.BANNER)
             {
                 return false;

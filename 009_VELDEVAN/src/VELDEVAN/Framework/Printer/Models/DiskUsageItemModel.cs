@@ -16,7 +16,7 @@ namespace VELDEVAN.Framework.Printer.Models
         public string Prefix = "";
         private PS.ServerEventLevel _Level = PS.ServerEventLevel.EVENT_NORMAL;
 
-        public DiskUsageItemModel(string prefix, int usage, int status, int life = 0, SERVICES.UPRTStructuresEnum.UPD_SPLSTS ssd_status = SERVICES.UPRTStructuresEnum.UPD_SPLSTS.udsfNORMAL)
+        public DiskUsageItemModel(string prefix, int usage, int status, int life = 0, SERVICES.UPRTStructuresEnum.UPD_SPLSTS ssd_status = SERVICES.UPRTStructuresEnum.UPD_SPLSTS.NORMAL)
         {
             this.Prefix = prefix;
             this.Usage = usage;
@@ -87,7 +87,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 // Fault takes priority over nearly-ending; every other SSD status shows the ready
                 // icon.
                 if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.udsfFAULT) return (BitmapImage)Application.Current.Resources["Icon_Error_32"];
-                else if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.udsfNEARLY_ENDING) return (BitmapImage)Application.Current.Resources["Icon_Warning_32"];
+                else if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.NEAREND) return (BitmapImage)Application.Current.Resources["Icon_Warning_32"];
                 else return (BitmapImage)Application.Current.Resources["Icon_Ready_32"];
             }
         }
@@ -97,7 +97,7 @@ namespace VELDEVAN.Framework.Printer.Models
             get
             {
                 if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.udsfFAULT) return (BitmapImage)Application.Current.Resources["Icon_Error_32"];
-                else if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.udsfNEARLY_ENDING) return (BitmapImage)Application.Current.Resources["Icon_Warning_32"];
+                else if (this.SSDStatus == SERVICES.UPRTStructuresEnum.UPD_SPLSTS.NEAREND) return (BitmapImage)Application.Current.Resources["Icon_Warning_32"];
                 else return (BitmapImage)Application.Current.Resources["PrintServer_Normal_Icon"];
             }
         }

@@ -187,10 +187,10 @@ namespace VELDEVAN.Framework.Printer.Models
                         // slot 0, and both keep the colour that slot already has.
                         switch (i)
                         {
-                            case 1: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN); index = 2; } break;
-                            case 2: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA); index = 3; } break;
-                            case 3: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW); index = 4; } break;
-                            case 4: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK); index = 1; } break;
+                            case 1: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.C); index = 2; } break;
+                            case 2: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.M); index = 3; } break;
+                            case 3: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.Y); index = 4; } break;
+                            case 4: { item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.K); index = 1; } break;
                             case 5: { index = 5; item.Add("Color", (uint)Items[index].Color); } break;
                             case 6: { index = 0; item.Add("Color", (uint)Items[index].Color); } break;
                             default:
@@ -235,19 +235,19 @@ namespace VELDEVAN.Framework.Printer.Models
                         var colorType = Items[Items.Count-1].Color; 
                         switch (colorType)
                         {
-                            case UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK:
+                            case UPRTStructuresSABAEnum.UPD_IOT_COL.K:
                             case UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTBLACK:
                                 break;
 
-                            case UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN:
+                            case UPRTStructuresSABAEnum.UPD_IOT_COL.C:
                             case UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTCYAN:
                                 break;
 
-                            case UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA:
+                            case UPRTStructuresSABAEnum.UPD_IOT_COL.M:
                             case UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTMAGENTA:
                                 break;
 
-                            case UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW:
+                            case UPRTStructuresSABAEnum.UPD_IOT_COL.Y:
                             case UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTYELLOW:
                                 break;
 
@@ -271,16 +271,16 @@ namespace VELDEVAN.Framework.Printer.Models
                             // there is no extra colour, leaves UNKNOWN and the entry is skipped.
                             switch (colorType)
                             {
-                                case 4: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK; break;
+                                case 4: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.K; break;
                                 case 26: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTBLACK; break;
 
-                                case 1: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN; break; 
+                                case 1: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.C; break; 
                                 case 55: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTCYAN; break;
 
-                                case 2: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA; break; 
+                                case 2: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.M; break; 
                                 case 56: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTMAGENTA; break;
 
-                                case 3: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW; break;
+                                case 3: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.Y; break;
                                 case 57: colorValue = UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTYELLOW; break;
                                 case 5: colorValue = extColor; break;
 
@@ -333,7 +333,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         {
                             Clear();
                             PropDict item = new PropDict();
-                            item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK);
+                            item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.K);
                             item.Add("Status", itemDict.Get<uint>("Status"));
                             if (itemDict.Get<uint>("Load") == 1)
                             {
@@ -405,7 +405,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         case 0:
                             for (targetItemIndex = 0; targetItemIndex < Items.Count; targetItemIndex++)
                             {
-                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK)
+                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.K)
                                 {
                                     itotAssemblyType = (UInt32)Items[targetItemIndex].Color;
                                     break;
@@ -416,7 +416,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         case 1:
                             for (targetItemIndex = 0; targetItemIndex < Items.Count; targetItemIndex++)
                             {
-                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN)
+                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.C)
                                 {
                                     itotAssemblyType = (UInt32)Items[targetItemIndex].Color;
                                     break;
@@ -427,7 +427,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         case 2:
                             for (targetItemIndex = 0; targetItemIndex < Items.Count; targetItemIndex++)
                             {
-                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA)
+                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.M)
                                 {
                                     itotAssemblyType = (UInt32)Items[targetItemIndex].Color;
                                     break;
@@ -438,7 +438,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         case 3:
                             for (targetItemIndex = 0; targetItemIndex < Items.Count; targetItemIndex++)
                             {
-                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW)
+                                if (Items[targetItemIndex].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.Y)
                                 {
                                     itotAssemblyType = (UInt32)Items[targetItemIndex].Color;
                                     break;
@@ -512,13 +512,13 @@ namespace VELDEVAN.Framework.Printer.Models
             {
                 return e.Color switch
                 {
-                    UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK => 1,
+                    UPRTStructuresSABAEnum.UPD_IOT_COL.K => 1,
                     UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTBLACK => 2,
-                    UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN => 3,
+                    UPRTStructuresSABAEnum.UPD_IOT_COL.C => 3,
                     UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTCYAN => 4,
-                    UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA => 5,
+                    UPRTStructuresSABAEnum.UPD_IOT_COL.M => 5,
                     UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTMAGENTA => 6,
-                    UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW => 7,
+                    UPRTStructuresSABAEnum.UPD_IOT_COL.Y => 7,
                     UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTYELLOW => 8,
                     _ =>
                     LogXAndReturnDefault(e),
@@ -526,11 +526,11 @@ namespace VELDEVAN.Framework.Printer.Models
             }
             return e.Color switch
             {
-                UPRTStructuresSABAEnum.UPD_IOT_COL.BLACK => 1,
+                UPRTStructuresSABAEnum.UPD_IOT_COL.K => 1,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.EVO_EXTBLACK => 2,
-                UPRTStructuresSABAEnum.UPD_IOT_COL.CYAN => 3,
-                UPRTStructuresSABAEnum.UPD_IOT_COL.MAGENTA => 4,
-                UPRTStructuresSABAEnum.UPD_IOT_COL.YELLOW => 5,
+                UPRTStructuresSABAEnum.UPD_IOT_COL.C => 3,
+                UPRTStructuresSABAEnum.UPD_IOT_COL.M => 4,
+                UPRTStructuresSABAEnum.UPD_IOT_COL.Y => 5,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.MICR_TONER => 6,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.COPIDROLLER => 6,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.IMGUNITM1 => 6,
@@ -538,7 +538,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 UPRTStructuresSABAEnum.UPD_IOT_COL.IMGUNITM3 => 6,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.IMGUNITM4 => 6,
                 UPRTStructuresSABAEnum.UPD_IOT_COL.WASTETNR => 6,
-                UPRTStructuresSABAEnum.UPD_IOT_COL.WHITE => 6,
+                UPRTStructuresSABAEnum.UPD_IOT_COL.Wh => 6,
                 _ =>
                 LogXAndReturnDefault(e),
             };

@@ -79,7 +79,7 @@ namespace VELDEVAN.Framework.Printer.Models
                     case UPRTStructuresEnum.UPD_DSTSTS.UNKNOWNERROR:
                     case UPRTStructuresEnum.UPD_DSTSTS.DSTABSENT:
                     case UPRTStructuresEnum.UPD_DSTSTS.INTERNALERROR:
-                    case UPRTStructuresEnum.UPD_DSTSTS.PAUSING:
+                    case UPRTStructuresEnum.UPD_DSTSTS.PAUSE:
                     case UPRTStructuresEnum.UPD_DSTSTS.ERROR:
                         return UPRTStructuresEnum.UPD_DSTSTS.UNKNOWNERROR.GetString();
 
@@ -150,7 +150,7 @@ namespace VELDEVAN.Framework.Printer.Models
                     case UPRTStructuresEnum.UPD_DSTSTS.UNKNOWNERROR:
                     case UPRTStructuresEnum.UPD_DSTSTS.DSTABSENT:
                     case UPRTStructuresEnum.UPD_DSTSTS.INTERNALERROR:
-                    case UPRTStructuresEnum.UPD_DSTSTS.PAUSING:
+                    case UPRTStructuresEnum.UPD_DSTSTS.PAUSE:
                     case UPRTStructuresEnum.UPD_DSTSTS.ERROR:
                         return ( BitmapImage )Application.Current.Resources[ "Icon_OutputTray_Full" ];
 

@@ -30,7 +30,7 @@ namespace VELDEVAN.Framework.Printer.Models
             {
                 // A warning shows if any tray is Empty, Full or Unknow; an empty list gives null.
                 if (this.Items.Any(x => x.Status == UPRTStructuresEnum.UPD_DSTSTS.Empty
-                        || x.Status == UPRTStructuresEnum.UPD_DSTSTS.Full
+                        || x.Status == UPRTStructuresEnum.UPD_DSTSTS.FULL
                         || x.Status == UPRTStructuresEnum.UPD_DSTSTS.Unknow))
                 {
                     return (BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources["Icon_Supply_WarningOverlay"];

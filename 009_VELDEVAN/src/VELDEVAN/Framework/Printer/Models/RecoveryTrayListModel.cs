@@ -30,7 +30,7 @@ namespace VELDEVAN.Framework.Printer.Models
         /// </summary>
         public override bool IsVisibleItem(FeederTrayItemModel trayItem)
         {
-            if (trayItem.SourceType == CommonInfoEnum.COMM_TRAY.MSI
+            if (trayItem.SourceType == CommonInfoEnum.COMM_TRAY.TRAY_MSI
                 || trayItem.SourceType == CommonInfoEnum.COMM_TRAY.BANNER)
             {
                 return false;

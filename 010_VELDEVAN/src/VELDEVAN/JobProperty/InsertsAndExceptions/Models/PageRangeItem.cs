@@ -11,7 +11,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
 		/// </summary>
 		public PageRangeItem()
 		{
-			this.Mode = CommonInfoEnum.COMM_PAGE_RANGE.COMM_PR_ALL;
+			this.Mode = CommonInfoEnum.COMM_PAGE_RANGE.ALL;
 		}
         public string Value { get; set; }
 

@@ -453,7 +453,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 pageRangeItem.Mode = (CommonInfoEnum.COMM_PAGE_RANGE)uint.Parse(ExceptionsPageRangeMode);
                 // Every mode that is not the odd-page value shows the even-pages label, so an
                 // unexpected mode number is also shown as even pages.
-                pageRangeItem.Value = ((pageRangeItem.Mode == CommonInfoEnum.COMM_PAGE_RANGE.COMM_PAGE_RANGE_ODD_PAGE) ? JobPropertyStrings.PrintPageRangeOptions_OddPages : JobPropertyStrings.PrintPageRangeOptions_EvenPages);
+                pageRangeItem.Value = ((pageRangeItem.Mode == CommonInfoEnum.COMM_PAGE_RANGE.ODD) ? JobPropertyStrings.PrintPageRangeOptions_OddPages : JobPropertyStrings.PrintPageRangeOptions_EvenPages);
                 pageRangeItem.Max = 1;
                 pageRangeItem.Min = 1;
             }

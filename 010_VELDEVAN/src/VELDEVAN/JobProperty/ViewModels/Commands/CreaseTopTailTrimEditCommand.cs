@@ -115,7 +115,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                                 {
                                     targetMediaSizeItem = PaperSizeInfo.Current.AllPaperSizes.FirstOrDefault(item => item.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_AUTO_DETECT);
 
-                                    _viewModel.SelectedPaperSizeItem = _viewModel.PaperSizeCollection.FirstOrDefault(item => item.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.PPS_MEDIA_SIZE_CUSTOM && item.nPaperSizeType == (uint)PaperSizeType.Basic);
+                                    _viewModel.SelectedPaperSizeItem = _viewModel.PaperSizeCollection.FirstOrDefault(item => item.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM && item.nPaperSizeType == (uint)PaperSizeType.Basic);
 
                                     // This throws if AllPaperSizes has no auto-detect entry,
                                     // because targetMediaSizeItem would then be null.
@@ -143,7 +143,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
 
             // Split paper, the auto size, or a nonzero size outside the limits conflicts. Example:
             // a width of 100000 is below 103179 and conflicts.
-            _isSelectedPaperSizeConflict = selectedPaperSizeItem.IsSplitPaper || selectedPaperSizeItem.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.PPS_MEDIA_SIZE_AUTO ||
+            _isSelectedPaperSizeConflict = selectedPaperSizeItem.IsSplitPaper || selectedPaperSizeItem.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_AUTO_DETECT ||
                                            (selectedPaperSizeItem.nPaperSizeWidth != 0 && selectedPaperSizeItem.nPaperSizeHeight != 0 && (selectedPaperSizeItem.nPaperSizeWidth < SIZE_PAPER_WIDTH_MIN ||
                                         selectedPaperSizeItem.nPaperSizeHeight < SIZE_PAPER_HEIGHT_MIN || selectedPaperSizeItem.nPaperSizeHeight > SIZE_PAPER_HEIGHT_MAX));
 

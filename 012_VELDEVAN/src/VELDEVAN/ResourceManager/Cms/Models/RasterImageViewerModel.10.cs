@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 return; // 检查出错
             }
 
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
                 {
@@ -517,7 +517,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// JobPropServiceResult 0：保存成功, 1：保存失败.</param>
         public void SaveJobProps(Action<JobPropServiceResult> saveResult)
         {
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 List<ushort> buildList = new List<ushort>();
                 // This relies on _buildMemberArray having been filled by AdjustChangeOption or

@@ -429,7 +429,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     itemList = this.ColorAdjustmentData.Where(cad => cad.PointNum == pointNum && cad.Page.Equals(this.PageNo.ToString())).ToList();
                 }
-                else if(JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.BUILD_JOB)
+                else if(JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                 {
                     // For build jobs, brightness overwrite applies the job-wide item across
                     // members; otherwise only this member's item is matched.

@@ -191,7 +191,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 // Join jobs decide whether to show the applied density from profile and
                 // brightness, not from the edit flags.
-                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_JOIN)
+                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                 {
                     InsertPointForJointJob(pointNo, updateDataItem, ref colorAdjustmentIndex, addData, ref correctedColorInfo);
                 }
@@ -248,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // expanded.
                 ColorAdjustmentData.Insert(colorAdjustmentIndex, addData);
 
-                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_JOIN)
+                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                 {
                     correctedColorInfo = InsertPointToHiddenForJointJob(pointNo, updateDataItem, addData, correctedColorInfo);
                 }

@@ -83,7 +83,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // '|' to close the preceding label; for colorimetry this yields
             // label|*.it8;*.mes;*.txt;*.cpm|all-label|*.*.
             string filter = string.Empty;
-            if (Model.ProfileType == Services.CommonInfoEnum.COMM_PRFILE_TYPE.Colorimetry)
+            if (Model.ProfileType == Services.CommonInfoEnum.COMM_PRFILE_TYPE.MEASUREMENT)
             {
                 filter = ApplicationStrings.profileImport_filterType_mes + IT8MESTXTCPM + ApplicationStrings.template_import_fileSelect_all + ALL_TYPE;
             }

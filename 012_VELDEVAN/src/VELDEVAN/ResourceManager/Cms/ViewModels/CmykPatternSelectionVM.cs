@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     public class CmykPatternSelectionVM : FileSelectionExVM
     {
         #region Field
-        private CommonInfoEnum.COMM_PRFILE_TYPE _profileType = CommonInfoEnum.COMM_PRFILE_TYPE.Colorimetry; //プロファイルタイプ
+        private CommonInfoEnum.COMM_PRFILE_TYPE _profileType = CommonInfoEnum.COMM_PRFILE_TYPE.MEASUREMENT; //プロファイルタイプ
         private Visibility _isShowPatternData;  //測色値情報テンポラリ表示フラグ
         private ObservableCollection<string> _mesPatternList  = new ObservableCollection<string>(); //測色値情報テンポラリ リスト
         private bool _isMesPatternChecked; //測色値情報テンポラリ 選択
@@ -70,7 +70,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             get { return _profileType; }
             set { _profileType = value;
                 // Only ICC hides the pattern area; other types leave the visibility as it was.
-                if (Services.CommonInfoEnum.COMM_PRFILE_TYPE.ICCProfile == value) {
+                if (Services.CommonInfoEnum.COMM_PRFILE_TYPE.ICC == value) {
                     IsShowPatternData = Visibility.Collapsed;
                 }
             }

@@ -317,7 +317,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {                
                 // Each read builds a new PointCollection from the current LUT. A binding only
                 // picks up new points when this property is re-read.
-                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.TYPE_COLOR_TRUE_CYAN);
+                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.C);
             }
         }
 
@@ -325,7 +325,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.TYPE_COLOR_TRUE_MAGENTA);
+                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.M);
             }
         }
 
@@ -333,7 +333,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.TYPE_COLOR_TRUE_YELLOW);
+                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.Y);
             }
         }
 
@@ -341,7 +341,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.TYPE_COLOR_TRUE_BLACK);
+                return CreatePolyline(CommonInfoEnum.COMM_COLOR_TYPE.K);
             }
         }
 

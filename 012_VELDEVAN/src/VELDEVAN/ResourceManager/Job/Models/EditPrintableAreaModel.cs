@@ -37,7 +37,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         #region - Public Properties -
 
-        [DefaultValue(CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NA_letter)]
+        [DefaultValue(CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_LETTER_SEF)]
         public CommonInfoEnum.COMM_MEDIA_SIZE PageSize { get; set; }
 
         public int Width { get; set; }

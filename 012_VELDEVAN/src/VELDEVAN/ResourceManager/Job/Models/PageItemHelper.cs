@@ -97,7 +97,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             // Base orientation comes from the raw size, then 90 or 270 degree rotations flip it.
             // Any angle other than 0 or 180 counts as a flip.
-            return GetDirectionBy(height, width).Is(CommonInfoEnum.COMM_SHEET_DIRECTION.Horizontal) ?
+            return GetDirectionBy(height, width).Is(CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE) ?
                 HorizontalDirection(rotate) :
                 VerticalDirection(rotate);
         }
@@ -112,7 +112,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             // Only a strictly taller sheet is vertical, so a square sheet is horizontal.
             return height > width ?
-                CommonInfoEnum.COMM_SHEET_DIRECTION.Vertical : CommonInfoEnum.COMM_SHEET_DIRECTION.Horizontal;
+                CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT : CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE;
         }
 
         /// <summary>
@@ -126,10 +126,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 case 0:
                 case 180:
-                    return CommonInfoEnum.COMM_SHEET_DIRECTION.Vertical;
+                    return CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT;
             }
 
-            return CommonInfoEnum.COMM_SHEET_DIRECTION.Horizontal;
+            return CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE;
         }
 
         /// <summary>
@@ -143,10 +143,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 case 0:
                 case 180:
-                    return CommonInfoEnum.COMM_SHEET_DIRECTION.Horizontal;
+                    return CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE;
             }
 
-            return CommonInfoEnum.COMM_SHEET_DIRECTION.Vertical;
+            return CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT;
         }
 
         /// <summary>
@@ -174,13 +174,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // Unknown values fall back to TOP so the result is always a valid edge.
             switch (rotate)
             {
-                case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_NONE:
+                case CommonInfoEnum.COMM_ROTATE.ROTATE_0:
                     return CustomLayoutEnum.HEAD_EDGE.TOP;
-                case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_RIGHT:
+                case CommonInfoEnum.COMM_ROTATE.ROTATE_90:
                     return CustomLayoutEnum.HEAD_EDGE.RIGHT;
-                case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_ROTATE180:
+                case CommonInfoEnum.COMM_ROTATE.ROTATE_180:
                     return CustomLayoutEnum.HEAD_EDGE.BOTTOM;
-                case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_LEFT:
+                case CommonInfoEnum.COMM_ROTATE.ROTATE_270:
                     return CustomLayoutEnum.HEAD_EDGE.LEFT;
                 default:
                     return CustomLayoutEnum.HEAD_EDGE.TOP;
@@ -195,15 +195,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
             switch (headEdge)
             {
                 case CustomLayoutEnum.HEAD_EDGE.TOP:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_NONE;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_0;
                 case CustomLayoutEnum.HEAD_EDGE.RIGHT:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_RIGHT;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_90;
                 case CustomLayoutEnum.HEAD_EDGE.BOTTOM:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_ROTATE180;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_180;
                 case CustomLayoutEnum.HEAD_EDGE.LEFT:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_LEFT;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_270;
                 default:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_NONE;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_0;
             }
         }
         #endregion

@@ -41,22 +41,22 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 {
                     if (UITowerType == TowerTypes.SingleTower)
                     {
-                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.COLOR;
+                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.UPPER_KCMY;
                     }
                     else
                     {
-                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.DUAL_COLOR;
+                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.BOTH_KCMY;
                     }
                 }
                 else
                 {
                     if (UITowerType == TowerTypes.SingleTower)
                     {
-                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.MONO;
+                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.UPPER_K;
                     }
                     else
                     {
-                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.DUAL_MONO;
+                        return IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.BOTH_K;
                     }
                 }
             }
@@ -177,7 +177,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             // Any other head value leaves the list empty. The request is still sent.
             switch (colormode)
             {
-                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.MONO:
+                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.UPPER_K:
                     facenum = 0;
                     colornum = 0;
                     colorsubstr = "ak";
@@ -196,7 +196,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     UpdateInfoList.Add(UpdateInfo);
                     break;
 
-                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.COLOR:
+                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.UPPER_KCMY:
                     // Only indices 0 to 3 produce entries. Every other index hits continue and is
                     // skipped.
                     for (int i = 0; i < 10; i++)
@@ -238,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         UpdateInfoList.Add(UpdateInfo);
                     }
                     break;
-                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.DUAL_MONO:
+                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.BOTH_K:
                     // Index 0 is the first face and index 5 the second. Both use colour 0.
                     for (int i = 0; i < 10; i++)
                     {
@@ -272,7 +272,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         UpdateInfoList.Add(UpdateInfo);
                     }
                     break;
-                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.DUAL_COLOR:
+                case IocUiDefinesEnum.IOTCOMM_PRINTED_HEAD.BOTH_KCMY:
                     for (int i = 0; i < 10; i++)
                     {
                         UpdateInfo = new PropDict();

@@ -918,7 +918,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             get
             {
                 bool b = true;
-                if (_bEditFlag && (_paperItem.PaperSizeValue != VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_CUSTOM))
+                if (_bEditFlag && (_paperItem.PaperSizeValue != VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM))
                 {
                     b = false;
                 }

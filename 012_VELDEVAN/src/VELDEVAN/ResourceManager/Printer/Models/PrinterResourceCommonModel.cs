@@ -163,7 +163,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
         /// </summary>
         public string PaperColor_String(uint color,string paperColorCustom = "")
         {
-            if(color ==  (uint) CommonInfoEnum.COMM_MEDIA_COLOR.CUSTOM && paperColorCustom != "")
+            if(color ==  (uint) CommonInfoEnum.COMM_MEDIA_COLOR.MEDIA_CUSTOM && paperColorCustom != "")
             {
                 return string.Format(ApplicationStrings.MediaLib_CustomColor, paperColorCustom);
             }

@@ -45,7 +45,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             this.FaceList = new Dictionary<CommonInfoEnum.COMM_FACE, string>
             {
                 [CommonInfoEnum.COMM_FACE.FRONT] = CommonInfoEnum.COMM_FACE.FRONT.GetString(),
-                [CommonInfoEnum.COMM_FACE.SECOND] = CommonInfoEnum.COMM_FACE.SECOND.GetString(),
+                [CommonInfoEnum.COMM_FACE.BACK] = CommonInfoEnum.COMM_FACE.BACK.GetString(),
             };
         }
 
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 return ProductDepend.Current.TOFMarkUse
                     && PrePrintUse
                     && ((FaceType == CommonInfoEnum.COMM_FACE.FRONT && Model.PrintSide_TOF == USED) ||
-                       (FaceType == CommonInfoEnum.COMM_FACE.SECOND && Model.PrintSide_TOF == 0)) &&
+                       (FaceType == CommonInfoEnum.COMM_FACE.BACK && Model.PrintSide_TOF == 0)) &&
                     Model.IsMarkType_TOF;
             }
         }
@@ -328,7 +328,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 return ProductDepend.Current.ROFMarkUse
                     && PrePrintUse
                     && ((FaceType == CommonInfoEnum.COMM_FACE.FRONT && Model.PrintSide_ROF == USED) ||
-                        (FaceType == CommonInfoEnum.COMM_FACE.SECOND && Model.PrintSide_ROF == 0 )) &&
+                        (FaceType == CommonInfoEnum.COMM_FACE.BACK && Model.PrintSide_ROF == 0 )) &&
                     Model.IsMarkType_ROF;
             }
         }

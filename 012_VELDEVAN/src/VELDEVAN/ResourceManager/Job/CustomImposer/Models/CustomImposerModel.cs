@@ -2033,7 +2033,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
         {
             PropDict pDict = new PropDict();
             pDict.Add<uint>("JobId", this.SelectedId);
-            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT)
+            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT)
             {
                 pDict.Add<double>("Width", customImposerNewPageModel.SheetSizeWidth);
                 pDict.Add<double>("Height", customImposerNewPageModel.SheetSizeHeight);
@@ -2045,11 +2045,11 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             }
 
             CommonInfoEnum.COMM_MEDIA_SIZE pageSize = customImposerNewPageModel.SelectedOutputPaperSize.PaperSizeValue;
-            if (pageSize != CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_PT_OTHER)
+            if (pageSize != CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_OTHER)
             {
                 MediaSizeInfo info = MediaSizeInfo.GetInfo(pageSize);
-                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT
-                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE)
+                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT
+                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE)
                 {
                     CommonInfoEnum.COMM_MEDIA_SIZE pairingSize = MediaSizeInfo.GetPairingSize(pageSize);
                     if (pairingSize != 0)
@@ -2302,7 +2302,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             CustomImposerData.Add<uint>("SizeWidth", (uint)29700);
             CustomImposerData.Add<uint>("SizeHeight", (uint)42000);
             CustomImposerData.Add<uint>("BindOrientation", (uint)CommonInfoEnum.COMM_BOOK_ORIENTATION.CENTERBINDING);
-            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE);
+            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE);
             CustomImposerData.Add<uint>("PageNumber", (uint)0x10);
 
             // 20分追加 -Start

@@ -484,8 +484,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         private static void SetDefaultOfCustomLayout(PropDict res)
         {
             res.Set<string>("BookBind", BookBindingEnumExtension.GetNumber(BookBindingEnum.Method.Custom).ToString());
-            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
-            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM));
+            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
+            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM));
             res.Set<uint>("SheetSizeWidth", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutWidth);
             res.Set<uint>("SheetSizeHeight", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutHeight);
         }
@@ -1036,7 +1036,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             if (IsCategoryOfCustom)
             {
                 Set<bool>("Fitting", false);
-                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
+                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
             }
             // A missing manager or a new template is added. Otherwise the entry is edited against
             // the original dict so that renames can be detected.
@@ -1685,9 +1685,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             CommonInfoEnum.COMM_MEDIA_SIZE mediaSize = (CommonInfoEnum.COMM_MEDIA_SIZE)(int)fixedForm;
             switch (mediaSize)
             {
-                case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     width = dict.Get<uint>("FinishedSizeWidth");
                     break;
@@ -1706,9 +1706,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             CommonInfoEnum.COMM_MEDIA_SIZE mediaSize = (CommonInfoEnum.COMM_MEDIA_SIZE)(int)fixedForm;
             switch (mediaSize)
             {
-                case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     height = dict.Get<uint>("FinishedSizeHeight");
                     break;
@@ -1929,10 +1929,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
 
         private static bool IsPageMapping(string mapping)
         {
-            return mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.ODD).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.EVEN).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ODD).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_EVEN).ToString();
+            return mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_ODD).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_EVEN).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_ODD).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_EVEN).ToString();
         }
 
         public void ShowFormMappingAlert(Action callback)
@@ -1994,19 +1994,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 return "";
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.EVEN)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_EVEN)
             {
                 return JobPropertyStrings.FormJobMappingOptions_Even;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.ODD)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_ODD)
             {
                 return JobPropertyStrings.FormJobMappingOptions_Odd;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ODD)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_ODD)
             {
                 return JobPropertyStrings.FormJobMappingOptions_JobOdd;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_EVEN)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_EVEN)
             {
                 return JobPropertyStrings.FormJobMappingOptions_JobEven;
             }

@@ -71,19 +71,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (Model.Barcode == true && Model.CutMark == false)
                 {
-                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_B.ToString();
+                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE.ToString();
                 }
                 else if (Model.Barcode == false && Model.CutMark == true)
                 {
-                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_C.ToString();
+                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.CUTMARK.ToString();
                 }
                 else if (Model.Barcode == true && Model.CutMark == true)
                 {
-                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_BC.ToString();
+                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE_CUTMARK.ToString();
                 }
                 else
                 {
-                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_NONE.ToString();
+                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.NONE.ToString();
                 }
             }
             set
@@ -93,19 +93,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 selectedBarcodeCutMarkPrinting = value.ToEnum<CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT>();
                 switch (selectedBarcodeCutMarkPrinting)
                 {
-                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_NONE:
+                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.NONE:
                         Model.Barcode = false;
                         Model.CutMark = false;
                         break;
-                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_B:
+                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE:
                         Model.Barcode = true;
                         Model.CutMark = false;
                         break;
-                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_C:
+                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.CUTMARK:
                         Model.Barcode = false;
                         Model.CutMark = true;
                         break;
-                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_BC:
+                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE_CUTMARK:
                         Model.Barcode = true;
                         Model.CutMark = true;
                         break;
@@ -244,20 +244,20 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             get
             {
                 //「Bのみ」を選択
-                if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_B.ToString()))
+                if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE.ToString()))
                 {
                     // The barcode-text variant is only picked in the modes that include a barcode.
                     if (Model.BarcodeTextPrint == true)
                     {
                         switch (Model.BarcodeCutMarkOrigin)
                         {
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TR_BT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TL_BT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BR_BT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BL_BT"];
                         }
                     }
@@ -265,50 +265,50 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     {
                         switch (Model.BarcodeCutMarkOrigin)
                         {
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TR_B"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TL_B"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BR_B"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BL_B"];
                         }
                     }
                 }
 
                 //「Cのみ」を選択
-                else if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_C.ToString()))
+                else if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.CUTMARK.ToString()))
                 {
                     // An origin value outside the four corners drops through to the NONE icon at
                     // the end.
                     switch (Model.BarcodeCutMarkOrigin)
                     {
-                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TR:
+                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_RIGHT:
                             return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TR_C"];
-                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TL:
+                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_LEFT:
                             return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TL_C"];
-                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BR:
+                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_RIGHT:
                             return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BR_C"];
-                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BL:
+                        case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_LEFT:
                             return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BL_C"];
                     }
                 }
 
                 // 「B + C」を選択
-                else if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_BC.ToString()))
+                else if (SelectedBarcodeCutMarkPrinting.Equals(CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.BARCODE_CUTMARK.ToString()))
                 {
                     if (Model.BarcodeTextPrint == true)
                     {
                         switch (Model.BarcodeCutMarkOrigin)
                         {
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TR_BCT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TL_BCT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BR_BCT"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BL_BCT"];
                         }
                     }
@@ -316,13 +316,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     {
                         switch (Model.BarcodeCutMarkOrigin)
                         {
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TR_BC"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_TL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.TOP_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_TL_BC"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BR:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_RIGHT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BR_BC"];
-                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.COMM_BARCODECUTMARK_ORIGIN_BL:
+                            case CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN.BOTTOM_LEFT:
                                 return (BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_BL_BC"];
                         }
                     }

@@ -500,7 +500,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         if (DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.R
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.G
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.B
-                            || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.W
+                            || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.Wh
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.T
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.P)
                         {

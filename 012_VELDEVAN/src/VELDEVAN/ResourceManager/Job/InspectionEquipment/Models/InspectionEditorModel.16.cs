@@ -215,7 +215,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                                 // The three overwrite flags are read only for check-proof jobs.
                                 // For other job types they keep whatever they held before.
-                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                 {
                                     IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                     IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -551,7 +551,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                                     }
 
-                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                     {
                                         IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                         IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -987,7 +987,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                                     }
 
-                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                     {
                                         IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                         IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -1391,7 +1391,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                             }
 
-                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                             {
                                 IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                 IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);

@@ -112,13 +112,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                         default:
                             break;
                         // For all pages nothing is marked here; the flags stay cleared.
-                        case CommonInfoEnum.COMM_PAGE_RANGE.ALL_PAGES:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.ALL:
                             break;
-                        case CommonInfoEnum.COMM_PAGE_RANGE.ODD_PAGE:
-                        case CommonInfoEnum.COMM_PAGE_RANGE.EVEN_PAGE:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.ODD:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.EVEN:
                             // Odd marks positions 1, 3, 5 and so on; even marks 2, 4, 6 and so on,
                             // counted among non-blank sheets.
-                            int startIdx = pageRangeEnum == CommonInfoEnum.COMM_PAGE_RANGE.ODD_PAGE ? 1 : 2;
+                            int startIdx = pageRangeEnum == CommonInfoEnum.COMM_PAGE_RANGE.ODD ? 1 : 2;
                             for (int j = startIdx; j <= tmpPages.Count; j += 2)
                             {
                                 SetOutputPage(tmpPages.ElementAt(j - 1));
