@@ -42,6 +42,11 @@ namespace VELDEVAN.Controls
 
 		public bool IsLock;
 
+		/// <summary>
+		/// True while the window takes input, that is while it is not locked.
+		/// </summary>
+		public bool EnableWindow { get { return !IsLock; } }
+
 		public ChildWindow()
 		{
 			ShowOperationLog = true;

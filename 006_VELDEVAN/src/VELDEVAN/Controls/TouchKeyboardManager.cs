@@ -12,6 +12,9 @@ namespace VELDEVAN.Controls
         /// <summary>Whether text fields open the touch keyboard; set by the application.</summary>
         public bool ShowTouchKeyboard { get; set; }
 
+        /// <summary>The popover that is open while the keyboard shows; set by PS.Framework's PopoverFactory.</summary>
+        public System.Windows.Controls.Primitives.Popup PopoverObject { get; set; }
+
         public void Show(System.Windows.Controls.TextBox target, Action closedHandler)
         {
             Show(target, KeyCategory.All, closedHandler);

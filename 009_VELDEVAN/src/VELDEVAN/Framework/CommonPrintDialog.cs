@@ -17,7 +17,7 @@ namespace VELDEVAN.Framework
         private bool _isIOTShow = true;
         private bool _isSaveShow = true;
 
-        public CommonPrintDialog(string title, bool isIOTShow = true, bool isSaveShow = true, Controls.UserControl control = null)
+        public CommonPrintDialog(string title, bool isIOTShow = true, bool isSaveShow = true, VELDEVAN.Controls.UserControl control = null)
         {
             if (title != null)
             {

@@ -59,7 +59,7 @@ namespace VELDEVAN.Framework
 				string buttonName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるボタン名から、キーボードショートカットを除外して取得する
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_BTN,
+													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
 													_unitID,
 													args, null);
 			};
@@ -71,7 +71,7 @@ namespace VELDEVAN.Framework
 				string menuName = TrimKeyboardMnemonic(operationEventArgs.MenuName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_MENU,
+													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
 													_unitID,
 													args, null);
 			};
@@ -85,7 +85,7 @@ namespace VELDEVAN.Framework
 				string buttonName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるボタン名から、キーボードショートカットを除外して取得する
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_BTN,
+													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
 													_unitID,
 													args, null);
 			};
@@ -94,11 +94,11 @@ namespace VELDEVAN.Framework
 			{
 				var args = new PropArray();
 				args.Add(e.Window);
-				var operationEventArgs = e as OperationLogger.SideBarSubMenuClickOperationEventArgs;
-				string menuName = TrimKeyboardMnemonic(operationEventArgs.SideBarSubMenuName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
+				var operationEventArgs = e as OperationLogger.ButtonClickOperationEventArgs;
+				string menuName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_MENU,
+													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
 													_unitID,
 													args, null);
 			};
@@ -108,7 +108,7 @@ namespace VELDEVAN.Framework
 				var args = new PropArray();
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPEN_WINDOW,
+													(uint)ConsoleLogType.OPERATION_WINDOW_OPEN,
 													_unitID,
 													args, null);
 			};
@@ -117,7 +117,7 @@ namespace VELDEVAN.Framework
 				var args = new PropArray();
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_CLOSE_WINDOW,
+													(uint)ConsoleLogType.OPERATION_WINDOW_CLOSE,
 													_unitID,
 													args, null);
 			};
@@ -128,7 +128,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_INFO_MESSAGE,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_INFO_DISPLAY,
 													_unitID,
 													args, null);
 			};
@@ -138,7 +138,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_WARN_MESSAGE,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_WARN_DISPLAY,
 													_unitID,
 													args, null);
 			};
@@ -148,7 +148,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_ERR_MESSAGE,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_ERROR_DISPLAY,
 													_unitID,
 													args, null);
 			};

@@ -1,6 +1,6 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;

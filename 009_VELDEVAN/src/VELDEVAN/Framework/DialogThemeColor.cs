@@ -1,6 +1,6 @@
 namespace VELDEVAN.Framework
 {
-    using VELDEVAN.Controls.Theme;
+    using static VELDEVAN.Controls.Theme;
 
     /// <summary>
     /// Static pass-through so framework code can read and set the dialog theme colour on

@@ -8,7 +8,12 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
 using VELDEVAN.Controls;
 using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.InFrameTouch;
 using VELDEVAN.Portability.Helper;
+using WrapPanel = VELDEVAN.Controls.WrapPanel;
+using Grid = VELDEVAN.Controls.Grid;
+using StackPanel = VELDEVAN.Controls.StackPanel;
+using VisualTreeHelper = VELDEVAN.Portability.Helper.VisualTreeHelper;
 
 namespace VELDEVAN.Framework
 {

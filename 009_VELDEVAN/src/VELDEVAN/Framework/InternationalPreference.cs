@@ -4,7 +4,7 @@ namespace VELDEVAN.Framework
     using System.Globalization;
     using System.Text.RegularExpressions;
 
-    using VELDEVAN.Controls.Theme;
+    using static VELDEVAN.Controls.Theme;
     using VELDEVAN.Foundation;
     using VELDEVAN.Services;
 

@@ -1,4 +1,5 @@
 using System.Windows.Media;
+using App = VELDEVAN.Portability.Application;
 
 namespace VELDEVAN.Framework
 {

@@ -169,7 +169,7 @@ namespace VELDEVAN.Framework
             // used.
             string[] strFiles = itemsSettingFile.Split(';');
 
-            List<Assembly> listAssemblies = AssemblyHelper.GetAssemblies();
+            List<Assembly> listAssemblies = new List<Assembly>(AssemblyHelper.GetAssemblies());
 
             foreach (Assembly ass in listAssemblies)
             {

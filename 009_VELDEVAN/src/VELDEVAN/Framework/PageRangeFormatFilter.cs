@@ -52,7 +52,7 @@ namespace VELDEVAN.Framework
         /// ページ範囲TextBox入力フィルターをセットする
         /// </summary>
         /// <param name="t">フィルターをかけるTextBoxオブジェクト</param>
-        public void AddTextChangedEventHander(Controls.TextBox t)
+        public void AddTextChangedEventHander(VELDEVAN.Controls.TextBox t)
         {
             if (t == null)
             {
@@ -85,7 +85,7 @@ namespace VELDEVAN.Framework
                 return;
             }
 
-            var t = sender as Controls.TextBox;
+            var t = sender as VELDEVAN.Controls.TextBox;
             try
             {
 

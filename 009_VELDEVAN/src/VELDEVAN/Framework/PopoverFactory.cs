@@ -4,9 +4,10 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Shapes;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
+using Grid = System.Windows.Controls.Grid;
 
 namespace VELDEVAN.Framework
 {
@@ -43,7 +44,7 @@ namespace VELDEVAN.Framework
         /// <param name="parent">ポップオーバー表示するための親要素</param>
         /// <param name="place">Popoverを表示する方向設定</param>
         public static void ShowPopover<TView>(string title, ViewModelBase vm, FrameworkElement parent = null, PopoverPlacement place = PopoverPlacement.Right, Action closed = null, bool staysOpen = true)
-          where TView : Controls.UserControl, new()
+          where TView : VELDEVAN.Controls.UserControl, new()
         {
             // The check comes before the view is built, so no TView is created when a popover is
             // already open.
@@ -115,7 +116,7 @@ namespace VELDEVAN.Framework
                     _popoverView = null;
 
                     //　ポップアップが閉じられた場合はキーボードポップオーバーも閉じる
-                    TouchKeyboardManager.Instance.CloseTouchKeyboard();
+                    TouchKeyboardManager.Instance.CloseTouchKeyboard(() => { });
                     TouchKeyboardManager.Instance.PopoverObject = null;
 
                     // ポップオーバーを閉じたフラグの発火

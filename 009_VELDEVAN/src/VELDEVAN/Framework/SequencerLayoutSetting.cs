@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Media;
+using App = VELDEVAN.Portability.Application;
 
 namespace VELDEVAN.Framework
 {

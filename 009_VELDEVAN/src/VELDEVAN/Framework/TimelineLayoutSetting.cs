@@ -151,7 +151,7 @@ namespace VELDEVAN.Framework
                 // the other branch does not throw for a missing key.
                 return ThemeSetting.IsNewBrand
                     ? (Style)Portability.Application.Current.Resources["FxDatePickerStyle_Small"]
-                    : (Style)Portability.Application.Current.FindResource(typeof(Controls.DatePicker));
+                    : (Style)Portability.Application.Current.FindResource(typeof(System.Windows.Controls.DatePicker));
             }
         }
 
@@ -190,7 +190,7 @@ namespace VELDEVAN.Framework
             {
                 return ThemeSetting.IsNewBrand
                     ? (Style)Portability.Application.Current.Resources["FxComboBoxStyle_Small"]
-                    : (Style)Portability.Application.Current.FindResource(typeof(Controls.ComboBox));
+                    : (Style)Portability.Application.Current.FindResource(typeof(VELDEVAN.Controls.ComboBox));
             }
         }
         
@@ -299,7 +299,7 @@ namespace VELDEVAN.Framework
             {
                 return ThemeSetting.IsNewBrand
                     ? (Style)Portability.Application.Current.Resources["FxButtonStyle_Small"]
-                    : (Style)Portability.Application.Current.FindResource(typeof(Controls.Button));
+                    : (Style)Portability.Application.Current.FindResource(typeof(VELDEVAN.Controls.Button));
             }
         }
 

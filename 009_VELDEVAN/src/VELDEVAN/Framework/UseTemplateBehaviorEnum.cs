@@ -8,5 +8,6 @@ namespace VELDEVAN.Framework
         Select,
         FixAll,
         FixOverwriteOnly,
+        UseTemplateBehaviorOutputProsses,
     }
 }

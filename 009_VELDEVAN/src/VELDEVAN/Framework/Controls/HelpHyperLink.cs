@@ -173,7 +173,7 @@ namespace VELDEVAN.Framework.Controls
                     return "e11/";
                 }
                 else if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.RPD__P
-                        && SystemConfiguration.Current.MarketRegion == MarketRegion.JDE)
+                        && SystemConfiguration.Current.MarketRegion == MarketRegionType.JP)
                 {
                     return "C7788Series/";
                 }
@@ -248,7 +248,7 @@ namespace VELDEVAN.Framework.Controls
                 String locale = AppSettings.Current.CurrentLocale;
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.IPS__P)
                 {
-                    if (SystemConfiguration.Current.MarketRegion == MarketRegion.JDE)
+                    if (SystemConfiguration.Current.MarketRegion == MarketRegionType.JP)
                     {
                         locale = "ja-JP";
                     }
@@ -258,7 +258,7 @@ namespace VELDEVAN.Framework.Controls
                     }
                 }
                 else if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.RPD__P
-                        && SystemConfiguration.Current.MarketRegion == MarketRegion.JDE)
+                        && SystemConfiguration.Current.MarketRegion == MarketRegionType.JP)
                 {
                     locale = "ja-JP";
                 }

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.IO.Packaging;
 using System.Windows;
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.Models.Props;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;

@@ -2,7 +2,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Attrs;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
-using Grama.PrintService.TextFormat;
 using System;
 using System.Windows.Media;
 

@@ -1,4 +1,3 @@
-using VELDEVAN.Framework.Models.Props;
 
 namespace VELDEVAN.Framework.Models
 {

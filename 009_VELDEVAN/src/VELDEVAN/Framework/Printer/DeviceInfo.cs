@@ -2,7 +2,6 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.ModeService;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;
@@ -535,7 +534,7 @@ namespace VELDEVAN.Framework.Printer
                 return
                 SystemConfiguration.Current.PointingDevice == PointingDeviceType.Hybrid ||
                 (
-                  SystemConfiguration.Current.PointingDevice != PointingDeviceType.Desktop 
+                  SystemConfiguration.Current.PointingDevice != PointingDeviceType.Mouse 
                   && IsFenviroTouchViewBaseEngine
                 );
 

@@ -42,7 +42,7 @@ public class PaperSizeInfo
             // Each getter builds its list once with a fixed flag set and caches it; the flags are
             // never re-read, so changing them here affects only lists not yet created in this
             // process.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizes ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: true, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: false, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _paperSizes ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: true, bAddNotSpecified: false, bFinished: false));
             this._paperSizes = paperSizeListModel;
             return result;
         }
@@ -54,9 +54,9 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // Differs from EnabledPaperSizes only by isEnabledFinishedSize and isFRTPaperSize
-            // being true; isAddCustom stays false despite the property name.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesAddExtendAddCustom ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: true, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: true, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            // The same flags as EnabledPaperSizes; bAddCustom stays false despite the property
+            // name.
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesAddExtendAddCustom ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: true, bAddNotSpecified: false, bFinished: false));
             this._paperSizesAddExtendAddCustom = paperSizeListModel;
             return result;
         }
@@ -68,9 +68,8 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // The only list here with isSearchWithSheetLink false, and one of two with
-            // isAddFinished true.
-            PaperSizeListModel result = (paperSizeListModel = _finishedPaperSizes ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: false, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: true, isAddFinished: true, isFRTPaperSize: true, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: false));
+            // One of two lists here with bFinished true.
+            PaperSizeListModel result = (paperSizeListModel = _finishedPaperSizes ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: false, bAddNotSpecified: false, bFinished: true));
             this._finishedPaperSizes = paperSizeListModel;
             return result;
         }
@@ -82,9 +81,8 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // Same as EnabledFinishedPaperSizes except isAddFinished is false and
-            // isSearchWithSheetLink is true.
-            PaperSizeListModel result = (paperSizeListModel = _finishedCustomImposerPaperSizes ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: false, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: true, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            // Same as EnabledFinishedPaperSizes except bFinished is false.
+            PaperSizeListModel result = (paperSizeListModel = _finishedCustomImposerPaperSizes ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: false, bAddNotSpecified: false, bFinished: false));
             this._finishedCustomImposerPaperSizes = paperSizeListModel;
             return result;
         }
@@ -96,9 +94,8 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // Every add and filter flag except isSearchWithSheetLink is false, making this the
-            // narrowest list here.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesEx ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: false, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: false, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            // Every add flag is false, making this the narrowest list here.
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesEx ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: false, bAddNotSpecified: false, bFinished: false));
             this._paperSizesEx = paperSizeListModel;
             return result;
         }
@@ -112,7 +109,7 @@ public class PaperSizeInfo
             PaperSizeListModel paperSizeListModel;
             // Adds both the extend entries and the not-specified custom entry on top of the
             // enabled sizes.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesExWithNotSpecifiedCustom ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: true, isAddNotSpecifiedCustom: true, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesExWithNotSpecifiedCustom ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: true, bAddNotSpecified: true, bFinished: false));
             this._paperSizesExWithNotSpecifiedCustom = paperSizeListModel;
             return result;
         }
@@ -124,8 +121,7 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // isMedia is false here despite the property name; only PaperSizeForSearch sets it.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesMedia ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: false, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesMedia ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: false, bAddNotSpecified: false, bFinished: false));
             this._paperSizesMedia = paperSizeListModel;
             return result;
         }
@@ -139,7 +135,7 @@ public class PaperSizeInfo
             PaperSizeListModel paperSizeListModel;
             // Same as AllPaperSizes but without the not-specified custom entry and the finished
             // entries.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesWithCustom ?? new PaperSizeListModel(num, isAddCustom: true, isAddExtend: true, isAddNotSpecifiedCustom: false, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesWithCustom ?? new PaperSizeListModel(num, bAddCustom: true, bExtend: true, bAddNotSpecified: false, bFinished: false));
             this._paperSizesWithCustom = paperSizeListModel;
             return result;
         }
@@ -152,7 +148,7 @@ public class PaperSizeInfo
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
             // Turns on every add flag (custom, extend, not-specified custom, finished).
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesAll ?? new PaperSizeListModel(num, isAddCustom: true, isAddExtend: true, isAddNotSpecifiedCustom: true, isEnabledFinishedSize: true, isAddFinished: true, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesAll ?? new PaperSizeListModel(num, bAddCustom: true, bExtend: true, bAddNotSpecified: true, bFinished: true));
             this._paperSizesAll = paperSizeListModel;
             return result;
         }
@@ -164,9 +160,8 @@ public class PaperSizeInfo
         {
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
-            // The only list built with isMedia true; it also adds custom, extend and not-specified
-            // custom entries.
-            PaperSizeListModel result = (paperSizeListModel = _paperSizesForSearch ?? new PaperSizeListModel(num, isAddCustom: true, isAddExtend: true, isAddNotSpecifiedCustom: true, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: false, isMedia: true, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            // Adds custom, extend and not-specified custom entries.
+            PaperSizeListModel result = (paperSizeListModel = _paperSizesForSearch ?? new PaperSizeListModel(num, bAddCustom: true, bExtend: true, bAddNotSpecified: true, bFinished: false));
             this._paperSizesForSearch = paperSizeListModel;
             return result;
         }
@@ -179,7 +174,7 @@ public class PaperSizeInfo
             uint num = 1u;
             PaperSizeListModel paperSizeListModel;
             // Adds the not-specified custom entry but neither custom nor extend entries.
-            PaperSizeListModel result = (paperSizeListModel = _fimpPaperSizes ?? new PaperSizeListModel(num, isAddCustom: false, isAddExtend: false, isAddNotSpecifiedCustom: true, isEnabledFinishedSize: true, isAddFinished: false, isFRTPaperSize: false, isMedia: false, isIMPPaperSize: false, isSearchWithSheetLink: true));
+            PaperSizeListModel result = (paperSizeListModel = _fimpPaperSizes ?? new PaperSizeListModel(num, bAddCustom: false, bExtend: false, bAddNotSpecified: true, bFinished: false));
             this._fimpPaperSizes = paperSizeListModel;
             return result;
         }

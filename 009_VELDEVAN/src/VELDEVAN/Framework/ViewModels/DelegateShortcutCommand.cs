@@ -4,6 +4,7 @@ using System.Windows.Input;
 using VELDEVAN.Portability;
 using System.Collections.Generic;
 using System.Windows.Media.Imaging;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models;
 

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using System.Xml.Linq;
 using System.Collections.ObjectModel;
 using VELDEVAN.Foundation;
-using ICustomTypeProvider = VELDEVAN.Portability.ICustomTypeProvider;
+using ICustomTypeProvider = System.Reflection.ICustomTypeProvider;
 
 namespace VELDEVAN.Framework.ViewModels
 {

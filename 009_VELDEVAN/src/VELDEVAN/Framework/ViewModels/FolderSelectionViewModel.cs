@@ -1,10 +1,8 @@
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.LogChar;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Portability.Helper;
-using VELDEVAN.PrintService.Pls;
 using System;
 using System.Linq;
 using System.Timers;

@@ -1,7 +1,5 @@
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Extensions;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Portability.Arch.Mvvm;
 using VELDEVAN.Portability.Helper;
 using System;
 using System.Collections;

@@ -1,11 +1,9 @@
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Extensions;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using System;
 using System.Linq;
 using System.Text;
-using VELDEVAN.Foundation.LogChar;
 
 namespace VELDEVAN.Framework.ViewModels
 {

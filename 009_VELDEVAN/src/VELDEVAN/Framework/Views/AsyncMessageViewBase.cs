@@ -73,5 +73,22 @@ namespace VELDEVAN.Framework.Views
 		{
 			this.Title = title;
 		}
+
+		/// <summary>
+		/// Set on the Ninth theme, whose styles dress the message window.
+		/// </summary>
+		public bool IsNinth { get; set; }
+
+		/// <summary>
+		/// Opens the message without blocking, owned by owner or else by the active window.
+		/// </summary>
+		public void Show(bool isModeless, Window owner)
+		{
+			IsModeless = isModeless;
+			owner = owner ?? Application.Current?.Windows.OfType<Window>().FirstOrDefault(w => w.IsActive);
+			if (owner != null && owner != this && owner.IsLoaded)
+				Owner = owner;
+			Show();
+		}
 	}
 }

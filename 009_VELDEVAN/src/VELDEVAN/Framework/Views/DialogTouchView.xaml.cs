@@ -2,13 +2,19 @@ namespace VELDEVAN.Framework.Views
 {
 	using System.Windows;
 	using System.Windows.Controls;
-	using VELDEVAN.Controls.Compatibles;
 	using VELDEVAN.Controls;
 	using VELDEVAN.Framework.ViewModels;
 	using VELDEVAN.Framework.Views;
 
 	public partial class DialogTouchView : DialogViewBase
 	{
+		public DialogTouchView()
+		{
+			InitializeComponent();
+			DialogFactoryManager.Instance.NumOfDialogChanged += NumOfDialogChanged;
+			Closed += (s, e) => DialogFactoryManager.Instance.NumOfDialogChanged -= NumOfDialogChanged;
+		}
+
 		private void NumOfDialogChanged(VELDEVAN.Controls.ChildWindow.ChildWindowOpenCloseEventArgs e)
 		{
 			UpdateEnableWindow();

@@ -19,6 +19,16 @@ namespace VELDEVAN.Framework.Views
 
 	public partial class DialogView : DialogViewBase
 	{
+		public DialogView()
+		{
+			InitializeComponent();
+			Loaded += Window_Loaded;
+			KeyDown += DialogView_KeyDown;
+			Titlebar.MouseDown += Titlebar_MouseDown;
+			DialogFactoryManager.Instance.NumOfDialogChanged += NumOfDialogChanged;
+			Closed += (s, e) => DialogFactoryManager.Instance.NumOfDialogChanged -= NumOfDialogChanged;
+		}
+
         private void Titlebar_MouseDown(object sender, MouseButtonEventArgs e)
         {
             Console.WriteLine("Titlebar_MouseDown");

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Queue;
-using TalviTec.PPSP.Framework.Queue.Models;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Queue;
+using VELDEVAN.Framework.Queue.Models;
 
-namespace TalviTec.PPSP.Framework.Queue
+namespace VELDEVAN.Framework.Queue
 {
     /// <summary>
     /// Queue Info

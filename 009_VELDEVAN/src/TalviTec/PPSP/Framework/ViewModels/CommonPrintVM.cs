@@ -1,14 +1,14 @@
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 
-namespace TalviTec.PPSP.Framework.ViewModels
+namespace VELDEVAN.Framework.ViewModels
 {
     /// <summary>
     /// Forwards to CommonPrintModel and also keeps its own typed reference to it.
@@ -100,22 +100,22 @@ namespace TalviTec.PPSP.Framework.ViewModels
         /// <summary>
         /// Feeder Tray列表数据
         /// </summary>
-        public FeederTrayListModel FeederTray
+        public PreflightTrayListModel PreflightTray
         {
-            get { return _model.FeederTray; }
-            set { _model.FeederTray = value; }
+            get { return _model.PreflightTray; }
+            set { _model.PreflightTray = value; }
         }
 
         /// <summary>
         /// 选择项编号
         /// </summary>
-        public uint SelectedTrayNum
+        public CommonInfoEnum.COMM_TRAY SelectedTrayNum
         {
             get { return _model.SelectedTrayNum; }
             set { _model.SelectedTrayNum = value; }
         }
 
-        public FeederTrayItemModel SelectedTrayItem
+        public ISyteRo SelectedTrayItem
         {
             get { return _model.SelectedTrayItem; }
             set { _model.SelectedTrayItem = value; }
@@ -149,7 +149,7 @@ namespace TalviTec.PPSP.Framework.ViewModels
             {
                 // The special-toner option shows only for an IBCP engine, based on the first
                 // device in DeviceInfo.Items. An empty list throws here.
-                if (TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_IBCP)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_IBCP)
                     return Visibility.Visible;
                 else
                     return Visibility.Collapsed;

@@ -19,16 +19,16 @@ using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.Framework.ViewModels
+namespace VELDEVAN.Framework.ViewModels
 {
     public abstract class FileSelectionViewModel : NotificationObject
     {
@@ -64,6 +64,11 @@ namespace TalviTec.PPSP.Framework.ViewModels
             ALL = 4		    //ALL（４項目出力）
         }
         /// <summary>
+        /// Whether the selection offers the delimiter of the file it writes.
+        /// </summary>
+        public bool ShowDelimiter { get; private set; }
+
+        /// <summary>
         /// Source restrictions are applied in order: touch or browser mode removes Client, loopback
         /// with devices removes Client, and continuous-sheet devices remove Network.
         /// FileSaveToUICDrive then overrides all of these with either Both or Client.
@@ -74,9 +79,11 @@ namespace TalviTec.PPSP.Framework.ViewModels
                                         bool isTextBoxReadOnly = false,
                                         bool enableSaveToServerFolder = false,
                                         CharCodeType SelectCharCode = CharCodeType.None,
-                                        UtfBomOption bom = UtfBomOption.ALL
+                                        UtfBomOption bom = UtfBomOption.ALL,
+                                        bool showDelimiter = false
                                         )
         {
+            ShowDelimiter = showDelimiter;
             // タッチ画面の場合はクライアント側を選択させない
             // ※サーバブラウザの場合はタッチ画面でも端末内のフォルダを選択する
             if (SystemState.ConnectionState.IsWebBrowserApplication ||
@@ -596,19 +603,19 @@ namespace TalviTec.PPSP.Framework.ViewModels
                     // no branch and leaves the collection null.
                     if (_codeType == CharCodeType.ALL)
                     {
-                        _logCharCodeCollection = new LogCharCodeCollection(showJISX0213:true, showAscii:true, Bom:(uint)_utfBomOption);
+                        _logCharCodeCollection = new LogCharCodeCollection(useJPLocalCode: true, useAPLocalCode: true, utfBomOption: (uint)_utfBomOption);
                     }
                     if (_codeType == CharCodeType.APLocal)
                     {
-                        _logCharCodeCollection = new LogCharCodeCollection(showJISX0213: false, showAscii: true, Bom:(uint)_utfBomOption);
+                        _logCharCodeCollection = new LogCharCodeCollection(useJPLocalCode: false, useAPLocalCode: true, utfBomOption: (uint)_utfBomOption);
                     }
                     if (_codeType == CharCodeType.JPLocal)
                     {
-                        _logCharCodeCollection = new LogCharCodeCollection(showJISX0213: true, showAscii: false, Bom:(uint)_utfBomOption);
+                        _logCharCodeCollection = new LogCharCodeCollection(useJPLocalCode: true, useAPLocalCode: false, utfBomOption: (uint)_utfBomOption);
                     }
                     if (_codeType == CharCodeType.OnlyUTF8)
                     {
-                        _logCharCodeCollection = new LogCharCodeCollection(showJISX0213: false, showAscii: false, Bom:(uint)_utfBomOption);
+                        _logCharCodeCollection = new LogCharCodeCollection(useJPLocalCode: false, useAPLocalCode: false, utfBomOption: (uint)_utfBomOption);
                     }
 
                 }

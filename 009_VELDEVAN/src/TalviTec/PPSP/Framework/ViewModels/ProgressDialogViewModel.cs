@@ -1,13 +1,13 @@
 using System;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.Framework.ViewModels
+namespace VELDEVAN.Framework.ViewModels
 {
 	/// <summary>
 	/// Binds the progress dialog to a ProgressDialogModel, keeping its own reference so values are

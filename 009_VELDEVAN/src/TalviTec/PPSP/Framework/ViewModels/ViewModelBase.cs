@@ -1,10 +1,9 @@
 using System.Linq;
 using System.Windows;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.PresetsIO;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.ViewModels;
 
-namespace TalviTec.PPSP.Framework.ViewModels {
+namespace VELDEVAN.Framework.ViewModels {
     /// <summary>
     /// Common abstract base for view models; it adds nothing beyond change notification.
     /// </summary>

@@ -3,11 +3,8 @@ using System.Linq;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
-using VELDEVAN.Framework.Service;
 using System.Runtime.CompilerServices;
-using VELDEVAN.Services.Session.Models;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Portability.Resources.Types.Const;
 using VELDEVAN.Framework.Job.Models;
 
 namespace VELDEVAN.Framework.Job.Models

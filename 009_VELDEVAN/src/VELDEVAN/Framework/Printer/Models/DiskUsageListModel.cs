@@ -9,6 +9,7 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Imaging;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 
 namespace VELDEVAN.Framework.Printer.Models
 {

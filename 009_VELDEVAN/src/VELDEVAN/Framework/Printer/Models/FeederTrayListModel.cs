@@ -3,6 +3,7 @@ using VELDEVAN.Services;
 using System;
 using System.Linq;
 using System.Windows.Media.Imaging;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
 using VELDEVAN.PrintService;

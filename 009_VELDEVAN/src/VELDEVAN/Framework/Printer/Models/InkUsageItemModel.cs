@@ -44,8 +44,8 @@ namespace VELDEVAN.Framework.Printer.Models
         /// </summary>
         public UPD_IOT_COL Color
         {
-            get { return (UPD_IOT_COL)Get<uint>(); }
-            set { Set<uint>((uint)value); }
+            get { return (UPD_IOT_COL)Get<uint>("Color"); }
+            set { Set<uint>("Color", (uint)value); }
         }
 
         public string TypeText => EnumUtility.GetString(Color);
@@ -305,8 +305,8 @@ namespace VELDEVAN.Framework.Printer.Models
         {
             // While the cartridge chip is not ready, the stored status is ignored and INIT is
             // reported. INIT then falls to the default branch of StatusIcon and gets logged.
-            get { return IsCrumReady ? (UPD_CONS_STS)Get<uint>() : UPD_CONS_STS.INIT; }
-            set { Set<uint>((uint)value); }
+            get { return IsCrumReady ? (UPD_CONS_STS)Get<uint>("Status") : UPD_CONS_STS.INIT; }
+            set { Set<uint>("Status", (uint)value); }
         }
 
         public BitmapImage StatusIcon
@@ -353,8 +353,8 @@ namespace VELDEVAN.Framework.Printer.Models
         {
             // Reads 0 while the chip is not ready, so LevelText and LevelIcon show empty instead
             // of a stale level.
-            get { return IsCrumReady ? Get<uint>() : 0; }
-            set { Set<uint>(value); }
+            get { return IsCrumReady ? Get<uint>("Level") : 0; }
+            set { Set<uint>("Level", value); }
         }
 
         public string LevelText

@@ -1,6 +1,5 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Collections;
-using VELDEVAN.Foundation.Extensions;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;

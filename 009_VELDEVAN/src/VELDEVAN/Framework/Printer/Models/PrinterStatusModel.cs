@@ -55,7 +55,7 @@ namespace VELDEVAN.Framework.Printer.Models {
                 this.Refresh(result2 => { });
             });
             //一般審査-受信状況モニター以外--Start　
-            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Default) {
+            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Mouse) {
                 this.Refresh(result => { });
             } else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) {
                 this.Refresh(result => { });

@@ -5,9 +5,7 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Foundation.Localizability;
-using VELDEVAN.Foundation.Standard;
 using VELDEVAN.Services;
-using VELDEVAN.Unity;
 
 namespace VELDEVAN.Framework.Printer.Models
 {

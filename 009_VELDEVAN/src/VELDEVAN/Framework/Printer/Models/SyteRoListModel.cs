@@ -2,7 +2,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Model;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

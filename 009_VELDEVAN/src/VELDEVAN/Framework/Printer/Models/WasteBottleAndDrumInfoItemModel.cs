@@ -2,7 +2,6 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourcesManager;
 using VELDEVAN.Services.UPRTStructuresEnum;
 using System.Windows;
 using System.Windows.Media;

@@ -1,8 +1,8 @@
-namespace TalviTec.PPSP.Framework.Platform.Models {
+namespace VELDEVAN.Framework.Platform.Models {
 	using System.Windows;
-	using TalviTec.PPSP.Foundation.Resources.Messages;
-	using TalviTec.PPSP.Framework.Models;
-	using TalviTec.PPSP.PrintService;
+	using VELDEVAN.Foundation.Resources.Messages;
+	using VELDEVAN.Framework.Models;
+	using VELDEVAN.PrintService;
 
 	/// <summary>
 	/// Font entry built from a server PropDict; unknown keys are ignored.

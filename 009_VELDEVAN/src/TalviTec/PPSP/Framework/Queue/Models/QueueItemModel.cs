@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.Framework.Queue.Models
+namespace VELDEVAN.Framework.Queue.Models
 {
     /// <summary>
     /// Queue Info
@@ -135,7 +135,7 @@ namespace TalviTec.PPSP.Framework.Queue.Models
             {
                 // The label is looked up from the "QueuePropType" combo-box table using the raw
                 // type value.
-                return TalviTec.PPSP.Controls.ComboBox.GetStringFromValue("QueuePropType", _vpType);
+                return VELDEVAN.Controls.ComboBox.GetStringFromValue("QueuePropType", _vpType);
             }
         }
 

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Services;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.Framework.Queue.Models
+namespace VELDEVAN.Framework.Queue.Models
 {
     /// <summary>
     /// Template list. It reloads itself whenever the server raises VirtualPrinterUpdated.
@@ -26,7 +26,7 @@ namespace TalviTec.PPSP.Framework.Queue.Models
         public override void LoadAsync(Action<bool> completed)
         {
             // On failure the old items stay in place. TemplateListChanged is raised in both cases.
-            ServiceLocator.Queue.GetTemplateList((result, array) =>
+            ServiceLocator.Queue.GetTemplateList(JobTemplateType.Normal, (result, array) =>
             {
                 if (result == ServiceResult.Succeed)
                 {
@@ -36,7 +36,7 @@ namespace TalviTec.PPSP.Framework.Queue.Models
                     {
                         foreach (PropDict item in (object[])array.item)
                         {
-                            this.Add(new TemplateItemModel(item));
+                            this.Add(new TemplateItemModel(item, JobTemplateType.Normal));
                         }
                     }
 

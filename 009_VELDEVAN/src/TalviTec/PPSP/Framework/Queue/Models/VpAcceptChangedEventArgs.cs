@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.Framework.Queue.Models
+namespace VELDEVAN.Framework.Queue.Models
 {
     /// <summary>
     /// Carries the new accept state of a virtual printer together with its property items.
@@ -17,7 +17,7 @@ namespace TalviTec.PPSP.Framework.Queue.Models
         /// <summary>
         /// The items are stored as given.
         /// </summary>
-        public TalviTec.PPSP.PrintService.PropArray Items;
+        public VELDEVAN.PrintService.PropArray Items;
         public VpAcceptChangedEventArgs(bool accept, PropArray items)
         {
             Accept = accept;

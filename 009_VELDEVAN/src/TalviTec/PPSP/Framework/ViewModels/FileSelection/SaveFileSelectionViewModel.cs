@@ -1,7 +1,7 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
 
-namespace TalviTec.PPSP.Framework.ViewModels.FileSelection
+namespace VELDEVAN.Framework.ViewModels.FileSelection
 {
     /// <summary>
     /// ViewModel For FileSelectionControl
