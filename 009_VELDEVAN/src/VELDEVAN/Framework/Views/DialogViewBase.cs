@@ -137,7 +137,6 @@ namespace VELDEVAN.Framework.Views
             SetButton("ResetButton", buttons & DialogViewButton.RESET_BTN);
             SetButton("CancelButton", buttons & (DialogViewButton.CANCEL_BTN | DialogViewButton.CLOSE_BTN));
             SetButton("HelpButton", buttons & DialogViewButton.HELP_BTN);
-            SetButton("ThirdExtraButton", 0);
             if ((buttons & DialogViewButton.CLOSE_BTN) != 0 && (buttons & DialogViewButton.CANCEL_BTN) == 0 && FindName("CancelButton") is ContentControl cancel)
                 cancel.Content = "Close";
         }
