@@ -1,7 +1,7 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 using System.Collections.Generic;
 using System.Linq;

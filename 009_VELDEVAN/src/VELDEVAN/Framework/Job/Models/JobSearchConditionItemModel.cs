@@ -8,7 +8,7 @@ using System.Linq;
 using System.Text;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.Framework.Job.Models
 {

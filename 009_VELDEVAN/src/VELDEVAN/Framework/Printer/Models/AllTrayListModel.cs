@@ -1,7 +1,7 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 
 namespace VELDEVAN.Framework.Printer.Models

@@ -1,6 +1,6 @@
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System;
 
 namespace VELDEVAN.Framework.Printer.Models

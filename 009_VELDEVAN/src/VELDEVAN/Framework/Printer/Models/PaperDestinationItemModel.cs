@@ -5,8 +5,8 @@ namespace VELDEVAN.Framework.Printer.Models
     using VELDEVAN.Foundation;
     using VELDEVAN.Foundation.Localizability;
     using VELDEVAN.PrintService;
-    using VELDEVAN.Services.CommonInfoEnum;
-    using VELDEVAN.Services.UPRTStructuresEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.UPRTStructuresEnum;
 
     /// <summary>
     /// Паперная выходная позиция

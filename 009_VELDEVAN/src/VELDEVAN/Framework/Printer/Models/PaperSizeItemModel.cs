@@ -3,8 +3,8 @@ using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 
 namespace VELDEVAN.Framework.Printer.Models

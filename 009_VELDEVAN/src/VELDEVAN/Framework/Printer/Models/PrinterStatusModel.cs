@@ -4,8 +4,8 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
-using VELDEVAN.Services.IocUiDefinesEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.IocUiDefinesEnum;
 using VELDEVAN.Framework.Patlight;
 using VELDEVAN.Framework.ViewModels;
 

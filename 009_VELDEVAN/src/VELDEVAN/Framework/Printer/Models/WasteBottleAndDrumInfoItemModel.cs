@@ -2,7 +2,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;

@@ -4,7 +4,7 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.Framework.ResourceSet.Models
 {
