@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Attrs;
@@ -1216,6 +1217,321 @@ namespace VELDEVAN.Framework
         {
             get { return (double)this["WorkFolderSelectionWindowWidth"]; }
             set { this["WorkFolderSelectionWindowWidth"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string CompleteJobButtonSetting
+        {
+            get { return (string)this["CompleteJobButtonSetting"]; }
+            set { this["CompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> CompleteJobColumnWidth
+        {
+            get { return (List<double>)this["CompleteJobColumnWidth"]; }
+            set { this["CompleteJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int CompleteJobListFrozenColumunNum
+        {
+            get { return (int)this["CompleteJobListFrozenColumunNum"]; }
+            set { this["CompleteJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string CompleteJobListSetting
+        {
+            get { return (string)this["CompleteJobListSetting"]; }
+            set { this["CompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorCompleteJobButtonSetting
+        {
+            get { return (string)this["ErrorCompleteJobButtonSetting"]; }
+            set { this["ErrorCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ErrorCompleteJobColumnWidth
+        {
+            get { return (List<double>)this["ErrorCompleteJobColumnWidth"]; }
+            set { this["ErrorCompleteJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ErrorCompleteJobListFrozenColumunNum
+        {
+            get { return (int)this["ErrorCompleteJobListFrozenColumunNum"]; }
+            set { this["ErrorCompleteJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorCompleteJobListSetting
+        {
+            get { return (string)this["ErrorCompleteJobListSetting"]; }
+            set { this["ErrorCompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorJobButtonSetting
+        {
+            get { return (string)this["ErrorJobButtonSetting"]; }
+            set { this["ErrorJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ErrorJobColumnWidth
+        {
+            get { return (List<double>)this["ErrorJobColumnWidth"]; }
+            set { this["ErrorJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ErrorJobListFrozenColumunNum
+        {
+            get { return (int)this["ErrorJobListFrozenColumunNum"]; }
+            set { this["ErrorJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorJobListSetting
+        {
+            get { return (string)this["ErrorJobListSetting"]; }
+            set { this["ErrorJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldCompleteJobButtonSetting
+        {
+            get { return (string)this["HoldCompleteJobButtonSetting"]; }
+            set { this["HoldCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldErrorCompleteJobButtonSetting
+        {
+            get { return (string)this["HoldErrorCompleteJobButtonSetting"]; }
+            set { this["HoldErrorCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldErrorCompleteJobListSetting
+        {
+            get { return (string)this["HoldErrorCompleteJobListSetting"]; }
+            set { this["HoldErrorCompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldJobButtonSetting
+        {
+            get { return (string)this["HoldJobButtonSetting"]; }
+            set { this["HoldJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> HoldJobColumnWidth
+        {
+            get { return (List<double>)this["HoldJobColumnWidth"]; }
+            set { this["HoldJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int HoldJobListFrozenColumunNum
+        {
+            get { return (int)this["HoldJobListFrozenColumunNum"]; }
+            set { this["HoldJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldJobListSetting
+        {
+            get { return (string)this["HoldJobListSetting"]; }
+            set { this["HoldJobListSetting"] = value; }
+        }
+
+        [DefaultValue("horizontal")]
+        public string JobListLayout
+        {
+            get { return (string)this["JobListLayout"]; }
+            set { this["JobListLayout"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Column1_Width
+        {
+            get { return (double)this["JobList_Layout1_Column1_Width"]; }
+            set { this["JobList_Layout1_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Column2_Width
+        {
+            get { return (double)this["JobList_Layout1_Column2_Width"]; }
+            set { this["JobList_Layout1_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Row1_Height
+        {
+            get { return (double)this["JobList_Layout1_Row1_Height"]; }
+            set { this["JobList_Layout1_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Row2_Height
+        {
+            get { return (double)this["JobList_Layout1_Row2_Height"]; }
+            set { this["JobList_Layout1_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row1_Height
+        {
+            get { return (double)this["JobList_Layout2_Row1_Height"]; }
+            set { this["JobList_Layout2_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row2_Height
+        {
+            get { return (double)this["JobList_Layout2_Row2_Height"]; }
+            set { this["JobList_Layout2_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row3_Height
+        {
+            get { return (double)this["JobList_Layout2_Row3_Height"]; }
+            set { this["JobList_Layout2_Row3_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Column1_Width
+        {
+            get { return (double)this["JobList_Layout3_Column1_Width"]; }
+            set { this["JobList_Layout3_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Column2_Width
+        {
+            get { return (double)this["JobList_Layout3_Column2_Width"]; }
+            set { this["JobList_Layout3_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Row1_Height
+        {
+            get { return (double)this["JobList_Layout3_Row1_Height"]; }
+            set { this["JobList_Layout3_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Row2_Height
+        {
+            get { return (double)this["JobList_Layout3_Row2_Height"]; }
+            set { this["JobList_Layout3_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Column1_Width
+        {
+            get { return (double)this["JobList_Layout4_Column1_Width"]; }
+            set { this["JobList_Layout4_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Column2_Width
+        {
+            get { return (double)this["JobList_Layout4_Column2_Width"]; }
+            set { this["JobList_Layout4_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Row1_Height
+        {
+            get { return (double)this["JobList_Layout4_Row1_Height"]; }
+            set { this["JobList_Layout4_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Row2_Height
+        {
+            get { return (double)this["JobList_Layout4_Row2_Height"]; }
+            set { this["JobList_Layout4_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Column1_Width
+        {
+            get { return (double)this["JobList_Layout5_Column1_Width"]; }
+            set { this["JobList_Layout5_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Column2_Width
+        {
+            get { return (double)this["JobList_Layout5_Column2_Width"]; }
+            set { this["JobList_Layout5_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Row1_Height
+        {
+            get { return (double)this["JobList_Layout5_Row1_Height"]; }
+            set { this["JobList_Layout5_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Row2_Height
+        {
+            get { return (double)this["JobList_Layout5_Row2_Height"]; }
+            set { this["JobList_Layout5_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout6_Row1_Height
+        {
+            get { return (double)this["JobList_Layout6_Row1_Height"]; }
+            set { this["JobList_Layout6_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout6_Row2_Height
+        {
+            get { return (double)this["JobList_Layout6_Row2_Height"]; }
+            set { this["JobList_Layout6_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ProcessJobColumnWidth
+        {
+            get { return (List<double>)this["ProcessJobColumnWidth"]; }
+            set { this["ProcessJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ProcessingJobButtonSetting
+        {
+            get { return (string)this["ProcessingJobButtonSetting"]; }
+            set { this["ProcessingJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ProcessingJobListFrozenColumunNum
+        {
+            get { return (int)this["ProcessingJobListFrozenColumunNum"]; }
+            set { this["ProcessingJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ProcessingJobListSetting
+        {
+            get { return (string)this["ProcessingJobListSetting"]; }
+            set { this["ProcessingJobListSetting"] = value; }
         }
     }
 }

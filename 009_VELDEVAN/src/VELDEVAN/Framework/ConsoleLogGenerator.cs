@@ -60,7 +60,6 @@ namespace VELDEVAN.Framework
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
-													_unitID,
 													args, null);
 			};
 			OperationLogger.MenuSelected += delegate (OperationLogger.OperationEventArgs e)
@@ -72,7 +71,6 @@ namespace VELDEVAN.Framework
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
-													_unitID,
 													args, null);
 			};
 			// Shortcut clicks use the same log type as ordinary button clicks, so entries do not
@@ -86,7 +84,6 @@ namespace VELDEVAN.Framework
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
-													_unitID,
 													args, null);
 			};
 			// Side bar submenu clicks are logged as menu selections.
@@ -99,7 +96,6 @@ namespace VELDEVAN.Framework
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
-													_unitID,
 													args, null);
 			};
 			// Window open and close entries carry only the window.
@@ -109,7 +105,6 @@ namespace VELDEVAN.Framework
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_WINDOW_OPEN,
-													_unitID,
 													args, null);
 			};
 			OperationLogger.ChildWindowClosed += delegate (OperationLogger.OperationEventArgs e)
@@ -118,7 +113,6 @@ namespace VELDEVAN.Framework
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_WINDOW_CLOSE,
-													_unitID,
 													args, null);
 			};
 			// Message entries carry only the message text, not the window.
@@ -129,7 +123,6 @@ namespace VELDEVAN.Framework
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_MESSAGE_INFO_DISPLAY,
-													_unitID,
 													args, null);
 			};
 			OperationLogger.WarnMessageDisplayed += delegate (OperationLogger.OperationEventArgs e)
@@ -139,7 +132,6 @@ namespace VELDEVAN.Framework
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_MESSAGE_WARN_DISPLAY,
-													_unitID,
 													args, null);
 			};
 			OperationLogger.ErrorMessageDisplayed += delegate (OperationLogger.OperationEventArgs e)
@@ -149,7 +141,6 @@ namespace VELDEVAN.Framework
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
 													(uint)ConsoleLogType.OPERATION_MESSAGE_ERROR_DISPLAY,
-													_unitID,
 													args, null);
 			};
 		}
@@ -158,9 +149,9 @@ namespace VELDEVAN.Framework
 		#endregion
 
 		/// <summary>
-		/// Read on every log call, so each entry carries the unit selected at that moment. It is 1
-		/// only when the first device item is duplex and the lower unit is selected, and 0
-		/// otherwise, including when the device list is null.
+		/// The unit selected at the moment: 1 only when the first device item is duplex and the
+		/// lower unit is selected, and 0 otherwise, including when the device list is null. The
+		/// service's AddConsoleLog takes no unit, so entries do not carry it.
 		/// </summary>
 		private uint _unitID
 		{
@@ -193,7 +184,7 @@ namespace VELDEVAN.Framework
 					propArray.Add(item);
 				}
 			}
-            ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME, (uint)msgNum, _unitID, propArray, null);
+            ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME, (uint)msgNum, propArray, null);
 		}
 
 		/// <summary>

@@ -14,6 +14,7 @@ using WrapPanel = VELDEVAN.Controls.WrapPanel;
 using Grid = VELDEVAN.Controls.Grid;
 using StackPanel = VELDEVAN.Controls.StackPanel;
 using VisualTreeHelper = VELDEVAN.Portability.Helper.VisualTreeHelper;
+using TextBlock = VELDEVAN.Controls.TextBlock;
 
 namespace VELDEVAN.Framework
 {

@@ -2340,6 +2340,8 @@ namespace VELDEVAN.Services
 			DEF_SUPPLY_STS_NEAR_LIFE = 0x00000001,
 			DEF_SUPPLY_STS_EMPTY = 0x00000002,
 			DEF_SUPPLY_STS_MAX = 0x00000003,
+			// Members that PS.Framework's callers name.
+			IOTCOMM_ASYNC_IOT_SUPPLY_LIFE_000 = 4,
 		}
 
 		// バックアップ/リストア種別

@@ -51,6 +51,11 @@ namespace VELDEVAN.Services
             FULL		= 4,
             NO_POS		= 5,
             BROKEN		= 6,
+            // Members that PS.Framework's callers name.
+            UPD_DUST_STS_GOOD = 7,
+            UPD_DUST_STS_ALMOST_FULL = 8,
+            UPD_DUST_STS_OK = 9,
+            UPD_DUST_STS_TOOUSE = 10,
         }
         /// <summary>
         /// Codes are sparse (0, 2, 7, 15); values in the gaps are not members.
@@ -129,6 +134,43 @@ namespace VELDEVAN.Services
             M2,             //Magenta   image for SPOT
             Y2,             //Yellow    image for SPOT
             PA,             //Clear for Pattern
+            // Members that PS.Framework's callers name.
+            SIL = 17,
+            GOL = 18,
+            UNKNOWN = 19,
+            CYAN = 20,
+            MAGENTA = 21,
+            YELLOW = 22,
+            BLACK = 23,
+            EVO_EXTBLACK = 24,
+            EVO_EXTCYAN = 25,
+            EVO_EXTMAGENTA = 26,
+            EVO_EXTYELLOW = 27,
+            MICR_TONER = 28,
+            COPIDROLLER = 29,
+            IMGUNITM1 = 30,
+            IMGUNITM2 = 31,
+            IMGUNITM3 = 32,
+            IMGUNITM4 = 33,
+            WASTETNR = 34,
+            WHITE = 35,
+            IOT_COL_9 = 36,
+            IOT_COL_2 = 37,
+            IOT_COL_3 = 38,
+            IOT_COL_4 = 39,
+            IOT_COL_1 = 40,
+            BK_SUB_COL_1 = 41,
+            BK_SUB_COL_2 = 42,
+            BK_SUB_COL_3 = 43,
+            IOT_COL_7 = 44,
+            IOT_COL_8 = 45,
+            IOT_COL_5 = 46,
+            IOT_COL_5_DICRUSH_TYPE = 47,
+            IOT_COL_6 = 48,
+            IOT_COL_10 = 49,
+            IOT_COL_11 = 50,
+            BK_SUB_COL_4 = 51,
+            INVALID = 52,
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,
@@ -189,6 +231,9 @@ namespace VELDEVAN.Services
             FEED_FAIL,      //#N SHAPE IS NOT CLOSED WHEN THE STAPLE PUSH BECAME UNUSUAL OPERATION
             BROKEN,         //BROKEN
             EMPTY,          //NO STAPLE
+            // Members that PS.Framework's callers name.
+            UPD_STAPLE_STS_GOOD = 7,
+            UPD_STAPLE_STS_ALMOST_EMPTY = 8,
         }
         /// <summary>
         /// All members are named with a UPD_BOOKLET_STS_ prefix and are numbered implicitly from 0
@@ -230,6 +275,14 @@ namespace VELDEVAN.Services
         {
             NPU_FINISHER_C,
             NPU_FINISHER_LK,
+        }
+
+        /// <summary>
+        /// Kind of a supply quantity entry ("Type").
+        /// </summary>
+        public enum UPD_IOT_QUANTITY_UNIT : uint
+        {
+            SQU_DRUM = 0x01,
         }
     }
 }

@@ -1124,7 +1124,7 @@ namespace VELDEVAN.Framework.Printer
                 {
                     // Remove with no match (FirstOrDefault gives null) removes nothing. Only one
                     // custom entry is removed per read.
-                    _autoTrayNoCustomListModel.Remove(_autoTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _autoTrayNoCustomListModel.Remove(_autoTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _autoTrayNoCustomListModel;
             }
@@ -1157,7 +1157,7 @@ namespace VELDEVAN.Framework.Printer
                 }
                 else
                 {
-                    _insertTrayNoCustomListModel.Remove(_insertTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _insertTrayNoCustomListModel.Remove(_insertTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _insertTrayNoCustomListModel;
             }
@@ -1190,7 +1190,7 @@ namespace VELDEVAN.Framework.Printer
                 }
                 else
                 {
-                    _firstPageTrayNoCustomListModel.Remove(_firstPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _firstPageTrayNoCustomListModel.Remove(_firstPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _firstPageTrayNoCustomListModel;
             }
@@ -1223,7 +1223,7 @@ namespace VELDEVAN.Framework.Printer
                 }
                 else
                 {
-                    _spesialPageTrayNoCustomListModel.Remove(_spesialPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _spesialPageTrayNoCustomListModel.Remove(_spesialPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _spesialPageTrayNoCustomListModel;
             }
@@ -1256,7 +1256,7 @@ namespace VELDEVAN.Framework.Printer
                 }
                 else
                 {
-                    _exceptionPageTrayNoCustomListModel.Remove(_exceptionPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _exceptionPageTrayNoCustomListModel.Remove(_exceptionPageTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _exceptionPageTrayNoCustomListModel;
             }
@@ -1315,7 +1315,7 @@ namespace VELDEVAN.Framework.Printer
                 }
                 else
                 {
-                    _coverPageJobTrayNoCustomListModel.Remove(_coverPageJobTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_MEDIA_TYPE.Medium_customMedia));
+                    _coverPageJobTrayNoCustomListModel.Remove(_coverPageJobTrayNoCustomListModel.FirstOrDefault(x => x.SourceType == CommonInfoEnum.COMM_TRAY.Tray25));
                 }
                 return _coverPageJobTrayNoCustomListModel;
             }

@@ -34,6 +34,30 @@ namespace VELDEVAN.PrintService
     PostProcessingPaused = 22,
     DiagTestPrinting = 23,
     Ready            = 24,
+    // Members that PS.Framework's callers name.
+    Standby = 25,
+    Stop = 26,
+    Peripheral = 27,
+    ErrorStop = 28,
+    WarmingUpLow = 29,
+    FuserWarmingUpLowWakeUp = 30,
+    DeliverySuspensionLowWarmUp_HOUX = 31,
+    Low = 32,
+    DeliverySuspensionOnReceptionLow = 33,
+    DeliverySuspensionOnReceptionHigh = 34,
+    DeliverySuspensionLowWarmupStop = 35,
+    DeliverySuspensionLowStandby = 36,
+    Stop_HOUX = 37,
+    FuserWarmingUpLowHigh = 38,
+    FuserWarmingUpHeatStop = 39,
+    DeliverySuspensionOnReceptionSensorAbnormality = 40,
+    DeliverySuspensionOnErrorFCU = 41,
+    FuserWarmingUpHeatStopFCU = 42,
+    FuserWarmingUpLowScanning = 43,
+    FuserWarmingUpMediaPaper = 44,
+    DeliverySuspensionOnReception = 45,
+    ErrorCoverOpen = 46,
+    ErrorPaper = 47,
   }
 
   [Serializable]
@@ -127,6 +151,9 @@ namespace VELDEVAN.PrintService
     PapSizeTooLarge = 66,
     PapSizeTooSmall = 67,
     CalibPrtMsiFeed = 68,
+    // Members that PS.Framework's callers name.
+    Success = OK,
+    SUCCESS = OK,
   }
 
   [Serializable]
@@ -154,6 +181,9 @@ namespace VELDEVAN.PrintService
     Warning = 1,
     Info = 2,
     Operation = 3,
+    // Members that PS.Framework's callers name.
+    EVENT_NORMAL = Info,
+    LEVEL_WARNING = Warning,
   }
 
   [Serializable]
@@ -259,6 +289,12 @@ namespace VELDEVAN.PrintService
     RequestUriTooLong = 55,
     InvalidCharCode = 56,
     NameLengthError = 57,
+    // Members that PS.Framework's callers name.
+    Succeed = OK,
+    Success = OK,
+    Timeout = 58,
+    NoError = OK,
+    QueueFrozenFail = 59,
   }
 
   [Serializable]
@@ -293,6 +329,8 @@ namespace VELDEVAN.PrintService
     SysHwDown = 24,
     SamplePrint = 25,
     SystemReady = 26,
+    // Members that PS.Framework's callers name.
+    Normal = 27,
   }
 
   [Serializable]

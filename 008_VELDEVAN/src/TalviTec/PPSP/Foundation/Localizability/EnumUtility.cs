@@ -15,7 +15,7 @@ namespace VELDEVAN.Foundation.Localizability
         /// <param name="type">列挙型の値</param>
         /// <param name="resMgr">表記メッセージが定義されているリソースマネージャ。列挙型が定義されているリソースマネージャと異なる場合に指定</param>
         /// <returns>列挙項目表記</returns>
-        public static string GetString<T>(T type, System.Resources.ResourceManager resMgr = null)
+        public static string GetString<T>(this T type, System.Resources.ResourceManager resMgr = null)
             where T : struct, IConvertible
         {
             // "typeの列挙型名" + "_" + "列挙項目"をキーとしてメッセージ文字列を取得する

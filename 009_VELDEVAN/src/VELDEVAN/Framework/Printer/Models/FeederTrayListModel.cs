@@ -7,6 +7,8 @@ using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
 using VELDEVAN.PrintService;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.Framework.Printer.Models
 {
