@@ -256,9 +256,9 @@ namespace VELDEVAN.Framework
 		{
             try
             {
-                // Values that go past int range are reported as over the limit through
+                // Values that go past double range are reported as over the limit through
                 // OverflowException.
-                if (int.Parse(currentTxt) > _maxDoubleVal)
+                if (double.Parse(currentTxt) > _maxDoubleVal)
                     return true;
 
                 return false;
