@@ -164,6 +164,22 @@ namespace VELDEVAN.Framework
 
 
         /// <summary>
+        /// Dialog frame buttons, as the factories name them; the values are the DialogViewButton
+        /// flags, so they combine for DialogFactory.Buttons.
+        /// </summary>
+        [System.Flags]
+        public enum ButtonTypes
+        {
+            None = 0,
+            OkButton = DialogViewButton.OK_BTN,
+            ApplyButton = DialogViewButton.APPLY_BTN,
+            ResetButton = DialogViewButton.RESET_BTN,
+            CancelButton = DialogViewButton.CANCEL_BTN,
+            HelpButton = DialogViewButton.HELP_BTN,
+            CloseButton = DialogViewButton.CLOSE_BTN,
+        }
+
+        /// <summary>
         /// Modeless Dialog íƒ€ìž… . 
         /// Enable ì‹œì—ëŠ” Modeless ì— ëŒ€í•˜ì—¬ ì¹´ìš´íŠ¸ ì²˜ë¦¬í•˜ì§€ ì•ŠëŠ”ë‹¤.
         /// 

@@ -221,6 +221,11 @@ namespace VELDEVAN.Framework
         /// Windowsファイル名最大
         /// </summary>
         public static int WINDOWS_FILE_MAXLENGTH = 255;
+
+        /// <summary>
+        /// Resource comment length, as InputFilter holds it (callers reach it through this class too).
+        /// </summary>
+        public static int RESOURCE_COMMENT_LETTER_LENGTH => InputFilter.RESOURCE_COMMENT_LETTER_LENGTH;
         #endregion Const
     }
 }

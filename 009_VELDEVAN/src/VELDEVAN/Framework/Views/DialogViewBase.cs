@@ -147,20 +147,43 @@ namespace VELDEVAN.Framework.Views
                 button.Visibility = shown != 0 ? Visibility.Visible : Visibility.Collapsed;
         }
 
+        private static readonly Dictionary<int, string> ButtonNames = new Dictionary<int, string>
+        {
+            { DialogViewButton.OK_BTN, "OKButton" }, { DialogViewButton.APPLY_BTN, "ApplyButton" },
+            { DialogViewButton.RESET_BTN, "ResetButton" }, { DialogViewButton.CANCEL_BTN, "CancelButton" },
+            { DialogViewButton.HELP_BTN, "HelpButton" }, { DialogViewButton.CLOSE_BTN, "CancelButton" },
+        };
+
+        /// <summary>
+        /// Enables or disables the frame's button whose DialogViewButton flag is button; other
+        /// values are ignored.
+        /// </summary>
+        public void EnableButton(int button, bool isEnable)
+        {
+            if (ButtonNames.TryGetValue(button, out var name) && FindName(name) is UIElement element)
+                element.IsEnabled = isEnable;
+        }
+
+        /// <summary>
+        /// Makes the frame's button whose DialogViewButton flag is button the default (Enter) one.
+        /// </summary>
+        public void SetDefaultButton(int button)
+        {
+            foreach (var name in ButtonNames.Values.Distinct())
+            {
+                if (FindName(name) is System.Windows.Controls.Button element)
+                    element.IsDefault = ButtonNames.TryGetValue(button, out var wanted) && wanted == name;
+            }
+        }
+
         /// <summary>
         /// Relabels buttons, keyed by their DialogViewButton flag; the label is a message id.
         /// </summary>
         public void CustomizeButtonLabel(Dictionary<int, string> labels)
         {
-            var names = new Dictionary<int, string>
+            foreach (var label in labels.Where(l => ButtonNames.ContainsKey(l.Key)))
             {
-                { DialogViewButton.OK_BTN, "OKButton" }, { DialogViewButton.APPLY_BTN, "ApplyButton" },
-                { DialogViewButton.RESET_BTN, "ResetButton" }, { DialogViewButton.CANCEL_BTN, "CancelButton" },
-                { DialogViewButton.HELP_BTN, "HelpButton" }, { DialogViewButton.CLOSE_BTN, "CancelButton" },
-            };
-            foreach (var label in labels.Where(l => names.ContainsKey(l.Key)))
-            {
-                if (FindName(names[label.Key]) is ContentControl button)
+                if (FindName(ButtonNames[label.Key]) is ContentControl button)
                     button.Content = MessageUtil.FormattedApplicationString(label.Value) ?? label.Value;
             }
         }

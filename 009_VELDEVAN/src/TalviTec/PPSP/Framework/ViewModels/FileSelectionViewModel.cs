@@ -667,6 +667,11 @@ namespace VELDEVAN.Framework.ViewModels
             }
         }
 
+        /// <summary>
+        /// Raised after SelectedFileItem changes.
+        /// </summary>
+        public event EventHandler SelectedFileChanged;
+
         private FileItem _selectedFileItem;
         public FileItem SelectedFileItem
         {
@@ -680,6 +685,7 @@ namespace VELDEVAN.Framework.ViewModels
                 {
                     _selectedFileItem = value;
                     OnPropertyChanged("SelectedFileItem");
+                    SelectedFileChanged?.Invoke(this, EventArgs.Empty);
                 }
             }
         }
