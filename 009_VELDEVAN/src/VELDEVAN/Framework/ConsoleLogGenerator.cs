@@ -59,8 +59,7 @@ namespace VELDEVAN.Framework
 				string buttonName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるボタン名から、キーボードショートカットを除外して取得する
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_BTN,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
 													args, null);
 			};
 			OperationLogger.MenuSelected += delegate (OperationLogger.OperationEventArgs e)
@@ -71,8 +70,7 @@ namespace VELDEVAN.Framework
 				string menuName = TrimKeyboardMnemonic(operationEventArgs.MenuName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_MENU,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
 													args, null);
 			};
 			// Shortcut clicks use the same log type as ordinary button clicks, so entries do not
@@ -85,8 +83,7 @@ namespace VELDEVAN.Framework
 				string buttonName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるボタン名から、キーボードショートカットを除外して取得する
 				args.Add(buttonName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_BTN,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_BUTTON_SELECT,
 													args, null);
 			};
 			// Side bar submenu clicks are logged as menu selections.
@@ -94,12 +91,11 @@ namespace VELDEVAN.Framework
 			{
 				var args = new PropArray();
 				args.Add(e.Window);
-				var operationEventArgs = e as OperationLogger.SideBarSubMenuClickOperationEventArgs;
-				string menuName = TrimKeyboardMnemonic(operationEventArgs.SideBarSubMenuName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
+				var operationEventArgs = e as OperationLogger.ButtonClickOperationEventArgs;
+				string menuName = TrimKeyboardMnemonic(operationEventArgs.ButtonName); //キーボードショートカットを含む可能性のあるメニュー名から、キーボードショートカットを除外して取得する
 				args.Add(menuName);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_MENU,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_MENU_SELECT,
 													args, null);
 			};
 			// Window open and close entries carry only the window.
@@ -108,8 +104,7 @@ namespace VELDEVAN.Framework
 				var args = new PropArray();
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPEN_WINDOW,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_WINDOW_OPEN,
 													args, null);
 			};
 			OperationLogger.ChildWindowClosed += delegate (OperationLogger.OperationEventArgs e)
@@ -117,8 +112,7 @@ namespace VELDEVAN.Framework
 				var args = new PropArray();
 				args.Add(e.Window);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_CLOSE_WINDOW,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_WINDOW_CLOSE,
 													args, null);
 			};
 			// Message entries carry only the message text, not the window.
@@ -128,8 +122,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_INFO_MESSAGE,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_INFO_DISPLAY,
 													args, null);
 			};
 			OperationLogger.WarnMessageDisplayed += delegate (OperationLogger.OperationEventArgs e)
@@ -138,8 +131,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_WARN_MESSAGE,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_WARN_DISPLAY,
 													args, null);
 			};
 			OperationLogger.ErrorMessageDisplayed += delegate (OperationLogger.OperationEventArgs e)
@@ -148,8 +140,7 @@ namespace VELDEVAN.Framework
 				var operationEventArgs = e as OperationLogger.MessageDisplayOperationEventArgs;
 				args.Add(operationEventArgs.Message);
                 ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME,
-													(uint)ConsoleLogType.CMD_OPERATION_ERR_MESSAGE,
-													_unitID,
+													(uint)ConsoleLogType.OPERATION_MESSAGE_ERROR_DISPLAY,
 													args, null);
 			};
 		}
@@ -158,9 +149,9 @@ namespace VELDEVAN.Framework
 		#endregion
 
 		/// <summary>
-		/// Read on every log call, so each entry carries the unit selected at that moment. It is 1
-		/// only when the first device item is duplex and the lower unit is selected, and 0
-		/// otherwise, including when the device list is null.
+		/// The unit selected at the moment: 1 only when the first device item is duplex and the
+		/// lower unit is selected, and 0 otherwise, including when the device list is null. The
+		/// service's AddConsoleLog takes no unit, so entries do not carry it.
 		/// </summary>
 		private uint _unitID
 		{
@@ -193,7 +184,7 @@ namespace VELDEVAN.Framework
 					propArray.Add(item);
 				}
 			}
-            ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME, (uint)msgNum, _unitID, propArray, null);
+            ServiceLocator.General.AddConsoleLog(OPERATION_SECTION_NAME, (uint)msgNum, propArray, null);
 		}
 
 		/// <summary>

@@ -724,7 +724,32 @@ namespace VELDEVAN.Services
             /// INVALID is far above MAX, and no CUSTOM_n reaches it. Like everything from CUSTOM_56
             /// on, it does not fit in one byte.
             /// </summary>
-            INVALID                 = 0x0000FFFFu
+            INVALID                 = 0x0000FFFFu,
+            CT_NOTYPE = 65568,
+            CLOTH = 65551,
+            COARSE = 65547,
+            COARSE_TAB = 65555,
+            COARSE_TAB_COARSE = 65556,
+            COARSE_TAB_LEFT = 65557,
+            COARSE_TAB_LEFT_COARSE = 65558,
+            COARSE_TAB_RIGHT = 65559,
+            COARSE_TAB_RIGHT_COARSE = 65560,
+            COARSE_tab = 65564,
+            COARSE_tab_desu = 65563,
+            COATED_PREPRINTED = 65561,
+            EVA_PET = 65565,
+            PREPRINTED = PRE_PRINTED,
+            PVC = 65566,
+            SMALL_SIZED = 65552,
+            SPECIAL1 = 65553,
+            SPECIAL2 = 65554,
+            SPECIAL3 = 65545,
+            STANDARD = 65567,
+            SUPER_SMOOTH = 65548,
+            THICK = 65549,
+            THINNED = 65550,
+            THREE_HOLES_PUNCH = 65562,
+            UNSET_PAPER_TYPE = 65546
         };
 
         /// <summary>
@@ -1718,7 +1743,9 @@ namespace VELDEVAN.Services
             UNCOATED                = 0x00000000u,
             COATED                  = 0x00000001u,
             MATTE_COATED            = 0x00000002u,
-            CAST_COATED             = 0x00000003u
+            CAST_COATED             = 0x00000003u,
+            EVA_PET = 4,
+            PVC = 5
         };
 
         /// <summary>
@@ -1763,7 +1790,8 @@ namespace VELDEVAN.Services
             DRILLED_3HOLES          = 0x00000002u,
             DRILLED_4HOLES          = 0x00000003u,
             DRILLED_CONTINUOUS      = 0x0000000Au,
-            DRILLED_CUT_SHEET       = 0x0000000Bu
+            DRILLED_CUT_SHEET       = 0x0000000Bu,
+            THREE_HOLES = DRILLED_3HOLES
         };
 
         public enum COMM_MEDIA_FEED_ASSIST : uint
@@ -1792,7 +1820,9 @@ namespace VELDEVAN.Services
             OFF                     = 0x00000000u,
             ON                      = 0x00000001u,
             BACK                    = 0x00000002u,
-            LETTERHEAD              = 0x00000003u
+            LETTERHEAD              = 0x00000003u,
+            NONE = OFF,
+            PREPRINTED = ON
         };
 
         /// <summary>
@@ -2505,7 +2535,18 @@ namespace VELDEVAN.Services
             /// 0x3FD = 1021, far past the last size code (0x1B2). It does not follow the size
             /// sequence.
             /// </summary>
-            SIZE_TOLERANCE          = 0x000003FDu
+            SIZE_TOLERANCE          = 0x000003FDu,
+            COMM_MEDIA_SIZE_SIZE_CUSTOM = SIZE_CUSTOM,
+            COMM_MEDIA_SIZE_SIZE_KIKUBAN = SIZE_KIKUBAN,
+            COMM_MEDIA_SIZE_SIZE_NAMECARD = SIZE_NAMECARD,
+            COMM_MEDIA_SIZE_SIZE_OUTPUT_SHEET_SIZE = SIZE_OUTPUT_SHEET_SIZE,
+            COMM_MEDIA_SIZE_SIZE_POLAROID = 1227,
+            COMM_MEDIA_SIZE_SIZE_SHIROKUBAN = SIZE_SHIROKUBAN,
+            COMM_MEDIA_SIZE_SIZE_SINSHO = SIZE_SINSHO,
+            COMM_MEDIA_SIZE_SIZE_TPCARD12 = 1228,
+            COMM_MEDIA_SIZE_SIZE_TPCARD3 = 1225,
+            COMM_MEDIA_SIZE_SIZE_TPCARD6 = 1226,
+            NON = 1229
         };
 
         public enum COMM_MEDIA_TABBED : uint
@@ -2516,7 +2557,11 @@ namespace VELDEVAN.Services
             SEQUENCED               = 0x00000003u,
             MEDIA_TABBED_DIVIDER_SIDE
                                     = 0x00000004u,
-            MEDIA_TABBED_TABSTOCK   = 0x00000005u
+            MEDIA_TABBED_TABSTOCK   = 0x00000005u,
+            LEFT_TABBED = 5,
+            NONE = OFF,
+            RIGHT_TABBED = 6,
+            TOP_TABBED = 4
         };
 
         /// <summary>
@@ -2550,7 +2595,17 @@ namespace VELDEVAN.Services
             MEDIA_RECYCLED          = 0x00000015u,
             MEDIA_ATTACH_LABEL      = 0x00000016u,
             MEDIA_USER_LABEL        = 0x00000017u,
-            MEDIA_USER_ENVELOPE     = 0x00000018u
+            MEDIA_USER_ENVELOPE     = 0x00000018u,
+            CLOTH = 21,
+            COARSE = 17,
+            SMALL_SIZED = 22,
+            SPECIAL1 = 23,
+            SPECIAL2 = 24,
+            SPECIAL3 = 16,
+            SUPER_SMOOTH = 18,
+            THICK = 19,
+            THINNED = 20,
+            UNSET_PAPER_TYPE = 25
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
@@ -2593,7 +2648,9 @@ namespace VELDEVAN.Services
             WEIGHT_BASIS105         = 0x00000069u,
             WEIGHT_BASIS120         = 0x00000078u,
             WEIGHT_BASIS128         = 0x00000080u,
-            UNSPECIFIED             = 0x000000FFu
+            UNSPECIFIED             = 0x000000FFu,
+            WEIGHT_UNKNOWN = 269,
+            ctUNKNOW_WEIGHT = 268
         };
 
         /// <summary>
@@ -2752,7 +2809,22 @@ namespace VELDEVAN.Services
             OFFLINETRAY                     = 0x0026,
             EVENTTRAY                       = 0x0027,
             EVENTTRAY_BINARY                = 0x0028,
-            JOBSAME                         = 0x00C8
+            JOBSAME                         = 0x00C8,
+            COMM_INSERTER = 219,
+            COMM_OUTFACE = 211,
+            COMM_OUTFINISHER = 215,
+            COMM_OUTINNER_INPUT_UNIT = 217,
+            COMM_OUTMAILBOX = 213,
+            COMM_OUTMOVABLE_FOLDER = 216,
+            COMM_OUTOFFSETSTACKER = 212,
+            COMM_OUTPRINTERBOX = 214,
+            COMM_OUTPUT_SAMPLES = 221,
+            COMM_OUTTRANSP_INPUT_UNIT = 218,
+            COMM_PACKER = 220,
+            ctCHKOUT = 228,
+            ctDESKTRAY = 226,
+            ctLCDS = 227,
+            ctTOPTRAY = 229
         };
 
         public enum COMM_OUTPUT_MARK_MODE : uint
@@ -3859,7 +3931,34 @@ namespace VELDEVAN.Services
             FOREIGN_PAPER_TRAY      = 0x00000029u,
             MEDIA_SIZE              = 0x0000002Au,
             TRAY_CUSTOM             = 0x000000C8u,
-            TRAY_OTHER              = 0x000000C9u
+            TRAY_OTHER              = 0x000000C9u,
+            SOURCE_TRAY1 = 217,
+            SOURCE_TRAY11 = 230,
+            SOURCE_TRAY12 = 231,
+            SOURCE_TRAY13 = 225,
+            SOURCE_TRAY14 = 220,
+            SOURCE_TRAY15 = 221,
+            SOURCE_TRAY16 = 222,
+            SOURCE_TRAY17 = 223,
+            SOURCE_TRAY2 = 218,
+            SOURCE_TRAY3 = 226,
+            SOURCE_TRAY4 = 227,
+            SOURCE_TRAY5 = 219,
+            SOURCE_TRAY7 = 228,
+            SOURCE_TRAY8 = 229,
+            SOURCE_TRAY9 = 224,
+            XYZ_RSC_AUTOSELECT = 232,
+            XYZ_RSC_DONT_PRINT = 207,
+            XYZ_RSC_ENVELOPE = 208,
+            XYZ_RSC_MANUAL_ENVELOPE = 233,
+            XYZ_RSC_MANUAL_FEED = 214,
+            XYZ_RSC_MANUAL_FEED_AB = 215,
+            XYZ_RSC_MANUAL_FEED_ENVELOPE = 209,
+            ctCHKOUT = 204,
+            ctCPASelFrontCover = 202,
+            ctHTM = 205,
+            ctINSERT = 206,
+            ctLCDS = 203
         };
 
         public enum COMM_TRIMMER : uint

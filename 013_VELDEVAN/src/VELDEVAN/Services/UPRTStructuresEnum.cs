@@ -70,6 +70,16 @@ namespace VELDEVAN.Services
             UPD_CONS_STS_HF_NSR,
             UPD_CONS_STS_LF_NSR,
             UPD_CONS_STS_NOS,
+            END = 16,
+            INIT = 11,
+            NEAR_EMPTY = 14,
+            NEAR_NOTUSE = 15,
+            NORMAL = 12,
+            UPD_CS_HALF = 20,
+            UPD_CS_READY = 17,
+            UPD_CS_USED_ALERT = 19,
+            UPD_CS_WASTE_ALERT = 18,
+            WARN = 13
         }
 
         /// <summary>
@@ -152,6 +162,55 @@ namespace VELDEVAN.Services
             M,
             Y,
             MK,
+            UPD_CS_AIRFILTER = 82,
+            UPD_CS_BELT_CLEANER = 90,
+            UPD_CS_BELT_UNIT = 89,
+            UPD_CS_CARTRIDGE = 84,
+            UPD_CS_COTRON_C1 = 100,
+            UPD_CS_COTRON_K1 = 99,
+            UPD_CS_COTRON_M1 = 101,
+            UPD_CS_COTRON_SPOT1 = 103,
+            UPD_CS_COTRON_SPOT2 = 104,
+            UPD_CS_COTRON_Y1 = 102,
+            UPD_CS_C_COROTRON = 80,
+            UPD_CS_C_LDCOLOR = 76,
+            UPD_CS_C_TONER = 93,
+            UPD_CS_DEVELOPER = 96,
+            UPD_CS_DRUM_C1 = 107,
+            UPD_CS_DRUM_C2 = 108,
+            UPD_CS_DRUM_CLEANER = 87,
+            UPD_CS_DRUM_K1 = 105,
+            UPD_CS_DRUM_K2 = 106,
+            UPD_CS_DRUM_M1 = 109,
+            UPD_CS_DRUM_M2 = 110,
+            UPD_CS_DRUM_SPOT1 = 113,
+            UPD_CS_DRUM_SPOT2 = 114,
+            UPD_CS_DRUM_SPOT3 = 115,
+            UPD_CS_DRUM_SPOT4 = 116,
+            UPD_CS_DRUM_Y1 = 111,
+            UPD_CS_DRUM_Y2 = 112,
+            UPD_CS_FILTER_FUSER = 85,
+            UPD_CS_FUSER = 88,
+            UPD_CS_FUSER_WEB = 98,
+            UPD_CS_K_COROTRON = 81,
+            UPD_CS_K_LDCOLOR = 77,
+            UPD_CS_K_TONER = 94,
+            UPD_CS_M_COROTRON = 79,
+            UPD_CS_M_LDCOLOR = 75,
+            UPD_CS_M_TONER = 92,
+            UPD_CS_NONE = 73,
+            UPD_CS_OZONE_FILTER = 95,
+            UPD_CS_TRANSFER_ROLLER = 97,
+            UPD_CS_WASTE_BOTTLE = 86,
+            UPD_CS_WASTE_BTL = WASTE_BTL,
+            UPD_CS_WASTE_BTL_L1 = 120,
+            UPD_CS_WASTE_BTL_L2 = 117,
+            UPD_CS_WASTE_BTL_R1 = 118,
+            UPD_CS_WASTE_BTL_R2 = 119,
+            UPD_CS_WORKINGCORO = 83,
+            UPD_CS_Y_COROTRON = 78,
+            UPD_CS_Y_LDCOLOR = 74,
+            UPD_CS_Y_TONER = 91
         }
 
         public enum UPD_DROP : uint {
@@ -214,6 +273,8 @@ namespace VELDEVAN.Services
             Empty,
             Unknow,
             UD_STS_NONE,
+            	Ready = READY,
+            	udtSKP_DST = 42
         }
 
         /// <summary>
@@ -248,6 +309,21 @@ namespace VELDEVAN.Services
             FINISHER3FOLDING = 0x17,
             FINISHER3STANDARD = 0x18,
             PUNCHER3STI    = 0x19,
+            UPD_BINDER = 36,
+            UPD_COLLATOR = 26,
+            UPD_CONSOLIDATOR = 35,
+            UPD_CPM = 27,
+            UPD_CPS = 28,
+            UPD_FINISHER = 29,
+            UPD_FOLDER = 30,
+            UPD_INBOXUNIT = 31,
+            UPD_INPUTUNIT = 32,
+            UPD_INSERTER = 33,
+            UPD_PACKER = 34,
+            UPD_SHIFTER = 38,
+            UPD_STAMPER = 39,
+            UPD_STAPLER = 40,
+            UPD_TIMECONTROL = 37
 	    }
 
         /// <summary>
@@ -426,6 +502,49 @@ namespace VELDEVAN.Services
             VALUE_4_COMET_C3150	= 254,
             KYOCERA_SX4	= 255,
             ENGINE_WBLACK	= 256,
+            Acoma = 203,
+            DepartmentalPrinter = 120,
+            EUPD = 186,
+            IHM_PILOT = 174,
+            MULTI_SENSOR_ECO = 184,
+            P44S = 181,
+            P44_570 = 182,
+            P44_609S = 185,
+            PBL10 = 170,
+            PILOT = 171,
+            PKRA = 176,
+            PKRA_TANGO = 177,
+            PKRB = 178,
+            PKRB_S570 = 180,
+            PKRB_TANGO = 179,
+            SATELLITE = 175,
+            SATELLITE_LITE = 172,
+            SATELLITE_LITE_C = 173,
+            Salem = 201,
+            T44HS = 183,
+            Truckee = 202,
+            UPD_BH_B7 = 119,
+            UPD_ENGINEBELT = 147,
+            UPD_ENGINEBILBAO = 145,
+            UPD_ENGINECASABLANCA = 143,
+            UPD_ENGINECITY = 148,
+            UPD_ENGINELISBON = 149,
+            UPD_ENGINEOSLO = 144,
+            UPD_ENGINEPREMIER = 141,
+            UPD_ENGINEPRIORITY = 140,
+            UPD_ENGINEPRIORITY2 = 146,
+            UPD_ENGINEREUSE = 142,
+            UPD_ENGINE_CELLO = 189,
+            UPD_ENGINE_COPASCHAMELEON = 188,
+            UPD_ENGINE_HERAKLES_I = 164,
+            UPD_ENGINE_HERAKLES_II = 165,
+            UPD_ENGINE_IBCP = 150,
+            UPD_ENGINE_NEBULASTREAM_II = 167,
+            UPD_ENGINE_NEBULASTREAM_III = 168,
+            UPD_ENGINE_NFKBIZHUB = 187,
+            UPD_ENGINE_SHOENI = 169,
+            UPD_ENGINE_SHOENI_SINGLE = 166,
+            UPD_ENGINE_SHOENI_TANDEM = 163
         }
 
         public enum UPD_ERR : uint {
@@ -476,7 +595,16 @@ namespace VELDEVAN.Services
             PAPER_MIS	= 6,    //diff size paper mixed
             OFFLINE	    = 7,    //unit off-line
             WAIT_TAB	= 8,    //TAB wait
-            WAIT_LIFT	= 9,    //LIFT wait
+            WAIT_LIFT	= 9,    //LIFT wait,
+            FEEDER_ALMOST_EMPTY = 15,
+            FEEDER_EMPTY = 10,
+            FEEDER_JAMMED = 11,
+            FEEDER_MANUAL_FEED = 14,
+            FEEDER_MW_INSUFFICIENT = 16,
+            FEEDER_MW_MATCH_NO_ACTION = 18,
+            FEEDER_MW_UNKNOWN = 17,
+            FEEDER_OPEN = 13,
+            FEEDER_OUT_OF_POSITION = 12
         }
 
         public enum UPD_FILE : uint {
@@ -686,6 +814,20 @@ namespace VELDEVAN.Services
 	        Y2 	    = 0x0F,
             PA      = 0x10,
             MK      = 0x11,
+            UPD_LDCOLOR_AUTO = 18,
+            UPD_LDCOLOR_CLR = 25,
+            UPD_LDCOLOR_CLR2 = 26,
+            UPD_LDCOLOR_CLR3 = 27,
+            UPD_LDCOLOR_CMYK = 21,
+            UPD_LDCOLOR_CR = 29,
+            UPD_LDCOLOR_EXTRA = 22,
+            UPD_LDCOLOR_GLD = 23,
+            UPD_LDCOLOR_K = K,
+            UPD_LDCOLOR_KP = 30,
+            UPD_LDCOLOR_MONO = 19,
+            UPD_LDCOLOR_MULTI = 20,
+            UPD_LDCOLOR_SLV = 24,
+            UPD_LDCOLOR_WHT = 28
         }
 
         public enum UPD_LOAD : uint {
@@ -990,6 +1132,8 @@ namespace VELDEVAN.Services
         	SAMPL	= 0x03,
         	ERROR	= 0x04,
             DIAG    = 0x05,
+        	UPD_RECEIVE = 7,
+        	UPD_UNKNOWN = 6
         }
 
         /// <summary>

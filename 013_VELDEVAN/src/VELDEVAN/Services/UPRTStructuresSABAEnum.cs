@@ -53,6 +53,8 @@ namespace VELDEVAN.Services
             BROKEN		= 6,
             UPD_DUST_STS_OK		= 7,
             UPD_DUST_STS_TOOUSE		= 8,
+            UPD_DUST_STS_ALMOST_FULL = 8,
+            UPD_DUST_STS_GOOD = 7
         }
         /// <summary>
         /// Codes are sparse (0, 2, 7, 15); values in the gaps are not members.
@@ -147,6 +149,23 @@ namespace VELDEVAN.Services
             G,
             B,
             T,
+            BK_SUB_COL_1 = 41,
+            BK_SUB_COL_2 = 42,
+            BK_SUB_COL_3 = 43,
+            BK_SUB_COL_4 = 51,
+            INVALID = 52,
+            IOT_COL_1 = 40,
+            IOT_COL_10 = 49,
+            IOT_COL_11 = 50,
+            IOT_COL_2 = 37,
+            IOT_COL_3 = 38,
+            IOT_COL_4 = 39,
+            IOT_COL_5 = 46,
+            IOT_COL_5_DICRUSH_TYPE = 47,
+            IOT_COL_6 = 48,
+            IOT_COL_7 = 44,
+            IOT_COL_8 = 45,
+            IOT_COL_9 = 36
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,
@@ -206,7 +225,9 @@ namespace VELDEVAN.Services
             STAPLER_NG,     //ABNORMAL
             FEED_FAIL,      //#N SHAPE IS NOT CLOSED WHEN THE STAPLE PUSH BECAME UNUSUAL OPERATION
             BROKEN,         //BROKEN
-            EMPTY,          //NO STAPLE
+            EMPTY,          //NO STAPLE,
+            UPD_STAPLE_STS_ALMOST_EMPTY = 8,
+            UPD_STAPLE_STS_GOOD = 7
         }
         /// <summary>
         /// All members are named with a UPD_BOOKLET_STS_ prefix and are numbered implicitly from 0

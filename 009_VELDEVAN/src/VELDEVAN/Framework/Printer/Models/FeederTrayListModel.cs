@@ -3,9 +3,12 @@ using VELDEVAN.Services;
 using System;
 using System.Linq;
 using System.Windows.Media.Imaging;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
 using VELDEVAN.PrintService;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.Framework.Printer.Models
 {

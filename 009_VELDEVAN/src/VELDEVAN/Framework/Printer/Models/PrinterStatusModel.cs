@@ -4,8 +4,8 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
-using VELDEVAN.Services.IocUiDefinesEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.IocUiDefinesEnum;
 using VELDEVAN.Framework.Patlight;
 using VELDEVAN.Framework.ViewModels;
 
@@ -55,7 +55,7 @@ namespace VELDEVAN.Framework.Printer.Models {
                 this.Refresh(result2 => { });
             });
             //一般審査-受信状況モニター以外--Start　
-            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Default) {
+            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Mouse) {
                 this.Refresh(result => { });
             } else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) {
                 this.Refresh(result => { });
