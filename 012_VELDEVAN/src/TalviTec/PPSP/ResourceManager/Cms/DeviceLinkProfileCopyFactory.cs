@@ -1,17 +1,17 @@
 using System;
 using System.Windows.Interactivity;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Controls.MVVM;
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Controls.MVVM;
+using VELDEVAN.Controls;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Printer;
 
-namespace TalviTec.PPSP.ResourceManager.Cms
+namespace VELDEVAN.ResourceManager.Cms
 {
 	/// <summary>
 	/// デバイスリンクプロフィル　「別名で保存」ボタンから起動されるダイアログ提供工場であります。

@@ -1,13 +1,13 @@
 using System;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Controls;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms
+namespace VELDEVAN.ResourceManager.Cms
 {
     /// <summary>
     ///jobプロパティ、フィードバック、またはジョブプロパティBookletPrintDesignから起動されるジョブレゾース管理のダイアログ提供工場であります。

@@ -1,6 +1,6 @@
 using System;
 
-namespace TalviTec.PPSP.ResourceManager.Job
+namespace VELDEVAN.ResourceManager.Job
 {
     /// <summary>
     /// Custom Layout で使用する列挙型の一覧をまとめたクラス

@@ -1,168 +1,22 @@
 using System;
 using System.Collections.Generic;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Pagination;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Resource;
-using TalviTec.PPSP.ResourceManager.Common.Interface;
-using TalviTec.PPSP.Foundation.SystemState;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Job.Pagination;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Resource;
+using VELDEVAN.ResourceManager.Common.Interface;
+using VELDEVAN.Foundation.SystemState;
 
-namespace TalviTec.PPSP.ResourceManager.Job
+namespace VELDEVAN.ResourceManager.Job
 {
-    public class JobResTouchExportFactory : DialogFactory<JobResExportCommonModel, JobResExportCommonVM, JobResExportCommonTouchView>
-    {
-        // アイテムの名前リスト
-        private List<string> _resNames;
-        /// <summary>
-        /// Holds a JobResType value cast to int. It chooses the preset folder settings and is
-        /// passed to the model.
-        /// </summary>
-        private int _nType;
-        //20141105 cancel child process add start
-        private string _strRecSet = "";
-        private string _strRecComment = "";
-        //20141105 cancel child process add end
-
-        public JobResTouchExportFactory(int nType, string strRecSet, List<string> resNames, string strRecComment)
-        {
-            _nType = nType;
-            _strRecSet = strRecSet;
-            _resNames = resNames;
-            _strRecComment = strRecComment;
-
-            // Both constructors use the same fixed 800 x 600 size.
-            this.Width = 800.0;
-            this.Height = 600.0;
-        }
-
-        /// <summary>
-        /// This overload leaves the record comment as an empty string.
-        /// </summary>
-        public JobResTouchExportFactory(int nType, string strRecSet, List<string> resNames)
-        {
-            _nType = nType;
-            _strRecSet = strRecSet;
-            _resNames = resNames;
-
-            this.Width = 800.0;
-            this.Height = 600.0;
-        }
-
-        public override void ShowDialog()
-        {
-            // StartOpening returns true when opening is already under way, so the dialog is only
-            // built when it returns false. A failed model load must call CancelOpening so a later
-            // call can open it again.
-            if (!StartOpening())
-            {
-                //20141105 cancel child process add start
-                var model = new JobResExportCommonModel(_nType, _strRecSet, _resNames, _strRecComment);
-                //20141105 cancel child process add end
-                model.Load((result) =>
-                {
-                    if (result)
-                    {
-                        // ビューモデルの生成
-                        var vm = new JobResExportCommonVM(model);
-
-                        // 入出力ダイアログのパス指定
-                        SetFolderSettings(vm);
-
-                        // ダイアログの生成
-                        CreateDialogView(vm);
-                    }
-                    else
-                    {
-                        CancelOpening();
-                    }
-                });
-            }
-        }
-
-        /// <summary>
-        /// ダイアログの入出力先ファイル指定を詳細設定の値で上書きする
-        /// </summary>
-        /// <param name="vm">エクスポートダイアログのビューモデル</param>
-        private void SetFolderSettings(JobResExportCommonVM vm)
-        {
-            string strSource = null;
-            string strClientFolder = null;
-            string strServerFolder = null;
-
-            // 機能に対応する詳細設定の値を取得する
-            switch (_nType)
-            {
-                // Each resource type reads its own source, client folder and server folder
-                // settings.
-                case (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_IMPOSITION:
-                    strSource = AppSettings.Current.ImpositionSource;
-                    strClientFolder = AppSettings.Current.ImpositionClientFolder;
-                    strServerFolder = AppSettings.Current.ImpositionServerFolder;
-                    break;
-                case (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_USERFORM:
-                    strSource = AppSettings.Current.UserRegistmarkSource;
-                    strClientFolder = AppSettings.Current.UserRegistmarkClientFolder;
-                    strServerFolder = AppSettings.Current.UserRegistmarkServerFolder;
-                    break;
-                case (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION:
-                    strSource = AppSettings.Current.PaginationSource;
-                    strClientFolder = AppSettings.Current.PaginationClientFolder;
-                    strServerFolder = AppSettings.Current.PaginationServerFolder;
-                    break;
-                case (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_LCDS:
-                    strSource = AppSettings.Current.LcdsSource;
-                    strClientFolder = AppSettings.Current.LcdsClientFolder;
-                    strServerFolder = AppSettings.Current.LcdsServerFolder;
-                    break;
-            }
-
-            // The switch has no default, so an unhandled _nType leaves all three values null. Any
-            // null setting makes this return early, and the view model keeps its own source and
-            // folder defaults.
-            if (strSource == null || strClientFolder == null || strServerFolder == null)
-            {
-                return;
-            }
-
-            //　パス指定を詳細設定の値を基に上書き
-            if (FileSelectionSourceType.Client.ToString() == strSource)
-            {
-                vm.FolderSelection.SourceType = FileSelectionSourceType.Client;
-            }
-            else
-            {
-                vm.FolderSelection.SourceType = FileSelectionSourceType.Server;
-            }
-
-            // An empty folder setting means "not configured", so the folder selection's own
-            // default path is used instead.
-            if (strClientFolder != "")
-            {
-                vm.FolderSelection.InitialFolderPathClient = strClientFolder;
-            }
-            else
-            {
-                vm.FolderSelection.InitialFolderPathClient = vm.FolderSelection.DefaultClientPath;
-            }
-
-            if (strServerFolder != "")
-            {
-                vm.FolderSelection.InitialFolderPathServer = strServerFolder;
-            }
-            else
-            {
-                vm.FolderSelection.InitialFolderPathServer = vm.FolderSelection.DefaultServerPath;
-            }
-        }
-    }
 
     public class PaginationTouchProps                   // 20151022 Add for Touch
     {
@@ -224,8 +78,8 @@ namespace TalviTec.PPSP.ResourceManager.Job
 
             // 20150821 CentOS6.5 Add For Touch Start
             var factory = new JobResTouchExportFactory(
-                                (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
-                                TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
+                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
                                 resNames,
                                 _pageModel.JobRecListComment);
             // The export uses the selected resource set and the pagination model's list comment.
@@ -238,8 +92,8 @@ namespace TalviTec.PPSP.ResourceManager.Job
         {
             // 20150821 CentOS6.5 Add For Touch Start
             var factory = new JobResTouchImportFactory(
-                                (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
-                                TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             factory.Title = strTitle;
             factory.ShowDialog();
             // 20150821 CentOS6.5 Add For Touch End
@@ -300,7 +154,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
                             // Deletion runs only on OK, using the names captured before the
                             // prompt.
                             _pageModel.DeleteJobResourceList(
-                                (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
                                 names);
                         }
                         return;
@@ -347,177 +201,6 @@ namespace TalviTec.PPSP.ResourceManager.Job
     }
 
     #region スペシャルトナー
-    // 20150721 # 20150720 スペシャルトナー対応  Modify Start
-    /// <summary>
-    /// スペシャルトナー設定ダイアログ
-    /// </summary>
-    public class SpecialTonerFactory : DialogFactory<SpecialTonerModel, SpecialTonerVM, SpecialTonerFactoryView>
-    {
-        /// <summary>
-        /// ローカルデータモード
-        /// </summary>
-        private bool _IsLocalDataMode;
-
-        /// <summary>
-        /// The record set stays the system default until SetJobPropRecSetName gives another one.
-        /// </summary>
-        private string _strRecSetName = TalviTec.PPSP.ResourceManager.Common.Interface.ResourceNameHelper.SYSTEM_DEFAULT;
-
-        // Add Job Prop
-        /// <summary>
-        /// コンストラクタ (UI情報から)
-        /// </summary>
-        public SpecialTonerFactory()
-        {
-            this.Title = ApplicationStrings.SpecialTonerSetting_title;
-            this.Buttons = DialogViewButtons.All;
-            // Both constructors use the same 1024 x 768 size.
-            this.Width = 1024;
-            this.Height = 768;
-        }
-        // Add Job Prop
-        /// <summary>
-        /// コンストラクタ (ジョブプロパティ情報から)
-        /// </summary>
-        /// <param name="isProp"></param>
-        public SpecialTonerFactory(bool isProp)
-        {
-            this._strRecSetName = ResourceNameHelper.SYSTEM_DEFAULT;
-
-            this.Title = ApplicationStrings.SpecialTonerSetting_title;
-            // Opened from job properties, the dialog offers only Apply and Close; otherwise it
-            // shows all buttons.
-            this.Buttons = isProp ? DialogViewButtons.Apply | DialogViewButtons.Close : DialogViewButtons.All;
-            this.Width = 1024;
-            this.Height = 768;
-        }
-
-        /// <summary>
-        /// セットするジョブ情報から使われているレコードセットを設定
-        /// </summary>
-        /// <param name="strRecSetName"></param>
-        public void SetJobPropRecSetName(string strRecSetName)
-        {
-            // Call this before ShowDialog; the model reads the name when it is built.
-            this._strRecSetName = strRecSetName;
-        }
-
-        public void SetJobPropIsLocalDataMode(bool bMode)
-        {
-            // Has effect only when the service runs standalone.
-            this._IsLocalDataMode = bMode;
-        }
-
-        /// <summary>
-        /// ダイアログの表示
-        /// </summary>
-        public override void ShowDialog()
-        {
-            // ビューモデルの生成
-            var vm = new SpecialTonerVM(new SpecialTonerModel(), null);
-
-            // ダイアログの生成
-            CreateDialogView(vm);
-        }
-
-        public override void ShowDialog(Action<string, object> action)
-        {
-            if (StartOpening())
-            {
-                return;
-            }
-            // 20140619 20140527 組み合わせのデフォルト値を指定選択対応 ADD
-            ShowDialog(action, (string)null);
-        }
-
-        public void ShowDialog(Action<string, object> action, string selectName)
-        {
-            if (StartOpening())
-            {
-                return;
-            }
-            // Local data mode applies only when the service runs standalone and the caller has set
-            // the flag. Otherwise the model loads from the server.
-            var model = new SpecialTonerModel(this, ServiceLocator.Standalone && this._IsLocalDataMode);
-
-            // Add Job Prop
-            model.IsJobProp = true;
-            // The model is always marked as a job-property load, and it uses whatever record set
-            // has been set on this factory.
-            model.JobPropResourceSet = this._strRecSetName;
-
-            // 20150821 CentOS6.5 Modify For Touch Start
-            model.Load((result) =>
-            {
-                if (result)
-                {
-                    // ビューモデルの生成
-                    // 20140619 20140527 組み合わせのデフォルト値を指定選択対応 MOD
-                    var vm = new SpecialTonerVM(model, selectName);
-
-                    // ダイアログの生成
-                    var TonerView = new SpecialTonerFactoryView(vm);
-                    
-                    // 20140619 20140527 組み合わせのデフォルト値を指定選択対応 MOD
-                    CreateDialogView(vm, TonerView, action, false, null);
-
-                    //20151112 Modify Code Analysis Error Start
-                    ((Portability.Controls.ChildWindow)DialogView).Closed += new EventHandler(addDialog_Closed);
-                    //20151112 Modify Code Analysis Error End
-                }
-                else
-                {
-                    CancelOpening();
-                    // Which message is shown depends on where loading failed. Local mode reports a
-                    // missing file; server mode reports a failed service call.
-                    if (model.IsLocalDataMode)
-                    {
-                        AsyncMessage.ShowWarningMessage(
-                            null,
-                            1, "printerDriverApplication_file_notFound_msg");
-                    }
-                    else
-                    {
-                        AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
-                    }
-                    // 20150720 # 20150720 スペシャルトナー対応  Modify End
-                }
-            });
-            // 20150821 CentOS6.5 Modify For Touch End
-        }
-        
-        /// <summary>
-        /// ダイアログの Closed イベント
-        /// </summary>
-        /// <param name="sender"></param>
-        /// <param name="e"></param>
-        void addDialog_Closed(object sender, EventArgs e)
-        {
-            // ダイアログを閉じた時の対応
-            try
-            {
-                var args = new ServerEventArgs(true);
-                // DialogResult is nullable, so only an explicit true counts as a result.
-                args.ArgsAdd("result", ((Portability.Controls.ChildWindow)DialogView).DialogResult == true);
-                args.ArgsAdd("modified", true);
-                // Detaches the record-set refresh handler when the dialog closes.
-                ServiceLocator.Event.RemoveEventHandler("JobRecSetRefresh", FactoryClosed);
-            }
-            catch (Exception ex)
-            {
-                // Errors while closing are only logged, so closing the dialog never throws.
-                Logger.Debug(ex.StackTrace);
-            }
-        }
-
-        /// <summary>
-        /// ダイアログクローズイベント
-        /// </summary>
-        /// <param name="e"></param>
-        void FactoryClosed(ServerEventArgs e)
-        {
-        }
-    }
     // 20150721 # 20150720 スペシャルトナー対応  Modify End
 
 
@@ -683,8 +366,8 @@ namespace TalviTec.PPSP.ResourceManager.Job
             }
 
             // add start (22008 improvements for paple driver)
-            modelExport = new JobResExportCommonModel((int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
-                                                      TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
+            modelExport = new JobResExportCommonModel((int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+                                                      VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
                                                       resNames, _SpTonerModel.JobRecListComment);
 
             // ビューモデルの生成
@@ -760,8 +443,8 @@ namespace TalviTec.PPSP.ResourceManager.Job
         private void InitImport()
         {
             // ビューモデルの生成
-            modelImport = new JobResImportCommonModel((int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
-                                                      TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            modelImport = new JobResImportCommonModel((int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+                                                      VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             vmImport = new JobResImportCommonVM(modelImport);
 
             if (FileSelectionSourceType.Client.ToString() == AppSettings.Current.SpecialTonerSource)
@@ -918,7 +601,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
                         {
                             // Deletion runs only on the final OK of the multi-selection prompt.
                             _SpTonerModel.DeleteJobResourceList(
-                                (int)TalviTec.PPSP.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
                                 names);
                         }
                         else
@@ -1018,7 +701,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
                 args.ArgsAdd("modified", true);
                 // Raises the special toner list refresh event so the list reloads after any of
                 // these dialogs closes.
-                var se = new TalviTec.PPSP.PrintService.ServerEvent();
+                var se = new VELDEVAN.PrintService.ServerEvent();
                 se.type = "JobSpecialTonerListRefresh";
                 ServiceLocator.Event.DispatchEvent(se);
             }

@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Views;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Job.Views;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Job
+namespace VELDEVAN.ResourceManager.Job
 {
     public class JobResListExportDialogFactory : DialogFactory<JobResListExportModel, JobResListExportViewModel, JobResListExportView>
     {

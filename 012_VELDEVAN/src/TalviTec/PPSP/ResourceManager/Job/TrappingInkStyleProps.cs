@@ -1,17 +1,17 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Views;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Job.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Job
+namespace VELDEVAN.ResourceManager.Job
 {
     /// <summary>
     /// Wraps one ink style of a trapping setting and opens its new, edit or delete dialog.

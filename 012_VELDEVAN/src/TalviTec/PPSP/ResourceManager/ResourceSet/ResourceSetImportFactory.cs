@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
-using TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Views;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+using VELDEVAN.ResourceManager.ResourceSet.ViewModels;
+using VELDEVAN.ResourceManager.ResourceSet.Views;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet
+namespace VELDEVAN.ResourceManager.ResourceSet
 {
     /// <summary>
     /// ダイヤログファクトリクラスです

@@ -1,16 +1,16 @@
 using System;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Controls;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Controls;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
 
-namespace TalviTec.ResourceManager.PPSP.Cms
+namespace CALTAVIA.ResourceManager.PPSP.Cms
 {
     /// <summary>
     /// Opens the calibration progress dialog for one printer and start source; JobId and ILSType

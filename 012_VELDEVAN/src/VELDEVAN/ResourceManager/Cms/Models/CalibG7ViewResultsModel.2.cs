@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     /// <summary>
     /// キャリブ結果確認画面用モデルクラス
     /// </summary>
-    public class CalibG7ViewResultsModel : PropsDialogModel
+    public partial class CalibG7ViewResultsModel : PropsDialogModel
     {
         /// <summary>
         /// デンマックスの識別名

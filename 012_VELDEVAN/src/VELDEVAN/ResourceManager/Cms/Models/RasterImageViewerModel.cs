@@ -780,36 +780,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         #region プロパティ
 
         /// <summary>
-        /// 画像補正チェック状態
-        /// </summary>
-        public bool IsUserAdjustmentPhotoChecked { get; set; }
-
-        /// <summary>
-        /// 画像補正名
-        /// </summary>
-        public string UserAdjustmentPhotoCurveName { get; set; }
-
-        /// <summary>
-        /// 画像・文字補正チェック状態
-        /// </summary>
-        public bool IsUserAdjustmentPhotoAndTextChecked { get; set; }
-
-        /// <summary>
-        /// 文字補正チェック状態
-        /// </summary>
-        public bool IsUserAdjustmentTextChecked { get; set; }
-
-        /// <summary>
-        /// 文字補正名
-        /// </summary>
-        public string UserAdjustmentTextCurveName { get; set; }
-
-        /// <summary>
-        /// 明るさ(Brightness)
-        /// </summary>
-        public int BrightnessAdjustment { get; set; }
-
-        /// <summary>
         /// SpotColor使用可否設定の為の判別
         /// </summary>
         public bool CmykAdjustmentSpotColor { get; set; }

@@ -469,16 +469,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// correction. If it exists, markers are cleared and a source image is built before the
         /// dialog opens.
         /// </summary>
-        public class DeviceLinkNameEditCommand : ICommand
+        public partial class DeviceLinkNameEditCommand : ICommand
         {
-            public void RaiseCanExecuteChanged()
-            {
-                EventHandler handler = CanExecuteChanged;
-                if (handler != null)
-                {
-                    handler.Invoke(this, EventArgs.Empty);
-                }
-            }
             /// <summary>
             /// デバイスリンク名編集が可能か判断します。
             /// </summary>
@@ -526,8 +518,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 return result;
             }
-
-            public event EventHandler CanExecuteChanged;
 
             public void Execute(object parameter)
             {

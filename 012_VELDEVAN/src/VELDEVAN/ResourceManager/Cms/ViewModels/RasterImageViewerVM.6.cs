@@ -24,7 +24,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     {
         #region Commands
 
-        public class DeviceLinkNameEditCommand : ICommand
+        public partial class DeviceLinkNameEditCommand : ICommand
         {
             public void RaiseCanExecuteChanged()
             {
@@ -37,101 +37,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             public event EventHandler CanExecuteChanged;
 
-            public bool CanExecute(object parameter)
-            {
-                return true;
-            }
-
-            public void Execute(object parameter)
-            {
-                // The command parameter must be the view model itself. Any other type makes the
-                // cast throw.
-                RasterImageViewerVM vm = (RasterImageViewerVM)parameter;
-                // The handle of the window active now is kept so the dialog callback can make it
-                // active again once the device-link dialog is done.
-                IntPtr activeDialog = GetActiveWindow();
-                // Until the dialog callback runs, the viewer stays modeless and the controls that
-                // could change the image are disabled, so nothing alters the preview while the
-                // profile is being edited.
-                vm.IsModeless = true;
-                vm.IsUserAdjustmentEnabled = false;
-                vm.IsCmykDeviceLinkEnabled = false;
-                vm.Model.SetCMYKEnabled(false);
-
-                vm.IsRegisterPointListEnable = false;
-                vm.IsPageAreaEnabled = false;
-                DeviceLinkProfileAdjustFactory propFactory = new VELDEVAN.ResourceManager.Cms.ProFile.DeviceLinkProfileAdjustFactory();
-                propFactory.ShowDialog(
-                       (result, dict) =>
-                       {
-                           RasterImageViewerVM.SetActiveWindow(activeDialog);
-                           // Any result other than null or "Close" leaves the dialog open, so it
-                           // is closed here and the factory reference dropped. A "Close" result
-                           // skips this, and the rebuild below runs either way.
-                           if (result != null && !result.Equals("Close"))
-                           {
-                               ((Window)propFactory.DialogView).Close();
-                               propFactory = null;
-                           }
-
-                           // The progress dialog lists these three steps for the profile change:
-                           // input image generation, drawing and device-link setting.
-                           var rioItems = new ObservableCollection<int>();
-                           rioItems.Add((int)ProgessType.GENERATE_INPUT_IMAGE_PROCESS_STATUS);
-                           rioItems.Add((int)ProgessType.DRAW_IMAGE_PROCESS_STATUS);
-                           rioItems.Add((int)ProgessType.SET_DEVICELINK_PROCESS_STATUS);
-                           vm.Model.ShowRIVProgressFactory(rioItems);
-
-                           vm.Model.InitStartTime = DateTime.Now;
-                           // GetProfileInfo reports back through the callback. The statements
-                           // after this call can run before that callback, so OpeningType and the
-                           // enabled flags are restored without waiting for the profile result.
-                           vm.Model.GetProfileInfo(vm.CmykDeviceLinkProfile, "DLP", new Action<bool>((flg) =>
-                           {
-                               // The progress dialog is closed with AutoClose set to true, then
-                               // AutoClose is reset to false so that later closes behave as usual.
-                               // The same three-step sequence appears wherever this file closes
-                               // rivProgressFactory.
-                               if (vm.Model.rivProgressFactory != null)
-                               {
-                                   vm.Model.rivProgressFactory.AutoClose = true;
-                                   ((Window)vm.Model.rivProgressFactory.DialogView).Close();
-                                   vm.Model.rivProgressFactory.AutoClose = false;
-                               }
-                               if (flg)
-                               {
-                                   // Select is lazy and its result is never enumerated, so no
-                                   // DeviceLinkProfileItemModel is created here.
-                                   var ignore = vm.Model.PreRegistedProfileDict
-                                                     .Select(x => new DeviceLinkProfileItemModel(x, false));
-                                   vm.OpeningType = OPENING_DIALOG_TYPE.NO_OPENING;
-                               }
-                               else
-                               {
-                                   vm.OpeningType = OPENING_DIALOG_TYPE.DLP_SELECTING_CLOSED;
-                               }
-                           }));
-                           // This assignment runs straight after GetProfileInfo is called. When
-                           // the callback fires later, its own OpeningType value replaces this
-                           // one.
-                           vm.OpeningType = OPENING_DIALOG_TYPE.NO_OPENING;
-
-                           // Reset to current setting when DeviceLinkProfile change
-                           vm.ColumnSettingApply();
-
-                           // This undoes the lockout done before the dialog opened: the viewer
-                           // leaves modeless mode, and user adjustment, CMYK device link, the
-                           // register point list and the page area are enabled again. Each flag
-                           // reset here must match one cleared in Execute.
-                           vm.IsModeless = false;
-                           vm.IsUserAdjustmentEnabled = true;
-                           vm.IsCmykDeviceLinkEnabled = true;
-                           vm.Model.SetCMYKEnabled(true);
-
-                           vm.IsRegisterPointListEnable = true;
-                           vm.IsPageAreaEnabled = true;
-                       });
-            }
         }
 
         public class ReductionCommand : ICommand

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.Framework.Views;
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model listing the stored color-replacement settings; Load fills the list from the
@@ -70,7 +70,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                 // Sets a shared static resource type before the local list call, so the call reads
                 // color-substitution data; any other user of CmsCommonUtils sees this value
                 // afterwards.
-                CmsCommonUtils.CMSResourceType = TalviTec.MIRILIX.Framework.ResourceType.ColorSubstData;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.ColorSubstData;
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
                     if (ret == ResourceResult.Success)
@@ -179,7 +179,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                     }
                     else
                     {
-                        _errorNames.AppendLine(string.Format(TalviTec.MIRILIX.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, (_errorList.Count - topNumber)));
+                        _errorNames.AppendLine(string.Format(VELDEVAN.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, (_errorList.Count - topNumber)));
                         // Returns after the summary line, so it is written only once.
                         return;
                     }

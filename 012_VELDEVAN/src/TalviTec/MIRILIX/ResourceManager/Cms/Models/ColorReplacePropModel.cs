@@ -1,14 +1,14 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.Framework.Views;
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.Models;
-using TalviTec.MIRILIX.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for creating or editing one color-replacement setting: name, comment and a list

@@ -1,18 +1,18 @@
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 using System.IO;
-using TalviTec.MIRILIX.ResourceManager.Cms.Controllers;
+using VELDEVAN.ResourceManager.Cms.Controllers;
 using System.Diagnostics;
-using TalviTec.MIRILIX.ResourceManager.Cms.Utils;
-using TalviTec.MIRILIX.Framework.Views;
-using TalviTec.MIRILIX.Foundation.ResourceUtility;
+using VELDEVAN.ResourceManager.Cms.Utils;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation.ResourceUtility;
 
-namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Edit dialog model for one device-link profile: Load reads the stored name and comment, Apply

@@ -1,17 +1,17 @@
 using System;
 using System.Windows;
 
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.PrintService;
-using TalviTec.MIRILIX.ResourceManager.Cms.Controllers;
-using TalviTec.MIRILIX.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Controllers;
+using VELDEVAN.Services;
 using Microsoft.Win32;
-using TalviTec.MIRILIX.ResourceManager.Cms.Utils;
-using TalviTec.MIRILIX.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.Utils;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
 	/// <summary>
 	/// One row in the device-link profile list, filled from a PropDict; each setter raises a

@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     using System;
     using System.Collections.ObjectModel;
@@ -18,7 +18,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
     using Foundation.Localizability;
     using Foundation.Resources.Messages;
 
-    using TalviTec.ResourceManager.PPSP.Cms;
+    using CALTAVIA.ResourceManager.PPSP.Cms;
 
     using Models;
 

@@ -1,18 +1,18 @@
 using System.Windows;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System;
 using System.Windows.Controls;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.Services.UPRTStructuresEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class CalibFileItemModel : PropsItemModel
     {

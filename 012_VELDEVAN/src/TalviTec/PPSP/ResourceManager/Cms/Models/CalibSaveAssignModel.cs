@@ -1,15 +1,15 @@
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 using System;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Printer.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Printer.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model that saves the measured calibration table under a user-given name and

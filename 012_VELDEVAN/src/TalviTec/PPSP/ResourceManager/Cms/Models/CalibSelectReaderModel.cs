@@ -1,13 +1,13 @@
 using System;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework.Models;
 using System.Windows;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.ResourceManager.PPSP.Cms;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Services;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Printer;
+using CALTAVIA.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for choosing the measuring device; it decides whether the ACQS reader option is

@@ -1,13 +1,13 @@
 using System.Windows;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Printer.Models;
-using COMM_TRAY = TalviTec.PPSP.Services.CommonInfoEnum.COMM_TRAY;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Printer.Models;
+using COMM_TRAY = VELDEVAN.Services.CommonInfoEnum.COMM_TRAY;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Cal.用排紙トレイ一覧モデルクラス

@@ -5,21 +5,21 @@ using System.Collections.ObjectModel;
 using System.Windows.Media;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
 
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Views;
 using System.Linq;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Services.CEPCalibSeqStructures;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Define the functional model on calibration view results

@@ -1,12 +1,12 @@
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Services.UPRTStructuresEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// キャリブレーションView Model

@@ -4,21 +4,21 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Media;
 using System.Text;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.IO;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.IO;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Services.CEPCalibSeqStructures;
+using VELDEVAN.Services.CommonInfoEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Model for view CMS calibration properties dialog.

@@ -1,11 +1,11 @@
 using System;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Model class for calibration selection dialog.
@@ -23,7 +23,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         /// Defaults to the first entry in DeviceInfo.Items. This field initializer throws if that
         /// list is empty when the model is constructed.
         /// </summary>
-        private uint _iotId = TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = VELDEVAN.Framework.Printer.DeviceInfo.Items[0].Id;
 
         private ObservableCollection<CalibFileItemModel> _fileList = new ObservableCollection<CalibFileItemModel>();
 

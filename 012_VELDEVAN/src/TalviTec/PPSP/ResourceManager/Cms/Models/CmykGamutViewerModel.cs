@@ -1,13 +1,13 @@
 #region
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Portability.Helper;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Portability.Helper;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -17,7 +17,7 @@ using System.Windows.Media;
 
 #endregion
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
   /// <summary>
   /// Dialog model that fetches the selected CMYK input profile and launches GamutViewer.exe on it,

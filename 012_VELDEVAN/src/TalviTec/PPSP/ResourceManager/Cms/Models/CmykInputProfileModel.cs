@@ -6,14 +6,14 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.PrintService; 
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.PrintService; 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class CmykInputProfileModel : PropsDialogModel
     {
@@ -134,7 +134,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             if(IsLocalDataMode)
             {
                 //Export and Export-ALL
-                CmsCommonUtils.CMSResourceType = TalviTec.PPSP.Framework.ResourceType.CmsCollectionCMYKInputProfile;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.CmsCollectionCMYKInputProfile;
                 // Local mode ignores dict and the resource set name. It lists whatever
                 // CmsCommonUtils returns for the CMYK input profile type set on the line before,
                 // so that assignment must come first.
@@ -724,7 +724,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     {
                         _errorNames.AppendLine(
                               string.Format(
-                              TalviTec.PPSP.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
+                              VELDEVAN.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
                         break;
                     }
                     #endregion

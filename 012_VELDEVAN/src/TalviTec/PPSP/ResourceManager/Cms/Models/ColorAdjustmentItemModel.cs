@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     using System.Windows;
     using System.Windows.Media.Imaging;

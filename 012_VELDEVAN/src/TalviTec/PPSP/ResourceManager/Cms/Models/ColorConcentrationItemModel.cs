@@ -1,11 +1,11 @@
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     using System.Windows.Media.Imaging;
     using PrintService;
     using Framework.Models;
-    using TalviTec.PPSP.Services;
+    using VELDEVAN.Services;
 
     /// <summary>
     /// LCH Detailed Adjust section's Item
@@ -208,7 +208,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 // Reading this property needs at least one entry in DeviceInfo.Items; with an
                 // empty list the indexer throws.
-                if (TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
                 {
                     // On this engine, color codes 0x10 and 0x20 show "-" in place of any text that
                     // isn't empty, and empty text stays empty so an unfilled cell stays blank. For
@@ -270,7 +270,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         {
             get
             {
-                if (TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
                 {
                     // The CMYK text goes through the same engine and code checks as the other
                     // after-apply texts, but every branch returns the stored text unchanged.
@@ -306,7 +306,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         {
             get
             {
-                if (TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.XYZ_RIVMINIFINISHER)
                 {
                     // The same rule as the after-apply text applies here: for codes 0x10 and 0x20
                     // on this engine, text that isn't empty shows as "-".

@@ -1,15 +1,15 @@
 using System;
 using System.Windows.Threading;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services.CEPCalibSeqStructures;
 using System.Collections.ObjectModel;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// ColorMeasurement Model.

@@ -1,17 +1,17 @@
 using System;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for saving a copy of a colour-replacement profile under a new name and comment.
     /// </summary>
-    public class ColorReplaceCopyModel : TalviTec.PPSP.Framework.Models.PropsDialogModel
+    public class ColorReplaceCopyModel : VELDEVAN.Framework.Models.PropsDialogModel
     {
         private ColorReplaceCopyFactory _factory;
         private string _originalName = string.Empty;

@@ -1,8 +1,8 @@
 using System;
 
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// ColorReplacePropInfoItemModel Class.

@@ -1,17 +1,17 @@
 using System;
 using System.Text;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Services;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// ColorReplaceSelectSpotModel Class.

@@ -1,12 +1,12 @@
 using System;
 
-using TalviTec.PPSP.Services.CEPCmsElements;
+using VELDEVAN.Services.CEPCmsElements;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.PrintService;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.PrintService;
 
     /// <summary>
     /// Color resorurce list item model

@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models {
+namespace VELDEVAN.ResourceManager.Cms.Models {
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -7,7 +7,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models {
     using Framework;
     using Framework.Models;
     using Framework.ResourceSet;
-    using TalviTec.PPSP.PrintService;
+    using VELDEVAN.PrintService;
 
     /// <summary>
     /// Color Resource Manager Model

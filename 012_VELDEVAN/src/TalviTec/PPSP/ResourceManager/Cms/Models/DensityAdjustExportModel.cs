@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework.Models;
 using System.IO;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Export File Dialog ViewModel

@@ -1,8 +1,8 @@
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.PrintService;
 using System;
 using System.Collections.Generic;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Describes a DensityAdjust of ListView by value.

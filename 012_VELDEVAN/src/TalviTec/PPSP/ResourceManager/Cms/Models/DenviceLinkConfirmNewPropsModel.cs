@@ -4,29 +4,29 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows;
 
-using TalviTec.PPSP.ApplicationProxy.CmsClientService;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Utils;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Models.PrintServiceProxy.Base;
-using TalviTec.PPSP.PrintService.Utils;
-using PropDict = TalviTec.PPSP.PrintService.PropDict;
-using TalviTec.PPSP.ERROR_CODE;
+using VELDEVAN.ApplicationProxy.CmsClientService;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Utils;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Models.PrintServiceProxy.Base;
+using VELDEVAN.PrintService.Utils;
+using PropDict = VELDEVAN.PrintService.PropDict;
+using VELDEVAN.ERROR_CODE;
 
-using TalviTec.PPSP.ResourceManager.Cms.Services.CmsCommon;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Message;
-using TalviTec.PPSP.Framework.Controls;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.Services.CmsCommon;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Message;
+using VELDEVAN.Framework.Controls;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Confirmation page model for a device-link profile. It builds ConfirmContent as name/content

@@ -1,17 +1,17 @@
 using System;
 using System.Linq;
 using System.Text;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model that picks a colour data file, either a path on the printer or a local file
@@ -24,7 +24,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         /// <summary>
         /// The initial value is device 0's id, but the constructor always overwrites it with iotId.
         /// </summary>
-        private int _iotId = (int)TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].Id;
+        private int _iotId = (int)VELDEVAN.Framework.Printer.DeviceInfo.Items[0].Id;
         private string _feedBackName = string.Empty;
         private string _feedBackPatch = string.Empty;
         private string _selectedDeviceLinkFilePath = string.Empty;

@@ -2,24 +2,24 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.ComponentModel;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Interop;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.ComponentModel;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Interop;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Services;
 using System.Threading;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Files;
-using TalviTec.PPSP.Framework.Devices;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Files;
+using VELDEVAN.Framework.Devices;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// View model for the dialog that picks a colour reference file (ICC profile or measurement

@@ -1,19 +1,19 @@
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ComponentModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.ResourceManager.PPSP.Cms;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Files;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.ComponentModel;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using CALTAVIA.ResourceManager.PPSP.Cms;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Files;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Device Link Print Chart View Model

@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     #region 引用
 
@@ -6,17 +6,17 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Text;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Models.FileSelection;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.Framework.ResourceSet;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.ResourceManager.Cms.Factories;
-    using TalviTec.PPSP.Services;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Resources.Messages;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Models.FileSelection;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.Framework.ResourceSet;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.ResourceManager.Cms.Factories;
+    using VELDEVAN.Services;
     using Telerik.Windows.Controls;
 
     #endregion

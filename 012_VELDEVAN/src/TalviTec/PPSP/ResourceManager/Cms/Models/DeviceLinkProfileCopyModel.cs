@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Model class for device link profile copy dialog.
@@ -257,7 +257,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             values.Add(TYPE, this.SelectedItem.Type);
             // The resource set is read at call time from the current global selection, not
             // captured when the dialog opened.
-            values.Add("RsName", TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            values.Add("RsName", VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
              string path = this.SelectedItem.Name;
                   ConsoleLogGenerator.Current.AddLog(ConsoleLogType.Debug, new string[] {
                    path

@@ -4,19 +4,19 @@ using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
 using System.Collections;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ViewModels;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class DeviceLinkProfileModel : PropsDialogModel
     {
@@ -500,7 +500,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     }
                     else
                     {
-                        CmsResultDetail = (int)TalviTec.PPSP.ResourceManager.Cms.CmsErrorDetail.LOCALDATA_MODE_LIST_ERR;
+                        CmsResultDetail = (int)VELDEVAN.ResourceManager.Cms.CmsErrorDetail.LOCALDATA_MODE_LIST_ERR;
                         completed(false);
                     }
                 });

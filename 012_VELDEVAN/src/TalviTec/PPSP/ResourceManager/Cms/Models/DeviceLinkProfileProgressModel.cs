@@ -1,18 +1,18 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     #region 引用
 
     using System;
     using System.Windows;
     using System.Windows.Threading;
-    using TalviTec.PPSP.Commands;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.ResourceManager.Cms.Factories;
-    using TalviTec.PPSP.Services;
+    using VELDEVAN.Commands;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Resources.Messages;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.ResourceManager.Cms.Factories;
+    using VELDEVAN.Services;
 
     #endregion
 

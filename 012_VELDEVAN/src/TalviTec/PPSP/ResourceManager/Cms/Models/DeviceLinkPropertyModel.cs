@@ -5,14 +5,14 @@ using System.Text;
 using System.Windows;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class DeviceLinkPropertyModel : PropsDialogModel
     {
@@ -228,7 +228,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             propertyDict.Add<string>("Name", ((DeviceLinkProfileItemModel)this.SelectedItem).Name);
             propertyDict.Add<int>("DataFormatKind", this.DataFormatKind); // (int)DeviceLinkProfileModel.CEP_CMYK_DLP_DATA_FORMAT
             propertyDict.Add<string>("RsName",
-                TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             // Kept so that lock, rename and disk-full messages name the profile as it was before
             // this edit.
             this.oldProfileName = ((DeviceLinkProfileItemModel)this.SelectedItem).Name;
@@ -1159,7 +1159,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // The resource set is read when the profile is saved, not when it was loaded, so it
             // follows the current selection.
             propertyDict.Add<string>("RsName",
-                   TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                   VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
 
             this.EditDeviceLinkProfilePropertyInfo(propertyDict, (updateRet) =>
             {

@@ -1,19 +1,19 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Factories;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Factories;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Services;
 using System.Collections.ObjectModel;
 using System;
 using System.Linq;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// OutputCreationModel class.
@@ -346,7 +346,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             param.Set<uint>("IotId", this.IotId);
             // Setting FileName here calls the factory, which was already stored by the
             // constructor.
-            param.Set<string>("RsName", TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            param.Set<string>("RsName", VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
 
             // The last path used for a successful creation is reused; Apply saves it.
             if (!string.IsNullOrEmpty(AppSettings.Current.OutputRenfencePath))
@@ -487,7 +487,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             param.Set<uint>("IotId", DeviceInfo.Items[0].Id);
             param.Set<string>("Name", name);
             param.Set<uint>("PCFFileId", type);
-            param.Set<string>("RsName", TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            param.Set<string>("RsName", VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(param, (result, dict) =>
             {
                 if (result == ResourceResult.Success)
@@ -509,7 +509,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 else
                 {
                     // Output error log.
-                    TalviTec.PPSP.Foundation.Logger.Error("OutputCreationModel GetOutputProfilePCFPath Error");
+                    VELDEVAN.Foundation.Logger.Error("OutputCreationModel GetOutputProfilePCFPath Error");
 
                     completed(false);
                 }

@@ -1,17 +1,17 @@
 using System;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager.Cms.Factories;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.ResourceCounter;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager.Cms.Factories;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.ResourceCounter;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// OutputCreation model seting
@@ -235,7 +235,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         /// ProgressStatusEventReceived
         /// </summary>
         /// <param name="e">ServerEventArgs</param>
-        void ProgressStatusEventReceived(TalviTec.PPSP.Services.ServerEventArgs e)
+        void ProgressStatusEventReceived(VELDEVAN.Services.ServerEventArgs e)
         {
             // Events for other tickets are ignored.
             if (TickedId == e.args.Get<UInt32>("TicketID"))

@@ -1,19 +1,19 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Factories;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Factories;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Services;
 using System.Collections.ObjectModel;
 using System;
 using System.Linq;
 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// OutputCreation setting

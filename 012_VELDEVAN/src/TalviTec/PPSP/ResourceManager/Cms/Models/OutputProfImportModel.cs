@@ -1,23 +1,23 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.FxCommon;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.FxCommon;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.Linq;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework.ResourceSet;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Services;
+using VELDEVAN.Services.CommonInfoEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// OutputProfImportModelクラス
@@ -1072,7 +1072,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     // do nothing
                 }, result =>
                 {
-                    if (result == TalviTec.PPSP.PrintService.ServiceResult.Success)
+                    if (result == VELDEVAN.PrintService.ServiceResult.Success)
                     {
                         Logger.Debug("template file upload completed.");
                         // The completion callback is counted per success, and uploadResult fires
@@ -1094,7 +1094,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             uploadResult.Invoke(_uploadProfileFullPath.ToString(), true);
                         }
                     }
-                    else if (result == TalviTec.PPSP.PrintService.ServiceResult.FileNotFound)
+                    else if (result == VELDEVAN.PrintService.ServiceResult.FileNotFound)
                     {
                         AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
@@ -1105,7 +1105,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         ServiceLocator.File.RemoveTempFolder(_uploadProfileFullPath.ToString(),
                         res => { });
                     }
-                    else if (result == TalviTec.PPSP.PrintService.ServiceResult.FileLockError)
+                    else if (result == VELDEVAN.PrintService.ServiceResult.FileLockError)
                     {
                         AsyncMessage.ShowErrorMessage(
                             (s, ev) =>

@@ -1,20 +1,20 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
 using System;
 using System.Collections;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using System.Windows;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Text;
 using System.Linq;
-using TalviTec.PPSP.Foundation;
+using VELDEVAN.Foundation;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Output profile dialog's model
@@ -475,7 +475,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // method returns before the print service is called.
             if (IsLocalDataMode)
             {
-                CmsCommonUtils.CMSResourceType = TalviTec.PPSP.Framework.ResourceType.OUTPUTPROFILE;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.OUTPUTPROFILE;
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, delegate(ResourceResult ret, PropArray arr)
                 {
                     if (ret == ResourceResult.DEFAULT)
@@ -1014,7 +1014,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     }
                     else
                     {
-                        _errorNames.AppendLine(string.Format(TalviTec.PPSP.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
+                        _errorNames.AppendLine(string.Format(VELDEVAN.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
                         break;
                     }
                 }

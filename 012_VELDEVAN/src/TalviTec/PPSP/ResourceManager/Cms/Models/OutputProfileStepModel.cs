@@ -1,12 +1,12 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using WinForms = System.Windows.Forms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class OutputProfileStepModel : PropsDialogModel
     {

@@ -5,20 +5,20 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Services;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.ResourceList.Base.ResourceProps.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Services;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.ResourceList.Base.ResourceProps.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class OutputPropertiesModel : PropsDialogModel
     {
@@ -395,7 +395,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 // The stream is disposed in the upload callback because the upload
                                 // runs asynchronously and still reads from it until completion.
                                 inputStream.Dispose();
-                                if (result == TalviTec.PPSP.PrintService.ServiceResult.Success)
+                                if (result == VELDEVAN.PrintService.ServiceResult.Success)
                                 {
                                     Logger.Debug("upload completed {0} into {1}", fi.FullName, dirPath);
                                     PropDict props = new PropDict();
@@ -416,7 +416,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 else
                                 {
                                     Logger.Debug("upload failed {0} into {1}", fi.FullName, dirPath);
-                                    AsyncMessage.ShowErrorMessage(null, "profile_import_upload_fail", TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.outputProfile_mgr_NoSpot_title, fi.FullName);
+                                    AsyncMessage.ShowErrorMessage(null, "profile_import_upload_fail", VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.outputProfile_mgr_NoSpot_title, fi.FullName);
                                     completed(false);
                                 }
                             }, 0, 0);

@@ -1,14 +1,14 @@
 using System;
 
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// List item for one colour profile, built from a service property dictionary.
     /// </summary>
-    public class ProFileItemModel : TalviTec.PPSP.Framework.Models.ItemModel
+    public class ProFileItemModel : VELDEVAN.Framework.Models.ItemModel
     {
         private string _fileName;
         private string _name;

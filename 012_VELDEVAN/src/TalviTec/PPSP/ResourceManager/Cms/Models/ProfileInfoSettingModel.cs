@@ -1,13 +1,13 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Settings Model

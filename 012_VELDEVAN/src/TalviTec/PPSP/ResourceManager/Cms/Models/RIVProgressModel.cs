@@ -1,9 +1,9 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// ProgressDialog model

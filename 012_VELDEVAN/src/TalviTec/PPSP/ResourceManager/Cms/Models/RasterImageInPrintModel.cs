@@ -2,15 +2,15 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.IO;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Proxy.ResourceManager;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Services;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Proxy.ResourceManager;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation.Resources.Messages;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Progress-dialog model for one raster image print: it reads finisher options, uploads the

@@ -1,12 +1,12 @@
 using System;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Settings dialog model. It collects copies, duplex and page range, validates them, then opens
@@ -192,7 +192,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                 validate.ValidateMandatory(this.PhysicalPageRange, "PhygicalPageRange_no_range_msg");
 
-                string errorMessage2 = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ValidationStrings.PhysicalPageRange_max_range_err_msg, this.PageCount);
+                string errorMessage2 = string.Format(VELDEVAN.Foundation.Resources.Messages.ValidationStrings.PhysicalPageRange_max_range_err_msg, this.PageCount);
                 validate.ValidatePageRange(this.PhysicalPageRange, this.PageCount, errorMessage2);
 
                 validate.ValidatePageRangeFormat(this.PhysicalPageRange, "PhygicalPageRange_range_err_msg");

@@ -4,24 +4,24 @@ using System.Text;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Threading;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Models.Converters;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.ResourceManager.Cms;
-using TalviTec.PPSP.Framework.Models.Selection;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Models.Converters;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.ResourceManager.Cms;
+using VELDEVAN.Framework.Models.Selection;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.ResourceManager.Cms.Models;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// ImportRGBInputProfモデルクラス
@@ -385,13 +385,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // folder.
             if (SourceType == FileSelectionSourceType.Local)
             {
-                TalviTec.PPSP.Framework.AppSettings.Current.RgbInputProfSource = "Client";
-                TalviTec.PPSP.Framework.AppSettings.Current.RgbInputProfClientFolder = FolderPath;
+                VELDEVAN.Framework.AppSettings.Current.RgbInputProfSource = "Client";
+                VELDEVAN.Framework.AppSettings.Current.RgbInputProfClientFolder = FolderPath;
             }
             else
             {
-                TalviTec.PPSP.Framework.AppSettings.Current.RgbInputProfSource = "Server";
-                TalviTec.PPSP.Framework.AppSettings.Current.RgbInputProfServerFolder = FolderPath;
+                VELDEVAN.Framework.AppSettings.Current.RgbInputProfSource = "Server";
+                VELDEVAN.Framework.AppSettings.Current.RgbInputProfServerFolder = FolderPath;
             }
         }
         /// <summary>
@@ -658,7 +658,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         {
                             Logger.Error("Profile import failed by Error from {0}", name);
                             completed(false);
-                        }, "profile_import_fail", TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, name);
+                        }, "profile_import_fail", VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, name);
                         break;
                     case ResourceResult.RscMaxEntry:
                         AsyncMessage.ShowErrorMessage((s, ev) =>
@@ -672,7 +672,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         {
                             Logger.Error("Profile import failed by Other from {0}", name);
                             completed(false);
-                        }, "profile_import_fail", TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, name);
+                        }, "profile_import_fail", VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, name);
                         break;
                 }
 
@@ -734,7 +734,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                         //ProgressBarメッセージの初期化
                                         IsIndeterminateBusyState = false;
                                         BusyStateProgressValue = 0;
-                                        BusyStateText = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.MessageStrings.common_resource_import_progress, "0", fileItems.Count.ToString());
+                                        BusyStateText = string.Format(VELDEVAN.Foundation.Resources.Messages.MessageStrings.common_resource_import_progress, "0", fileItems.Count.ToString());
                                     }
 
                                     //全件数アップデットが完了した場合
@@ -855,7 +855,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         Logger.Error("selected file type is not right {0}", selectedFileFullName);
                         checkResult(false);
 
-                    }, "profile_import_fail", TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, selectedFileFullName);
+                    }, "profile_import_fail", VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.rgbInputProfile_mgr_title, selectedFileFullName);
                 }
             });
         }

@@ -1,11 +1,11 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Services;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Threading;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Rgb Input Profile
@@ -274,7 +274,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
             if (IsLocalDataMode)
             {
-                CmsCommonUtils.CMSResourceType = TalviTec.PPSP.Framework.ResourceType.RgbInputProfile;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.RgbInputProfile;
                 // Local mode passes an empty string and does not use requestDict, so the resource
                 // set chosen above has no effect here.
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
@@ -420,7 +420,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         /// </summary>
         public void DeleteRgbInputProfileSelectedItems(List<string> names, Boolean force, Boolean unShowAskUsing, Boolean unShowAskLock, Boolean unShowError, Boolean IsDelete = false)
         {
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result4)
                 {
@@ -445,7 +445,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingRetryHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingRetryHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result4)
                 {
@@ -459,7 +459,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskLockYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskLockYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 // Result1 skips the locked profile and goes on. No answer forces the deletion of a
                 // locked profile.
@@ -476,7 +476,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskErrorYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskErrorYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result1)
                 {

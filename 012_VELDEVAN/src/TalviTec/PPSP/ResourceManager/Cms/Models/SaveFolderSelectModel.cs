@@ -1,13 +1,13 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models {
+namespace VELDEVAN.ResourceManager.Cms.Models {
     using System;
-    using TalviTec.PPSP.ResourceManager.Cms.Views;
-    using TalviTec.PPSP.ResourceManager.Printer;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.Framework.ResourceSet;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.PrintService;
+    using VELDEVAN.ResourceManager.Cms.Views;
+    using VELDEVAN.ResourceManager.Printer;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.Framework.ResourceSet;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.PrintService;
 
     /// <summary>
     /// モデル(保存フォルダ選択)

@@ -4,25 +4,25 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.DispatchPort.Public;
-using TalviTec.PPSP.UI.Common;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.State;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.Print;
-using TalviTec.PPSP.Print.JobManagement;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.ResourceManager.DispatchPort.Public;
+using VELDEVAN.UI.Common;
+using VELDEVAN.PrintService;
+using VELDEVAN.State;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Print;
+using VELDEVAN.Print.JobManagement;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// SpotColorChartModel
     /// </summary>
-    public class SpotColorChartModel : TalviTec.PPSP.Framework.Models.PropsDialogModel
+    public class SpotColorChartModel : VELDEVAN.Framework.Models.PropsDialogModel
     {
         #region const
         private const string PRINT_AND_SAVE_OFF = "OFF";

@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 using System.Collections.ObjectModel;
 using System.Linq;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Spot色編集画面のModel
@@ -1204,12 +1204,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 // In edit mode the log records the name as loaded, not the possibly renamed one.
                 string spotName = this.SpotColorOriginName;
                 //ログ
-                TalviTec.PPSP.Framework.ConsoleLogGenerator.Current.AddLog(TalviTec.PPSP.Framework.ConsoleLogType.CmsChangeColor, spotName);
+                VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.CmsChangeColor, spotName);
             }
             else
             {
                 //ログ
-                TalviTec.PPSP.Framework.ConsoleLogGenerator.Current.AddLog(TalviTec.PPSP.Framework.ConsoleLogType.CmsAddColor, SpotColorName);
+                VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.CmsAddColor, SpotColorName);
             }
             // While the Lab analysis is still running, Apply stops with false and sets IsApplyRun,
             // so that the apply can be repeated once the analysis ends.

@@ -1,7 +1,7 @@
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// One row of the spot-colour halftone list, built from a property dictionary sent by the print

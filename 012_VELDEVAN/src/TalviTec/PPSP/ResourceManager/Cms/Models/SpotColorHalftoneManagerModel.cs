@@ -4,12 +4,12 @@ using System.Windows;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
 
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
 	/// <summary>
 	/// Dialog model for the spot-colour halftone list; PageFrom decides whether it is only browsed

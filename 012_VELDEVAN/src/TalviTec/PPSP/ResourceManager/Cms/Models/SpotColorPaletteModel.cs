@@ -1,22 +1,22 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.Framework.Printer.Models;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.ResourceManager.Cms.Controls.Models;
-    using TalviTec.PPSP.ResourceManager.Cms.Models.Outside;
-    using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-    using TalviTec.PPSP.ResourceManager.Common.Messages;
-    using TalviTec.PPSP.Services;
-    using TalviTec.PPSP.Services.CommonInfoEnum;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.Framework.Printer.Models;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.ResourceManager.Cms.Controls.Models;
+    using VELDEVAN.ResourceManager.Cms.Models.Outside;
+    using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+    using VELDEVAN.ResourceManager.Common.Messages;
+    using VELDEVAN.Services;
+    using VELDEVAN.Services.CommonInfoEnum;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Resources.Messages;
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using TalviTec.PPSP.PrintService;
+    using VELDEVAN.PrintService;
 
     /// <summary>
     /// SpotColorPalette Model

@@ -1,12 +1,12 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Printer.Models;
-    using TalviTec.PPSP.Framework.Types;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.ResourceManager.Common.Messages;
-    using TalviTec.PPSP.Services.CommonInfoEnum;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Printer.Models;
+    using VELDEVAN.Framework.Types;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.ResourceManager.Common.Messages;
+    using VELDEVAN.Services.CommonInfoEnum;
     using System;
     using System.Windows;
 

@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.PrintService;
 using System.Windows.Media;
 using System.Text.RegularExpressions;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 using System.Linq;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// This dialog model asks the print service for spot definitions and builds one replacement row

@@ -5,20 +5,20 @@ using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for simulating a two-colour press. The incoming value is either a spot colour
     /// name (spot mode) or, when it starts with "=", a set of fixed plate values (press mode).
     /// Apply writes the same two forms back to the factory.
     /// </summary>
-    public class TwoColorPrintSimulationDialogModel : TalviTec.PPSP.Framework.Models.PropsDialogModel
+    public class TwoColorPrintSimulationDialogModel : VELDEVAN.Framework.Models.PropsDialogModel
     {
         private const int COLOR_VALUE_255 = 255;
         private const string EQUAL_MARK = "=";

@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// UserTrcExportModel ....

@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation.Resources.Messages;
 using System.Collections.ObjectModel;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// UserTrcImportModel class.
@@ -228,7 +228,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // The console log entry lists the file names without extensions and is written before
             // importing, so it names every selected file, not only the ones imported.
             string UserTrcProfileName = CmsCommonUtils.SetConsoleLogNames(ColorProfileList);
-            TalviTec.PPSP.Framework.ConsoleLogGenerator.Current.AddLog(TalviTec.PPSP.Framework.ConsoleLogType.ColorReproduction_UserProfile_Import_System, UserTrcProfileName);
+            VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.ColorReproduction_UserProfile_Import_System, UserTrcProfileName);
             if (SourceType == FileSelectionSourceType.Client)
             {
                 ImportProfileFromClient(completed);

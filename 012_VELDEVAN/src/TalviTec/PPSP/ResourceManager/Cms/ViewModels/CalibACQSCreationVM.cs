@@ -2,23 +2,23 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Forms;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Views.ObjectViewer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Common;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
-using TalviTec.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Views.ObjectViewer;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Common;
+using VELDEVAN.Services;
+using VELDEVAN.Services.CEPCalibSeqStructures;
+using VELDEVAN.Services.UPRTStructuresEnum;
+using CALTAVIA.ResourceManager.PPSP.Cms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Dialog view model for printing an ACQS calibration chart. Its flow is to check that the
@@ -26,7 +26,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
     /// start the LUT build from the printed file path. Most properties pass straight through to the
     /// model, so the model holds the state.
     /// </summary>
-    public class CalibACQSCreationVM : PropsDialogViewModel<TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel>
+    public class CalibACQSCreationVM : PropsDialogViewModel<VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel>
     {
         #region - Constants -
         /// <summary>
@@ -38,7 +38,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         #endregion - Constants -
 
         #region - Fields -
-        private TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel _model;
+        private VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel _model;
         /// <summary>
         /// Set while the target-list lookup is in flight, so repeated clicks on the print button
         /// return early instead of stacking requests.
@@ -830,7 +830,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// Initializes a new instance of the <see cref="CalibACQSCreationVM" /> class.
         /// </summary>
         /// <param name="model">Dialog model.</param>
-       public CalibACQSCreationVM(TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel model)
+       public CalibACQSCreationVM(VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel model)
             : base(model)
         {
             _model = model;

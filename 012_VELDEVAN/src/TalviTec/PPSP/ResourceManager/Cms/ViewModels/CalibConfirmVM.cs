@@ -1,8 +1,8 @@
 using System;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// View model for the calibration confirmation dialog; the screen type comes from the model.

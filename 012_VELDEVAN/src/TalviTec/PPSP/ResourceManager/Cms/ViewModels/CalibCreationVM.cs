@@ -14,24 +14,24 @@ using System.IO;
 
 using System.Runtime.InteropServices; 
 
-using TalviTec.PPSP.Framework; 
-using TalviTec.PPSP.Framework.Views; 
-using TalviTec.PPSP.Framework.ViewModels; 
-using TalviTec.PPSP.Foundation; 
-using TalviTec.PPSP.Foundation.Resources.Messages; 
-using TalviTec.PPSP.Framework.Printer; 
-using TalviTec.PPSP.Framework.Wcf; 
-using TalviTec.PPSP.PrintService; 
-using TalviTec.PPSP.Services; 
-using TalviTec.PPSP.Services.ErrorControl; 
-using TalviTec.PPSP.Services.CEPCalibSeqStructures; 
-using TalviTec.PPSP.Framework.Printer.Models; 
-using TalviTec.PPSP.ResourceManager.Cms.Models; 
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Framework; 
+using VELDEVAN.Framework.Views; 
+using VELDEVAN.Framework.ViewModels; 
+using VELDEVAN.Foundation; 
+using VELDEVAN.Foundation.Resources.Messages; 
+using VELDEVAN.Framework.Printer; 
+using VELDEVAN.Framework.Wcf; 
+using VELDEVAN.PrintService; 
+using VELDEVAN.Services; 
+using VELDEVAN.Services.ErrorControl; 
+using VELDEVAN.Services.CEPCalibSeqStructures; 
+using VELDEVAN.Framework.Printer.Models; 
+using VELDEVAN.ResourceManager.Cms.Models; 
+using VELDEVAN.Services.UPRTStructuresEnum;
 
-using TalviTec.ResourceManager.PPSP.Cms; 
+using CALTAVIA.ResourceManager.PPSP.Cms; 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// 校正制作(１枚目)画面のViewModel
@@ -1159,11 +1159,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             if (Starter == CEP_CALIB_CALIBMODE.USER_SETUP)
             {
                 stepOneDict.Set<String>("lutName",LutName);
-                stepOneDict.Set<uint>("chatType", (uint)TalviTec.ResourceManager.PPSP.Cms.CalibChartType.CHECK_CHART);
+                stepOneDict.Set<uint>("chatType", (uint)CALTAVIA.ResourceManager.PPSP.Cms.CalibChartType.CHECK_CHART);
             }
             else
             {
-                stepOneDict.Set<uint>("chatType", (uint)TalviTec.ResourceManager.PPSP.Cms.CalibChartType.CALIBRATION_CHART_TWO);
+                stepOneDict.Set<uint>("chatType", (uint)CALTAVIA.ResourceManager.PPSP.Cms.CalibChartType.CALIBRATION_CHART_TWO);
             }
             // The lookup uses the key "TargetFile" in the modified values. If the target has not
             // changed, that key may not be present.
@@ -1179,7 +1179,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     // The print progress dialog is started before the print request, so the JobId
                     // from the result can be given to it.
-                    TalviTec.ResourceManager.PPSP.Cms.CalibProgressFactory progress = new TalviTec.ResourceManager.PPSP.Cms.CalibProgressFactory(_model.IotId, PROGRESS_TYPE.CREATION_PRINT, 0, 8);
+                    CALTAVIA.ResourceManager.PPSP.Cms.CalibProgressFactory progress = new CALTAVIA.ResourceManager.PPSP.Cms.CalibProgressFactory(_model.IotId, PROGRESS_TYPE.CREATION_PRINT, 0, 8);
                     progress.ShowDialog((result, prop) =>
                     {
                         
@@ -1192,17 +1192,17 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         }
                         else if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.CANCELOK)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowInformationMessage("calib_printCancel_success");
+                            VELDEVAN.Framework.AsyncMessage.ShowInformationMessage("calib_printCancel_success");
                             Logger.Info("Calib print cancel success.");
                         }
                         else if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.CANCELNG)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_printCancel_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_printCancel_error");
                             Logger.Error("Calib print cancel failed.");
                         }
                         else if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.ERROR)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calibCreation_print_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calibCreation_print_error");
                             Logger.Error("Calib print chart failed.");
                         }
                         else
@@ -1242,7 +1242,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             {
                                 progress.IsAutoWindowClose = true;
                                 ((Window)progress.DialogView).Close();
-                            }, "calib_maxPaperSizeInval_error", new object[] { CmsCommonUtils.GetCurrentUnitCepValue((int)(TalviTec.ResourceManager.PPSP.Cms.CaliPanResolution.CAL_PAN_RES_UI)), TalviTec.PPSP.Framework.InternationalPreference.Current.CurrentUnit });
+                            }, "calib_maxPaperSizeInval_error", new object[] { CmsCommonUtils.GetCurrentUnitCepValue((int)(CALTAVIA.ResourceManager.PPSP.Cms.CaliPanResolution.CAL_PAN_RES_UI)), VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit });
                             return;
                         }
                         else if (printResult == CmsResResult.RESULT_MEDIAINFO_NG)//10
@@ -1261,7 +1261,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             tipId = "calibCreation_print_error";
                         }
 
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, e) =>
+                        VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             progress.IsAutoWindowClose = true;
                             ((Window)progress.DialogView).Close();
@@ -1298,32 +1298,32 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             string cepPaperHeight = string.Empty;
             // Paper size is converted into the unit chosen in the preferences, to two decimal
             // places. An unknown unit falls back to millimetres.
-            if (TalviTec.PPSP.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_mm)
+            if (VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_mm)
             {
-                cepPaperWidth = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToMm(this.Width, 2u);
-                cepPaperHeight = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToMm(this.Height, 2u);
+                cepPaperWidth = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToMm(this.Width, 2u);
+                cepPaperHeight = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToMm(this.Height, 2u);
 
             }
-            else if (TalviTec.PPSP.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_inch)
+            else if (VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_inch)
             {
-                cepPaperWidth = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToInch(this.Width, 2u);
-                cepPaperHeight = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToInch(this.Height, 2u);
+                cepPaperWidth = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToInch(this.Width, 2u);
+                cepPaperHeight = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToInch(this.Height, 2u);
             }
-            else if (TalviTec.PPSP.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_pt)
+            else if (VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_pt)
             {
-                cepPaperWidth = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToPt(this.Width, 2u);
-                cepPaperHeight = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToPt(this.Height, 2u);
+                cepPaperWidth = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToPt(this.Width, 2u);
+                cepPaperHeight = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToPt(this.Height, 2u);
             }
             else
             {
-                cepPaperWidth = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToMm(this.Width, 2u);
-                cepPaperHeight = TalviTec.PPSP.Framework.InternationalPreference.Current.ConvertCepToMm(this.Height, 2u);
+                cepPaperWidth = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToMm(this.Width, 2u);
+                cepPaperHeight = VELDEVAN.Framework.InternationalPreference.Current.ConvertCepToMm(this.Height, 2u);
 
             }
-            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, e) =>
+            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e) =>
             {
                 completed(true);
-            }, "calib_prtPapsizeTooSmall_error", new object[] { cepPaperWidth, TalviTec.PPSP.Framework.InternationalPreference.Current.CurrentUnit, cepPaperHeight });
+            }, "calib_prtPapsizeTooSmall_error", new object[] { cepPaperWidth, VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit, cepPaperHeight });
         }
         /// <summary>
         /// Gets the file select export.
@@ -1371,7 +1371,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 }
                 else
                 {
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_mesFile_not_specified");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_mesFile_not_specified");
                 }
             });
         }
@@ -1455,7 +1455,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             // *********************Procced Scan******************************
             if (string.Empty.Equals(TargetFile))
             {
-                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calibSettingList_target_notSelect");
+                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calibSettingList_target_notSelect");
                 return;
             }
             CalibSettingListFactory calibScanListDialog = new CalibSettingListFactory(_model.IotId, (uint)(DIALOG_TYPE.CALIB_TARGET_LIST_SCAN)) { TargetFileName = OrgTargetFileName };
@@ -1557,7 +1557,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         // pick another, and the run stops.
                         TargetEnabled = true;
                         _targetSelectCommand.RaiseCanExecuteChanged();
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_oneInfoNotExist_run_error",new object[] { ApplicationStrings.targetFile, ApplicationStrings.create });
+                        VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_oneInfoNotExist_run_error",new object[] { ApplicationStrings.targetFile, ApplicationStrings.create });
                         _isOpening = false;
                         return;
                     }
@@ -1571,7 +1571,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             // The progress dialog is kept in a field because ColorReader_Exited,
                             // StartLUTFile's error path and the ColorimetryFilePath setter all
                             // close it later. uint.Parse throws if DeviceId is not a number.
-                            progressFactory = new TalviTec.ResourceManager.PPSP.Cms.CalibProgressFactory(IotId, PROGRESS_TYPE.CREATION_START, uint.Parse(DeviceId), HIDEBUTTON);
+                            progressFactory = new CALTAVIA.ResourceManager.PPSP.Cms.CalibProgressFactory(IotId, PROGRESS_TYPE.CREATION_START, uint.Parse(DeviceId), HIDEBUTTON);
                             progressFactory.ShowDialog((result, filePath) =>
                             {
                                 if (filePath != null)
@@ -1593,9 +1593,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                 if (DeviceId.Equals(((uint)OUTPUT_VESSEL.I1DEVICE).ToString()))
                                 {
                                     progressFactory.ProgressMes = string.Format(ApplicationStrings.calibProgress_processing_lbl, ApplicationStrings.calibProgress_colorimetric_txt);
-                                    TalviTec.PPSP.Framework.ColorReaderParamater colorParamater;
-                                    colorParamater = new TalviTec.PPSP.Framework.ColorReaderParamater();
-                                    TalviTec.PPSP.Framework.ColorReaderAdapter colorObj = new TalviTec.PPSP.Framework.ColorReaderAdapter(colorParamater);
+                                    VELDEVAN.Framework.ColorReaderParamater colorParamater;
+                                    colorParamater = new VELDEVAN.Framework.ColorReaderParamater();
+                                    VELDEVAN.Framework.ColorReaderAdapter colorObj = new VELDEVAN.Framework.ColorReaderAdapter(colorParamater);
                                     // The chart type must come from the device before the reader
                                     // parameters can be filled in. The adapter is created twice:
                                     // first to ask for the chart type, then again with the
@@ -1604,25 +1604,25 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                     {
                                         if (ret)
                                         {
-                                            colorParamater.autoNegotiation = TalviTec.PPSP.Framework.ColorInfo.ON.ToString();
+                                            colorParamater.autoNegotiation = VELDEVAN.Framework.ColorInfo.ON.ToString();
                                             colorParamater.meterType = this.MesDevice;
                                             colorParamater.outputType = colorObj.GetOutputType(this.MesDevice);
-                                            colorParamater.strip = TalviTec.PPSP.Framework.ColorStrip.CALIB_YES.ToString();
-                                            colorParamater.lab = TalviTec.PPSP.Framework.ColorInfo.OFF.ToString();
-                                            colorParamater.density = TalviTec.PPSP.Framework.ColorDensity.STANDARD_DENSITY.ToString();
-                                            colorParamater.spectrum = TalviTec.PPSP.Framework.ColorInfo.ON.ToString();
+                                            colorParamater.strip = VELDEVAN.Framework.ColorStrip.CALIB_YES.ToString();
+                                            colorParamater.lab = VELDEVAN.Framework.ColorInfo.OFF.ToString();
+                                            colorParamater.density = VELDEVAN.Framework.ColorDensity.STANDARD_DENSITY.ToString();
+                                            colorParamater.spectrum = VELDEVAN.Framework.ColorInfo.ON.ToString();
                                             colorParamater.chart = chartType;
-                                            colorParamater.saveAndExit = TalviTec.PPSP.Framework.ColorInfo.OFF.ToString();
-                                            colorParamater.measuredValues = TalviTec.PPSP.Framework.ColorInfo.OFF.ToString();
+                                            colorParamater.saveAndExit = VELDEVAN.Framework.ColorInfo.OFF.ToString();
+                                            colorParamater.measuredValues = VELDEVAN.Framework.ColorInfo.OFF.ToString();
                                             // The new adapter gets the dialog view as its
                                             // dispatcher object, and the exit handler is attached
                                             // before colorReaderStart. Without the handler, a
                                             // finished measurement is never uploaded.
-                                            colorObj = new TalviTec.PPSP.Framework.ColorReaderAdapter(colorParamater);
+                                            colorObj = new VELDEVAN.Framework.ColorReaderAdapter(colorParamater);
                                             // This cast requires Factory.DialogView to be a
                                             // DispatcherObject.
                                             colorObj.DispatcherObject = (System.Windows.Threading.DispatcherObject)Factory.DialogView;
-                                            colorObj.ColorReaderExited += new TalviTec.PPSP.Framework.ColorReaderEventHandler(ColorReader_Exited);
+                                            colorObj.ColorReaderExited += new VELDEVAN.Framework.ColorReaderEventHandler(ColorReader_Exited);
                                             colorObj.colorReaderStart();
                                         }
                                         else 
@@ -1638,7 +1638,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 
                                     if (string.IsNullOrEmpty(CalibFilePath))
                                     {
-                                        TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
+                                        VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                         {
                                             progressFactory.IsAutoWindowClose = true;
                                             ((Window)progressFactory.DialogView).Close();
@@ -1667,7 +1667,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                         // uses the server path returned by the upload.
                                         UpLoadLocalFile(CalibFilePath, (uploadPath, uploadResult, resultType, fullName) =>
                                         {
-                                            if (resultType == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
+                                            if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
                                             {
                                                 StartLUTFile(uploadPath, false, progressFactory, (ret, name) =>
                                                 {
@@ -1691,9 +1691,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                                 });
 
                                             }
-                                            else if (resultType == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND)
                                             {
-                                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
+                                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
@@ -1702,9 +1702,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                                 }, "calib_mesFile_notExists");
                                             }
                                             // アクセス権限なしの場合
-                                            else if (resultType == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
                                             {
-                                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
+                                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
@@ -1714,9 +1714,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                                 "common_file_unauthorizedAccess", new object[] { fullName });
                                             }
                                             // その他の例外が発生した場合
-                                            else if (resultType == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
                                             {
-                                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
+                                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
@@ -1729,7 +1729,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                             else
                                             {
                                                 Logger.Error("Upload failed.");
-                                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
+                                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
@@ -1768,7 +1768,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 else 
                 {
                     Logger.Error("Calibration get target file list failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calibTarget_getList_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calibTarget_getList_error");
                     _isOpening = false;
                 }
             });
@@ -1816,7 +1816,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         foreach (uint warnNum in uIntList)
                         { 
                             
-                            messageList.Append(TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString<CalibCalcMismatchType>((CalibCalcMismatchType)warnNum, null));
+                            messageList.Append(VELDEVAN.Foundation.Localizability.EnumUtility.GetString<CalibCalcMismatchType>((CalibCalcMismatchType)warnNum, null));
                             // The separator is left out by value, not by position. A code that is
                             // the same as the last code in the list also gets no comma.
                             if (warnNum != (uint)warnList.item[warnList.Length - 1])
@@ -1849,56 +1849,56 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 else if (preChecktResult == ResourceResult.RESULT_USERERR_FILEREAD)
                 {
                     Logger.Error("Calculation LUT precheck failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_readTargetFileFailed_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_readTargetFileFailed_error");
                     callback(false);
                     return; 
                 }
                 else if (preChecktResult == ResourceResult.RESULT_USERERR_NODATA)
                 {
                     Logger.Error("Calculation LUT precheck failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_gettingInfoFailed_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_gettingInfoFailed_error");
                     callback(false);
                     return;
                 }
                 else if (preChecktResult == ResourceResult.RESULT_USERERR_OUT_OF_RANGE)
                 {
                     Logger.Error("Calculation LUT precheck failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_colorMeasurementNotClear");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_colorMeasurementNotClear");
                     callback(false);
                     return;
                 }
                 else if (preChecktResult == ResourceResult.RESULT_USERERR_SCANNERADJUST_READ_FILE)
                 {
                     Logger.Error("Calculation LUT precheck failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_scanAdjustFileFailed_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_scanAdjustFileFailed_error");
                     callback(false);
                     return;
                 }
                 else if (preChecktResult == ResourceResult.RESULT_CALIB_NG_TARGET_MISMATCH)
                 {
                     Logger.Error("Calculation LUT CalibCalcTargetMismatch failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_targetMismatch_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_targetMismatch_error");
                     callback(false);
                     return;
                 }
                 else if (preChecktResult == ResourceResult.RESULT_CALIB_NG_MESALGO_SCANADJ_MISMATCH)
                 {
                     Logger.Error("Calculation LUT CalibMesAlgoMidmatchScanadj failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_mesAlgoMismatchScanadj_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_mesAlgoMismatchScanadj_error");
                     callback(false);
                     return;
                 }
                 else if (preChecktResult == ResourceResult.RESULT_CALIB_NG_SCANNERFILE_READ_FILE)
                 {
                     Logger.Error("Calculation LUT CalibResReadScannerFile failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_readScannerfileFailed_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_readScannerfileFailed_error");
                     callback(false);
                     return;
                 }
                 else
                 {
                     Logger.Error("Calculation LUT precheck failed.");
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("calib_precheck_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_precheck_error");
                     callback(false);
                     return;
                 }
@@ -1914,7 +1914,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// Testflows the turn path.
         /// </summary>
         /// <param name="path">The path.</param>
-        public void StartLUTFile(String path, Boolean isReturn, TalviTec.ResourceManager.PPSP.Cms.CalibProgressFactory progressFactory, Action<bool, string>callback)
+        public void StartLUTFile(String path, Boolean isReturn, CALTAVIA.ResourceManager.PPSP.Cms.CalibProgressFactory progressFactory, Action<bool, string>callback)
         {
             // The progress text is updated only on a first run. A run started by Return from the
             // save dialog passes no progress dialog.
@@ -1975,13 +1975,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             else
                             {
                                 //保存 
-                                String mesInfo = TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString<CEP_MEASURETOOL>((CEP_MEASURETOOL)uint.Parse(MesDevice), null);
+                                String mesInfo = VELDEVAN.Foundation.Localizability.EnumUtility.GetString<CEP_MEASURETOOL>((CEP_MEASURETOOL)uint.Parse(MesDevice), null);
 
-                                String screenInfo = TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString<CommonInfoEnum.COMM_SCREEN_TYPE>((CommonInfoEnum.COMM_SCREEN_TYPE)uint.Parse(_model.ScreenType), null);
+                                String screenInfo = VELDEVAN.Foundation.Localizability.EnumUtility.GetString<CommonInfoEnum.COMM_SCREEN_TYPE>((CommonInfoEnum.COMM_SCREEN_TYPE)uint.Parse(_model.ScreenType), null);
 
-                                String algoInfo = TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString<CEP_CALIB_CALIBALGO>((CEP_CALIB_CALIBALGO)uint.Parse(Algorithm), null);
+                                String algoInfo = VELDEVAN.Foundation.Localizability.EnumUtility.GetString<CEP_CALIB_CALIBALGO>((CEP_CALIB_CALIBALGO)uint.Parse(Algorithm), null);
 
-                                String trayInfo = TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString<CommonInfoEnum.COMM_TRAY>((CommonInfoEnum.COMM_TRAY)SelectedTrayNum, null);
+                                String trayInfo = VELDEVAN.Foundation.Localizability.EnumUtility.GetString<CommonInfoEnum.COMM_TRAY>((CommonInfoEnum.COMM_TRAY)SelectedTrayNum, null);
 
                                 // 保存ダイアログに遷移
                                 CalibSaveAssignFactory assignDialog = new CalibSaveAssignFactory(_model.IotId, _model.Printer, screenInfo, algoInfo, _model.DisplayTargetFileName, trayInfo, SelectedTrayNum, _model.CalibModeId, _model.FBNum, IsPrevSave, mesInfo, string.Empty, _model.MesDevice, SetCalibUIParams(), LutName, Comment);
@@ -2094,15 +2094,15 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// </summary>
         /// <param name="sender">sender</param>
         /// <param name="e">arg</param>
-        private void ColorReader_Exited(object sender, TalviTec.PPSP.Framework.ColorReaderEventArgs e)
+        private void ColorReader_Exited(object sender, VELDEVAN.Framework.ColorReaderEventArgs e)
         {
 
-            TalviTec.PPSP.Framework.ColorReaderAdapter colorReaderAdapter = (TalviTec.PPSP.Framework.ColorReaderAdapter)sender;
+            VELDEVAN.Framework.ColorReaderAdapter colorReaderAdapter = (VELDEVAN.Framework.ColorReaderAdapter)sender;
 
             // Every result other than OPERATION_DONE closes the progress dialog and clears the
             // busy flag before the per-case logging. The cases below therefore only log or add a
             // message.
-            if (e.ColorReaderReturnValue != TalviTec.PPSP.Framework.ColorReaderReturnValue.OPERATION_DONE)
+            if (e.ColorReaderReturnValue != VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_DONE)
             {
                 progressFactory.IsAutoWindowClose = true;
                 ((Window)progressFactory.DialogView).Close();
@@ -2110,29 +2110,29 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             }
             switch (e.ColorReaderReturnValue)
             {
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.OPERATION_DONE:
+                case VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_DONE:
                     // The measurement file written on the client is uploaded. After that, the
                     // server copy is used for the calculation.
                     colorReaderAdapter.UploadFile(colorReaderAdapter.ClientColorimetryFile, (path, result, FullName) =>
                     {
-                        if (result == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
+                        if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
                         {
                             // Setting the property starts the LUT calculation through its setter,
                             // using the server-side path of the uploaded measurement.
                             ColorimetryFilePath = colorReaderAdapter.ServerColorimetryFile;
 
                         }
-                        else if (result == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
+                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
                                 ((Window)progressFactory.DialogView).Close();
                             }, "common_file_unauthorizedAccess", new object[] { FullName });
                         }
-                        else if (result == TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
+                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
                                 ((Window)progressFactory.DialogView).Close();
@@ -2140,7 +2140,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         }
                         else 
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
                                 ((Window)progressFactory.DialogView).Close();
@@ -2149,32 +2149,32 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     });
                     break;
                 // These results only log, because the dialog was already closed above.
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.INTERRUPTED:
+                case VELDEVAN.Framework.ColorReaderReturnValue.INTERRUPTED:
                     Logger.Error("Interrupted.");
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.PARAMETER_SETTING_ERROR:
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
+                case VELDEVAN.Framework.ColorReaderReturnValue.PARAMETER_SETTING_ERROR:
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
                     Logger.Error("Parameter setting is incorrect.");
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.WRITE_FILE_ERROR:
+                case VELDEVAN.Framework.ColorReaderReturnValue.WRITE_FILE_ERROR:
                     Logger.Error("Failed to write the result file.");
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.DEVICE_REMOVED:
+                case VELDEVAN.Framework.ColorReaderReturnValue.DEVICE_REMOVED:
                     Logger.Error("i1 device has been removed.");
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.OPERATION_FAILURE:
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("colorReaderReturnValue_failure_error");
+                case VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_FAILURE:
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("colorReaderReturnValue_failure_error");
                     Logger.Error("Failed to Colorimetric."); 
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.DEVICE_CONNECT_ERROR:
+                case VELDEVAN.Framework.ColorReaderReturnValue.DEVICE_CONNECT_ERROR:
                     Logger.Error("i1 device not found. Or conneting failed.");
                     break;
-                case TalviTec.PPSP.Framework.ColorReaderReturnValue.UNEXPECTED:
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
+                case VELDEVAN.Framework.ColorReaderReturnValue.UNEXPECTED:
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
                     Logger.Error("Unexpected problems occurred.");
                     break;
                 default:
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
                     Logger.Error("Should not be reached.");
                     break;
             }
@@ -2216,14 +2216,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         ///  runでアップロード
         /// </summary>
         /// <param name="fullPath"></param>
-        private void UpLoadLocalFile(String fullPath, Action<string, bool, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION, string> uploadResult)
+        private void UpLoadLocalFile(String fullPath, Action<string, bool, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION, string> uploadResult)
         {           
             // ファイル存在をチェックする
             if (!File.Exists(fullPath))
             {
                 // A missing file is reported with a null full name. The NOT_FOUND branch in
                 // StartExecute does not use that name.
-                uploadResult(string.Empty, false, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND, null);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND, null);
                 return;
             }
             FileInfo fi = new FileInfo(fullPath);
@@ -2255,7 +2255,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     inputStream.Dispose();
 
                     // 実行完了判定
-                    if (result == TalviTec.PPSP.PrintService.ServiceResult.SUCCESS)
+                    if (result == VELDEVAN.PrintService.ServiceResult.SUCCESS)
                     {
                         Logger.Debug("Upload completed {0} into {1}", fi.FullName, path.ToString());
                         // The calculation reads the file through the server's own temp directory,
@@ -2268,7 +2268,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         pathSys.Append(SystemConfiguration.Current.ClientUniqueID.ToString());
                         pathSys.Append(UPLOAD_DIR_PATH);
                         pathSys.Append(colorimetryFileName);
-                        uploadResult(pathSys.ToString(), true, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED, null);
+                        uploadResult(pathSys.ToString(), true, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED, null);
                     }
                     else
                     {
@@ -2276,19 +2276,19 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         // A failed upload result is reported as OTHER_EXCEPTION. StartExecute has
                         // no branch for that value, so it falls through to the generic network
                         // error message.
-                        uploadResult(string.Empty, false, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.OTHER_EXCEPTION, fi.FullName);
+                        uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.OTHER_EXCEPTION, fi.FullName);
                     }
                 });
             }
             catch (UnauthorizedAccessException) 
             {
-                uploadResult(string.Empty, false, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS, fi.FullName);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS, fi.FullName);
             }
             catch (Exception ex)
             {
                 // 例外をログに記録する※Agent通信種でのエラーを想定。
                 Logger.Error(ex.StackTrace);
-                uploadResult(string.Empty, false, TalviTec.PPSP.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION, fi.FullName);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION, fi.FullName);
             }
         }
 

@@ -1,20 +1,20 @@
 using System;
 using System.Windows;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager.Cms.Properties;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.ResourceManager.PPSP.Cms;
-using CEP_CALIB_CALIBMODE = TalviTec.PPSP.Services.CEPCalibSeqStructures.CEP_CALIB_CALIBMODE;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager.Cms.Properties;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Views;
+using CALTAVIA.ResourceManager.PPSP.Cms;
+using CEP_CALIB_CALIBMODE = VELDEVAN.Services.CEPCalibSeqStructures.CEP_CALIB_CALIBMODE;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// CalibFWA Creation画面のviewModel

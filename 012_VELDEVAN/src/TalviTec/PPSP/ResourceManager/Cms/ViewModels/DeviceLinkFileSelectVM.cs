@@ -1,14 +1,14 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.Text;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public class DeviceLinkFileSelectVM : PropsDialogViewModel<DeviceLinkFileSelectModel>
     {

@@ -1,20 +1,20 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.PrintService;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Portability;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Portability;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Dialog view model for printing a calibration chart; most properties pass straight through to
@@ -45,7 +45,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             // resources.
             if (SystemConfiguration.Current.Theme == ThemeType.Graphic)
             {
-                base.OKButtonStyle = (System.Windows.Style)TalviTec.PPSP.Portability.Application.Current.Resources["PrintIconButtonStyle"];
+                base.OKButtonStyle = (System.Windows.Style)VELDEVAN.Portability.Application.Current.Resources["PrintIconButtonStyle"];
             }
         }
         #region Private Part

@@ -1,11 +1,11 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Extensions;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Extensions;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
 using System;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Dialog view model for exporting a device-link profile to a folder on client or server.

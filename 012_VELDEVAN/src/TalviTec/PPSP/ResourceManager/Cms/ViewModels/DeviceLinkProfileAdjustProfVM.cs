@@ -1,17 +1,17 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Commands;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Portability.Controls;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Commands;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Portability.Controls;
+using VELDEVAN.PrintService;
 using System;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public class DeviceLinkProfileAdjustProfVM : PropsDialogViewModel<DeviceLinkProfileAdjustModel>
     {
@@ -1117,11 +1117,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     if (vm.AdjustmentBy == DeviceLinkProfileAdjustmentBy.GridID)
                     {
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_grid_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_grid_outofrange");
                     }
                     else
                     {
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     }
                     return;
                 }
@@ -1139,7 +1139,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
                         }
                     });
                 }
@@ -1153,7 +1153,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
                         }
                     });
                 }
@@ -1208,7 +1208,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     // The cmyk out-of-range message is shown in both adjustment modes, because
                     // adjust values are always CMYK.
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                    VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     return;
                 }
 
@@ -1219,15 +1219,15 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     {
                         if (completed == PrintService.CmsResDlpAdjustResult.Success)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
+                            VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
                         else if (completed == CmsResDlpAdjustResult.BadGridId)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_grid_outofrange");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_grid_outofrange");
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbygrid_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbygrid_error");
                         }
                     });
                 }
@@ -1237,21 +1237,21 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     {
                         if (completed == PrintService.CmsResDlpAdjustResult.Success)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
+                            VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
                         else if (completed == CmsResDlpAdjustResult.BadAreaSizeOrWeight)
                         {
                             // Each specific service result gets its own message. Any other failure
                             // falls through to the generic CMYK error.
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_range_or_weight_outofrange");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_range_or_weight_outofrange");
                         }
                         else if (completed == CmsResDlpAdjustResult.NearWhite)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_cmyk_nearwhite");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_cmyk_nearwhite");
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbycmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbycmyk_error");
                         }
                     });
                 }
@@ -1300,7 +1300,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             /// <param name="parameter">パラメータ（this）</param>
             public void Execute(object parameter)
             {
-                TalviTec.PPSP.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
+                VELDEVAN.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
                 {
                     if (e.result == Framework.AsyncMessageResult.Yes)
                     {
@@ -1321,7 +1321,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             }
                             else
                             {
-                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_restore_profile_error");
+                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_restore_profile_error");
                             }
                         });
                     }
@@ -1371,7 +1371,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             /// <param name="parameter">パラメータ（this）</param>
             public void Execute(object parameter)
             {
-                TalviTec.PPSP.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
+                VELDEVAN.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
                 {
                     if (e.result == Framework.AsyncMessageResult.Yes)
                     {
@@ -1382,7 +1382,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             // confirms the error with Ok.
                             if (result != CmsResDlpAdjustResult.Success)
                             {
-                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
+                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
                                 {
                                     if (ev.result == Framework.AsyncMessageResult.Ok)
                                     {

@@ -2,10 +2,10 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Wraps ProfileInfoSettingModel for the toner settings dialog. DependentProperty attributes

@@ -6,18 +6,18 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public class SpotColorManagerVM : ListViewModel<SpotColorManagerModel, SpotColorListItemModel>
     {
@@ -48,7 +48,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_New"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_New"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -60,7 +60,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Edit"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Edit"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -72,7 +72,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Reference"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Reference"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -84,7 +84,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Delete"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Delete"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -96,7 +96,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Palet"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Palet"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -108,7 +108,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_ChartPrint"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_ChartPrint"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -120,7 +120,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_RevertStandard"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_RevertStandard"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -132,7 +132,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Preferences"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_Preferences"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -144,7 +144,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_TintCurve"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_TintCurve"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -156,7 +156,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (!TalviTec.PPSP.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_ReLoad"))
+                if (!VELDEVAN.Foundation.SystemState.LogonState.HasAuthority("SpotColorManagerView_ReLoad"))
                 {
                     return Visibility.Collapsed;
                 }
@@ -524,8 +524,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             }
         }
 
-        private TalviTec.PPSP.ResourceManager.Cms.Models.WHERE_FROM_ENUM _isFromPage = WHERE_FROM_ENUM.OTHER;
-        public TalviTec.PPSP.ResourceManager.Cms.Models.WHERE_FROM_ENUM IsFromPage
+        private VELDEVAN.ResourceManager.Cms.Models.WHERE_FROM_ENUM _isFromPage = WHERE_FROM_ENUM.OTHER;
+        public VELDEVAN.ResourceManager.Cms.Models.WHERE_FROM_ENUM IsFromPage
         {
             get { return _isFromPage; }
             set { _isFromPage = value; }

@@ -1,15 +1,15 @@
 using System;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation.Resources.Messages;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Copy of a user TRC operation (compatible with the Save As of a file).

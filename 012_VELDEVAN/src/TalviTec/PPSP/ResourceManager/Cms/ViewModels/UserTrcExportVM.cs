@@ -1,12 +1,12 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Common;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Common;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
 using System;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Export dialog state; the profile name and comment are read from and written to the model

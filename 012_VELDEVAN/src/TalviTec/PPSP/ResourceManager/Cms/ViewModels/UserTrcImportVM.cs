@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
 using System;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Import dialog for one or more tone-curve profile files, starting from the same saved source
@@ -140,7 +140,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 var folder = this.FileSelection.SelectedFolderItem;
                 if (folder == null)
                 {
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null,
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null,
                         "profile_import_no_folder");
                     completed.Invoke(false);
                     return;
@@ -149,7 +149,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 var fileName = this.FileSelection.SelectedFileName;
                 if (string.IsNullOrEmpty(fileName))
                 {
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null,
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null,
                         "profile_import_notSelect");
                     completed.Invoke(false);
                     return;
@@ -159,7 +159,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 // path.
                 if (this.FileSelection.SelectedFileItems == null || this.FileSelection.SelectedFileItems.Count <= 0)
                 {
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null,
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null,
                         "profile_import_notSelect");
                     completed.Invoke(false);
                     return;
@@ -180,7 +180,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             {
                 if (string.IsNullOrEmpty(this.FileSelection.ProfileName))
                 {
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null,
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null,
                         "profile_import_no_name",
                         MessageStrings.profile_import_userTrc);
                     completed.Invoke(false);

@@ -1,11 +1,11 @@
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Views
+namespace VELDEVAN.ResourceManager.Cms.Views
 {
-    public partial class ColorResourceManagerUIView : TalviTec.PPSP.Controls.UserControl
+    public partial class ColorResourceManagerUIView : VELDEVAN.Controls.UserControl
     {        
         public ColorResourceManagerUIView()
         {
@@ -45,7 +45,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Views
         }
     }
 
-    public partial class ColorResourceManagerView : TalviTec.PPSP.Controls.UserControl
+    public partial class ColorResourceManagerView : VELDEVAN.Controls.UserControl
     {
         public ColorResourceManagerView()
         {

@@ -1,6 +1,6 @@
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Framework;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Views
+namespace VELDEVAN.ResourceManager.Cms.Views
 {
     /// <summary>
     /// Interaction logic for DeviceLinkProfileCopyView.xaml

@@ -6,7 +6,7 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shapes;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Views
+namespace VELDEVAN.ResourceManager.Cms.Views
 {
     /// <summary>
     /// Thumbnail of density curves. The vertical axis runs from 0 at the bottom to MAXVALUE at the

@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Views
+namespace VELDEVAN.ResourceManager.Cms.Views
 {
     /// <summary>
     /// Interaction logic for OutputCreationSettingView.xaml

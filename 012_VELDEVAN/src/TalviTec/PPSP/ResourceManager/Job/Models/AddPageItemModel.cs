@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     using System;
 	using System.Collections.Generic;
@@ -15,7 +15,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 	using Framework.Properties;
 	using Services;
 	using System.Windows.Controls;
-	using TalviTec.PPSP.ResourceManager.Job.Properties;
+	using VELDEVAN.ResourceManager.Job.Properties;
 	
 	public class AddPageItemModel : DefaultDialogModel
 	{

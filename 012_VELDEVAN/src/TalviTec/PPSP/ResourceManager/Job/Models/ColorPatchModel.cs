@@ -6,24 +6,24 @@ using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Job.ViewModels;
-using TalviTec.PPSP.Framework.Job.ControlEvents;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Job.ViewModels;
+using VELDEVAN.Framework.Job.ControlEvents;
+using VELDEVAN.Foundation.Resources.Messages;
 
-using TalviTec.PPSP.Framework.Tools;
-using TalviTec.PPSP.Framework.Job.Models;
-using TalviTec.PPSP.Foundation.FontShared;
-using TalviTec.PPSP.ResourceManager.Device;
+using VELDEVAN.Framework.Tools;
+using VELDEVAN.Framework.Job.Models;
+using VELDEVAN.Foundation.FontShared;
+using VELDEVAN.ResourceManager.Device;
 
-using TalviTec.PPSP.Services.Job;
+using VELDEVAN.Services.Job;
 using System.Windows.Controls.Primitives;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.Framework.ResourceSet;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Job resource model for colour patches: loads the list from the server or a local file,

@@ -1,23 +1,23 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Services;
+using VELDEVAN.PrintService;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Models.FileSelection;
 using System.IO;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Validation;
-using TalviTec.PPSP.Framework.Job;
-using TalviTec.PPSP.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Validation;
+using VELDEVAN.Framework.Job;
+using VELDEVAN.Foundation;
 using System.Windows;
-using TalviTec.PPSP.Framework.Queue;
-using TalviTec.PPSP.Foundation.Resources;
+using VELDEVAN.Framework.Queue;
+using VELDEVAN.Foundation.Resources;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     public class JobResImportCommonModel : PropsDialogModel
     {

@@ -1,8 +1,8 @@
 using System;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Properties;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Properties;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// マーク印刷物ユーティリティー

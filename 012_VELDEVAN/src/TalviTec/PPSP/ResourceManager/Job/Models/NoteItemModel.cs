@@ -1,12 +1,12 @@
 #region
 
 using System.Collections.Generic;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
 #endregion
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Model for one saved job-note resource. Each b-prefixed flag records whether that job setting

@@ -3,17 +3,17 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Log;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Log;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
 
 #endregion
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
 	/// <summary>
 	/// List of the job-note resources in the chosen resource set. Each load replaces the whole

@@ -4,15 +4,15 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.Interface;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.Services;
+using VELDEVAN.Services.Interface;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
 
     #region NoteModel Class

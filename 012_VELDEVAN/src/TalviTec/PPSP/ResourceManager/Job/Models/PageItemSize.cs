@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
 
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.Services;
+using VELDEVAN.Services.UPRTStructuresEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Holds a page size in press units, clamped to the range the first device's engine allows.

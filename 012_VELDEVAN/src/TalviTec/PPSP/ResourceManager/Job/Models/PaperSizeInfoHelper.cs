@@ -1,14 +1,14 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation.Extension;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation.Extension;
+using VELDEVAN.ResourceManager.Job.Imposition;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
 
     /// <summary>

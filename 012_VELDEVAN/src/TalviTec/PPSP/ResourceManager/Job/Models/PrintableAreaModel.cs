@@ -1,13 +1,13 @@
 using System;
 using System.Linq;
 
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Services.UPRTStructuresEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Printable area (clip rectangle) of a job. Configured tells apart a value from the print
@@ -166,8 +166,4 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         }
     }
 
-    public class PrintableAreaUpdatedEventArgs : EventArgs
-    {
-        public ClippingModel Clipping { get; set; }
-    }
 }

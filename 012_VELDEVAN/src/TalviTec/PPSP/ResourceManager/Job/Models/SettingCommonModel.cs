@@ -5,14 +5,14 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Job Resource共通Modelです。

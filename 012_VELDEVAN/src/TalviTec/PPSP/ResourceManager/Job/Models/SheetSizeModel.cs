@@ -1,6 +1,6 @@
 using System;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Sheet dimensions as unsigned values, so negatives cannot be stored.

@@ -1,13 +1,13 @@
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ResourceSet;
 using System;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// This dialog model edits one trapping resource record. Edits go to _trapNewItem, _trapItem is
@@ -38,10 +38,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
         private string[] StringInkStyleType = new string[]
          {
-             TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_normal, 
-             TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_trans, 
-             TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans, 
-             TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans_ignore
+             VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_normal, 
+             VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_trans, 
+             VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans, 
+             VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans_ignore
          };
 
         #endregion field
@@ -434,7 +434,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         {
             int type = (int)JobResourceType.Trapping;
             bool bRet = true;
-            int nRet = (int)TalviTec.PPSP.Services.CommonAPI.ErrorCode.E_NONE;
+            int nRet = (int)VELDEVAN.Services.CommonAPI.ErrorCode.E_NONE;
 
             this._trapModel.ValidateJobResource(
             this._trapNewItem.JobRecListName,
@@ -873,10 +873,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             // TrapImage_Distribution. Reordering these items changes which value gets saved.
             _TrapDistList = new ObservableCollection<string>();
 
-            _TrapDistList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_center);
-            _TrapDistList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_chalk);
-            _TrapDistList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_nd);
-            _TrapDistList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_spread);
+            _TrapDistList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_center);
+            _TrapDistList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_chalk);
+            _TrapDistList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_nd);
+            _TrapDistList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_trap_dist_spread);
         }
 
         private void CreateCombineStyleList()
@@ -884,9 +884,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             // The order fixes the TrapStyle_Combine values 0 to 2.
             _CombineStyleList = new ObservableCollection<string>();
 
-            _CombineStyleList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_combine_square);
-            _CombineStyleList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_combine_roundness);
-            _CombineStyleList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_combine_scalenus);
+            _CombineStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_combine_square);
+            _CombineStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_combine_roundness);
+            _CombineStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_combine_scalenus);
 
         }
 
@@ -895,8 +895,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             // The order fixes the TrapStyle_Edge values 0 and 1.
             _EdgeStyleList = new ObservableCollection<string>();
 
-            _EdgeStyleList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_edge_square);
-            _EdgeStyleList.Add(TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_edge_overlap);
+            _EdgeStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_edge_square);
+            _EdgeStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_edge_overlap);
 
         }
 
@@ -1402,7 +1402,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 {
                     string Message_id = "jobRes_trapping_inkname_already";
                     // A duplicate name is reported to the user, and the list is left unchanged.
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, Message_id, 1);
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, Message_id, 1);
                 }
                 returnisAdded = false;
             }
@@ -1466,7 +1466,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 //Ink "{0}" is already defined."
                 {
                     string Message_id = "jobRes_trapping_inkname_already";
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, Message_id, 1);
+                    VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, Message_id, 1);
                 }
                 returnisEdited = false;
             }
@@ -1565,22 +1565,22 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     // InkStyle_TypeStr untouched, so the label stays empty instead of throwing.
                     case (int)JobResourceDef.InkStyleType.NORMAL:
                         {
-                            this.inkList[i].InkStyle_TypeStr = TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_normal;
+                            this.inkList[i].InkStyle_TypeStr = VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_normal;
                         }
                         break;
                     case (int)JobResourceDef.InkStyleType.TRANS:
                         {
-                            this.inkList[i].InkStyle_TypeStr = TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_trans;
+                            this.inkList[i].InkStyle_TypeStr = VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_trans;
                         }
                         break;
                     case (int)JobResourceDef.InkStyleType.NONTRANS:
                         {
-                            this.inkList[i].InkStyle_TypeStr = TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans;
+                            this.inkList[i].InkStyle_TypeStr = VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans;
                         }
                         break;
                     case (int)JobResourceDef.InkStyleType.IGNORE:
                         {
-                            this.inkList[i].InkStyle_TypeStr = TalviTec.PPSP.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans_ignore;
+                            this.inkList[i].InkStyle_TypeStr = VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_inktype_nontrans_ignore;
                         }
                         break;
                     default:

@@ -1,18 +1,18 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Job.ViewModels;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.Foundation.Resources.Messages;
 using Telerik.Windows.Controls.GridView;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// ユーザ登録画像モデルクラス
@@ -462,7 +462,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 }
 
 #region アイテムモデルクラス
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// 画像挿入設定項目モデル
@@ -568,7 +568,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 #endregion
 
 #region アイテムモデルリストクラス
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// 画像挿入設定リストモデル

@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Controls;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Media;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Controls;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Media;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models {
+namespace VELDEVAN.ResourceManager.Job.Models {
 
     /// <summary>
     /// Copy dialog model for watermark resources. It copies the selected records from the current

@@ -1,9 +1,9 @@
 using System;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// ウォーターマーク情報面モデル

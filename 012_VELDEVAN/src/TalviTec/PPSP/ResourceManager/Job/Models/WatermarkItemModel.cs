@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// ウォーターマーク表面モデルクラス

@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// View model for editing a mark item. It shows offsets in UI units and keeps each offset

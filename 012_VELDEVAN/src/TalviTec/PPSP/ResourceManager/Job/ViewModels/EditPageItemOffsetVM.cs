@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Models;
 using System;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// Dialog for nudging an existing page item's offset; the bounds are fixed at plus or minus one

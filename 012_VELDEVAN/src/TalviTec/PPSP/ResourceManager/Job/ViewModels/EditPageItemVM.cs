@@ -1,15 +1,15 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// Dialog for editing a placed page item: size, rotation, page number and an offset whose

@@ -1,13 +1,13 @@
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Alert;
-using TalviTec.PPSP.Framework.Job;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Alert;
+using VELDEVAN.Framework.Job;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// 精饰_复制实体对象属性一览ViewModel

@@ -1,18 +1,18 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using TalviTec.PPSP.Controls.ColorInputControl.ViewModels;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Controls.ColorInputControl.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services;
 using System.Windows;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ResourceSet.Models;
 
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// 精饰编辑对话框属性一览ViewModel

@@ -1,20 +1,20 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Variable;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using ModelsJobDefinition = TalviTec.PPSP.ResourceManager.Job.Models;
-using ModelsJobRes = TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Foundation.Collections;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Job;
-using TalviTec.PPSP.ResourceManager.Job.Paper;
-using TalviTec.PPSP.Framework.Localization;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Variable;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
+using ModelsJobRes = VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Foundation.Collections;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Job;
+using VELDEVAN.ResourceManager.Job.Paper;
+using VELDEVAN.Framework.Localization;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// Form tab ViewModel
@@ -27,7 +27,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
         /// NoteProps-style FormProps for the current selection.
         /// </summary>
         private FormProps propDlg;
-		 private TalviTec.PPSP.ResourceManager.Job.Models.FormModel _formModel;
+		 private VELDEVAN.ResourceManager.Job.Models.FormModel _formModel;
         private string _KeyName = "FormView";
         #endregion
 

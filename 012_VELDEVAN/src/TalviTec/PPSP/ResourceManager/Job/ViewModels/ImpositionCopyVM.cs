@@ -1,15 +1,15 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Variable;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using ModelsJobDefinition = TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Variable;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ResourceSet;
+using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// ImpositionCopyPropDialog

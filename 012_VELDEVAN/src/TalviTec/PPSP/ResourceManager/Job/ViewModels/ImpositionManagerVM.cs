@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Variable;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation.Collections;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using ModelsJobDefinition = TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Paper;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Variable;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation.Collections;
+using VELDEVAN.Foundation.Resources.Messages;
+using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Paper;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
 	/// <summary>
 	/// Imposition tab ViewModel
@@ -323,7 +323,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
                 {
                     // OK deletes the captured names with type code 2. Any other result turns all
                     // six resource buttons back on.
-                    if (e.result == TalviTec.PPSP.Framework.AsyncMessageResult.OK)
+                    if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                     {
                         //--- 選択項目の削除処理 ---
                         _impModel.DeleteJobResourceList(2, names);
@@ -351,7 +351,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		private void ShowCopy()
 		{
             //--- ダイアログタイトルの備和化
-            string StrTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title;
+            string StrTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title;
 
 			//--- A3MH --- >>>
 			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
@@ -368,8 +368,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowMultiCopy()
 		{
             //--- ダイアログタイトルの備和化
-            string StrTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title +
-                              TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_MultiCopy_title;
+            string StrTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title +
+                              VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_MultiCopy_title;
 
 			// Multi-copy always uses the mouse dialog, even on touch screens.
 			new ImpositionCopyFactory(JobRscListSelectedItems, _impModel) { Title = StrTitle }.ShowDialog();
@@ -381,7 +381,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowSave()
 		{
             //--- ダイアログタイトルの備和化
-		    string strTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Export_title;
+		    string strTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Export_title;
 
             //  A3FU
 		    var SelectionCount = _impModel.JobRscListSelectedItems.Count;
@@ -416,7 +416,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowLoad()
 		{
 			//--- ダイアログタイトルの備和化
-			string strTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Import_title;
+			string strTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Import_title;
 
 			//--- A3MH ---
 			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)

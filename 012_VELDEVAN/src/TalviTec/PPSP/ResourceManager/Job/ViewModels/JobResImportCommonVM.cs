@@ -3,19 +3,19 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
-using TalviTec.PPSP.Framework.ResourceSet.ViewModels;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ResourceSet.ViewModels;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     public class JobResImportCommonVM : PropsDialogViewModel<JobResImportCommonModel>
     {

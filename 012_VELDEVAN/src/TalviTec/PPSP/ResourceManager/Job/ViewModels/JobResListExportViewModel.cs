@@ -1,12 +1,12 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.ViewModels.FileSelection;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.ViewModels.FileSelection;
+using VELDEVAN.ResourceManager.Job.Models;
 using System;
 using System.Collections.Generic;
-using FCL = TalviTec.PPSP.Foundation;
+using FCL = VELDEVAN.Foundation;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
    /// <summary>
    /// Prepares the save picker for a job-resource list export and checks the target before the base

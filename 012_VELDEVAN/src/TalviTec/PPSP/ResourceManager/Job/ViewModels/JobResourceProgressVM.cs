@@ -1,16 +1,16 @@
 using System;
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Models;
 using Color = System.Drawing.Color;
 using myB = System.Windows.Media;
 using System.Windows.Media.Animation;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.Controls.ColorInputControl.ViewModels;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.Controls.ColorInputControl.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// ジョブ登録资源_一括登録进度条属性一览ViewModel

@@ -1,7 +1,7 @@
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// Picker for a paper resource; the list and the selection live in the model.

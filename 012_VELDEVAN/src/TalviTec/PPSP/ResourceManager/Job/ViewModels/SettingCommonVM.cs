@@ -1,24 +1,24 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Job.Views;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Job.Views;
 using System.Windows;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.Framework.Printer;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Portability;
+using VELDEVAN.Foundation;
+using VELDEVAN.Portability;
 using GridViewColumn = Telerik.Windows.Controls.GridViewColumn;
-using RadGridView = TalviTec.PPSP.Controls.RadGridView;
-using TalviTec.PPSP.Services;
+using RadGridView = VELDEVAN.Controls.RadGridView;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
 	/// <summary>
 	/// This is the base view model for the job resource setting lists. Subclasses set KeyName,
@@ -163,7 +163,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void NewCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("NewCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("NewCommandExecute is called.");
 
 		}
 
@@ -172,7 +172,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void EditCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("EditCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("EditCommandExecute is called.");
 		}
 
 
@@ -181,7 +181,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void DeleteCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("DeleteCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("DeleteCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void CopyCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("CopyCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("CopyCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -197,7 +197,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void SampleCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("SampleCommandExecute is colleed.");
+			VELDEVAN.Foundation.Logger.Debug("SampleCommandExecute is colleed.");
 		}
 
 		/// <summary>
@@ -205,7 +205,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void SaveCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("SaveCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("SaveCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -213,7 +213,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void LoadCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("LoadCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("LoadCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -221,7 +221,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void ListPrintCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("ListPrintCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("ListPrintCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -229,7 +229,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void ListSaveCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("ListSaveCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("ListSaveCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -237,7 +237,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void RedispCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("RedispCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("RedispCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -245,7 +245,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void RecSetEditCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("RecSetEditCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("RecSetEditCommandExecute is called.");
 		}
 
 		/// <summary>
@@ -253,7 +253,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		/// </summary>
 		public virtual void LCDSReferenceCommandExecute(object parameter)
 		{
-			TalviTec.PPSP.Foundation.Logger.Debug("LCDSReferenceCommandExecute is called.");
+			VELDEVAN.Foundation.Logger.Debug("LCDSReferenceCommandExecute is called.");
 		}
 
 		private void RscPropExpand(ServerEventArgs e)
@@ -976,7 +976,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 			{
 				// The sample button appears only for the "LCDS" key and only below FullAccess
 				// level. It is re-raised on logon changes because CurrentLevel can change.
-				if (KeyName != "LCDS" || SystemState.LogonState.CurrentLevel == TalviTec.PPSP.Foundation.States.LogonLevel.FullAccess)
+				if (KeyName != "LCDS" || SystemState.LogonState.CurrentLevel == VELDEVAN.Foundation.States.LogonLevel.FullAccess)
 				{
 					return Visibility.Collapsed;
 				}

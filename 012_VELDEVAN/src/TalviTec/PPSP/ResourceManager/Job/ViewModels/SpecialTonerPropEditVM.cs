@@ -1,19 +1,19 @@
 using System;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
 using System.ComponentModel;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Job;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Job;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// View model for the special-toner property dialog. It edits the model's name, comment,
@@ -32,7 +32,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
             // A typed reference to the model, used by every property accessor below.
             _editModel = model;
             //ファイル選択のモデルとVMを作成
-            string szfilter = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_fileSelect_type2 + "|*.ps;*.pdf;*.tif;*.tiff";  //ファイル選択ダイアログのフィルター設定
+            string szfilter = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_fileSelect_type2 + "|*.ps;*.pdf;*.tif;*.tiff";  //ファイル選択ダイアログのフィルター設定
 
             // The filter pairs the localized label with the extensions PS, PDF and TIFF.
             this.FileSelection = new OpenFileSelectionViewModel(szfilter, false  

@@ -1,16 +1,16 @@
 using System.Collections.ObjectModel;
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Alert;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Alert;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Models;
 
 // ReSharper disable CheckNamespace
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 // ReSharper restore CheckNamespace
 {
     /// <summary>

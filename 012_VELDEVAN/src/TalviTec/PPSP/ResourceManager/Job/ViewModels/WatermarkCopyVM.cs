@@ -1,20 +1,20 @@
 using System.Windows;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.Framework.ResourceSet;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using TalviTec.PPSP.Foundation.Collections;
+using VELDEVAN.Foundation.Collections;
 using System.Collections.ObjectModel;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// ジョブレシピリスト情報（透かし合成）コピー ViewModelクラスです。
     /// </summary>
-    public class WatermarkCopyVM : PropsDialogViewModel<TalviTec.PPSP.ResourceManager.Job.Models.WatermarkCopyModel>
+    public class WatermarkCopyVM : PropsDialogViewModel<VELDEVAN.ResourceManager.Job.Models.WatermarkCopyModel>
     {
         /// <summary>
         /// Typed reference to the same model the base holds, so copy-specific members need no cast.
@@ -53,13 +53,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
         }
 
         // コピージョブ | ジョブレシピ情報リソースセット / 全リソースセット
-        public System.Collections.ObjectModel.ObservableCollection<TalviTec.PPSP.Framework.Job.ResourceInfo> CopyJobRecSetAll
+        public System.Collections.ObjectModel.ObservableCollection<VELDEVAN.Framework.Job.ResourceInfo> CopyJobRecSetAll
         {
             get
             {
                 // Returns the shared static list of all resource sets, not one owned by this
                 // dialog.
-                return TalviTec.PPSP.Framework.Job.ResourceInfo.Items;
+                return VELDEVAN.Framework.Job.ResourceInfo.Items;
             }
             set
             {

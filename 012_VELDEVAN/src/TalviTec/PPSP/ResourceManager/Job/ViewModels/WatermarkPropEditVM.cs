@@ -1,26 +1,26 @@
 using System;
 using System.ComponentModel;
 using System.Windows;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using TalviTec.PPSP.Foundation.Collections;
+using VELDEVAN.Foundation.Collections;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// ジョブレシピリスト情報（透かし合成）の編集画面 ViewModelクラスです。
     /// </summary>
-    public class WatermarkPropEditVM : PropsDialogViewModel<TalviTec.PPSP.ResourceManager.Job.Models.WatermarkPropEditModel>
+    public class WatermarkPropEditVM : PropsDialogViewModel<VELDEVAN.ResourceManager.Job.Models.WatermarkPropEditModel>
     {
         private WatermarkPropEditModel _editModel;
         public WatermarkPropEditVM(WatermarkPropEditModel model)

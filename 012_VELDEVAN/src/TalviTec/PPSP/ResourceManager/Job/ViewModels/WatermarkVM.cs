@@ -1,25 +1,25 @@
 using System;
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Job;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Job;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.Foundation.Resources.Messages;
 using Telerik.Windows.Controls;
 using System.Windows.Interactivity;
 using Telerik.Windows.Controls.GridView;
 using Microsoft.Win32;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;
-using TalviTec.PPSP.Foundation.Collections;
+using VELDEVAN.Foundation.Collections;
 using System.Collections.ObjectModel;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// リソース操作のメニューレベルViewModel処理
@@ -243,7 +243,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 
             // Subscribes to a singleton, so this view model stays referenced for as long as
             // JobInfo lives.
-            TalviTec.PPSP.Framework.Job.JobInfo.Current.EnablePreviewChanged += (s, e) =>
+            VELDEVAN.Framework.Job.JobInfo.Current.EnablePreviewChanged += (s, e) =>
                 {
                     // The selection is reassigned only when exactly one row is selected, so the
                     // preview follows a single item.

@@ -1,14 +1,14 @@
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
 using System.Windows.Controls;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Common;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Common;
 using System.Windows;
 
-using UserControl = TalviTec.PPSP.Controls.UserControl;
+using UserControl = VELDEVAN.Controls.UserControl;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// 追加モジュール

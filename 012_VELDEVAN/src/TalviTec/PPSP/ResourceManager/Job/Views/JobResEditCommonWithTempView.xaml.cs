@@ -1,8 +1,8 @@
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// ジョブオーバーレイプロパティサブビュー

@@ -1,14 +1,14 @@
 using System.Windows.Controls;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Common;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Common;
 using System.Text.RegularExpressions;
 using System;
-using TalviTec.PPSP.ResourceManager.Library;
-using TalviTec.PPSP.Services.JobService;
-using TalviTec.PPSP.ResourceManager.Common.Messages;
+using VELDEVAN.ResourceManager.Library;
+using VELDEVAN.Services.JobService;
+using VELDEVAN.ResourceManager.Common.Messages;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Job.Services;
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+using VELDEVAN.ResourceManager.Job.Services;
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     public partial class LCDSReferenceView : Controls.UserControl
     {

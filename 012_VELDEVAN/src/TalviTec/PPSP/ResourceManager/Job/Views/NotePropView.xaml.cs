@@ -1,10 +1,10 @@
 using System.Windows.Controls;
 
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Framework;
 
-using UserControl = TalviTec.PPSP.Controls.UserControl;
+using UserControl = VELDEVAN.Controls.UserControl;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// ノートプロパティ表示処理

@@ -2,14 +2,14 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-using UserControl = TalviTec.PPSP.Controls.UserControl;
+using UserControl = VELDEVAN.Controls.UserControl;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// ジョブリソース共通ウィンドウ

@@ -2,20 +2,20 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager.Resource.ViewModels;
-using TalviTec.PPSP.ResourceManager.Resource.Views;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager.Resource.ViewModels;
+using VELDEVAN.ResourceManager.Resource.Views;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
 	/// <summary>
 	/// 共通設定サブビュー
 	/// </summary>
 	public abstract partial class SettingCommonView
     {
-        public TalviTec.PPSP.ResourceManager.Job.ViewModels.SettingCommonVM vm;
+        public VELDEVAN.ResourceManager.Job.ViewModels.SettingCommonVM vm;
 
         #region Constructor
         public SettingCommonView()
@@ -49,8 +49,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Views
         {
             // The refresh event is raised once the grid is loaded, so the selection is applied to
             // a grid that already exists.
-            var evt = new TalviTec.PPSP.PrintService.ServerEvent() { type = "JobRecListRefresh", };
-            TalviTec.PPSP.Services.ServiceLocator.Event.DispatchEvent(evt);
+            var evt = new VELDEVAN.PrintService.ServerEvent() { type = "JobRecListRefresh", };
+            VELDEVAN.Services.ServiceLocator.Event.DispatchEvent(evt);
 
             // Unsubscribing keeps the refresh to the first load; Loaded fires again whenever the
             // grid is re-added to the visual tree.

@@ -1,9 +1,9 @@
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 using System.Windows.Controls;
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Framework;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// 複製モジュール

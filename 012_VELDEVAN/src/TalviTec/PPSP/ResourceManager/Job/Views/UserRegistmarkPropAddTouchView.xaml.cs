@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
 using System.Windows.Controls;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// 追加モジュール

@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.ResourceManager.Job.ViewModels;
 using System.Windows.Controls;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
     /// 編集モジュール

@@ -1,10 +1,10 @@
 using System.Windows.Controls;
-using TalviTec.PPSP.ResourceManager.Common;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.ResourceManager;
+using VELDEVAN.ResourceManager.Common;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.ResourceManager;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Views
+namespace VELDEVAN.ResourceManager.Job.Views
 {
     public partial class UserRegistmarkView : SettingCommonView
     {

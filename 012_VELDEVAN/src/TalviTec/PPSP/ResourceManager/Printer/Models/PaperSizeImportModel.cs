@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.IO;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models
+namespace VELDEVAN.ResourceManager.Printer.Models
 {
     /// <summary>
     /// Dialog model that imports paper sizes from one or more files, one file at a time. Each step

@@ -1,8 +1,8 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
+namespace VELDEVAN.ResourceManager.Printer.ViewModels
 {
     /// <summary>
     /// Cluster Export ViewModel 

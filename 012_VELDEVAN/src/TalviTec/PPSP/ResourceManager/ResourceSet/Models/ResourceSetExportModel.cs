@@ -1,17 +1,17 @@
 using System;
 using System.Windows.Controls;
 using System.IO;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Models
+namespace VELDEVAN.ResourceManager.ResourceSet.Models
 {
     /// <summary>
     /// リソースセットエクスポートモデルクラス
@@ -553,7 +553,7 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.Models
                         {
                             (this.Dialog.DataContext as Framework.ViewModels.DialogViewModel).IsBusyState = false;
                         };
-                        this._pDlg.Show(TalviTec.PPSP.Portability.Application.Current.MainWindow);
+                        this._pDlg.Show(VELDEVAN.Portability.Application.Current.MainWindow);
                     }
                     else if (result == ServiceResult.AlreadyExecuted)
                     {

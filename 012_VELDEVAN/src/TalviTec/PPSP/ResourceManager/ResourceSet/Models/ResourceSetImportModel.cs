@@ -1,24 +1,24 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Operations;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.UPRT;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Operations;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Portability;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Services.UPRT;
 using System;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using Telerik.Windows.Zip;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Models
+namespace VELDEVAN.ResourceManager.ResourceSet.Models
 {
     /// <summary>
     /// Import model for a resource set backup. The backup can come from the server (SourceType

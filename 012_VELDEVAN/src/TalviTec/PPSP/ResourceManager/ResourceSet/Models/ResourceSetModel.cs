@@ -1,17 +1,17 @@
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Models
+namespace VELDEVAN.ResourceManager.ResourceSet.Models
 {
     using System;
     using System.Collections.ObjectModel;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
-    using TalviTec.PPSP.Framework.JobProperties.Models;
-    using TalviTec.PPSP.Framework.ResourceSet;
-    using TalviTec.PPSP.Framework.ResourceSet.Models;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.Services;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.Foundation.Resources.Messages;
+    using VELDEVAN.Framework.JobProperties.Models;
+    using VELDEVAN.Framework.ResourceSet;
+    using VELDEVAN.Framework.ResourceSet.Models;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.Services;
 
     /// <summary>
     /// リソースセットモデル

@@ -1,9 +1,9 @@
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Models
+namespace VELDEVAN.ResourceManager.ResourceSet.Models
 {
     using System;
     using System.Collections.ObjectModel;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Localizability;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Localizability;
 
     /// <summary>
     /// ツリー表示用

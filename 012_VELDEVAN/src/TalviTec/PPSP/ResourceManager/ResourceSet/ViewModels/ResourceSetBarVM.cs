@@ -1,11 +1,11 @@
 using System;
 using System.Windows.Input;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
+namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
 {
     /// <summary>
     /// Bar view model showing the active resource set name and opening the settings dialog. It has

@@ -1,14 +1,14 @@
 using System;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+using VELDEVAN.Services;
 using System.IO;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
+namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
 {
     public class ResourceSetExportVM : DefaultDialogViewModel<ResourceSetExportModel>
     {

@@ -1,26 +1,26 @@
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
+namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
 {
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.ConsoleMessageLog.Models;
-    using TalviTec.PPSP.Framework.ResourceSet;
-    using TalviTec.PPSP.Framework.ResourceSet.Models;
-    using TalviTec.PPSP.Framework.ViewModels;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Collections;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
-    using TalviTec.PPSP.ResourceManager.ResourceSet.Views;
-    using TalviTec.PPSP.Services;
-    using TalviTec.PPSP.UserInterface.Common.ConsoleMessageLog.Models;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.ConsoleMessageLog.Models;
+    using VELDEVAN.Framework.ResourceSet;
+    using VELDEVAN.Framework.ResourceSet.Models;
+    using VELDEVAN.Framework.ViewModels;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Collections;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.ResourceManager.ResourceSet.Models;
+    using VELDEVAN.ResourceManager.ResourceSet.Views;
+    using VELDEVAN.Services;
+    using VELDEVAN.UserInterface.Common.ConsoleMessageLog.Models;
     using System;
     using System.Linq;
     using System.Windows;
     using System.Windows.Input;
     using System.Collections.ObjectModel;
-    using TalviTec.PPSP.JobTicket;
-    using TalviTec.PPSP.Framework.Services;
-    using TalviTec.PPSP.Framework.Media.ServiceProtocol;
+    using VELDEVAN.JobTicket;
+    using VELDEVAN.Framework.Services;
+    using VELDEVAN.Framework.Media.ServiceProtocol;
 
     /// <summary>
     /// リソースセットメインクラス

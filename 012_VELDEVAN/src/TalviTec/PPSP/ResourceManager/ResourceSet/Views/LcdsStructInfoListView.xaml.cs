@@ -2,11 +2,11 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Views
+namespace VELDEVAN.ResourceManager.ResourceSet.Views
 {
     public partial class LcdsStructInfoListView : UserControl
     {

@@ -2,14 +2,14 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
-using TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels;
+using VELDEVAN.ResourceManager.ResourceSet.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Views
+namespace VELDEVAN.ResourceManager.ResourceSet.Views
 {
     /// <summary>
     /// ResourceSetMainView.xaml の相互作用ロジック
     /// </summary>
-    public partial class ResourceSetMainView : TalviTec.PPSP.Controls.UserControl
+    public partial class ResourceSetMainView : VELDEVAN.Controls.UserControl
     {
         public ResourceSetMainView()
         {

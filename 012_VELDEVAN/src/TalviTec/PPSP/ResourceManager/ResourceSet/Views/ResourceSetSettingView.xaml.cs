@@ -2,15 +2,15 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
-using TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+using VELDEVAN.ResourceManager.ResourceSet.ViewModels;
 using System.Windows.Controls.Primitives;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Views
+namespace VELDEVAN.ResourceManager.ResourceSet.Views
 {
-    public partial class ResourceSetSettingView : TalviTec.PPSP.Controls.UserControl
+    public partial class ResourceSetSettingView : VELDEVAN.Controls.UserControl
     {
 
         public ResourceSetSettingView()

@@ -3,9 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.Views
+namespace VELDEVAN.ResourceManager.ResourceSet.Views
 {
-    public partial class ResourceSetView : TalviTec.PPSP.Controls.UserControl
+    public partial class ResourceSetView : VELDEVAN.Controls.UserControl
     {
         /// <summary>
         /// Mouse layout of the main view, with no code-behind logic.

@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
     /// Drives the inspection editor when the user moves to another page. The screen is reset, then
     /// the job, page and colour data are reloaded through a chain of asynchronous callbacks.
     /// </summary>
-    public class InspectionEditorModel : PropsDialogModel
+    public partial class InspectionEditorModel : PropsDialogModel
     {
 
         /// <summary>

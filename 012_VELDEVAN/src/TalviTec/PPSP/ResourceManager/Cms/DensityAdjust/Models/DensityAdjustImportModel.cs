@@ -1,17 +1,17 @@
 using System;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ControlsAdapter.Navigation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Views.AddressSelection;
-using TalviTec.PPSP.Framework.Views.Dialog;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.File;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ControlsAdapter.Navigation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Views.AddressSelection;
+using VELDEVAN.Framework.Views.Dialog;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Services.File;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 using System.Linq;
 using System.Text;
@@ -22,7 +22,7 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
 {
     /// <summary>
     /// Dialog model that imports density adjustment profiles one file at a time, either uploaded
@@ -338,9 +338,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models
         /// <summary>
         /// 共通メソッド：インポート用の入力パラメータを作成する
         /// </summary>
-        private TalviTec.PPSP.PrintService.PropDict CreateInputProps(string path, string name)
+        private VELDEVAN.PrintService.PropDict CreateInputProps(string path, string name)
         {
-            TalviTec.PPSP.PrintService.PropDict props = new TalviTec.PPSP.PrintService.PropDict();
+            VELDEVAN.PrintService.PropDict props = new VELDEVAN.PrintService.PropDict();
             props.Add(DensityAdjustImportModel.NAME, name);
             props.Add(DensityAdjustImportModel.COMMENT, Comment);
             if (_bOverwriteAll)
@@ -372,7 +372,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models
             {
                 switch (importResult)
                 {
-                    case TalviTec.PPSP.PrintService.ResourceResult.Success:
+                    case VELDEVAN.PrintService.ResourceResult.Success:
                         {
                             finallyImportNameList.Add(propName);
                             completed(true);

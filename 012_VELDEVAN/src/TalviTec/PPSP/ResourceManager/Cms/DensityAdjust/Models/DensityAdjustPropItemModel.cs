@@ -1,12 +1,12 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Authentication;
-using TalviTec.PPSP.Framework.IoTService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Authentication;
+using VELDEVAN.Framework.IoTService;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
 {
     /// <summary>
     /// Profile item that takes only the EditColor, ColorPoint and PointCollection entries from a

@@ -5,18 +5,18 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 {
     /// <summary>
     /// ViewModel of currently focused DensityAdjust Prop Info.

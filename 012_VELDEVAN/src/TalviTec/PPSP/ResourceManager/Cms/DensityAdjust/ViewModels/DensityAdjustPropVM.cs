@@ -1,24 +1,24 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Attrs;
-using TalviTec.PPSP.Foundation.Logs;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Models;
-using TalviTec.PPSP.ResourceManagerInterface.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Attrs;
+using VELDEVAN.Foundation.Logs;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
+using VELDEVAN.ResourceManagerInterface.Models;
+using VELDEVAN.Services;
+using VELDEVAN.Services.CommonInfoEnum;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using AMRE = TalviTec.PPSP.Framework.Views.AsyncMessageViewBase;
+using AMRE = VELDEVAN.Framework.Views.AsyncMessageViewBase;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 {
     /// <summary>
     /// 制御点設定プロパティ

@@ -1,13 +1,13 @@
 using System;
-using TalviTec.PPSP.Entity;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.SPLService.Spot;
+using VELDEVAN.Entity;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Models;
+using VELDEVAN.Services;
+using VELDEVAN.PrintService;
+using VELDEVAN.SPLService.Spot;
 using System.ComponentModel;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models
+namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 {
     /// <summary>
     /// Spot Color Category Item Model

@@ -3,18 +3,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Models;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Models;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
 using System.Collections.Generic;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.SpotColor.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
 {
     /// <summary>
     /// View model for the tint curve dialog. Each colour channel keeps its own control point list,
@@ -423,7 +423,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.SpotColor.ViewModels
 
             foreach (ControlPointItem nitem in pointData)
             {
-                item = new ControlPointItem(new TalviTec.PPSP.PrintService.PropDict());
+                item = new ControlPointItem(new VELDEVAN.PrintService.PropDict());
                 item.InValue = nitem.InValue;
                 item.OutValue = nitem.OutValue;
                 this.collection.Add(item);
@@ -443,7 +443,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.SpotColor.ViewModels
                     colorItem.ControlPointCollection.Clear();
                     foreach (ControlPointItem item in this.PointData)
                     {
-                        ControlPointItem newItem = new ControlPointItem(new TalviTec.PPSP.PrintService.PropDict());
+                        ControlPointItem newItem = new ControlPointItem(new VELDEVAN.PrintService.PropDict());
                         newItem.InValue = item.InValue;
                         newItem.OutValue = item.OutValue;
                         colorItem.ControlPointCollection.Add(newItem);
@@ -538,7 +538,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.SpotColor.ViewModels
             {
                 var vm = (TintCurveVM)parameter;
                 var point = vm.PointData;
-                var item = new ControlPointItem(new TalviTec.PPSP.PrintService.PropDict());
+                var item = new ControlPointItem(new VELDEVAN.PrintService.PropDict());
                 // Example: an entered input of 12.34 is stored as 12.3, so 12.3 and 12.34 count as
                 // the same point.
                 item.InValue = Math.Round(vm.AddInValue, 1);

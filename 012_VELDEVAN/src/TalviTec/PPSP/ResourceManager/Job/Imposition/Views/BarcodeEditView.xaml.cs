@@ -4,15 +4,15 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.ResourceManager.Job.Imposition.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
 
 using Button = System.Windows.Controls.Button;
 using System.Text.RegularExpressions;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class BarcodeEditView : TalviTec.PPSP.Controls.UserControl
+    public partial class BarcodeEditView : VELDEVAN.Controls.UserControl
     {
         public BarcodeEditView()
         {
@@ -62,7 +62,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
         /// </summary>
         private void BarcodeContent_LostFocus(object sender, RoutedEventArgs e)
         {
-            string content = (sender as TalviTec.PPSP.Controls.TextBox).Text;
+            string content = (sender as VELDEVAN.Controls.TextBox).Text;
             var charVm = this.DataContext as BarcodeEditViewModel;
             if (charVm != null)
             {
@@ -83,13 +83,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
         private void BarcodeContent_TextChanged(object sender, TextChangedEventArgs e)
         {
             if (_isProcessing) return;
-            this.Restract(sender as TalviTec.PPSP.Controls.TextBox, e);
+            this.Restract(sender as VELDEVAN.Controls.TextBox, e);
         }
         /// <summary>
         /// Removes every character outside ASCII letters and digits; "AB-12 c" becomes "AB12c".
         /// Text is reassigned only when something was removed, which avoids an extra change event.
         /// </summary>
-        private void Restract(TalviTec.PPSP.Controls.TextBox sender, TextChangedEventArgs e)
+        private void Restract(VELDEVAN.Controls.TextBox sender, TextChangedEventArgs e)
         {
             _isProcessing = true;
             var text = Regex.Replace(sender.Text, "[^a-zA-Z0-9]", "");

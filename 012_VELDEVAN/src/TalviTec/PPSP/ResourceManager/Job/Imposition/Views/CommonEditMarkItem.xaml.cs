@@ -1,10 +1,10 @@
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Controls;
+using VELDEVAN.Controls;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class CommonEditMarkItem : TalviTec.PPSP.Controls.UserControl
+    public partial class CommonEditMarkItem : VELDEVAN.Controls.UserControl
     {
         /// <summary>
         /// Empty layout host for mark editing.

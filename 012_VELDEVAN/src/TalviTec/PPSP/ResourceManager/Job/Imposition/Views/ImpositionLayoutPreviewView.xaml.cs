@@ -2,9 +2,9 @@ using System.Windows;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-using TalviTec.PPSP.Controls;
+using VELDEVAN.Controls;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
     public partial class ImpositionLayoutPreviewView : UserControl
     {

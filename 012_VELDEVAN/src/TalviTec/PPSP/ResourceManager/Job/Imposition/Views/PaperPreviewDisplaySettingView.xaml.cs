@@ -1,8 +1,8 @@
 using System.Windows.Controls;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class PaperPreviewDisplaySettingView : TalviTec.PPSP.Controls.UserControl
+    public partial class PaperPreviewDisplaySettingView : VELDEVAN.Controls.UserControl
     {
         /// <summary>
         /// Code-behind only builds the XAML tree for preview display.

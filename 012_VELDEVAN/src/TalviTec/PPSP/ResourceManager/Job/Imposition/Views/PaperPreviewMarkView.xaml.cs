@@ -2,9 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Shapes;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class PaperPreviewMarkView : TalviTec.PPSP.Controls.UserControl
+    public partial class PaperPreviewMarkView : VELDEVAN.Controls.UserControl
     {
         /// <summary>
         /// Preview of one sheet mark; the crop cross is drawn in code once the canvas loads.

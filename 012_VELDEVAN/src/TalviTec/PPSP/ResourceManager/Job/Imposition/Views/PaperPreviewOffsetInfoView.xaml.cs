@@ -2,9 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class PaperPreviewOffsetInfoView : TalviTec.PPSP.Controls.UserControl
+    public partial class PaperPreviewOffsetInfoView : VELDEVAN.Controls.UserControl
     {
         /// <summary>
         /// Code-behind only builds the XAML tree for the offset info.

@@ -3,15 +3,15 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-using TalviTec.PPSP.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.ResourceManager.Job.Imposition.ViewModels;
+using VELDEVAN.Controls;
+using VELDEVAN.Framework;
+using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
 
-using Button = TalviTec.PPSP.Controls.Button;
+using Button = VELDEVAN.Controls.Button;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
-    public partial class SheetDisplaySettingView : TalviTec.PPSP.Controls.UserControl
+    public partial class SheetDisplaySettingView : VELDEVAN.Controls.UserControl
     {
         public SheetDisplaySettingView()
         {

@@ -2,9 +2,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using TalviTec.PPSP.ResourceManager.Job.Imposition.Preview.ViewModels;
+using VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Preview.Views
+namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Views
 {
     /// <summary>
     /// 集約面 仕切り線の追加/Edit スプルーフ面 画面　
