@@ -1,8 +1,6 @@
 using System;
 using VELDEVAN.Foundation;
-using VELDEVAN.Portability.Extensions;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Generated;
 using Array = System.Array;
 using IFS = VELDEVAN.Foundation.IFS;
 
@@ -58,7 +56,7 @@ namespace VELDEVAN.Services.Impls
                         {
                             Logger.Info("{0} retry(only once)", key);
                             // The re-run is started with false, unlike the first start, which
-                            // passes retryNextTimeout: true. As the log line says, a second
+                            // passes retry: true. As the log line says, a second
                             // failure is expected to fall through to the error callback rather
                             // than retry again.
                             RetryableServiceProxy.start(key, task, false);
@@ -80,7 +78,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resDict);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         /// <summary>
@@ -131,7 +129,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.respDict, e.Result.status);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivBeginPageInfoCompleted(object sender, rivBeginPageInfoCompletedEventArgs e)
@@ -175,7 +173,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_endPageInfoCompleted(object sender, endPageInfoCompletedEventArgs e)
@@ -213,7 +211,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_collectPageInfoCompleted(object sender, collectPageInfoCompletedEventArgs e)
@@ -261,7 +259,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getJobPropatyInfoCompleted(object sender, getJobPropatyInfoCompletedEventArgs e)
@@ -306,7 +304,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.props);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getTrcFileCompleted(object sender, getTrcFileCompletedEventArgs e)
@@ -347,7 +345,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resDict);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivGetProfilePathInfoCompleted(object sender,
@@ -393,7 +391,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.status);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getJointMemberListInfoCompleted(object sender,
@@ -433,7 +431,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_savePageTrcInfoCompleted(object sender, savePageTrcInfoCompletedEventArgs e)
@@ -489,7 +487,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_readyRivPrintCompleted(object sender, readyRivPrintCompletedEventArgs e)
@@ -530,7 +528,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivPrintCompleted(object sender, rivPrintCompletedEventArgs e)
@@ -572,7 +570,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivCancelPrintJobCompleted(object sender, rivCancelPrintJobCompletedEventArgs e)
@@ -616,7 +614,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_rivDeletePrintJobCompleted(object sender, rivDeletePrintJobCompletedEventArgs e)
@@ -661,7 +659,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.props, e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getRivOutputPageNumberCompleted(object sender, getRivOutputPageNumberCompletedEventArgs e)
@@ -709,7 +707,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.status, e.Result.resInfo);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_getColorSubstListDataCompleted(object sender, getColorSubstListDataCompletedEventArgs e)
@@ -752,7 +750,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         private void ServiceProxy_deleteColorSubstDataCompleted(object sender, deleteColorSubstDataCompletedEventArgs e)
@@ -797,7 +795,7 @@ namespace VELDEVAN.Services.Impls
                         callback(e.Result.result);
                     }
                 }));
-            }, retryNextTimeout: true);
+            }, retry: true);
         }
 
         #endregion
