@@ -4,7 +4,7 @@ using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Framework.Printer;
 
 namespace VELDEVAN.ResourceManager.Cms

@@ -2,7 +2,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer;

@@ -1,4 +1,3 @@
-using VELDEVAN.Controls.Progress.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources.Messages;

@@ -2,7 +2,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Services;
 using System;
 using System.Collections.Generic;
 

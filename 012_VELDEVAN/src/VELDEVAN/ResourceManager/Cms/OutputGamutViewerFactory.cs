@@ -3,7 +3,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Services;
 using System;
 
 namespace VELDEVAN.ResourceManager.Cms

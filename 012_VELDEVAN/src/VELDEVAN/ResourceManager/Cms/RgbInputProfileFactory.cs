@@ -7,7 +7,6 @@ using VELDEVAN.ResourceManager.Cms.Views;
 using System.Windows;
 using VELDEVAN.Controls;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Printer.PrintService;
 
 namespace VELDEVAN.ResourceManager.Cms
 {

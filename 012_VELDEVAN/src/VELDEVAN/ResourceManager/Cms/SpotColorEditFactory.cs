@@ -1,5 +1,4 @@
-using VELDEVAN.Cms;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms;
@@ -13,8 +12,6 @@ using System.Windows.Controls;
 using System.Windows;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.ResourceManager.Cms.Constants;
-using VELDEVAN.ResourceManager.Cms.UiServices;
 using VELDEVAN.Foundation.Resources;
 using System.Windows.Controls.Primitives;
 

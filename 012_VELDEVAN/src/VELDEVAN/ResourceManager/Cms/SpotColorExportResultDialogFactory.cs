@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Main.Models;
 using VELDEVAN.Main.ViewModels;
-using VELDEVAN.Main.Views;
 using System;
 using System.Windows;
 

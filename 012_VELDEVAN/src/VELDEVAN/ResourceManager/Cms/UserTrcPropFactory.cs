@@ -8,7 +8,7 @@ using VELDEVAN.PrintService;
 using System;
 using System.Windows;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms

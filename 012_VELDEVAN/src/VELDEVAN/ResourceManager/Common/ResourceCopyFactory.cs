@@ -6,7 +6,7 @@ using VELDEVAN.ResourceManager.Common.Models;
 using VELDEVAN.ResourceManager.Common.ViewModels;
 using VELDEVAN.ResourceManager.Common.Views;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 
 namespace VELDEVAN.ResourceManager.Common
 {

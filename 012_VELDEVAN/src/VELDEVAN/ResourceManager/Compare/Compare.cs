@@ -1,8 +1,6 @@
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Plugin;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.ViewModels;
 using System;
 using System.Collections.Generic;
 

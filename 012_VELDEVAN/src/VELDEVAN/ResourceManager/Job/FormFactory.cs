@@ -9,15 +9,12 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 
-using VELDEVAN.ResourceManager.RscGui;
-using VELDEVAN.ResourceManager.ROS;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation;
 
 using System.Xml.Serialization;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
-using VELDEVAN.AcrossModuleOperation;
 
 namespace VELDEVAN.ResourceManager.Job
 {

@@ -1,7 +1,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Resources;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
@@ -9,7 +8,6 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Models;
 using System;
 using System.Collections.Generic;
 

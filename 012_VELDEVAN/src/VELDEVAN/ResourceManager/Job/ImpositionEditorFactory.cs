@@ -10,7 +10,6 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Resources;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Job

@@ -7,7 +7,7 @@ using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
 using System;
 
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using System.Collections.Generic;
 using VELDEVAN.Portability.Controls;
 

@@ -4,7 +4,6 @@ using VELDEVAN.Portability.Controls;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Job.Views.PropertyViews;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation.Resources;
 using System.Collections.Generic;

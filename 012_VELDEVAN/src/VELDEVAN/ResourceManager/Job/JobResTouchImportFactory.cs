@@ -4,7 +4,6 @@ using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using System.Windows;
 using VELDEVAN.ResourceManager.Job;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Models.FileSelection;

@@ -5,7 +5,6 @@ using VELDEVAN.Portability.Controls;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Job.Views.PropertyViews;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Services;
 using VELDEVAN.Foundation.Resources;

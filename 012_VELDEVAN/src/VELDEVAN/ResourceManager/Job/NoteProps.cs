@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources;
-using VELDEVAN.ResourceManager.Job.Models.COMMON;
 
 namespace VELDEVAN.ResourceManager.Job
 {/// <summary>

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.AdjustCommittee;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
@@ -7,7 +6,6 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ResourceInfo;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -16,10 +16,8 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Finishing.ViewModels;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.ResourceManager.Media.Models;
 using R = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings;
 
 namespace VELDEVAN.ResourceManager.Job

@@ -5,7 +5,7 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System.Windows;

@@ -1,17 +1,11 @@
 using System;
 
-using VELDEVAN.Data.Abstraction;
-using VELDEVAN.BOAdapter;
-using VELDEVAN.Common;
-using VELDEVAN.Common.Utility;
 
-using VELDEVAN.ResourceManager.Job.FoldersWatermark;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Resources.Messages;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using VELDEVAN.BOAdapter;
-using VELDEVAN.Common;
-using VELDEVAN.Common.Utility;
 
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Views;
@@ -12,13 +9,12 @@ using System.Windows;
 
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Services;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 

@@ -4,7 +4,6 @@ using VELDEVAN.Portability.Controls;
 using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
 using VELDEVAN.ResourceManager.Printer.Views;
-using PS.SpColorViewerRIV.Control.ColorEditorScreenSet;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Services;
 using VELDEVAN.Foundation;

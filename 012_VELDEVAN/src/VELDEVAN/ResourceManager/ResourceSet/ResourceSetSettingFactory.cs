@@ -3,7 +3,7 @@ using VELDEVAN.ResourceManager.ResourceSet.ViewModels;
 using VELDEVAN.ResourceManager.ResourceSet.Views;
 using VELDEVAN.ResourceManager.ResourceSet.Models;
 using VELDEVAN.Framework.ResourceSet.Models;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Foundation.Resources.Messages;
 
 namespace VELDEVAN.ResourceManager.ResourceSet

@@ -1,10 +1,9 @@
-using VELDEVAN.Framework.DataHandling.Conversions;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using VELDEVAN.Framework;

@@ -6,7 +6,6 @@ using VELDEVAN.ResourceManager.Cms.Views;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
-using VELDEVAN.Controls.MVVM;
 using VELDEVAN.Controls;
 using System.Windows;
 using VELDEVAN.Foundation.Resources.Messages;

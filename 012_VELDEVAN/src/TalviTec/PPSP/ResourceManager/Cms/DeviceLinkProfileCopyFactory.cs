@@ -6,7 +6,6 @@ using VELDEVAN.ResourceManager.Cms.Views;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
-using VELDEVAN.Controls.MVVM;
 using VELDEVAN.Controls;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer;

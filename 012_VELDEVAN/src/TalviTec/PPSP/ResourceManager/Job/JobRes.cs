@@ -11,9 +11,7 @@ using VELDEVAN.ResourceManager.Job.Pagination;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.ResourceManager.Job.Resource;
-using VELDEVAN.ResourceManager.Common.Interface;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 
 namespace VELDEVAN.ResourceManager.Job
 {

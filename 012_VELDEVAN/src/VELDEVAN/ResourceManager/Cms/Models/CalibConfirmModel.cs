@@ -1,11 +1,10 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.AsyncMessages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

@@ -11,8 +11,8 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

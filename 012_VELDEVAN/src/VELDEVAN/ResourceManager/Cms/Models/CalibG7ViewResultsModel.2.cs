@@ -5,7 +5,6 @@ using System.Text;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
@@ -14,8 +13,6 @@ using VELDEVAN.ResourceManager.Cms.Views;
 using System.Windows.Media;
 using VELDEVAN.Framework.Printer;
 using System.Windows;
-using VELDEVAN.ResourceManager.Cms.Services;
-using VELDEVAN.ResourceManager.Services;
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>

@@ -16,8 +16,8 @@ using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 using System.Runtime.InteropServices;
 

@@ -11,8 +11,8 @@ using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 using PrintLogger = VELDEVAN.Foundation.Logger;
 

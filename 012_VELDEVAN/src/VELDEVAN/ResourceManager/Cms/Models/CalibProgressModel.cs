@@ -1,7 +1,6 @@
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System.Windows.Threading;
-using CALTAVIA.Hardware.Cm;
 using System;
 using static VELDEVAN.Services.ServiceLocator;
 

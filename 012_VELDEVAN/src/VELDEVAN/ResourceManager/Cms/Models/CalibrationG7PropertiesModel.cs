@@ -11,11 +11,9 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.Resource;
 using static VELDEVAN.Services.CEPCalibSeqStructures;
 using static VELDEVAN.Services.CommonInfoEnum;
 
-using VELDEVAN.ResourceManager.Cms.Constants;
 
 
 namespace VELDEVAN.ResourceManager.Cms.Models

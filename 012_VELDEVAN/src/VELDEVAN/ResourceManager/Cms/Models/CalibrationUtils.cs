@@ -13,10 +13,9 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.SPPrintSystemEnum;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.UPRTStructuresEnum;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Resources;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Models.FileList;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation;

@@ -1,7 +1,6 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Settings.Constants;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;

@@ -2,7 +2,6 @@ using VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Settings.Constants;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using System;

@@ -15,7 +15,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Services;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.StdResource.RscCtrl.PCFile;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

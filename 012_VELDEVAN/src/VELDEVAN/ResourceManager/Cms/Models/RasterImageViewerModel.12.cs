@@ -9,23 +9,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using System.Windows.Input;
     using System.Windows.Media;
 
-    using VELDEVAN.Device;
-    using VELDEVAN.Device.Models;
-    using VELDEVAN.Device.Printer;
-    using VELDEVAN.Device.ResourceManager;
-    using VELDEVAN.Device.Structures;
     using VELDEVAN.Foundation;
     using VELDEVAN.Framework;
-    using VELDEVAN.Framework.Authentication;
-    using VELDEVAN.Framework.Commands;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.Framework.Printer;
-    using VELDEVAN.Framework.Utilities;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.PrintService;
-    using VELDEVAN.ResourceManager.Cms.Command;
     using VELDEVAN.Services;
-    using VELDEVAN.Services.Cms;
 
     public partial class RasterImageViewerModel : PropsDialogModel
     {

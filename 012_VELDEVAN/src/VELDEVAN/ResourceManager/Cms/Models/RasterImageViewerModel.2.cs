@@ -16,14 +16,10 @@ using System.Windows.Media;
 using System.Collections.ObjectModel;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Types;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.ResourceManager.Ecl;
 using VELDEVAN.Services;
 using PRF = VELDEVAN.Portability.Helper.FileHelper;
 using MSG = VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.Types;
-using VELDEVAN.ResourceManager.Cms.Views.Components;
 using System.Windows.Media.Effects;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

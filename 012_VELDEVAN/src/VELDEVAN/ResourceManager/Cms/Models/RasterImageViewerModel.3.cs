@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Microsoft.VisualBasic;
-using PS.Portability;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Foundation.Resources.Messages;
@@ -11,9 +10,6 @@ using VELDEVAN.Framework;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Views.Dialog;
-using VELDEVAN.Framework.ValueConverters;
-using VELDEVAN.Common;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 

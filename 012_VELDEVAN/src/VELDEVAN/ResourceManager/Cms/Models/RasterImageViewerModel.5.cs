@@ -10,21 +10,14 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Services;
-using VELDEVAN.PS.SpColorViewer.Helpers;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Configurations;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Properties;
-using VELDEVAN.Framework.ScreenGeneration;
-using VELDEVAN.Framework.ScreenGeneration.List;
-using VELDEVAN.Framework.ScreenGeneration.Menu;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Services.JobManagement;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

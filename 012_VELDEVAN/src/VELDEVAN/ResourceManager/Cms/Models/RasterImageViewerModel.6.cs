@@ -10,7 +10,6 @@ using System.Windows.Media;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.PsBoundWindow;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Models;
 using Telerik.Windows.Controls.Navigation;

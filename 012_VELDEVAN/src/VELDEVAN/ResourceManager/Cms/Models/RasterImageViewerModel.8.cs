@@ -9,25 +9,13 @@ using System.Windows.Controls;
 using System.Windows.Interop;
 using System.Windows.Media;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.AdministratorService;
-using VELDEVAN.Framework.Configurations;
-using VELDEVAN.Foundation.Constants;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Foundation.KnowledgeBase;
-using VELDEVAN.Framework.Config;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Messages;
 using System.Windows.Resources;
-using VELDEVAN.MiniFinisherCddsWrapper;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.StackManager;
-using VELDEVAN.Foundation.OrgSettings;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Utilities;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Services.Printing;
-using VELDEVAN.Cms.Utilities;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

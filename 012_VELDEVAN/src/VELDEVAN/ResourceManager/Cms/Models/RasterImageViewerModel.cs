@@ -14,11 +14,8 @@ using System.Windows.Forms;
 
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Framework.Properties;
-using VELDEVAN.ResourceManager.Cms.Properties;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.ServicesProxy;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.ComponentModel;
 

@@ -6,7 +6,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 
 
 namespace VELDEVAN.ResourceManager.Cms.Models

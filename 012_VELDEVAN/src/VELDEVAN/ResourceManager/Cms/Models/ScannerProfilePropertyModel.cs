@@ -2,7 +2,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Localization;
 using VELDEVAN.PrintService;
 using System;
 using System.Linq;

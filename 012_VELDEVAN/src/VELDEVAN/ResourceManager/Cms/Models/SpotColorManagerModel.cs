@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Cms.SpotColor.Views;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

@@ -3,22 +3,14 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Xaml;
 
-using PS.Portability.System;
 
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Events;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Controls.Charts;
-using VELDEVAN.Framework.Windows.Metadata;
-using VELDEVAN.Framework.Commands;
-using VELDEVAN.Framework.Interfaces;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Events;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ApplicationData;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

@@ -1,15 +1,10 @@
-using PS.Portability.System;
 
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Events;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ApplicationData;
-using VELDEVAN.Services.ApplicationData.ColorResourceSet;
-using VELDEVAN.Services.ApplicationData.ColorResourceSet.Add;
 
 
 namespace VELDEVAN.ResourceManager.Cms.Models

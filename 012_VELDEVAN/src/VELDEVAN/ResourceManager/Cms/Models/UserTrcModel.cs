@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.ColorRenderingDictionary.ViewModels;
 using VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels;
 using VELDEVAN.Services;
 using System;

@@ -1,6 +1,5 @@
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Controls.Views;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;

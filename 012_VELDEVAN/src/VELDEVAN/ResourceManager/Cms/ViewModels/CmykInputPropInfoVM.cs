@@ -1,11 +1,7 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.MiscUtil;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Setting;
-using VELDEVAN.Framework.Setting.Control;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;

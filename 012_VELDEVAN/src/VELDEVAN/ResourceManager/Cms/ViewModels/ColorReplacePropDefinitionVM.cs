@@ -8,7 +8,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
 using System.Linq;
-using VELDEVAN.Framework.Dialogs;
 using VELDEVAN.PrintService;
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {

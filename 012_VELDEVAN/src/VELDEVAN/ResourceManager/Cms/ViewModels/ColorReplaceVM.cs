@@ -7,7 +7,6 @@ using VELDEVAN.ResourceManager.Common;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.Services;
-using FluidUI.Commands;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.Resource.FileLock;
 using VELDEVAN.Framework.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels

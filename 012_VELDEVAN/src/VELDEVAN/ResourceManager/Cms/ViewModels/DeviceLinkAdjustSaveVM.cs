@@ -1,7 +1,5 @@
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Services.Resource.FileLock;
-using VELDEVAN.Services.Resource.FileNameRule;
 using VELDEVAN.Foundation.Resources.Messages;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels

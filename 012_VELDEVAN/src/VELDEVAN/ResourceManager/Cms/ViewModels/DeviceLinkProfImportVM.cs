@@ -1,7 +1,6 @@
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.Models.ViewModels;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 using System;

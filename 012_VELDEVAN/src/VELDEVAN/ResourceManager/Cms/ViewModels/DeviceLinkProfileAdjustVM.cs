@@ -1,15 +1,10 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Ext.Win.ScrollContent;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Eventargs;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Source;
-using VELDEVAN.Framework.Properties;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Expansion;
 using System;
 using System.ComponentModel;
 using System.Windows;

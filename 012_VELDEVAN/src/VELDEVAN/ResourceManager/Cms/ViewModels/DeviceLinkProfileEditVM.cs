@@ -1,9 +1,5 @@
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Ext.Win.ScrollContent;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Eventargs;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Source;
-using VELDEVAN.Framework.Properties;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 

@@ -14,7 +14,6 @@ using Telerik.Windows.Controls;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;

@@ -6,7 +6,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     using VELDEVAN.Foundation.Resources.Messages;
     using VELDEVAN.PrintService;
     using VELDEVAN.ResourceManager.Cms.Models;
-    using VELDEVAN.ResourceManager.Cms.Services;
     using VELDEVAN.ResourceManager.Cms.Views;
     using VELDEVAN.Services;
     using System;

@@ -7,13 +7,9 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
-using VELDEVAN.Cms.RIV;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Extentions;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Enums;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Logging;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
 

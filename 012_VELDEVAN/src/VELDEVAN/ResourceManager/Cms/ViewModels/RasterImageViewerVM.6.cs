@@ -7,16 +7,10 @@ using System.Windows;
 using System.Windows.Input;
 using System.Xml.Linq;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.FLM;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Services;
-using VELDEVAN.Framework.Services.FCS;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Framework.Web;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Cms.ProFile;
-using VELDEVAN.ResourceManager.Cms.Resources.Strings;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {

@@ -1,12 +1,8 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Controls.CustomTable;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.Input;
-using VELDEVAN.ResourceManager.Cms.Commands;
-using VELDEVAN.ResourceManager.Cms.ExternalModules.Documents;
 using VELDEVAN.ResourceManager.Cms.Models;
 using System;
 using System.Windows;

@@ -1,13 +1,10 @@
 using System;
 
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.DataAccess;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.Presentation;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Foundation.Logging;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Cms.Models;
 

@@ -1,6 +1,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;

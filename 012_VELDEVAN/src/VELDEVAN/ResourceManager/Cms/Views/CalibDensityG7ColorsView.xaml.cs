@@ -1,4 +1,3 @@
-using VELDEVAN.Foundation.Graphics;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows;
 using System.Windows.Controls;

@@ -3,10 +3,9 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using VELDEVAN.Foundation;
-using VELDEVAN.ResourceManager.Cms.Properties;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

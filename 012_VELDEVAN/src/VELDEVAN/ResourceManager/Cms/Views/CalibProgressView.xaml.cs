@@ -5,7 +5,6 @@ namespace VELDEVAN.ResourceManager.Cms.Views
     using System.Windows.Controls;
     using System.Windows.Ink;
     using System.Windows.Media.Animation;
-    using VELDEVAN.ResourceManager.Cms.Properties;
     using VELDEVAN.ResourceManager.Cms.ViewModels;
     using VELDEVAN.ResourceManager.Common;
     using VELDEVAN.Foundation;

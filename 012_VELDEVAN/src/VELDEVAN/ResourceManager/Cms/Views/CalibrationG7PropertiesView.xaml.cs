@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using VELDEVAN.ResourceManager.Cms.Consts;
 using VELDEVAN.ResourceManager.Common;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;

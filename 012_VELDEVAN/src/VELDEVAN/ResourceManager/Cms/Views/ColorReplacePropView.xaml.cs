@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using ZENRIVAN.Foundation.Logging;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

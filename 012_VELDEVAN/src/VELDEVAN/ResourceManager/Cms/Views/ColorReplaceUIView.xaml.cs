@@ -1,6 +1,4 @@
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Cms.Views.GridViewControl;
-using ZENRIVAN.Foundation.Logging;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework.Views;
-using ZENRIVAN.Foundation.Logging;
 using System.Windows;
 using System.Windows.Controls;
 

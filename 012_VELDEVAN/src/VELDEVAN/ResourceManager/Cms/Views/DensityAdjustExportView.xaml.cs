@@ -1,5 +1,4 @@
 using VELDEVAN.ResourceManager.Cms.Models;
-using ZENRIVAN.Foundation.Logging;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

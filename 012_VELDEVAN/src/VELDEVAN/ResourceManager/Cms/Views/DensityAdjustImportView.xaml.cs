@@ -1,4 +1,3 @@
-using ZENRIVAN.Foundation.Logging;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

@@ -1,7 +1,6 @@
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Framework;
-using ZENRIVAN.Foundation.Logging;
 using Telerik.Windows.Controls.GridView;
 using System.Windows;
 using System.Windows.Controls;

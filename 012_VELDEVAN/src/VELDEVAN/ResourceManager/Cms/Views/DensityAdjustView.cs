@@ -1,5 +1,4 @@
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Cms.Modules;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using System.Windows;

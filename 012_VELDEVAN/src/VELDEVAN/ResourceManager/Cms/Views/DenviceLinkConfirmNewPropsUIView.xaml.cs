@@ -10,11 +10,8 @@ using Telerik.Windows.Controls.StateManagement.Interfaces;
 using Telerik.Windows.Controls;
 
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Chart;
 using VELDEVAN.Framework;
 
-using ZENRIVAN.Services.CMS;
-using ZENRIVAN.Services.CMS.Model;
 using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

@@ -3,13 +3,10 @@ using System.Windows.Controls;
 using System.Windows.Resources;
 using System.Windows.Ink;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Chart;
 using Telerik.Windows;
 using Telerik.Windows.Controls.StateManagement;
 using Telerik.Windows.Controls.StateManagement.Interfaces;
 using Telerik.Windows.Controls;
-using ZENRIVAN.Services.CMS;
-using ZENRIVAN.Services.CMS.Model;
 using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

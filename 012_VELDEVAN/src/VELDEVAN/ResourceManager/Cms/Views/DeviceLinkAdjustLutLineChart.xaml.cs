@@ -1,7 +1,7 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -1,6 +1,5 @@
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.ModelData;
 using System.Windows;
 using System.Windows.Controls;
 

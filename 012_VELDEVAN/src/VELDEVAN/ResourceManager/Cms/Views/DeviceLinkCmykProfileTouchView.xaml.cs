@@ -1,6 +1,5 @@
 using VELDEVAN.Controls;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Job.Presets;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

@@ -1,4 +1,3 @@
-using VELDEVAN.ResourceManager.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Windows;

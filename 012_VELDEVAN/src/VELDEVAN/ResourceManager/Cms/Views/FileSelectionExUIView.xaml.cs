@@ -1,8 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Framework;
-using VELDEVAN.ResourceManager.Services;
-using VELDEVAN.ResourceManager.UI;
-using VELDEVAN.ResourceManager.ViewModels;
 using System.Windows.Controls;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Framework;
 using System.Windows.Controls;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.PopupWindow;
 using VELDEVAN.Framework;
 using Microsoft.Win32;
 

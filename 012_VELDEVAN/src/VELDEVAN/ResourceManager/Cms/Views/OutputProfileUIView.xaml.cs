@@ -1,7 +1,5 @@
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Portability.Extensions;
-using VELDEVAN.Controls.Extensions.GridViewExtend;
 using VELDEVAN.ResourceManager.Cms.Views;
 
 namespace VELDEVAN.ResourceManager.Cms.Views

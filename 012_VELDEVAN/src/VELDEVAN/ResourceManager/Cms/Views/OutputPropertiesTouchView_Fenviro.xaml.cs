@@ -4,7 +4,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Core;
 using VELDEVAN.Controls;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using VELDEVAN.ResourceManager.AppMgr.ViewModels;
 using VELDEVAN.ResourceManager.Common.ViewModels;
 using VELDEVAN.ResourceManager.Common.Models;
 using VELDEVAN.Controls;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using VELDEVAN.ResourceManager.AppMgr.ViewModels;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

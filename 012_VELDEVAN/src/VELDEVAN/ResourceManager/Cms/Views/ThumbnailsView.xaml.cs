@@ -5,7 +5,7 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Collections.Generic;
 using VELDEVAN.Framework;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework.Models;
 using System.Linq;

@@ -1,7 +1,6 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Services.Cms.DataContracts;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;

@@ -1,5 +1,4 @@
 using VELDEVAN.Controls;
-using VELDEVAN.Services.Cms.DataContracts;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -2,7 +2,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.Cms.DataContracts;
 using System.Windows;
 using System.Windows.Markup;
 using System.Windows.Controls;

@@ -1,6 +1,4 @@
-using VELDEVAN.BizExe;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,7 +1,4 @@
-using VELDEVAN.Client;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Plugin;
-using VELDEVAN.Framework.Utilities;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows;
 using System.Windows.Controls;

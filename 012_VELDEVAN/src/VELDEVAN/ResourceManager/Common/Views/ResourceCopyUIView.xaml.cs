@@ -1,7 +1,7 @@
 using System.Windows.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Common.ViewModels;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Controls;
 
 

@@ -3,7 +3,7 @@ using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using System;
 using System.Resources;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.ResourceManager.Job.AFPDS

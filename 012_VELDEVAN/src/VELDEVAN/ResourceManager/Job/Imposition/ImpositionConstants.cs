@@ -1,5 +1,4 @@
 using VELDEVAN.PrintService;
-using VELDEVAN.Service.Contracts.Job.Imposition.Constants;
 using System;
 using System.Linq;
 using VELDEVAN.Foundation;

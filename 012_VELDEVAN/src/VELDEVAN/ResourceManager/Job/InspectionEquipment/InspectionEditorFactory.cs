@@ -2,7 +2,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 {
     using VELDEVAN.Foundation;
     using VELDEVAN.Foundation.Resources.Messages;
-    using VELDEVAN.Foundation.SystemState;
+    using static VELDEVAN.Foundation.SystemState;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.PrintService;

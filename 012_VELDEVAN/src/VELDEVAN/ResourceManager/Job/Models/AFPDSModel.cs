@@ -6,7 +6,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Controllers;
 using VELDEVAN.Services;
 using System;
 using System.Collections.Generic;

@@ -7,14 +7,10 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.UserControl;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.Log;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.ResourceSet;
 
-using VELDEVAN.ResourceManager.Job.Functions;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 
 

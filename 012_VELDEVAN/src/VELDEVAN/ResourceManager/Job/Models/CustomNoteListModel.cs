@@ -8,7 +8,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job;
-using VELDEVAN.ResourceManager.Jot;
 using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Job.Models

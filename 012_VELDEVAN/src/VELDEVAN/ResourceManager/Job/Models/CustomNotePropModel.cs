@@ -3,7 +3,6 @@ using System.IO;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Views.Job;
 using Framework = VELDEVAN.Framework;
 using PrintService = VELDEVAN.PrintService;
 using Services = VELDEVAN.Services;

@@ -1,15 +1,13 @@
 using System;
 using VELDEVAN.ResourceManager.Job.AFPDS;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.ExceptionHandling;
 using VELDEVAN.Foundation.States;
-using VELDEVAN.Foundation.Prefs;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

@@ -1,8 +1,6 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Attributes;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Base;
 using VELDEVAN.ResourceManager.Job.IPDS;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;

@@ -4,7 +4,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.ErrorControl;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

@@ -14,10 +14,8 @@ using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Jobs;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
-using VELDEVAN.Framework.Localization;
 using VELDEVAN.ResourceManager.Job.IPDS;
 
 namespace VELDEVAN.ResourceManager.Job.Models

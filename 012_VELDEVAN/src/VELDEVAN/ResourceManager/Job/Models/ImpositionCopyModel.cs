@@ -3,7 +3,6 @@ using System.Collections;
 using System.Linq;
 using System.Windows;
 
-using PS.Services.Logger.v1;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.ResourceSet;

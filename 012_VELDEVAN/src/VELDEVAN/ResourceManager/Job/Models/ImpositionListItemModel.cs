@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using PS.Services.Utility.v1;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources.Messages;
 

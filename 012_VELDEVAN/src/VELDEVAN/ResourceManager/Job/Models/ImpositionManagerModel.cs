@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using VELDEVAN.ResourceManager;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Imposition.Events;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
@@ -12,8 +11,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Services;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.Services.SmartAccess;
-using VELDEVAN.Services.SmartAccess.UIService;
 using Telerik.Windows.Controls;
 using System.Windows;
 

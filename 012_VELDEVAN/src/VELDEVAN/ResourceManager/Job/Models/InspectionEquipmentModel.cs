@@ -11,11 +11,10 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Foundation.Localizability;
-using VELDEVAN.Foundation.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.ResourceManager.Job.Views;

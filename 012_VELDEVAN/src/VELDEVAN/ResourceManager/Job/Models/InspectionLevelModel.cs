@@ -1,14 +1,10 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Printer.ViewModels;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.ResourceManager.Structure.Models;
-using VELDEVAN.ResourceManager.Structure.ViewModels;
-using VELDEVAN.ResourceManager.Structure.Views;
 using VELDEVAN.Services;
 using System;
 using System.Windows;

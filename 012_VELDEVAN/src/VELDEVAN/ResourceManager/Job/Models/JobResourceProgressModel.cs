@@ -4,7 +4,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.Resources;
 using VELDEVAN.Foundation;
 
 using VELDEVAN.ResourceManager.Job.Views;

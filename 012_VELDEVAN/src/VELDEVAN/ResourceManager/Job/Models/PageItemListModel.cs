@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 
 using VELDEVAN.Services;
-using VELDEVAN.ResourceManager.Job.Controllers;
 using VELDEVAN.ResourceManager.Job.Imposition;
 
 namespace VELDEVAN.ResourceManager.Job.Models

@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
-using VELDEVAN.Foundation.ExceptionHandling;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.Prefs;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet;

@@ -4,9 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using VELDEVAN.ResourceManager.Job.Controllers;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Layout;
 using System.Xaml;
 
 namespace VELDEVAN.ResourceManager.Job.Models

@@ -14,7 +14,6 @@ using VELDEVAN.Framework.ViewModels;
 
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Foundation.Primitives;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 

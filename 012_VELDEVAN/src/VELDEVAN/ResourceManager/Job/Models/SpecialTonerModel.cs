@@ -10,28 +10,19 @@ using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using System.ComponentModel;
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Job.Views.Filter;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.ResourceManager.Job.Presenter;
-using VELDEVAN.Telerik.Windows.Controls;
-using VELDEVAN.SpColorViewerRIV;
 using VELDEVAN.Framework.Controls;
-using VELDEVAN.Framework.UsersDictionary;
-using VELDEVAN.Framework.Resources;
-using VELDEVAN.Common.Dialogs;
 
 using Telerik.Windows.Controls;
 using odp = Telerik.Windows.Documents.Spreadsheet.FormatProviders.OpenXml.Xlsx;
 using tel = Telerik.Windows.Controls;
 
-using VELDEVAN.Framework.Utility;
 
 using System.Collections;
 using Color = VELDEVAN.SpColorViewerRIV.SpColor;
 using System.Linq;
 
-using WPFGif;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Framework.Extensions;
 using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.ComponentModel;

@@ -5,7 +5,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.DataSchema;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -4,7 +4,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Framework.Factories;
 
 namespace VELDEVAN.ResourceManager.Job.Pagination
 {

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Factories;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;

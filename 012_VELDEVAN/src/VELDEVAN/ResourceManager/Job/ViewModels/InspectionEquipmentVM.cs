@@ -14,16 +14,10 @@ using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels;
 using Telerik.Windows.Controls;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Model.Datas;
 using System.Windows.Controls;
-using VELDEVAN.Services.ServiceFramework;
 using System.Windows;
-using VELDEVAN.ResourceManager.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.ViewModels.Contents;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.Models.Datas;
 using System.Windows.Threading;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.Models.Settings;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

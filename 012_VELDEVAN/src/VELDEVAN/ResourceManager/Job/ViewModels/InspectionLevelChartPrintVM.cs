@@ -10,14 +10,8 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Collections;
 using Telerik.Windows.Controls;
-using VELDEVAN.Foundation.SystemState;
-using VELDEVAN.Foundation.Comm;
-using VELDEVAN.Framework.DataService;
-using VELDEVAN.Foundation.Messages;
-using VELDEVAN.Foundation.Console;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Framework.Management;
-using VELDEVAN.Foundation.File;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels

@@ -10,8 +10,7 @@ using VELDEVAN.PrintService;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Foundation.Messages;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.ResourceManager.Job.Views;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels

@@ -7,14 +7,13 @@ using VELDEVAN.Foundation.Collections;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Data;
 
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.Foundation.File;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework.ResourceSet;

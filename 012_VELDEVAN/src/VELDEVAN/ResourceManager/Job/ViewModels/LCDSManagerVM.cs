@@ -9,23 +9,17 @@ using VELDEVAN.Framework.Queue;
 using VELDEVAN.Framework.Queue.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Portability;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Portability.Services.Logging;
 using VELDEVAN.Foundation.Collections;
-using VELDEVAN.Foundation.Logging;
 using VELDEVAN.Foundation;
-using VELDEVAN.Framework.BaseData;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Communication;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.LCDS;
 using Telerik.Windows.Controls;
-using VELDEVAN.Foundation.Extensions;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

@@ -6,23 +6,16 @@ using System.Windows;
 using System.Windows.Input;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.BaseData;
-using VELDEVAN.Framework.Communication;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Queue;
 using VELDEVAN.Framework.Queue.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Services.Resources;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Framework.AsyncMessageView;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Exceptions;
 using VELDEVAN.Portability;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.Models;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels

@@ -8,15 +8,9 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using Telerik.Windows.Controls;
-using VELDEVAN.Foundation.SystemState;
-using VELDEVAN.Foundation.Comm;
-using VELDEVAN.Framework.DataService;
-using VELDEVAN.Foundation.Messages;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Foundation.Console;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Framework.Management;
-using VELDEVAN.Foundation.File;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels

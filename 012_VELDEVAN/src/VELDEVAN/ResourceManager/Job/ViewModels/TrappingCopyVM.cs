@@ -9,7 +9,6 @@ using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.Framework.ViewModels;
 using System.Collections.ObjectModel;
 using VELDEVAN.PrintService;
-using VELDEVAN.Foundation.Logging;
 using Telerik.Windows.Data;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Trapping;

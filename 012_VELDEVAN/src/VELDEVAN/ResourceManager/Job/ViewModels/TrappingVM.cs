@@ -6,7 +6,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
-using VELDEVAN.Foundation.Logging;
 using Telerik.Windows.Data;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Trapping;

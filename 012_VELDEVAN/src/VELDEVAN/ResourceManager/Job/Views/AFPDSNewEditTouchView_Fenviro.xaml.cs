@@ -1,5 +1,4 @@
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Localization;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Views;
 

@@ -7,9 +7,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
 using VELDEVAN.Portability;
-using VELDEVAN.DataServices.Contract.Response;
-using VELDEVAN.DataServices.Contract.Request;
-using VELDEVAN.DataServices.Contract.Model;
 
 
 namespace VELDEVAN.ResourceManager.Job.Views

@@ -6,9 +6,6 @@ using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
 using VELDEVAN.Services;
 using VELDEVAN.Framework;
-using VELDEVAN.DataServices.Contract.Response;
-using VELDEVAN.DataServices.Contract.Request;
-using VELDEVAN.DataServices.Contract.Model;
 using VELDEVAN.Portability;
 
 using VELDEVAN.ResourceManager.Job.Models;

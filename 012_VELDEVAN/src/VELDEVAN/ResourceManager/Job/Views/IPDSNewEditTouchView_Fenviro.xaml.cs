@@ -1,8 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.AFPDS;
-using VELDEVAN.ResourceManager.AFPDS.Models;
-using VELDEVAN.ResourceManager.AFPDS.ViewModels;
-using VELDEVAN.ResourceManager.Template;
 using System.Windows;
 using System.Windows.Controls;
 

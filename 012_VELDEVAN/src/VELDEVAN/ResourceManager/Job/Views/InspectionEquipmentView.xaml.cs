@@ -1,7 +1,6 @@
 using System;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.UserControl;
 using VELDEVAN.Services;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;

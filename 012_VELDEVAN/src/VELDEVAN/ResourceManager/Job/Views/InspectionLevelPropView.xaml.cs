@@ -1,5 +1,4 @@
 using System.Windows;
-using VELDEVAN.ResourceManager.Local;
 
 namespace VELDEVAN.ResourceManager.Job.Views
 {

@@ -1,6 +1,5 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.BusinessLogics;
 using VELDEVAN.ResourceManager.Job.Models;
 using Microsoft.Win32;
 using System.Windows;

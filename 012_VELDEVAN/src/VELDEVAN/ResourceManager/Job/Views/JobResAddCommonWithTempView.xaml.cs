@@ -6,9 +6,7 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using PS.ResourceManager;
-using VELDEVAN.Foundation.Logger;
-using VELDEVAN.Resources;
+using static VELDEVAN.Foundation.Logger;
 using VELDEVAN.Portability;
 
 namespace VELDEVAN.ResourceManager.Job.Views {

@@ -4,13 +4,9 @@ using System.Windows.Controls;
 using System.Windows.Interactivity;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.Constants;
-using VELDEVAN.Foundation.BusinessLogics;
-using VELDEVAN.Foundation.Communications.MessageData;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.ServiceProxy.PersonalSettingService;
 using Microsoft.Win32;
 using StringConstants = VELDEVAN.Framework.Constants.StringConstants;
 

@@ -6,7 +6,7 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Foundation.Logger;
+using static VELDEVAN.Foundation.Logger;
 
 namespace VELDEVAN.ResourceManager.Job.Views {
 	/// <summary>

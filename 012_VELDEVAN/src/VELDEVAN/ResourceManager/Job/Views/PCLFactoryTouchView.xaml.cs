@@ -2,17 +2,11 @@ using System.Windows;
 using System.Windows.Controls;
 using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.UserControl;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager;
-using VELDEVAN.ResourceManager.Template;
-using RCMPPSLib;
-using VELDEVAN.ResourceManager.Device;
 using VELDEVAN.ResourceManager.Job.PCL;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.ResourceManager.Device.UserControl;
 using VELDEVAN.Controls;
-using VELDEVAN.ResourceManager.Local;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 

@@ -1,17 +1,11 @@
 using System.Windows;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.UserControl;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.Services;
 using System.Windows.Controls;
-using VELDEVAN.ResourceManager.Device;
 using VELDEVAN.ResourceManager.Job.PCL;
-using VELDEVAN.ResourceManager.Device.UserControl;
 using VELDEVAN.Controls;
-using VELDEVAN.ResourceManager.Local;
 using VELDEVAN.PrintService;
-using RCMPPSLib;
-using VELDEVAN.ResourceManager.Local.UserControl;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.ResourceManager.Job.Views

@@ -1,5 +1,3 @@
-using VELDEVAN.ResourceManager.Job.Common;
-using PS.Services.SpjClasses;
 using System.Windows;
 using System.Windows.Controls;
 using UserControl = VELDEVAN.Controls.UserControl;

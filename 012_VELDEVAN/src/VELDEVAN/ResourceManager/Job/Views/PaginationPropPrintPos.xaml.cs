@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using VELDEVAN.ResourceManager.Job.Common;
 using UserControl = VELDEVAN.Controls.UserControl;
 
 namespace VELDEVAN.ResourceManager.Job.Views

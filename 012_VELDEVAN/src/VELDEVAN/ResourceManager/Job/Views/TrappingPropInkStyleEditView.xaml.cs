@@ -1,4 +1,3 @@
-using VELDEVAN.ResourceManager.Job.Common;
 using System.Windows.Controls;
 using UserControl = VELDEVAN.Controls.UserControl;
 

@@ -1,4 +1,3 @@
-using VELDEVAN.ResourceManager.Job.Common;
 using UserControl = VELDEVAN.Controls.UserControl;
 
 namespace VELDEVAN.ResourceManager.Job.Views

@@ -1,8 +1,5 @@
 using System.Windows.Controls;
-using VELDEVAN.FileUtilities;
-using VELDEVAN.Foundation.BusinessLogics;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Utilities;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 

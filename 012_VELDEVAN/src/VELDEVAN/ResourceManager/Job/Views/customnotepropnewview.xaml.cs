@@ -4,9 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.MISMenu.ViewModel;
 using VELDEVAN.Controls;
-using VELDEVAN.ResourceManager.Resource.Models;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Job.ViewModels;

@@ -4,8 +4,6 @@ using System.Windows.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.ResourceManager.Resource.Models;
-using VELDEVAN.ResourceManager.Resource.ViewModels;
 
 namespace VELDEVAN.ResourceManager.Job.Views
 {

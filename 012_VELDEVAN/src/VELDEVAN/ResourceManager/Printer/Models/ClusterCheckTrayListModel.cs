@@ -1,6 +1,5 @@
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Tools;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;

@@ -12,7 +12,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.Foundation.Ex;
 using System.IO;
 
 namespace VELDEVAN.ResourceManager.Printer.Models

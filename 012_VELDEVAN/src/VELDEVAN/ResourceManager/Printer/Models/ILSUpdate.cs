@@ -2,18 +2,8 @@ using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.Logging;
-using VELDEVAN.Foundation.Interfaces;
-using VELDEVAN.Framework.Workspace.Enumerations;
-using VELDEVAN.Framework.Workspace.Events;
-using VELDEVAN.Framework.Workspace.Parameters;
-using VELDEVAN.Framework.Xml;
 
 using System.Diagnostics.CodeAnalysis;
-using VELDEVAN.Framework.Workspace;
-using VELDEVAN.Framework.Workspace.Core.Dto;
-using VELDEVAN.Framework.Workspace.SectionElements;
-using VELDEVAN.Foundation.Constants;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Services;
 using System.Windows;

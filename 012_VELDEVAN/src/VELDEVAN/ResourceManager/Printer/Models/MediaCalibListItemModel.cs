@@ -1,6 +1,5 @@
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Printer.ControlModels;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

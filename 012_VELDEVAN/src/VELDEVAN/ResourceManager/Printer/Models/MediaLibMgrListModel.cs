@@ -3,22 +3,14 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework.Controls;
-using VELDEVAN.Framework.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Utils;
-using VELDEVAN.Framework.ViewServices;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.ComponentModel;
-using VELDEVAN.Foundation.Messages;
-using VELDEVAN.Foundation.Printer;
 using VELDEVAN.PrintService;
-using VELDEVAN.Proxy;
-using VELDEVAN.ResourceManager.Printer.Reponsitories;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

@@ -1,5 +1,4 @@
 using System;
-using VELDEVAN.Framework.Models.CheckError;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;

@@ -8,7 +8,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
     using VELDEVAN.Foundation.Localizability;
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.Foundation.Resources.Messages;
-    using VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
 
     /// <summary>
     /// TrayInfo 一覧アイテム

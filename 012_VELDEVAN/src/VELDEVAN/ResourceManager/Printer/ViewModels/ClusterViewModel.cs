@@ -14,7 +14,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;

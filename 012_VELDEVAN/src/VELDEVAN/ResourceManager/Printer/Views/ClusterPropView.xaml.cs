@@ -7,7 +7,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
-using VELDEVAN.ResourceManager.Printer.Binds;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;

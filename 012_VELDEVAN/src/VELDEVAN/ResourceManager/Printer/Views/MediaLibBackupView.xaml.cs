@@ -2,9 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using VELDEVAN.Framework.Binds;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.Printer.Binds;
 
 namespace VELDEVAN.ResourceManager.Printer.Views
 {

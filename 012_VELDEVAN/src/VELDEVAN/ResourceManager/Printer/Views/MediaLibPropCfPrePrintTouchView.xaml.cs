@@ -1,9 +1,7 @@
 namespace VELDEVAN.ResourceManager.Printer.Views
 {
-    using VELDEVAN.Data;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Printer;
-    using VELDEVAN.ResourceManager.Printer.ObjectModel;
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Input;

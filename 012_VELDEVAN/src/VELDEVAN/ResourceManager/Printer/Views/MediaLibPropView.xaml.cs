@@ -1,10 +1,8 @@
 namespace VELDEVAN.ResourceManager.Printer.Views
 {
-    using VELDEVAN.Data;
     using VELDEVAN.Foundation;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Printer;
-    using VELDEVAN.ResourceManager.Printer.ObjectModel;
     using VELDEVAN.ResourceManager.Printer.ViewModels;
     using VELDEVAN.Services;
     using System.Windows;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.Printer.Binds;
 
 namespace VELDEVAN.ResourceManager.Printer.Views
 {

@@ -7,7 +7,6 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
 using VELDEVAN.ResourceManager.Printer.Models;
-using VELDEVAN.ResourceManager.Printer.Binds;
 using VELDEVAN.ResourceManager.Printer.MediaLib.Views;
 
 namespace VELDEVAN.ResourceManager.Printer.Views

@@ -11,7 +11,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.ResourceSet.Models;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.DataObjects;
 
 using VELDEVAN.Framework.Views;
 

@@ -5,7 +5,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Models;
 using VELDEVAN.PrintService;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

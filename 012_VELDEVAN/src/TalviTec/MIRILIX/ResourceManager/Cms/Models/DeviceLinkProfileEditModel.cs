@@ -6,11 +6,8 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
 using System.IO;
-using VELDEVAN.ResourceManager.Cms.Controllers;
 using System.Diagnostics;
-using VELDEVAN.ResourceManager.Cms.Utils;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Foundation.ResourceUtility;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

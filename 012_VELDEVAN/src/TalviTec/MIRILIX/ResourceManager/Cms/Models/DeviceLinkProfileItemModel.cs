@@ -5,10 +5,8 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.Controllers;
 using VELDEVAN.Services;
 using Microsoft.Win32;
-using VELDEVAN.ResourceManager.Cms.Utils;
 using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

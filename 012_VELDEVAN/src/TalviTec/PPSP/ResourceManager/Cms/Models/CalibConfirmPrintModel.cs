@@ -8,10 +8,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
     using Framework;
     using Framework.Models;
-    using Framework.Models.ModelValidators;
     using Framework.Printer;
     using Framework.Printer.Models;
-    using Framework.Requests;
     using Framework.Views;
 
     using Foundation;
@@ -25,8 +23,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using PrintService;
 
     using Services;
-    using Services.CEPCalibSeqStructures;
-    using Services.CommonInfoEnum;
 
     public class CalibConfirmPrintModel : PropsDialogModel
     {

@@ -9,8 +9,8 @@ using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System;
 using System.Windows.Controls;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

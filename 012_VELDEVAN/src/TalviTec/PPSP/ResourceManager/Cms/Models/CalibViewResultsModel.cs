@@ -14,7 +14,7 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Views;
 using System.Linq;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Views;

@@ -4,7 +4,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

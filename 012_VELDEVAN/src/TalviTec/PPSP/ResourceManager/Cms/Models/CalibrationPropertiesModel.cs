@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Media;
 using System.Text;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.IO;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
@@ -15,8 +14,8 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

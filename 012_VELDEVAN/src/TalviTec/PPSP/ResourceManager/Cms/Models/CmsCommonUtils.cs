@@ -7,9 +7,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using VELDEVAN.Framework.Printer.Models;
     using VELDEVAN.PrintService;
     using VELDEVAN.Services;
-    using VELDEVAN.Services.CommonInfoEnum;
-    using VELDEVAN.Services.UPRTStructuresEnum;
-    using VELDEVAN.Services.UPRTStructuresSABAEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.UPRTStructuresEnum;
+    using static VELDEVAN.Services.UPRTStructuresSABAEnum;
     using System;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

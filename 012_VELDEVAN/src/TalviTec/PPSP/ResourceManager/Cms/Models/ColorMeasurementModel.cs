@@ -5,7 +5,7 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System.Collections.ObjectModel;
 using System.IO;
 

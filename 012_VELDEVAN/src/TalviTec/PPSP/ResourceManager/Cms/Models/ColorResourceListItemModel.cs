@@ -1,6 +1,5 @@
 using System;
 
-using VELDEVAN.Services.CEPCmsElements;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

@@ -4,25 +4,18 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows;
 
-using VELDEVAN.ApplicationProxy.CmsClientService;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Models.PrintServiceProxy.Base;
-using VELDEVAN.PrintService.Utils;
 using PropDict = VELDEVAN.PrintService.PropDict;
-using VELDEVAN.ERROR_CODE;
 
-using VELDEVAN.ResourceManager.Cms.Services.CmsCommon;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.Message;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
 

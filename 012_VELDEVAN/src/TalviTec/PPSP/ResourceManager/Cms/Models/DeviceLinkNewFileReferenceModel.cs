@@ -2,10 +2,8 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
-using VELDEVAN.ComponentModel;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.Interop;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation;
@@ -15,8 +13,6 @@ using System.Windows.Controls;
 using VELDEVAN.Services;
 using System.Threading;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Files;
-using VELDEVAN.Framework.Devices;
 using System.IO;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

@@ -4,13 +4,11 @@ using System.Collections.ObjectModel;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
-using VELDEVAN.ComponentModel;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Files;
 using System.Windows;
 
 namespace VELDEVAN.ResourceManager.Cms.Models

@@ -15,7 +15,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using VELDEVAN.Framework.ResourceSet;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.PrintService;
-    using VELDEVAN.ResourceManager.Cms.Factories;
     using VELDEVAN.Services;
     using Telerik.Windows.Controls;
 

@@ -12,7 +12,6 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ViewModels;
 using System.Windows;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 

@@ -5,13 +5,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using System;
     using System.Windows;
     using System.Windows.Threading;
-    using VELDEVAN.Commands;
     using VELDEVAN.Foundation;
     using VELDEVAN.Foundation.Resources.Messages;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.PrintService;
-    using VELDEVAN.ResourceManager.Cms.Factories;
     using VELDEVAN.Services;
 
     #endregion

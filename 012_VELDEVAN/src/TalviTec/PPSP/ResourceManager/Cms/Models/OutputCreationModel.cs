@@ -5,7 +5,6 @@ using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.Factories;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager;
 using VELDEVAN.Services;

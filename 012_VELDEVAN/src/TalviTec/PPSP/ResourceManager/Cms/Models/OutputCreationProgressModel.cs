@@ -1,11 +1,9 @@
 using System;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.ResourceManager.Cms.Factories;
 using VELDEVAN.ResourceManager;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.ResourceCounter;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;

@@ -5,7 +5,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.Factories;
 using VELDEVAN.ResourceManager;
 using VELDEVAN.Services;
 using System.Collections.ObjectModel;

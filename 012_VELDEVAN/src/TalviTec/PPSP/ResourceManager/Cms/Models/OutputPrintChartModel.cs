@@ -10,7 +10,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.Cms.Common;
 using VELDEVAN.PrintService;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 

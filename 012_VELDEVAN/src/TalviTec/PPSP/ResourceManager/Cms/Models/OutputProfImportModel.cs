@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.FxCommon;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Printer;
@@ -15,7 +14,7 @@ using VELDEVAN.Framework.ResourceSet;
 using System.IO;
 using System.Text;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

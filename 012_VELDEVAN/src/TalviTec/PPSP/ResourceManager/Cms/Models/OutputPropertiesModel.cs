@@ -10,13 +10,11 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.ResourceList.Base.ResourceProps.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

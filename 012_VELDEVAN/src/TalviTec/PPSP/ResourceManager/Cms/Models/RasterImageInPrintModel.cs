@@ -5,7 +5,6 @@ using System.IO;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation;
-using VELDEVAN.Proxy.ResourceManager;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation.Resources.Messages;

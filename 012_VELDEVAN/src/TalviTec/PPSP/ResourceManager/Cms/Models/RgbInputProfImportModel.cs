@@ -12,12 +12,10 @@ using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.Models.Converters;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.ResourceManager.Cms;
-using VELDEVAN.Framework.Models.Selection;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.ResourceManager.Cms.Models;
 using System.IO;
 

@@ -9,13 +9,8 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.DispatchPort.Public;
-using VELDEVAN.UI.Common;
 using VELDEVAN.PrintService;
-using VELDEVAN.State;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
-using VELDEVAN.Print;
-using VELDEVAN.Print.JobManagement;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

@@ -5,12 +5,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.Framework.Printer.Models;
     using VELDEVAN.Framework.Views;
-    using VELDEVAN.ResourceManager.Cms.Controls.Models;
-    using VELDEVAN.ResourceManager.Cms.Models.Outside;
     using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
-    using VELDEVAN.ResourceManager.Common.Messages;
     using VELDEVAN.Services;
-    using VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
     using VELDEVAN.Foundation;
     using VELDEVAN.Foundation.Resources.Messages;
     using System;

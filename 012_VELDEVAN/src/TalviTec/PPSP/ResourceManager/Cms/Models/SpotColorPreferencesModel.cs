@@ -3,10 +3,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.Framework.Printer.Models;
-    using VELDEVAN.Framework.Types;
     using VELDEVAN.Foundation;
-    using VELDEVAN.ResourceManager.Common.Messages;
-    using VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
     using System;
     using System.Windows;
 

@@ -9,13 +9,12 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Views.ObjectViewer;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Common;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels

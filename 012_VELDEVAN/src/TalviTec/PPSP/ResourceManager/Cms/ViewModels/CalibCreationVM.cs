@@ -20,14 +20,12 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation; 
 using VELDEVAN.Foundation.Resources.Messages; 
 using VELDEVAN.Framework.Printer; 
-using VELDEVAN.Framework.Wcf; 
 using VELDEVAN.PrintService; 
 using VELDEVAN.Services; 
-using VELDEVAN.Services.ErrorControl; 
-using VELDEVAN.Services.CEPCalibSeqStructures; 
+using static VELDEVAN.Services.CEPCalibSeqStructures; 
 using VELDEVAN.Framework.Printer.Models; 
 using VELDEVAN.ResourceManager.Cms.Models; 
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 using CALTAVIA.ResourceManager.PPSP.Cms; 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using VELDEVAN.Services;
-using VELDEVAN.ResourceManager.Cms.Properties;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;

@@ -15,8 +15,8 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels

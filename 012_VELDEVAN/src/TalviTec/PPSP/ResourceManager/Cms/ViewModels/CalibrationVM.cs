@@ -10,7 +10,7 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 using System;
 using System.Collections;

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Extensions;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.ViewModels;
 using System;

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.PrintService;

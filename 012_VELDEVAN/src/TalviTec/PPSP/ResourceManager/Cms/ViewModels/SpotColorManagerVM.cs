@@ -7,7 +7,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;

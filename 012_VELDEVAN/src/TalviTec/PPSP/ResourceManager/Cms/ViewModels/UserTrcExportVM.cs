@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Common;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.ViewModels;

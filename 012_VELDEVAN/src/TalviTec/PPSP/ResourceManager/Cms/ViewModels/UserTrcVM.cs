@@ -19,8 +19,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Portability.Device;
-using VELDEVAN.Portability.Dispatch;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.Models;

@@ -9,13 +9,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
 	using Framework.Models;
 	using Framework.Printer;
 	using Foundation.Attrs;
-	using Framework.Data;
-	using Framework.Data.Service;
-	using Framework.Extensions;
-	using Framework.Properties;
 	using Services;
 	using System.Windows.Controls;
-	using VELDEVAN.ResourceManager.Job.Properties;
 	
 	public class AddPageItemModel : DefaultDialogModel
 	{

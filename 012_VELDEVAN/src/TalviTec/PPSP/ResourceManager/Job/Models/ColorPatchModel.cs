@@ -9,15 +9,10 @@ using System.Windows.Controls;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Job.ViewModels;
-using VELDEVAN.Framework.Job.ControlEvents;
 using VELDEVAN.Foundation.Resources.Messages;
 
-using VELDEVAN.Framework.Tools;
 using VELDEVAN.Framework.Job.Models;
-using VELDEVAN.Foundation.FontShared;
-using VELDEVAN.ResourceManager.Device;
 
-using VELDEVAN.Services.Job;
 using System.Windows.Controls.Primitives;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.ResourceManager.Job.ViewModels;

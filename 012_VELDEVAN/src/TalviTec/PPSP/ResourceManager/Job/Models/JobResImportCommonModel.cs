@@ -10,7 +10,6 @@ using System.Collections.ObjectModel;
 using VELDEVAN.Framework.Models.FileSelection;
 using System.IO;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Validation;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Foundation;
 using System.Windows;

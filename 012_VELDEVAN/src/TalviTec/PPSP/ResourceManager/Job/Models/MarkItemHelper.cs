@@ -1,6 +1,5 @@
 using System;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Properties;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework;
-using VELDEVAN.Log;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;

@@ -10,7 +10,6 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Interface;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

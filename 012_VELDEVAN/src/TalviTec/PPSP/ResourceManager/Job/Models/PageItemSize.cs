@@ -4,7 +4,7 @@ using System.Linq;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

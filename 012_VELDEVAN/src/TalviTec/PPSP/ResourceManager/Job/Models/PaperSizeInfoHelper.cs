@@ -5,7 +5,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Foundation.Extension;
 using VELDEVAN.ResourceManager.Job.Imposition;
 
 namespace VELDEVAN.ResourceManager.Job.Models

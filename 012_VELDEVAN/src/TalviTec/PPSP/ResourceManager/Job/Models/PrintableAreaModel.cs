@@ -5,7 +5,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

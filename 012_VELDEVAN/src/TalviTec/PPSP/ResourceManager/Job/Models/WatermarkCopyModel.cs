@@ -8,7 +8,6 @@ using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Media;
 using VELDEVAN.Services;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Job.ViewModels;

@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Alert;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;

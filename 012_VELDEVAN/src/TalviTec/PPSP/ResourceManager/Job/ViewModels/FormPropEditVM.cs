@@ -1,6 +1,5 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using VELDEVAN.Controls.ColorInputControl.ViewModels;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;

@@ -3,7 +3,6 @@ using System.Windows;
 using Telerik.Windows.Controls;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Variable;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
@@ -11,8 +10,6 @@ using ModelsJobRes = VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Foundation.Collections;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.ResourceManager.Job.Paper;
-using VELDEVAN.Framework.Localization;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

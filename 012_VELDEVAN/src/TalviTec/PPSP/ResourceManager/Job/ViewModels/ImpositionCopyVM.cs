@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Variable;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ResourceSet.Models;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Variable;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Collections;
@@ -11,7 +10,6 @@ using VELDEVAN.Foundation.Resources.Messages;
 using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Paper;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

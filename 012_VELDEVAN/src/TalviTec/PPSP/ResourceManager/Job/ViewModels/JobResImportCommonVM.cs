@@ -8,7 +8,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet.Models;
-using VELDEVAN.Framework.ResourceSet.ViewModels;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Job.Models;

@@ -8,7 +8,6 @@ using Color = System.Drawing.Color;
 using myB = System.Windows.Media;
 using System.Windows.Media.Animation;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Controls.ColorInputControl.ViewModels;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

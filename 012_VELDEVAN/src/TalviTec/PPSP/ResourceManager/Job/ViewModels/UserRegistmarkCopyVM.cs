@@ -1,7 +1,6 @@
 using System.Collections.ObjectModel;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Alert;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.Framework.ViewModels;

@@ -2,7 +2,7 @@ using System.Windows;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Framework.ResourceSet;
 using System.Windows.Controls;
 using System.ComponentModel.DataAnnotations;

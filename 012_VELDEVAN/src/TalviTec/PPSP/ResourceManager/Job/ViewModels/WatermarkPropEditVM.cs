@@ -4,7 +4,7 @@ using System.Windows;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;

@@ -5,7 +5,7 @@ using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Foundation.Resources.Messages;
 using Telerik.Windows.Controls;
 using System.Windows.Interactivity;

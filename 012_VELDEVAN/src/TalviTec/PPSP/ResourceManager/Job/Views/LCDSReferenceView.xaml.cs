@@ -3,11 +3,7 @@ using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Common;
 using System.Text.RegularExpressions;
 using System;
-using VELDEVAN.ResourceManager.Library;
-using VELDEVAN.Services.JobService;
-using VELDEVAN.ResourceManager.Common.Messages;
 using System.Windows;
-using VELDEVAN.ResourceManager.Job.Services;
 namespace VELDEVAN.ResourceManager.Job.Views
 {
     public partial class LCDSReferenceView : Controls.UserControl

@@ -4,8 +4,6 @@ using System.Windows.Input;
 using Telerik.Windows.Controls;
 using VELDEVAN.Controls;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.ResourceManager.Resource.ViewModels;
-using VELDEVAN.ResourceManager.Resource.Views;
 using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Job.Views

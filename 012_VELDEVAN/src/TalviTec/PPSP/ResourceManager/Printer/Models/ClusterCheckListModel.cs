@@ -4,7 +4,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.Portability;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

@@ -6,7 +6,6 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
     using VELDEVAN.Framework.Models;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.Foundation.Resources.Messages;
-    using VELDEVAN.Framework.JobProperties.Models;
     using VELDEVAN.Framework.ResourceSet;
     using VELDEVAN.Framework.ResourceSet.Models;
     using VELDEVAN.Foundation;

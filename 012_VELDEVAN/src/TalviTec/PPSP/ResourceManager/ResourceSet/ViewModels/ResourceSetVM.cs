@@ -1,7 +1,6 @@
 namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
 {
     using VELDEVAN.Framework;
-    using VELDEVAN.Framework.ConsoleMessageLog.Models;
     using VELDEVAN.Framework.ResourceSet;
     using VELDEVAN.Framework.ResourceSet.Models;
     using VELDEVAN.Framework.ViewModels;
@@ -12,15 +11,11 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
     using VELDEVAN.ResourceManager.ResourceSet.Models;
     using VELDEVAN.ResourceManager.ResourceSet.Views;
     using VELDEVAN.Services;
-    using VELDEVAN.UserInterface.Common.ConsoleMessageLog.Models;
     using System;
     using System.Linq;
     using System.Windows;
     using System.Windows.Input;
     using System.Collections.ObjectModel;
-    using VELDEVAN.JobTicket;
-    using VELDEVAN.Framework.Services;
-    using VELDEVAN.Framework.Media.ServiceProtocol;
 
     /// <summary>
     /// リソースセットメインクラス

@@ -2,15 +2,13 @@ using VELDEVAN.Framework;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Views;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System;
 using System.Windows.Controls;
 using System.Windows;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Controls.Windows;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 {

@@ -12,7 +12,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 {

@@ -1,11 +1,8 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Controls.Windows;
-using VELDEVAN.Framework.Logic;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Views;
 using VELDEVAN.ResourceManager.Cms.ViewModels;

@@ -1,18 +1,16 @@
 using System;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Resources.Entry;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Calibration.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 {

@@ -5,7 +5,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;

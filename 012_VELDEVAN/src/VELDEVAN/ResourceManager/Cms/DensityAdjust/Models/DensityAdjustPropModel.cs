@@ -2,19 +2,15 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.InfoProvider;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.States;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
-using VELDEVAN.ResourceManager.Cms.UserTRC.Constants;
 using static VELDEVAN.Framework.Views.AsyncMessageViewBase;
-using VELDEVAN.Framework.Models.JobProfile;
-using VELDEVAN.Framework.Controllers;
 using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models

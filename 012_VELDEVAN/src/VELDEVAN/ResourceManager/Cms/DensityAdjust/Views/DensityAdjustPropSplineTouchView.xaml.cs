@@ -2,12 +2,10 @@ using VELDEVAN.Controls;
 using VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels;
 using VELDEVAN.ResourceManager.Common;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.ResourceManager.Service.Models;
-using VELDEVAN.ResourceManager.CommonClass.Models;
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using VELDEVAN.Services.CommonInfoEnum; // 【AddCode】2023/01/18
+using static VELDEVAN.Services.CommonInfoEnum; // 【AddCode】2023/01/18
 
 namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Views
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Media;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Command;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;

@@ -13,7 +13,6 @@ using static VELDEVAN.PrintService.ImageStructDef;
 using VELDEVAN.Framework.ViewModels; 
 using VELDEVAN.Services; 
 using VELDEVAN.Foundation;
-using VELDEVAN.Framework.Command;
 using VELDEVAN.Framework.Views;
 
 

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Input;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.DataManager;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation.Resources.Messages;

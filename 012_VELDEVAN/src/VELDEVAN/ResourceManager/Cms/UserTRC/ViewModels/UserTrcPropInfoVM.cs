@@ -7,7 +7,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Convertor;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -16,35 +16,16 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Services.CommonData;
-using CALTAVIA.SPC.ViewModel.Mediator;
 
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.CustomImposer.Enums;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Imposition.CalendarImposition.Models;
-using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Models;
 using VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels;
-using VELDEVAN.ResourceManager.Job.CalendarFoldSettings.ViewModels;
-using VELDEVAN.ResourceManager.Job.CalendarFoldSettings.Models;
 
 using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models;
-using VELDEVAN.ResourceManager.ViewModels.Printer;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models.Commands;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Extension;
-using VELDEVAN.ResourceManager.ViewModels;
-using VELDEVAN.Models;
-using VELDEVAN.Framework.ClientSettings;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Diagnostics;
-using VELDEVAN.ResourceManager.ViewModels.Job;
 
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.CalendarImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.Simplex.ViewModels;
-using CALTAVIA.SPC.TemplateCardEditor.DataProvider;
 using System.Linq;
 using VELDEVAN.ResourceManager.Compare;
 

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Printer.Services;
-using VELDEVAN.Framework.Services;
-using VELDEVAN.CustomControls;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
-using FFCoreImposition;
 
 namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
 {

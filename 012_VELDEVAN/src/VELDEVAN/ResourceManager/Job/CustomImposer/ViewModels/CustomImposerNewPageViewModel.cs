@@ -13,7 +13,7 @@ using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
 {

@@ -1,18 +1,7 @@
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.CompareProof;
-using VELDEVAN.ResourceManager.Components;
-using VELDEVAN.ResourceManager.DataAccess;
 using VELDEVAN.ResourceManager.Job;
-using VELDEVAN.ResourceManager.Job.Base.Models;
-using VELDEVAN.ResourceManager.Job.CustomImposer.DataService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
 using VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels;
-using VELDEVAN.ResourceManager.OperationJobReport;
-using VELDEVAN.ResourceManager.OperationJobReport.DataService;
-using VELDEVAN.ResourceManager.OperationJobReport.Models;
-using VELDEVAN.ResourceManager.OperationJobReport.ViewModels;
-using VELDEVAN.ResourceManager.Report.Models;
-using VELDEVAN.ResourceManager.Report.Models.DataService;
 using Microsoft.VisualBasic;
 using System;
 using System.Collections.Generic;
@@ -23,13 +12,11 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
-using VELDEVAN.ResourceManager.Job.Base.DataService;
 using static VELDEVAN.ResourceManager.Job.GlobalConstants;
 using static VELDEVAN.ResourceManager.Job.ImageHelper;
 using System.Windows.Media.Imaging;
 using static VELDEVAN.ResourceManager.Job.Base.Models.BaseActivityModel;
 using System.Windows.Media.TextFormatting;
-using VELDEVAN.ResourceManager.Utils;
 using System.Windows.Interactivity;
 
 namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views

@@ -2,13 +2,11 @@ using Messages = VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Media;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models;
 

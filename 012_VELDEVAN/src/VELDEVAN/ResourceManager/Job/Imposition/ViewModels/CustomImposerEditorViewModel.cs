@@ -7,21 +7,18 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Configuration;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Imposition.Base;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.PrintServiceInfo;
 using Telerik.Windows.Controls;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels

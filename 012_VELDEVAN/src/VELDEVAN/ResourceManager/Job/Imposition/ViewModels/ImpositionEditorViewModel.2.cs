@@ -1,16 +1,9 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.ResourceManager.Composition;
-using VELDEVAN.ResourceManager.Job.Composition;
-using VELDEVAN.ResourceManager.Job.Imposition.Commands;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
-using VELDEVAN.ResourceManager.Job.Imposition.Props;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.Models.BindFinishing;
-using VELDEVAN.ResourceManager.Job.Models.FoldingFinishing;
-using VELDEVAN.ResourceManager.Job.Props;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Windows;
 using System.Windows.Media;
 

@@ -4,15 +4,12 @@ using System.Windows.Input;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Temp;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
-using VELDEVAN.ResourceManager.Job.Layout.Models;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.ServiceModels.ImpositionModels;
+using static VELDEVAN.Services.CommonInfoEnum;
 using Layouts = VELDEVAN.ResourceManager.Job.Layout.Models.Layouts;
 
 

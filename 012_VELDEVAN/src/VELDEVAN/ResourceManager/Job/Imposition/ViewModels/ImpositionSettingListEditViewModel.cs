@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 

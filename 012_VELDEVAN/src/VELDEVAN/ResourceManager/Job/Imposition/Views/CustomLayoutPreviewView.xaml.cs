@@ -1,7 +1,4 @@
-using VELDEVAN.ResourceManager.Job.Applications.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.Applications.ViewModels;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
-using VELDEVAN.Resources;
 using VELDEVAN.Portability;
 using VELDEVAN.Foundation;
 using System.Windows;

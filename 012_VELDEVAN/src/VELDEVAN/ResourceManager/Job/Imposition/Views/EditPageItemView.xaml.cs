@@ -4,7 +4,6 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
-using VELDEVAN.Foundation.Graphics;
 using VELDEVAN.Framework;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework.Printer;

@@ -9,7 +9,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Portability.PostScript;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using PS.WPF.Attach;
 
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views

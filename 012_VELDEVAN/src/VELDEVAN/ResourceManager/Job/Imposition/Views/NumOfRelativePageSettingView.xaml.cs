@@ -1,5 +1,4 @@
 using VELDEVAN.Controls;
-using VELDEVAN.Resources;
 using System.Windows;
 #if WPF
 using System.Windows.Controls;

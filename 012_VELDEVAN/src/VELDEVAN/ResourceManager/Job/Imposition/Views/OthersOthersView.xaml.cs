@@ -5,7 +5,6 @@ using System.Windows.Controls.Primitives;
 
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Job.Imposition.Common;
 using VELDEVAN.Portability;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views

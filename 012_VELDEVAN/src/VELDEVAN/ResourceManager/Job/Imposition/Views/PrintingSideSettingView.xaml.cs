@@ -1,4 +1,3 @@
-using VELDEVAN.Resources;
 using System.Windows;
 using System.Windows.Controls;
 

@@ -1,6 +1,4 @@
-using VELDEVAN.Shared.Common.Enums;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
-using PS.ResourceManager.Common;
 using System.Windows;
 using System.Windows.Controls;
 

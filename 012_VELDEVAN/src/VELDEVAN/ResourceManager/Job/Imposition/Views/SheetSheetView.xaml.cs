@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using PS.ResourceManager.Common.Model;
 
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views

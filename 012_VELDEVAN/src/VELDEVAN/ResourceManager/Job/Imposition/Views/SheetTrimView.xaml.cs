@@ -1,12 +1,6 @@
-using VELDEVAN.Shared.Common.Enums;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
-using PS.ResourceManager.Common;
-using PS.ResourceManager.Common.Model;
 using System.Windows;
 using System.Windows.Controls;
-using PS.SpColorViewerRIV.Utilits;
-using PS.WPF.Model;
-using PS.ResourceManager.Common.M2;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {

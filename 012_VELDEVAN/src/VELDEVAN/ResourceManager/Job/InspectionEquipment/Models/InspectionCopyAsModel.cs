@@ -10,7 +10,6 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.LayoutParts;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {

@@ -13,8 +13,6 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Ult.Foundation;
-using CALTAVIA.Toolkit.Printing;
 using Microsoft.Win32;
 using static VELDEVAN.Services.CepJobInformationEnum;
 using static VELDEVAN.ResourceManager.Job.InspectionEquipment.Models.InspectionEditorFactory;

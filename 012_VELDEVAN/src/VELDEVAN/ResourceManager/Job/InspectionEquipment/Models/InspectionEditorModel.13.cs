@@ -3,23 +3,18 @@ using System.Collections.Generic;
 using System.Linq;
 using VELDEVAN.Framework.Models;
 using System.Windows;
-using VELDEVAN.ResourceManager.PagePakager;
 using System.Windows.Input;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.PdfConversion;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.ResourceManagement;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using System.Windows.Media;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Rendering;
-using VELDEVAN.Framework.Common;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {

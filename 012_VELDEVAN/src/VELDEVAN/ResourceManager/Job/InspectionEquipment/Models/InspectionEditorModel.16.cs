@@ -9,22 +9,14 @@ using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using VELDEVAN.Common.FFDataEntity;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Xps;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Info;
-using VELDEVAN.ResourceManager.Info.Models;
-using VELDEVAN.ResourceManager.Info.Models.IE;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views;
-using VELDEVAN.ResourceManager.Properties;
-using VELDEVAN.ResourceManager.ViewModels;
-using VELDEVAN.UI.Elements;
 using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models

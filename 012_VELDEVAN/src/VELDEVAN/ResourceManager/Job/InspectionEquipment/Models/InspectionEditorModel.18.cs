@@ -6,7 +6,6 @@ using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Job.Services;
 using VELDEVAN.Services;
 using System;
 using System.Collections.Generic;

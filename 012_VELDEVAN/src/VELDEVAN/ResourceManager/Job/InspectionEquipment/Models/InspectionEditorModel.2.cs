@@ -8,26 +8,19 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Controls;
-using VELDEVAN.Foundation.Helper;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Cep;
-using VELDEVAN.Framework.JobList;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Services;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Cms.PresentationModels;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CepJobInformationEnum;
-using PS.Models;
+using static VELDEVAN.Services.CepJobInformationEnum;
 using System.Drawing;
 using System.Drawing.Imaging;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {

@@ -1,8 +1,6 @@
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
 	using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
-	using VELDEVAN.ResourceManager.Common.Util;
-	using VELDEVAN.ResourceManager.StyleEditor;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -17,21 +15,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 	using VELDEVAN.ResourceManager.Cms;
 	using VELDEVAN.ResourceManager.Cms.Models;
 	using VELDEVAN.ResourceManager.Cms.ViewModels;
-	using VELDEVAN.ResourceManager.FinisherEditor;
 	using global::VELDEVAN.Framework.Models;
-	using VELDEVAN.ResourceManager.Services;
 	using VELDEVAN.Services;
 	using VELDEVAN.PrintService;
 	using VELDEVAN.Portability.Helper;
-	using VELDEVAN.Framework.Properties.Resources.Strings;
 	using VELDEVAN.Foundation;
-	using VELDEVAN.Foundation.Exceptions;
-	using VELDEVAN.ResourceManager.PaperManagement.Models;
-	using VELDEVAN.ResourceManager.PaperManagement.ViewModels;
-	using VELDEVAN.ResourceManager.AdvancedSetting.ViewModels;
-	using VELDEVAN.Foundation.Helper;
-	using VELDEVAN.ResourceManager.StyleEditor.Services;
-	using VELDEVAN.ResourceManager.StyleEditor.Window;
 	using VELDEVAN.Foundation.Resources.Messages;
 
 	public partial class InspectionEditorModel : PropsDialogModel

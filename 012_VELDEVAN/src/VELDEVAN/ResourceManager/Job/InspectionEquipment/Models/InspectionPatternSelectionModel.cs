@@ -12,12 +12,9 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.Services;
 using ApplicationPages = VELDEVAN.Foundation.Resources.Messages.ApplicationPages;
-using VELDEVAN.Framework.ColorManagement;
-using VELDEVAN.LayoutParts;
 using System.Collections;
 using System.Windows.Interactivity;
 using System.Collections.ObjectModel;
-using VELDEVAN.Services.Customization;
 
 using System.Windows.Threading;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;

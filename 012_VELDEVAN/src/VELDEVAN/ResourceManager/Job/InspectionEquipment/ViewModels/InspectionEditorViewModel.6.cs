@@ -10,14 +10,9 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
 
-using VELDEVAN.View.Inspection;
-using VELDEVAN.KConv;
 using VELDEVAN.Controls;
-using VELDEVAN.ResourceManager.Job.OperationPanel;
-using VELDEVAN.ResourceManager.Job.ScheduleListView;
 using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.StructFactories;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 {

@@ -11,7 +11,6 @@ using Telerik.Windows.Controls.Diagrams;
 using Telerik.Windows.Diagrams.Core;
 using VELDEVAN.Controls;
 using VELDEVAN.Portability.Helper;
-using VELDEVAN.ResourceManager.Cms.SimpleTreeGrid.Model;
 using Telerik.Windows;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;

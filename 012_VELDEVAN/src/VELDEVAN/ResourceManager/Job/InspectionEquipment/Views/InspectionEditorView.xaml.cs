@@ -12,19 +12,14 @@ using System.Windows.Media.TextFormatting;
 using VELDEVAN.ResourceManager.Common;
 using System.Windows.Documents;
 using System.Windows.Input;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels.InspectionAreaCommands;
-using VELDEVAN.Portability.WPF.Extensions;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.Management.AccessTokenHandling;
-using VELDEVAN.Services.Management.Models;
 using VELDEVAN.Controls;
 
 
 using System.Windows.Shell;
 using System.Runtime.CompilerServices;
 using static VELDEVAN.ResourceManager.Common.InspectionCommon;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Commands;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 {

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.Utilities;
 
 using System.Windows.Controls.Primitives;
 

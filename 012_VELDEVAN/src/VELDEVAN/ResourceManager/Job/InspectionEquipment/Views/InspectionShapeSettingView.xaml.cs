@@ -5,7 +5,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
-using VELDEVAN.Foundation.Utilities;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Printer.ViewModels;
 
 
 namespace VELDEVAN.ResourceManager.Job.PCL.Models

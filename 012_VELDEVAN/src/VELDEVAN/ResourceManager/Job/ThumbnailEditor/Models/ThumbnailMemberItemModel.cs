@@ -1,7 +1,7 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System;
 using System.Collections.Generic;
 

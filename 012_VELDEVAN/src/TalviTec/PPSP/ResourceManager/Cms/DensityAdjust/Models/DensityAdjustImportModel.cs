@@ -1,16 +1,12 @@
 using System;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.ControlsAdapter.Navigation;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Views.AddressSelection;
-using VELDEVAN.Framework.Views.Dialog;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.File;
 using VELDEVAN.ResourceManager.Cms.Models;
 
 using System.Linq;

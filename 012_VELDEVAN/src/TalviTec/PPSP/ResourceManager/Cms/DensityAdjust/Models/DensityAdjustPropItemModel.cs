@@ -1,7 +1,5 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Authentication;
-using VELDEVAN.Framework.IoTService;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 

@@ -1,6 +1,5 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Attrs;
-using VELDEVAN.Foundation.Logs;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
@@ -8,9 +7,8 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
-using VELDEVAN.ResourceManagerInterface.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1,10 +1,7 @@
 using System;
-using VELDEVAN.Entity;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Models;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
-using VELDEVAN.SPLService.Spot;
 using System.ComponentModel;
 
 namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models

@@ -7,7 +7,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Models;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.ViewModels;

@@ -1,17 +1,14 @@
 using System;
 using System.Windows;
 using VELDEVAN.Foundation.Resources.Messages;
-using CALTAVIA.ResourceManager.MIRILIX.Cms;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.Calibration.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using EnumSet = VELDEVAN.Services.CommonInfoEnum;
 using CEPCalibSeqSet = VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.Foundation.Localizability;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels

@@ -2,7 +2,6 @@ using System;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
 {

@@ -1,5 +1,4 @@
 using System;
-using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
 using System.Windows;

@@ -6,8 +6,6 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ErrorMessage;
-using VELDEVAN.UserInterface;
 using VELDEVAN.ResourceManager.Job.Models;
 using System;
 using System.Collections.Generic;

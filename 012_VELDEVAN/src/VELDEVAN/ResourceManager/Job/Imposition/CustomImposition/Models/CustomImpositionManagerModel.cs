@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
 using System;

@@ -11,12 +11,9 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Attrs;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Controls.Print;
 using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.ResourceManager.Media.Util;
-using VELDEVAN.ResourceManager.Extensions;
 using VELDEVAN.Foundation.Resources.Messages;
 
 #endregion 
