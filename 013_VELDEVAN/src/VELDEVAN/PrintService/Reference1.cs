@@ -96,6 +96,20 @@ namespace VELDEVAN.PrintService {
         Inspecting,
         Deleted,
         Held,
+        Aborted,
+        Canceled,
+        CheckMedia,
+        JOB_STATE_AVAILABLE,
+        JOB_STATE_HOLD,
+        JOB_STATE_POST_NW_PROC,
+        JOB_STATE_POST_PROC,
+        JT_ABORTED,
+        JT_Completed,
+        JT_DELETING,
+        JT_HeldCompleted,
+        JT_PROCESSING,
+        JT_PROCESSSTOP,
+        USERINTERVENTION_REQUIRED_ERROR,
     }
     
     /// <remarks/>
@@ -162,6 +176,9 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         NeedPsCancel,
+        IllegalState,
+        JOBERROR,
+        STOP,
     }
     
     /// <remarks/>
@@ -266,6 +283,45 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         CalibInvalidPaperColor,
+        ApiError,
+        AttrMemoFailure,
+        AuthenticError,
+        CMSRES_NOT_OVERWRITE,
+        CMSRES_OTHER,
+        CMSRES_SYSTEM_BUSY,
+        Canceled,
+        CertificateError,
+        ChartFailure,
+        CmsOutOfRangePapSize,
+        CmsPaperSizeTooSmal,
+        CmsPaperTypeNotSupport,
+        Cms_Spot_Cretate_OtherUser,
+        EXIST_RESOURCE,
+        ErrorOccurred,
+        IlsMeasDataUnusable,
+        IlsMeasureFailed,
+        IlsNotConnected,
+        IlsPsPatchesUnusable,
+        InGetImage,
+        Invalid,
+        InvalidPapercolor,
+        InvalidParam,
+        NameDuplicated,
+        NoDataNoDADF,
+        NoIlsMeasData,
+        None,
+        NotinstalledSpToner,
+        NotsupportedSpToner,
+        OVERWRITE_ALERT,
+        PaperSizeInval,
+        PaperSizeMax,
+        PaperTypeInval,
+        PlaOsApiFailure,
+        RESULT_MEDIAINFO_NG,
+        RESULT_USERERR_INVALID_FILE_MEDIA,
+        RESULT_USERERR_LACK_OF_MEDIA,
+        ScanerWait,
+        UnusableMsiFeed,
     }
     
     /// <remarks/>
@@ -368,6 +424,14 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         DiskFull,
+        BadAreaSizeOrWeight,
+        BadGridId,
+        CMS_RESDLPADJUST_RESULT_EDIT_LOCKED_ERROR,
+        CMS_RESDLPADJUST_RESULT_EDIT_NOTMODIFY_ERROR,
+        CMS_RESDLPADJUST_RESULT_EDIT_RESOURCESET_NOTEXIST_ERROR,
+        CMS_RESDLPADJUST_RESULT_NG,
+        COMMON_RESULT_PROFILE_MAX_SIZE_ERROR,
+        TYPE_RESULT_SUCCESS,
     }
 
     /// <remarks/>
@@ -399,6 +463,8 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         PaperWeight,
+        NotFundMarker,
+        Other,
     }
     
     /// <remarks/>

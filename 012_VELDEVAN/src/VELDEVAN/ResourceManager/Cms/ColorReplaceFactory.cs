@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // shows nothing, and every other result shows the generic service error.
                     switch (model.JobPropResourceResult)
                     {
-                        case PrintService.ResourceResult.JobRecordNotFound:
+                        case PrintService.ResourceResult.RscNotExist:
                             // The job property resource set doesn't exist.
                             AsyncMessage.ShowWarningMessage(null, 1, "file_Recset_NotExist_Error",
                                 this._strRecSetName);

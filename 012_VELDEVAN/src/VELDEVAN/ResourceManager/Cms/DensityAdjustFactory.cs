@@ -181,7 +181,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // warns with the set name; anything else is a service error.
                     switch (model.JobPropResourceResult)
                     {
-                        case PrintService.ResourceResult.COLOR_NOT_FOUND:
+                        case PrintService.ResourceResult.RscNotExist:
                             AsyncMessage.ShowWarningMessage(MessageID: "file_Recset_NotExist_Error", messageFormatInfo: new object[] { _strRecSetName });
                             break;
                         case PrintService.ResourceResult.COLOR_IN_Processing:

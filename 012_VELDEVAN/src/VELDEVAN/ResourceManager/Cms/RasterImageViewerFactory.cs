@@ -109,7 +109,7 @@ namespace VELDEVAN.ResourceManager.Cms
                         UnlockJob();
                         return;
                     }
-                    if (result == ServiceResult.Success)
+                    if (result == ServiceResult.OK)
                     {
                         // The close handler is attached only after a successful lock, so closing
                         // the viewer unlocks only a job this factory locked.
@@ -436,7 +436,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Logger.Debug("Unlock Job id={0}", this.JobId);
                 ServiceLocator.Job.UnlockJob(SystemConfiguration.Current.ClientUniqueID, this.JobId, (result) =>
                 {
-                    if (result == ServiceResult.Success)
+                    if (result == ServiceResult.OK)
                     {
 
                         Logger.Debug("Unlock Job id={0} success", this.JobId);

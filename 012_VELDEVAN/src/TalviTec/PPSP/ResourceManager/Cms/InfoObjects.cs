@@ -70,6 +70,7 @@ namespace VELDEVAN.ResourceManager.Cms
     {
         PROPBUTTON = 0,
         IMPORT,
+        CmsTab,
     }
 
     /// <summary>
@@ -86,6 +87,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Output device.
         /// </summary>
         OpenOutputFileReferenceDialog = 1,
+        INPUT,
     }
 }
 
@@ -230,6 +232,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         Photo = 0,
         Text = 1,
         PhotoAndText = 2,
+        CHECK_PHOTO,
+        CHECK_TEXT,
     }
 
     /// <summary>

@@ -139,11 +139,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Ok:
+                    case ResourceResult.OK:
                         Logger.Debug("{0} copy succeeded from {1}", ProfileName, result);
                         completed(true);
                         break;
-                    case ResourceResult.RscAlreadyExist:
+                    case ResourceResult.RscExist:
                         // The same props object is reused and only bForce is changed, so the retry
                         // sends exactly the same names and comment.
                         AsyncMessage.ShowWarningMessage(new AsyncMessageViewBase.NotifyEventHandler((s, e) =>
@@ -159,7 +159,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     switch (result1)
                                     {
-                                        case ResourceResult.Ok:
+                                        case ResourceResult.OK:
                                             Logger.Debug("{0} copy succeeded from {1}", ProfileName, result1);
                                             completed(true);
                                             break;

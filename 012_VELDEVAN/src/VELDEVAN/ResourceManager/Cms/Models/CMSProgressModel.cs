@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 case PROGRESS_TYPE.SCANNERPROFILE_CREATING:
                     ResourceProxy.CancelScannerProfile(deleteProps, (ResourceResult res) =>
                     {
-                        if (res == ResourceResult.Ok)
+                        if (res == ResourceResult.OK)
                         {
                             Logger.Info("scannerProfile scan or start canceled");
                             completed(true);
@@ -402,7 +402,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     ServiceLocator.Job.DeleteJob(JobId, false, (ServiceResult cancelResult) =>
                     {
-                        if (cancelResult == ServiceResult.Ok)
+                        if (cancelResult == ServiceResult.OK)
                         {
                             Logger.Info("Calib print cancel success.");
 
@@ -422,7 +422,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // This operation has no job id, so no props are sent.
                     ResourceProxy.CancelUicmScan(null, (ResourceResult res) =>
                     {
-                        if (res == ResourceResult.Ok)
+                        if (res == ResourceResult.OK)
                         {
                             Logger.Info("uicm scan canceled");
                             completed(true);
@@ -439,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 case PROGRESS_TYPE.UICMSAVE_START:
                     ServiceLocator.Job.CancelJob(JobId, (ServiceResult result) =>
                     {
-                        if (result == ServiceResult.Ok)
+                        if (result == ServiceResult.OK)
                         {
                             Logger.Debug("job {0} canceled", JobId);
                             completed(true);

@@ -738,11 +738,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             param.Add<uint>("IotId", IotId);
             ServiceLocator.Cms.GetCalTargetList(param, delegate (ResourceResult resultTarget, PropArray arry)
             {
-                if (resultTarget == ResourceResult.RES_SUCCESS)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, delegate (CmsResResult result, PropDict dict)
                     {
-                        if (result == CmsResResult.RES_SUCCESS)
+                        if (result == CmsResResult.OK)
                         {
                             if (dict.item != null)
                             {
@@ -995,7 +995,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._modifiedDict = GetModifiedDict();
             ResourceProxy.CalcUICalibLutPreCheck(_modifiedDict, delegate (ResourceResult preChecktResult, PropDict dict)
             {
-                if (preChecktResult == ResourceResult.RES_SUCCESS)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     if (dict.Contains("WarnList") && dict.Get<PropArray>("WarnList").Length > 0)
                     {
@@ -1124,7 +1124,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.CalibStartCalc(this._modifiedDict, delegate (ResourceResult startResult, PropDict dict)
             {
-                if (startResult == ResourceResult.RES_SUCCESS)
+                if (startResult == ResourceResult.OK)
                 {
                     if (progressFactory != null)
                     {
@@ -1309,7 +1309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetUICalibLutInfo(props, delegate (ResourceResult result, PropDict dict)
             {
-                if (result.Equals(ResourceResult.RES_SUCCESS))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (dict != null)
                     {

@@ -86,7 +86,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 ResourceProxy.GetUICalibLutInfo(tmpValue, (ret, dict) =>
                 {
-                    if (ret == PrintService.ResourceResult.Success && dict != null)
+                    if (ret == PrintService.ResourceResult.OK && dict != null)
                     {
                         // TonerTarget is optional in the reply; when absent it stays 0, and print
                         // becomes false.

@@ -1108,11 +1108,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // chosen target file still exists; init data is requested only after that succeeds.
             ServiceLocator.Cms.GetCalTargetList(propsTarget, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Success)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                     {
-                        if (result == CmsResResult.Success)
+                        if (result == CmsResResult.OK)
                         {
                             // With no item data the combo boxes stay as InitParams left them, and
                             // only the mode-based target check below runs.
@@ -1474,7 +1474,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set<uint>("StatMode", (uint)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (ResourceResult result, PropDict dict) =>
             {
-                if (result.Equals(ResourceResult.Success))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (dict != null)
                     {

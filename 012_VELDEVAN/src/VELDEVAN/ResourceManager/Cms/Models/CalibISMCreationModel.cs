@@ -1306,11 +1306,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ServiceLocator.Cms.GetCalTargetList(reqRUTargetInfo, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Normal)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                     {
-                        if (result == CmsResResult.Normal)
+                        if (result == CmsResResult.OK)
                         {
                             if (dict.item != null)
                             {
@@ -1531,7 +1531,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         reqScanInfo.Add<uint>("StarterType", (uint)CEP_CALIB_STARTERTYPE.CEP_CALIB_STARTERTYPE_CALIB);
                                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                         {
-                                            if (resultScan == ResourceResult.Normal)
+                                            if (resultScan == ResourceResult.OK)
                                             {
                                                 Logger.Info("Get calib init data success.");
                                                 if (null != arryScan.item)
@@ -1618,7 +1618,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             reqScanInfo.Add<uint>("StarterType", (uint)CEP_CALIB_STARTERTYPE.CEP_CALIB_STARTERTYPE_CALIB);
                                             ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                             {
-                                                if (resultScan == ResourceResult.Normal)
+                                                if (resultScan == ResourceResult.OK)
                                                 {
                                                     Logger.Info("Get calib init data success.");
                                                     if (null != arryScan.item)
@@ -1715,7 +1715,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._modifiedDict = GetModifiedDict();
             ResourceProxy.CalcUICalibLutPreCheck(this._modifiedDict, (preChecktResult, dict) =>
             {
-                if (preChecktResult == ResourceResult.Normal)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     // Warnings do not stop the calculation: callback(true) goes ahead only if the
                     // user confirms with OK. Any other answer returns false so the settings can be
@@ -1845,7 +1845,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.CalibStartCalc(this._modifiedDict, (startResult, dict) =>
             {
 
-                if (startResult == ResourceResult.Normal)
+                if (startResult == ResourceResult.OK)
                 {
                     if (progressFactory != null)
                     {
@@ -2123,7 +2123,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set<uint>("StatMode", (uint)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.Normal))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (null != dict)
                     {

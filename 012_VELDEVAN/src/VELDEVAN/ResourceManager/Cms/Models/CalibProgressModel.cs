@@ -486,14 +486,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             switch (result)
             {
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     // The file path is read only on success; on every other result FilePath keeps
                     // its earlier value, which is what ILSEnd passes on.
                     FilePath = e.args.Get<string>("FilePath");
                     ILSEnd(PROGRESS_RESULT.OK);
                     break;
 
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     ILSEnd(PROGRESS_RESULT.ALREADY);
                     break;
@@ -513,7 +513,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Foundation.Logger.Error("Calib res no calib");
                     ILSEnd(PROGRESS_RESULT.DEV_CONTROL);
                     break;
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     ILSEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -641,7 +641,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 // A success from the status event is downgraded to ERROR when ending the session
                 // fails, while a failure result is reported unchanged whatever the end reply says.
-                if (endILSResult != CmsResResult.Success && retType == PROGRESS_RESULT.OK)
+                if (endILSResult != CmsResResult.OK && retType == PROGRESS_RESULT.OK)
                 {
                     _factory.SetFactoryProps(FilePath, PROGRESS_RESULT.ERROR);
                 }
@@ -668,11 +668,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 // A successful start only logs; the dialog then waits for the ILSStatus event for
                 // the final result.
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     Foundation.Logger.Info("Calib res is success");
                     break;
 
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     StartILSEnd(PROGRESS_RESULT.ALREADY);
                     break;
@@ -690,7 +690,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Foundation.Logger.Error("Calib res no calib");
                     StartILSEnd(PROGRESS_RESULT.DEV_CONTROL);
                     break;
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     StartILSEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -850,7 +850,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // success removes it here and failures remove it inside PlatenEnd.
             switch (result)
             {
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     FilePath = e.args.Get<string>("FilePath");
 
                     Event.RemoveEventHandler("PlatenStatus", PlatenStatusEventReceived);
@@ -860,12 +860,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     _factory.SetFactoryProps(FilePath, PROGRESS_RESULT.OK);
                     break;
 
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     PlatenEnd(PROGRESS_RESULT.ALREADY);
                     break;
 
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     PlatenEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -1013,7 +1013,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     Foundation.Logger.Debug("End calib platen success.");
                 }
-                else if (endPlatenResult != CmsResResult.Success && retType == PROGRESS_RESULT.OK)
+                else if (endPlatenResult != CmsResResult.OK && retType == PROGRESS_RESULT.OK)
                 {
                     _factory.SetFactoryProps(FilePath, PROGRESS_RESULT.ERROR);
                 }
@@ -1037,18 +1037,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             switch (result)
             {
                 // A successful start only logs; the result arrives later through PlatenStatus.
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     Foundation.Logger.Info("Calib res is success");
                     break;
 
                 // Unlike the ILS and colour-scan starts, ALREADY here goes through PlatenEnd and
                 // so still sends the end request.
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     PlatenEnd(PROGRESS_RESULT.ALREADY);
                     break;
 
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     PlatenEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -1185,14 +1185,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             switch (result)
             {
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     // The path is read only on success; other results pass along whatever FilePath
                     // already holds.
                     FilePath = e.args.Get<string>("FilePath");
                     ACQSEnd(PROGRESS_RESULT.OK);
                     break;
 
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     ACQSEnd(PROGRESS_RESULT.ALREADY);
                     break;
@@ -1210,7 +1210,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Foundation.Logger.Error("Calib res no calib");
                     ACQSEnd(PROGRESS_RESULT.DEV_CONTROL);
                     break;
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     ACQSEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -1337,7 +1337,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 // Success is downgraded to ERROR when ending the session fails; failure results
                 // are passed on unchanged.
-                if (endACQSResult != CmsResResult.Success && retType == PROGRESS_RESULT.OK)
+                if (endACQSResult != CmsResResult.OK && retType == PROGRESS_RESULT.OK)
                 {
                     _factory.SetFactoryProps(FilePath, PROGRESS_RESULT.ERROR);
                 }
@@ -1362,11 +1362,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             switch (result)
             {
                 // A successful start only logs and the dialog keeps waiting for ACQSStatus.
-                case (int)CmsResResult.Success:
+                case (int)CmsResResult.OK:
                     Foundation.Logger.Info("Calib res is success");
                     break;
 
-                case (int)CmsResResult.AlreadyExists:
+                case (int)CmsResResult.RscExist:
                     Foundation.Logger.Warn("Calib res is already");
                     StartACQSEnd(PROGRESS_RESULT.ALREADY);
                     break;
@@ -1384,7 +1384,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Foundation.Logger.Error("Calib res no calib");
                     StartACQSEnd(PROGRESS_RESULT.DEV_CONTROL);
                     break;
-                case (int)CmsResResult.Failure:
+                case (int)CmsResResult.Error:
                     Foundation.Logger.Error("Calib res no calib");
                     StartACQSEnd(PROGRESS_RESULT.ERROR);
                     break;
@@ -1595,7 +1595,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     ResourceProxy.CancelCalibILS(prop1, ILSRet =>
                     {
                         // Both branches complete the cancel; only the reported outcome differs.
-                        if (ILSRet == CmsResResult.Success)
+                        if (ILSRet == CmsResResult.OK)
                         {
                             Foundation.Logger.Info("Calib ILS cancel success.");
 
@@ -1623,7 +1623,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     ResourceProxy.CancelCalibPlaten(prop2, ILSRet =>
                     {
-                        if (ILSRet == CmsResResult.Success)
+                        if (ILSRet == CmsResResult.OK)
                         {
                             Foundation.Logger.Info("Calib Platen cancel success.");
 
@@ -1649,7 +1649,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     ResourceProxy.CancelCalibACQS(prop3, ACQSRet =>
                     {
-                        if (ACQSRet == CmsResResult.Success)
+                        if (ACQSRet == CmsResResult.OK)
                         {
                             Foundation.Logger.Info("Calib ACQS cancel success.");
 

@@ -504,7 +504,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // with true on NORMAL even when dict is null.
             ResourceProxy.GetUICalibLutInfo(param, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.NORMAL) == true)
+                if (result.Equals(ResourceResult.OK) == true)
                 {
                     // A null dict leaves the condition text, curves and results at their initial
                     // values while still reporting success.
@@ -921,14 +921,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (result)
                 {
                     // 正常終了
-                    case ResourceResult.NORMAL:
+                    case ResourceResult.OK:
                         // This success branch and the ALREADY_EXISTS_SAME retry use
                         // SetFactoryPropsEX, while the ALREADY_EXISTS retry uses SetFactoryProps.
                         this.factory.SetFactoryPropsEX(null, this.FileName);
                         completed(true);
                         break;
                     // Already Exists、強制上書き注意メッセージ
-                    case ResourceResult.ALREADY_EXISTS:
+                    case ResourceResult.RscExist:
                         // The user confirms overwriting an existing file of the new name.
                         // Declining reports failure and leaves the file unchanged.
                         AsyncMessage.ShowWarningMessageYN((sender, ex) =>
@@ -941,20 +941,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // error handling mirrors the first attempt's.
                                 ResourceProxy.RenameCalLut(props, (usingRet) =>
                                 {
-                                    if (usingRet == ResourceResult.NORMAL)
+                                    if (usingRet == ResourceResult.OK)
                                     {
                                         this.factory.SetFactoryProps(null, this.FileName);
                                         completed(true);
                                     }
                                     else
                                     {
-                                        if (usingRet == ResourceResult.RSC_MODIFYNG)
+                                        if (usingRet == ResourceResult.RscModifyNG)
                                         {
                                             AsyncMessage.ShowWarningMessageOK(null, "file_Modify_NG_Edit_Error", this.FileName);
                                             Logger.Error("RscModifyNG to change ui calib lut file.");
                                             completed(false);
                                         }
-                                        else if (usingRet == ResourceResult.DISK_FULL)
+                                        else if (usingRet == ResourceResult.DiskFull)
                                         {
                                             AsyncMessage.ShowWarningMessageOK(null, "file_DiskFull_Add_Error", this.FileName);
                                             Logger.Error("DiskFull to change ui calib lut file.");
@@ -984,7 +984,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         completed(false);
                         break;
                     // Already Exists_Same、強制上書きメッセージ
-                    case ResourceResult.ALREADY_EXISTS_SAME:
+                    case ResourceResult.RscExist:
                         // This prompt uses the general warning dialog with a numeric type of 12,
                         // unlike the YES/NO prompt above.
                         AsyncMessage.ShowWarningMessage((sender, ex) =>
@@ -994,20 +994,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 props.Set<bool>("ForceFlag", true);
                                 ResourceProxy.RenameCalLut(props, (existRet) =>
                                 {
-                                    if (existRet == ResourceResult.NORMAL)
+                                    if (existRet == ResourceResult.OK)
                                     {
                                         this.factory.SetFactoryPropsEX(null, this.FileName);
                                         completed(true);
                                     }
                                     else
                                     {
-                                        if (existRet == ResourceResult.RSC_MODIFYNG)
+                                        if (existRet == ResourceResult.RscModifyNG)
                                         {
                                             AsyncMessage.ShowWarningMessageOK(null, "file_Modify_NG_Edit_Error", this.FileName);
                                             Logger.Error("RscModifyNG to change ui calib lut file.");
                                             completed(false);
                                         }
-                                        else if (existRet == ResourceResult.DISK_FULL)
+                                        else if (existRet == ResourceResult.DiskFull)
                                         {
                                             AsyncMessage.ShowWarningMessageOK(null, "file_DiskFull_Add_Error", this.FileName);
                                             Logger.Error("DiskFull to change ui calib lut file.");
@@ -1031,7 +1031,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, 12, "clibSaveAssign_save_same_override", this.FileName);
                         break;
                     // RSC_MODIFYNG
-                    case ResourceResult.RSC_MODIFYNG:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("Failed to change ui calib lut file.");
                         // Here completed is reported only when the user dismisses the dialog with
                         // OK.
@@ -1045,7 +1045,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "file_Modify_NG_Edit_Error", this.FileName);
                         break;
                     // DISK_FULL
-                    case ResourceResult.DISK_FULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("Failed to change ui calib lut file.");
                         // As with RSC_MODIFYNG, failure is reported only after OK is pressed in
                         // the warning.

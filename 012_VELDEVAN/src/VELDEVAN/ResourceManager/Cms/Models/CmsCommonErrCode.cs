@@ -27,27 +27,27 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                 // resolve it itself.
                 errMsg = errMessgeString.ToString();
                 switch (errCode) {
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_ALLOCATE_ERROR:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_INIFILE_ERROR:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_R:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_G:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_B:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_W:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_C:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_M:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_Y:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_K:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_W:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_C:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_M:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_Y:
-                    case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_K:
+                    case VELDEVAN.PrintService.ResourceResult.AllocateError:
+                    case VELDEVAN.PrintService.ResourceResult.InifileError:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonR:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonG:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonB:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonW:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonC:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonM:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonY:
+                    case VELDEVAN.PrintService.ResourceResult.PressCovNonK:
+                    case VELDEVAN.PrintService.ResourceResult.PrinterCovNonW:
+                    case VELDEVAN.PrintService.ResourceResult.PrinterCovNonC:
+                    case VELDEVAN.PrintService.ResourceResult.PrinterCovNonM:
+                    case VELDEVAN.PrintService.ResourceResult.PrinterCovNonY:
+                    case VELDEVAN.PrintService.ResourceResult.PrinterCovNonK:
                     case VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_PRESS_NUM_DIFF:
                     case VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_PRINTER_NUM_DIFF:
-                    case VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ILLEGAL_PARAM:
-                    case VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ICC_MWP_ERROR:
+                    case VELDEVAN.PrintService.ResourceResult.IllegalParam:
+                    case VELDEVAN.PrintService.ResourceResult.IccMwpError:
                     case VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PROFILE_FEEDBACK_ON:
-                    case VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_MESFILE_ERROR:
+                    case VELDEVAN.PrintService.ResourceResult.MesfileError:
                     // This switch decides which codes are reported as warnings. A code that has a
                     // message but is not listed here is reported as an error. Adding a new warning
                     // code needs both a case here and a resource entry, because without the entry
@@ -75,7 +75,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
         /// through.
         /// </summary>
         public static bool GetProcessErrCodeMessage(int processStatus, string name, ref string errMsg, ref bool isWarningMsg) {
-            VELDEVAN.PrintService.ResourceResult errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_OK;
+            VELDEVAN.PrintService.ResourceResult errorCode = VELDEVAN.PrintService.ResourceResult.OK;
             switch (processStatus) {
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_UNKNOWN_ERROR:
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_UNKNOWN_ERROR;
@@ -84,52 +84,52 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_UNSUPPORTED;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ABORTED:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_ABORTED;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.Aborted;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ALLOCATE_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_ALLOCATE_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.AllocateError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_INIFILE_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_INIFILE_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.InifileError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_R:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_R;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonR;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_G:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_G;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonG;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_B:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_B;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonB;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_W:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_W;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonW;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_C:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_C;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonC;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_M:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_M;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonM;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_Y:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_Y;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonY;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_COV_NON_K:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRESS_COV_NON_K;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PressCovNonK;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRINTER_COV_NON_W:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_W;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PrinterCovNonW;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRINTER_COV_NON_C:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_C;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PrinterCovNonC;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRINTER_COV_NON_M:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_M;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PrinterCovNonM;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRINTER_COV_NON_Y:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_Y;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PrinterCovNonY;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRINTER_COV_NON_K:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PRINTER_COV_NON_K;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.PrinterCovNonK;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_PRESS_NUM_DIFF:
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_PRESS_NUM_DIFF;
@@ -138,40 +138,40 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_PRINTER_NUM_DIFF;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ILLEGAL_PARAM:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ILLEGAL_PARAM;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.IllegalParam;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ILLEGAL_PROFILE:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ILLEGAL_PROFILE;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.IllegalProfile;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_READ_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_READ_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.ReadError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_WRITE_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_WRITE_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.WriteError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_DATA_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_DATA_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.DataError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ILLEGAL_DATA_FORMAT:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ILLEGAL_DATA_FORMAT;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.IllegalDataFormat;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ADDITIONAL_CMYK:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ADDITIONAL_CMYK;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.AdditionalCMYK;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_INNDEV_DATA_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_INNDEV_DATA_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.InndevDataError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_OUTDEV_DATA_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_OUTDEV_DATA_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.OutdevDataError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_RETRY_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_RETRY_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.RetryError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_RETRY_ERROR_DETAIL:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_RETRY_ERROR_DETAIL;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.RetryErrorDetail;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ICC_MWP_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ICC_MWP_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.IccMwpError;
                     break;
                 // The enum names differ here: the "cannot feedback" status maps to
                 // PROFILE_FEEDBACK_ON, which GetErrCodeMessage reports as a warning.
@@ -179,7 +179,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCR_RES_CMS_PROFILE_FEEDBACK_ON;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_MESFILE_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_MESFILE_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.MesfileError;
                     break;
                 // A feedback ΔE that is too large maps to DELTAE_OVER, which is also reported as a
                 // warning.
@@ -187,15 +187,15 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                     errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_DELTAE_OVER;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_FBPROF_FORMATERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_FBPROF_FORMATERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.FbprofFormatError;
                     break;
                 case (int)PROGRESS_STATUS.CEP_RSC_ERR_CMS_ICCVERSION_ERROR:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_CMS_ICCVERSION_ERROR;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.IccVersionError;
                     break;
                 // Unknown statuses fall back to UCM_RES_OK instead of an error code, so a new
                 // status added to the processing side shows no error until a case is added here.
                 default:
-                    errorCode = VELDEVAN.PrintService.ResourceResult.UCM_RES_OK;
+                    errorCode = VELDEVAN.PrintService.ResourceResult.OK;
                     break;
             }
             if (GetErrCodeMessage(errorCode, name, ref errMsg, ref isWarningMsg)) {

@@ -585,7 +585,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error("FileAccessor load failed. {0} not exist", _cmsResourceType.ToString());
                     // Both failure paths pass null as the list, so callers must check the result
                     // before using it.
-                    callback(ResourceResult.NotFound, null);
+                    callback(ResourceResult.RscNotExist, null);
                 },
                 "printerDriverApplication_file_notFound_msg");
 
@@ -599,7 +599,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // A PropArray whose item is null is treated the same as a failed load.
             if (outlist != null && outlist.item != null)
             {
-                callback(ResourceResult.Success, outlist);
+                callback(ResourceResult.OK, outlist);
                 return;
             }
 
@@ -608,7 +608,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 (sender, e) =>
                 {
                     Logger.Error("FileAccessor load failed. out list is null");
-                    callback(ResourceResult.NotFound, null);
+                    callback(ResourceResult.RscNotExist, null);
                 },
                 "printerDriverApplication_file_notFound_msg");
         }
@@ -805,7 +805,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ServiceLocator.Job.validateRipData(dict, (dict2, Result) =>
             {
-                if (Result == ResourceResult.Success)
+                if (Result == ResourceResult.OK)
                 {
                     //rscTypeとrscNameがあるかを確認する
                     if (dict2.Contains("rscType") && dict2.Contains("rscName"))

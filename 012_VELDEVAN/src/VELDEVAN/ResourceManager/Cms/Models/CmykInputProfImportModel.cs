@@ -536,7 +536,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     switch (importResult)
                     {
                         //success
-                        case ResourceResult.RESSET_SUCCESS:
+                        case ResourceResult.OK:
                             finallyImportNameList.Add(name);
 
                             completed(true);
@@ -619,7 +619,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_import_pattern_notSelect));
                             break;
 
-                        case ResourceResult.RSC_MODIFY_NG_EDIT:
+                        case ResourceResult.RscModifyNG:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by RscModifyNG from {0}", name);
@@ -627,7 +627,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_Modify_NG_Edit_Error), name);
                             break;
 
-                        case ResourceResult.DISKFULL:
+                        case ResourceResult.DiskFull:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by DiskFull from {0}", name);
@@ -635,7 +635,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_DiskFull_Add_Error), name);
                             break;
 
-                        case ResourceResult.FAIL:
+                        case ResourceResult.Error:
                             AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
@@ -643,7 +643,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
 
-                        case ResourceResult.ENTRY_MAX_CAPACITY:
+                        case ResourceResult.RscMaxEntry:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by RscMaxEntry from {0}", name);
@@ -669,7 +669,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     switch (importResult)
                     {
                     //success
-                    case ResourceResult.RESSET_SUCCESS:
+                    case ResourceResult.OK:
                         finallyImportNameList.Add(name);
 
                         completed(true);
@@ -747,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }, nameof(ARS.profile_import_unmatchPatch));
                             break;
 
-                        case ResourceResult.RSC_MODIFY_NG_EDIT:
+                        case ResourceResult.RscModifyNG:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by RscModifyNG from {0}", name);
@@ -755,7 +755,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_Modify_NG_Edit_Error), name);
                             break;
 
-                        case ResourceResult.DISKFULL:
+                        case ResourceResult.DiskFull:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by DiskFull from {0}", name);
@@ -763,7 +763,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_DiskFull_Add_Error), name);
                             break;
 
-                        case ResourceResult.FAIL:
+                        case ResourceResult.Error:
                             AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
@@ -771,7 +771,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
 
-                        case ResourceResult.ENTRY_MAX_CAPACITY:
+                        case ResourceResult.RscMaxEntry:
                             AsyncMessage.ShowWarningMessageOK((s, ev) =>
                             {
                                 Logger.Error("Profile import failed by RscMaxEntry from {0}", name);
@@ -915,7 +915,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.CheckSelectedFileType(inputParams, (resultDict, result) =>
             {
 
-                if (result == ResourceResult.RESSET_SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     var profileType = resultDict.Get<int>(TYPE);
 

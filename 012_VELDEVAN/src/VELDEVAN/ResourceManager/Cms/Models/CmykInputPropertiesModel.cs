@@ -237,7 +237,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             propDict.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetCmykInputProperties(propDict, delegate(ResourceResult result, PropDict resinfo)
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     // If the service succeeds but returns no item, the fields keep their previous
                     // values and Load still reports success.
@@ -358,7 +358,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.SUCCESS:
+                    case ResourceResult.OK:
                         {
                             // Name here is the method parameter, not the property, so the factory
                             // receives the name that was actually written.
@@ -388,7 +388,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, "cmykInputProfile_edit_same_override");
                             break;
                         }
-                    case ResourceResult.USING:
+                    case ResourceResult.RscUsing:
                         // The profile is in use elsewhere. Confirming forces the update the same
                         // way as an overwrite conflict. The message names the profile by its
                         // loaded name.
@@ -409,12 +409,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
                     // Another user holds the settings lock. This fails straight away with no retry
                     // offered.
-                    case ResourceResult.SETTING_LOCKED:
+                    case ResourceResult.RscLocked:
                         Logger.Error("CmykInputProfile edit failed by Other from {0}", _oldName);
                         AsyncMessage.ShowWarningMessageOK(null, "profile_edit_locked", _oldName);
                         callback(obj: false);
                         break;
-                    case ResourceResult.MODIFY_FAIL:
+                    case ResourceResult.RscModifyNG:
                         {
                             string s = _oldName;
                             // If the item's ModifyFlag was set in the request, the error message

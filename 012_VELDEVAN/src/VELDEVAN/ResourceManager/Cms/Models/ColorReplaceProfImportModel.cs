@@ -460,13 +460,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case ResourceResult.RES_OK:
+                    case ResourceResult.OK:
                         // Only a successful import adds a name to the list reported to the
                         // factory.
                         finallyImportNameList.Add(propName); ;
                         completed(true);
                         break;
-                    case ResourceResult.RES_EXIST:
+                    case ResourceResult.RscExist:
                         // An earlier "No" with apply-to-all skips the prompt and treats the file
                         // as skipped, not failed.
                         if (_bNoOverwriteAll == true)
@@ -526,7 +526,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }
                         break;
-                    case ResourceResult.RES_ERROR:
+                    case ResourceResult.Error:
                         // Every error case shows its message first and reports failure only after
                         // the message is closed.
                         AsyncMessage.ShowErrorMessage((s, ev) =>
@@ -535,28 +535,28 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             completed(false);
                         }, "profile_import_fail", VELDEVAN.Foundation.Resources.Messages.MessageStrings.profile_import_colorReplace, propName);
                         break;
-                    case ResourceResult.RES_ERR_RSCMODIFYNG:
+                    case ResourceResult.RscModifyNG:
                         AsyncMessage.ShowWarningMessageOK((s, ev) =>
                         {
                             Logger.Error("Profile import failed by RscModifyNG from {0}", propName);
                             completed(false);
                         }, "file_Modify_NG_Edit_Error", propName);
                         break;
-                    case ResourceResult.RES_ERR_DISKFULL:
+                    case ResourceResult.DiskFull:
                         AsyncMessage.ShowWarningMessageOK((s, ev) =>
                         {
                             Logger.Error("Profile import failed by DiskFull from {0}", propName);
                             completed(false);
                         }, "file_DiskFull_Add_Error", propName);
                         break;
-                    case ResourceResult.RES_ERR_OVERMAXENTRY:
+                    case ResourceResult.RscMaxEntry:
                         AsyncMessage.ShowWarningMessageOK((s, ev) =>
                         {
                             Logger.Error("Profile import failed by Other from {0}", propName);
                             completed(false);
                         }, "file_MaxEntry_Import_Error", propName);
                         break;
-                    case ResourceResult.RES_ERR_VERSIONMISSMATCH:
+                    case ResourceResult.RscVersion:
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {
                             Logger.Error("Profile import failed by version miss match from {0}", propName);
@@ -604,7 +604,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ServiceLocator.File.UploadFiles(_uploadProfileFullPath.ToString(), _localFiles,
                     (progress, curr, total) => {}, (result) =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             Logger.Debug("template file upload completed.");
                             // Shows "0/N" progress as soon as an upload succeeds, before any

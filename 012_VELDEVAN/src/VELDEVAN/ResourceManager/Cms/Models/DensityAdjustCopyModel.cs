@@ -217,7 +217,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case VELDEVAN.PrintService.ResourceResult.Success:
+                    case VELDEVAN.PrintService.ResourceResult.OK:
                         PropDict newProps = new PropDict();
                         newProps.Add(NAME, this.ProfileName);
                         newProps.Add(COMMENT, this.Comment);
@@ -228,7 +228,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Logger.Debug("DensityAdjustProp edit succeeded from {0}", this.ProfileName);
                         callback.Invoke(true);
                         break;
-                    case VELDEVAN.PrintService.ResourceResult.Err_ExistSameName:
+                    case VELDEVAN.PrintService.ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.allAffirm)
@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, 12, "densityAdjust_sameName_notify");
                         break;
-                    case VELDEVAN.PrintService.ResourceResult.Err_InUse:
+                    case VELDEVAN.PrintService.ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.allAffirm)
@@ -265,14 +265,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, 12, "file_rename_using", new object[] { _origName });
                         break;
 
-                    case VELDEVAN.PrintService.ResourceResult.Err_Locket:
+                    case VELDEVAN.PrintService.ResourceResult.RscLocked:
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", _origName);
                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                         {
                             callback.Invoke(false);
                         }, "file_edit_locked", new object[] { _origName });
                         break;
-                    case VELDEVAN.PrintService.ResourceResult.Err_MaxEntry:
+                    case VELDEVAN.PrintService.ResourceResult.RscMaxEntry:
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", this.ProfileName);
                         AsyncMessage.ShowWarningMessageOK((object snder, AsyncMessageNotifyEventArgs e) =>
                         {
@@ -291,7 +291,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, "file_Modify_NG_Edit_Error", new object[] { this.ProfileName });
                         break;
-                    case VELDEVAN.PrintService.ResourceResult.Err_DiskFull:
+                    case VELDEVAN.PrintService.ResourceResult.DiskFull:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName);
                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                         {
@@ -301,7 +301,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, "file_DiskFull_Add_Error", new object[] { this.ProfileName });
                         break;
-                    case VELDEVAN.PrintService.ResourceResult.Err_Other:
+                    case VELDEVAN.PrintService.ResourceResult.Error:
                         AsyncMessage.ShowErrorMessage(null, "file_edit_error");
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", this.ProfileName);
                         callback.Invoke(false);

@@ -147,7 +147,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 ResourceProxy.DeleteDensityAdjustProfile(paramDict, delegate (VELDEVAN.PrintService.ResourceResult result)
                 {
-                    if (result == VELDEVAN.PrintService.ResourceResult.Success)
+                    if (result == VELDEVAN.PrintService.ResourceResult.OK)
                     {
                         // After a success the next name is tried without force, so a force granted
                         // for one profile never carries over to the next.
@@ -164,7 +164,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                         // The in-use and locked branches run only when force is false; a failure
                         // on a forced retry falls through to the general error handling below.
-                        if (!force && result == VELDEVAN.PrintService.ResourceResult.Err_InUse)
+                        if (!force && result == VELDEVAN.PrintService.ResourceResult.RscUsing)
                         {
                             if (unShowAskUsing)
                             {
@@ -236,7 +236,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                             }
                         }
-                        else if (!force && result == VELDEVAN.PrintService.ResourceResult.Err_Locket)
+                        else if (!force && result == VELDEVAN.PrintService.ResourceResult.RscLocked)
                         {
                             // A locked profile is never forced. It can only be skipped or the run
                             // stopped.

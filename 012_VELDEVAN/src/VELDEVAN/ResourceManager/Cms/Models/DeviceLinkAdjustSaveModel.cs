@@ -162,11 +162,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // falls to the generic failure branch.
                                 ResourceProxy.CreateAdjustCMYKTarget(_inData, (secondResultDict, secondresult) =>
                                 {
-                                    if (secondresult == ResourceResult.RESULT_OK)
+                                    if (secondresult == ResourceResult.OK)
                                     {
                                         deviceLinkProfileProgressFactory.TicketId = secondResultDict.Get<uint>("TickedId");
                                     }
-                                    else if (secondresult == ResourceResult.RSC_MODIFY_NG)
+                                    else if (secondresult == ResourceResult.RscModifyNG)
                                     {
                                         Logger.Error("Cretae new devicelink adjust failed by RscModifyNG from {0}", this.Name);
                                         AsyncMessage.ShowWarningMessageOK((s, ev) =>
@@ -177,7 +177,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             });
                                         }, "profile_Modify_NG_Edit_Error", this.Name);
                                     }
-                                    else if (secondresult == ResourceResult.DISK_FULL)
+                                    else if (secondresult == ResourceResult.DiskFull)
                                     {
                                         Logger.Error("Cretae new devicelink adjust failed by DiskFull from {0}", this.Name);
                                         AsyncMessage.ShowWarningMessageOK((s, ev) =>
@@ -210,13 +210,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         });
                     }, AsyncMessageOption.MODELESS | AsyncMessageOption.NO_TITLE, "deviceLinkProf_New_override", Name);
                 }
-                else if (result == ResourceResult.RESULT_OK)
+                else if (result == ResourceResult.OK)
                 {
                     // On success the ticket id is handed to the progress window, which then tracks
                     // the job; completed(true) comes only when the window reports STS_OK.
                     deviceLinkProfileProgressFactory.TicketId = resultDict.Get<uint>("TickedId");
                 }
-                else if (result == ResourceResult.RSC_MODIFY_NG)
+                else if (result == ResourceResult.RscModifyNG)
                 {
                     Logger.Error("Cretae new devicelink adjust failed by RscModifyNG from {0}", this.Name);
                     AsyncMessage.ShowWarningMessageOK((s, ev) =>
@@ -227,7 +227,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         });
                     }, "profile_Modify_NG_Edit_Error", this.Name);
                 }
-                else if (result == ResourceResult.DISK_FULL) 
+                else if (result == ResourceResult.DiskFull) 
                 {
                     Logger.Error("Cretae new devicelink adjust failed by DiskFull from {0}", this.Name);
                     AsyncMessage.ShowWarningMessageOK((s, ev) =>

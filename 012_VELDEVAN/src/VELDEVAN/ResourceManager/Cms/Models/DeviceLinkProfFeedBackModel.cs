@@ -392,7 +392,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             switch (res)
                             {
                                 // FB版色差実行が成功した場合
-                                case ResourceResult.RESOURCE_SUCCESS:
+                                case ResourceResult.OK:
                                     IsPrintButtonClicked = false;
                                     IsStartButtonClicked = false;
                                     // The new name is stored so that the next Load shows it as the
@@ -426,7 +426,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     break;
 
                                 // 指定したカラー計測データが存在しない場合
-                                case ResourceResult.RESOURCE_RESOURCE_NOT_EXIST:
+                                case ResourceResult.RscNotExist:
                                 case ResourceResult.RESOURCE_NOT_SUPPORTED_IN_CURRENT_RSC:
                                     AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_FeedBack_ColorDataNotExist");
                                     Logger.Error("Apply FeedBack Color Data Is Not Exist.");
@@ -576,7 +576,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             inputStream.Dispose();
 
-                            if (result == ServiceResult.RESULT_SUCCESS)
+                            if (result == ServiceResult.OK)
                             {
                                 Logger.Debug("upload completed {0} into {1}", fi.FullName, dirPath);
                                 MakeFBDifference(_uploadProfileFullPath.ToString(), isLoadMethodFlag, (makeRet) => { completed(makeRet); });
@@ -662,7 +662,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (result)
                 {
                     // Result = resource_success
-                    case ResourceResult.RESOURCE_SUCCESS:
+                    case ResourceResult.OK:
                         // 今回の色差
                         double nowVal = resultDict.Get<double>("m_now");
                         // 前回の色差
@@ -682,7 +682,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
                     // Result = resource_resource_not_exist
                     // Result = resource_not_supported_in_current_rsc
-                    case ResourceResult.RESOURCE_RESOURCE_NOT_EXIST:
+                    case ResourceResult.RscNotExist:
                     case ResourceResult.RESOURCE_NOT_SUPPORTED_IN_CURRENT_RSC:
                         if (isLoadMethodFlag)
                         {
@@ -736,7 +736,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (result)
                 {
                     // 成功
-                    case ResourceResult.RESOURCE_SUCCESS:
+                    case ResourceResult.OK:
                         // Even when the call succeeds, a false FeedBackStatus counts as a failure.
                         if (resultDict.Get<bool>("FeedBackStatus"))
                         {
@@ -756,7 +756,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Logger.Error("DeviceLinkProfile's GetFeedBackProfileList Error");
                         completed(false);
                         break;
-                    case ResourceResult.RESOURCE_RESOURCE_NOT_EXIST:
+                    case ResourceResult.RscNotExist:
                         _factory.LoadResult = FeedBackLoadResult.GetPatchError;
                         Logger.Error("DeviceLinkProfile's GetFeedBackProfileList Error");
                         completed(false);

@@ -844,7 +844,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetDeviceLinkProfileInitData(dict, (result, dict_) =>
             {
-                if (result == CmsResResult.Normal)
+                if (result == CmsResResult.OK)
                 {
                     GetDeviceLinkProfileProperty(dict_);
 
@@ -980,7 +980,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             ResourceProxy.GetOutputProfilePCFPath(props, (result, dict) =>
             {
-                if (result == ResourceResult.Normal)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("TonerLimit"))
                     {
@@ -1099,7 +1099,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // their old values, and the PCF data is not refreshed.
                 ResourceProxy.GetPrinterMesTonerInfo(props, (result, dict) =>
                 {
-                    if (result == ResourceResult.Normal)
+                    if (result == ResourceResult.OK)
                     {
                         if (dict.Contains("TonerCtrlRadio"))
                         {

@@ -399,7 +399,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetDeviceLinkProfileInitData(param, (result, dict) =>
             {
-                if (result == CmsResResult.RES_SUCCESS)
+                if (result == CmsResResult.OK)
                 {
                     // The dictionary gets a toner limit maximum of 200 before it becomes the
                     // original snapshot, so the bound value starts at 200 until the nested PCF
@@ -449,7 +449,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // logged, and the toner limit stays at the value set from the init dictionary.
                     ResourceProxy.GetOutputProfilePCFPath(pcfParam, (result1, dict1) =>
                     {
-                        if (result1 == ResourceResult.RES_SUCCESS)
+                        if (result1 == ResourceResult.OK)
                         {
                            
                             this.PrinterConfigFileTonerLimitMax = dict1.Get<uint>("TonerLimit");
@@ -503,12 +503,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							_factory.SetFactoryProps(null, _modifiedDict);
 							ResourceProxy.SetDeviceLinkProfileInitData(_modifiedDict, result =>
 							{
-								if (result == CmsResResult.RES_SUCCESS)
+								if (result == CmsResResult.OK)
 								{
 									Logger.Debug("DeviceLinkProfile Reference Saving Data  succeeded");
 									completed(true);
 								}
-								else if (result == CmsResResult.RES_NO_SPACE)
+								else if (result == CmsResResult.DiskFull)
 								{
 									Logger.Error("DeviceLinkProfile Reference Saving Data failed");
 									AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_New_error");
@@ -543,12 +543,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 				_factory.SetFactoryProps(null, _modifiedDict);
 				ResourceProxy.SetDeviceLinkProfileInitData(_modifiedDict, result =>
 				{
-					if (result == CmsResResult.RES_SUCCESS)
+					if (result == CmsResResult.OK)
 					{
 						Logger.Debug("DeviceLinkProfile Reference Saving Data  succeeded");
 						completed(true);
 					}
-					else if (result == CmsResResult.RES_NO_SPACE)
+					else if (result == CmsResResult.DiskFull)
 					{
 						Logger.Error("DeviceLinkProfile Reference Saving Data failed");
 						AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_New_error");
@@ -688,7 +688,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetDeviceLinkProfileDefaultData(param, (result, dict) =>
             {
-                if (result == ResourceResult.RES_SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     ResetDeviceLinkProfReference(dict);
                     completed(true);

@@ -1109,7 +1109,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.GetDeviceLinkProfile(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					// The original reply is kept before the LUTs are unpacked.
 					SetOriginalDict(dict);
@@ -1223,7 +1223,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			{
 				// Name取得
 				string name = sendDict.Get<string>("Name");
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					completed(true);
 				}
@@ -1257,7 +1257,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							AsyncMessage.ShowWarningMessageOK(null, "profile_MaxEntry_Error", name);
 							completed(false);
 						}
-						else if (result == CmsResDlpAdjustResult.COMMON_RESULT_PROFILE_DISK_FULL_ERROR)
+						else if (result == CmsResDlpAdjustResult.DiskFull)
 						{
 							AsyncMessage.ShowWarningMessageOK(null, "profile_DiskFull_Add_Error", name);
 							completed(false);
@@ -1298,7 +1298,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.CalcInputOutputCMYK(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					byte inputC = dict.Get<byte>("InputCyan");
 					byte inputM = dict.Get<byte>("InputMagenta");
@@ -1369,7 +1369,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.CalcOutputCMYK(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					byte outputC = dict.Get<byte>("OutputCyan");
 					byte outputM = dict.Get<byte>("OutputMagenta");
@@ -1497,7 +1497,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.GetSelectUserAdjustmentCurve(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					PropDict lutPropDict = dict.Get<PropDict>("UacLut");
 					ObservableCollectionWithSort<byte> cyanValue = new ObservableCollectionWithSort<byte>();
@@ -1542,7 +1542,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.CompositeUserAdjustmentCurve(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					PropDict lutPropDict = dict.Get<PropDict>("OutLut");
 					ObservableCollectionWithSort<byte> cyanValue = new ObservableCollectionWithSort<byte>();
@@ -1610,7 +1610,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			ResourceProxy.ReloadDeviceLinkProfile(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 
 					SetOriginalDict(dict);
@@ -1638,7 +1638,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 									if (getImageDataResult)
 									{
 										//リセット成功
-										result = CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK;
+										result = CmsResDlpAdjustResult.OK;
 									}
 									else
 									{
@@ -1683,7 +1683,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			// ネイティブDLL実行
 			ResourceProxy.UndoDeviceLinkProfileModified(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					GetKeepPureColor(dict);
 					// LUTデータをセットする。
@@ -1709,7 +1709,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 								if (getImageDataResult)
 								{
 									//リセット成功
-									result = CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK;
+									result = CmsResDlpAdjustResult.OK;
 								}
 								else
 								{
@@ -1750,7 +1750,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			// ネイティブDLL実行
 			ResourceProxy.RedoDeviceLinkProfileModified(sendDict, (result, dict) =>
 			{
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{
 					GetKeepPureColor(dict);
 					// LUTデータをセットする。
@@ -1775,7 +1775,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 								if (getImageDataResult)
 								{
 									//リセット成功
-									result = CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK;
+									result = CmsResDlpAdjustResult.OK;
 								}
 								else
 								{
@@ -1818,7 +1818,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			ResourceProxy.EndModifierDeviceLinkProfile(sendDict, (result, dict) =>
 			{
 
-				if (result == CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK)
+				if (result == CmsResDlpAdjustResult.OK)
 				{            // 確定した場合以外は、RC_DeviceLinkProfileData型データをセットする。
 					// Only a non-confirming end reloads pure-colour settings and LUTs. On confirm
 					// the server copy is kept as is, and only the viewer is refreshed.
@@ -1852,7 +1852,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 									if (getImageDataResult)
 									{
 										//リセット成功
-										result = CmsResDlpAdjustResult.CMS_RESDLPADJUST_RESULT_OK;
+										result = CmsResDlpAdjustResult.OK;
 									}
 									else
 									{

@@ -50,7 +50,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // the first change or error found.
             ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
             {
-                if (result == ServiceResult.RESULT_SUCCEEDED)
+                if (result == ServiceResult.OK)
                 {
                     this._buildMemberArray = array;
                     // Member id 0 is appended so the job-level options are checked after the
@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
                 {
-                    if (result == ServiceResult.RESULT_SUCCEEDED)
+                    if (result == ServiceResult.OK)
                     {
                         this._buildMemberArray = array;
                         array.Add((ushort)0);
@@ -280,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             paraDic.Add<uint>("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(paraDic, (PropDict dict, ResourceResult ret) =>
             {
-                if (ret == ResourceResult.RESULT_SUCCEEDED)
+                if (ret == ResourceResult.OK)
                 {
                     // 链接变换
                     this._trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
@@ -375,7 +375,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             paraDic.Add<uint>("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(paraDic, (PropDict dict, ResourceResult ret) =>
             {
-                if (ret == ResourceResult.RESULT_SUCCEEDED)
+                if (ret == ResourceResult.OK)
                 {
                     // 链接变换
                     this._trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
@@ -506,7 +506,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             else
             {
                 Logger.Debug("SaveJointJobPropsStart all completed");
-                completeCallback.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                completeCallback.Invoke(JobPropServiceResult.OK);
             }
         }
 
@@ -575,12 +575,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
-                            saveResult.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                            saveResult.Invoke(JobPropServiceResult.OK);
                         }, 12, "jobProps_setJobProps_DeleteRaster");
                     }
                     else
                     {
-                        saveResult.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                        saveResult.Invoke(JobPropServiceResult.OK);
                     }
                 }
                 else
@@ -598,7 +598,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         // Failure is reported to the caller only when no dialog view exists.
                         // Otherwise closing the dialog ends the flow.
-                        saveResult.Invoke(JobPropServiceResult.RESULT_FAILED);
+                        saveResult.Invoke(JobPropServiceResult.Error);
                     }
                 }
             }
@@ -724,7 +724,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this.ProgressStatus = 5;
             ServiceLocator.Job.GetJobProps(this.JobId, this._memberId, (ServiceResult res, PropDict props1) =>
             {
-                if (res == ServiceResult.RESULT_SUCCEEDED)
+                if (res == ServiceResult.OK)
                 {
                     // 设置ResourceSet
                     if (props1 != null && props1.Contains("JobRscSetName"))
@@ -748,7 +748,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            if (beginPageInfoResult != CmsResResult.RESULT_SUCCEEDED)
+                            if (beginPageInfoResult != CmsResResult.OK)
                             {
                                 // page count error
                                 if (dict != null && dict.Contains(PAGECOUNT_KEY) && dict.Get<int>(PAGECOUNT_KEY) <= 0)

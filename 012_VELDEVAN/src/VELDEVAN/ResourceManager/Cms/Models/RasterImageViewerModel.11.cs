@@ -342,7 +342,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         }
                                     });
                                 }
-                                else if (getJobPropatyInfoResult == ResourceResult.NOT_FOUND)
+                                else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                                 {
                                     // Jobカセット印刷JOBで、ユーザ調整用補正曲線は見つからない場合。
 
@@ -547,7 +547,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             completed(EndRasterImageViewerParam.OK);
                                             return;
                                         }
-                                        else if (getTrcFileResult == ResourceResult.NOT_FOUND)
+                                        else if (getTrcFileResult == ResourceResult.RscNotExist)
                                         {
                                             // ユーザ調整用補正曲線は見つからない場合。
                                             Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error");
@@ -866,7 +866,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         }
                                     });
                                 }
-                                else if (getJobPropatyInfoResult == ResourceResult.NOT_FOUND)
+                                else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                                 {
                                     // リソースマネージャから CMYK の補正情報を取得。
                                     GetDlpInfoData(pageNum, (retDlpInfo) =>

@@ -47,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // On success, the properties are read into the model before any further call,
                 // because later stages (SP toner status, colour concentration, mini finisher) read
                 // these fields.
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     Logger.Info("GetJobProps succeeded: id={0}", this.JobId);
 
@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             return;
                         }
 
-                        if (getJobPropatyInfoResult == ResourceResult.Success)
+                        if (getJobPropatyInfoResult == ResourceResult.OK)
                         {
                             // The page range and record fields are set before
                             // SetColorConcentrationItemData and GetDlpInfoData run, because those
@@ -185,7 +185,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 this._loadCompleted.Invoke(false);
                             });
                         }
-                        else if (getJobPropatyInfoResult == ResourceResult.NotFoundTrc)
+                        else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                         {
                             // Get DLP external file information.
                             this.GetDlpInfoData(pageNum, (retDlpInfo) =>
@@ -299,7 +299,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     return;
                 }
 
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     Logger.Info("GetJobProps succeeded: id={0}", this.JobId);
 
@@ -346,7 +346,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             return;
                         }
 
-                        if (getJobPropatyInfoResult == ResourceResult.Success)
+                        if (getJobPropatyInfoResult == ResourceResult.OK)
                         {
                             this.PageCount = jobPropatyInfo.Get<int>(PAGECOUNT_KEY);
                             this.PageRangeMode = jobPropatyInfo.Get<int>(PAGERANGEMODE_KEY);
@@ -403,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 this._loadCompleted.Invoke(false);
                             });
                         }
-                        else if (getJobPropatyInfoResult == ResourceResult.NotFoundTrc)
+                        else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                         {
                             // For a selected page, a missing TRC does not prompt the user; the
                             // preview is simply rendered and miniFinisherAsyncCallback decides the
@@ -466,14 +466,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 // On success, the curve names are applied from the returned data before OK is
                 // reported, so the caller sees the updated names.
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // The part that sets the file path to the name
                     this.GetUserTrcTempName(TrcFileInfo);
                     completed.Invoke(EndRasterImageViewerParam.OK);
                     return;
                 }
-                else if (getTrcFileResult == ResourceResult.NotFoundTrc)
+                else if (getTrcFileResult == ResourceResult.RscNotExist)
                 {
                     // A missing TRC on a page change offers a reset to the defaults; any other
                     // failure ends the page move without asking.

@@ -620,7 +620,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // first, the catch blocks run instead.
                         trcFile.Dispose();
                         // アップロード成功!
-                        if (result == ServiceResult.SUCCESS)
+                        if (result == ServiceResult.OK)
                         {
                             upLoadResult(CEP_FSTREAM_EXCEPTION.SUCCESS, trcInfo.Name);
                         }
@@ -653,7 +653,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._jobInfoDict.Set(TRCFILEPATH_KEY, trcFilePath);
             this.ResourceProxy.SavePageTrcInfo(this._jobInfoDict, (saveResult) =>
             {
-                if(saveResult == CmsResResult.SUCCESS)
+                if(saveResult == CmsResResult.OK)
                 {
                     // 色補正設定DBへの保存 成功!
                     savePageTrcInfoResult(true);

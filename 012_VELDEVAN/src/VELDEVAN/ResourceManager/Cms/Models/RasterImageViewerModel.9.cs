@@ -693,7 +693,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // A failed result is only logged and not reported to the user.
             ResourceProxy.EndPageInfo(endPageInfoParams, result =>
             {
-                if (result != CmsResResult.CMSRES_SUCCESS)
+                if (result != CmsResResult.OK)
                 {
                     Logger.Error("EndPageInfo failed");
                 }
@@ -721,7 +721,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             Logger.Info("BaseDir:{0}", BASEDIR_PATH + this._clientUniqueID.ToString());
             ResourceProxy.EndPageInfo(endPageInfoParams, result =>
             {
-                if (result != CmsResResult.CMSRES_SUCCESS)
+                if (result != CmsResResult.OK)
                 {
                     Logger.Error("EndPageInfo failed");
                 }

@@ -88,7 +88,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetRgbInputProperties(getRgbInputProperties, (result, resinfo) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // When the call succeeds but returns no item, completed is never invoked.
                     if (resinfo.item != null)
@@ -219,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         // The factory is told the new name from the Name property, not the
                         // parameter of the same name.
                         _factory.SetFactoryProps(null, this.Name);
@@ -227,7 +227,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         callback(true);
                         break;
 
-                    case ResourceResult.AlreadyExist:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
                             // Select Yes
@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "rgbInputProfile_edit_same_override");
                         break;
 
-                    case ResourceResult.AlreadyExistDest:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
                             // Select Yes
@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "profile_rename_using", _oldName);
                         break;
 
-                    case ResourceResult.InUseImposedOperation:
+                    case ResourceResult.RscUsing:
                         Logger.Error("RGBInputProfile edit failed by Other from {0}", _oldName);
                         AsyncMessage.ShowWarningMessageOK(null, "profile_edit_locked", _oldName);
                         callback(false);

@@ -299,7 +299,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.CreateScannerProfile(dict, (calcResult, resultDict) =>
             {
-                if (calcResult == ResourceResult.Success)
+                if (calcResult == ResourceResult.OK)
                 {
                     ScannerProfilePath = resultDict.Get<string>("ScannerProfilePath");
                     callback(calcResult);

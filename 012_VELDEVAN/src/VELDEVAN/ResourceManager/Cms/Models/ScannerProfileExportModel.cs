@@ -427,12 +427,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
                 if (!_bOverwriteAll) {
                     dict.Set("Overwrite", false);
                 }
-                if (result == ResourceResult.Success) {
+                if (result == ResourceResult.OK) {
                     finallyExportNameList.Add(name);
                     Logger.Info("Save ScannerProfile Succeeded.");
                     completed(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.RscFileExist) {
+                else if (result == ResourceResult.RscExist) {
                     // When the user has already chosen overwrite-all or skip-all, an existing-file
                     // result counts as OK without a prompt. The name is then not added to
                     // finallyExportNameList.
@@ -507,7 +507,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
             SaveScannerProfile(dict, (ret) => {
                 if (ret == PROGRESS_RESULT.OK) {
                     ServiceLocator.File.Download(serverFilePath, (progress, curr, total) => { }, (result, inStream) => {
-                        if (result == ServiceResult.Success) {
+                        if (result == ServiceResult.OK) {
                             try {
                                 using (FileStream stream = new FileStream(fInfo.FullName, FileMode.Create)) {
                                     int length;

@@ -88,7 +88,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             GetPropertyDelegate d = ResourceProxy.GetScannerProperties;
             d(this._modifiedDict, (result, dict) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     string fileName = String.Empty;
                     string comment = String.Empty;
@@ -173,14 +173,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.SUCCESS:
+                    case ResourceResult.OK:
                         // The factory receives the new name only after the server accepts the
                         // update.
                         factory.SetFactoryProps(null, this.FileName);
                         Logger.Debug("ScannerProfile edit succeeded from {0}", this.FileName);
                         completed(true);
                         break;
-                    case ResourceResult.FILEEXIST:
+                    case ResourceResult.RscExist:
                         //Confirm whether to overwrite
                         AsyncMessage.ShowWarningMessage(new AsyncMessageViewBase.NotifyEventHandler((sender, e) => {
                             if (e.result == AsyncMessageResult.YES)
@@ -220,7 +220,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }), 12, "profile_rename_using", this.orgFileName);
                         break;
-                    case ResourceResult.RECORDNOTEXISTS:
+                    case ResourceResult.RscExist:
                         Logger.Error("ScannerProfile create failed by Other from {0}", this.FileName);
                         // Failed to update settings
                         AsyncMessage.ShowWarningMessageOK(new AsyncMessageViewBase.NotifyEventHandler((sender, e) =>
@@ -233,7 +233,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }), "profile_Modify_NG_Edit_Error", this.FileName);
                         break;
-                    case ResourceResult.ERROR:
+                    case ResourceResult.Error:
                         // Failed to update settings
                         AsyncMessage.ShowErrorMessage(null, "profile_edit_error");
                         Logger.Error("ScannerProfile edit failed by Other from {0}", this.FileName);

@@ -408,7 +408,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 info.Add<string>("RsName", this._resourceSetName); //远程resourceSet
                 ResourceProxy.GetCmsSpotGetAllListData(info, (result, aryOrigin) =>
                 {
-                    if (result == ServiceResult.SUCCEED)
+                    if (result == ServiceResult.OK)
                     {
                         // Element 0 of the reply only carries the tint curve name shared by every
                         // entry. The colours themselves start at index 1.
@@ -496,7 +496,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     // resource set stay as in the first call.
                                     ResourceProxy.GetCmsSpotGetAllListData(info, (ret, array) =>
                                     {
-                                        if (ret == ServiceResult.SUCCEED)
+                                        if (ret == ServiceResult.OK)
                                         {
                                             string tintCurveName = array[0].Get<string>("TintCurveName");
                                             this.SpotColorOriginCollection.Clear();

@@ -328,7 +328,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         callback(true);
                         break;
                     //// Same file name
-                    case ResourceResult.S_SameFileExists:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage(
                             (sender, e) =>
                             {
@@ -412,7 +412,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
 
                     // MaxEntry Error
-                    case ResourceResult.F_MaxEntry:
+                    case ResourceResult.RscMaxEntry:
                         // Here the failure is logged and reported only after the user closes the
                         // message, unlike the other errors, which report at once.
                         AsyncMessage.ShowWarningMessageOK(
@@ -427,7 +427,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
 
                     //// RscModifyNG Error
-                    case ResourceResult.E_RscModifyNG:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("UserTrcProfile edit failed by RscModifyNG from {0}", props.Get<string>(NAME));
                         AsyncMessage.ShowWarningMessageOK(
                             null,
@@ -438,7 +438,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
 
                     //// DiskFull error
-                    case ResourceResult.F_DiskFull:
+                    case ResourceResult.DiskFull:
                         Logger.Error("UserTrcProfile edit failed by DiskFull from {0}", props.Get<string>(NAME));
                         AsyncMessage.ShowWarningMessageOK(
                             null,

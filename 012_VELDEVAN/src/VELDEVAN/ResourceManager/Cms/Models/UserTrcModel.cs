@@ -207,7 +207,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 ResourceProxy.DeleteUserTrcProfile(paramDict, (result) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // Only after a successful delete is the head removed. The next call resets
                         // force to false, so a forced retry covers only the one file that needed
@@ -226,7 +226,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // The warning branches apply only to a non-forced attempt. If a forced
                         // retry still fails, it falls through to the generic error branch, so it
                         // cannot prompt again for the same file.
-                        if (!force && result == ResourceResult.UsingResource)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
                             // Once the user has ticked "same way" on the in-use prompt,
                             // IsDeleteUsing holds the answer they chose. Later in-use files are
@@ -294,7 +294,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                             }
                         }
-                        else if (!force && result == ResourceResult.MaybeUsingResource)
+                        else if (!force && result == ResourceResult.RscUsing)
                         {
                             // This mirrors the in-use handling, but uses the separate maybe-using
                             // flags. A remembered answer for in-use files does not carry over to
@@ -351,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                             }
                         }
-                        else if (!force && result == ResourceResult.LockedResource)
+                        else if (!force && result == ResourceResult.RscLocked)
                         {
                             // A locked file is never retried with force; it can only be skipped. A
                             // remembered choice therefore just drops it and moves on.

@@ -166,7 +166,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             Name = ((ProFileItemModel)selectedItem).Name;
             ResourceProxy.GetCmykInputProperties(resInfoDict, (ResourceResult result, PropDict resinfo) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     if (resinfo.Contains("Name") && Name.Equals(resinfo.Get<string>("Name")))
                     {

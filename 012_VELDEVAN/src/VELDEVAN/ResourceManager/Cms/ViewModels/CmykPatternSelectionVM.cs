@@ -32,7 +32,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // to hold at least one entry.
             prmDict.Add("IotId", Framework.Printer.DeviceInfo.Items[0].Id);
             ResourceProxy.GetCMYKInputMesPatternList(prmDict, new System.Action<ResourceResult, PropDict>((ResourceResult result, PropDict resInfoDict) => {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     MesPatternList.Clear();
                     if (resInfoDict != null && resInfoDict.item != null)

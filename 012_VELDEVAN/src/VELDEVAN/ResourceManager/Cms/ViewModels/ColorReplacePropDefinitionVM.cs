@@ -328,7 +328,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // The dialog window is closed only on success, but any returned values are applied
                 // whatever the result was.
-                if (result.Equals(ServiceResult.Success.ToString()))
+                if (result.Equals(ServiceResult.OK.ToString()))
                 {
                     ((Window)factory.DialogView).Close();
                 }

@@ -174,7 +174,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ResourceProxy.GetColorSubstLoadData(param,
                 (result, array) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // The last element of the array is a header entry, and every element
                         // before it is one rule.
@@ -249,7 +249,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             }
                         }
                     }
-                    else if (result == ResourceResult.NotExists)
+                    else if (result == ResourceResult.RscExist)
                     {
                         ColorReplacePropInfoClear();
                         Logger.Error("ColorReplace not exist");
@@ -260,7 +260,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         Logger.Error("ColorReplace is error");
                     }
                     //下面的情报读取错误时提示消息框
-                    if (result != ResourceResult.Success)
+                    if (result != ResourceResult.OK)
                     {
                         AsyncMessage.ShowWarningMessage((sender2, e) =>
                         {

@@ -719,7 +719,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // RESOURCE_IN_USE is only treated specially when this attempt was not
                         // forced. A forced attempt that still fails drops through to the generic
                         // error branch.
-                        if (force == false && result == ResourceResult.RESOURCE_IN_USE)
+                        if (force == false && result == ResourceResult.RscUsing)
                         {
                             // unShowAskUsing is the "same way for the rest" choice remembered from
                             // an earlier prompt. When it is set, IsDelete records that choice:
@@ -795,7 +795,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 }
                             }
                         }
-                        else if (force == false && result == ResourceResult.PROFILE_LOCKED_IN_ANOTHER)
+                        else if (force == false && result == ResourceResult.RscLocked)
                         {
                             // For a locked resource the only choices are skip or stop. Forcing is
                             // never offered.

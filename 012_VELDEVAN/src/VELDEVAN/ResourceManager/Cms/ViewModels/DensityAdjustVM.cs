@@ -457,7 +457,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.CONLOG_DensityCopy, targetnames);
             CopyFiles(copyItemList, result =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     // On success the list is reloaded and the last generated copy name is selected
                     // again. CopyName holds only the name for the final item in the batch.
@@ -541,13 +541,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         switch (result)
                         {
-                            case ResourceResult.Success:
+                            case ResourceResult.OK:
                                 {
                                     this._CopySingleFile(enumerator, completeCallback);
 
                                     break;
                                 }
-                            case ResourceResult.FileExist:
+                            case ResourceResult.RscExist:
                                 {
                                     // Retries the same request with overwrite enabled. Errors on
                                     // this retry are reported as Aborted, while the same errors on
@@ -557,7 +557,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                      {
                                          switch (result1)
                                          {
-                                             case ResourceResult.Success:
+                                             case ResourceResult.OK:
                                                  {
                                                      Logger.Debug("DensityAdjustProfile copy succeeded from {0}", result1);
                                                      this._CopySingleFile(enumerator, completeCallback);
@@ -582,25 +582,25 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                      });
                                     break;
                                 }
-                            case ResourceResult.MaxEntry:
+                            case ResourceResult.RscMaxEntry:
                                 {
                                     Logger.Error("DensityAdjustProfile copy failed by Other from {0}", result);
                                     AsyncMessage.ShowWarningMessageOK(null, "file_MaxEntry_Copy_Error", e.Name);
-                                    completeCallback(ServiceResult.Failure);
+                                    completeCallback(ServiceResult.Error);
                                     break;
                                 }
                             case ResourceResult.RscModifyNG:
                                 {
                                     AsyncMessage.ShowWarningMessageOK(null, "file_Modify_NG_Edit_Error", this.CopyName);
                                     Logger.Error("DensityAdjustProfile copy failed by RscModifyNG from {0}", result);
-                                    completeCallback(ServiceResult.Failure);
+                                    completeCallback(ServiceResult.Error);
                                     break;
                                 }
                             case ResourceResult.DiskFull:
                                 {
                                     AsyncMessage.ShowWarningMessageOK(null, "file_DiskFull_Add_Error", this.CopyName);
                                     Logger.Error("DensityAdjustProfile copy failed by DiskFull from {0}", result);
-                                    completeCallback(ServiceResult.Failure);
+                                    completeCallback(ServiceResult.Error);
                                     break;
                                 }
                             default:
@@ -617,7 +617,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             else
             {
                 Logger.Debug("all copy completed");
-                completeCallback(ServiceResult.Success);
+                completeCallback(ServiceResult.OK);
             }
         }
         private void CreateCopyName(string selectedItemName)

@@ -2047,7 +2047,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             // On failure, only an error is logged and the toner settings keep
                             // their previous values.
-                            if (result_TonerInfo == ResourceResult.Complete)
+                            if (result_TonerInfo == ResourceResult.OK)
                             {
                                 SetTonerProps(dict_TonerInfo);
                             }
@@ -2106,7 +2106,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 dict,
                 (result_path, dict_path) =>
                 {
-                    if (result_path == ResourceResult.Complete)
+                    if (result_path == ResourceResult.OK)
                     {
                         if (dict_path.Contains("TonerLimit"))
                         {

@@ -65,12 +65,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             this.Model.RequestSetKeepPureColor((req) =>
             {
-                if (req == CmsResDlpAdjustResult.Succeeded)
+                if (req == CmsResDlpAdjustResult.OK)
                 {
                     // endModifierDeviceLinkProfile
                     this.Model.RequestEndModifierDeviceLinkProfile(true, (result) =>
                     {
-                        if (result == CmsResDlpAdjustResult.Succeeded)
+                        if (result == CmsResDlpAdjustResult.OK)
                         {
                             // OK to dismiss view.
                             this.Model.IsInit = true;
@@ -101,7 +101,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // after the user answers the error with Cancel.
             this.Model.RequestEndModifierDeviceLinkProfile(false, (result) =>
             {
-                if (result == CmsResDlpAdjustResult.Succeeded)
+                if (result == CmsResDlpAdjustResult.OK)
                 {
                     // Ok to dismiss view.
                     completed(true);

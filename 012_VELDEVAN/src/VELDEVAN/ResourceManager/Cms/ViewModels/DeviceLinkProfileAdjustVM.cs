@@ -1418,7 +1418,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // shows an error, looked up by resource key.
                 _model.RequestReloadDeviceLinkProfile((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null
@@ -1480,7 +1480,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // reported as an undo error.
                 _model.RequestUndoDeviceLinkProfileModified((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null
@@ -1542,7 +1542,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // done with it.
                 _model.RequestRedoDeviceLinkProfileModified((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null

@@ -21,6 +21,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 		ILS				= 1,
 		PLATEN			= 2,
 		ACQS			= 3,
+		FWA,
 	};
 
 	public enum EDITVIEW_TYPE
@@ -34,6 +35,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 	{
 		FOR_PRINT = 1,
 		FOR_ENVIRONMENT = 2,
+		LOCAL,
+		SYSTEM,
 	}
 
 	public enum MAKE_KIND
@@ -82,7 +85,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 	public enum DeviceLinkProfileAdjustmentBy
 	{
 		Grid = 0,
-		Cmyk = 1
+		Cmyk = 1,
+		BY_CMYK,
+		BY_GRAY,
+		GridID,
 	};
 
 	/// <summary>

@@ -530,7 +530,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 ResourceProxy.GetDeviceLinkProfileResourceList(document, (resultInfo, array) =>
                 {
-                    if (resultInfo == CmsResResult.Normal)
+                    if (resultInfo == CmsResResult.OK)
                     {
                         if (array.Length > 0)
                         {

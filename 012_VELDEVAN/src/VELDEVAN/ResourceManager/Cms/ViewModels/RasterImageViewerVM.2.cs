@@ -446,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // A server source is done after the curve step, with no temp-name revert and
                     // no profile download.
@@ -470,7 +470,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                else if (getTrcFileResult == ResourceResult.FileNotFound)
+                else if (getTrcFileResult == ResourceResult.RscNotExist)
                 {
                     Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error", new object[0]);
                     this.ShowMessageQuestion(completed, TrcFileInfo);
@@ -568,7 +568,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                if (downLoadProFileResult == ServiceResult.Success)
+                if (downLoadProFileResult == ServiceResult.OK)
                 {
                     // Unzipping counts as its own progress step, so the stop check runs again
                     // before the names are reverted.

@@ -62,7 +62,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             /// over the fixed steps can stop at PERCENT_1600.
             /// </summary>
             ACTUAL_PIXEL = 17,
-            FIT_TO_WINDOW = 18
+            FIT_TO_WINDOW = 18,
+            ENTIRE_DISPLAY_INIT,
+            EXPAN_X18,
+            PERCENT_1000,
         }
         /// <summary>
         /// Rotation Angle type

@@ -837,7 +837,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         (getProfilePathInfoResult, propDict) =>
                         {
                             // 存在していない場合、リセットする
-                            if (getProfilePathInfoResult == ResourceResult.NotFound)
+                            if (getProfilePathInfoResult == ResourceResult.RscNotExist)
                             {
                                 // The progress dialog is closed before the question appears. A
                                 // NotFound result never reaches the update below.

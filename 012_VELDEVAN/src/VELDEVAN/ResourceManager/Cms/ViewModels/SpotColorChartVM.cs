@@ -268,7 +268,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // until the service replies. Nothing changes unless the result is SUCCESS.
             ResourceProxy.GetSpotColorAllInfoListData(dict, (result, array) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     SpotColorCategoryAllInfo.Clear();
 

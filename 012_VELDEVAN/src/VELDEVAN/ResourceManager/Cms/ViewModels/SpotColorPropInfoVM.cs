@@ -718,7 +718,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             dict.Add<uint>("iotId", DeviceInfo.Items[0].Id);
 
             ResourceProxy.GetDeltaE(dict, (result, dict2) => {
-                if (result == ResourceResult.ResourceSuccess)
+                if (result == ResourceResult.OK)
                 {
                     // A reply without SpotName is accepted. A reply with a SpotName is used only
                     // when it equals the selected item's Name, so a reply that belongs to a
@@ -757,7 +757,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         return;
                     }
                 }
-                else if (result == ResourceResult.NotExist)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("CmsSpot GetDeltaE failed by Other from {0}", new object[] { result.ToString() });
                     // Only an OK answer reports failure to the caller. Any other answer returns

@@ -177,10 +177,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // four entries once spot mode is shown online; it is replaced wholesale in
                         // SelectExecute.
                         return Model.GetColorValue(
-Model._colorCMYKList[(int)ColorTypeIndex.C]
-, Model._colorCMYKList[(int)ColorTypeIndex.M]
-, Model._colorCMYKList[(int)ColorTypeIndex.Y]
-, Model._colorCMYKList[(int)ColorTypeIndex.K]);
+Model._colorCMYKList[(int)ColorTypeIndex.c]
+, Model._colorCMYKList[(int)ColorTypeIndex.m]
+, Model._colorCMYKList[(int)ColorTypeIndex.y]
+, Model._colorCMYKList[(int)ColorTypeIndex.k]);
                     }
                 }
                 else

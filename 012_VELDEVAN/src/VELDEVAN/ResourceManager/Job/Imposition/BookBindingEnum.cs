@@ -38,6 +38,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             AccordionFold = 11,
             Custom = 12,
             Default = 13,
+            Saddle,
+            SafetySaddle,
         }
 
         #endregion

@@ -378,7 +378,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 Logger.Info("IsReadyGetLayout(jobId={0}, ClientUniequeId={1})", jobid, SystemConfiguration.Current.ClientUniqueID);
                 ResourceProxy.IsReadyGetLayout(reqData, (result, resp) =>
                 {
-                    callback(result == ServiceResult.RESULT_OK);
+                    callback(result == ServiceResult.OK);
                 });
             }
             else

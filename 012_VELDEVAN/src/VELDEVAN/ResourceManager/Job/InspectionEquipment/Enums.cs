@@ -95,7 +95,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
         New = 0x01,
         Edit = 0x02,
         NewDecode = 0x03,
-        EditDecode = 0x04
+        EditDecode = 0x04,
+        Standart,
     }
 
     #endregion Enum

@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 
                         // On a successful lock, the close handler that unlocks the job is attached
                         // before loading starts.
-                        if (lockJobResult == ServiceResult.NORMAL)
+                        if (lockJobResult == ServiceResult.OK)
                         {
                             // Add the closing operation used in _dialogView_Closed.
                             this.CloseHandler += new EventHandler(_dialogView_Closed);
@@ -552,7 +552,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
             // with no callback after it.
             ServiceLocator.Job.UnlockJob(SystemConfiguration.Current.ClientUniqueID, JobId, (result) =>
             {
-                if (result == ServiceResult.NORMAL)
+                if (result == ServiceResult.OK)
                 {
                     Logger.Debug("Unlock Job id={0} success", JobId);
                 }

@@ -148,7 +148,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                             },
                               "jobList_no_selected_job_error");
                         }
-                        else if (lockJobResult == ServiceResult.INVALID_JOB_STATUS)
+                        else if (lockJobResult == ServiceResult.InvalidJobStatus)
                         {
                             AsyncMessage.ShowErrorMessage((sender, e) =>
                             {
@@ -348,7 +348,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                         }, 
                         "common_file_generalException", _model.FileName);
                     }
-                    else if (_model.DownLoadProFileResult == ServiceResult.FILE_NOT_FOUND)
+                    else if (_model.DownLoadProFileResult == ServiceResult.FileNotFound)
                     {
                         callerback.Invoke("StartOK", null);
                         // we will use this unlock job, so we should clear all opened page in fiery.

@@ -231,7 +231,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         // The stream is released before registering, whatever the
                                         // upload result.
                                         fs.Dispose();
-                                        if (result_upload == ServiceResult.Success)
+                                        if (result_upload == ServiceResult.OK)
                                         {
                                             SaveResource(type, list, this.FileSelection.SourceType, fi.Name, saveResult =>
                                             {               // 終了時
@@ -865,7 +865,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                               , cancelRes =>
                                                               {
                                                                       //1:キャンセル成功
-                                                                      if (cancelRes == ResourceResult.Success)
+                                                                      if (cancelRes == ResourceResult.OK)
                                                                      {
                                                                          jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                      }
@@ -949,7 +949,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 ServiceLocator.Job.CancelCreateJobResource(type, cancelReq, cancelRes =>
                                 {
                                     //1:キャンセル成功
-                                    if (cancelRes == ResourceResult.Success)
+                                    if (cancelRes == ResourceResult.OK)
                                     {
                                         jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                     }
@@ -1105,7 +1105,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                               , cancelRes =>
                                                               {
                                                                       //1:キャンセル成功
-                                                                      if (cancelRes == ResourceResult.Success)
+                                                                      if (cancelRes == ResourceResult.OK)
                                                                      {
                                                                          jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                      }
@@ -1189,7 +1189,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             ServiceLocator.Job.CancelCreateJobResource(type, cancelReq, cancelRes =>
                                             {
                                                 //1:キャンセル成功
-                                                if (cancelRes == ResourceResult.Success)
+                                                if (cancelRes == ResourceResult.OK)
                                                 {
                                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                 }

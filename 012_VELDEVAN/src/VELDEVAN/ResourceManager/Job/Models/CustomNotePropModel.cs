@@ -202,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (result_upload) =>
                                         {
                                             fs.Dispose();
-                                            if (result_upload == PrintService.ServiceResult.SUCCESS)
+                                            if (result_upload == PrintService.ServiceResult.OK)
                                             {
                                                 SaveResource(type, list, FileSelection.SourceType, fi.Name, (saveResult) =>
                                                 {

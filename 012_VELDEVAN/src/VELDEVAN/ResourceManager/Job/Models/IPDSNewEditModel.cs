@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             {
                                                 switch (nRet)
                                                 {
-                                                    case (int)ServiceResult.ERROR_WIN32_DISK_FULL:
+                                                    case (int)ServiceResult.DiskFull:
                                                         // Each warning calls completed only when the answer
                                                         // is OK. Any other way of closing the message leaves
                                                         // the caller without a callback.

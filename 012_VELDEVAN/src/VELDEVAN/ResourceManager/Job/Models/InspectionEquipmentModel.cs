@@ -655,7 +655,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     reqProps,
                                     (PrintService.ResourceResult res, PropDict propDict) =>
                                     {
-                                        if (res == ResourceResult.Success)
+                                        if (res == ResourceResult.OK)
                                         {
                                             JobRecListName = JobRscListSelect.JobRecListName;
                                             JobRecListComment = JobRscListSelect.JobRecListComment;

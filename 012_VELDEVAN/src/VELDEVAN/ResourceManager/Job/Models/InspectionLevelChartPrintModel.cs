@@ -101,7 +101,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // either path.
             ServiceLocator.Job.PrintSystemChart(props, (result, resp) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     completed(true);
                     return;

@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 ret =>
                 {
                     ms.Close();
-                    if (ret == ServiceResult.Success)
+                    if (ret == ServiceResult.OK)
                     {
                         CopyToDestination(path, new PropArray(), ret2 =>
                         {
@@ -247,7 +247,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // an existing target through AlreadyExist.
             ServiceLocator.General.SaveConsoleLog(param, (prop, result) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     // 正常時
                     completed(true);

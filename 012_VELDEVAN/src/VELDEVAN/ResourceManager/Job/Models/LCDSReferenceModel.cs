@@ -12,7 +12,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public enum SearchType
         {
             Name,
-            Type
+            Type,
+            Filename,
         }
 
         private SearchType _selectedSearchType;

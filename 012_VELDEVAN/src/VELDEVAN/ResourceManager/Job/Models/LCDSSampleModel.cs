@@ -122,7 +122,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                 // The error message is shown before completed(false), so the dialog stays open
                 // behind it.
-                if (res != ServiceResult.Success)
+                if (res != ServiceResult.OK)
                 {
                     AsyncMessage.ShowErrorMessage((s, e) => { }, "Lcds_SamplePrint_Failed");
                     completed(false);

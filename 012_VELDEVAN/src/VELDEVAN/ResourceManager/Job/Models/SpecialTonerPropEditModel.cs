@@ -317,7 +317,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             fs.Dispose();
                                             //アップロードに成功した場合
-                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.Success)
+                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.OK)
                                             {
                                                 // The registration runs only after the upload has
                                                 // succeeded. The temporary folder is removed after
@@ -986,7 +986,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                     c_args,
                                                                     (cancelRes) =>
                                                                     {
-                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                                                         {
                                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                         }
@@ -1084,7 +1084,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     c_args,
                                     (cancelRes) =>
                                     {
-                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                         {
                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                         }
@@ -1250,7 +1250,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                     c_args,
                                                                     (cancelRes) =>
                                                                     {
-                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                                                         {
                                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                         }
@@ -1356,7 +1356,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     c_args,
                                     (cancelRes) =>
                                     {
-                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                         {
                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                         }

@@ -179,7 +179,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 ResourceProxy.GetTwoColorPressSimulationSpot(info, (result, aryOrigin) =>
                 {
                     Cms.SpotColor.Models.SpotColorListItemModel sc_item = new Cms.SpotColor.Models.SpotColorListItemModel(aryOrigin, string.Empty);
-                    if (result == ResourceResult.Succeeded)
+                    if (result == ResourceResult.OK)
                     {
                         if (aryOrigin.Length > 0)
                         {
@@ -205,7 +205,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         }
                         completed(true);
                     }
-                    else if (result == ResourceResult.Other)
+                    else if (result == ResourceResult.Error)
                     {
                         // The "Other" result is treated as a missing output profile: the user is
                         // warned and, on OK, the stored preference is reset and the request
@@ -224,7 +224,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // leaves the caller waiting.
                                 ResourceProxy.GetTwoColorPressSimulationSpot(info, (ret, dit) =>
                                 {
-                                    if (ret == ResourceResult.Succeeded)
+                                    if (ret == ResourceResult.OK)
                                     {
                                         // Fields are set directly here, so ND and type change
                                         // without a notification, unlike the first attempt.

@@ -85,7 +85,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 return;
                             }
 
-                            if (nDetail == (int)VELDEVAN.PrintService.ServiceResult.Succeeded)
+                            if (nDetail == (int)VELDEVAN.PrintService.ServiceResult.OK)
                             {
                                 if (result.Length == 0)
                                 {

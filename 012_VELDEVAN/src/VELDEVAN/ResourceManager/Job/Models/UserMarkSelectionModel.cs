@@ -65,7 +65,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // Apply.
             ServiceLocator.Job.GetPrintMarkProperty(this._rscSetName, this.SelectedMarkItem.ResourceName, (res, props) =>
             {
-                if (res != ServiceResult.SUCCESS)
+                if (res != ServiceResult.OK)
                 {
                     // completed runs only after the error message closes.
                     AsyncMessage.ShowErrorMessage(

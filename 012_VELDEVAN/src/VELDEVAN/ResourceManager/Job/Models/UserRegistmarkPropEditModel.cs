@@ -308,7 +308,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         }, result_upload =>
                                         {
                                             fs.Dispose();
-                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.SUCCESS)
+                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.OK)
                                             {
                                                 //リソースの登録
                                                 this.SaveResource(type, list, FileSelection.SourceType, fi.Name, saveResult =>
@@ -822,7 +822,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     dicCancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                                                     {
-                                                        if (cancelRes == ResourceResult.SUCCESS)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                         }
@@ -885,7 +885,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             dicCancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                             {
-                                if (cancelRes == ResourceResult.SUCCESS)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }
@@ -1031,7 +1031,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     dicCancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                                                     {
-                                                        if (cancelRes == ResourceResult.SUCCESS)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                         }
@@ -1096,7 +1096,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             dicCancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                             {
-                                if (cancelRes == ResourceResult.SUCCESS)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }

@@ -362,7 +362,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // If the constructor or Upload throws, this callback
                                             // never runs.
                                             fs.Dispose();
-                                            if (result_upload == ServiceResult.Success)
+                                            if (result_upload == ServiceResult.OK)
                                             {
                                                 // 透かしフォルダへコピー。
                                                 SaveResource(type, list, FileSelection.SourceType, fi.Name, (saveResult) =>
@@ -903,7 +903,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     cancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, cancel, (cancelRes) =>
                                                     {
-                                                        if (cancelRes == ResourceResult.Success)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             // The cancel result is fed back into the progress
                                                             // dialog as a status. That status returns through
@@ -977,7 +977,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             cancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, cancel, (cancelRes) =>
                             {
-                                if (cancelRes == ResourceResult.Success)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }
@@ -1132,7 +1132,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     cancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, cancel, (cancelRes) =>
                                                     {
-                                                        if (cancelRes == ResourceResult.Success)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                         }
@@ -1219,7 +1219,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             cancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, cancel, (cancelRes) =>
                             {
-                                if (cancelRes == ResourceResult.Success)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }

@@ -353,7 +353,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 // dictionary gets the fetched template and IsJobProp false.
                 ServiceLocator.Job.GetInspectionTemplate(dictTemp, (res, propDict) =>
                 {
-                    if (res == ResourceResult.RESULT_SUCCEED)
+                    if (res == ResourceResult.OK)
                     {
                         _model.IsBusyState = true;
                         InspectionEquipmentInitDict.Add("InspectionTemplate", propDict);

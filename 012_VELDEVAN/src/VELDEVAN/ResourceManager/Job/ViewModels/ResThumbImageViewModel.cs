@@ -654,7 +654,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
                         ServiceLocator.Job.GetFormThumbnailPathListSpecifyPagesByIndex(props, (ret, prop) =>
                         {
-                            if (ret == ServiceResult.Success)
+                            if (ret == ServiceResult.OK)
                             {
                                 if (prop.Contains("FormPageNo"))
                                 {
@@ -708,7 +708,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
                         ServiceLocator.Job.GetSpTonerPatternThumbnailPathListSpecifyPagesByIndex(props, (ret, prop) =>
                         {
-                            if (ret == ServiceResult.Success)
+                            if (ret == ServiceResult.OK)
                             {
                                 if (prop.Contains("TonerPageNo"))
                                 {
@@ -786,7 +786,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 // is requested.
                 ServiceLocator.File.GetJobResThumbnailImage(_type, _resSet, _resName, _formPageNo, _formPageNo, null, (result, page, bmp) =>
                 {
-                    if (result == ServiceResult.Success)
+                    if (result == ServiceResult.OK)
                     {
                         // Set ThumbnailImage to Image Item
                         if (_type == ResourceTypeSpColorToner)
@@ -830,7 +830,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
                 ServiceLocator.Job.MakeJobResourceThumbnail(props, (makeResult, prop) =>
                 {
-                    if (makeResult == ServiceResult.Success)
+                    if (makeResult == ServiceResult.OK)
                     {
                         if (prop.Contains("TicketId"))
                         {

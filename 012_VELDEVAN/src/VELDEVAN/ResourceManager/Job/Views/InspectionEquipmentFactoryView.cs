@@ -115,7 +115,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
                 // the page number to 1 and redraws the first page.
                 ServiceLocator.Job.GetInspectionTemplate(props, (res, propDict) =>
                 {
-                    if (res == ResourceResult.SERVICE_SUCCESS)
+                    if (res == ResourceResult.OK)
                     {
                         var list = propDict.Get<PropArray>("PageList");
                         if (list != null)

@@ -120,7 +120,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
                 // relying on the clear done at selection time.
                 ServiceLocator.Job.GetInspectionTemplate(dict, delegate (ResourceResult res, PropDict propDict)
                 {
-                    if (res == ResourceResult.NORMAL)
+                    if (res == ResourceResult.OK)
                     {
                         PropArray list = propDict.Get<PropArray>("PageList");
                         // A normal result without a page list leaves the preview empty and the

@@ -770,7 +770,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 inStream.Close();
                             }
                         }
-                        else if (result == ServiceResult.SERVER_DISK_FULL)
+                        else if (result == ServiceResult.DiskFull)
                         {
                             AsyncMessage.ShowWarningMessageOK(
                                 (s, ev) =>

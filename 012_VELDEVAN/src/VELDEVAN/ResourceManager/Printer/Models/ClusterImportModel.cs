@@ -599,7 +599,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     {
                         fs.Dispose();
 
-                        if (result_upload == ServiceResult.COMPLETED)
+                        if (result_upload == ServiceResult.OK)
                         {
                             Logger.Debug("template file upload completed.");
                             if (fileItems.Count != 1)
@@ -615,7 +615,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                             uploadResult(_uploadProfileFullPath.ToString(), true);
                             return;
                         }
-                        else if (result_upload == ServiceResult.FILE_NOT_FOUND)
+                        else if (result_upload == ServiceResult.FileNotFound)
                         {
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
@@ -628,7 +628,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 },
                                 "common_import_upload_fail", ApplicationStrings.Media_Resource_Import_title, fi.FullName);
                         }
-                        else if (result_upload == ServiceResult.FILE_LOCK_ERROR)
+                        else if (result_upload == ServiceResult.FileLockError)
                         {
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>

@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 ResourceProxy.GetCalibFileList(rootProp,
                     (ResourceResult result, PropArray arry) =>
                         {
-                            if (result == ResourceResult.RESULT_SUCCESS)
+                            if (result == ResourceResult.OK)
                             {
                                 int length = arry.Length;
                                 PropDict AutoProp = new PropDict();

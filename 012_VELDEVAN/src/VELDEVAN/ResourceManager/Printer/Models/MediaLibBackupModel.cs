@@ -58,7 +58,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     ServiceLocator.Event.RemoveEventHandler("BackupProgress", WaitBackupProgress);
                     ServiceLocator.SystemSetting.CancelBackup((result) =>
                     {
-                        if (result != ServiceResult.Success)
+                        if (result != ServiceResult.OK)
                         {
                             // If the server refuses to cancel, the client cannot return to a known
                             // state, so closing the message shuts the application down.
@@ -100,7 +100,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             // the next attempt.
             ServiceLocator.SystemSetting.StartBackup(dict, (result) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     _pDlg.Show();
                     completed(true);
@@ -244,7 +244,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         (result_download) =>
                         {
                             _pDlg.Close();
-                            if (result_download == ServiceResult.Success)
+                            if (result_download == ServiceResult.OK)
                             {
                                 Logger.Info("Download Success");
                                 _pDlg.Close();

@@ -676,7 +676,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         Logger.Debug("Upload completed. count={0}", this.FileItemsTotalNum - fileItems.Count + 1);
                         uploadResult(_uploadProfileFullPath.ToString(), true);
                     }
-                    else if (result_upload == ServiceResult.FILE_NOT_FOUND)
+                    else if (result_upload == ServiceResult.FileNotFound)
                     {
                         // On each upload failure the caller is told first, then the temporary
                         // folder is removed. This happens whichever button closes the message.

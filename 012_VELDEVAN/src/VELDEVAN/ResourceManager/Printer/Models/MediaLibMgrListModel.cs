@@ -647,7 +647,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             // reloads either way.
             ResourceProxy.AssignCalibToMediaList(mediaDict, (CmsResResult mediaResult) =>
             {
-                if (mediaResult != CmsResResult.RESULT_OK)
+                if (mediaResult != CmsResResult.OK)
                 {
                     Logger.Error("Assign Calibration failed");
                 }

@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                 // completed(true) only reports that the restore was accepted; the real outcome is
                 // shown later from WaitRestoreEnd.
                 ServiceLocator.SystemSetting.StartRestore(dict, startResult => {
-                    if (startResult == ServiceResult.Succeeded) {
+                    if (startResult == ServiceResult.OK) {
                         completed(true);
 
                         if (pDlg == null) {
@@ -137,7 +137,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                               }
                             , (upResult)=>{
                                 #region アップロード完了時
-                                if(upResult == ServiceResult.Succeeded){
+                                if(upResult == ServiceResult.OK){
                                     // Handlers are added only after a successful upload, so an
                                     // upload failure leaves nothing to remove.
                                     ServiceLocator.Event.AddEventHandler(nameof(PrintServiceEvents.RestoreEnd), WaitRestoreEnd);
@@ -147,7 +147,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                                     // of stopping the upload.
                                     _isUploadCompleted = true;
                                     ServiceLocator.SystemSetting.StartRestore(dict, startResult => {
-                                        if (startResult == ServiceResult.Succeeded) {
+                                        if (startResult == ServiceResult.OK) {
                                             pDlg.SetMessage(MessageStrings.restore_progressing, string.Format(MessageStrings.restore_progressing_post, "0"));
                                             pDlg.OKButtonsVisibility(false);
                                             pDlg.CancelButtonsVisibility(true);
@@ -203,7 +203,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                                 #endregion
 
                                 #region アップロードサイズ超過エラー
-                                if (upResult == ServiceResult.Request_Uri_Too_Long)
+                                if (upResult == ServiceResult.RequestUriTooLong)
                                 {
                                     Logger.Error("Request URI Too Long");
                                     ServiceLocator.File.RemoveTempFolder(tmpFolder, removeResult => {
@@ -331,7 +331,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
 
         private void RestartService() {
             ServiceLocator.General.RestartService(result => {
-                if (result != ServiceResult.Succeeded) {
+                if (result != ServiceResult.OK) {
                     Logger.Error("RestartService error: {0}", result);
                     AsyncMessage.ShowErrorMessage(null, "restartService_error");
                 } else {

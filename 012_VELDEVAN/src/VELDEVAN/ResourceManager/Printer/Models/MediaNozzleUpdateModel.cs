@@ -338,7 +338,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             ServiceLocator.Printer.UpdateFtnDetect(requestDict,
                     (prop, result) =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             AsyncMessage.ShowMessage(
                                 (sender, e) =>

@@ -18,6 +18,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         /// </summary>
         ATower_BTower = 0,
         ATower = 1,
+        SingleTower,
     }
 
     #endregion Enum

@@ -190,7 +190,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                 // If the server refuses the cancel, the handler is removed here
                                 // and the caller gets false once the user closes the error
                                 // message.
-                                if (cancelResult != ServiceResult.SUCCESS)
+                                if (cancelResult != ServiceResult.OK)
                                 {
                                     release();
                                     AsyncMessage.ShowErrorMessageString(

@@ -9,6 +9,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         Execute, 
         Error,
         Cancel,
-        Completed
+        Completed,
+        NoStart,
     }
 }

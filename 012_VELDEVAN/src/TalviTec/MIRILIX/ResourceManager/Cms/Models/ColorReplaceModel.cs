@@ -73,7 +73,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.ColorSubstData;
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.Success)
+                    if (ret == ResourceResult.OK)
                     {
                         // The list is cleared in place rather than replaced, so views already
                         // bound to ColorReplaceCollection keep the same instance.
@@ -110,7 +110,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetColorSubstListData(null, (result, array) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         _colorReplaceCollection = _colorReplaceCollection ?? new ObservableCollection<ProFileItemModel>();
                         _colorReplaceCollection.Clear();

@@ -193,7 +193,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetColorSubstLoadData(getMessage, (result, array) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     _replacements = _replacements ?? new ObservableCollection<ColorReplacementListItemModel>();
                     _replacements.Clear();
@@ -217,7 +217,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     }
                     completed(true);
                 }
-                else if (result == ResourceResult.NotFound)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     IsRscNotExist = true;
 
@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         // The factory gets the saved name, which may differ from the original
                         // after a rename.
                         _colorReplacePropFactory.SetFactoryProps(null, this.Name);
@@ -432,12 +432,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage(null, "file_rename_locked", _originalName);
                         callback(false);
                         break;
-                    case ResourceResult.Failed:
+                    case ResourceResult.Error:
                         AsyncMessage.ShowErrorMessage(null, "colorReplaceProp_Update_error");
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         callback(false);
                         break;
-                    case ResourceResult.MaxCount:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs m) =>
                         {
@@ -460,7 +460,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", this.Name);
                         break;
-                    case ResourceResult.NoMoreCapacity:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs m) =>
                         {

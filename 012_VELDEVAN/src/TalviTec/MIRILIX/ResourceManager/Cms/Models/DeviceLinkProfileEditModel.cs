@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 				switch (result)
 				{
-					case CmsResResult.RscNameAlreadyExist: //ファイル名重複
+					case CmsResResult.RscExist: //ファイル名重複
 						// The lambda captures props, so the overwrite request after the prompt
 						// sends the same values as the first attempt.
 						AsyncMessage.ShowWarningMessage(delegate(Object sender, AsyncMessageNotifyEventArgs e)
@@ -151,7 +151,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 								// CmsResResult.
 								ResourceProxy.UpdateOutputProfile(true, true, this.ProfileName, props, (ResourceResult secondresult) =>
 								{
-									if (secondresult == ResourceResult.Success)
+									if (secondresult == ResourceResult.OK)
 									{
 										this._factory.SetFactoryProps(null, this.ProfileName);
 										// Here result is always RscNameAlreadyExist, so these
@@ -160,14 +160,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 										completed(true);
 										return;
 									}
-									else if (secondresult == ResourceResult.Err_RscModifyNG) // NG ResourceManager権限がない場合
+									else if (secondresult == ResourceResult.RscModifyNG) // NG ResourceManager権限がない場合
 									{
 										Logger.Error("OutputProfile edit failed by RscModifyNG from {0}", result);
 										AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", this.ProfileName);
 										completed(false);
 										return;
 									}
-									else if (secondresult == ResourceResult.Err_DiskFull) // NG ディスクフル
+									else if (secondresult == ResourceResult.DiskFull) // NG ディスクフル
 									{
 										Logger.Error("OutputProfile edit failed by DiskFull from {0}", result);
 										AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error",this.ProfileName);
@@ -191,22 +191,22 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							}
 						}, AsyncMessageButtonID.DefaultLater, "outputProfile_edit_same_override");
 						break;
-					case CmsResResult.Err_Other:
+					case CmsResResult.Error:
 						Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName);
 						AsyncMessage.ShowErrorMessage(null, "outputProf_Import_error");
 						completed(false);
 						break;
-					case CmsResResult.Err_RscModifyNG:
+					case CmsResResult.RscModifyNG:
 						Logger.Error("OutputProfile edit RscModifyNG by other from {0}", this.ProfileName);
 						AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", this.ProfileName);
 						completed(false);
 						break;
-					case CmsResResult.Err_DiskFull:
+					case CmsResResult.DiskFull:
 						Logger.Error("OutputProfile edit DiskFull by other from {0}", this.ProfileName);
 						AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error", this.ProfileName);
 						completed(false);
 						break;
-					case CmsResResult.Success:
+					case CmsResResult.OK:
 						// The factory is updated only on success, so a failed edit leaves its
 						// stored name unchanged.
 						this._factory.SetFactoryProps(null, this.ProfileName);

@@ -902,7 +902,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             },
                             "calib_notUse_selectOtherTray");
                     }
-                    else if (result == ResourceResult.Error_PestynittTimeout)
+                    else if (result == ResourceResult.TimeOut)
                     {
                         Logger.Error("Calib confirm print chart timeout.");
                         AsyncMessage.ShowErrorMessage(

@@ -1055,12 +1055,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // get init data
             ServiceLocator.Cms.GetCalTargetList(reqIotInfo, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Success)
+                if (resultTarget == ResourceResult.OK)
                 {
                 // get init scan data
                 ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                 {
-                    if (result == CmsResResult.Success)
+                    if (result == CmsResResult.OK)
                     {
                         // printer and scanner list
                         if (null != dict.item)
@@ -1255,7 +1255,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                         {
-                                            if (resultScan == ResourceResult.Success)
+                                            if (resultScan == ResourceResult.OK)
                                             {
                                                 Logger.Info("Get calib init data success.");
                                                 if (null != arryScan.item)
@@ -1342,7 +1342,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                                 ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                                 {
-                                                    if (resultScan == ResourceResult.Success)
+                                                    if (resultScan == ResourceResult.OK)
                                                     {
                                                         Logger.Info("Get calib init data success.");
                                                         if (null != arryScan.item)
@@ -1444,7 +1444,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._modifiedDict = this.GetModifiedDict();
             ResourceProxy.CalcUICalibLutPreCheck(this._modifiedDict, (preChecktResult, dict) =>
             {
-                if (preChecktResult == ResourceResult.Success)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     if ((dict.Contains("WarnList")) && (dict.Get<PropArray>("WarnList").Length > 0))
                     {
@@ -1554,7 +1554,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._modifiedDict.Set("ColorimetryFilePath", path);
             ResourceProxy.CalibStartCalc(this._modifiedDict, (startResult, dict) =>
             {
-                if (startResult == ResourceResult.Success)
+                if (startResult == ResourceResult.OK)
                 {
                     Logger.Info("Calib start calc success.");
 
@@ -1712,7 +1712,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set("StatMode", (uint)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.Success))
+                if (result.Equals(ResourceResult.OK))
                 {
                     // On success with no dict, no values are changed and the callback still gets
                     // true.

@@ -316,7 +316,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (result)
                 {
                     //same name lut file
-                    case CmsResResult.NG_SAME_NAME:
+                    case CmsResResult.RscExist:
                         // Asks before overwriting. On YES the same props are re-sent with Force
                         // set to true, and NO completes with false.
                         AsyncMessage.ShowWarningMessage((s, f) =>
@@ -359,19 +359,19 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             _factory.SetFactoryProps(null, FileName);
                                         }
                                     }
-                                    else if (secondResult == CmsResResult.RESOURCE_LIST_MODIFY_NG)
+                                    else if (secondResult == CmsResResult.RscModifyNG)
                                     {
                                         Logger.Error("Save lut file failed by RscModifyNG from {0}", FileName);
                                         AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", FileName);
                                         completed(false);
                                     }
-                                    else if (secondResult == CmsResResult.RESOURCE_LIST_DISK_FULL)
+                                    else if (secondResult == CmsResResult.DiskFull)
                                     {
                                         Logger.Error("Save lut file failed by DiskFull from {0}", FileName);
                                         AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error", FileName);
                                         completed(false);
                                     }
-                                    else if (secondResult == CmsResResult.STK_RESOURCE_LOCKED)
+                                    else if (secondResult == CmsResResult.RscLocked)
                                     {
                                         Logger.Error("Save lut file failed by DiskFull from {0}", FileName);
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             completed(false);
                                         }, "stockRes_ResourceList_Locked_Edit_Error", FileName);
                                     }
-                                    else if (secondResult == CmsResResult.CS_RESOURCE_LIST_MAXENTRY_OVER)
+                                    else if (secondResult == CmsResResult.RscMaxEntry)
                                     {
                                         Logger.Error("Save lut file failed by DiskFull from {0}", FileName);
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
@@ -433,7 +433,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         break;
                     //resource list modify NG
-                    case CmsResResult.RESOURCE_LIST_MODIFY_NG:
+                    case CmsResResult.RscModifyNG:
                         Logger.Error("Save lut file failed by Other from {0}", FileName);
                         // Completion waits on the user pressing OK, so the dialog stays busy until
                         // then.
@@ -446,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", FileName);
                         break;
                     //resource list disk full
-                    case CmsResResult.RESOURCE_LIST_DISK_FULL:
+                    case CmsResResult.DiskFull:
                         Logger.Error("Save lut file failed by Other from {0}", FileName);
                         AsyncMessage.ShowErrorMessage((s, f) =>
                         {
@@ -457,7 +457,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "jobRes_ResourceList_DiskFull_Add_Error", FileName);
                         break;
 
-                    case CmsResResult.STK_RESOURCE_LOCKED:
+                    case CmsResResult.RscLocked:
                         Logger.Error("Save lut file failed by Other from {0}", FileName);
                         AsyncMessage.ShowErrorMessage((s, f) =>
                         {
@@ -468,7 +468,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "stockRes_ResourceList_Locked_Edit_Error", FileName);
                         break;
 
-                    case CmsResResult.CS_RESOURCE_LIST_MAXENTRY_OVER:
+                    case CmsResResult.RscMaxEntry:
                         Logger.Error("Save lut file failed by Other from {0}", FileName);
                         AsyncMessage.ShowErrorMessage((s, f) =>
                         {

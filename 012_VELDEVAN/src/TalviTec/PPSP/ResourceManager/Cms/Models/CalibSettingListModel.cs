@@ -204,7 +204,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //Targetリスト(Cal)取得
             ServiceLocator.Cms.GetCalTargetList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // FileList and _fileList are the same collection, so the second Clear has
                     // nothing left to remove; clearing before refilling keeps a reload from
@@ -250,7 +250,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //Scanリスト(Cal)取得
             ServiceLocator.Cms.GetCalScanAdjustList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.FileList.Clear();
                     this._fileList.Clear();
@@ -281,7 +281,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //Scannerリスト取得
             ResourceProxy.GetCalScannerAdjustList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.FileList.Clear();
                     this._fileList.Clear();

@@ -80,7 +80,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetCalibFileList(condition, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // The list is cleared only on success, so a failed fetch keeps the previous
                     // entries.

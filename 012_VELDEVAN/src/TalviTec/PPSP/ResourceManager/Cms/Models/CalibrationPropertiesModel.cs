@@ -892,7 +892,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetUICalibLutInfo(initialDict, (result, dict) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     // A successful result with a null dictionary still completes true, and every
                     // field keeps its default.
@@ -1523,13 +1523,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.RenameCalLut(props, (result) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     completed(true);
                     // The factory is given the new name only after a successful result.
                     factory.SetFactoryProps(null, FileName);
                 }
-                else if (ResourceResult.Using == result)
+                else if (ResourceResult.RscUsing == result)
                 {
                     // The file is in use, so the user is asked whether to force the change.
                     // Declining completes false and leaves the file as it was.
@@ -1542,7 +1542,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 //reset new
                                 ResourceProxy.RenameCalLut(props, (usingRet) =>
                                 {
-                                    if (ResourceResult.Success == usingRet)
+                                    if (ResourceResult.OK == usingRet)
                                     {
                                         completed(true);
                                         factory.SetFactoryProps(null, FileName);
@@ -1573,13 +1573,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }), 12, "calibration_rename_using_comfirm", nameBefore);
                 }
-                else if (ResourceResult.UsingLocked == result)
+                else if (ResourceResult.RscLocked == result)
                 {
                     AsyncMessage.ShowErrorMessage(null, "calib_rename_locked_error", nameBefore);
                     Logger.Error("Failed to change ui calib lut file.");
                     completed(false);
                 }
-                else if (ResourceResult.SameFileExist == result)
+                else if (ResourceResult.RscExist == result)
                 {
                     AsyncMessage.ShowWarningMessage(
                         (AsyncMessageViewBase.NotifyEventHandler)((sender, ex) =>
@@ -1590,7 +1590,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 //reset new
                                 ResourceProxy.RenameCalLut(props, (existRet) =>
                                 {
-                                    if (ResourceResult.Success == existRet)
+                                    if (ResourceResult.OK == existRet)
                                     {
                                         completed(true);
                                         factory.SetFactoryProps(null, FileName);

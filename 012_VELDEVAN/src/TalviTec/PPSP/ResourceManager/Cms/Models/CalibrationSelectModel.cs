@@ -87,7 +87,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 values,
                 (result, arry) =>
                 {
-                    if(result == ResourceResult.Success)
+                    if(result == ResourceResult.OK)
                     {
                         // Cleared only on success, so a failed reload leaves the previous entries
                         // in place.

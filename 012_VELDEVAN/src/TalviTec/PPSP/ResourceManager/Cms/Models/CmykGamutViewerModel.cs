@@ -262,7 +262,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
       // steps succeed.
       ResourceProxy.GetCMYKInputProfilePath(inProp, (result, resinfo) =>
       {
-        if (result == ResourceResult.Success)
+        if (result == ResourceResult.OK)
         {
 
           this._selectedFilePath = resinfo.Get<string>(PATH);
@@ -271,7 +271,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
           string dirPath = "UI/GamutViewer/" + SystemConfiguration.Current.ClientUniqueID.ToString();
           ServiceLocator.File.GetCMYKProfile(true, dirPath, fileName, null, (downLoadFileResult, filename) =>
           {
-            if (downLoadFileResult == ServiceResult.Success)
+            if (downLoadFileResult == ServiceResult.OK)
             {
               // The downloaded local file name replaces the server path taken from resinfo. That
               // local file is what gets passed to the viewer as /f1.

@@ -140,7 +140,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // so that assignment must come first.
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.SUCCESSFUL)
+                    if (ret == ResourceResult.OK)
                     {
                         // Both lists are cleared only on success, so a failed reload leaves the
                         // previous entries visible.
@@ -188,7 +188,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetCmykInputProfileResourceList(dict, (result, array) =>
                 {
-                    if (result == ResourceResult.SUCCESSFUL)
+                    if (result == ResourceResult.OK)
                     {
                         this.CollectionColorimetry.Clear();
                         this.CollectionIcc.Clear();
@@ -519,7 +519,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ResourceProxy.DeleteSingleCMYKInputProfile(paramDict, result =>
                 {
                     // Success
-                    if (result == ResourceResult.SUCCESSFUL)
+                    if (result == ResourceResult.OK)
                     {
                         names.RemoveAt(0);
                         types.RemoveAt(0);
@@ -534,7 +534,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         strNames.Append(paramDict.Get<string>("Name"));
 
                         // In use
-                        if (!force && result == ResourceResult.USING)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
                             if (unShowAskUsing)
                             {
@@ -611,7 +611,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }
                         // Locked
-                        else if (!force && result == ResourceResult.LOCKED)
+                        else if (!force && result == ResourceResult.RscLocked)
                         {
                             // Locked items are never forced. The only choices are skip or stop.
                             if (unShowAskLock)

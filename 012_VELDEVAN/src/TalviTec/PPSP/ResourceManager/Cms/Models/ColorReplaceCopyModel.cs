@@ -175,7 +175,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.SUCCESS:
+                    case ResourceResult.OK:
                         PropDict propDit = new PropDict();
                         propDit.Add<string>("Name", ProfileName);
                         propDit.Add<string>("Comment", Comment);
@@ -210,7 +210,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         , 12
                         , "colorReplaceProp_sameName_notify");
                         return;
-                    case ResourceResult.RENAME_USING:
+                    case ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessage(
                             (sender, e) =>
                             {
@@ -241,7 +241,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         callback(false);
                         return;
 
-                    case ResourceResult.UPDATE_NG:
+                    case ResourceResult.RscModifyNG:
                         AsyncMessage.ShowErrorMessage(null, "colorReplaceProp_Update_error");
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         callback(false);
@@ -249,7 +249,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     // In these three cases the callback runs only when the message is closed with
                     // OK. Any other dialog result leaves the caller waiting.
-                    case ResourceResult.MAX_ENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             , ProfileName);
                         return;
 
-                    case ResourceResult.EDIT_NG:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
@@ -281,7 +281,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             , ProfileName);
                         return;
 
-                    case ResourceResult.DISK_FULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>

@@ -589,13 +589,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 					// for.
 					dict.Set("Overwrite", false);
 				}
-				if (result == ResourceResult.Success)
+				if (result == ResourceResult.OK)
 				{
 					finallyExportNameList.Add(name);
 					Logger.Info("Save ColorReplaceProf Succeeded.");
 					completed(PROGRESS_RESULT.OK);
 				}
-				else if (result == ResourceResult.FileAlreadyExist)
+				else if (result == ResourceResult.RscExist)
 				{
 					// A blanket choice was made earlier. With overwrite-all the request already
 					// carried Overwrite=true, so this is the skip-all case. It is reported as OK
@@ -652,7 +652,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 						}
 					}
 				}
-				else if (result == ResourceResult.IFax_Crprof_Is_In_Use)
+				else if (result == ResourceResult.RscUsing)
 				{
 					AsyncMessage.ShowErrorMessage((s, ev) =>
 					{
@@ -694,7 +694,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 				{
 					ServiceLocator.File.Download(serverFilePath, (progress, curr, total) => {
 					}, (result, inStream) => {
-						if (result == ServiceResult.Success)
+						if (result == ServiceResult.OK)
 						{
 							try
 							{

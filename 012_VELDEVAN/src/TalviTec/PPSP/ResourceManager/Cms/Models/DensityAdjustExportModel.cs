@@ -536,7 +536,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            if (result == ServiceResult.PRINTER_DISKFULL)
+                            if (result == ServiceResult.DiskFull)
                             {
                                 //If there is not enough free memory on the MFP device (Disk Full),
                                 //the following message will be displayed.
@@ -623,7 +623,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Info("Save DensityAdjust Succeeded.");
                     completed.Invoke(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.ErrorTargetAlreadyExist)//target file already exist
+                else if (result == ResourceResult.RscExist)//target file already exist
                 {
                     //Overwrite All or No To All case
                     if (_bOverwriteAll || _bNoOverwriteAll)
@@ -676,7 +676,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "common_resource_export_already_exist", SelectedPath + name + DPD);
                     }
                 }
-                else if (result == ResourceResult.ErrorRscModifyNGEdit)
+                else if (result == ResourceResult.RscModifyNG)
                 {
                     AsyncMessage.ShowErrorMessage((s, ev) =>
                     {
@@ -684,7 +684,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         completed.Invoke(PROGRESS_RESULT.ERROR);
                     }, "jobRes_ResourceList_Modify_NG_Edit_Error", name);
                 }
-                else if (result == ResourceResult.ErrorNGDiskFull)
+                else if (result == ResourceResult.DiskFull)
                 {
                     AsyncMessage.ShowErrorMessage((s, ev) =>
                     {

@@ -1258,7 +1258,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetFeedBackInfoData(param, (resultDict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     SetFeedBackInfoData(resultDict);
                     OnPropertyChanged("ConfirmContent");
@@ -1322,7 +1322,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.CREATEING_PROFILE_CONFIRM_FROM_SCANNER_LOG, _progressProfileName);
             ResourceProxy.CreateCMYKDeviceLinkProfile(inData, (resultDict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     _resourceName = resultDict.Get<string>("ResourceName");
                     // The ticket id is read from the "TickedId" key spelled as shown here, while
@@ -1332,7 +1332,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     return;
                 }
                 // override
-                else if (ResourceResult.RSC_RSC_ALREADY_EXIST == result)
+                else if (ResourceResult.RscExist == result)
                 {
                     // When the resource already exists, the first progress dialog is closed and
                     // the user is asked about overwriting. Yes resends the same request with
@@ -1351,7 +1351,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                             ResourceProxy.CreateCMYKDeviceLinkProfile(inData, (secondResultDict, secondresult) =>
                             {
-                                if (ResourceResult.RSC_SUCCESS == secondresult)
+                                if (ResourceResult.OK == secondresult)
                                 {
                                     _resourceName = secondResultDict.Get<string>("ResourceName");
                                     deviceLinkProfileProgressFactory.TicketId = secondResultDict.Get<uint>("TickedId");
@@ -1360,12 +1360,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 else
                                 {
                                     string msgKey = "deviceLinkProf_New_error";
-                                    if (ResourceResult.RSC_MODIFY_NG == secondresult)
+                                    if (ResourceResult.RscModifyNG == secondresult)
                                     {
                                         Logger.Error("DeviceLinkProfile New failed by RscModifyNG from {0}", inData.Get<String>("ProfileName"));
                                         msgKey = "jobRes_ResourceList_Modify_NG_Edit_Error";
                                     }
-                                    else if (ResourceResult.RSC_DISKFULL == secondresult)
+                                    else if (ResourceResult.DiskFull == secondresult)
                                     {
                                         Logger.Error("DeviceLinkProfile New failed by DiskFull from {0}", inData.Get<String>("ProfileName"));
                                         msgKey = "jobRes_ResourceList_DiskFull_Add_Error";
@@ -1420,12 +1420,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 else
                 {
                     string msgKey = "deviceLinkProf_New_error";
-                    if (ResourceResult.RSC_MODIFY_NG == result)
+                    if (ResourceResult.RscModifyNG == result)
                     {
                         Logger.Error("DeviceLinkProfile New failed by RscModifyNG from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "jobRes_ResourceList_Modify_NG_Edit_Error";
                     }
-                    else if (ResourceResult.RSC_DISKFULL == result)
+                    else if (ResourceResult.DiskFull == result)
                     {
                         Logger.Error("DeviceLinkProfile New failed by DiskFull from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "jobRes_ResourceList_DiskFull_Add_Error";
@@ -1440,7 +1440,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Logger.Error("DeviceLinkProfile New failed by PrinterXYZError from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "deviceLinkProf_PrinterXYZ_Error";
                     }
-                    else if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    else if (ResourceResult.RscMaxEntry == result)
                     {
                         // Unlike the other branches, this log line uses the progress title, which
                         // in the feedback-start case carries the FB00 suffix, rather than the
@@ -1510,7 +1510,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         inData.Add("ResourceName", _resourceName);
                         ResourceProxy.SaveCMYKDeviceLinkProfileAsTxtFile(inData, (saveResult) =>
                         {
-                            if (ResourceResult.RSC_SUCCESS == saveResult)
+                            if (ResourceResult.OK == saveResult)
                             {
                                 completed(string.Empty, true);
                                 return;
@@ -1667,14 +1667,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // be attached to it. Failures close the dialog and report failure.
             ResourceProxy.MakeCMYKDeviceLinkProfileFBEnd(paramDict, (dict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     deviceLinkProfileProgressFactory.TicketId = dict.Get<uint>("TicketId");
                     return;
                 }
                 else
                 {
-                    if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    if (ResourceResult.RscMaxEntry == result)
                     {
                         Logger.Error("Apply FeedBack Info Data End Failed by RscMaxEntry from {0}.", profileName);
                         AsyncMessage.ShowErrorMessage((s, e) =>
@@ -1777,14 +1777,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.DEVICE_LINK_PROFILE_FB_BUTTON, paramDict.Get<String>("NewFeedBackName"));
             ResourceProxy.MakeCMYKDeviceLinkProfileFB(paramDict, (dict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     deviceLinkProfileProgressFactory.TicketId = dict.Get<uint>("TicketId");
                     return;
                 }
                 else
                 {
-                    if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    if (ResourceResult.RscMaxEntry == result)
                     {
                         Logger.Error("Apply FeedBack Info Data End Failed by RscMaxEntry from {0}.", paramDict.Get<String>("NewFeedBackName"));
                         AsyncMessage.ShowErrorMessage((s, e) =>

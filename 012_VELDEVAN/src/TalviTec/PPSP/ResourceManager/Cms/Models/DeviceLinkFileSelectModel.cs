@@ -119,7 +119,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         inputStream.Dispose();
                             // Only a successful upload goes on to the comparison. Any other
                             // ServiceResult is shown as "colour data not exist".
-                            if (result == ServiceResult.Success)
+                            if (result == ServiceResult.OK)
                             {
                                 Logger.Debug("upload completed {0} into {1}", fi.FullName, dirPath);
 

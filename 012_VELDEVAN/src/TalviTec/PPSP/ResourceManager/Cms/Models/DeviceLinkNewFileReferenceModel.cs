@@ -377,7 +377,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }, (result) =>
                 {
                     inputStream.Dispose();
-                    if (result == ServiceResult.SUCCESS)
+                    if (result == ServiceResult.OK)
                     {
                         Logger.Debug("Upload completed {0} into {1}", fi.FullName, path.ToString());
                         // The server's own path to the same file, e.g. UiTempDirOnServer "/tmp/ui"
@@ -400,7 +400,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         completed(true);
 
                     }
-                    else if (result == ServiceResult.ERROR_FILE_NOT_FOUND)
+                    else if (result == ServiceResult.FileNotFound)
                     {
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {
@@ -413,7 +413,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         //delete the uploaded file
                         ServiceLocator.File.RemoveTempFolder(upLoadPath, (res) => { });
                     }
-                    else if (result == ServiceResult.ERROR_FILE_LOCK_ERROR)
+                    else if (result == ServiceResult.FileLockError)
                     {
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {

@@ -194,7 +194,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetCMSChartFileName(new PropDict(), (res, dict) =>
             {
                 //Judge return result of the API
-                if (res == ResourceResult.SUCCESS)
+                if (res == ResourceResult.OK)
                 {
                     if (dict != null)
                     {
@@ -336,7 +336,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.PrintDeviceLinkChart(dict, (res, dic) =>
             {
                 //Judge return result of the API
-                if (res == ResourceResult.SUCCESS)
+                if (res == ResourceResult.OK)
                 {
                     //Judge the result of the API['ResourceProxy.PrintDeviceLinkChart']
                     if (dic != null)

@@ -649,7 +649,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Info("SaveDeviceLinkProf Succeeded.");
                     completed(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.EResResourceAlreadyExist)
+                else if (result == ResourceResult.RscExist)
                 {
                     // When the user has already chosen "overwrite all" or "skip all", an existing
                     // resource counts as success and nothing more is asked. The item stays out of
@@ -715,7 +715,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         completed(PROGRESS_RESULT.ERROR);
                     }, "jobRes_ResourceList_Modify_NG_Edit_Error", dict.Get<string>("DeviceLinkProfName"));
                 }
-                else if (result == ResourceResult.EResDiskFull)
+                else if (result == ResourceResult.DiskFull)
                 {
                     AsyncMessage.ShowErrorMessage(delegate(object s, AsyncMessageNotifyEventArgs ev)
                     {
@@ -808,7 +808,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     inStream.Close();
                                 }
                             }
-                            else if (result == ServiceResult.EDiskFull)
+                            else if (result == ServiceResult.DiskFull)
                             {
                                 AsyncMessage.ShowErrorMessage(delegate(object s, AsyncMessageNotifyEventArgs ev)
                                 {

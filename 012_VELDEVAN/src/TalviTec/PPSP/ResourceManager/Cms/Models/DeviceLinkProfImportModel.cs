@@ -549,7 +549,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case CmsResResult.CMSRES_OK:
+                    case CmsResResult.OK:
                         this.finallyImportNameList.Add(name);
                         completed(true);
                         break;
@@ -641,7 +641,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 name);
                         break;
 
-                    case CmsResResult.CMSRES_DISK_FULL:
+                    case CmsResResult.DiskFull:
                         AsyncMessage.ShowErrorMessage(
                             (object s, AsyncMessageNotifyEventArgs ev) =>
                             {
@@ -652,7 +652,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 name);
                         break;
 
-                    case CmsResResult.CMSRES_MAX_ENTRY:
+                    case CmsResResult.RscMaxEntry:
                         AsyncMessage.ShowErrorMessage(
                             (object s, AsyncMessageNotifyEventArgs ev) =>
                             {

@@ -195,7 +195,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             completed(false);
                             break;
                         }
-                    case CmsResResult.Fail:
+                    case CmsResResult.Error:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(null, "outputProf_Import_error");
                             completed(false);
@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             break;
                     // The item in the list is updated before the parent saves, so the parent's
                     // save sees the new name and comment.
-                    case CmsResResult.Success:
+                    case CmsResResult.OK:
                     DeviceLinkProfileItemModel item = this.SelectedItem;
                     if (item != null)
                     {
@@ -330,7 +330,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
                     // A locked target cannot be overwritten, so no retry is offered; completion
                     // waits until the error dialog is closed.
-                    case CmsResResult.CopyNameLocked:
+                    case CmsResResult.RscLocked:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(
                         (sender, e) =>
@@ -342,21 +342,21 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
                     // The entry limit has been reached. Completion waits until the user closes the
                     // message.
-                    case CmsResResult.MaxEntry:
+                    case CmsResResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage((snder, e) =>
                         {
                             completed(false);
                         }, "jobRes_ResourceList_MaxEntry_Copy_Error", new object[] { this.ProfileName });
                             break;
-                    case CmsResResult.Fail:
+                    case CmsResResult.Error:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_New_error");
                             completed(false);
                             break;
                     // On success the item is updated and the parent saves, in the same order as in
                     // UpdateProfile.
-                    case CmsResResult.Success:
+                    case CmsResResult.OK:
                         DeviceLinkProfileItemModel item = this.SelectedItem;
                         if (item != null)
                         {

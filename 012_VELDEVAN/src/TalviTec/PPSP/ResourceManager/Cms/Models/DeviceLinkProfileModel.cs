@@ -284,7 +284,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 ResourceProxy.DeleteSingleDeviceLinkProfile(paramDict, (result) =>
                 {
-                    if (result == ResourceResult.ResourceResultOk)
+                    if (result == ResourceResult.OK)
                     {
 
                         names.RemoveAt(0);
@@ -303,7 +303,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                         // The in-use prompt is only reached on an unforced attempt. A forced
                         // attempt that still fails goes on to the generic failure handling below.
-                        if (!force && result == ResourceResult.ResourceResultInUse)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
 
                             // The user has already ticked "same way" for in-use profiles. IsDelete
@@ -369,7 +369,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }
                         else
-                            if (!force && result == ResourceResult.ResourceResultLocked)
+                            if (!force && result == ResourceResult.RscLocked)
                             {
                                 if (unShowAskLock)
                                 {
@@ -470,7 +470,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 CmsCommonUtils.CMSResourceType = ResourceType.OUTPUT_CMYK_PROFILE;
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.ResourceResultOk)
+                    if (ret == ResourceResult.OK)
                     {
                         _CmykFiles = _CmykFiles ?? (_CmykFiles = new ObservableCollection<DeviceLinkProfileItemModel>());
                         _CmykFiles.Clear();
@@ -508,7 +508,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             ResourceProxy.GetDeviceLinkProfileResourceList(paramDict, (CmsResResult result, PropArray array) =>
             {
-                if (result == CmsResResult.Ok)
+                if (result == CmsResResult.OK)
                 {
                     _CmykFiles = _CmykFiles ?? (_CmykFiles = new ObservableCollection<DeviceLinkProfileItemModel>());
                     _CmykFiles.Clear();
@@ -610,7 +610,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     switch (result)
                     {
-                        case ResourceResult.ResourceResultOk:
+                        case ResourceResult.OK:
                             {
                                 Boolean feedBackStatus = resultDict.Get<Boolean>("FeedBackStatus");
                                 if (IsFromJobProps)
@@ -686,7 +686,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                                 break;
                             }
-                        case ResourceResult.ResourceResultFileNotFound:
+                        case ResourceResult.RscNotExist:
                             {
                                 AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_FeedBack_NotExist");
                                 Logger.Error("DeviceLinkProfile's GetFeedBackProfileList Error");
@@ -765,7 +765,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (getFormatResult)
                 {
-                    case ResourceResult.ResourceResultOk:
+                    case ResourceResult.OK:
                         DeviceLinkPropInfo.Name = _selectedItem.Name;
                         DeviceLinkPropInfo.Comment = _selectedItem.Comment;
                         DeviceLinkPropInfo.DataFormatKind = (int)format;

@@ -235,7 +235,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetDeviceLinkProfileAttribute(propertyDict, (result, resinfo) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     string valueNameStr = String.Empty;
                     string valueCommentStr = String.Empty;
@@ -1005,7 +1005,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         Logger.Debug("DeviceLinkProfile edit succeeded from {0}", this.ProfileName);
                         callback.Invoke(true);
                         break;
@@ -1013,7 +1013,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // On a name clash the user is asked whether to continue. Yes resends the same
                     // dictionary with ForceFlag set, and the result of that retry goes back to the
                     // caller.
-                    case ResourceResult.SameNameProfileExists:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.Yes)
@@ -1054,7 +1054,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.oldProfileName);
                         break;
 
-                    case ResourceResult.IsLocked:
+                    case ResourceResult.RscLocked:
                         Logger.Error("DeviceLinkProfile edit failed by Other from {0}", this.oldProfileName);
                         // The message is shown with no handler, and failure is reported straight
                         // away without waiting for the user.
@@ -1079,7 +1079,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                          this.oldProfileName);
                         break;
 
-                    case ResourceResult.FileFull:
+                    case ResourceResult.DiskFull:
                         Logger.Error("DeviceLinkProfProps's EditDeviceLinkProfileProperty Error");
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {

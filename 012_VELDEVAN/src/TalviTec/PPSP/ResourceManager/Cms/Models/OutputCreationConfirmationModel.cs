@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // reads it asynchronously. That is why it is disposed here and not by a
                         // using block.
                         inputStream.Dispose();
-                        if (result == ServiceResult.Success) {
+                        if (result == ServiceResult.OK) {
                             Logger.Debug("upload completed {0} into {1}",
                                 fi.FullName, dirPath);
                             PropDict props = new PropDict();
@@ -321,7 +321,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 
                 switch(serverResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         outputCreationProgressFactory.TicketId = resultDict.Get<uint>("TicketId");
                         break;
 
@@ -346,7 +346,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 ResourceProxy.CreateOutputProfile(props, (secondResult, secondResultDict)=>{
                                     switch(secondResult)
                                     {
-                                        case ResourceResult.Success:
+                                        case ResourceResult.OK:
                                             outputCreationProgressFactory.TicketId = secondResultDict.Get<uint>("TicketId");
                                             break;
 

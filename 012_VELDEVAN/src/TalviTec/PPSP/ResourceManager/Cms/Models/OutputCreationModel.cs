@@ -367,7 +367,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetOutputProfCreationParam(param, (result, resinfo) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.GetProperties(resinfo);
                     // Get PCF name
@@ -489,7 +489,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             param.Set<string>("RsName", VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(param, (result, dict) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("TonerLimit"))
                     {

@@ -145,7 +145,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetCreationSettingInfo(
                 info, (result, resinfo) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         if (resinfo != null)
                         {

@@ -255,7 +255,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetOutputProfilePath(prop,
                     (result, resinfo) =>
                     {
-                        if (result == ResourceResult.Success)
+                        if (result == ResourceResult.OK)
                         {
                             this._selectedFilePath = resinfo.Get<string>(PATH);
                             string filename = resinfo.Get<string>("FileName");
@@ -263,7 +263,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             ServiceLocator.File.GetCMYKProfile(true, targetFolder, filename, null,
                                 (downLoadFileResult, fileName) =>
                                 {
-                                    if (downLoadFileResult == ServiceResult.Success)
+                                    if (downLoadFileResult == ServiceResult.OK)
                                     {
                                         // The local downloaded file replaces the server path set
                                         // just above, and this local path is what the viewer

@@ -169,7 +169,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetCMSChartFileName(new PropDict(),
             (ret, dict) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     if (dict != null)
                     {
@@ -234,7 +234,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             progressFactory.ShowDialog((result, prop) =>
             {
                 // Handle the result of the progress dialog
-                if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.SUCCESS)
+                if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.OK)
                 {
                     bool cmdSuccess = true;
                     // The chart choice is saved only after a successful print, so the next dialog
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.PrintOutputProfileChart(dict,
                 (ret, dict1) =>
                 {
-                    if (ret == ResourceResult.Success)
+                    if (ret == ResourceResult.OK)
                     {
                         if (dict1 != null)
                         {

@@ -512,7 +512,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             dict.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetPrintProfileData(dict, (result, dict2) =>
             {
-                if (result == CmsResResult.Success)
+                if (result == CmsResResult.OK)
                 {
                     this.GetPrintProfileProperty(dict2);
                     // The config file settings are fetched only after the profile settings,
@@ -617,7 +617,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             dict.Set("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(dict, (result, dict1) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (dict1.Contains("TonerLimit"))
                     {
@@ -928,7 +928,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         //インポートに成功のファイル名を取得
                         finallyImportNameList.Add(cmpName);
                         completed.Invoke(true);
@@ -936,7 +936,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // When the name already exists, "don't overwrite all" counts the file as
                     // handled. It reports true, so the caller drops it and moves on without adding
                     // it to the success list.
-                    case ResourceResult.SameName:
+                    case ResourceResult.RscExist:
                         if (this._bNoOverwriteAll)
                         {
                             completed.Invoke(true);
@@ -1001,7 +1001,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
 
                         break;
-                    case ResourceResult.Fail:
+                    case ResourceResult.Error:
                         AsyncMessage.ShowErrorMessage(
                             (s, ev) =>
                             {
@@ -1071,7 +1071,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // do nothing
                 }, result =>
                 {
-                    if (result == VELDEVAN.PrintService.ServiceResult.Success)
+                    if (result == VELDEVAN.PrintService.ServiceResult.OK)
                     {
                         Logger.Debug("template file upload completed.");
                         // The completion callback is counted per success, and uploadResult fires
@@ -1162,7 +1162,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.CheckSelectedFileType(data,
                 (resultDict, result) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // The server reports the file's profile type. A mismatch with ProfileType
                         // stops the import. ProfileType has no setter here, so its value is

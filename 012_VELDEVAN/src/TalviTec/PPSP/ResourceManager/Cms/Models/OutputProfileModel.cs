@@ -899,7 +899,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         else
                         {
                             //"[XXXX] locked from being deleted. Unlock it and try to delete again."
-                            if (!force && ResourceResult.FAIL_RESOURCE_LOCKED == result)
+                            if (!force && ResourceResult.RscLocked == result)
                             {
                                 // A locked profile is never forced; it is skipped, with or without
                                 // asking.

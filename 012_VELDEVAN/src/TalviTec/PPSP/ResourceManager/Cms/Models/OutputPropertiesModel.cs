@@ -243,7 +243,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetOutputProperties(props, (result, resinfo) =>
             {
                 // Get property done, and Set ok
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (resinfo.item != null)
                     {
@@ -393,7 +393,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // The stream is disposed in the upload callback because the upload
                                 // runs asynchronously and still reads from it until completion.
                                 inputStream.Dispose();
-                                if (result == VELDEVAN.PrintService.ServiceResult.Success)
+                                if (result == VELDEVAN.PrintService.ServiceResult.OK)
                                 {
                                     Logger.Debug("upload completed {0} into {1}", fi.FullName, dirPath);
                                     PropDict props = new PropDict();
@@ -493,7 +493,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     switch (importResult)
                     {
                         // Aleady exists
-                        case ResourceResult.AlreadyExists:
+                        case ResourceResult.RscExist:
                             // On an existing profile the user is asked to overwrite; OK repeats
                             // the import with bForce true, and any other answer ends the import as
                             // failed.
@@ -504,7 +504,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     props.Set<bool>(BFORCE, true);
                                     ResourceProxy.ImportOutputICCProfile(props, (secondResult) =>
                                     {
-                                        if (secondResult == ResourceResult.Success)
+                                        if (secondResult == ResourceResult.OK)
                                         {
                                             Logger.Debug("Profile import succeeded from {0}", SelectedItem.Name);
                                             _factory.SetFactoryProps(null,SelectedItem.Name);
@@ -537,11 +537,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }, "outputProfile_edit_same_override");
                             break;
                         // Import Completed
-                        case ResourceResult.Success:
+                        case ResourceResult.OK:
                             _factory.SetFactoryProps(null, SelectedItem.Name);
                             callback(true);
                             break;
-                        case ResourceResult.GeneralError:
+                        case ResourceResult.Error:
                             Logger.Error("Profile import failed by Other from {0}", SelectedItem.Name);
                             AsyncMessage.ShowWarningMessage(null, "profile_import_error", SelectedItem.Name);
                             callback(false);
@@ -593,7 +593,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ResourceProxy.EditOutputProperties(props, (result, resultDict) =>
                 {
                     // Set Succeeded
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         callback(true);
                     }
@@ -621,7 +621,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ResourceProxy.EditOutputProperties(props, (result, resultDict) =>
                 {
                     // Set Succeeded
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // Only a successful edit supplies the TicketId; the progress dialog relies
                         // on it to follow regeneration of this non-ICC profile.
@@ -719,11 +719,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         Logger.Debug("OutputProfile edit succeeded from {0}", Name);
                         callback(true);
                         break;
-                    case ResourceResult.AlreadyExists:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.OK)
@@ -739,7 +739,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, 12, "outputProfile_edit_same_override");
                         break;
-                    case ResourceResult.Using:
+                    case ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.OK)
@@ -980,7 +980,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set<string>("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(props, (result, dict) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("TonerLimit"))
                     {

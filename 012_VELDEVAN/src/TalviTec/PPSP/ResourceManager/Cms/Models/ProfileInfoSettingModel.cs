@@ -153,7 +153,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // may still give the previous file's values.
                 ResourceProxy.GetOutputProfilePCFPath(requestDict, (result, dict) =>
                     {
-                        if (result == ResourceResult.Sucess)
+                        if (result == ResourceResult.OK)
                         {
                             if (dict.Contains(PropDictKeys.TonerLimit))
                             {

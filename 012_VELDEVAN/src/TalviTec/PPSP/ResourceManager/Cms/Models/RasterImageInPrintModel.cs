@@ -292,7 +292,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 var jobStatus = e.args.Get<JobStatus>("Status");
 
-                if (jobStatus == JobStatus.COMPLETED)
+                if (jobStatus == JobStatus.Completed)
                 {
                     // Set before Close so that the close handler, which reaches
                     // RasterImageInPrintWindowClose, only unsubscribes and does not delete the

@@ -575,7 +575,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // The server refuses to replace an existing profile unless bForce was set. The
                     // answer to the prompt decides whether to retry with force, skip the file, or
                     // stop.
-                    case ResourceResult.AlreadyExists:
+                    case ResourceResult.RscExist:
                         //上書き不可するとのことをチェック
                         if (_bNoOverwriteAll)
                         {
@@ -644,7 +644,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             completed(false);
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", name);
                         break;
-                    case ResourceResult.RscDiskFull:
+                    case ResourceResult.DiskFull:
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {
                             Logger.Error("Profile import failed by DiskFull from {0}", name);

@@ -279,7 +279,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // set chosen above has no effect here.
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.Sucess)
+                    if (ret == ResourceResult.OK)
                     {
                         // The list is cleared only on success, so a failed load leaves the
                         // previous entries shown.
@@ -319,7 +319,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetRgbInputProfileResourceList(requestDict, (result, array) =>
                 {
-                    if (result == ResourceResult.Sucess)
+                    if (result == ResourceResult.OK)
                     {
                         IccFiles.Clear();
                         if (array.Length != 0)
@@ -502,7 +502,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 paramDict.Add<string>(PropDictKeys.RsName, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
                 ResourceProxy.DeleteSingleRgbInputProfile(paramDict, result =>
                 {
-                    if (result == ResourceResult.Sucess)
+                    if (result == ResourceResult.OK)
                     {
                         names.RemoveAt(0);
                         DeleteRgbInputProfileSelectedItems(names, false, unShowAskUsing, unShowAskLock, unShowError, IsDelete);
@@ -518,7 +518,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // The in-use and locked prompts need force to be false. A forced attempt
                         // that fails again falls into the generic error branch, so the same
                         // question is never asked twice for one profile.
-                        if (!force && result == ResourceResult.ErrorProfileInUse)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
                             if (unShowAskUsing)
                             {
@@ -548,7 +548,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                             }
                         }
-                        else if (!force && result == ResourceResult.ErrorProfileLocked)
+                        else if (!force && result == ResourceResult.RscLocked)
                         {
                             if (unShowAskLock)
                             {

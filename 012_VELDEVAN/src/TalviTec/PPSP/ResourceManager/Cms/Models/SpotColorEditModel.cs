@@ -1720,7 +1720,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Debug("CmsSpot Insert succeeded from {0}", result);
                     completed(true);
                 }
-                else if (result == CmsResResult.Cms_Spot_Cretate_NOT_EXIST)
+                else if (result == CmsResResult.RscNotExist)
                 {
                     Logger.Error("CmsSpot Insert failed by Other from {0}", result);
                     AsyncMessage.ShowErrorMessage((sender, e) =>
@@ -1740,7 +1740,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                     }, "jobRes_ResourceList_Modify_NG_Edit_Error", SpotColorName);
                 }
-                else if (result == CmsResResult.Cms_Spot_Update_DiskFull)
+                else if (result == CmsResResult.DiskFull)
                 {
                     Logger.Error("CmsSpot Insert failed by Other from {0}", result);
                     AsyncMessage.ShowErrorMessage((sender, e) =>
@@ -1876,7 +1876,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Debug("CmsSpot Update succeeded from {0}", result);
                     completed(true);
                 }
-                else if (result == CmsResResult.Cms_Spot_Cretate_NOT_EXIST)
+                else if (result == CmsResResult.RscNotExist)
                 {
                     Logger.Error("CmsSpot Update failed by Other from {0}", result);
                     AsyncMessage.ShowErrorMessage((sender, erg) =>
@@ -2038,7 +2038,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "spotColor_getColorDiff_fail");
                     }
                 }
-                else if (result == ResourceResult.Cms_Resource_PROC_FILE_NOT_EXIST)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("GetDeltaE failed by Other from {0}", result);
                     AsyncMessage.ShowErrorMessage((sender, erg) =>

@@ -352,7 +352,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             //SpotEnd
                             ResourceProxy.SpotEnd(args, delegate(ResourceResult ret, PropDict resultDict)
                             {
-                                if (ret != ResourceResult.Success)
+                                if (ret != ResourceResult.OK)
                                 {
                                     Logger.Error("SpotEnd failed.");
                                 }
@@ -750,7 +750,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //SpotGetCMYKColorInfo
             ResourceProxy.SpotGetCMYKColorInfo(args, delegate(ResourceResult result, PropDict resultDict)
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     resultFlag = true;
                     double cValue = 0;
@@ -815,7 +815,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     // An Other result marks the spot colour as missing for Load and returns at
                     // once. The queue is left as it stands and no follow-up request is sent.
-                    if (result == ResourceResult.Other)
+                    if (result == ResourceResult.Error)
                     {
                         Logger.Error("SpotGetCMYKColorInfo failed by Other from {0}", result);
                         _isRscNotExistFlg = true;

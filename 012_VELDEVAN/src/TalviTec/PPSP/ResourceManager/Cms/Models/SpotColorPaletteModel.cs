@@ -480,7 +480,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetCmsSpotSingleData(cmsSpotInfo, (result, dict) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     SpotColorName = dict.Get<string>("SpotName");
                     // The name as loaded is kept so Apply can tell whether the user renamed the
@@ -618,7 +618,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     switch (resultUpdate)
                     {
-                        case CmsResResult.FAILURE:
+                        case CmsResResult.Error:
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
                                     {
@@ -627,7 +627,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     },
                                 "cmsSpot_Update_error");
                             break;
-                        case CmsResResult.NOT_EXIST_PREFERENCE:
+                        case CmsResResult.RscNotExist:
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
                                 {
@@ -649,7 +649,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     switch (result)
                                     {
-                                        case CmsResResult.FAILURE:
+                                        case CmsResResult.Error:
                                             AsyncMessage.ShowErrorMessage(
                                                 (s, ev) =>
                                                     {
@@ -668,7 +668,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 },
                                                 "spotColor_preference_notExist_notContinue_error");
                                             break;
-                                        case CmsResResult.SUCCESS:
+                                        case CmsResResult.OK:
                                             Logger.Debug("CmsSpot Create succeeded from {0}", result);
                                             // On success completed(true) runs before the dialog
                                             // closes, and the factory is then told the new name so
@@ -689,7 +689,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                 });
                             break;
-                        case CmsResResult.SUCCESS:
+                        case CmsResResult.OK:
                             Logger.Debug("CmsSpot Update succeeded from {0}", resultUpdate);
                             completed(true);
                             ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
@@ -709,7 +709,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         {
                                             switch (result)
                                             {
-                                                case CmsResResult.FAILURE:
+                                                case CmsResResult.Error:
                                                     AsyncMessage.ShowErrorMessage(
                                                         (s, ev) =>
                                                         {
@@ -719,7 +719,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                     "cmsSpot_Update_error");
                                                     break;
 
-                                                case CmsResResult.NOT_EXIST_PREFERENCE:
+                                                case CmsResResult.RscNotExist:
                                                     AsyncMessage.ShowErrorMessage(
                                                         (s, ev) =>
                                                         {
@@ -730,7 +730,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                     "spotColor_preference_notExist_notContinue_error");
                                                     break;
 
-                                                case CmsResResult.SUCCESS:
+                                                case CmsResResult.OK:
                                                     Logger.Debug("CmsSpot Update succeeded from {0}", result);
                                                     completed(true);
                                                     ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();

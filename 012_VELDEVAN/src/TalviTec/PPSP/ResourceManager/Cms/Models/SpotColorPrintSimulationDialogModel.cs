@@ -627,7 +627,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // callback is never invoked.
             ResourceProxy.GetTwoColorPressSimulationSpot(info, (ResourceResult result, PropDict dict) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     // This is called once for each reply section present, so destination colours
                     // join the same lookup set as the original colours.
@@ -644,7 +644,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     callback(true);
                 }
                 // device access result error. API Execute failed
-                else if (result == ResourceResult.ERR_OTHER)
+                else if (result == ResourceResult.Error)
                 {
                     Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
                     AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
@@ -661,7 +661,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             // name blanked.
                             ResourceProxy.GetTwoColorPressSimulationSpot(info, (ResourceResult ret, PropDict dit) =>
                             {
-                                if (ret == ResourceResult.SUCCESS)
+                                if (ret == ResourceResult.OK)
                                 {
                                     SetDefultSpotColor(dit);
                                     if (dit.Contains("OriginalColors"))

@@ -255,7 +255,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ResourceProxy.GetTwoColorPressSimulationSpot(info
                 , (result, aryOrigin) => {
                     //Success
-                    if (result == ResourceResult.SUCCESS)
+                    if (result == ResourceResult.OK)
                     {
                         if (aryOrigin.Length > (int)CmsConstant.ZERO)
                         {
@@ -311,7 +311,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     }
 
                     // profile not exist, print call this API
-                    if (ResourceResult.OTHER == result)
+                    if (ResourceResult.Error == result)
                     {
                         Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
                         AsyncMessage.ShowWarningMessage(
@@ -329,7 +329,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     // and name differ from the first request.
                                     ResourceProxy.GetTwoColorPressSimulationSpot(info
                                         , (ret, dit) => {
-                                            if (ret == ResourceResult.SUCCESS)
+                                            if (ret == ResourceResult.OK)
                                             {
                                                 if (dit.Length > (int)CmsConstant.ZERO)
                                                 {

@@ -615,13 +615,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     dict.Set<bool>("Overwrite", false);
                 }
 
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.finallyExportNameList.Add(name);
                     Logger.Info("Save UserTrcProf Succeeded.");
                     completed.Invoke(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.AlreadyExist)
+                else if (result == ResourceResult.RscExist)
                 {
                     // The server already has the file, and a choice that applies to all items is
                     // in place. The result is treated as OK, but the name is not added to
@@ -730,7 +730,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                     }, (result, inStream) =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             try
                             {

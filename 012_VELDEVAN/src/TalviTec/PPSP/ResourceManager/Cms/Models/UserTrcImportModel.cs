@@ -443,13 +443,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         // Only profiles the server accepted are collected; this list is handed to
                         // the factory when the run ends, whether it succeeded or failed.
                         finallyImportNameList.Add(propName);
                         completed(true);
                         break;
-                    case ResourceResult.AlreadyExist:
+                    case ResourceResult.RscExist:
                         // A "No" with apply-to-all skips every later duplicate silently; the skip
                         // still reports true so the queue moves on, and the skipped name is not
                         // added to finallyImportNameList.
@@ -512,7 +512,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             completed(false);
                         }, "profile_import_fail", ApplicationStrings.userTrc_mgr_title, propName);
                         break;
-                    case ResourceResult.MaxEntry:
+                    case ResourceResult.RscMaxEntry:
                         AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             Logger.Error("Profile import failed by Other from {0}", propName);
@@ -572,7 +572,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     },
                     result =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             Logger.Debug("template file upload completed.");
                             if (fileItems.Count != 1)

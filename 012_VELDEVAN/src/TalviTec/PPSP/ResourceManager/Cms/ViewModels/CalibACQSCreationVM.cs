@@ -890,7 +890,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 reqDict,
                 (ResourceResult resultTarget, PropArray arry) =>
                 {
-                    if (resultTarget == ResourceResult.SUCCESS)
+                    if (resultTarget == ResourceResult.OK)
                     {
                         // A successful result with no items leaves isConTargetFile false, so an
                         // empty list is reported as a missing target.
@@ -1114,14 +1114,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                        reqDict,
                        (CmsResResult printResult, PropDict printDict) =>
                        {
-                           if (printResult == CmsResResult.SUCCESS)
+                           if (printResult == CmsResResult.OK)
                            {
                                // On acceptance only the ILSType is set on the progress factory;
                                // the window stays open for progress.
                                _model.progressFactory.ILSType = 52691025u;
                                return;
                            }
-                           else if (printResult == CmsResResult.TIMEOUT)
+                           else if (printResult == CmsResResult.TimeOut)
                            {
                                // A timeout and any other failure both close the progress window
                                // after their message, but they use different message keys.

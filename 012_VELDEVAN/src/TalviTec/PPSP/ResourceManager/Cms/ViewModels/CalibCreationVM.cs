@@ -1218,7 +1218,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                         // Only on success is the job id passed to the progress dialog. Every
                         // failure path closes that dialog once the user dismisses the message.
-                        if (printResult == CmsResResult.RESULT_OK)
+                        if (printResult == CmsResResult.OK)
                         {
                             progress.JobId = printDict.Get<UInt32>("JobId");
                             return;
@@ -1248,7 +1248,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             Logger.Error("Calib print chart paper size invalid.");
                             tipId = "calib_notUse_selectOtherTray";
                         }
-                        else if (printResult == CmsResResult.RESULT_TIMEOUT_ERR)//14
+                        else if (printResult == CmsResResult.TimeOut)//14
                         {
                             Logger.Error("Calib print chart timeout.");
                             tipId = "calib_printTimeOut_error";
@@ -1534,7 +1534,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // exactly.
             ServiceLocator.Cms.GetCalTargetList(dict ,(resultTarget, arry) => 
             {
-                if (resultTarget == ResourceResult.RESULT_OK)
+                if (resultTarget == ResourceResult.OK)
                 {
                     
                     if (arry.item != null)
@@ -1802,7 +1802,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ResourceProxy.CalcUICalibLutPreCheck(_model.GetModifiedDict(), (preChecktResult,dict) =>
             {
                 
-                if (preChecktResult == ResourceResult.RESULT_OK)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     // The precheck result may carry a list of mismatch codes. They are joined into
                     // one warning text with the localized comma. The user can go on or cancel.
@@ -1926,7 +1926,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // コールバックを登録してサービス呼出※前画面と共通。
             ResourceProxy.CalibStartCalc(calibDict, (startResult, dict) =>
             {
-                if (startResult == ResourceResult.RESULT_OK)
+                if (startResult == ResourceResult.OK)
                 {
                     //CD_UPL状態
                     if(progressFactory!=null){
@@ -2253,7 +2253,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     inputStream.Dispose();
 
                     // 実行完了判定
-                    if (result == VELDEVAN.PrintService.ServiceResult.SUCCESS)
+                    if (result == VELDEVAN.PrintService.ServiceResult.OK)
                     {
                         Logger.Debug("Upload completed {0} into {1}", fi.FullName, path.ToString());
                         // The calculation reads the file through the server's own temp directory,

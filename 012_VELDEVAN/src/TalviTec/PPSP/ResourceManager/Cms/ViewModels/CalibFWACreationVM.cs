@@ -680,7 +680,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ServiceLocator.Cms.GetCalTargetList(req, (resultTarget, arry) =>
             {
                 //取れた?
-                if (resultTarget == ResourceResult.RESOURCE_RESULT_SUCCESS)
+                if (resultTarget == ResourceResult.OK)
                 {
                     if (arry.item != null)
                     {
@@ -735,7 +735,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                         {
                             //取れた?
-                            if (resultScan == ResourceResult.RESOURCE_RESULT_SUCCESS)
+                            if (resultScan == ResourceResult.OK)
                             {
                                 if (arryScan.item != null)
                                 {
@@ -984,7 +984,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         // A successful start only records the ILS task type. Later progress and
                         // results arrive through the progress dialog handler above.
-                        if (printResult == CmsResResult.CMS_RESRESULT_SUCCESS)
+                        if (printResult == CmsResResult.OK)
                         {
                             _model.progressFactory.ILSType = (uint) CS_TASKID.CEP_ILS_FINE_CALIB;
                         }
@@ -992,7 +992,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             // A start timeout gets its own message. Any other failure uses the
                             // generic print error, and both close the progress dialog.
-                            if (printResult == CmsResResult.CMS_RESRESULT_RESPONS_TIMEOUT)
+                            if (printResult == CmsResResult.TimeOut)
                             {
                                 Logger.Error("Calib FWA print chart timeout.");
 

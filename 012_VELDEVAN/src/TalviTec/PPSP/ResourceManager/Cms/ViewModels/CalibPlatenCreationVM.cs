@@ -513,7 +513,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         string message = "calibCreation_print_error";
 
-                        if (printResult == CmsResResult.CmsOk)
+                        if (printResult == CmsResResult.OK)
                         {
                             progressFactory.JobId = printDict.Get<uint>("JobId");
                         }
@@ -549,7 +549,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             Logger.Error("Calib print chart paper type invalid.");
                             message = "calib_notUse_selectOtherTray";
                         }
-                        else if (printResult == CmsResResult.CmsTimeout)
+                        else if (printResult == CmsResResult.TimeOut)
                         {
                             Logger.Error("Calib print chart timeout.");
                             message = "calib_printTimeOut_error";
@@ -962,11 +962,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         // ShowDialog callback above.
                                         ResourceProxy.CalibPlatenPrintChartStart(msgProps, (printResult, platenDict) =>
                                         {
-                                            if (printResult == CmsResResult.CmsOk)
+                                            if (printResult == CmsResResult.OK)
                                             {
                                                 startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
                                             }
-                                            else if (printResult == CmsResResult.CmsTimeout)
+                                            else if (printResult == CmsResResult.TimeOut)
                                             {
                                                 Logger.Error("Calib Platen print chart timeout.");
                                                 AsyncMessage.ShowErrorMessage((s, e) =>
@@ -1130,11 +1130,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                           ResourceProxy.CalibPlatenPrintChartStart(msgProps, (printResult, platenDict) =>
                           {
-                              if (printResult == CmsResResult.CmsOk)
+                              if (printResult == CmsResResult.OK)
                               {
                                   startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
                               }
-                              else if (printResult == CmsResResult.CmsTimeout)
+                              else if (printResult == CmsResResult.TimeOut)
                               {
                                   Logger.Error("Calib Platen print chart timeout.");
                                   AsyncMessage.ShowErrorMessage((s, e) =>

@@ -291,11 +291,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // the stop fails, nothing is resumed.
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
-                if (res == ServiceResult.Success)
+                if (res == ServiceResult.OK)
                 {
                     ServiceLocator.Cms.GetNotifyCalibrationMaster(pros, (result, dict) =>
                     {
-                        if (result == CmsResResult.Success)
+                        if (result == CmsResResult.OK)
                         {
                             bool isRegist = false;
                             // A device type that is missing or 0 is treated as 6, so it takes the
@@ -374,7 +374,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     // scheduling is resumed right away.
                                     ServiceLocator.Cms.StartCalibSchedule(pros, (ret2) =>
                                     {
-                                        if (ret2 != ServiceResult.Success)
+                                        if (ret2 != ServiceResult.OK)
                                         {
                                             AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
                                         }
@@ -392,7 +392,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             {
                                 ServiceLocator.Cms.StartCalibSchedule(pros, (ret) =>
                                 {
-                                    if (ret != ServiceResult.Success)
+                                    if (ret != ServiceResult.OK)
                                     {
                                         AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
                                     }
@@ -434,7 +434,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 ServiceLocator.Cms.StartCalibSchedule(pros, (ret) =>
                 {
-                    if (ret != ServiceResult.Success)
+                    if (ret != ServiceResult.OK)
                     {
                         AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
                     }
@@ -458,7 +458,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
-                if (res == ServiceResult.Success)
+                if (res == ServiceResult.OK)
                 {
                     //1列单选中的场合、读取UI_calib_lut.xml进行判断。
                     int MesDevice = 0;
@@ -472,7 +472,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     ResourceProxy.GetUICalibLutInfo(pros, (resu, dict) =>
                     {
                         //获取ui_lut_calib文件成功的情况
-                        if (resu.Equals(ResourceResult.Success) && dict != null)
+                        if (resu.Equals(ResourceResult.OK) && dict != null)
                         {
                             //获取MesDeviceID
                             MesDevice = dict.Get<Int32>("mesDeviceId");
@@ -588,7 +588,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
-                if (res == ServiceResult.Success)
+                if (res == ServiceResult.OK)
                 {
                     // Any answer other than Yes performs no restore; scheduling is still resumed
                     // by the call below.
@@ -601,7 +601,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 props.Add("FileName", SelectedItem.FileName);
                                 ResourceProxy.RestoreCalibLutFile(props, (result, dict) =>
                                 {
-                                    if (result == CmsResResult.Success)
+                                    if (result == CmsResResult.OK)
                                     {
                                         Logger.Debug("Restore calib lut file succeeded.");
                                         this._model.Load((completed) =>
@@ -612,7 +612,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             PitchOnSelectedItem(props.Get<string>("FileName"));
                                         });
                                     }
-                                    else if (result == CmsResResult.LutNotExist)
+                                    else if (result == CmsResResult.RscNotExist)
                                     {
                                         Logger.Error("Restore calib lut file is not exist.");
                                         AsyncMessage.ShowErrorMessage(null, "calibUpdateRestore_undo_notexist_error");
@@ -631,7 +631,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // the restore result.
                     ServiceLocator.Cms.StartCalibSchedule(pros, (resu) =>
                     {
-                        if (resu != ServiceResult.Success)
+                        if (resu != ServiceResult.OK)
                         {
                             AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
                         }
@@ -872,7 +872,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 ResourceProxy.DelCalibLutInfo(paramDict, result =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // Deletion works through names one at a time. Each reply removes the head
                         // and recurses, so names is shared and shrinks across all the callbacks of
@@ -888,7 +888,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     str.Append("\n");
                     str.Append(paramDict.Get<string>("Name"));
 
-                    if (!force && result == ResourceResult.UIUsing)
+                    if (!force && result == ResourceResult.RscUsing)
                     {
                         if (unShowAskUsing)
                         {
@@ -958,7 +958,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             }, 12, "calibration_using_delete_Comfirm", str.ToString());
                         }
                     }
-                    else if (!force && result == ResourceResult.IsLock)
+                    else if (!force && result == ResourceResult.RscLocked)
                     {
                         if (unShowAskLock)
                         {
@@ -1075,7 +1075,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
-                if (res == ServiceResult.Success)
+                if (res == ServiceResult.OK)
                 {
                     CalibConfirmFactory confirmFactory = new CalibConfirmFactory(SelectedItem, this._model.Printer, this._model.IotId);
                     confirmFactory.ShowDialog((result, fileName) =>
@@ -1089,7 +1089,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                                 ServiceLocator.Cms.StartCalibSchedule(pros, (ret) =>
                                 {
-                                    if (ret != ServiceResult.Success)
+                                    if (ret != ServiceResult.OK)
                                     {
                                         AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
                                     }
@@ -1284,7 +1284,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             ResourceProxy.AssignCalibToTray(args, (result) =>
             {
-                if (result == CmsResResult.Success)
+                if (result == CmsResResult.OK)
                 {
                     // The head is removed only on success. On failure, list keeps the failed tray
                     // and the ones after it, and nothing retries them.
@@ -1340,7 +1340,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     args.Set("StockName", stockName);
                     ResourceProxy.AssignCalibToStock(args, (stockResult) =>
                     {
-                        if (stockResult == CmsResResult.Success)
+                        if (stockResult == CmsResResult.OK)
                         {
                             AssignCalibToTray(args, shortDisplayName, file, list);
                         }

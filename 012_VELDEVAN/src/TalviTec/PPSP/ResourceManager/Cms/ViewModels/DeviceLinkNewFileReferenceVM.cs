@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             inputList.Add<uint>("IotId", DeviceInfo.Items[0].Id);
             ResourceProxy.GetCMYKInputMesPatternList(inputList, (result, resInfoDict) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // The list is cleared only on success, so a failed request keeps the earlier
                     // entries.
@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             getcreatePropDict.Add<uint>("IotId", DeviceInfo.Items[0].Id);
             ResourceProxy.GetCreationSettingInfo(getcreatePropDict, (result, resinfo) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (resinfo != null)
                     {

@@ -151,7 +151,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // point, because the input fields are read-only in that mode.
                 Model.RequestCalcInputOutputCMYK(completed =>
                 {
-                    if (completed != PrintService.CmsResDlpAdjustResult.Success)
+                    if (completed != PrintService.CmsResDlpAdjustResult.OK)
                     {
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
                     }
@@ -161,7 +161,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 Model.RequestCalcOutputCMYK(completed =>
                 {
-                    if (completed != PrintService.CmsResDlpAdjustResult.Success)
+                    if (completed != PrintService.CmsResDlpAdjustResult.OK)
                     {
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
                     }
@@ -909,7 +909,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     Model.RequestEndModifierDeviceLinkProfile(true, result =>
                     {
-                        if (result == CmsResDlpAdjustResult.Success)
+                        if (result == CmsResDlpAdjustResult.OK)
                         {
                             // IsInit is set only after the service reports success.
                             Model.IsInit = true;
@@ -945,7 +945,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     Model.RequestEndModifierDeviceLinkProfile(false, result =>
                     {
-                        if (result != CmsResDlpAdjustResult.Success)
+                        if (result != CmsResDlpAdjustResult.OK)
                         {
                             AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
@@ -1130,7 +1130,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestCalcInputOutputCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             // IsDecided is set only when the calculation succeeds. On failure it
                             // keeps its previous value.
@@ -1146,7 +1146,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestCalcOutputCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             vm.IsDecided = true;
                         }
@@ -1216,7 +1216,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestAdjustDeviceLinkProfileByGrid(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
@@ -1234,7 +1234,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestAdjustDeviceLinkProfileByCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
@@ -1308,7 +1308,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         DeviceLinkProfileAdjustProfVM vm = (DeviceLinkProfileAdjustProfVM)parameter;
                         vm.Model.RequestEndModifierDeviceLinkProfile(true, result =>
                         {
-                            if (result == CmsResDlpAdjustResult.Success)
+                            if (result == CmsResDlpAdjustResult.OK)
                             {
                                 vm.Model.IsInit = true;
                                 // The service callback may not run on the UI thread, so the dialog
@@ -1379,7 +1379,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             // On a failed restore the dialog still closes, but only after the user
                             // confirms the error with Ok.
-                            if (result != CmsResDlpAdjustResult.Success)
+                            if (result != CmsResDlpAdjustResult.OK)
                             {
                                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
                                 {

@@ -286,7 +286,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     ResourceProxy.GetCmsSpotGetAllListData(propInfo,
                         (result, aryOrigin) =>
                         {
-                            if (result == ServiceResult.SUCCESS)
+                            if (result == ServiceResult.OK)
                             {
                                 // リソース配列から田を格納するTintCurveNameを取得する
                                 string tintCurveName = ((PropDict)((object[])aryOrigin.item)[0]).Get<string>("TintCurveName");
@@ -339,7 +339,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             ResourceProxy.GetCmsSpotGetAllListData(propInfo,
                                             (ret, arry) =>
                                             {
-                                                if (ret == ServiceResult.SUCCESS)
+                                                if (ret == ServiceResult.OK)
                                                 {
                                                     // リソース配列から田を格納するTintCurveNameを取得する
                                                     string tintCurveName = ((PropDict)((object[])arry.item)[0]).Get<string>("TintCurveName");
@@ -659,7 +659,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ResourceProxy.GetSpotColorAllInfoListData(comProDict,
             (result, array) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     // カテゴリ情報の初期化
                     this.SpotColorCategoryAllInfo.Clear();

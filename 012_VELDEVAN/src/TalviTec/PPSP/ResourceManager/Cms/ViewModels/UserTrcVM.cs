@@ -707,7 +707,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // last copied item is reselected after the reload.
             CopyFiles(_copyList, (result) =>
             {
-                if (result == ServiceResult.Succeeded)
+                if (result == ServiceResult.OK)
                 {
                     // The reload goes through the model directly, and the new copy is selected by
                     // the name CreateCopyName produced.
@@ -790,7 +790,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // close leaves completeCallback uncalled, so the list is not reloaded.
                 if (dialog.DialogResult.HasValue && dialog.DialogResult.Value)
                 {
-                    completeCallback(ServiceResult.Succeeded);
+                    completeCallback(ServiceResult.OK);
                 }
             };
             factory.ShowDialog(Foundation.Resources.Messages.ApplicationStrings.userTrcProp_copy_title, model);
@@ -806,7 +806,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             if (!enumerator.MoveNext())
             {
                 Foundation.Logger.Debug("all copy completed");
-                completeCallback(ServiceResult.Succeeded);
+                completeCallback(ServiceResult.OK);
                 return;
             }
 
@@ -828,7 +828,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 if (!isValid)
                 {
-                    completeCallback(ServiceResult.Failed);
+                    completeCallback(ServiceResult.Error);
                     return;
                 }
 
@@ -836,11 +836,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     switch (result)
                     {
-                        case ResourceResult.Succeeded:
+                        case ResourceResult.OK:
                             _CopySingleFile_Cut(enumerator, completeCallback);
                             break;
 
-                        case ResourceResult.AlreadyExists:
+                        case ResourceResult.RscExist:
                             // The same property set is sent again with bForce set to true, so the
                             // retry overwrites the existing resource of that name. After a
                             // successful forced copy, the chain continues with the next item.
@@ -849,7 +849,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             {
                                 switch (forcedResult)
                                 {
-                                    case ResourceResult.Succeeded:
+                                    case ResourceResult.OK:
                                         Foundation.Logger.Debug("UserTrcProfile copy succeeded from {0}", forcedResult);
                                         _CopySingleFile_Cut(enumerator, completeCallback);
                                         break;
@@ -857,19 +857,19 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     case ResourceResult.RscModifyNG:
                                         Foundation.Logger.Error("UserTrcProfile copy failed by RscModifyNG from {0}", result);
                                         AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", CopyName);
-                                        completeCallback(ServiceResult.Failed);
+                                        completeCallback(ServiceResult.Error);
                                         break;
 
                                     case ResourceResult.DiskFull:
                                         Foundation.Logger.Error("UserTrcProfile copy failed by DiskFull from {0}", result);
                                         AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error", CopyName);
-                                        completeCallback(ServiceResult.Failed);
+                                        completeCallback(ServiceResult.Error);
                                         break;
 
                                     default:
                                         Foundation.Logger.Error("UserTrcProfile copy failed by Other from {0}", forcedResult);
                                         AsyncMessage.ShowErrorMessage(null, "colorReplace_Copy_error");
-                                        completeCallback(ServiceResult.Failed);
+                                        completeCallback(ServiceResult.Error);
                                         break;
                                 }
                             });
@@ -878,16 +878,16 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         case ResourceResult.RscModifyNG:
                             Foundation.Logger.Error("UserTrcProfile copy failed by RscModifyNG from {0}", result);
                             AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", CopyName);
-                            completeCallback(ServiceResult.Failed);
+                            completeCallback(ServiceResult.Error);
                             break;
 
                         case ResourceResult.DiskFull:
                             Foundation.Logger.Error("UserTrcProfile copy failed by DiskFull from {0}", result);
                             AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error", CopyName);
-                            completeCallback(ServiceResult.Failed);
+                            completeCallback(ServiceResult.Error);
                             break;
 
-                        case ResourceResult.MaxEntry:
+                        case ResourceResult.RscMaxEntry:
                             Foundation.Logger.Error("UserTrcProfile copy failed by Other from {0}", result);
                             AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_MaxEntry_Copy_Error", CopyName);
                             // Unlike the other failures, this one reports ServiceResult.Error
@@ -898,7 +898,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         default:
                             Foundation.Logger.Error("UserTrcProfile copy failed by Other from {0}", result);
                             AsyncMessage.ShowErrorMessage(null, "colorReplace_Copy_error");
-                            completeCallback(ServiceResult.Failed);
+                            completeCallback(ServiceResult.Error);
                             break;
                     }
                 });

@@ -507,7 +507,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         // The stream is released once the upload reports back, whatever the
                         // result.
                         fs.Dispose();
-                        if (result_upload == ServiceResult.Ok)
+                        if (result_upload == ServiceResult.OK)
                         {
                             // No need to import more resource if cancelled
                             if (_jobresProgressFactory != null && _jobresProgressFactory.Canceled)
@@ -1476,7 +1476,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         ServiceLocator.Job.CancelCreateJobResource(nRecType, outDic,
                             (cancelRes) =>
                             {
-                                if (cancelRes == ResourceResult.Ok)
+                                if (cancelRes == ResourceResult.OK)
                                 { // CANCEL SUCCESSFUL -> EVENT
                                     _jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }

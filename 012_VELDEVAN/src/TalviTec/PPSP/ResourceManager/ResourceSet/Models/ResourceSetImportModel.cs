@@ -234,7 +234,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
             {
                 ServiceLocator.SystemSetting.GetRestoreFiles(filePath, (getFilesResult, ary) =>
                 {
-                    if (getFilesResult != ServiceResult.Success)
+                    if (getFilesResult != ServiceResult.OK)
                     {
                         Logger.Error("GetRestoreFiles Error");
                         AsyncMessage.ShowWarningMessage(null, 1, "resourceset_notexist_restore_error", SelectedFile.Name);
@@ -398,7 +398,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                             ServiceLocator.File.Upload(dirPath + SYSVERSION_INI, fstr, (p, c, t) => { }, r =>
                             {
                                 fstr.Dispose();
-                                if (r == ServiceResult.Success)
+                                if (r == ServiceResult.OK)
                                 {
                                     UploadRestoreFile(completed, zipArchive, new Action(() =>
                                     {
@@ -453,7 +453,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         Status = StatusType.Completed;
                         ServiceLocator.SystemSetting.EndRestore(endResult =>
                         {
-                            if (endResult != ServiceResult.Success)
+                            if (endResult != ServiceResult.OK)
                             {
                                 pDlg.Close();
                                 ShowErrorDialog();
@@ -476,11 +476,11 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                             Logger.Info("Restore File : {0}", _restoreFiles[_restoreCount]);
                             ServiceLocator.SystemSetting.ContinueRestore(_restoreFiles[_restoreCount], contResult =>
                             {
-                                if (contResult != ServiceResult.Success)
+                                if (contResult != ServiceResult.OK)
                                 {
                                     ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                     {
-                                        if (endResult != ServiceResult.Success)
+                                        if (endResult != ServiceResult.OK)
                                         {
                                             pDlg.Close();
                                             ShowErrorDialog();
@@ -514,17 +514,17 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                             // ContinueRestore, so the archive file is not held
                                             // open between events.
                                             zipStream.Close();
-                                            if (upResult == ServiceResult.Success)
+                                            if (upResult == ServiceResult.OK)
                                             {
                                                 Logger.Info("Restore File : {0}", _restoreFiles[_restoreCount]);
                                                 //アップロード成功
                                                 ServiceLocator.SystemSetting.ContinueRestore(_restoreFiles[_restoreCount], contResult =>
                                                 {
-                                                    if (contResult != ServiceResult.Success)
+                                                    if (contResult != ServiceResult.OK)
                                                     {
                                                         ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                                         {
-                                                            if (endResult != ServiceResult.Success)
+                                                            if (endResult != ServiceResult.OK)
                                                             {
                                                                 pDlg.Close();
                                                                 ShowErrorDialog();
@@ -537,7 +537,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                             Logger.Error("Upload Failed:{0}", _restoreFiles[_restoreCount]);
                                             ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                             {
-                                                if (endResult != ServiceResult.Success)
+                                                if (endResult != ServiceResult.OK)
                                                 {
                                                     pDlg.Close();
                                                     ShowErrorDialog();
@@ -551,7 +551,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                         Logger.Error("Zip Open Error : {0} ", SelectedFolder.FullName + "/" + SelectedFile.Name);
                                         ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                         {
-                                            if (endResult != ServiceResult.Success)
+                                            if (endResult != ServiceResult.OK)
                                             {
                                                 pDlg.Close();
                                                 ShowErrorDialog();
@@ -564,7 +564,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                     Logger.Error("Zip Open Error : {0} ", SelectedFolder.FullName + "/" + SelectedFile.Name);
                                     ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                     {
-                                        if (endResult != ServiceResult.Success)
+                                        if (endResult != ServiceResult.OK)
                                         {
                                             pDlg.Close();
                                             ShowErrorDialog();
@@ -578,7 +578,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                 Logger.Error("fileOpen Error : {0} : {1}", SelectedFolder.FullName + "/" + SelectedFile.Name, ex.Message);
                                 ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                 {
-                                    if (endResult != ServiceResult.Success)
+                                    if (endResult != ServiceResult.OK)
                                     {
                                         pDlg.Close();
                                         ShowErrorDialog();
@@ -612,7 +612,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                 // the message shown.
                 ServiceLocator.SystemSetting.CancelRestore(endResult =>
                 {
-                    if (endResult != ServiceResult.Success)
+                    if (endResult != ServiceResult.OK)
                     {
                         Status = StatusType.UnExecute;
                     }
@@ -682,7 +682,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
             // message appear only if that call fails.
             ServiceLocator.SystemSetting.EndRestore(endResult =>
             {
-                if (endResult != ServiceResult.Success)
+                if (endResult != ServiceResult.OK)
                 {
                     pDlg.Close();
                     ShowErrorDialog();
@@ -727,7 +727,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
             // events are not treated as part of this restore.
             ServiceLocator.SystemSetting.StartRestore(RscInfoToPropDict(filePath), startResult =>
             {
-                if (startResult == ServiceResult.Success)
+                if (startResult == ServiceResult.OK)
                 {
                     Status = StatusType.Execute;
                     pDlg = new ProgressDialogFactory();
@@ -746,7 +746,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         pDlg.CancelButtonsVisibility(false);
                         ServiceLocator.SystemSetting.CancelRestore(cancelResult =>
                         {
-                            if (cancelResult != ServiceResult.Success)
+                            if (cancelResult != ServiceResult.OK)
                             {
                                 AsyncMessage.ShowErrorMessageString(null, MessageStrings.resourceset_importerror);
                                 completed(false);
@@ -806,7 +806,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                 ServiceLocator.File.Upload(dirPath + _restoreFiles[0], fstr, (p, c, t) => { }, upResult =>
                 {
                     fstr.Dispose();
-                    if (upResult == ServiceResult.Success)
+                    if (upResult == ServiceResult.OK)
                     {
                         // The zip stream is closed before StartRestore. Later entries reopen the
                         // file themselves.

@@ -54,11 +54,11 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 
             ServiceLocator.Cms.GetCalTargetList(reqInfoTarget, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Success)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                    {
-                       if (result == CmsResResult.Success)
+                       if (result == CmsResResult.OK)
                        {
                            if (dict.item != null)
                            {
@@ -410,7 +410,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
             props.Set("StatMode", (UInt32)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.Success))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (dict != null)
                     {

@@ -968,7 +968,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.Models
 
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.SUCCESS))
+                if (result.Equals(ResourceResult.OK))
                 {
                     // A success result with a null dictionary still reports success and leaves
                     // every field unchanged.

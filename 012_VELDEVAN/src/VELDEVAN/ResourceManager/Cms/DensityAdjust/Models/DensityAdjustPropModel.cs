@@ -446,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                     {
                         // NOT_EXIST is flagged so the caller can tell a deleted resource apart
                         // from other failures. Every non-OK result still completes with false.
-                        if (result == ResourceResult.NOT_EXIST) 
+                        if (result == ResourceResult.RscNotExist) 
                         {
                             this.IsRscNotExistFlg = true;
                         }
@@ -762,7 +762,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 }
                             }, "file_rename_using", _oldName);
                         break;
-                    case ResourceResult.LOCKED:
+                    case ResourceResult.RscLocked:
                         // The lock and file-in-use messages show the name from the last load,
                         // because that is the stored resource the conflict refers to.
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", _oldName);
@@ -773,7 +773,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 callback(false);
                             }, "file_edit_locked", _oldName);
                         break;
-                    case ResourceResult.MAXENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
                             (o, e) =>
@@ -782,7 +782,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                             }, "file_MaxEntry_Add_Error", this.Name);
                         break;
 
-                    case ResourceResult.INUSE:
+                    case ResourceResult.RscUsing:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
                             (o, e) =>
@@ -796,7 +796,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                             }, "file_Modify_NG_Edit_Error", this.Name);
                         break;
 
-                    case ResourceResult.DISK_FULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
 

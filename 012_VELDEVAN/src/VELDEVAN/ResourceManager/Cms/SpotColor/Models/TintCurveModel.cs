@@ -325,7 +325,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 			{
 				switch (result)
 				{
-					case ResourceResult.SameName:
+					case ResourceResult.RscExist:
 						AsyncMessage.ShowWarningMessageYN((send, e) =>
 						{
 							if (e.result == AsyncMessageResult.Yes)
@@ -336,7 +336,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 							completed(false);
 						}, "spotColorUserTrc_sameName_notify");
 						break;
-					case ResourceResult.Using:
+					case ResourceResult.RscUsing:
 						AsyncMessage.ShowWarningMessageYN((sender, e) =>
 						{
 							if (e.result == AsyncMessageResult.Yes)
@@ -355,7 +355,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 						Logger.Debug("TintCurve Create succeeded from {0}", result);
 						completed(true);
 						break;
-					case ResourceResult.ModifyNG:
+					case ResourceResult.RscModifyNG:
 						Logger.Error("TintCurve Create failed by Other from {0}", result);
 						// completed runs only if the dialog returns OK, so any other result leaves
 						// the caller waiting.
@@ -377,7 +377,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 							}
 						}, "file_DiskFull_Add_Error", this.Name);
 						break;
-					case ResourceResult.MaxEntry:
+					case ResourceResult.RscMaxEntry:
 						Logger.Error("TintCurve Create failed by Other from {0}", result);
 						AsyncMessage.ShowWarningMessageOK((sender, e) =>
 						{
@@ -387,7 +387,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 							}
 						}, "file_MaxEntry_Add_Error", this.Name);
 						break;
-					case ResourceResult.NG:
+					case ResourceResult.Error:
 					default:
 						Logger.Error("TintCurve Create failed by Other from {0}", result);
 						if (isEdit)

@@ -17,6 +17,9 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
 	{
 		NEW,
 		EDIT,
+		CREATE,
+		REGIST,
+		RESET,
 	}
 
 	/// <summary>

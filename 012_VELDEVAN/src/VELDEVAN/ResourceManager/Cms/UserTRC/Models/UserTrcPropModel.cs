@@ -634,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                 ResourceProxy.GetUserTrcProfile(parameter, (result, dict) =>
                 {
 
-                    if (result == ResourceResult.SUCCESS)
+                    if (result == ResourceResult.OK)
                     {
                         // A success result with no items is still reported as failure.
                         if (dict.item != null)
@@ -720,14 +720,14 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                             completed(false);
                         }
                     }
-                    else if (result == ResourceResult.RSCNOTEXIST)
+                    else if (result == ResourceResult.RscNotExist)
                     {
                         // リソースが見つからない場合
                         this.IsRscNotExistFlg = true;
                         Logger.Error("UserTrcProfile RscNotExist.");
                         completed(false);
                     }
-                    else if (result == ResourceResult.RSCSETNOTEXIST)
+                    else if (result == ResourceResult.RscSetNotExist)
                     {
                         // リソースセットが見つからない場合
                         this.IsRscSetNotExistFlg = true;
@@ -912,7 +912,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.SUCCESS:
+                    case ResourceResult.OK:
                         // On success the dialog is marked closable, and the viewer is told the
                         // change came from this dialog.
                         this.CloseFlag = true;
@@ -931,7 +931,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         callback(true);
                         break;
 
-                    case ResourceResult.SAMENAME:
+                    case ResourceResult.RscExist:
                         // 同名のファイルが存在する場合
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
@@ -952,7 +952,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, "userTrc_sameName_notify");
                         break;
 
-                    case ResourceResult.RENAMEUSING:
+                    case ResourceResult.RscUsing:
                         // 使用中のファイルの名前を変更する場合
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
@@ -971,7 +971,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, "file_rename_using", this.OldName);
                         break;
 
-                    case ResourceResult.MAYBEUSING:
+                    case ResourceResult.RscMaybeUsing:
                         // 使用中の可能性があるファイルの名前を変更する場合
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
@@ -990,13 +990,13 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, 12, "userTrc_maybeusing_rename", this.OldName);
                         break;
 
-                    case ResourceResult.LOCKED:
+                    case ResourceResult.RscLocked:
                         Logger.Error("UserTrcProfile edit failed by Other from {0}", this.OldName);
                         AsyncMessage.ShowWarningMessageOK(null, "file_edit_locked", this.OldName);
                         callback(false);
                         break;
 
-                    case ResourceResult.MAXENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("UserTrcProfile edit failed by Other from {0}", this.Name);
                         // The callback only runs when the dialog returns OK. Any other dialog
                         // result leaves the caller waiting.
@@ -1009,7 +1009,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, "file_MaxEntry_Add_Error", this.Name);
                         break;
 
-                    case ResourceResult.FAILED:
+                    case ResourceResult.Error:
                         if (this.PageKind == ShowPageKind.EDIT)
                         {
                             AsyncMessage.ShowErrorMessage(null, "file_edit_error");
@@ -1022,7 +1022,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         callback(false);
                         break;
 
-                    case ResourceResult.MODIFYNG:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("UserTrcProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                         {
@@ -1033,7 +1033,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, "file_Modify_NG_Edit_Error", this.Name);
                         break;
 
-                    case ResourceResult.DISKFULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("UserTrcProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                         {
@@ -1044,7 +1044,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         }, "file_DiskFull_Add_Error", this.Name);
                         break;
 
-                    case ResourceResult.TIMEOUT:
+                    case ResourceResult.TimeOut:
                         Logger.Error("UserTrcProfile edit failed by TimeOut from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(null, "resources_create_timeout_error");
                         callback(false);
@@ -1089,7 +1089,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
         {
             ResourceProxy.GetUserTrcPropertyList(this.Name, (result, dict) =>
             {
-                if (result == ServiceResult.SUCCESS)
+                if (result == ServiceResult.OK)
                 {
                     this.SetOriginalDict(dict);
                     foreach (PropKeyValue keyValue in dict.item)

@@ -737,7 +737,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
             // running after the user has picked another item.
             ResourceProxy.GetUserTrcProfile(requestDict, (result, dict) =>
             {
-                if (result == ResourceResult.RSP_SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("Name"))
                     {
@@ -799,11 +799,11 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                         Logger.Error("UserTrcPropInfo failed:{0}.", result);
                     }
                 }
-                else if (result == ResourceResult.RSP_RESOURCE_NOT_EXIST)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("UserTrcPropInfo RscNotExist.");
                 }
-                else if (result == ResourceResult.RSP_RESOURCE_SET_NOT_EXIST)
+                else if (result == ResourceResult.RscSetNotExist)
                 {
                     Logger.Error("UserTrcPropInfo RscSetNotExist.");
                 }
@@ -815,7 +815,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                 // Any non-success result clears the name, comment and curves, then shows a
                 // warning. A success whose dictionary lacks a matching Name does not reach this
                 // reset.
-                if (result != ResourceResult.RSP_SUCCESS)
+                if (result != ResourceResult.OK)
                 {
                     Name = string.Empty;
                     Comment = string.Empty;

@@ -272,7 +272,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             SelectJobId = jobId;
             ServiceLocator.Job.GetHaveSheetBreakPage(SelectJobId, (ServiceResult res, PropDict dict) =>
             {
-                if (res != ServiceResult.Success)
+                if (res != ServiceResult.OK)
                 {
                     Logger.Error("GetHaveSheetBreakPage is failed. id:{0}", jobId);
                     completed(false);
@@ -637,7 +637,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         {
             ResourceProxy.GetImpositionTemplateJobId((ServiceResult result, PropDict resp) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     JobId = resp.Get<uint>("ImpositionTemplateJobId");
                     completed(true);
@@ -712,7 +712,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             request.Add<uint>("BleedSize", BleedSize);
             GetImpositionLayout(JobId, request, (result, resp) =>
             {
-                if (result != ServiceResult.Success)
+                if (result != ServiceResult.OK)
                 {
                     completed(false);
                     return;
@@ -801,7 +801,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 // A timeout shows a message whose OK asks for the dialog to close. The response is
                 // still processed and the callback still runs.
-                if (result != ServiceResult.Success && isTimeout)
+                if (result != ServiceResult.OK && isTimeout)
                 {
                     AsyncMessage.ShowErrorMessage((object s, AsyncMessageNotifyEventArgs e) =>
                     {
@@ -1608,7 +1608,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             // Only a Success result with ErrorCode 0 clears the message; any other result falls
             // through and shows an error. resp is never null here, because the caller replaces a
             // null response with an empty PropDict.
-            if (result == ServiceResult.Success && resp.Get<int>("ErrorCode") == 0)
+            if (result == ServiceResult.OK && resp.Get<int>("ErrorCode") == 0)
             {
                 MsgType = MessageType.None;
                 InfoOrWarning = "";
@@ -1758,7 +1758,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                     request.Add<bool>("HaveSheetBreakPage", false);
                     ServiceLocator.Job.RemoveSheetBreakPage(SystemConfiguration.Current.ClientUniqueID, request, (ServiceResult res) =>
                     {
-                        if (res != ServiceResult.Success)
+                        if (res != ServiceResult.OK)
                         {
                             Logger.Error("RemoveSheetBreakPage failed.");
                         }
@@ -1832,7 +1832,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             }
             ServiceLocator.General.GetJobSettingInfo((ServiceResult ret, PropDict props) =>
             {
-                if (ret == ServiceResult.Success && props.Contains("AutoCalcImposition"))
+                if (ret == ServiceResult.OK && props.Contains("AutoCalcImposition"))
                 {
                     AutoCalcImposition = props.Get<bool>("AutoCalcImposition");
                 }
@@ -2024,7 +2024,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             }
             ServiceLocator.Job.GetJobProps(JobId, 0u, (ServiceResult res, PropDict props) =>
             {
-                if (res != ServiceResult.Success)
+                if (res != ServiceResult.OK)
                 {
                     callback(false);
                     return;

@@ -75,6 +75,22 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         IE_CHANGED_ENVIRONMENTSETTING_WARNING_ERROR,
         IE_MINI_IMPORT_ERROR,
         IE_LCDS_INSPECTION_PAGE_NULL_ERROR,
+        IE_22_UNCOMPRESSION,
+        IE_ANCHORPOINT,
+        IE_ANCHORPOINT_MULTIPLYING,
+        IE_CANCELING,
+        IE_CLOSE,
+        IE_COLLECTPAGE,
+        IE_ERROR,
+        IE_GETCORPATTERN,
+        IE_GETORIGIIMAGE_ERROR,
+        IE_LOADJOB_CONTAINDUPLEXPG,
+        IE_LOAD_JOBINFO_WIZARDS,
+        IE_LOCK_JOB,
+        IE_RELEASEPAGE,
+        IE_SAVEINFO,
+        IE_START_PRETIFF_ERROR,
+        IE_STCOLOR,
     }
     #endregion Enum
 
@@ -321,6 +337,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
     {
         Client = 0,
         Server = 1,
+        Color,
     }
 
     public enum EndInspectionEquipmentParam
@@ -334,7 +351,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         REMOVEEVENT = 0x02,	        // Remove Event Time
         DELETEFILE = 0x04,      	// Delete Temporary file
         ENDJOB = 0x08,      	        // Use EndJob
-        OK = 0x10       	        // Use ResourceChangeDoc
+        OK = 0x10       	        // Use ResourceChangeDoc,
+        STCOLOR_FINALIZE,
+        STCOLOR_RELOAD,
     }
 
     #endregion Public Struct

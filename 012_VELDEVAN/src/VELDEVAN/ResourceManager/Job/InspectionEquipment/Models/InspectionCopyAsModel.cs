@@ -214,7 +214,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                     // The name belongs to another profile. After confirmation the request is
                     // resent with force and with the original name as OldName.
-                    case ResourceResult.NG_SameName:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {
                             if (e.result == AsyncMessageResult.Yes)
@@ -279,7 +279,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         break;
                     // completed(false) is called only when the user presses OK on the message. Any
                     // other close result leaves the caller without an answer.
-                    case ResourceResult.NG_MAX_ENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {

@@ -349,7 +349,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // right away and do not wait for the result, and a failure is only logged.
                 ResourceProxy.EndPageInfo(inDict, (p) =>
                 {
-                    if (p != CmsResResult.RESULT_OK)
+                    if (p != CmsResResult.OK)
                     {
                         Logger.Error("EndPageInfo failed");
                     }
@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 ResourceProxy.EndPageInfo(inDict, (p) =>
                 {
-                    if (p != CmsResResult.RESULT_OK)
+                    if (p != CmsResResult.OK)
                     {
                         Logger.Error("EndPageInfo failed");
                     }
@@ -412,7 +412,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // settings are sent, because physicalNo must be the output page.
             ResourceProxy.GetRivOutputPageNumber(inDict, (dict, ret) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     _trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
                     // Each flag is written as a byte, 0 or 1. Curve names are turned into
@@ -500,7 +500,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             inDict.Add("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(inDict, (dict, ret) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     _trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
                     _trcInfoStruct.imgUacApply = Convert.ToByte(IsUserAdjustmentPhotoChecked);

@@ -97,7 +97,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         AsyncMessage.ShowErrorMessage(
                             (confirmBoxResult) =>
                             {
-                                completeCallback(JobPropServiceResult.Failed);
+                                completeCallback(JobPropServiceResult.Error);
                             },
                             "InspectionEquipment_ImageData_Error");
                     }
@@ -106,7 +106,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             else
             {
                 Logger.Debug("SaveJointJobPropsStart all completed");
-                completeCallback(JobPropServiceResult.Success);
+                completeCallback(JobPropServiceResult.OK);
                 return;
             }
         }
@@ -167,13 +167,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         0,
                         (pcResult) =>
                         {
-                            saveResult(JobPropServiceResult.Success);
+                            saveResult(JobPropServiceResult.OK);
                         }
                     );
                 }
                 else
                 {
-                    saveResult(JobPropServiceResult.Success);
+                    saveResult(JobPropServiceResult.OK);
                 }
             }
             else
@@ -240,7 +240,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed(false);
                     return;
                 }
-                if (beginPageInfoResult != CmsResResult.Success)
+                if (beginPageInfoResult != CmsResResult.OK)
                 {
                     if (dict != null)
                     {

@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         completed( IEParamLevel );
                         return;
                     }
-                    if ( result == ServiceResult.Success ) {
+                    if ( result == ServiceResult.OK ) {
                         Logger.Info( "GetJobProps succeeded: id={0}", JobId );
                         // 上位画面で取得した情報を取得
                         InspectionSettingMode = props.Get<uint>( "InspectionSettingMode" );
@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 // Success loads the page counters and goes on to reapply the
                                 // curves. ResPageReflected goes straight to rebuilding the images.
                                 // Any other result ends the load with IEParamLevel.
-                                if ( getJobPropatyInfoResult == ResourceResult.Success ) {
+                                if ( getJobPropatyInfoResult == ResourceResult.OK ) {
                                     PageCount = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                     PageRangeMode = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                     RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -271,11 +271,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                                         // On success, the temp names are refreshed from the
                                                                         // returned file info, which replaces the names read
                                                                         // from the page information earlier.
-                                                                        if ( getTrcFileResult == ResourceResult.Success ) {
+                                                                        if ( getTrcFileResult == ResourceResult.OK ) {
                                                                             GetUserTrcTempName( TrcFileInfo );
                                                                             completed( EndInspectionEquipmentParam.OK );
 
-                                                                        } else if ( getTrcFileResult == ResourceResult.UacFileNoExists ) {
+                                                                        } else if ( getTrcFileResult == ResourceResult.RscExist ) {
                                                                             Logger.Error( "ChangPageInfo ResourceProxy.GetTrcFile: Error" );
 
                                                                             // UAC不存在時ローディング画面を非表示にする
@@ -440,7 +440,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed( IEParamLevel );
                     return;
                 }
-                if ( result == ServiceResult.Success ) {
+                if ( result == ServiceResult.OK ) {
                     Logger.Info( "GetJobProps succeeded: id={0}", JobId );
 
                     InspectionSettingMode       = props.Get<uint>( "InspectionSettingMode" );
@@ -475,7 +475,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed( IEParamLevel );
                                 return;
                             }
-                            if ( getJobPropatyInfoResult == ResourceResult.Success ) {
+                            if ( getJobPropatyInfoResult == ResourceResult.OK ) {
                                 PageCount       = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                 PageRangeMode   = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                 RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -634,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed( IEParamLevel );
                     return;
                 }
-                if ( result == ServiceResult.Success ) {
+                if ( result == ServiceResult.OK ) {
                     Logger.Info( "GetJobProps succeeded: id={0}", JobId );
                     InspectionSettingMode       = props.Get<uint>( "InspectionSettingMode" );
                     InspectionSettingTemplate   = props.Get<string>( "InspectionSettingTemplate" );
@@ -668,7 +668,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed( IEParamLevel );
                                 return;
                             }
-                            if( getJobPropatyInfoResult == ResourceResult.Success ) {
+                            if( getJobPropatyInfoResult == ResourceResult.OK ) {
                                 PageCount       = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                 PageRangeMode   = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                 RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -721,7 +721,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                             param.Set<bool>( "ServerType", true );
                                                             ResourceProxy.GetTrcFile( param,
                                                                 delegate ( ResourceResult getTrcFileResult, PropDict TrcFileInfo ) {
-                                                                    if ( getTrcFileResult == ResourceResult.Success ) {
+                                                                    if ( getTrcFileResult == ResourceResult.OK ) {
                                                                         // ユーザー補正の変更
                                                                         ProgressStatus = PROGRESS_CANCELED;
                                                                         GetUserTrcTempName( TrcFileInfo );

@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             internal void OnGetTrcFileCompleted(VELDEVAN.PrintService.ResourceResult getTrcFileResult, PropDict TrcFileInfo)
             {
                 InspectionEditorModel model = llo.ljb;
-                if (getTrcFileResult == VELDEVAN.PrintService.ResourceResult.Success)
+                if (getTrcFileResult == VELDEVAN.PrintService.ResourceResult.OK)
                 {
                     model.GetUserTrcTempName(TrcFileInfo);
                     llo.completed(EndInspectionEquipmentParam.OK);
@@ -81,7 +81,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // NotExist means a named curve is missing on the server. The operator may then
                 // reset to defaults. Any other failure ends the step with FINALIZE_NO_NEED and
                 // asks nothing.
-                if (getTrcFileResult == VELDEVAN.PrintService.ResourceResult.NotExist)
+                if (getTrcFileResult == VELDEVAN.PrintService.ResourceResult.RscNotExist)
                 {
                     Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error");
                     string curveName = model.GetNotExistCurveName(TrcFileInfo);
@@ -271,7 +271,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             /// </summary>
             internal void OnDeviceLinkListReceived(CmsResResult resultInfo, PropArray array)
             {
-                if (resultInfo == CmsResResult.Success)
+                if (resultInfo == CmsResResult.OK)
                 {
                     if (array.Length != 0)
                     {
@@ -330,7 +330,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             internal void OnFeedBackProfileListReceived(PropDict resultDict, VELDEVAN.PrintService.ResourceResult getFeedBackProfileResult)
             {
-                if (getFeedBackProfileResult == VELDEVAN.PrintService.ResourceResult.Success)
+                if (getFeedBackProfileResult == VELDEVAN.PrintService.ResourceResult.OK)
                 {
                     // If the feedback query fails, feedback status defaults to true.
                     owner._dviceLinkFeedBackStatus = resultDict.Get<bool>("FeedBackStatus");
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             internal void OnGetTrcFileCompleted(VELDEVAN.PrintService.ResourceResult getTrcFileResult, PropDict TrcFileInfo)
             {
-                if (getTrcFileResult != VELDEVAN.PrintService.ResourceResult.Success)
+                if (getTrcFileResult != VELDEVAN.PrintService.ResourceResult.OK)
                 {
                     owner.CancelIEProgressFactory();
                     Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error");
@@ -441,7 +441,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 InspectionEditorModel model = adjustment.owner;
                 model.TimeSpend(startTime, "GetProfile(UpdatePageAdustmentInfo>GetTrc)");
-                if (downLoadProFileResult != ServiceResult.Success)
+                if (downLoadProFileResult != ServiceResult.OK)
                 {
                     model.CancelIEProgressFactory();
                     Logger.Error("ChangPageInfo ServiceLocator.File.GetProfile: Error");
@@ -482,32 +482,32 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             internal void OnDeleteRasterCompleted(JobPropServiceResult complete)
             {
-                if (complete == JobPropServiceResult.Success)
+                if (complete == JobPropServiceResult.OK)
                 {
                     Logger.Debug("Delete Raster Is Sucess.");
-                    completeCallback(JobPropServiceResult.Success);
+                    completeCallback(JobPropServiceResult.OK);
                     return;
                 }
                 Logger.Error("Delete Raster Is Failed.");
-                completeCallback(JobPropServiceResult.Failed);
+                completeCallback(JobPropServiceResult.Error);
             }
 
             internal void OnDeleteRunCompleted(JobPropServiceResult complete)
             {
-                if (complete == JobPropServiceResult.Success)
+                if (complete == JobPropServiceResult.OK)
                 {
                     Logger.Debug("Delete Run Is Success.");
-                    completeCallback(JobPropServiceResult.Success);
+                    completeCallback(JobPropServiceResult.OK);
                     return;
                 }
                 Logger.Error("Delete Run Is Failed.");
-                completeCallback(JobPropServiceResult.Failed);
+                completeCallback(JobPropServiceResult.Error);
             }
 
             internal void OnSaveErrorClosed(object sendr, AsyncMessageNotifyEventArgs ex)
             {
                 // Failure is reported before the dialog closes.
-                completeCallback(JobPropServiceResult.Failed);
+                completeCallback(JobPropServiceResult.Error);
                 ((Window)owner.factory.DialogView).Close();
             }
         }
@@ -532,7 +532,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     return;
                 }
 
-                if (setJobPropsResult == JobPropServiceResult.Success)
+                if (setJobPropsResult == JobPropServiceResult.OK)
                 {
                     // Success moves on to the next joint job through the shared enumerator.
                     saveContext.owner.SaveJointJobPropsStart(saveContext.enumerator, saveContext.completeCallback, saveContext.listCount);
@@ -546,7 +546,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 }
 
                 Logger.Error("SetJobProps failed: JobId={0}", saveContext.owner.JobId);
-                saveContext.completeCallback(JobPropServiceResult.Failed);
+                saveContext.completeCallback(JobPropServiceResult.Error);
             }
 
             internal void OnDeleteRasterAnswered(object msg_sender, AsyncMessageNotifyEventArgs msg_e)
@@ -600,14 +600,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // callers see only these three values.
                 switch (result)
                 {
-                    case JobPropServiceResult.Success:
-                        saveResult(JobPropServiceResult.Success);
+                    case JobPropServiceResult.OK:
+                        saveResult(JobPropServiceResult.OK);
                         return;
                     case JobPropServiceResult.NeedRasterDelete:
                         saveResult(JobPropServiceResult.NeedRasterDelete);
                         return;
                     default:
-                        saveResult(JobPropServiceResult.Failed);
+                        saveResult(JobPropServiceResult.Error);
                         return;
                 }
             }

@@ -248,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", Name);
                         break;
-                    case ResourceResult.ExistsProcessing:
+                    case ResourceResult.RscExist:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", Name);
                         // The lock message names OldName, the entry held by another process.
                         // completed runs at once without waiting for the dialog.
@@ -256,7 +256,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         completed.Invoke(false);
                         break;
 
-                    case ResourceResult.ExistsOver:
+                    case ResourceResult.RscExist:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", Name);
                         AsyncMessage.ShowWarningMessageOK(delegate (object sender, AsyncMessageNotifyEventArgs e)
                         {

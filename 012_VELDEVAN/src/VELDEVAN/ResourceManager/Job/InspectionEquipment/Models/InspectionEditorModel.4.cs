@@ -828,7 +828,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 ServiceLocator.Job.GetLcdsInspectionPages(this.JobId,
                     (lcdsResult, lcdsPagesArray) =>
                     {
-                        if (lcdsResult == ServiceResult.Success)
+                        if (lcdsResult == ServiceResult.OK)
                         {
                             if (lcdsPagesArray != null && (object[])lcdsPagesArray.item != null)
                             {

@@ -328,7 +328,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // When the request fails, no server event is expected, so the handler is removed
                 // and the cursor restored here. Otherwise the busy cursor and the subscription
                 // would stay in place.
-                if (CmsResResult.SuccessFinished != collectPageResult)
+                if (CmsResResult.OK != collectPageResult)
                 {
                     Logger.Error("CollectPageInfo failed");
                     this.IEPageCursor = Cursors.Arrow;

@@ -196,7 +196,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 }
                 // Every branch below calls completed exactly once, with the same isload rule for
                 // which value is reported.
-                if (downLoadFileResult == ServiceResult.Success)
+                if (downLoadFileResult == ServiceResult.OK)
                 {
                     ProgressStatus = IE_STATUS.IE_22_UNCOMPRESSION;
                     // The download is a packed archive, and nothing is usable until it has been
@@ -456,7 +456,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 // are applied, so the ST_COLOR and SPO_TONER keys
                                                 // below overwrite whatever SetSpTonerVaule chose.
                                                 SetSpTonerVaule(true);
-                                                if (result3 == ServiceResult.Success)
+                                                if (result3 == ServiceResult.OK)
                                                 {
                                                     if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
                                                         IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_FRONT");
@@ -603,7 +603,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             // The branch without a question passes false here; the
                                             // question branch passes true.
                                             SetSpTonerVaule(false);
-                                            if (result3 == ServiceResult.Success)
+                                            if (result3 == ServiceResult.OK)
                                             {
                                                 if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
                                                 {
@@ -662,7 +662,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     // Success needs no extra handling here. Only IotOff
                                                     // and the other failures take a separate path before
                                                     // completion.
-                                                    if (result4 == ServiceResult.Success)
+                                                    if (result4 == ServiceResult.OK)
                                                     {
                                                     }
                                                     else if (result4 == ServiceResult.IotOff)
@@ -972,7 +972,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             ResourceProxy.GetProfilePathInfo(_jobInfoDict, (getProfilePathInfoResult, propDict) =>
             {
-                if (ResourceResult.Success == getProfilePathInfoResult)
+                if (ResourceResult.OK == getProfilePathInfoResult)
                 {
                     // Server sources read the profiles in place, so no download is needed once the
                     // path lookup succeeds.
@@ -993,7 +993,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                         //Service:GetProfile.End
                         TimeSpend(startTime, "GetProfile(GetProfileInfo)");
-                            if (ServiceResult.Success == downLoadFileResult)
+                            if (ServiceResult.OK == downLoadFileResult)
                             {
                                 if (UnZipFile(fileName))
                                 {
@@ -1109,7 +1109,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         propDictionary.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
                         ResourceProxy.GetDeviceLinkProfileResourceList(propDictionary, delegate (CmsResResult result, PropArray proArray)
                         {
-                            if (CmsResResult.Success == result)
+                            if (CmsResResult.OK == result)
                             {
                                 getDLPComboxData(proArray);
                                 completed(true);

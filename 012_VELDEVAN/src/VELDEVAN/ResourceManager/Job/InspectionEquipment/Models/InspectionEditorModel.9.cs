@@ -245,7 +245,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     //  file stream close
                     fileStrem.Dispose();
 
-                    if (result == PrintService.ServiceResult._OK) {
+                    if (result == PrintService.ServiceResult.OK) {
                         upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_OK, fileInfo.Name);
                     } else {
                         Logger.Error("ServiceLocator.File.Upload : Error");
@@ -275,7 +275,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             this._jobInfoDict.Set<string>(TRCFILEPATH_KEY, trcFilePath);
             ResourceProxy.SavePageTrcInfo(_jobInfoDict, (CmsResResult saveResult) =>
             {
-                if (saveResult == PrintService.CmsResResult._OK)
+                if (saveResult == PrintService.CmsResResult.OK)
                 {
                     savePageTrcInfoResult.Invoke(true);
                 }

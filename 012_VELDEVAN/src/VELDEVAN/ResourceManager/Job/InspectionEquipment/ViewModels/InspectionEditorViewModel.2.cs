@@ -516,7 +516,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     completed.Invoke(false);
                     return;
                 }
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // Server sources skip the local temp-name handling and profile download and go
                     // straight to applying page properties.
@@ -623,7 +623,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     return;
                 }
 
-                if (downLoadProFileResult == ServiceResult.Success)
+                if (downLoadProFileResult == ServiceResult.OK)
                 {
                     // The downloaded profile is an archive, and it must be unpacked before the
                     // curve temp names are reverted.

@@ -43,6 +43,21 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
         FOLLOWING_REPORT_PAGE = 12,
         LAST_REPORT_PAGE = 13,
         INPUT_REPORT_PAGE = 14,
+        LCDS_REPORT_AD_INFOADD,
+        LCDS_REPORT_AVAILABLE_AREA,
+        LCDS_REPORT_BAR,
+        LCDS_REPORT_DIGITAL_WATERMARK,
+        LCDS_REPORT_HG,
+        LCDS_REPORT_IMPOSITION,
+        LCDS_REPORT_PAPER,
+        LCDS_REPORT_POS,
+        LCDS_REPORT_QUALITY,
+        LCDS_REPORT_R,
+        NONE,
+        PAGE_VIEW_ANNOTATION,
+        PAGE_VIEW_IMAGE,
+        PAGE_VIEW_TEXT,
+        PAGE_VIEW_VERIFICATION,
     }
 
     #endregion Enum

@@ -12,6 +12,7 @@ namespace VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models
         NonBlank,
         NormalBlank,
         SheetBreak,
+        NotBlank,
     }
 
     /// <summary>

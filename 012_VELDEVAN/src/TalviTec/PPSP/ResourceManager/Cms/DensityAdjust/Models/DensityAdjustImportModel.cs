@@ -368,7 +368,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
             {
                 switch (importResult)
                 {
-                    case VELDEVAN.PrintService.ResourceResult.Success:
+                    case VELDEVAN.PrintService.ResourceResult.OK:
                         {
                             finallyImportNameList.Add(propName);
                             completed(true);
@@ -377,7 +377,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                     // An existing profile is either skipped or overwritten by calling import again
                     // with bForce set. A skip reports true, so the run moves on to the next file
                     // without recording this name.
-                    case ResourceResult.AlreadyExists:
+                    case ResourceResult.RscExist:
                         {
                             if (_bNoOverwriteAll)
                             {
@@ -439,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                             }, "profile_import_fail", ApplicationStrings.densityAdjust_mgr_title, propName);
                             break;
                         }
-                    case ResourceResult.MaxEntry:
+                    case ResourceResult.RscMaxEntry:
                         {
                             Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
@@ -509,7 +509,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                     return;
                 }, (result) =>
                 {
-                    if (result == ServiceResult.Success)
+                    if (result == ServiceResult.OK)
                     {
                         Logger.Debug("template file upload completed.");
 

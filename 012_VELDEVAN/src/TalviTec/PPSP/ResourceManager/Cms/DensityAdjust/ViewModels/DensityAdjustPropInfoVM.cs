@@ -972,7 +972,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
             // happen inside it.
             ResourceProxy.GetDensityAdjustProfile(prop, (result, dict) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     // A reply whose Name differs from the current Name is ignored, so a slow reply
                     // cannot overwrite the profile that is now shown. An ignored reply still
@@ -1058,11 +1058,11 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                         }
                     }
                 }
-                else if (result == ResourceResult.RSC_NOTEXIST)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("DensityAdjustPropInfo RscNotExist.");
                 }
-                else if (result == ResourceResult.RSCSET_NOTEXIST)
+                else if (result == ResourceResult.RscSetNotExist)
                 {
                     Logger.Error("DensityAdjustPropInfo RscSetNotExist.");
                 }
@@ -1073,7 +1073,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 
                 // Every non-success result leads here. Name and Comment are blanked and the curves
                 // cleared so no stale profile stays on screen.
-                if (result != ResourceResult.SUCCESS)
+                if (result != ResourceResult.OK)
                 {
                     Name = string.Empty;
                     Comment = string.Empty;

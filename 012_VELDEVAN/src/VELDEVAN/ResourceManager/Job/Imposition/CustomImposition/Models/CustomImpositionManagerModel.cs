@@ -494,7 +494,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                         }
                         ServiceLocator.Job.GetCustomImposerData(propDict, delegate (ServiceResult result, PropDict resp)
                         {
-                            if (result == ServiceResult.SUCCESS)
+                            if (result == ServiceResult.OK)
                             {
                                 PropDict propDict2 = resp.Get<PropDict>("CustomImposerSettingData");
                                 // The server sends these values as uint and they are cast to int

@@ -42,6 +42,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
 		PARTS_TYPE_CUT_MARK = 0x300A,
 		PARTS_TYPE_USER_CUSTOM_MARK = 0x4001,
 		PARTS_TYPE_BLANK = 0xFFFF,
+		PARTS_TYPE_INSERT_PAPER,
 	};
 
 	public enum PartsNoPG : int

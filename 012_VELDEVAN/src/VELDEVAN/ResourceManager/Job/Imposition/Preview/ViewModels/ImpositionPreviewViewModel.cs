@@ -306,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                 {
                     // In duplex, sheet n maps to pages 2n-1 for the front and 2n for the back.
                     // Example: sheet 3 back gives page 6.
-                    if (item.Side == PhysicalPageSide.Front)
+                    if (item.Side == PhysicalPageSide.FRONT)
                     {
                         result.Add(item.PageNumber * 2 - 1);
                     }
