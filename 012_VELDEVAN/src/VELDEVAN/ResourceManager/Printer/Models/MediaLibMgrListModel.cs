@@ -11,6 +11,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

@@ -1,3 +1,5 @@
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
     using System;

@@ -1,46 +1,46 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models {
+namespace VELDEVAN.ResourceManager.Cms.Models {
     using System;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.ResourceManager.Printer.Models;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.ResourceManager.Printer.Models;
 
     /// <summary>
     ///  Model (Stock selection)
     /// </summary>
-    public class StockSelectModel : Framework.Models.PropsDialogModel {
+    public class MediaSelectModel : Framework.Models.PropsDialogModel {
 
         /// <summary>
         /// Factory
         /// </summary>
-        private StockSelectFactory _factory;  
+        private MediaSelectFactory _factory;  
 
         /// <summary>
         /// Stock Select
         /// </summary>
-        private StockResourceListItemModel _stockListSelect;       
+        private MediaResourceListItemModel _stockListSelect;       
 
         /// <summary>
         /// Stock List
         /// </summary>
-        private StockLibMgrListModel _stockList = new StockLibMgrListModel();   
+        private MediaLibMgrListModel _stockList = new MediaLibMgrListModel();   
 
         /// <summary>
         /// Calibration List
         /// </summary>
-        private StockCalibListModel _calibrationList = new StockCalibListModel();
+        private MediaCalibListModel _calibrationList = new MediaCalibListModel();
 
         /// <summary>
-        /// StockSelectModel constructor
+        /// MediaSelectModel constructor
         /// </summary>
         /// <param name="factory">Factory</param>
-        public StockSelectModel(StockSelectFactory factory) {
+        public MediaSelectModel(MediaSelectFactory factory) {
             Factory = factory;
         }
 
         /// <summary>
         /// Factory
         /// </summary>
-        public StockSelectFactory Factory {
+        public MediaSelectFactory Factory {
             get { return this._factory; }
             set { this._factory = value; }
         }
@@ -48,7 +48,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models {
         /// <summary>
         /// StockList
         /// </summary>
-        public StockLibMgrListModel StockList {
+        public MediaLibMgrListModel StockList {
             get { return _stockList; }
             set {
                 _stockList = value;
@@ -59,7 +59,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models {
         /// <summary>
         /// CalibrationList
         /// </summary>
-        public StockCalibListModel CalibrationList {
+        public MediaCalibListModel CalibrationList {
             get { 
                 return _calibrationList; 
             }
@@ -72,7 +72,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models {
         /// <summary>
         /// StockSelect
         /// </summary>
-        public StockResourceListItemModel StockListSelect {
+        public MediaResourceListItemModel StockListSelect {
             get {
                 return _stockListSelect; 
             }

@@ -1,19 +1,19 @@
 using System;
 using System.Windows.Controls;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Printer.Models;
 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// [SSDlgVM-001] 3Dプリンター材料登録モジュール_参照する材料セットの指定(ViewModel)
     /// </summary>
-    public class StockSelectVM : PropsDialogViewModel<Framework.Models.PropsDialogModel>
+    public class MediaSelectVM : PropsDialogViewModel<Framework.Models.PropsDialogModel>
     {
         #region 変数
         /// <summary>
@@ -21,19 +21,19 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// failing on a null list.
         /// </summary>
         private const string NONE = "0";
-        private StockSelectModel _model;    //[SSDlgVM-002]モデル
+        private MediaSelectModel _model;    //[SSDlgVM-002]モデル
         #endregion
 
         /// <summary>
         /// [SSDlgVM-009] 参照する材料セットの指定(コントラクタ)
         /// </summary>
-        public StockSelectVM(StockSelectModel model)
+        public MediaSelectVM(MediaSelectModel model)
             : base(model)
         {
             _model = model;
             // The command is created once here; the property exposes only a getter, so bindings
             // never see a replacement instance.
-            _redisplayCommand = new DelegateCommand<StockSelectVM>(this.RedisplayExecute, this.RedisplayCanExecute);
+            _redisplayCommand = new DelegateCommand<MediaSelectVM>(this.RedisplayExecute, this.RedisplayCanExecute);
 
             // Forwards model change notifications under the same names, so dependent properties
             // such as StockListCount refresh when StockList changes.
@@ -53,7 +53,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// <summary>
         /// [SSDlgVM-012] コピーする材料リスト(プロパティ)
         /// </summary>
-        public StockLibMgrListModel StockList
+        public MediaLibMgrListModel StockList
         {
             get { return _model.StockList; }
             set { _model.StockList = value; }
@@ -83,14 +83,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// <summary>
         /// [SSDlgVM-016] コピーする材料リスト選択(プロパティ)
         /// </summary>
-        public StockResourceListItemModel StockListSelect
+        public MediaResourceListItemModel StockListSelect
         {
             get { return _model.StockListSelect; }
             set { _model.StockListSelect = value; }
         }
 
-        private DelegateCommand<StockSelectVM> _redisplayCommand;               //[SSDlgVM-021]再表示ボタン押下
-        public DelegateCommand<StockSelectVM> RedisplayCommand
+        private DelegateCommand<MediaSelectVM> _redisplayCommand;               //[SSDlgVM-021]再表示ボタン押下
+        public DelegateCommand<MediaSelectVM> RedisplayCommand
         {
             get { return _redisplayCommand; }
         }

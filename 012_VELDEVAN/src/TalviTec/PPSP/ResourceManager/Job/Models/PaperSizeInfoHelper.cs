@@ -6,6 +6,7 @@ using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.ResourceManager.Job.Imposition;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {

@@ -1,10 +1,10 @@
 using System;
 using System.Diagnostics;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models {
-public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogModel {
-	StockResourceListItemModel _distItem;
-	StockLibMgrModel _listModel;
+namespace VELDEVAN.ResourceManager.Printer.Models {
+public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
+	MediaResourceListItemModel _distItem;
+	MediaLibMgrModel _listModel;
 	bool bVisible;
 	bool _bNewFlag;
 	bool _bSetMode;
@@ -968,7 +968,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 	}
 
 
-	public StockLibMgrListModel StockList {
+	public MediaLibMgrListModel StockList {
 		get { return _listModel.StockList; }
 		set { _listModel.StockList = value; }
 	}
@@ -979,12 +979,12 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 		set { _SelectedIndex = value; }
 	}
 
-	public StockResourceListItemModel StockListValue {
+	public MediaResourceListItemModel StockListValue {
 		get { return _distItem; }
 		set { _distItem = value; }
 	}
 
-	public StockLibPropCfModel(StockResourceListItemModel item, StockLibMgrModel model,
+	public MediaLibPropCfModel(MediaResourceListItemModel item, MediaLibMgrModel model,
 			bool bSetMode = false) {
 		_distItem = item;
 		_listModel = model;
@@ -1010,11 +1010,11 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 		if (_bSetMode) {
 			_bNewFlag = false;
 			if (_distItem == null) {
-				_distItem = new StockResourceListItemModel(new PrintService.PropDict());
+				_distItem = new MediaResourceListItemModel(new PrintService.PropDict());
 			}
 		} else if (_distItem == null) {
 			_bNewFlag = true;
-			_distItem = new StockResourceListItemModel(new PrintService.PropDict());
+			_distItem = new MediaResourceListItemModel(new PrintService.PropDict());
 		} else {
 			_bNewFlag = false;
 		}
@@ -1139,9 +1139,9 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 
 					// A wide paper in head mode 2 is refused only when the product hides the
 					// print-mode settings. The width passes through
-					// StockCfPaperSizeConverter.CepToUI before it is compared with 10.
+					// MediaCfPaperSizeConverter.CepToUI before it is compared with 10.
 					if ((Framework.ViewModels.ProductDepend.Current.SpecificSettingsPrintModeVisibility == Framework.Printer.ProductDepend.VisibleMode.Hide)
-						&& (StockCfPaperSizeConverter.CepToUI(PaperWidthValue, 10) > 10)
+						&& (MediaCfPaperSizeConverter.CepToUI(PaperWidthValue, 10) > 10)
 						&& (PrintHeadMode == 2)) {
 						Framework.AsyncMessage.ShowWarningMessage((sender, e) => {
 							completed(false);

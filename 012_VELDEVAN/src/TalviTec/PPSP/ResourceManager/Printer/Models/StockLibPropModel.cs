@@ -4,25 +4,25 @@ using System.Collections.ObjectModel;
 using System.Text;
 using System.Windows;
 using System.Windows.Media.Imaging;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Window.Models;
-using TalviTec.PPSP.Framework.Controls;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.PPSP.Services.ClientToPrintService;
-using TalviTec.PPSP.Framework.Printer.ViewModel;
-using TalviTec.PPSP.ResourceManager.Printer;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
-using TalviTec.PPSP.ResourceManager.Printer.ViewModel;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Window.Models;
+using VELDEVAN.Framework.Controls;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.Services.ClientToPrintService;
+using VELDEVAN.Framework.Printer.ViewModel;
+using VELDEVAN.ResourceManager.Printer;
+using VELDEVAN.ResourceManager.Printer.Models;
+using VELDEVAN.ResourceManager.Printer.ViewModel;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models
+namespace VELDEVAN.ResourceManager.Printer.Models
 {
     public class StockLibPropModel : PropsDialogModel
     {
@@ -31,7 +31,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
 
 		// Editing information.
         private StockResourceListItemModel _distItem;
-        private StockLibMgrModel _listModel;
+        private MediaLibMgrModel _listModel;
         private uint _iotid = 1;
 		private bool _bNewFlag = false;
 
@@ -72,7 +72,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
         /// </summary>
         /// <param name="item">編集するリソース情報</param>
         /// <param name="model">登録情報</param>
-        public StockLibPropModel(StockResourceListItemModel item, StockLibMgrModel model, FeederTrayItemModel trayitem = null)
+        public StockLibPropModel(StockResourceListItemModel item, MediaLibMgrModel model, FeederTrayItemModel trayitem = null)
         {
 	    	_distItem = item;
 	    	_listModel = model;
@@ -1347,7 +1347,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
             }
         }
 
-        public StockCalibListModel CalibrationAll
+        public MediaCalibListModel CalibrationAll
         {
             get
             {
@@ -1359,8 +1359,8 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
             }
         }
 
-        private StockCalibListItemModel _SelectedCalibItem;
-        public StockCalibListItemModel SelectedCalibItem
+        private MediaCalibListItemModel _SelectedCalibItem;
+        public MediaCalibListItemModel SelectedCalibItem
         {
             get { return _SelectedCalibItem; }
             set

@@ -1,23 +1,23 @@
 using System;
 using System.Text;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services.InternalInterface;
-using TalviTec.PPSP.Services.Proxy.EntityModels;
-using TalviTec.PPSP.Services.Common;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Services.InternalInterface;
+using VELDEVAN.Services.Proxy.EntityModels;
+using VELDEVAN.Services.Common;
+using VELDEVAN.PrintService;
 using System.Windows;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Services.CommonInfoEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models
+namespace VELDEVAN.ResourceManager.Printer.Models
 {
     /// <summary>
     /// One paper-stock entry in a printer's resource list, filled from a stored key/value set. Only
     /// PropsDict, DisplayName and DisplayComment raise change notifications. Every other property
     /// is a plain value that the constructor sets once.
     /// </summary>
-    public class StockResourceListItemModel : ItemModel
+    public class MediaResourceListItemModel : ItemModel
     {
         public string PrtRecVersion { get; set; }
 
@@ -413,8 +413,8 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
         /// The default is a new empty dictionary, so PaperWidth and PaperLength can write into it
         /// even when the constructor returned early.
         /// </summary>
-        private TalviTec.PPSP.PrintService.PropDict _propsDict = new PropDict();
-        public TalviTec.PPSP.PrintService.PropDict PropsDict
+        private VELDEVAN.PrintService.PropDict _propsDict = new PropDict();
+        public VELDEVAN.PrintService.PropDict PropsDict
         {
             get { return _propsDict; }
             set
@@ -461,7 +461,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public StockResourceListItemModel(PropDict props)
+        public MediaResourceListItemModel(PropDict props)
         {
             // If the key/value list is missing, construction stops here. PropsDict then stays as
             // its own new empty dictionary rather than the one passed in, and DisplayName and

@@ -6,25 +6,25 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Forms;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
 
-using TalviTec.PPSP.ResourceManager.Printer.Models;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
+using VELDEVAN.ResourceManager.Printer.Models;
+using VELDEVAN.ResourceManager.Printer.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
+namespace VELDEVAN.ResourceManager.Printer.ViewModels
 {
     /// <summary>
     /// Template Resource Import CommandFiles ViewModel class
     /// </summary>
-    public class StockLibCfImportVM : PropsDialogViewModel<StockLibCfImportModel>
+    public class MediaLibCfImportVM : PropsDialogViewModel<MediaLibCfImportModel>
     {
         #region Declaring Private Variables
-        private StockLibCfImportModel _importModel;
+        private MediaLibCfImportModel _importModel;
         /// <summary>
         /// Appended to the localized description to make a file dialog filter of the form
         /// "text|*.stk".
@@ -52,7 +52,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         /// Constructor
         /// </summary>
         /// <param name="model"></param>
-        public StockLibCfImportVM(StockLibCfImportModel model)
+        public MediaLibCfImportVM(MediaLibCfImportModel model)
             : base(model)
         {
             _importModel = model;

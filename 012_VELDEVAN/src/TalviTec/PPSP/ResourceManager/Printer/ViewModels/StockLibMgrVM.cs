@@ -9,35 +9,35 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media;
 using System.Text;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Collections;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Portability.Controls;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Common;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
-using TalviTec.PPSP.Services;
-using COMM_CONV_MEDIA_TYPE = TalviTec.PPSP.Services.CommonInfoEnum.COMM_CONV_MEDIA_TYPE;
-using COMM_MEDIA_DRILLED = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_DRILLED;
-using COMM_MEDIA_SIZE = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_SIZE;
-using COMM_MEDIA_COLOR = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_COLOR;
-using COMM_MEDIA_COATING_MATERIAL = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_COATING_MATERIAL;
-using COMM_MEDIA_PREPRINTED = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_PREPRINTED;
-using COMM_MEDIA_GRAIN = TalviTec.PPSP.Services.CommonInfoEnum.COMM_MEDIA_GRAIN;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Collections;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Portability.Controls;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Common;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Printer.Models;
+using VELDEVAN.ResourceManager.Printer.Views;
+using VELDEVAN.Services;
+using COMM_CONV_MEDIA_TYPE = VELDEVAN.Services.CommonInfoEnum.COMM_CONV_MEDIA_TYPE;
+using COMM_MEDIA_DRILLED = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_DRILLED;
+using COMM_MEDIA_SIZE = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_SIZE;
+using COMM_MEDIA_COLOR = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_COLOR;
+using COMM_MEDIA_COATING_MATERIAL = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_COATING_MATERIAL;
+using COMM_MEDIA_PREPRINTED = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_PREPRINTED;
+using COMM_MEDIA_GRAIN = VELDEVAN.Services.CommonInfoEnum.COMM_MEDIA_GRAIN;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
+namespace VELDEVAN.ResourceManager.Printer.ViewModels
 {
-    public class StockLibMgrVM : TalviTec.PPSP.Framework.ViewModels.PropsDialogViewModel<TalviTec.PPSP.Framework.Models.PropsDialogModel>
+    public class MediaLibMgrVM : VELDEVAN.Framework.ViewModels.PropsDialogViewModel<VELDEVAN.Framework.Models.PropsDialogModel>
     {
-        private StockLibMgrModel _model;
+        private MediaLibMgrModel _model;
         private uint _iotid = 1;
         private bool bOperate = true;
         private string stock_delete_using_error = string.Empty;
@@ -50,7 +50,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
 
         
         public PagedCollectionView pcv;
-        public StockLibMgrVM(StockLibMgrModel model, bool showButtons, string selectName = null)
+        public MediaLibMgrVM(MediaLibMgrModel model, bool showButtons, string selectName = null)
             : base(model)
         {
             _model = model;
@@ -167,11 +167,11 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                       this.OnPropertyChanged("IsStockLibMgr");
                 };
 
-            _allocateCommand = new StockLibCommand<StockLibMgrVM>(AllocateExecute, AllocateCanExecute);
-            _traystockCommand = new StockLibCommand<StockLibMgrVM>(TrayStockExecute, TrayStockCanExecute);
-            _defaultCommand = new StockLibCommand<StockLibMgrVM>(DefaultExecute, DefaultCanExecute);
+            _allocateCommand = new StockLibCommand<MediaLibMgrVM>(AllocateExecute, AllocateCanExecute);
+            _traystockCommand = new StockLibCommand<MediaLibMgrVM>(TrayStockExecute, TrayStockCanExecute);
+            _defaultCommand = new StockLibCommand<MediaLibMgrVM>(DefaultExecute, DefaultCanExecute);
 
-            FilteredList = new FilteredCollection<StockResourceListItemModel>(StockList);
+            FilteredList = new FilteredCollection<MediaResourceListItemModel>(StockList);
             // The match is a case-insensitive substring search on name, paper size or comment. An
             // empty keyword matches everything. A null field would throw.
             FilteredList.FilterAction = (item, kwd) =>
@@ -341,8 +341,8 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 this.IsBusyState = false;
                 if (result)
                 {
-                    List<StockResourceListItemModel> changedList = new List<StockResourceListItemModel>();
-                    foreach (StockResourceListItemModel stockRscListItem in FilteredList)
+                    List<MediaResourceListItemModel> changedList = new List<MediaResourceListItemModel>();
+                    foreach (MediaResourceListItemModel stockRscListItem in FilteredList)
                     {
                         // nameList is the caller's list, and it is emptied as matches are found.
                         if (nameList.Count == 0)
@@ -413,7 +413,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                         int count = 0;
 
                         //BugHunt11437
-                        foreach (StockResourceListItemModel stock in _model.StockList)
+                        foreach (MediaResourceListItemModel stock in _model.StockList)
                         {
                             // If the name is no longer present, the old preview values stay in
                             // place. StockListSelect is still raised.
@@ -472,7 +472,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             });
         }
 
-        public StockLibMgrListModel StockList
+        public MediaLibMgrListModel StockList
         {
             get
             {
@@ -485,7 +485,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         }
 
         // Filtered List
-        public FilteredCollection<StockResourceListItemModel> FilteredList { get; private set; }
+        public FilteredCollection<MediaResourceListItemModel> FilteredList { get; private set; }
 
 
         // List Cnt
@@ -525,7 +525,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                     {
                         foreach (var ary in cnf)
                         {
-                            StockResourceListItemModel tempData = new StockResourceListItemModel(ary as PropDict);
+                            MediaResourceListItemModel tempData = new MediaResourceListItemModel(ary as PropDict);
                             if (tempData.StockName == name)
                             {
                                 bResult = true;
@@ -537,7 +537,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 });
         }
 
-        public StockResourceListItemModel StockListSelect
+        public MediaResourceListItemModel StockListSelect
         {
             get
             {
@@ -677,7 +677,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         }
         // stock list select
 
-        private void SetRecPropList(StockResourceListItemModel recitem)
+        private void SetRecPropList(MediaResourceListItemModel recitem)
         {
             RecPropList = new ObservableCollection<PrinterResourcePropItemModel>();
             // A300, sheet-feeder and A sheet-feeder engines show all ten rows. The standard engine
@@ -713,7 +713,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
         }
 
-        private string SetRecPropValue(StockResourceListItemModel propitem, int itemindex)
+        private string SetRecPropValue(MediaResourceListItemModel propitem, int itemindex)
         {
             string itemValue = string.Empty;
             switch (itemindex)
@@ -808,7 +808,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                     // preprint. When a property does not apply, "-" is shown.
                     if (_model.PaperTypeEnabledTable[(int)propitem.PaperType, 6])
                     {
-                        itemValue = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.feederList_weight, propitem.PaperGsmRangeName);
+                        itemValue = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.feederList_weight, propitem.PaperGsmRangeName);
                     }
                     else
                     {
@@ -984,22 +984,22 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         }
 
 
-        private string[] StockPropListItem = new[] {TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_size,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_type,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_sequence,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_color,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_weight,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_coat_type,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_drilled,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_preprint,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_grain,
-                                                                      TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_calib_name};
+        private string[] StockPropListItem = new[] {VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_size,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_type,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_sequence,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_color,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_weight,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_coat_type,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_drilled,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_preprint,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_grain,
+                                                                      VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_calib_name};
 
         //Stand alone case
-        private string[] StockPropListItem_STAN = new[] {TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_size,
-                                                                               TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_type,
-                                                                               TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_sequence,
-                                                                               TalviTec.PPSP.Foundation.Resources.Messages.DataGridStrings.resource_paper_color};
+        private string[] StockPropListItem_STAN = new[] {VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_size,
+                                                                               VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_type,
+                                                                               VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_sequence,
+                                                                               VELDEVAN.Foundation.Resources.Messages.DataGridStrings.resource_paper_color};
 
 
         private byte[,] PaperColorTable = new byte[,] {    {0x00, 0x00, 0x00, 0x00}, {0xff, 0xff, 0xff, 0xff}, {0x40, 0x63, 0xff, 0xff}, 
@@ -1762,7 +1762,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
 
                 if (selItem != null)
                 {
-                    foreach (StockResourceListItemModel item in _model.StockList)
+                    foreach (MediaResourceListItemModel item in _model.StockList)
                     {
                         // The exact name is matched, and the first match is kept.
                         if (item.StockName.Equals(selItem))
@@ -1786,7 +1786,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             if (selectCount > 0)
             {
                 List<string> names = new List<string>();
-                foreach (StockResourceListItemModel item in _model.StockListSelectedItems)
+                foreach (MediaResourceListItemModel item in _model.StockListSelectedItems)
                 {
                     names.Add(item.StockName);
                 }
@@ -1830,7 +1830,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 execNames = execNames.TrimEnd(',');
                 if (selectCount > 5)
                 {
-                    execNames = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.MessageStrings.Resource_ConsoleLog_Operate_RscNames, execNames, selectCount - 5);
+                    execNames = string.Format(VELDEVAN.Foundation.Resources.Messages.MessageStrings.Resource_ConsoleLog_Operate_RscNames, execNames, selectCount - 5);
                 }
                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.STOCK_DELETE, execNames);
                 // A negative value passed to the options makes the first "in use" stock raise a
@@ -2174,7 +2174,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             string strRes = "";
             string strSrcSet;
             string strDistSet;
-            StockResourceListItemModel selItem = new StockResourceListItemModel(new PropDict());
+            MediaResourceListItemModel selItem = new MediaResourceListItemModel(new PropDict());
 
             selItem = StockListSelect;
             StockList.LoadAsync((result) =>
@@ -2185,17 +2185,17 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                     // was selected when the command started, even if the list changes during the
                     // load.
                     strOrg = selItem.StockName;
-                    strRes = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName, strOrg); //Fixed By BugHunt11355
+                    strRes = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName, strOrg); //Fixed By BugHunt11355
 
                     // Each collision raises the suffix number, but the list is scanned only once.
                     // A name that collides with an entry seen earlier in the scan is not checked
                     // again.
-                    foreach (StockResourceListItemModel stockChild in _model.StockList)
+                    foreach (MediaResourceListItemModel stockChild in _model.StockList)
                     {
                         if (strRes.Equals(stockChild.StockName))
                         {
                             // i starts at ONE_ITEM, so the first numbered copy name uses 1.
-                            strRes = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, strOrg, i++); //Fixed By BugHunt11355
+                            strRes = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, strOrg, i++); //Fixed By BugHunt11355
                         }
                     }
 
@@ -2317,7 +2317,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             uint iotid = 1;
             string strOrg = "";
             string strRes = "";
-            StockResourceListItemModel selItem = new StockResourceListItemModel(new PropDict());
+            MediaResourceListItemModel selItem = new MediaResourceListItemModel(new PropDict());
 
             selItem = StockListSelect;
             StockList.LoadAsync((result) =>
@@ -2325,17 +2325,17 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 if (result == true)
                 {
                     strOrg = selItem.StockName;
-                    strRes = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName, strOrg); //Fixed By BugHunt11355
+                    strRes = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName, strOrg); //Fixed By BugHunt11355
 
-                    foreach (StockResourceListItemModel stockChild in StockList)
+                    foreach (MediaResourceListItemModel stockChild in StockList)
                     {
                         if (strRes.Equals(stockChild.StockName))
                         {
-                            strRes = string.Format(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, strOrg, i++); //Fixed By BugHunt11355
+                            strRes = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, strOrg, i++); //Fixed By BugHunt11355
                         }
                     }
 
-                    var resourceData = new StockLibCopyModel(iotid);
+                    var resourceData = new MediaLibCopyModel(iotid);
                     resourceData.SrcRscName = strOrg;
                     resourceData.DstRscName = strRes;
                     var factory = new ResourceCopyFactory();
@@ -2349,7 +2349,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                             this.StockListRefresh(strRes);
                         }
                     };
-                    factory.ShowDialog(TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_Copy_Title, resourceData);
+                    factory.ShowDialog(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_Copy_Title, resourceData);
                 }
             });
         }
@@ -2438,7 +2438,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         #endregion
 
         #region Tray Assignment
-        public TalviTec.PPSP.Framework.Printer.Models.FeederTrayListModel TrayList
+        public VELDEVAN.Framework.Printer.Models.FeederTrayListModel TrayList
         {
             get
             {
@@ -2461,8 +2461,8 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
         }
 
-        private TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel _traySelectedItem;
-        public TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel TraySelectedItem
+        private VELDEVAN.Framework.Printer.Models.FeederTrayItemModel _traySelectedItem;
+        public VELDEVAN.Framework.Printer.Models.FeederTrayItemModel TraySelectedItem
         {
             get
             {
@@ -2493,8 +2493,8 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         }
 
         #region AllocateCommand
-        private StockLibCommand<StockLibMgrVM> _allocateCommand;
-        public StockLibCommand<StockLibMgrVM> AllocateCommand
+        private StockLibCommand<MediaLibMgrVM> _allocateCommand;
+        public StockLibCommand<MediaLibMgrVM> AllocateCommand
         {
             get
             {
@@ -2506,9 +2506,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         {
             if (TraySelectedItems.Count > 0)
             {
-                List<TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel> trays = new List<TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel>();
+                List<VELDEVAN.Framework.Printer.Models.FeederTrayItemModel> trays = new List<VELDEVAN.Framework.Printer.Models.FeederTrayItemModel>();
                 StringBuilder buf = new StringBuilder();
-                foreach (TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel item in TraySelectedItems)
+                foreach (VELDEVAN.Framework.Printer.Models.FeederTrayItemModel item in TraySelectedItems)
                 {
                     trays.Add(item);
                     buf.Append("/");
@@ -2522,7 +2522,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 {
                     if (Result.result == AsyncMessageResult.Yes)
                     {
-                        TalviTec.PPSP.PrintService.PropDict dict = new TalviTec.PPSP.PrintService.PropDict();
+                        VELDEVAN.PrintService.PropDict dict = new VELDEVAN.PrintService.PropDict();
                         // The dictionary carries the single selected stock's name.
                         // AllocateCanExecute keeps this to one selected stock.
                         dict.Add("StockName", this.StockListSelect.StockName);
@@ -2562,9 +2562,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         #endregion
 
         #region TrayStockCommand
-        private StockLibCommand<StockLibMgrVM> _traystockCommand;
+        private StockLibCommand<MediaLibMgrVM> _traystockCommand;
 
-        public StockLibCommand<StockLibMgrVM> TrayStockCommand
+        public StockLibCommand<MediaLibMgrVM> TrayStockCommand
         {
             get
             {
@@ -2585,12 +2585,12 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                     {
                         _propVM = new StockLibPropVM(_propModel);
                         dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
-                        _propView = new StockLibPropView();
+                        _propView = new MediaLibPropView();
                         dialogView.DialogContent = _propView;
                         dialogView.DataContext = _propVM;
                         dialogView.Height = DIALOG_HEIGHT;
                         dialogView.Width = DIALOG_WIDTH;
-                        dialogView.Title = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_New_Title;
+                        dialogView.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_New_Title;
                         dialogView.Show(false, null, true);
                         // The Closed handler is attached after Show. The handler builds its event
                         // arguments but never sends them.
@@ -2633,9 +2633,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         #endregion
 
         #region DefaultCommand
-        private StockLibCommand<StockLibMgrVM> _defaultCommand;
+        private StockLibCommand<MediaLibMgrVM> _defaultCommand;
 
-        public StockLibCommand<StockLibMgrVM> DefaultCommand
+        public StockLibCommand<MediaLibMgrVM> DefaultCommand
         {
             get
             {
@@ -2647,9 +2647,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         {
             if (TraySelectedItems.Count > 0)
             {
-                List<TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel> trays = new List<TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel>();
+                List<VELDEVAN.Framework.Printer.Models.FeederTrayItemModel> trays = new List<VELDEVAN.Framework.Printer.Models.FeederTrayItemModel>();
                 StringBuilder buf = new StringBuilder();
-                foreach (TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel item in TraySelectedItems)
+                foreach (VELDEVAN.Framework.Printer.Models.FeederTrayItemModel item in TraySelectedItems)
                 {
                     trays.Add(item);
                     buf.Append("/");
@@ -2666,11 +2666,11 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 }, "stock_release_Comfirm", trayNames);
             }
         }
-        private void ReleaseStockToTray(System.Collections.Generic.List<TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel> list)
+        private void ReleaseStockToTray(System.Collections.Generic.List<VELDEVAN.Framework.Printer.Models.FeederTrayItemModel> list)
         {
             if (list.Count > 0)
             {
-                TalviTec.PPSP.Framework.Printer.Models.FeederTrayItemModel item = list[0];
+                VELDEVAN.Framework.Printer.Models.FeederTrayItemModel item = list[0];
 
                 // Specific release the assigned tray resources.
                 uint _trayId = item.Number;
@@ -2807,7 +2807,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         private StockLibPropModel _propModel;
         private StockLibPropVM _propVM;
         private DialogView dialogView;
-        private StockLibPropView _propView;
+        private MediaLibPropView _propView;
 
         #region PRResourceProp
         public ObservableCollection<PrinterResourcePropItemModel> RecPropList { get; set; }

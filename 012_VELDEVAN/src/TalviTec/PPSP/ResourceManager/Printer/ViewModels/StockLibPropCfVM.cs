@@ -1,19 +1,19 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.ResourceManager.Printer.Models;
 using System;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
+namespace VELDEVAN.ResourceManager.Printer.ViewModels
 {
     /// <summary>ストック・ライブラリ Preferences 用画面モデルクラスです。</summary>
-    /// <ModuleId>PS_ResourceManager_Prt, StockLibPropCfVM.cs</ModuleId>
-    public class StockLibPropCfVM : PropsDialogViewModel<StockLibPropCfModel>
+    /// <ModuleId>PS_ResourceManager_Prt, MediaLibPropCfVM.cs</ModuleId>
+    public class MediaLibPropCfVM : PropsDialogViewModel<MediaLibPropCfModel>
     {
         // モデル
-        private StockLibPropCfModel _model;
+        private MediaLibPropCfModel _model;
 
         #region 用紙サイズ正常値範囲定義
 
@@ -93,13 +93,13 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
 
 
         /// <summary>コンストラクタ</summary>
-        public StockLibPropCfVM(StockLibPropCfModel model)
+        public MediaLibPropCfVM(MediaLibPropCfModel model)
             : base(model)
         {
             _model = model;
 
 			// プレビュウ画面モデルを用意
-			Preview = new StockLibPropCfPreviewVM(model);
+			Preview = new MediaLibPropCfPreviewVM(model);
             Init();
         }
 
@@ -168,7 +168,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
         #region プレビュウ画像
 
         /// <summary>プレビュウ画像</summary>
-        public StockLibPropCfPreviewVM Preview { get; private set; }
+        public MediaLibPropCfPreviewVM Preview { get; private set; }
 
         #endregion
 
@@ -212,7 +212,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 {
                     // In tred mode the converter is used directly. Length passes 6 here, where
                     // width passes 10.
-                    return StockCfPaperSizeConverter.CepToUI(_model.PaperLengthValue, 6);
+                    return MediaCfPaperSizeConverter.CepToUI(_model.PaperLengthValue, 6);
                 }
             }
             set
@@ -225,7 +225,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 }
                 else
                 {
-                    _model.PaperLengthValue = StockCfPaperSizeConverter.UIToCep(value, 6);
+                    _model.PaperLengthValue = MediaCfPaperSizeConverter.UIToCep(value, 6);
                 }
 
                 // Every vertical bound depends on PaperLengthValue, so all of them are re-read
@@ -311,7 +311,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 }
                 else
                 {
-                    return StockCfPaperSizeConverter.CepToUI(_model.PaperWidthValue, 10);
+                    return MediaCfPaperSizeConverter.CepToUI(_model.PaperWidthValue, 10);
                 }
             }
             set
@@ -322,7 +322,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 }
                 else
                 {
-                    _model.PaperWidthValue = StockCfPaperSizeConverter.UIToCep(value, 10);
+                    _model.PaperWidthValue = MediaCfPaperSizeConverter.UIToCep(value, 10);
                 }
 
                 #region 登録マーク

@@ -15,6 +15,8 @@ using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Foundation.Resources.Messages;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 #endregion 
 
