@@ -22,6 +22,11 @@ namespace VELDEVAN.Framework
 			NUMBER_DOUBLE,
             NUMBER_THREE,
             NUMBER_SIX,
+			DEVICELINKADJUST_CMYK_VALUE,
+			GRID_ID,
+			NUMBER,
+			NUMERIC,
+			TYPE_1,
 		}
 
 		public AlphaNumericFilter(TYPE type, object maxValue = null)

@@ -16,6 +16,12 @@ namespace VELDEVAN.Framework
         Question,
 
         /// <summary>None</summary>
-        None
+        None,
+        Exec,
+        Information,
+        Success,
+        Warning,
+        Warning_OK,
+        YN,
     }
 }

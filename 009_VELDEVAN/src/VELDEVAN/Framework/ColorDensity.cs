@@ -10,6 +10,8 @@ namespace VELDEVAN.Framework
 
         T = 2,
 
-        No = 3
+        No = 3,
+        STANDARD_DENSITY,
+        twoDecimalPlaces,
     }
 }

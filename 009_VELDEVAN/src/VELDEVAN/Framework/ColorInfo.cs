@@ -10,6 +10,10 @@ namespace VELDEVAN.Framework
 
         No = 2,
 
-        IOYes = 3
+        IOYes = 3,
+        Execute,
+        OFF,
+        ON,
+        Skip,
     }
 }

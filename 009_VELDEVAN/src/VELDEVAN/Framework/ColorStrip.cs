@@ -7,6 +7,8 @@ namespace VELDEVAN.Framework
     {
         Spot = 1,
 
-        SingleStrip = 2
+        SingleStrip = 2,
+        CALIB_YES,
+        CompareThreeStrips,
     }
 }

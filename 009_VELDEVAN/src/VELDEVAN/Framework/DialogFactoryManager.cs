@@ -177,6 +177,11 @@ namespace VELDEVAN.Framework
 
             // ì—¬ëŸ¬ê°œì¼ ê²½ìš° Enable ì²˜ë¦¬ í•˜ì§€ ì•ŠëŠ”ë‹¤. 
             NoEnableControl,
+            Allowed,
+            EffectGraphEdit,
+            ModelessFormOption,
+            Normal,
+            OTHERSAVE,
         }
 
         /// <summary>

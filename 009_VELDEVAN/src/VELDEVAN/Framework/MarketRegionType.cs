@@ -13,6 +13,10 @@ namespace VELDEVAN.Framework
         /// <summary>欧州・中東・アフリカ</summary>
         EU,
         /// <summary>その他の国</summary>
-        OTHER
+        OTHER,
+        IBG,
+        JAPAN,
+        Japan,
+        None,
     }
 }

@@ -19,5 +19,25 @@ namespace VELDEVAN.Framework
         /// ハイブリッド
         /// </summary>
         Hybrid = 2,
+        Desktop,
+        Disable,
+        File,
+        Finger,
+        Hitouch,
+        HybridMouse,
+        Keyboard,
+        M,
+        MouseKeyboard,
+        MouseLike,
+        MultiTouch,
+        None,
+        Pen,
+        PenTouch,
+        Stylus,
+        Tablet,
+        TouchAndMouse,
+        TouchScreen,
+        Unknown,
+        Wheel,
     }
 }

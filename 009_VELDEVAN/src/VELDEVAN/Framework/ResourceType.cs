@@ -44,5 +44,28 @@ namespace VELDEVAN.Framework
         /// Custom sits at 255, which leaves 34 to 254 free for future kinds.
         /// </summary>
         Custom = 255,
+        CText,
+        CmsCollectionCMYKInputProfile,
+        ColorSubstData,
+        Colorimetric,
+        ImpositionData,
+        JPDFD,
+        JobDefData,
+        Job_Trap,
+        Notes,
+        OUTPUTPROFILE,
+        OUTPUT_CMYK_PROFILE,
+        PAGINATION_1,
+        PaginationRecord,
+        Paper,
+        RT_TrappingList,
+        ResCustomImpo,
+        RgbInputProfile,
+        RscType_Watermark,
+        SpTonerPath,
+        UCR,
+        UserColor,
+        User_Media,
+        WatermarkResource,
     }
 }

@@ -8,5 +8,9 @@ namespace VELDEVAN.Framework
         WithBOM = 0U,
         WithoutBOM = 1U,
         ALL = 2U,
+        Detect,
+        None,
+        UseBom,
+        WithMessage,
     }
 }

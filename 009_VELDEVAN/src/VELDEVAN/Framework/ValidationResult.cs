@@ -7,5 +7,7 @@ namespace VELDEVAN.Framework
     {
         OK = 0,
         Error = 1,
+        Invalid,
+        None,
     }
 }

@@ -114,6 +114,22 @@ namespace VELDEVAN.Services
             BLANK = 2,
             PROOF = 3,
             TEST_JOB = 4,
+            APPLY_IMAGE,
+            BUILD,
+            BUILD_JOB,
+            CEP_JOB_INFO_SPLIT,
+            CHECK_PROOF,
+            CUSTOM,
+            FLOWPRINT,
+            JOB_INFO_ACCOUNT_TYPE_GENERAL,
+            JOB_INFO_JOB_TYPE_COPY,
+            JOB_INFO_JOB_TYPE_JOIN,
+            JOB_INFO_JOB_TYPE_PAGE,
+            JOB_INFO_JOB_TYPE_PRINT,
+            JOB_INFO_JOB_TYPE_SCAN_JOB,
+            JOB_TYPE_COMBINEDJOB,
+            JOB_TYPE_SUB,
+            _FS_GET_ATTR_I_JOB_TYPE_PACE,
         };
 
         /* SPOOL RESULT */

@@ -115,7 +115,11 @@ namespace VELDEVAN.Services
             TOP_RIGHT               = 0x00000000u,
             TOP_LEFT                = 0x00000001u,
             BOTTOM_RIGHT            = 0x00000002u,
-            BOTTOM_LEFT             = 0x00000003u
+            BOTTOM_LEFT             = 0x00000003u,
+            COMM_BARCODECUTMARK_ORIGIN_BL,
+            COMM_BARCODECUTMARK_ORIGIN_BR,
+            COMM_BARCODECUTMARK_ORIGIN_TL,
+            COMM_BARCODECUTMARK_ORIGIN_TR,
         };
         public enum COMM_BARCODE_CUTMARK_PRINT : uint
         {
@@ -123,6 +127,13 @@ namespace VELDEVAN.Services
             BARCODE                 = 0x00000001u,
             BARCODE_CUTMARK         = 0x00000002u,
             CUTMARK                 = 0x00000003u,
+            COMM_BARCODECUTMARKPRINT_B,
+            COMM_BARCODECUTMARKPRINT_BC,
+            COMM_BARCODECUTMARKPRINT_C,
+            COMM_BARCODE_CUTMARK_NOT_PRINT,
+            COMM_BARCODE_CUTMARK_PRINT,
+            COMM_BARCODE_PRINT,
+            COMM_CUTMARK_PRINT,
         };
         public enum COMM_BARCODE_CUTMARK_PRINT_SIDE : uint
         {
@@ -370,6 +381,8 @@ namespace VELDEVAN.Services
             MODE_SAME_AS_FRONT      = 0x00000005u,
             MODE_SAME_AS_JOB        = 0x00000014u,
             AUTO                    = 0x00000015u,
+            COLOR,
+            COMM_COLOR_MODE_BLACK_WHITE,
         };
 
         public enum COMM_COLOR_SPACE : uint
@@ -390,7 +403,45 @@ namespace VELDEVAN.Services
             Y                       = 0x00000003u,
             S1                      = 0x00000004u,
             S2                      = 0x00000005u,
-            ALL                     = 0x00000006u
+            ALL                     = 0x00000006u,
+            BLU,
+            Blue,
+            Brown,
+            COMM_COLOR_HP,
+            COMM_COLOR_NO1,
+            COMM_COLOR_NO2,
+            COMM_COLOR_TYPE_CMYK_BLUE,
+            COMM_COLOR_TYPE_CMYK_GLOSS,
+            COMM_COLOR_TYPE_CMYK_WHITE,
+            COMM_COLTYPE_K_WITH_ALPHA,
+            CYANTYPE,
+            GRE,
+            KTYPE,
+            LIGHTBLACK,
+            LIGHTMAGENTA,
+            MAGENTATYPE,
+            MAX,
+            MaxDensity,
+            NONETYPE,
+            ORANGE,
+            OUTTYPE,
+            Orange,
+            Pink,
+            Primary,
+            Purple,
+            RED,
+            SP3,
+            SPOT_COLOR,
+            TONE,
+            TRC,
+            TYPE_COLOR_TRUE_BLACK,
+            TYPE_COLOR_TRUE_CYAN,
+            TYPE_COLOR_TRUE_MAGENTA,
+            TYPE_COLOR_TRUE_YELLOW,
+            Violet,
+            W,
+            WHITEDENSITYTYPE,
+            YELLOWTYPE,
         };
 
         public enum COMM_COMPOSE_APP_DIVIDED_IMAGE : uint
@@ -701,7 +752,66 @@ namespace VELDEVAN.Services
             /// INVALID is far above MAX, and no CUSTOM_n reaches it. Like everything from CUSTOM_56
             /// on, it does not fit in one byte.
             /// </summary>
-            INVALID                 = 0x0000FFFFu
+            INVALID                 = 0x0000FFFFu,
+            COMM_CONV_MEDIA_TYPE_COATED_CHFS,
+            COMM_CONV_MEDIA_TYPE_COATED_LETTERHEAD,
+            COMM_CONV_MEDIA_TYPE_COATED_LOGO1,
+            COMM_CONV_MEDIA_TYPE_COATED_LOGO2,
+            COMM_CONV_MEDIA_TYPE_COATED_OLABEL,
+            COMM_CONV_MEDIA_TYPE_COATED_OLABEL2,
+            COMM_CONV_MEDIA_TYPE_COATED_PB_BACKING_SHEET,
+            COMM_CONV_MEDIA_TYPE_COATED_SPECIAL1,
+            COMM_CONV_MEDIA_TYPE_COATED_SPECIAL2,
+            COMM_CONV_MEDIA_TYPE_COATED_STANDARD1,
+            COMM_CONV_MEDIA_TYPE_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_CUSTOM_CALIB,
+            COMM_CONV_MEDIA_TYPE_DOUBLECOATPAPER,
+            COMM_CONV_MEDIA_TYPE_FULL_CUT,
+            COMM_CONV_MEDIA_TYPE_FULL_CUT_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_HIGH_QUALITY,
+            COMM_CONV_MEDIA_TYPE_HIGH_QUALITY_COATED,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED1,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED2,
+            COMM_CONV_MEDIA_TYPE_IVS1,
+            COMM_CONV_MEDIA_TYPE_IVS2,
+            COMM_CONV_MEDIA_TYPE_IVS3,
+            COMM_CONV_MEDIA_TYPE_IVS4,
+            COMM_CONV_MEDIA_TYPE_LABEL,
+            COMM_CONV_MEDIA_TYPE_LABEL1,
+            COMM_CONV_MEDIA_TYPE_LABEL2,
+            COMM_CONV_MEDIA_TYPE_LOGO1,
+            COMM_CONV_MEDIA_TYPE_LOGO2,
+            COMM_CONV_MEDIA_TYPE_MECA1,
+            COMM_CONV_MEDIA_TYPE_MECA2,
+            COMM_CONV_MEDIA_TYPE_METALLIC_PAPER,
+            COMM_CONV_MEDIA_TYPE_NONE,
+            COMM_CONV_MEDIA_TYPE_OHP,
+            COMM_CONV_MEDIA_TYPE_OHP_FILM,
+            COMM_CONV_MEDIA_TYPE_OLABEL,
+            COMM_CONV_MEDIA_TYPE_OLABEL1,
+            COMM_CONV_MEDIA_TYPE_OLABEL2,
+            COMM_CONV_MEDIA_TYPE_PB_BACKING_SHEET,
+            COMM_CONV_MEDIA_TYPE_PERFORATED_PREPRINT,
+            COMM_CONV_MEDIA_TYPE_PLAIN,
+            COMM_CONV_MEDIA_TYPE_POST,
+            COMM_CONV_MEDIA_TYPE_PRODUCED_RECYCLED,
+            COMM_CONV_MEDIA_TYPE_RECYCLED,
+            COMM_CONV_MEDIA_TYPE_RECYCLED_OFFICE,
+            COMM_CONV_MEDIA_TYPE_RECYCLED_OFFICE_COATED,
+            COMM_CONV_MEDIA_TYPE_SEQUENCED,
+            COMM_CONV_MEDIA_TYPE_SEQUENCED_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_SINGLECOATPAPER,
+            COMM_CONV_MEDIA_TYPE_SPECIAL1,
+            COMM_CONV_MEDIA_TYPE_SPECIAL2,
+            COMM_CONV_MEDIA_TYPE_STANDARD1,
+            COMM_CONV_MEDIA_TYPE_SVS1,
+            COMM_CONV_MEDIA_TYPE_SVS2,
+            COMM_CONV_MEDIA_TYPE_SVS3,
+            COMM_CONV_MEDIA_TYPE_SVS4,
+            COMM_CONV_MEDIA_TYPE_THICK,
+            COMM_CONV_MEDIA_TYPE_THIN,
+            COMM_CONV_MEDIA_TYPE_WATER_MARK,
         };
 
         /// <summary>
@@ -822,7 +932,8 @@ namespace VELDEVAN.Services
         {
             TYPE_1                  = 0x00000000u,
             TYPE_2                  = 0x00000001u,
-            TYPE_3                  = 0x00000002u
+            TYPE_3                  = 0x00000002u,
+            COMM_CROP_REGI_MARK_TYPE_NONE,
         };
 
         /// <summary>
@@ -917,7 +1028,8 @@ namespace VELDEVAN.Services
         public enum COMM_FACE : uint
         {
             FRONT                   = 0x00000000u,
-            BACK                    = 0x00000001u
+            BACK                    = 0x00000001u,
+            SECOND,
         };
 
         public enum COMM_FACE_2 : uint
@@ -934,7 +1046,8 @@ namespace VELDEVAN.Services
         {
             NONE                    = 0x00000001u,
             MANUAL                  = 0x00000002u,
-            AUTO                    = 0x00000003u
+            AUTO                    = 0x00000003u,
+            COMM_NO_SUBSETPAGE,
         };
 
         public enum COMM_FEEDER_CLUSTER : uint
@@ -1007,7 +1120,8 @@ namespace VELDEVAN.Services
             FIT_TO_BLEED_PAGE       = 0x00000001u,
             FIT_TO_VIRTUAL_PAGE     = 0x00000002u,
             NONE                    = 0x00000003u,
-            FIT_TO_CUSTOM           = 0x00000004u
+            FIT_TO_CUSTOM           = 0x00000004u,
+            COMM_FITTING_BY_UI,
         };
 
         /// <summary>
@@ -1055,7 +1169,11 @@ namespace VELDEVAN.Services
             JOB_ALL_TO_FORM_EVEN    = 0x00000002u,
             FORM_ALL_TO_JOB_ODD     = 0x00000003u,
             FORM_ALL_TO_JOB_EVEN    = 0x00000004u,
-            CUSTOM                  = 0x00000005u
+            CUSTOM                  = 0x00000005u,
+            EVEN,
+            JOB_EVEN,
+            JOB_ODD,
+            ODD,
         };
 
         /// <summary>
@@ -1305,6 +1423,11 @@ namespace VELDEVAN.Services
             PCL                     = 0x00000017u,
             URF                     = 0x00000018u,
             COMM_INPUT_FILE_LPRNTF  = 0x00000019u,
+            JAWS_CONNECTION,
+            JAWS_DOC_PALETTE,
+            JAWS_ICC_PROFILE,
+            JAWS_SPOT_COLOR_PROFILE,
+            JAWS_USER_TRC,
         };
 
         public enum COMM_INSPECTION_BLANK_PAGE_MODE : uint
@@ -1505,7 +1628,8 @@ namespace VELDEVAN.Services
             LEFT_TOP                = 0x00000001u,
             RIGHT_TOP               = 0x00000002u,
             LEFT_BOTTOM             = 0x00000003u,
-            RIGHT_BOTTOM            = 0x00000004u
+            RIGHT_BOTTOM            = 0x00000004u,
+            COMM_FRONT_LEFT_TOP,
         };
 
         /// <summary>
@@ -1695,7 +1819,8 @@ namespace VELDEVAN.Services
             BLACK                   = 0x00000013u,
             LIGHT_BLUE              = 0x00000014u,
             BUFF                    = 0x00000065u,
-            GOLDENROD               = 0x00000066u
+            GOLDENROD               = 0x00000066u,
+            CUSTOM,
         };
 
         /// <summary>
@@ -1709,7 +1834,10 @@ namespace VELDEVAN.Services
             DRILLED_3HOLES          = 0x00000002u,
             DRILLED_4HOLES          = 0x00000003u,
             DRILLED_CONTINUOUS      = 0x0000000Au,
-            DRILLED_CUT_SHEET       = 0x0000000Bu
+            DRILLED_CUT_SHEET       = 0x0000000Bu,
+            COMM_MEDIA_DRILLED_2HOLE,
+            COMM_MEDIA_DRILLED_3HOLE,
+            COMM_MEDIA_DRILLED_4HOLE,
         };
 
         public enum COMM_MEDIA_FEED_ASSIST : uint
@@ -1738,7 +1866,8 @@ namespace VELDEVAN.Services
             OFF                     = 0x00000000u,
             ON                      = 0x00000001u,
             BACK                    = 0x00000002u,
-            LETTERHEAD              = 0x00000003u
+            LETTERHEAD              = 0x00000003u,
+            COMM_MEDIA_PREPRINTED_NONE,
         };
 
         /// <summary>
@@ -2052,7 +2181,22 @@ namespace VELDEVAN.Services
             /// 0x3FD = 1021, far past the last size code (0xE5). It does not follow the size
             /// sequence.
             /// </summary>
-            SIZE_TOLERANCE          = 0x000003FDu
+            SIZE_TOLERANCE          = 0x000003FDu,
+            A4,
+            COMM_MEDIA_CUSTOM,
+            COMM_MEDIA_PT_OTHER,
+            COMM_MEDIA_SIZE_NA_letter,
+            COMM_MEDIA_SIZE_UNKNOWN,
+            COMM_MSIZE_PPS_FREIZIZE4INSPECTION,
+            ExtendA0,
+            ExtendA1,
+            ExtendA2,
+            ExtendA3,
+            FREE,
+            INVALID,
+            NONE,
+            UNDEFINED,
+            USER_SETTED,
         };
 
         public enum COMM_MEDIA_TABBED : uint
@@ -2060,7 +2204,8 @@ namespace VELDEVAN.Services
             OFF                     = 0x00000000u,
             PRECUT                  = 0x00000001u,
             FULL_CUT                = 0x00000002u,
-            SEQUENCED               = 0x00000003u
+            SEQUENCED               = 0x00000003u,
+            COMM_MEDIA_TABBED_NONE,
         };
 
         /// <summary>
@@ -2085,7 +2230,8 @@ namespace VELDEVAN.Services
             ENVELOPE                = 0x0000000Cu,
             METALLIC                = 0x0000000Du,
             SPECIFIC_OTHER          = 0x0000000Eu,
-            ROUGH                   = 0x0000000Fu
+            ROUGH                   = 0x0000000Fu,
+            ORIGINAL,
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
@@ -2293,6 +2439,14 @@ namespace VELDEVAN.Services
             BODY                    = 0x00000005u,
             NONE                    = 0x00000006u,
             CUR_PAGE                = 0x00000007u,
+            ALL_PAGES,
+            COVER_PAGE_SIDE,
+            EVEN_PAGE,
+            FRONT_PAGE_SIDE,
+            ODD_PAGE,
+            Point,
+            RANGE_PAGE,
+            SELECT_PAGE,
         };
         /// <summary>
         /// Backed by int so that NON can be -1. After RESET = 1 the members take implicit values in
@@ -2463,6 +2617,9 @@ namespace VELDEVAN.Services
             PRINTER_STANDARD        = 0x00000002u, 
             EXT_ICC                 = 0x0000000A,
             EXT_MEASUREMENT         = 0x0000000B,
+            Colorimetry,
+            ICCProfile,
+            NONEICC,
         };
         /// <summary>
         /// CONTONE_TEXTLINE is 4, the same as CONTONE_K100_HIGH, so these are one code with two
@@ -2755,7 +2912,10 @@ namespace VELDEVAN.Services
             ROTATE_0                = 0x00000000u,
             ROTATE_90               = 0x0000005Au,
             ROTATE_180              = 0x000000B4u,
-            ROTATE_270              = 0x0000010Eu
+            ROTATE_270              = 0x0000010Eu,
+            COMM_ROTATE_LEFT,
+            COMM_ROTATE_NONE,
+            COMM_ROTATE_RIGHT,
         };
 
         /// <summary>
@@ -2892,7 +3052,9 @@ namespace VELDEVAN.Services
             TEMPLATE                = 0x00000001u,
             JOB                     = 0x00000002u,
             PDL                     = 0x00000003u,
-            FREE_IMPOSITION         = 0x00000004u
+            FREE_IMPOSITION         = 0x00000004u,
+            Import,
+            MANUAL,
         };
         /// <summary>
         /// The value is the step plus 3: SHARPNESS_MINUS_3 = 0, SHARPNESS_0 = 3, SHARPNESS_PLUS_6 =
@@ -2922,6 +3084,10 @@ namespace VELDEVAN.Services
             PORTRAIT                = 0x00000000u,
             LANDSCAPE               = 0x00000001u,
             SAME_DIRECTION          = 0x00000002u,
+            COMM_SHEET_LEFTEDGE,
+            Horizontal,
+            NORMAL,
+            Vertical,
         };
 
         public enum COMM_SKIN_IMPROVEMENT_AREA : uint
@@ -3328,7 +3494,21 @@ namespace VELDEVAN.Services
             TRAY_PB_COVER           = 0x0000001Au,
             TRAY_SYSTEM_SETTING     = 0x0000001Bu,
             TRAY_CUSTOM             = 0x000000C8u,
-            TRAY_OTHER              = 0x000000C9u
+            TRAY_OTHER              = 0x000000C9u,
+            AUTO_SELECT,
+            COMM_TRAY_ANY,
+            COMM_TRAY_ROLLDUALROLL,
+            COMM_TRAY_SINGLEPAPERFEEDERTRAY,
+            DECK,
+            DUPLEX,
+            FOREIGN_PAPER_TRAY,
+            LCT,
+            MEDIA_SIZE,
+            TRAY11,
+            TRAY12,
+            TRAY_FIXED_BYPASS,
+            TrayType_Interpose,
+            TrayType_ManualInsert,
         };
 
         public enum COMM_TRIMMER : uint

@@ -2316,6 +2316,10 @@ namespace VELDEVAN.Services
 			UPPER_KCMY = 0x00000001,
 			BOTH_K = 0x00000002,
 			BOTH_KCMY = 0x00000003,
+			COLOR,
+			DUAL_COLOR,
+			DUAL_MONO,
+			MONO,
 		}
 
 		// パージ後制御

@@ -128,7 +128,28 @@ namespace VELDEVAN.Services
             C2,             //Cyan  image for SPOT
             M2,             //Magenta   image for SPOT
             Y2,             //Yellow    image for SPOT
-            PA,             //Clear for Pattern
+            PA,             //Clear for Pattern,
+            B,
+            BLUE,
+            G,
+            LIGHT_CYAN,
+            LIGHT_MAGENTA,
+            PRD_IOTC_CLEAR,
+            PRD_IOTC_GOLD,
+            PRD_IOTC_SILVER,
+            PRD_IOTC_WHITE,
+            R,
+            RED,
+            T,
+            UPD_IOT_COL_SIV1,
+            UPD_IOT_COL_SIV10,
+            UPD_IOT_COL_SIV11,
+            UPD_IOT_COL_SIV12,
+            UPD_IOT_COL_SIV14,
+            UPD_IOT_COL_SIV15,
+            UPD_IOT_COL_SIV5,
+            UPD_IOT_COL_SIV8,
+            W,
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,

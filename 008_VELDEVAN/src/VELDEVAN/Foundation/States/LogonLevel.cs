@@ -9,5 +9,13 @@ namespace VELDEVAN.Foundation.States
 		Operator,
 		User,
 		Engineer,
+		ADMIN,
+		EndUser,
+		FullAccess,
+		Guest,
+		None,
+		POWER_USER,
+		Refer,
+		ServiceAdministration,
 	}
 }

@@ -22,5 +22,6 @@ namespace VELDEVAN.Framework.Views
         /// All is 0x1F, covering bits 0x1 to 0x10, so it does not include Close (0x20).
         /// </summary>
         All = 0x1F,
+        Disable1 = 0x40,
     }
 }

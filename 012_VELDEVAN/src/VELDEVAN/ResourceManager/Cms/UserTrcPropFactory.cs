@@ -100,7 +100,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 // Touch pointing keeps one fixed size whatever the language; only mouse mode
                 // widens the window per locale.
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
                 {
                     pWidth = 1024;
                     pHeight = 796;
@@ -157,7 +157,7 @@ namespace VELDEVAN.ResourceManager.Cms
             // again by that type.
             if (isModeless == true)
             {
-                ModelessDialogType = DialogFactoryManager.ModelessDialogTypes.UserTRCProp;
+                ModelessDialogType = DialogFactoryManager.ModelessDialogTypes.UserTrcProp;
             }
         }
 

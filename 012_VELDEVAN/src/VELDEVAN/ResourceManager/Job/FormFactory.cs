@@ -47,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Job
             this.Title = ApplicationStrings.form_Setting_title;
             // In property mode the dialog gets OK/Cancel, so the caller can accept or reject the
             // choice; otherwise it has only Close.
-            this.Buttons = isProp ? DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.CloseButton : DialogViewButtons.Close;
+            this.Buttons = isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.Close : DialogViewButtons.Close;
             this.Width = AppSettings.Current.ResourceSelectionWindowWidth;
             this.Height = AppSettings.Current.ResourceSelectionWindowHeight;
             // Size and maximized state come from stored settings and are written back by the

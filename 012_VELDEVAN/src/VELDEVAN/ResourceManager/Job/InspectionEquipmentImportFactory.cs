@@ -88,7 +88,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             this.viewImport = new JobResImportCommonView();
 
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.InitializeAllEnabled);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.All);
 
             this.dialogView.DialogContent = this.viewImport;
             this.dialogView.DataContext = this.vmImport;

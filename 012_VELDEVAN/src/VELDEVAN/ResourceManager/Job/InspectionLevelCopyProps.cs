@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Job
                 this.vmCopy = new InspectionLevelCopyVM(this.modelCopy);
                 this.viewCopy = new InspectionLevelCopyView();
 
-                this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.InitializeAllEnabled);
+                this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.All);
                 this.dialogView.DialogContent = this.viewCopy;
                 this.dialogView.DataContext = this.vmCopy;
                 this.dialogView.Height = DIALOG_COPY_HEIGHT;

@@ -107,7 +107,7 @@ namespace VELDEVAN.ResourceManager.Job
         {
             this.view = new InspectionLevelPropEditView();
 
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.InitializeAllEnabled);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.All);
             this.dialogView.DialogContent = this.view;
             this.dialogView.DataContext = vm;
             this.dialogView.Height = DIALOG_EDIT_HEIGHT;

@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.Job
             if (isProp)
             {
                 Title = ApplicationStrings.paginationSetting_select_title;
-                Buttons = VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel;
+                Buttons = VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel;
             }
             else
             {

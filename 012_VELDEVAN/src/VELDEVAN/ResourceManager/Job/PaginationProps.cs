@@ -125,7 +125,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     vm = new PaginationPropVM(model);
                     view = new PaginationPropView();
-                    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                     dialogView.DialogContent = view;
                     dialogView.DataContext = vm;
                     if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
@@ -179,7 +179,7 @@ namespace VELDEVAN.ResourceManager.Job
                         {
                             vm = new PaginationPropVM(model);
                             view = new PaginationPropView();
-                            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                             dialogView.DialogContent = view;
                             dialogView.DataContext = vm;
                             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
@@ -219,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Job
             modelCopy = new PaginationCopyModel(_item, _pageModel);
             vmCopy = new PaginationCopyVM(modelCopy);
             viewCopy = new PaginationCopyView();
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             dialogView.DialogContent = viewCopy;
             dialogView.DataContext = vmCopy;
             // On touch panels the height is set from DIALOG_COPY_WIDTH (550) instead of
@@ -239,7 +239,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    modelCopy = new PaginationCopyModel(_items, _pageModel);
 		    vmCopy = new PaginationCopyVM(modelCopy);
 		    viewCopy = new PaginationCopyView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewCopy;
 		    dialogView.DataContext = vmCopy;
 		    dialogView.Height = SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch ? DIALOG_COPY_WIDTH : DIALOG_COPY_HEIGHT;
@@ -301,7 +301,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    }
 
 		    viewExport = new JobResExportCommonView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewExport;
 		    dialogView.DataContext = vmExport;
 			dialogView.Height = (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) ? 750 : DIALOG_EXPIMP_HEIGHT;
@@ -348,7 +348,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    }
 
 		    viewImport = new JobResImportCommonView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewImport;
 		    dialogView.DataContext = vmImport;
 			dialogView.Height = (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) ? 770 : DIALOG_EXPIMP_HEIGHT;

@@ -89,7 +89,7 @@ namespace VELDEVAN.ResourceManager.Job
                     {
                         vm = new TrappingPropVM(model);
                         view = new TrappingPropView();
-                        dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                        dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                         dialogView.DialogContent = view;
                         dialogView.DataContext = vm;
                         dialogView.Height = DIALOG_HEIGHT;
@@ -119,7 +119,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new TrappingCopyModel(_item, _trapModel);
                 vmCopy    = new TrappingCopyVM(modelCopy);
                 viewCopy  = new TrappingCopyView();
-                dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                 dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -135,7 +135,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new TrappingCopyModel(_items, _trapModel);
                 vmCopy    = new TrappingCopyVM(modelCopy);
                 viewCopy  = new TrappingCopyView();
-                dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                 dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -192,7 +192,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewExport = new JobResExportCommonView();
             // Unlike Init and InitCopy, export and import build a new dialog each time and replace
             // any earlier one.
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
             dialogView.DialogContent = viewExport;
             dialogView.DataContext   = vmExport;
             dialogView.Height        = DIALOG_EXPIMP_HEIGHT;
@@ -231,7 +231,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             viewImport = new JobResImportCommonView();
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
             dialogView.DialogContent = viewImport;
             dialogView.DataContext   = vmImport;
             dialogView.Height        = DIALOG_EXPIMP_HEIGHT;

@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Job
                 _editvm = new UserRegistmarkPropEditVM(_editmodel);
                 _addview = new UserRegistmarkPropAddView();
 
-                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                 this.dialogView.DialogContent = _addview;
                 this.dialogView.DataContext = _editvm;
                 // The desktop layout uses the fixed 830 x 710 size here, with no touch-screen
@@ -117,7 +117,7 @@ namespace VELDEVAN.ResourceManager.Job
                         _editvm = new UserRegistmarkPropEditVM(_editmodel);
                         _editview = new UserRegistmarkPropEditView();
 
-                        this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                        this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                         this.dialogView.DialogContent = _editview;
                         this.dialogView.DataContext = _editvm;
                         // Touch screens get 20 extra pixels of height (350 instead of 330),
@@ -139,7 +139,7 @@ namespace VELDEVAN.ResourceManager.Job
                 vmCopy = new UserRegistmarkCopyVM(modelCopy);
                 viewCopy = new UserRegistmarkCopyView();
 
-                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                 this.dialogView.DialogContent = viewCopy;
                 this.dialogView.DataContext = vmCopy;
                 // Touch screens get 30 extra pixels of height, 550 instead of 520.
@@ -200,7 +200,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             // Unlike the other Init methods, export and import always replace dialogView without
             // the null check, so each call builds a fresh dialog.
-            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
             this.dialogView.DialogContent = viewExport;
             this.dialogView.DataContext = vmExport;
             this.dialogView.Height = SystemConfiguration.Current.PointingDevice != PointingDeviceType.TouchScreen ? DIALOG_EXPIMP_HEIGHT : 750;
@@ -241,7 +241,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
             viewImport = new JobResImportCommonView();
 
-            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
             this.dialogView.DialogContent = viewImport;
             this.dialogView.DataContext = vmImport;
             // Touch height for import is 770, which is 20 more than the 750 used for export.

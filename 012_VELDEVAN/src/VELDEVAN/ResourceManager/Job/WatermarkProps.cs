@@ -97,7 +97,7 @@ namespace VELDEVAN.ResourceManager.Job
                 _editmodel = new WatermarkPropEditModel(_item, _waterModel);
                 _editvm = new WatermarkPropEditVM(_editmodel);
                 _addview = new WatermarkPropAddView();
-                this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                 this.dialogView.DialogContent = _addview;
                 dialogView.DataContext = _editvm;
                 if (ScreenHeight < DIALOG_HEIGHT)
@@ -129,7 +129,7 @@ namespace VELDEVAN.ResourceManager.Job
                     {
                         _editvm = new WatermarkPropEditVM(_editmodel);
                         _editview = new WatermarkPropEditView();
-                        this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                        this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                         this.dialogView.DialogContent = _editview;
                         dialogView.DataContext = _editvm;
                         this.dialogView.Height = DIALOG_EDIT_HEIGHT;
@@ -151,7 +151,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new WatermarkCopyModel(_item, _waterModel);
                 vmCopy = new WatermarkCopyVM(modelCopy);
                 viewCopy = new WatermarkCopyView();
-                this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                 this.dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 this.dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -197,7 +197,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewExport = new JobResExportCommonView();
             // Export and import rebuild dialogView on every call, unlike the add, edit and copy
             // variants.
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             this.dialogView.DialogContent = viewExport;
             dialogView.DataContext = vmExport;
             if (ScreenHeight < DIALOG_HEIGHT)
@@ -231,7 +231,7 @@ namespace VELDEVAN.ResourceManager.Job
                 vmImport.FileSelection.InitialFolderPathServer = vmImport.FileSelection.DefaultServerPath;
 
             viewImport = new JobResImportCommonView();
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             this.dialogView.DialogContent = viewImport;
             dialogView.DataContext = vmImport;
             if (ScreenHeight < DIALOG_HEIGHT)

@@ -23,6 +23,9 @@ namespace VELDEVAN.Framework.Printer.Models
         NONE = 0,
         SEF = 1,
         LEF = 2,
+        LANDSCAPE,
+        PORTRAIT,
+        Short_Hori,
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
 		public FormFactory()
 		{
 			Title = ApplicationStrings.form_Setting_title;
-			Buttons = DialogViewButtons.Apply | DialogViewButtons.Close;
+			Buttons = DialogViewButtons.OKCancelApply | DialogViewButtons.Close;
 			Width = 1024d;
 			Height = 768d;
 		}
@@ -41,7 +41,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
 			}
 			else
 			{
-				Buttons = DialogViewButtons.Apply | DialogViewButtons.Close;
+				Buttons = DialogViewButtons.OKCancelApply | DialogViewButtons.Close;
 			}
 			Width = 1024d;
 			Height = 768d;

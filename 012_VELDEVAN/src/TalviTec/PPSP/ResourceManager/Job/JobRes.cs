@@ -147,7 +147,7 @@ namespace VELDEVAN.ResourceManager.Job
                     (object sender, AsyncMessageNotifyEventArgs e) =>
                     {
                         // in multi selection, final selection is "ok" 
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             // Deletion runs only on OK, using the names captured before the
                             // prompt.
@@ -281,7 +281,7 @@ namespace VELDEVAN.ResourceManager.Job
                 _editvm = new SpecialTonerPropEditVM(_editmodel);
                 _addview = new SpecialTonerPropAddView();
 
-                dialogView = new DialogView(DialogViewButtons.Apply | DialogViewButtons.Close);
+                dialogView = new DialogView(DialogViewButtons.OKCancelApply | DialogViewButtons.Close);
                 dialogView.DialogContent = _addview;
                 dialogView.DataContext = _editvm;
 
@@ -325,7 +325,7 @@ namespace VELDEVAN.ResourceManager.Job
                         _editview = new SpecialTonerPropEditView();
 
                         //modify start (22008 improvements for paple driver)
-                        dialogView = new DialogView(DialogViewButtons.Apply | DialogViewButtons.Close);
+                        dialogView = new DialogView(DialogViewButtons.OKCancelApply | DialogViewButtons.Close);
                         dialogView.DialogContent = _editview;
                         dialogView.DataContext = _editvm;
 
@@ -411,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewExport = new JobResExportCommonView();
 
             //modify start (22008 improvements for paple driver)
-            dialogView = new DialogView(DialogViewButtons.Apply | DialogViewButtons.Close);
+            dialogView = new DialogView(DialogViewButtons.OKCancelApply | DialogViewButtons.Close);
             dialogView.DialogContent = viewExport;
             dialogView.DataContext = vmExport;
             
@@ -484,7 +484,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewImport = new JobResImportCommonView();
 
             //modify start (22008 improvements for paple driver)
-            dialogView = new DialogView(DialogViewButtons.Apply | DialogViewButtons.Close);
+            dialogView = new DialogView(DialogViewButtons.OKCancelApply | DialogViewButtons.Close);
             dialogView.DialogContent = viewImport;
             dialogView.DataContext = vmImport;
 
@@ -595,7 +595,7 @@ namespace VELDEVAN.ResourceManager.Job
                     (object sender, AsyncMessageNotifyEventArgs e) =>
                     {
                         // in multi selection, final selection is "ok" 
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             // Deletion runs only on the final OK of the multi-selection prompt.
                             _SpTonerModel.DeleteJobResourceList(

@@ -109,7 +109,7 @@ namespace VELDEVAN.ResourceManager.Job
             AsyncMessage.ShowWarningMessage((sender, e) =>
                 {
                     // yes button is 0
-                    if (e.result == AsyncMessageResult.Ok)
+                    if (e.result == AsyncMessageResult.OK)
                     {
                         _trapModel.DeleteInkList(selNode);
                     }

@@ -1006,7 +1006,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             // On the matching warning, the cancel result continues to the
                             // calculation and the other choice goes back to the settings.
-                            if (f.result == AsyncMessageResult.RESULT_CANCEL)
+                            if (f.result == AsyncMessageResult.Cancel)
                             {
                                 callback(true);
 

@@ -1728,7 +1728,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             alertConfirmMessage = CalibrationUtils.GetCalcUIPreCheckMsgStr(dict, this.MesDevice);
                             AsyncMessage.ShowWarningMessage(delegate (object send, AsyncMessageNotifyEventArgs f)
                             {
-                                if (f.result == AsyncMessageResult.Ok)
+                                if (f.result == AsyncMessageResult.OK)
                                 {
                                     callback.Invoke(true);
                                     return;
@@ -2268,7 +2268,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Remove MSI tray
             foreach (var info in this.FeederTray)
             {
-                if (COMM_TRAY.COMM_TRAY_MSI != info.SourceType && COMM_TRAY.COMM_TRAY_ANY != info.SourceType)
+                if (COMM_TRAY.TRAY_MSI != info.SourceType && COMM_TRAY.COMM_TRAY_ANY != info.SourceType)
                 {
                     this.TrayCollection.Add(info);
                 }
@@ -2280,7 +2280,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             else
             {
-                this.SelectedTrayNum = (uint)COMM_TRAY.COMM_TRAY_1;
+                this.SelectedTrayNum = (uint)COMM_TRAY.TRAY_1;
             }
         }
 

@@ -1233,7 +1233,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             foreach (FeederTrayItemModel item in this.FeederTray)
             {
                 //except low capa tray, LCT for single sheet MSI
-                if (COMM_TRAY.MSI != item.SourceType && COMM_TRAY.LCT != item.SourceType)
+                if (COMM_TRAY.TRAY_MSI != item.SourceType && COMM_TRAY.LCT != item.SourceType)
                 {
                     this.TrayCollection.Add(item);
                 }

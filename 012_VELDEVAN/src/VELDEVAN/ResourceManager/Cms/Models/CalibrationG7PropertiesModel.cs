@@ -934,7 +934,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowWarningMessageYN((sender, ex) =>
                         {
                             // OKを押す時
-                            if (ex.result == AsyncMessageResult.YES)
+                            if (ex.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>("ForceFlag", true);
                                 // This retry sends the same request with ForceFlag set, and its
@@ -989,7 +989,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // unlike the YES/NO prompt above.
                         AsyncMessage.ShowWarningMessage((sender, ex) =>
                         {
-                            if (ex.result == AsyncMessageResult.YES)
+                            if (ex.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>("ForceFlag", true);
                                 ResourceProxy.RenameCalLut(props, (existRet) =>

@@ -365,7 +365,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 break;
                             // A plain CUSTOM result is shown with the calibration-specific custom
                             // label, so it matches the calibration combo entries.
-                            case COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM:
+                            case COMM_CONV_MEDIA_TYPE.CUSTOM:
                                 mediaTypeSrt = EnumStrings.COMM_CONV_MEDIA_TYPE_CUSTOM_CALIB;
                                 break;
                             default:
@@ -383,7 +383,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Weight = (COMM_MEDIA_WEIGHT)paperWeightID
                     },
                     UPD_ENGINE.UPD_ENGINE_IOT);
-                    if(ConvUiType == COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM)
+                    if(ConvUiType == COMM_CONV_MEDIA_TYPE.CUSTOM)
                     {
                         mediaTypeSrt = EnumStrings.COMM_CONV_MEDIA_TYPE_CUSTOM_CALIB;
                     }
@@ -400,7 +400,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Weight = (COMM_MEDIA_WEIGHT)paperWeightID
                     },
                     UPD_ENGINE.UPD_ENGINE_IOT_IOTWO);
-                    if (ConvUiType == COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM)
+                    if (ConvUiType == COMM_CONV_MEDIA_TYPE.CUSTOM)
                     {
                         mediaTypeSrt = EnumStrings.COMM_CONV_MEDIA_TYPE_CUSTOM_CALIB;
                     }
@@ -420,7 +420,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 Tabbed = COMM_MEDIA_TABBED.COMM_MEDIA_TABBED_NONE,
                                 CoatingMaterial = (COMM_MEDIA_COATING_MATERIAL)paperCoatId,
                                 Preprinted = COMM_MEDIA_PREPRINTED.COMM_MEDIA_PREPRINTED_NONE,
-                                Drilled = COMM_MEDIA_DRILLED.COMM_MEDIA_DRILLED_NONE
+                                Drilled = COMM_MEDIA_DRILLED.DRILLED_NONE
                             },
                             out ConvUiType, UPD_ENGINE.UPD_ENGINE_IOT_2);
                     mediaTypeSrt = EnumUtility.GetString(ConvUiType);
@@ -443,7 +443,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Ids split into three ranges: exactly CUSTOM gives the unregistered custom label;
             // below CUSTOM1 gives a standard type name; CUSTOM1 and above gives a numbered custom
             // paper.
-            if (paperTypeId == (uint)COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM)
+            if (paperTypeId == (uint)COMM_CONV_MEDIA_TYPE.CUSTOM)
             {
                 // カスタム紙（未登録）
                 if (DeviceInfo.Items[0].EngineType == UPD_ENGINE.UPD_ENGINE_IOT_KANA
@@ -457,7 +457,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     customPaperTypeSrt = EnumStrings.COMM_CONV_MEDIA_TYPE_CUSTOM;
                 }
             }
-            else if (paperTypeId < (uint)COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM1)
+            else if (paperTypeId < (uint)COMM_CONV_MEDIA_TYPE.CUSTOM_1)
             {
                 // 標準紙種名称
                 customPaperTypeSrt = EnumUtility.GetString((COMM_CONV_MEDIA_TYPE)paperTypeId);
@@ -465,7 +465,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             else
             {
                 // カスタム紙
-                uint id = paperTypeId - (uint)COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM1
+                uint id = paperTypeId - (uint)COMM_CONV_MEDIA_TYPE.CUSTOM_1
                     + 1u;
                 if (DeviceInfo.Items[0].EngineType == UPD_ENGINE.UPD_ENGINE_IOT_KANA
                     || DeviceInfo.Items[0].EngineType == UPD_ENGINE.UPD_ENGINE_IOT_IOTWO)

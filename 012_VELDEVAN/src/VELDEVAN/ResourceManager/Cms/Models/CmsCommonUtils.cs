@@ -218,7 +218,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
 
             // 判定
-            var ret = validator.ShowResult() == ValidationResult.Success;
+            var ret = validator.ShowResult() == ValidationResult.OK;
 
             // invoke判定
             result(ret);
@@ -240,7 +240,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //保存ボタン用の検証
             if (nValidCheck == 1)
             {
-                result(validator.ShowResult() == ValidationResult.Success);
+                result(validator.ShowResult() == ValidationResult.OK);
                 return;
             }
 
@@ -274,7 +274,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // コメントの文字列を検証する(文字数チェック)
             validator.ValidateStringLength(comment, commentLength, "colorRes_Comment_length_invalid");
 
-            result(validator.ShowResult() == ValidationResult.Success);
+            result(validator.ShowResult() == ValidationResult.OK);
 
         }
 
@@ -398,7 +398,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     UPD_IOT_COL printerColor = DeviceInfo.Items[0].InkUsages[inkCount].Color;
                     switch (printerColor)
                     {
-                        case UPD_IOT_COL.BLACK:
+                        case UPD_IOT_COL.K:
                             tonerEnv = 1;
                             tonerRIVStart = 0;
                             tonerCalibFront = 0;
@@ -410,19 +410,19 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             tonerCalibFront = 2;
                             break;
 
-                        case UPD_IOT_COL.CYAN:
+                        case UPD_IOT_COL.C:
                             tonerEnv = 3;
                             tonerRIVStart = 1;
                             tonerCalibFront = 1;
                             break;
 
-                        case UPD_IOT_COL.MAGENTA:
+                        case UPD_IOT_COL.M:
                             tonerEnv = 4;
                             tonerRIVStart = 4;
                             tonerCalibFront = 4;
                             break;
 
-                        case UPD_IOT_COL.YELLOW:
+                        case UPD_IOT_COL.Y:
                             tonerEnv = 5;
                             tonerRIVStart = 5;
                             tonerCalibFront = 5;
@@ -481,13 +481,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             tonerCalibBack = 2;
                             break;
 
-                        case UPD_IOT_COL.CYAN:
+                        case UPD_IOT_COL.C:
                             tonerEnvBack = 2;
                             tonerRIVStartBack = 1;
                             tonerCalibBack = 1;
                             break;
 
-                        case UPD_IOT_COL.MAGENTA:
+                        case UPD_IOT_COL.M:
                             tonerEnvBack = 3;
                             tonerRIVStartBack = 4;
                             tonerCalibBack = 4;

@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 return; // 检查出错
             }
 
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
                 {
@@ -517,7 +517,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// JobPropServiceResult 0：保存成功, 1：保存失败.</param>
         public void SaveJobProps(Action<JobPropServiceResult> saveResult)
         {
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 List<ushort> buildList = new List<ushort>();
                 // This relies on _buildMemberArray having been filled by AdjustChangeOption or
@@ -656,7 +656,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // 从拷贝文件进行查看，先上传到服务器
                         this.UpLoadTrcFile(trcFilePath, (UpLoadResult, trcFileName) =>
                          {
-                             if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_NONE)
+                             if (UpLoadResult == CEP_FSTREAM_EXCEPTION.OK)
                              {
                                  this.SavePageTrcInfo(this._servicePath + "/" + trcFileName, (bool savePageTrcInfoResult) =>
                                  {
@@ -672,12 +672,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                      }
                                  });
                              }
-                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_ERROR_ACCESS)
+                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION)
                              {
                                  //// 无权限
                                  saveTrcInfoResult.Invoke(SaveTrcFileResult.SAVE_RESULT_UACCESSEXCEPTION, trcFileName.Replace("/", @"\"));
                              }
-                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_ERROR)
+                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.ERROR)
                              {
                                  saveTrcInfoResult.Invoke(SaveTrcFileResult.SAVE_RESULT_EXCEPTION, trcFileName.Replace("/", @"\"));
                              }

@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     // The overwrite flags are only read for joint jobs; for other job types they
                     // keep whatever values they held before.
-                    if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_JOINT)
+                    if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                     {
                         this.IsImageUserAdjustOverwrite = props.Get<bool>(JobAttribute.ImageUserAdjustOverwrite);
                         this.IsTextUserAdjustOverwrite = props.Get<bool>(JobAttribute.TextUserAdjustOverwrite);
@@ -316,7 +316,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.SpTonerOverlayModeFront = props.Get<UInt32>(JobAttribute.SpTonerOverlayModeFront);
                     }
 
-                    if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_JOINT)
+                    if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                     {
                         this.IsImageUserAdjustOverwrite = props.Get<bool>(JobAttribute.ImageUserAdjustOverwrite);
                         this.IsTextUserAdjustOverwrite = props.Get<bool>(JobAttribute.TextUserAdjustOverwrite);

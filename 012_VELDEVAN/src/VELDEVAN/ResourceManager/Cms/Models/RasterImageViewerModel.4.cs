@@ -51,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			{
 				AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 				{
-					checkpinkForMagenta(ex.result == AsyncMessageResult.YES, false, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
+					checkpinkForMagenta(ex.result == AsyncMessageResult.Yes, false, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
 					{
 						if (ContioueFlag)
 						{
@@ -351,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 					{
 						AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 						{
-							this.checkpinkForMagenta(ex.result == AsyncMessageResult.YES, true, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
+							this.checkpinkForMagenta(ex.result == AsyncMessageResult.Yes, true, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
 							{
 								if (ContioueFlag)
 								{

@@ -622,7 +622,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // アップロード成功!
                         if (result == ServiceResult.OK)
                         {
-                            upLoadResult(CEP_FSTREAM_EXCEPTION.SUCCESS, trcInfo.Name);
+                            upLoadResult(CEP_FSTREAM_EXCEPTION.OK, trcInfo.Name);
                         }
                         // アップロード失敗!
                         else
@@ -635,12 +635,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             catch (UnauthorizedAccessException)
             {
-                upLoadResult(CEP_FSTREAM_EXCEPTION.NORIGHT, trcFilePath);
+                upLoadResult(CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION, trcFilePath);
             }
             catch (Exception ex)
             {
                 Logger.Error(ex.StackTrace);
-                upLoadResult(CEP_FSTREAM_EXCEPTION.UNKNOWNERROR, trcFilePath);
+                upLoadResult(CEP_FSTREAM_EXCEPTION.EXCEPTION, trcFilePath);
             }
         }
 

@@ -183,7 +183,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     case ResourceResult.RscExist:
                         //Confirm whether to overwrite
                         AsyncMessage.ShowWarningMessage(new AsyncMessageViewBase.NotifyEventHandler((sender, e) => {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 // Set rather than Add, because CreateUpdateInfo has already added
                                 // bForce as false.
@@ -204,7 +204,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     case ResourceResult.RECORDNOCHANGE:
                         //Confirm whether to overwrite
                         AsyncMessage.ShowWarningMessage(new AsyncMessageViewBase.NotifyEventHandler((sender, e) => {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>("bForce", true);
                                 PropertyScannerProfile(props, (updateRet) =>

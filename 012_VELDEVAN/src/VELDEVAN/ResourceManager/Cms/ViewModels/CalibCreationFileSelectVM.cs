@@ -49,13 +49,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 //  コントロール固有のプロパティ_ファイルの格納場所
                 false,
                 // コントロール固有のプロパティ_選択可能ソース種別のセット
-                OpenFileSelectionViewModel.SelectableSourceType.Server | OpenFileSelectionViewModel.SelectableSourceType.Main,
+                OpenFileSelectionViewModel.SelectableSourceType.Server | OpenFileSelectionViewModel.SelectableSourceType.Client,
                 //  _戻り値のフルパスの拡張子、マルチバイト許可フラグ
                 true,
                 // _戻り値のフルパスの文字コード種別
                 FileSelectionViewModel.CharCodeType.SJIS,
                 //  _BOM出力オプション
-                UtfBomOption.WithBom,
+                UtfBomOption.WithBOM,
                 // 追加パス除外条件デリゲート
                 null,
                 // カレントページを初期化するか否か

@@ -94,9 +94,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             // Multi-select is on, so several files can be imported at once; the profile type is
             // passed so the pattern list is hidden for ICC profiles.
-            _fileSelection = new VELDEVAN.ResourceManager.Cms.ViewModels.CmykPatternSelectionVM(filter, Model.ProfileType, true, Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.SelectClientOrServer, true);
+            _fileSelection = new VELDEVAN.ResourceManager.Cms.ViewModels.CmykPatternSelectionVM(filter, Model.ProfileType, true, Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both, true);
 
-            if(FileSelection.SelectableType == Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.SelectClientOrServer)
+            if(FileSelection.SelectableType == Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both)
             {
                 // Any saved source other than exactly "Client", including empty, falls back to the
                 // server.

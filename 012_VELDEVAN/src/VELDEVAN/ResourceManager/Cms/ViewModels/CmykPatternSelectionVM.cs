@@ -25,7 +25,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public CmykPatternSelectionVM(string filter, CommonInfoEnum.COMM_PRFILE_TYPE cmykProfileType, bool multiSelect = false, SelectableSourceType selectableType = SelectableSourceType.SelectClientOrServer, bool isTextBoxReadOnly = false) : base(filter, multiSelect, selectableType, isTextBoxReadOnly){
+        public CmykPatternSelectionVM(string filter, CommonInfoEnum.COMM_PRFILE_TYPE cmykProfileType, bool multiSelect = false, SelectableSourceType selectableType = SelectableSourceType.Both, bool isTextBoxReadOnly = false) : base(filter, multiSelect, selectableType, isTextBoxReadOnly){
             ProfileType = cmykProfileType;
             PropDict prmDict = new PropDict();
             // The pattern list is requested for the first device only; this needs DeviceInfo.Items

@@ -70,9 +70,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Folder selection only, with client or server source, UTF8 character code and a
             // message for the BOM option.
-            FolderSelection = new FolderSelectionViewModel(VELDEVAN.Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.SelectClientOrServer, false, VELDEVAN.Framework.ViewModels.FileSelectionViewModel.CharCodeType.UTF8, Framework.UtfBomOption.WithMessage, false);
+            FolderSelection = new FolderSelectionViewModel(VELDEVAN.Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both, false, VELDEVAN.Framework.ViewModels.FileSelectionViewModel.CharCodeType.UTF8, Framework.UtfBomOption.WithMessage, false);
 
-            if (FolderSelection.SelectableType == Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.SelectClientOrServer)
+            if (FolderSelection.SelectableType == Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both)
             {
                 // Any saved source other than exactly "Client" selects the server.
                 if ("Client" == Framework.AppSettings.Current.ColorReplaceProfSource)

@@ -56,8 +56,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             filterType = ApplicationStrings.colorReplaceProfile_Import_filterType + CSB;
             // The source choice is only preset when the selector allows both client and server;
             // any other stored value than "Client" selects the server.
-            _fileSelection = new FileSelectionExVM(filterType, true, FileSelectionViewModel.SelectableSourceType.ClientServer, true);
-            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            _fileSelection = new FileSelectionExVM(filterType, true, FileSelectionViewModel.SelectableSourceType.Both, true);
+            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if (VELDEVAN.Framework.AppSettings.Current.ColorReplaceProfSource == "Client")
                 {

@@ -278,7 +278,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             AsyncMessage.ShowWarningMessage(delegate (object sender, AsyncMessageNotifyEventArgs e)
             {
-                if (e.result == AsyncMessageResult.Ok)
+                if (e.result == AsyncMessageResult.OK)
                 {
                     // Deletion runs only after the user confirms the warning.
                     DeleteSelectedReplacementItem();
@@ -361,7 +361,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             {
                                 // On Yes the duplicate at its position is replaced in place; on No
                                 // the definition dialog stays open.
-                                if (e.result == AsyncMessageResult.Ok)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     // The lambda captures iLoopCount, which is no longer
                                     // incremented after the return below, so it still holds the
@@ -480,7 +480,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 								// メッセージ：上書きしますか？
 								AsyncMessage.ShowWarningMessageYN(delegate (object sender, AsyncMessageNotifyEventArgs e)
 								{
-									if (e.result == AsyncMessageResult.Ok)
+									if (e.result == AsyncMessageResult.OK)
 									{
 										// Overwrite the other matching entry, then remove the
 										// edited original so only one definition keeps these input

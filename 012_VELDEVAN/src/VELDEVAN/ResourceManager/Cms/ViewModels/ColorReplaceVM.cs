@@ -657,7 +657,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 AsyncMessage.ShowWarningMessageForMultiSelection(delegate (object sender, AsyncMessageNotifyEventArgs e)
                 {
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         // The busy state is set here and is only cleared by a Load callback at the
                         // end or abort of DeleteColorReplaces.
@@ -748,14 +748,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageWithOption(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                     {
                                         bool sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // YES forces the current name, and sameway is carried
                                             // forward as unShowAskUsing with IsDelete=true. Later
                                             // in-use names are then forced without asking.
                                             DeleteColorReplaces(names, true, sameway, unShowAskLock, unShowError,true);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             names.RemoveAt(0);
                                             // NO skips this name. When sameway is set, later
@@ -780,7 +780,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageYN(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                     {
                                         bool sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             DeleteColorReplaces(names, true, sameway, unShowAskLock, unShowError,true);
                                         }
@@ -811,7 +811,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageWithCustomArgsOption(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                    {
                                        bool sameway = e.sameway;
-                                       if (e.result == AsyncMessageResult.YES)
+                                       if (e.result == AsyncMessageResult.Yes)
                                        {
                                            names.RemoveAt(0);
                                            // IsDelete falls back to its default of false here.

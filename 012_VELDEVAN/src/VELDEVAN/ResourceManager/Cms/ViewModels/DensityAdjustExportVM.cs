@@ -43,8 +43,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         public DensityAdjustExportVM(DensityAdjustExportModel model) : base(model)
         {
-            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Folder);
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Folder)
+            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Client);
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Client)
             {
                 // Any stored source other than exactly "Client", including null or a different
                 // case, selects the server.

@@ -502,7 +502,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // Any answer other than Yes cancels the page move. It marks the cancel and
                 // re-enables the color commands, but does not restore the cursor or page buttons.
-                if (msg_e.result != AsyncMessageResult.YES)
+                if (msg_e.result != AsyncMessageResult.Yes)
                 {
                     this.IsCancelExecuteFlg = true;
                     this.SetColorAdjustCommandsSelectable();

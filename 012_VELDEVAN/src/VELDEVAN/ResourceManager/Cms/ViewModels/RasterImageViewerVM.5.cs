@@ -936,7 +936,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // densities.
             switch ((XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR)item.XyzRivminifinisherColor)
             {
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_CYAN:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C:
                     colorData.IsColorChecked = IsCheckedC;
                     colorData.resourceOn = "RIV_ProcessButton_CyanON";
                     colorData.resourceOff = "RIV_ProcessButton_CyanOFF";
@@ -944,7 +944,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     colorData.cmykAfter_density = cmykAfter.densityC;
                     colorData.colorAfter_density = colorAter.densityC;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_MAGENTA:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M:
                     colorData.IsColorChecked = IsCheckedM;
                     colorData.resourceOn = "RIV_ProcessButton_MagentaON";
                     colorData.resourceOff = "RIV_ProcessButton_MagentaOFF";
@@ -952,7 +952,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     colorData.cmykAfter_density = cmykAfter.densityM;
                     colorData.colorAfter_density = colorAter.densityM;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_YELLOW:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y:
                     colorData.IsColorChecked = IsCheckedY;
                     colorData.resourceOn = "RIV_ProcessButton_YellowON";
                     colorData.resourceOff = "RIV_ProcessButton_YellowOFF";
@@ -960,7 +960,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     colorData.cmykAfter_density = cmykAfter.densityY;
                     colorData.colorAfter_density = colorAter.densityY;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_BLACK:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K:
                     colorData.IsColorChecked = IsCheckedK;
                     colorData.resourceOn = "RIV_ProcessButton_BlackON";
                     colorData.resourceOff = "RIV_ProcessButton_BlackOFF";
@@ -968,7 +968,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     colorData.cmykAfter_density = cmykAfter.densityK;
                     colorData.colorAfter_density = colorAter.densityK;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_SPECIALTONER_FRONT:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STFRONT:
                     colorData.IsColorChecked = IsCheckedSTFront;
                     colorData.resourceOn = "RIV_ProcessButton_SpecialTonerON";
                     colorData.resourceOff = "RIV_ProcessButton_SpecialTonerOFF";
@@ -976,7 +976,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     colorData.cmykAfter_density = cmykAfter.densityST_Front;
                     colorData.colorAfter_density = colorAter.densityST_Front;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_SPECIALTONER_BACK:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STBACK:
                     colorData.IsColorChecked = IsCheckedSTBack;
                     // Front and back special toner share the same icons and differ only in their
                     // toggle and density fields.
@@ -1015,42 +1015,42 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             colorData.item = item;
             switch ((XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR)item.XyzRivminifinisherColor)
             {
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_CYAN:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C:
                     colorData.IsColorChecked = IsCheckedC;
                     colorData.resourceOn = "RIV_ProcessButton_CyanON";
                     colorData.resourceOff = "RIV_ProcessButton_CyanOFF";
                     colorData.o_density = org.densityC;
                     colorData.m_density = modified.densityC;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_MAGENTA:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M:
                     colorData.IsColorChecked = IsCheckedM;
                     colorData.resourceOn = "RIV_ProcessButton_MagentaON";
                     colorData.resourceOff = "RIV_ProcessButton_MagentaOFF";
                     colorData.o_density = org.densityM;
                     colorData.m_density = modified.densityM;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_YELLOW:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y:
                     colorData.IsColorChecked = IsCheckedY;
                     colorData.resourceOn = "RIV_ProcessButton_YellowON";
                     colorData.resourceOff = "RIV_ProcessButton_YellowOFF";
                     colorData.o_density = org.densityY;
                     colorData.m_density = modified.densityY;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_BLACK:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K:
                     colorData.IsColorChecked = IsCheckedK;
                     colorData.resourceOn = "RIV_ProcessButton_BlackON";
                     colorData.resourceOff = "RIV_ProcessButton_BlackOFF";
                     colorData.o_density = org.densityK;
                     colorData.m_density = modified.densityK;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_SPECIALTONER_FRONT:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STFRONT:
                     colorData.IsColorChecked = IsCheckedSTFront;
                     colorData.resourceOn = "RIV_ProcessButton_SpecialTonerON";
                     colorData.resourceOff = "RIV_ProcessButton_SpecialTonerOFF";
                     colorData.o_density = org.densityST_Front;
                     colorData.m_density = modified.densityST_Front;
                     break;
-                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.XYZ_RIVMINIFINISHER_COLOR_SPECIALTONER_BACK:
+                case XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STBACK:
                     colorData.IsColorChecked = IsCheckedSTBack;
                     colorData.resourceOn = "RIV_ProcessButton_SpecialTonerON";
                     colorData.resourceOff = "RIV_ProcessButton_SpecialTonerOFF";

@@ -45,8 +45,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Source selection applies only when the folder selector offers both client and
             // server; any saved source value other than "Client" selects the server.
-            this.FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.ClientServer, false);
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            this.FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both, false);
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.ScannerProfileSource)
                 {

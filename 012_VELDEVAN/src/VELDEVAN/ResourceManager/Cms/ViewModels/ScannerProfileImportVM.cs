@@ -54,10 +54,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             string filter = string.Empty;
             filter = ApplicationStrings.profileImport_filterType_scannerProfile + SPF;
 
-            this._fileSelection = new FileSelectionExVM(filter, true, FileSelectionViewModel.SelectableSourceType.ClientServer, true);
+            this._fileSelection = new FileSelectionExVM(filter, true, FileSelectionViewModel.SelectableSourceType.Both, true);
             // A saved source other than "Client" counts as the server, including an empty or
             // unknown value.
-            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.ScannerProfileSource)
                 {

@@ -223,19 +223,19 @@ namespace VELDEVAN.ResourceManager.Cms.Views {
             // Kinds not listed keep default(Color), whose alpha is 0, so the curve is not visible.
             Color _color = new Color();
             switch (colorKind) {
-                case COMM_COLOR_TYPE.BLACK:
+                case COMM_COLOR_TYPE.K:
                     _color = Color.FromArgb(0xFF, 0x00, 0x00, 0x00);
                     break;
 
-                case COMM_COLOR_TYPE.CYAN:
+                case COMM_COLOR_TYPE.C:
                     _color = Color.FromArgb(0xFF, 0x15, 0xA3, 0xD3);
                     break;
 
-                case COMM_COLOR_TYPE.MAGENTA:
+                case COMM_COLOR_TYPE.M:
                     _color = Color.FromArgb(0xFF, 0xCE, 0x31, 0x8D);
                     break;
 
-                case COMM_COLOR_TYPE.YELLOW:
+                case COMM_COLOR_TYPE.Y:
                     _color = Color.FromArgb(0xFF, 0xEA, 0xDB, 0x52);
                     break;
 

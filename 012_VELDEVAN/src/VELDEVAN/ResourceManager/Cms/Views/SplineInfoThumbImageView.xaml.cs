@@ -277,10 +277,10 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             {
                 // Any ink not listed here keeps the default Color, whose ARGB values are all zero,
                 // so its curve and markers are drawn fully transparent.
-                case COMM_COLOR_TYPE.Black: rectColor = Color.FromArgb(255, 0, 0, 0); break;
+                case COMM_COLOR_TYPE.K: rectColor = Color.FromArgb(255, 0, 0, 0); break;
                 case COMM_COLOR_TYPE.Blue: rectColor = Color.FromArgb(255, 21, 163, 211); break;
                 case COMM_COLOR_TYPE.Pink: rectColor = Color.FromArgb(255, 206, 49, 141); break;
-                case COMM_COLOR_TYPE.Yellow: rectColor = Color.FromArgb(255, 234, 219, 82); break;
+                case COMM_COLOR_TYPE.Y: rectColor = Color.FromArgb(255, 234, 219, 82); break;
                 case COMM_COLOR_TYPE.Orange: rectColor = System.Windows.Media.Colors.Orange; break;
                 case COMM_COLOR_TYPE.Purple: rectColor = Color.FromArgb(255, 238, 130, 238); break;
                 case COMM_COLOR_TYPE.Brown: rectColor = Color.FromArgb(255, 217, 87, 22); break;

@@ -116,7 +116,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                     // outside the four inks leaves the row unchanged.
                     switch (int.Parse(this.vm.SelectedColorValue))
                     {
-                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_CY:
+                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.C:
                             if (row != null)
                             {
                                 row.Background = new SolidColorBrush(Colors.Cyan);
@@ -125,7 +125,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                             }
 
                             break;
-                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_MA:
+                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.M:
                             if (row != null)
                             {
                                 row.Background = new SolidColorBrush(Colors.Magenta);
@@ -134,7 +134,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                             }
 
                             break;
-                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_YE:
+                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.Y:
                             if (row != null)
                             {
                                 row.Background = new SolidColorBrush(Colors.Yellow);
@@ -143,7 +143,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                             }
 
                             break;
-                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_BK:
+                        case (int)CommonInfoEnum.COMM_COLOR_TYPE.K:
                             if (row != null)
                             {
                                 row.Background = new SolidColorBrush(Colors.Black);
@@ -289,19 +289,19 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             {
                 switch (int.Parse(this.vm.SelectedColorValue))
                 {
-                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_CY:
+                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.C:
                         e.Row.Background = new SolidColorBrush(Colors.Cyan);
                         point.ValueForeground = new SolidColorBrush(Colors.Black);
                         break;
-                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_MA:
+                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.M:
                         e.Row.Background = new SolidColorBrush(Colors.Magenta);
                         point.ValueForeground = new SolidColorBrush(Colors.Black);
                         break;
-                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_YE:
+                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.Y:
                         e.Row.Background = new SolidColorBrush(Colors.Yellow);
                         point.ValueForeground = new SolidColorBrush(Colors.Black);
                         break;
-                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.TYPE_BK:
+                    case (int)CommonInfoEnum.COMM_COLOR_TYPE.K:
                         e.Row.Background = new SolidColorBrush(Colors.Black);
                         point.ValueForeground = new SolidColorBrush(Colors.White);
 

@@ -44,7 +44,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
 
             //Password validation
-            if (validator.ShowResult() == ValidationResult.Fail)
+            if (validator.ShowResult() == ValidationResult.Error)
             {
                 completed(false);
                 Password = string.Empty;

@@ -647,7 +647,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // and the list reloaded, but only after the user answers YES.
                                 VELDEVAN.Framework.AsyncMessage.ShowWarningMessage((sender, e) =>
                                 {
-                                    if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                    if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                     {
                                         JobRecListName = string.Empty;
                                         JobRecListComment = string.Empty;

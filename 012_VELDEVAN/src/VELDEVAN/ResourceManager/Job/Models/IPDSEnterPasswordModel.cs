@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 validator.AddErrorString("logon_password_empty");
             }
-            if (validator.ShowResult() == ValidationResult.Failed)
+            if (validator.ShowResult() == ValidationResult.Error)
             {
                 // The caller is told of the failure before the password is cleared, so the field
                 // is reset after the dialog result is sent.

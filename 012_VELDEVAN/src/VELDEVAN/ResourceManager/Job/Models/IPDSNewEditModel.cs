@@ -219,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     case (int)ServiceResult.E_JOBRESOURSELIST_ALREADY:
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
-                                                            if (e.result == AsyncMessageResult.YES)
+                                                            if (e.result == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.IPDS_JOB_RESOURCE, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.SetJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//忽略警告
@@ -360,7 +360,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
                                                             AsyncMessageResult result_message = e.result;
-                                                            if (result_message == AsyncMessageResult.YES)
+                                                            if (result_message == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.COMMON_EDIT_OBJ, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//強制
@@ -420,7 +420,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
                                                             var result_message = e.result;
-                                                            if (result_message == AsyncMessageResult.YES)
+                                                            if (result_message == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.COMMON_EDIT_OBJ, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//忽略警告

@@ -333,7 +333,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     // that does not apply.
                                     if (!result2.Get<bool>("Fitting"))
                                     {
-                                        result2.Set<COMM_FITTING>("FittingMethod", COMM_FITTING.COMM_FITTING_NONE);
+                                        result2.Set<COMM_FITTING>("FittingMethod", COMM_FITTING.NONE);
                                     }
 
                                     // Custom layouts use a fixed, shorter row set
@@ -686,7 +686,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     item2.ItemName = SetRecPropItem(1);
                     item2.ItemValue = PaperSizeInfo.Current.AllPaperSizesWithCustom.GetOutputPaperSizeName((COMM_MEDIA_SIZE)recitem.nOutputPaperSize);
-                    if (recitem.nOutputPaperSize == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_CUSTOM)
+                    if (recitem.nOutputPaperSize == (int)COMM_MEDIA_SIZE.SIZE_CUSTOM)
                     {
                         // On the touch variant the custom size is shown on one line in UI units.
                         // The other paths append width and height on separate lines.
@@ -1058,27 +1058,27 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     }
                     break;
                 case 3:
-                    if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_OUTPUT_SHEET_SIZE)
+                    if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_OUTPUT_SHEET_SIZE)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_OUTPUT_SHEET_SIZE;
                     }
-                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_SHIROKUBAN)
+                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_SHIROKUBAN)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_SHIROKUBAN;
                     }
-                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_KIKUBAN)
+                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_KIKUBAN)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_KIKUBAN;
                     }
-                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_SINSHO)
+                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_SINSHO)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_SINSHO;
                     }
-                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_NAMECARD)
+                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_NAMECARD)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_NAMECARD;
                     }
-                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_SIZE_CUSTOM)
+                    else if (propitem.nTrimSettings == (int)COMM_MEDIA_SIZE.SIZE_CUSTOM)
                     {
                         sRet = EnumStrings.COMM_MEDIA_SIZE_SIZE_CUSTOM;
                         // The dot breakdown of a custom trim size also requires the dot-unit

@@ -684,7 +684,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (
                                     (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.ok)
+                                        if (e.result == AsyncMessageResult.OK)
                                         {
                                             JobRecListName = string.Empty;
                                             JobRecListComment = string.Empty;

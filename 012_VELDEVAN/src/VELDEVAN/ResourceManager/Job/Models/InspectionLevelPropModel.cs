@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.YES)
+                                                    if (result_message == AsyncMessageResult.Yes)
                                                     {
                                                         ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURSE_UPDATE_PARAM, _inspectionLevelItem.JobRecListName);
                                                         // The forced retry can still fail because of a lock
@@ -269,7 +269,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                                 // This tests the outer name-clash answer, which has
                                                                                 // to be YES to get here. So completed runs whatever
                                                                                 // the OK dialog returns.
-                                                                                if (result_message == AsyncMessageResult.YES)
+                                                                                if (result_message == AsyncMessageResult.Yes)
                                                                                 {
                                                                                     completed(bRet);
                                                                                 }
@@ -282,7 +282,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             (sender_force, e_force) =>
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                                 {
                                                                                     // After a failed edit the shared selection gets back
                                                                                     // the original name and comment, so the list does
@@ -324,7 +324,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.YES)
+                                                    if (result_message == AsyncMessageResult.Yes)
                                                     {
                                                         completed(bRet);
                                                     }
@@ -360,7 +360,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                                 // Tests the OK/Cancel answer of the outer dialog and
                                                                                 // not this one, so the YES test here depends on what
                                                                                 // that outer result holds.
-                                                                                if (result_message == AsyncMessageResult.YES)
+                                                                                if (result_message == AsyncMessageResult.Yes)
                                                                                 {
                                                                                     completed(bRet);
                                                                                 }
@@ -374,7 +374,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             (sender_force, e_force) =>
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                                 {
                                                                                     _inspectionLevelModel.JobRscListSelect.JobRecListName = list_src.Get<string>("JobRecListName");
                                                                                     _inspectionLevelModel.JobRscListSelect.JobRecListComment = list_src.Get<string>("JobRecListComment");
@@ -409,7 +409,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.YES)
+                                                    if (result_message == AsyncMessageResult.Yes)
                                                     {
                                                         completed(bRet);
                                                     }
@@ -422,7 +422,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.YES)
+                                                    if (result_message == AsyncMessageResult.Yes)
                                                     {
                                                         _inspectionLevelModel.JobRscListSelect.JobRecListName = list_src.Get<string>("JobRecListName");
                                                         _inspectionLevelModel.JobRscListSelect.JobRecListComment = list_src.Get<string>("JobRecListComment");
@@ -482,7 +482,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.YES)
+                                    if (result_message == AsyncMessageResult.Yes)
                                     {
                                         callback(bRet);
                                     }
@@ -495,7 +495,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.YES)
+                                    if (result_message == AsyncMessageResult.Yes)
                                     {
                                         callback(bRet);
                                     }
@@ -511,7 +511,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.YES)
+                                    if (result_message == AsyncMessageResult.Yes)
                                     {
                                         callback(bRet);
                                     }
@@ -528,7 +528,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.YES)
+                                    if (result_message == AsyncMessageResult.Yes)
                                     {
                                         ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURSE_CREATE, list.Get<string>("JobRecListName"));
                                         // The errors of the forced retry get their own messages,
@@ -548,7 +548,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -563,7 +563,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -577,7 +577,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -591,7 +591,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -604,7 +604,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.YES)
+                                                                if (result_message_force == AsyncMessageResult.Yes)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -634,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.YES)
+                                    if (result_message == AsyncMessageResult.Yes)
                                     {
                                         callback(bRet);
                                     }

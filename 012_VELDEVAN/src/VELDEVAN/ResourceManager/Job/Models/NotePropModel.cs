@@ -268,7 +268,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             (sender, e) =>
                                             {
 
-                                                if ( e.result == AsyncMessageResult.YES )
+                                                if ( e.result == AsyncMessageResult.Yes )
                                                 {
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.EL027, _noteNewItem.JobRecListName);
                                                     ServiceLocator.Job.SetJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>
@@ -472,7 +472,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         AsyncMessage.ShowWarningMessageYN(
                                             (sender, e) =>
                                             {
-                                                if ( e.result == AsyncMessageResult.YES )
+                                                if ( e.result == AsyncMessageResult.Yes )
                                                 {
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.EL028, _noteItem.JobRecListName);
                                                     ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>
@@ -581,7 +581,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             switch ( e.result )
                                             {
-                                                case AsyncMessageResult.YES:
+                                                case AsyncMessageResult.Yes:
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.EL028, _noteItem.JobRecListName);
                                                     ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>
                                                     {

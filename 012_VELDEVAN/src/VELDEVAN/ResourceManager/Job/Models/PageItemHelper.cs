@@ -178,7 +178,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     return CustomLayoutEnum.HEAD_EDGE.TOP;
                 case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_RIGHT:
                     return CustomLayoutEnum.HEAD_EDGE.RIGHT;
-                case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_ROTATE180:
+                case CommonInfoEnum.COMM_ROTATE.ROTATE_180:
                     return CustomLayoutEnum.HEAD_EDGE.BOTTOM;
                 case CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_LEFT:
                     return CustomLayoutEnum.HEAD_EDGE.LEFT;
@@ -199,7 +199,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 case CustomLayoutEnum.HEAD_EDGE.RIGHT:
                     return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_RIGHT;
                 case CustomLayoutEnum.HEAD_EDGE.BOTTOM:
-                    return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_ROTATE180;
+                    return CommonInfoEnum.COMM_ROTATE.ROTATE_180;
                 case CustomLayoutEnum.HEAD_EDGE.LEFT:
                     return CommonInfoEnum.COMM_ROTATE.COMM_ROTATE_LEFT;
                 default:

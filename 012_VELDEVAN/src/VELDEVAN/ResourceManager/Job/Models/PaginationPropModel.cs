@@ -585,7 +585,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // the save failed.
                                             AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -597,7 +597,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // force flag set to true.
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultYes)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                                 {
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.AddJobResource, new string[] { _pageNewItem.JobRecListName });
 
@@ -613,7 +613,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -19:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -622,7 +622,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -15:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -631,7 +631,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -29:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -640,7 +640,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 default:
                                                                     AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -670,7 +670,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case -13:
                                             AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -679,7 +679,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case -36:
                                             AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -688,7 +688,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         default:
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -744,7 +744,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
                                                 var result_message = e.result;
-                                                if (result_message == AsyncMessageResult.ResultYes)
+                                                if (result_message == AsyncMessageResult.Yes)
                                                 {
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.EditJobResource, new string[] { _pageItem.JobRecListName });
 
@@ -760,7 +760,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -19:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -769,7 +769,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -42:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -778,7 +778,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 default:
                                                                     AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -807,7 +807,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
                                                 var result_message = e.result;
-                                                if (result_message == AsyncMessageResult.ResultYes)
+                                                if (result_message == AsyncMessageResult.Yes)
                                                 {
                                                     ConsoleLogGenerator.Current.AddLog(ConsoleLogType.EditJobResource, new string[] { _pageItem.JobRecListName });
 
@@ -823,7 +823,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 case -42:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -832,7 +832,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                 default:
                                                                     AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.ResultOK)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -862,7 +862,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case -19:
                                             AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -871,7 +871,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case -42:
                                             AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -880,7 +880,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         default:
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.ResultOK)
+                                                if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                                                 {
                                                     completed(bRet);
                                                 }
@@ -1464,7 +1464,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 }
             }
 
-            return validator.ShowResult() == ValidationResult.Succeed;
+            return validator.ShowResult() == ValidationResult.OK;
         }
 
         /// <summary>

@@ -587,7 +587,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 								// confirms the warning.
 								AsyncMessage.ShowWarningMessage((sender, e) =>
 								{
-									if (e.result == AsyncMessageResult.Ok)
+									if (e.result == AsyncMessageResult.OK)
 									{
 										JobRecListName = string.Empty;
 										JobRecListComment = string.Empty;

@@ -440,7 +440,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     //使用中のため強制変更の確認
                                                     VELDEVAN.Framework.AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                     {
-                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                                         {
                                                             VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_MODIFY, _SpTonerItem.JobRecListName);
                                                             VELDEVAN.Services.ServiceLocator.Job.EditJobResourceList(type,
@@ -546,7 +546,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     //+ 既に同名のリソースが登録されています
                                                     VELDEVAN.Framework.AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                     {
-                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                                         {
                                                             VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_MODIFY, _SpTonerItem.JobRecListName);
                                                             VELDEVAN.Services.ServiceLocator.Job.EditJobResourceList(type,
@@ -827,7 +827,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (sender, e) =>
                                         {
                                             // ボタン押下時の処理
-                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                             {
                                                 // The dialog is opened again on the same factory
                                                 // with a new completion, so the forced attempt gets
@@ -1158,7 +1158,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (sender, e) =>
                                         {
                                             // ボタン押下時の処理
-                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                             {
                                                 VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_CREATE, list.Get<string>("JobRecListName"));
 

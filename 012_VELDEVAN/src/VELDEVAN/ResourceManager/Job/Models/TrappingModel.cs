@@ -445,7 +445,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // confirms the warning with Ok.
                                 AsyncMessage.ShowWarningMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok) {
+                                    if (e.result == AsyncMessageResult.OK) {
                                         JobRecListName = String.Empty;
                                         JobRecListComment = String.Empty;
                                         RecPropList = null;

@@ -430,7 +430,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSC_USING_EDIT:
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.YES)
+                                                if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
                                                     ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
@@ -510,7 +510,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // which overwrites that mark.
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.YES)
+                                                if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
                                                     ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
@@ -747,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSCNEW_ALREADY_ADD:
                                 AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.YES)
+                                    if (e.result == AsyncMessageResult.Yes)
                                     {
                                         //強制的にリソースを登録する
                                         ServiceLocator.Job.JobResourceListImport(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListNameProp, JobRecListCommentProp, filename, "", true, false, SystemConfiguration.Current.ClientUniqueID, force_result =>
@@ -956,7 +956,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSCNEW_ALREADY_ADD:
                                 AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.YES)
+                                    if (e.result == AsyncMessageResult.Yes)
                                     {
                                         ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
                                         // The retry reuses the dictionary shortened above, so the

@@ -272,7 +272,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // Touch layouts shift check boxes 8 units to the right. Mouse layouts use no margin.
             get
             {
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
                 {
                     return new Thickness(8, 0, 0, 0);
                 }

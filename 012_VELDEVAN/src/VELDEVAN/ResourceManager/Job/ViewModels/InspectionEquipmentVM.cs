@@ -403,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 AsyncMessage.ShowWarningMessageForMultiSelection(((sender, e) =>
                 {
                     // Answer
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         _inspectionEquipmentModel.DeleteJobResourceList((int)JOB_RESOURCE_TYPE.JOB_RESOURCE_INSPECTION_EQUIPMENT_TEMPLATE, names);
                     }

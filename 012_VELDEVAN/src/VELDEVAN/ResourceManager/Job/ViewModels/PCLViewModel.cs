@@ -122,7 +122,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 AsyncMessage.ShowWarningMessageForMultiSelection(
                                         delegate (object sender, AsyncMessageNotifyEventArgs e)
                                         {
-                                            if (e.result == AsyncMessageResult.YES)
+                                            if (e.result == AsyncMessageResult.Yes)
                                             {
                                                 // The same list-type code 21 is passed to export and
                                                 // import, so all three calls target the same kind of
@@ -202,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             // The touch layout uses its own dialog factory. Both branches receive the same
             // arguments.
-            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
 
                 // タッチパネル用ダイアログ表示
@@ -228,7 +228,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         private void ShowLoad()
         {
             string title = ApplicationStrings.pcl_inport;
-            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 // タッチパネル用ダイアログ表示
                 new JobResTouchImportFactory(21, ResourceSetInfo.Current.RscSetList.SelectedResourceSet) { Title = title }.ShowDialog();

@@ -371,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         AsyncMessage.ShowWarningMessageYN(
                             (o, v) =>
                             {
-                                if (v.result == AsyncMessageResult.YES)
+                                if (v.result == AsyncMessageResult.Yes)
                                 {
                                     try
                                     {
@@ -411,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         AsyncMessage.ShowWarningMessageWithOption(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.YES)
+                                if (e.result == AsyncMessageResult.Yes)
                                 {
                                     // The "same way" checkbox turns this answer into "overwrite
                                     // all", so later existing files are replaced without a prompt.
@@ -441,7 +441,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                         }
                                     });
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     // "No to all" remembers the choice so later collisions take
                                     // the silent skip branch below.
@@ -619,7 +619,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 AsyncMessage.ShowWarningMessageYN(
                                     (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // The retry sets Force on the same dictionary, and the
                                             // service is then allowed to replace the existing
@@ -642,7 +642,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     (sender, e) =>
                                     {
                                         bool bSameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // An overwrite-all answer given here is also seen by
                                             // ConfirmationOverwriteExport, because both methods
@@ -651,7 +651,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                             dict.Set("Overwrite", true);
                                             this.SaveClusterProf(dict, completed);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             this._bNoOverwriteAll = bSameway;
                                             // Declining the overwrite counts as OK, so the batch

@@ -496,7 +496,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 AsyncMessage.ShowWarningMessageYN(
                                     (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // retry saving the file with overwriting allowed.
                                             props.Set<bool>(BFORCE, true);
@@ -515,7 +515,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 {
                                     var isSameWay = e.sameway;
 
-                                    if (e.result == AsyncMessageResult.YES)
+                                    if (e.result == AsyncMessageResult.Yes)
                                     {
                                         // retry saving the file with overwriting allowed.
                                         this._bOverwriteAll = isSameWay;
@@ -524,7 +524,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
                                         return;
                                     }
-                                    else if (e.result == AsyncMessageResult.NO)
+                                    else if (e.result == AsyncMessageResult.No)
                                     {
                                         this._bNoOverwriteAll = isSameWay;
                                         // Skip option, go to next item

@@ -40,25 +40,25 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 // ClusterPropModel depend on this same mapping.
                 switch ((COMM_TRAY)dict.Get<uint>("TrayNumber"))
                 {
-                    case COMM_TRAY.TRAY1:
+                    case COMM_TRAY.TRAY_1:
                         e.bTray1 = true;
                         break;
-                    case COMM_TRAY.TRAY2:
+                    case COMM_TRAY.TRAY_2:
                         e.bTray2 = true;
                         break;
-                    case COMM_TRAY.TRAY3:
+                    case COMM_TRAY.TRAY_3:
                         e.bTray3 = true;
                         break;
-                    case COMM_TRAY.TRAY4:
+                    case COMM_TRAY.TRAY_4:
                         e.bTray4 = true;
                         break;
-                    case COMM_TRAY.TRAY5:
+                    case COMM_TRAY.TRAY_5:
                         e.bTray5 = true;
                         break;
-                    case COMM_TRAY.TRAY7:
+                    case COMM_TRAY.TRAY_7:
                         e.bTray6 = true;
                         break;
-                    case COMM_TRAY.TRAY8:
+                    case COMM_TRAY.TRAY_8:
                         e.bTray7 = true;
                         break;
                     case COMM_TRAY.TRAY11:
@@ -67,7 +67,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     case COMM_TRAY.TRAY12:
                         e.bTray9 = true;
                         break;
-                    case COMM_TRAY.INTERPOSER:
+                    case COMM_TRAY.TRAY_INTERPOSER:
                         e.bInterposer = true;
                         break;
                     default:

@@ -221,25 +221,25 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             foreach (var listitem in _ClusterList)
             {
                 if (listitem.bTray1)
-                    trayName[(int)COMM_TRAY.TRAY1] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_1] += listitem.ClusterName + ",";
 
                 if (listitem.bTray2)
-                    trayName[(int)COMM_TRAY.TRAY2] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_2] += listitem.ClusterName + ",";
 
                 if (listitem.bTray3)
-                    trayName[(int)COMM_TRAY.TRAY3] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_3] += listitem.ClusterName + ",";
 
                 if (listitem.bTray4)
-                    trayName[(int)COMM_TRAY.TRAY4] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_4] += listitem.ClusterName + ",";
 
                 if (listitem.bTray5)
-                    trayName[(int)COMM_TRAY.TRAY5] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_5] += listitem.ClusterName + ",";
 
                 if (listitem.bTray6)
-                    trayName[(int)COMM_TRAY.TRAY7] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_7] += listitem.ClusterName + ",";
 
                 if (listitem.bTray7)
-                    trayName[(int)COMM_TRAY.TRAY8] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_8] += listitem.ClusterName + ",";
 
                 if (listitem.bTray8)
                     trayName[(int)COMM_TRAY.TRAY11] += listitem.ClusterName + ",";
@@ -248,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     trayName[(int)COMM_TRAY.TRAY12] += listitem.ClusterName + ",";
 
                 if (listitem.bInterposer)
-                    trayName[(int)COMM_TRAY.INTERPOSER] += listitem.ClusterName + ",";
+                    trayName[(int)COMM_TRAY.TRAY_INTERPOSER] += listitem.ClusterName + ",";
             }
              
             for (int i = 0; i < trayName.Length; i++)

@@ -526,7 +526,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                         // Yes retries the same props with bForce set to true,
                                         // which overwrites this resource. Any other answer stops
                                         // the import.
-                                        if (AsyncMessageResult.YES == ev.result)
+                                        if (AsyncMessageResult.Yes == ev.result)
                                         {
                                             // 上書き
                                             // 上書きフラグを立てる
@@ -549,7 +549,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     AsyncMessage.ShowWarningMessageWithOption((sender, e) =>
                                      {
                                          bool sameway = e.sameway;
-                                         if (AsyncMessageResult.YES == e.result)
+                                         if (AsyncMessageResult.Yes == e.result)
                                          {
                                              // 上書き
                                              _bOverwriteAll = sameway;
@@ -559,7 +559,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                              // 再帰
                                              this.ImportProfile(props, completed);
                                          }
-                                         else if (AsyncMessageResult.NO == e.result)
+                                         else if (AsyncMessageResult.No == e.result)
                                          {
                                              // No skips only this item, or all later duplicates if
                                              // "same way" is ticked. Success is still reported so

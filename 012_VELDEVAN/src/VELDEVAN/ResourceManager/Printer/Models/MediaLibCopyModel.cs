@@ -311,7 +311,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
             // The result is passed through a callback, not returned, so this method fits the same
             // callback style as Apply. The callback runs before this method returns.
-            result.Invoke(validator.ShowResult() == Framework.ValidationResult.Success);
+            result.Invoke(validator.ShowResult() == Framework.ValidationResult.OK);
         }
     }
 }

@@ -227,7 +227,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 {
                     AsyncMessage.ShowWarningMessageOK((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }
@@ -237,7 +237,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 {
                     AsyncMessage.ShowWarningMessageOK((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }
@@ -296,7 +296,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                             case -19:
                                                                 AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                 {
-                                                                    if (e_force.result == AsyncMessageResult.Ok)
+                                                                    if (e_force.result == AsyncMessageResult.OK)
                                                                     {
                                                                         completed(bRet);
                                                                     }
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                             case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCES_USING:
                                                                 AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                 {
-                                                                    if (e_force.result == AsyncMessageResult.Ok)
+                                                                    if (e_force.result == AsyncMessageResult.OK)
                                                                     {
                                                                         completed(bRet);
                                                                     }
@@ -327,7 +327,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                             default:
                                                                 AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                                 {
-                                                                    if (e_force.result == AsyncMessageResult.Ok)
+                                                                    if (e_force.result == AsyncMessageResult.OK)
                                                                     {
                                                                         completed(bRet);
                                                                     }
@@ -359,7 +359,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCES_FULL:
                                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -369,7 +369,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCEDATA_LACK_SPACE:
                                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -397,7 +397,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                     {
                                                         AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                         {
-                                                            if (e_force.result == AsyncMessageResult.Ok)
+                                                            if (e_force.result == AsyncMessageResult.OK)
                                                             {
                                                                 completed(bRet);
                                                             }
@@ -430,7 +430,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     default:
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -507,7 +507,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                 case -19:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.Ok)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -517,7 +517,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                 case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCES_USING:
                                                                     AsyncMessage.ShowWarningMessageOK((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.Ok)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -533,7 +533,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                 default:
                                                                     AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                                     {
-                                                                        if (e_force.result == AsyncMessageResult.Ok)
+                                                                        if (e_force.result == AsyncMessageResult.OK)
                                                                         {
                                                                             completed(bRet);
                                                                         }
@@ -560,7 +560,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCES_FULL:
                                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -570,7 +570,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     case (int)e_Pp_ErrorCode.PP_ERR_NG_JOB_RESOURCEDATA_LACK_SPACE:
                                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -581,7 +581,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     case -19:
                                         AsyncMessage.ShowWarningMessageOK((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }
@@ -615,7 +615,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                             }
                                                             AsyncMessage.ShowErrorMessage((sender_force, e_force) =>
                                                             {
-                                                                if (e_force.result == AsyncMessageResult.Ok)
+                                                                if (e_force.result == AsyncMessageResult.OK)
                                                                 {
                                                                     completed(bRet);
                                                                 }
@@ -646,7 +646,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     default:
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 completed(bRet);
                                             }

@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             if(SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 // Touch devices can pick files only on the client.
-                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.ClientOnly, true, FileSelectionViewModel.CharCodeType.Guess);
+                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.Client, true, FileSelectionViewModel.CharCodeType.Guess);
             }
             else
             {

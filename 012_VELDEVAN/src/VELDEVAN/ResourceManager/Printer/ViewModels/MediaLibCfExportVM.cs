@@ -37,10 +37,10 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
             else
             {
-                this.FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.ClientOrServer);
+                this.FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both);
 
                 // The saved source is applied only when the selection really allows both sources.
-                if (this.FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientOrServer)
+                if (this.FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
                     // Only the exact value "Client" selects the client; any other saved value,
                     // including an unset one, falls back to the server.

@@ -378,7 +378,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                 }
             }
 
-            result(validator.ShowResult() == ValidationResult.Success);
+            result(validator.ShowResult() == ValidationResult.OK);
         }
     }
 }

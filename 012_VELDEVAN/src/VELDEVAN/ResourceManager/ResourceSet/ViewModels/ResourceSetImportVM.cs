@@ -26,16 +26,16 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
       :base(model)
     {
       string filter = ApplicationStrings.ResourceSet_file_filter + "|*.zip";
-      FileSelectionViewModel.SelectableSourceType param = FileSelectionViewModel.SelectableSourceType.ClientAndServer;
+      FileSelectionViewModel.SelectableSourceType param = FileSelectionViewModel.SelectableSourceType.Both;
       // When the server address is loopback, the server is this machine, so only the client source
       // is offered.
       if(ServiceBase.GetServerAddress().IsLoopback)
       {
-        param   = FileSelectionViewModel.SelectableSourceType.ClientOnly;
+        param   = FileSelectionViewModel.SelectableSourceType.Client;
       }
       else
       {
-        param   = FileSelectionViewModel.SelectableSourceType.ClientAndServer;
+        param   = FileSelectionViewModel.SelectableSourceType.Both;
       }
       this.FileSelection
         = new OpenFileSelectionViewModel( filter, 
@@ -43,7 +43,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
                                           param);
       // With both sources offered, the source saved on the last Apply is restored. Anything other
       // than "Client" falls back to Server.
-      if(param == FileSelectionViewModel.SelectableSourceType.ClientAndServer)
+      if(param == FileSelectionViewModel.SelectableSourceType.Both)
       {
         //ネット接続時は、前回選択した方を優先する
         if( "Client" == AppSettings.Current.ResourceSetImportSource  && !(ServiceBase.IsLoopback))

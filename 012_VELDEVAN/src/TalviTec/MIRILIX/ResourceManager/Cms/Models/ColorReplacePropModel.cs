@@ -389,7 +389,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     case ResourceResult.NameConflict:
                         AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 // The user agreed to replace the same-named setting, so the same
                                 // props are resent with bForce true; this flag is the only change
@@ -411,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // true, otherwise it fails.
                         AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 props.Set<bool>("bForce", true);
                                 UpdateColorReplaceProfileInfo(props, updateRet =>

@@ -897,7 +897,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 // For this message and the generic start error, the callback runs
                                 // only when the message returns Ok.
-                                if (e.result == AsyncMessageResult.Ok)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     callback(false, null);
                                 }
@@ -922,7 +922,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.Ok)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     callback(false, null);
                                 }

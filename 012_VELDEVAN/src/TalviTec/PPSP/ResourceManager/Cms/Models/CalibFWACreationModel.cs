@@ -1465,7 +1465,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                         AsyncMessage.ShowWarningMessage((send, e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 // The user may accept the warnings and go on; any other answer
                                 // stops the calculation.
@@ -1827,7 +1827,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // MSI and auto-select trays are never offered for selection.
             foreach (var tray in this.FeederTray)
             {
-                if (COMM_TRAY.MSI != tray.SourceType && COMM_TRAY.AUTO_SELECT != tray.SourceType)
+                if (COMM_TRAY.TRAY_MSI != tray.SourceType && COMM_TRAY.AUTO_SELECT != tray.SourceType)
                 {
                     this.TrayCollection.Add(tray);
                 }

@@ -256,7 +256,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 AsyncMessage.ShowWarningMessage((s, f) =>
                 {
-                    if (f.result == AsyncMessageResult.YES)
+                    if (f.result == AsyncMessageResult.Yes)
                     {
                         FileName = InternationalPreference.Current.getCurrentDatedString();
                     }
@@ -321,7 +321,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // set to true, and NO completes with false.
                         AsyncMessage.ShowWarningMessage((s, f) =>
                         {
-                            if (f.result == AsyncMessageResult.YES)
+                            if (f.result == AsyncMessageResult.Yes)
                             {
                                 props.Set(Define.CalibPropKey.Force, true);
                                 ResourceProxy.CalibSaveLutFile(props, (secondResult, secondDict) =>

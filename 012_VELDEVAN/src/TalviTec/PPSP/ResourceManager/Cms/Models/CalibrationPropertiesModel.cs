@@ -1628,7 +1628,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // leaves the callback uncalled.
                     AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }
@@ -1639,7 +1639,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error("Failed to change ui calib lut file.");
                     AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }

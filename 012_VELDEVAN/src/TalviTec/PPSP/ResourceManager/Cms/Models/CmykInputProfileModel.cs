@@ -565,7 +565,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     AsyncMessage.ShowWarningMessageWithOption((s, e) =>
                                     {
                                         Boolean sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // Passing IsDelete true makes later in-use items
                                             // force-delete silently when sameway is set. Otherwise
@@ -573,7 +573,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             // above.
                                             this.DeleteCmykInputProfileSelectedItems(names, types, true, sameway, unShowAskLock, unShowError, true);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             names.RemoveAt(0);
                                             types.RemoveAt(0);
@@ -598,7 +598,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     AsyncMessage.ShowWarningMessage((s, e) =>
                                     {
                                         Boolean sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             this.DeleteCmykInputProfileSelectedItems(names, types, true, sameway, unShowAskLock, unShowError, true);
                                         }

@@ -95,7 +95,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 AsyncMessage.ShowWarningMessage(
                         (sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 // bForce asks the service to overwrite instead of reporting
                                 // EXIST_NAME again.
@@ -189,7 +189,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowWarningMessage(
                         (sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>("bForce", true);
                                 // A forced retry that reports a conflict again would prompt again,
@@ -214,7 +214,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowWarningMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.YES)
+                                if (e.result == AsyncMessageResult.Yes)
                                 {
                                     props.Set<bool>("bForce", true);
                                     UpdateColorReplaceProfileInfo(props, (updateRet) =>

@@ -311,7 +311,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							//show messagebox: profile with the same name is exist, are you sure to overwrite?
 							AsyncMessage.ShowMessageQuestion(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									// delete the same profile
 									try
@@ -343,7 +343,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							//show messagebox: profile with the same name is exist, are you sure to overwrite?
 							AsyncMessage.ShowQuestionMessageWithOption(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									// The existing file is not deleted first in this branch. The
 									// download opens it with FileMode.Create, which truncates it.
@@ -611,7 +611,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 						{
 							AsyncMessage.ShowMessageQuestion(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									dict.Set("Overwrite", true);
 									// Retries the same item with Overwrite=true. The result of the
@@ -630,7 +630,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							AsyncMessage.ShowQuestionMessageWithOption(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
 								bool sameway = e.sameway;
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									_bOverwriteAll = sameway;
 									dict.Set("Overwrite", true);

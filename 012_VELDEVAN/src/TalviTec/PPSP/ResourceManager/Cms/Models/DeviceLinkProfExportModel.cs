@@ -435,7 +435,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                 });
                             }
-                            else if (e.result == AsyncMessageResult.NO)
+                            else if (e.result == AsyncMessageResult.No)
                             {
                                 this._bNoOverwriteAll = e.sameway;
                                 // A skipped file is dropped from the queue here, since no download
@@ -692,7 +692,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     dict.Set<bool>("Overwrite", true);
                                     this.SaveDeviceLinkProf(dict, completed);
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = sameway;
                                     // Skipping counts as OK so the caller moves on to the next

@@ -1100,19 +1100,19 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (selectedSTVaule)
                 {
                     case 1:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_CLEAR;
+                        _color = Awe.COMM_SP_TONER_COLOR.CLEAR;
                         break;
                     case 2:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_SILVER;
+                        _color = Awe.COMM_SP_TONER_COLOR.SILVER;
                         break;
                     case 3:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_GOLD;
+                        _color = Awe.COMM_SP_TONER_COLOR.GOLD;
                         break;
                     case 4:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_WHITE;
+                        _color = Awe.COMM_SP_TONER_COLOR.WHITE;
                         break;
                     default:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_CLEAR;
+                        _color = Awe.COMM_SP_TONER_COLOR.CLEAR;
                         break;
                 }
             }
@@ -1123,16 +1123,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (selectedSTVaule)
                 {
                     case 1:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_SILVER;
+                        _color = Awe.COMM_SP_TONER_COLOR.SILVER;
                         break;
                     case 2:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_GOLD;
+                        _color = Awe.COMM_SP_TONER_COLOR.GOLD;
                         break;
                     case 3:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_WHITE;
+                        _color = Awe.COMM_SP_TONER_COLOR.WHITE;
                         break;
                     default:
-                        _color = Awe.COMM_SP_TONER_COLOR.COMM_SP_TONER_COLOR_SILVER;
+                        _color = Awe.COMM_SP_TONER_COLOR.SILVER;
                         break;
                 }
             }

@@ -169,7 +169,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                             AsyncMessage.ShowWarningMessage(delegate(object sender, AsyncMessageNotifyEventArgs erg)
                             {
-                                if (erg.result == AsyncMessageResult.Ok)
+                                if (erg.result == AsyncMessageResult.OK)
                                 {
                                     // The retry runs only if the user presses OK; any other answer
                                     // leaves the lists as they were.
@@ -473,7 +473,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     AsyncMessage.ShowWarningMessage(delegate(object sender, AsyncMessageNotifyEventArgs erg)
                     {
-                        if (erg.result == AsyncMessageResult.Ok)
+                        if (erg.result == AsyncMessageResult.OK)
                         {
                             ResourceProxy.GetCmsSpotGetAllListData(info,
                                 (ret, arry) =>

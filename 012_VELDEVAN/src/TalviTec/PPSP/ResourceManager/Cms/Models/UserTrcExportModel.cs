@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         }
                                     });
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = e.sameway;
                                     // Declining an overwrite skips this item without downloading
@@ -664,7 +664,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     dict.Set<bool>("Overwrite", true);
                                     this.SaveUserTrcProf(dict, completed);
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = sameWay;
                                     // The user declined this overwrite, so the item is skipped and

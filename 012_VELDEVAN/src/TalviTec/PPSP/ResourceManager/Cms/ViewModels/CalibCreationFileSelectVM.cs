@@ -47,7 +47,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             // Files may be picked from either the client or the server; the ANSI and BOM options
             // are passed to the selection view model.
             FileSelection = new OpenFileSelectionViewModel(filter, false,
-                FileSelectionViewModel.SelectableSourceType.ClientAndServer, false,
+                FileSelectionViewModel.SelectableSourceType.Both, false,
                 FileSelectionViewModel.CharCodeType.ANSI,UtfBomOption.WITHBOM, null);
 
             // [ｷｬﾘﾌﾞﾚｰｼｮﾝｻﾝﾌﾟﾙﾌｧｲﾙの作成]で保存しておいた区分(ｸﾗｲｱﾝﾄ/ｻｰﾊﾞｰ)を表示

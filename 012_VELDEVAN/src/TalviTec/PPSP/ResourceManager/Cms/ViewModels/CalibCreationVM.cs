@@ -1665,7 +1665,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         // uses the server path returned by the upload.
                                         UpLoadLocalFile(CalibFilePath, (uploadPath, uploadResult, resultType, fullName) =>
                                         {
-                                            if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
+                                            if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOROK)
                                             {
                                                 StartLUTFile(uploadPath, false, progressFactory, (ret, name) =>
                                                 {
@@ -1689,7 +1689,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 });
 
                                             }
-                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLORNOTEXIST)
                                             {
                                                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
@@ -1700,7 +1700,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 }, "calib_mesFile_notExists");
                                             }
                                             // アクセス権限なしの場合
-                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLORUACCESSEXCEPTION)
                                             {
                                                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
@@ -1712,7 +1712,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 "common_file_unauthorizedAccess", new object[] { fullName });
                                             }
                                             // その他の例外が発生した場合
-                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
+                                            else if (resultType == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOREXCEPTION)
                                             {
                                                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                                 {
@@ -2113,14 +2113,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // server copy is used for the calculation.
                     colorReaderAdapter.UploadFile(colorReaderAdapter.ClientColorimetryFile, (path, result, FullName) =>
                     {
-                        if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED)
+                        if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOROK)
                         {
                             // Setting the property starts the LUT calculation through its setter,
                             // using the server-side path of the uploaded measurement.
                             ColorimetryFilePath = colorReaderAdapter.ServerColorimetryFile;
 
                         }
-                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS)
+                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLORUACCESSEXCEPTION)
                         {
                             VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
@@ -2128,7 +2128,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 ((Window)progressFactory.DialogView).Close();
                             }, "common_file_unauthorizedAccess", new object[] { FullName });
                         }
-                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION)
+                        else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOREXCEPTION)
                         {
                             VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
@@ -2221,7 +2221,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // A missing file is reported with a null full name. The NOT_FOUND branch in
                 // StartExecute does not use that name.
-                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.NOT_FOUND, null);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLORNOTEXIST, null);
                 return;
             }
             FileInfo fi = new FileInfo(fullPath);
@@ -2266,7 +2266,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         pathSys.Append(SystemConfiguration.Current.ClientUniqueID.ToString());
                         pathSys.Append(UPLOAD_DIR_PATH);
                         pathSys.Append(colorimetryFileName);
-                        uploadResult(pathSys.ToString(), true, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.SUCCESSED, null);
+                        uploadResult(pathSys.ToString(), true, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOROK, null);
                     }
                     else
                     {
@@ -2274,19 +2274,19 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // A failed upload result is reported as OTHER_EXCEPTION. StartExecute has
                         // no branch for that value, so it falls through to the generic network
                         // error message.
-                        uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.OTHER_EXCEPTION, fi.FullName);
+                        uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOREXCEPTION, fi.FullName);
                     }
                 });
             }
             catch (UnauthorizedAccessException) 
             {
-                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.UNAUTHORIZED_ACCESS, fi.FullName);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLORUACCESSEXCEPTION, fi.FullName);
             }
             catch (Exception ex)
             {
                 // 例外をログに記録する※Agent通信種でのエラーを想定。
                 Logger.Error(ex.StackTrace);
-                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.GENERAL_EXCEPTION, fi.FullName);
+                uploadResult(string.Empty, false, VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOREXCEPTION, fi.FullName);
             }
         }
 

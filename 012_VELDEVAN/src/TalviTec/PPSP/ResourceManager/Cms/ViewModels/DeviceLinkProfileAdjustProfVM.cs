@@ -949,7 +949,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
-                                if (ev.result == Framework.AsyncMessageResult.Ok)
+                                if (ev.result == Framework.AsyncMessageResult.OK)
                                 {
                                     completed(true);
                                 }
@@ -1116,11 +1116,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     if (vm.AdjustmentBy == DeviceLinkProfileAdjustmentBy.GridID)
                     {
-                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_grid_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_grid_outofrange");
                     }
                     else
                     {
-                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     }
                     return;
                 }
@@ -1207,7 +1207,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     // The cmyk out-of-range message is shown in both adjustment modes, because
                     // adjust values are always CMYK.
-                    VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                    VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     return;
                 }
 
@@ -1383,7 +1383,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             {
                                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
                                 {
-                                    if (ev.result == Framework.AsyncMessageResult.Ok)
+                                    if (ev.result == Framework.AsyncMessageResult.OK)
                                     {
                                         vm.Factory.DialogView.Dispatcher.BeginInvoke(new Action(() =>
                                         {

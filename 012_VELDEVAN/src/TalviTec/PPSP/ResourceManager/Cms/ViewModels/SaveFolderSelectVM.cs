@@ -45,7 +45,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Loopback service connections offer only client-PC folders, because a server folder
             // would be the same machine; otherwise both client and server sources are selectable.
-            FolderSelection = new FolderSelectionViewModel(ServiceBase.IsLoopback ? FileSelectionViewModel.SelectableSourceType.ClientPcOnly : FileSelectionViewModel.SelectableSourceType.All, false);
+            FolderSelection = new FolderSelectionViewModel(ServiceBase.IsLoopback ? FileSelectionViewModel.SelectableSourceType.Client : FileSelectionViewModel.SelectableSourceType.All, false);
             // WhereFrom is read from the model, so the model must already carry the caller's value
             // before construction; any other value leaves both initial folders unset.
             if (WhereFrom == WHERE_FROM_ENUM.CMSTAB_OUTPUT)

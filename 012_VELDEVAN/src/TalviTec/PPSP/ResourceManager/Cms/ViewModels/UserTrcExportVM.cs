@@ -45,18 +45,18 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Both client and server locations are offered, so the saved source and both saved
             // folders are restored below.
-            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.SERVER_AND_CLIENT_WITH_BROWSING_BUTTON, false);
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.SERVER_AND_CLIENT_WITH_BROWSING_BUTTON)
+            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both, false);
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 // Only the exact value "Client" picks the client side; any other saved value,
                 // including empty, falls back to the server.
                 if (AppSettings.Current.UserTrcSource == "Client")
                 {
-                    FolderSelection.SourceType = FileSelectionSourceType.CLIENT;
+                    FolderSelection.SourceType = FileSelectionSourceType.Client;
                 }
                 else
                 {
-                    FolderSelection.SourceType = FileSelectionSourceType.SERVER;
+                    FolderSelection.SourceType = FileSelectionSourceType.Server;
                 }
             }
 

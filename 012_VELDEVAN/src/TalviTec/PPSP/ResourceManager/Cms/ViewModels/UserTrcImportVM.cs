@@ -100,15 +100,15 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             // The saved source is applied only when both locations are offered; otherwise the
             // selector keeps its own source type.
-            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.SERVER_AND_CLIENT_WITH_BROWSING_BUTTON)
+            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if (AppSettings.Current.UserTrcSource == "Client")
                 {
-                    _fileSelection.SourceType = FileSelectionSourceType.CLIENT;
+                    _fileSelection.SourceType = FileSelectionSourceType.Client;
                 }
                 else
                 {
-                    _fileSelection.SourceType = FileSelectionSourceType.SERVER;
+                    _fileSelection.SourceType = FileSelectionSourceType.Server;
                 }
             }
             if (AppSettings.Current.UserTrcClientFolder != "")

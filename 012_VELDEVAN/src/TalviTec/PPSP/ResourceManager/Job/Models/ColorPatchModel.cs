@@ -135,7 +135,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             object obj_props;
             // A nonzero return from Load is failure; the callback then gets false and the current
             // list is left as it was.
-            if (FileAccessor.Load(ResourceType.COLORPATCH, out obj_props, "") != 0)
+            if (FileAccessor.Load(ResourceType.ColorPatch, out obj_props, "") != 0)
             {
                 completed(false);
                 return;
@@ -190,7 +190,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 				else
 				{
 					// for local, imposition
-					if (FileAccessor.Exists(ResourceType.COLORPATCH))
+					if (FileAccessor.Exists(ResourceType.ColorPatch))
 					{
 						this.GetLocalResourceList(result =>
 						{
@@ -334,7 +334,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 					{
 						// In local mode only a null list is reloaded from file; an existing list
 						// is kept.
-						if ((colorpatchModel == null) && FileAccessor.Exists(ResourceType.COLORPATCH))
+						if ((colorpatchModel == null) && FileAccessor.Exists(ResourceType.ColorPatch))
 						{
 							this.GetLocalResourceList(result =>
 							{
@@ -345,7 +345,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 				}
 				else
 				{
-					if ((IsLocalDataMode == true) && (colorpatchModel == null) && FileAccessor.Exists(ResourceType.COLORPATCH))
+					if ((IsLocalDataMode == true) && (colorpatchModel == null) && FileAccessor.Exists(ResourceType.ColorPatch))
 					{
 						this.GetLocalResourceList(result =>
 						{

@@ -147,7 +147,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // check or upload.
                 if ( this.SelectedFiles.Count == 0 )
                 {
-                    AsyncMessage.ShowErrorMessage(( sender, result ) => {if (result.result == AsyncMessageResult.Ok) {completed(false);}},
+                    AsyncMessage.ShowErrorMessage(( sender, result ) => {if (result.result == AsyncMessageResult.OK) {completed(false);}},
 								 "jobRes_ResourceName_Import_Empty");
                     return;
                 }
@@ -266,7 +266,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                 // The first file that fails validation ends the check with false. Later files are
                 // not examined.
-                if (validator.ShowResult() != ValidationResult.Ok)
+                if (validator.ShowResult() != ValidationResult.OK)
                 {
                     result = false;
                     completed(result, strRscName);
@@ -480,7 +480,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 _jobresProgressFactory.Canceled = false;
                 AsyncMessage.ShowInformationMessage((sender, result) =>
                 {
-                    if (result.result == AsyncMessageResult.Ok)
+                    if (result.result == AsyncMessageResult.OK)
                     {
                         completed(true);
                         if (_lastImportedResource != string.Empty)
@@ -516,7 +516,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 _jobresProgressFactory.Canceled = false;
                                 AsyncMessage.ShowInformationMessage((sender, r) =>
                                 {
-                                    if (r.result == AsyncMessageResult.Ok)
+                                    if (r.result == AsyncMessageResult.OK)
                                     {
                                         if (_jobresProgressFactory != null)
                                         {
@@ -707,7 +707,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             _jobresProgressFactory.Canceled = false;
                                                             AsyncMessage.ShowInformationMessage((sender, r) =>
                                                             {
-                                                                if (r.result == AsyncMessageResult.Ok)
+                                                                if (r.result == AsyncMessageResult.OK)
                                                                 {
                                                                     if (_jobresProgressFactory != null)
                                                                     {
@@ -869,7 +869,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 }
                                                 AsyncMessage.ShowWarningMessage((sender, r) =>
                                                 {
-                                                    if (r.result == AsyncMessageResult.Ok)
+                                                    if (r.result == AsyncMessageResult.OK)
                                                     {
                                                         completed(false);
                                                         if (_lastImportedResource != string.Empty)
@@ -920,7 +920,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 _jobresProgressFactory.Canceled = false;
                                                 AsyncMessage.ShowInformationMessage((sender, r) =>
                                                 {
-                                                    if (r.result == AsyncMessageResult.Ok)
+                                                    if (r.result == AsyncMessageResult.OK)
                                                     {
                                                         completed(true);
                                                         if (_lastImportedResource != string.Empty)
@@ -1016,7 +1016,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 _jobresProgressFactory.Canceled = false;
                 AsyncMessage.ShowInformationMessage((sender, r) =>
                 {
-                    if (r.result == AsyncMessageResult.Ok)
+                    if (r.result == AsyncMessageResult.OK)
                     {
                         if (_jobresProgressFactory != null)
                         {
@@ -1197,7 +1197,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         _jobresProgressFactory.Canceled = false;
                                         AsyncMessage.ShowInformationMessage((sender, r) =>
                                         {
-                                            if (r.result == AsyncMessageResult.Ok)
+                                            if (r.result == AsyncMessageResult.OK)
                                             {
                                                 if (_jobresProgressFactory != null)
                                                 {
@@ -1352,7 +1352,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                             AsyncMessage.ShowWarningMessage((sender, r) =>
                             {
-                                if (r.result == AsyncMessageResult.Ok)
+                                if (r.result == AsyncMessageResult.OK)
                                 {
                                     completed(false);
                                     if (_lastImportedResource != string.Empty)

@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             object data;
             // A non-zero result from FileAccessor.Load means the load failed. It is reported as
             // false before the data is cast.
-            if (0 != FileAccessor.Load(Framework.ResourceType.Note_, out data))
+            if (0 != FileAccessor.Load(Framework.ResourceType.Note, out data))
             {
                 completed(false);
                 return;
@@ -283,7 +283,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             else
             {
                 // In local data mode, a missing note file reports false without reading anything.
-                if (FileAccessor.Exists(Framework.ResourceType.Note_))
+                if (FileAccessor.Exists(Framework.ResourceType.Note))
                 {
                     // Get resource list
                     GetLocalResourceList((result) =>
@@ -426,7 +426,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         });
                     }
                     // information button (-> local dataload)
-                    else if ((noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note_)))
+                    else if ((noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note)))
                     {
                         // Refresh resource list
                         GetLocalResourceList((result) =>
@@ -435,7 +435,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         });
                     }
                 }
-                else if (IsLocalDataMode && (noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note_)))
+                else if (IsLocalDataMode && (noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note)))
                 {
                     // Refresh resource list
                     GetLocalResourceList((result) =>

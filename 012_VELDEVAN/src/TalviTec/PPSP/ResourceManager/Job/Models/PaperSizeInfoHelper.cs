@@ -38,8 +38,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 return;
 
             var dict = new PropDict();
-            dict.Add(nameof(PaperSizeItemModel.PaperSizeName), COMM_MEDIA_SIZE.Custom.GetString());
-            dict.Add(nameof(PaperSizeItemModel.PaperSizeValue), (uint)COMM_MEDIA_SIZE.Custom);
+            dict.Add(nameof(PaperSizeItemModel.PaperSizeName), COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString());
+            dict.Add(nameof(PaperSizeItemModel.PaperSizeValue), (uint)COMM_MEDIA_SIZE.SIZE_CUSTOM);
             dict.Add(nameof(PaperSizeItemModel.nPaperSizeType), PaperSizeType.Fixed);
 
             paperList.Add(new PaperSizeItemModel(dict));
@@ -48,12 +48,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
         static void AddOutputSheetSize(List<PaperSizeItemModel> paperList)
         {
             // Same duplicate guard for the output-sheet entry.
-            if (paperList.Any(p => p.PaperSizeValue == COMM_MEDIA_SIZE.OutputSheetSize))
+            if (paperList.Any(p => p.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_OUTPUT_SHEET_SIZE))
                 return;
 
             var dict = new PropDict();
-            dict.Add(nameof(PaperSizeItemModel.PaperSizeName), COMM_MEDIA_SIZE.OutputSheetSize.GetString());
-            dict.Add(nameof(PaperSizeItemModel.PaperSizeValue), COMM_MEDIA_SIZE.OutputSheetSize);
+            dict.Add(nameof(PaperSizeItemModel.PaperSizeName), COMM_MEDIA_SIZE.SIZE_OUTPUT_SHEET_SIZE.GetString());
+            dict.Add(nameof(PaperSizeItemModel.PaperSizeValue), COMM_MEDIA_SIZE.SIZE_OUTPUT_SHEET_SIZE);
             dict.Add(nameof(PaperSizeItemModel.nPaperSizeType), PaperSizeType.Fixed);
 
             paperList.Add(new PaperSizeItemModel(dict));
@@ -128,7 +128,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             // A Custom code is matched by name first, so user-defined custom sizes resolve to
             // their own entry; SingleOrDefault throws if two entries share that name.
-            if (sizeType == COMM_MEDIA_SIZE.Custom && paperName != "" && collection.Any(c => c.PaperSizeName.Equals(paperName)))
+            if (sizeType == COMM_MEDIA_SIZE.SIZE_CUSTOM && paperName != "" && collection.Any(c => c.PaperSizeName.Equals(paperName)))
             {
                 return collection.SingleOrDefault(c => c.PaperSizeName.Equals(paperName));
             }
@@ -178,7 +178,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public static bool IsCustomSize(PaperSizeItemModel size)
         {
-            return size.PaperSizeName == COMM_MEDIA_SIZE.Custom.GetString();
+            return size.PaperSizeName == COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString();
         }
 
         public static bool IsFixedCustomSize(PaperSizeItemModel size)

@@ -1256,7 +1256,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         AsyncMessage.ShowWarningMessageWithOption((sender, e) =>
                                         {
                                             bool sameway = e.sameway;
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 selNodes.RemoveAt(0);
                                                 DeleteJobResource(type, recSet, selNodes, false, unShowAsk, sameway);
@@ -1295,7 +1295,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         AsyncMessage.ShowWarningMessageWithOption((sender, e) =>
                                         {
                                             bool sameway = e.sameway;
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 selNodes.RemoveAt(0);
                                                 DeleteJobResource(type, recSet, selNodes, false, unShowAsk, sameway);
@@ -1396,7 +1396,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         AsyncMessage.ShowErrorMessageWithOption((sender, e) =>
                                         {
                                             bool sameway = e.sameway;
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 selNodes.RemoveAt(0);
                                                 DeleteJobResource(type, recSet, selNodes, false, unShowAsk, sameway);
@@ -1488,7 +1488,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 AsyncMessage.ShowErrorMessage((sender, e) =>
                 {
-                    if (e.result == AsyncMessageResult.Ok)
+                    if (e.result == AsyncMessageResult.OK)
                     {
                         this.JobResourceListRefresh(type);
                         completed(false);
@@ -1531,7 +1531,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSCSET_NOT_EXIST: // コピー先リソースセットが存在しない
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1542,7 +1542,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_NAME:
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1553,7 +1553,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_NAME2:
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1564,7 +1564,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_MAXENTRY: // リソース数上限
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1643,7 +1643,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                                             AsyncMessage.ShowErrorMessage((force_sender, force_e) =>
                                             {
-                                                if (force_e.result == AsyncMessageResult.Ok)
+                                                if (force_e.result == AsyncMessageResult.OK)
                                                 {
                                                     this.JobResourceListRefresh(type, selNodes_src[0]);
                                                     completed(false);
@@ -1662,7 +1662,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_NOT_EXIST: // リソース不在 
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1673,7 +1673,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_USING: // リソース使用中
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1684,7 +1684,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_REFER: // リソース参照有り
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1695,7 +1695,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_MODIFY_NG:
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1705,7 +1705,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.RSC_LOCKED: // リソースが既に使用中
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1715,7 +1715,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JOB_RESOURCE_ERROR.DISKFULL: // ディスク容量不足、ファイルシステムが書き込み禁止
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1731,7 +1731,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             default: // 予期しないエラー
                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok)
+                                    if (e.result == AsyncMessageResult.OK)
                                     {
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
@@ -1764,7 +1764,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             PropDict deFailed = new PropDict();
                             deFailed.Add<bool>("bResult", false);
@@ -1868,7 +1868,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     selNodes_src.RemoveAt(0);
                                                     selNodes_dist.RemoveAt(0);
@@ -1884,7 +1884,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     this.JobResourceListRefresh(type, selNodes_src[0]);
                                                 }
@@ -1897,7 +1897,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     case (int)JOB_RESOURCE_ERROR.RSC_MAXENTRY: // リソース数上限
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 this.JobResourceListRefresh(type, selNodes_src[0]);
                                             }
@@ -1911,7 +1911,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // Ok retries the same pair with force, and because
                                             // bForce is passed on in the recursion, every later
                                             // pair is also forced.
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 this.CopyJobResource(type, recSet_src, selNodes_src, recSet_dist, selNodes_dist, true);
                                             }
@@ -1927,7 +1927,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     selNodes_src.RemoveAt(0);
                                                     selNodes_dist.RemoveAt(0);
@@ -1943,7 +1943,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     this.JobResourceListRefresh(type, selNodes_src[0]);
                                                 }
@@ -1956,7 +1956,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowWarningMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     selNodes_src.RemoveAt(0);
                                                     selNodes_dist.RemoveAt(0);
@@ -1972,7 +1972,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     this.JobResourceListRefresh(type, selNodes_src[0]);
                                                 }
@@ -1985,7 +1985,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowWarningMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     selNodes_src.RemoveAt(0);
                                                     selNodes_dist.RemoveAt(0);
@@ -2001,7 +2001,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.Ok)
+                                                if (e.result == AsyncMessageResult.OK)
                                                 {
                                                     this.JobResourceListRefresh(type, selNodes_src[0]);
                                                 }
@@ -2013,7 +2013,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     case (int)JOB_RESOURCE_ERROR.DISKFULL: // ディスク容量不足、ファイルシステムが書き込み禁止
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 this.JobResourceListRefresh(type, selNodes_src[0]);
                                             }
@@ -2022,7 +2022,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     default: // 予期しないエラー
                                         AsyncMessage.ShowErrorMessage((sender, e) =>
                                         {
-                                            if (e.result == AsyncMessageResult.Ok)
+                                            if (e.result == AsyncMessageResult.OK)
                                             {
                                                 this.JobResourceListRefresh(type, selNodes_src[0]);
                                             }

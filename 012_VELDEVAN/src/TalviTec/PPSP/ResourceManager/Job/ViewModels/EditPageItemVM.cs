@@ -61,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         {
             get
             {
-                return Model.PageSize == CommonInfoEnum.COMM_MEDIA_SIZE.Custom;
+                return Model.PageSize == CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM;
             }
         }
 

@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             get
             {
                 // Width and height are editable only when the Custom size is chosen.
-                return Model.PageSize == CommonInfoEnum.COMM_MEDIA_SIZE.Custom;
+                return Model.PageSize == CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM;
             }
         }
 

@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             //获取要选择的文件
             string filterFilePs = ApplicationStrings.jobRes_fileSelect_type2 + "|*.ps;*.pdf;*.tif;*.tiff";
             FileSelection = new OpenFileSelectionViewModel(filterFilePs, false, 
-                    FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                    FileSelectionViewModel.SelectableSourceType.Both);
             //README: 指印以外(鼠标)的情况下客户端的时候，设定选择实体文件源为客户端
             if ("Client" == AppSettings.Current.FormSource && !ServiceBase.IsLoopback)
             {

@@ -139,7 +139,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			// A new resource starts with an empty name and comment. The mouse dialog factory is
 			// built before the device check, but touch screens open the touch factory instead.
 			ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, tmpResourceSet, "", "");
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				//--- タッチ画面ダイアログの生成 ---
 				ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, tmpResourceSet, "", "");
@@ -173,7 +173,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 				// Edit always uses the globally selected resource set, even though New honours
 				// IsJobProp.
 				ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
-				if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+				if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 				{
 					//--- タッチ画面ダイアログの生成 ---
 					ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
@@ -352,7 +352,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             string StrTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title;
 
 			//--- A3MH --- >>>
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
                 new ImpositionTouchCopyFactory(_impModel.JobRscListSelect, _impModel) { Title = StrTitle }.ShowDialog();
 			}
@@ -395,7 +395,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 		    }
 
 			//--- A3MH ---
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				// Type code 2 is the same value used for import and delete on this tab.
 				new JobResTouchExportFactory(2, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, names, _impModel.JobRecListComment) { Title = strTitle }.ShowDialog();
@@ -417,7 +417,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			string strTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Import_title;
 
 			//--- A3MH ---
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				new JobResTouchImportFactory(2, ResourceSetInfo.Current.RscSetList.SelectedResourceSet) { Title = strTitle }.ShowDialog();
 			}

@@ -86,11 +86,11 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.File ||
                 (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Unknown && ServiceBase.IsLoopback))
             {
-                FileSelection = new OpenFileSelectionViewModel(dlgFilter, true, FileSelectionViewModel.SelectableSourceType.File, true, None, UtfBomOption.None, FilterAction);
+                FileSelection = new OpenFileSelectionViewModel(dlgFilter, true, FileSelectionViewModel.SelectableSourceType.Client, true, None, UtfBomOption.None, FilterAction);
             }
             else
             {
-                FileSelection = new OpenFileSelectionViewModel(dlgFilter, true, FileSelectionViewModel.SelectableSourceType.FileAndServer, true, None, UtfBomOption.None, FilterAction);
+                FileSelection = new OpenFileSelectionViewModel(dlgFilter, true, FileSelectionViewModel.SelectableSourceType.Both, true, None, UtfBomOption.None, FilterAction);
             }
             // Both branches start on the local file source, whichever sources are selectable.
             FileSelection.SourceType = FileSelectionSourceType.File;

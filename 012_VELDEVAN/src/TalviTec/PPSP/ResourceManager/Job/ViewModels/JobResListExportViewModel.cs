@@ -43,7 +43,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // ファイル選択
             this.FileSelection = new SaveFileSelectionViewModel(
                 "Excel File(*.xlsx)|*.xlsx|CSV File(*.csv)|*.csv",
-                FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                FileSelectionViewModel.SelectableSourceType.Both);
             
             // 初期ファイル名
             FileSelection.InitialFileName = JobResType[nJobResType] + DateTime.Now.ToString("yyyyMMdd-HHmmss");

@@ -39,7 +39,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             else
             {
                 FileSelection = new OpenFileSelectionViewModel(filterFole, false,
-                    FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                    FileSelectionViewModel.SelectableSourceType.Both);
                 //README: 指印以外(鼠标)的情况下客户端的时候，设定选择实体文件源为客户端
                 if ("Client" == AppSettings.Current.UserRegistmarkSource && !ServiceBase.IsLoopback)
                 {

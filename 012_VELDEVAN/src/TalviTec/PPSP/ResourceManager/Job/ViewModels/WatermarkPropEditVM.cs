@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             FileSelection = new OpenFileSelectionViewModel(strFilter,
                                                             false,
-                                                            OpenFileSelectionViewModel.SelectableSourceType.Unspecified,
+                                                            OpenFileSelectionViewModel.SelectableSourceType.All,
                                                             false,
                                                             FileSelectionViewModel.CharCodeType.OCTET,
                                                             UtfBomOption.UseBom,

@@ -479,7 +479,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                                    if (FileItemsTotalNum == 1)
                                                                                    {
                                                                                        AsyncMessage.ShowMessageQuestion((sender, e) => {
-                                                                                           if (e.result == AsyncMessageResult.YES)
+                                                                                           if (e.result == AsyncMessageResult.Yes)
                                                                                            {
                                                                                                // The same item is retried with force set to true,
                                                                                                // and the same completion callback is kept.
@@ -498,14 +498,14 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                                        AsyncMessage.ShowQuestionMessageWithOption((sender, e) =>
                                                                                        {
                                                                                            bool same = e.sameway;
-                                                                                           if (e.result == AsyncMessageResult.YES)
+                                                                                           if (e.result == AsyncMessageResult.Yes)
                                                                                            {
                                                                                                // sameway turns this answer into the rule for the
                                                                                                // rest of the batch.
                                                                                                _bOverwriteAll = same;
                                                                                                ImportFile(fileItems, importPath, sourceType, true, completed);
                                                                                            }
-                                                                                           else if (e.result == AsyncMessageResult.NO)
+                                                                                           else if (e.result == AsyncMessageResult.No)
                                                                                            {
                                                                                                _bNoOverwriteAll = same;
                                                                                                completed(true);

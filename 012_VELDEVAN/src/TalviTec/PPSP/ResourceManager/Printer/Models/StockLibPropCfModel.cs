@@ -1107,7 +1107,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 			// completed(false) fires only after the user confirms with Ok.
 			if (_SelectedIndex < 0) {
 				Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-					if (e.result == Framework.AsyncMessageResult.Ok) {
+					if (e.result == Framework.AsyncMessageResult.OK) {
 						bRet = false;
 						completed(bRet);
 					}
@@ -1124,7 +1124,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 					// is touched.
 					if ((list.Get<bool>("PinHole")) && ((list.Get<uint>("PaperLengthValue") % 7200)!=0)){
 						Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-							if (e.result == Framework.AsyncMessageResult.Ok) {
+							if (e.result == Framework.AsyncMessageResult.OK) {
 								bRet = false;
 								bOperate = true;
 								// Re-announcing the selection makes the bound list show the
@@ -1167,7 +1167,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										nRet = res.Get<int>("nDetail");
 										if (bRet == false) {
 											Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-												if (e.result == Framework.AsyncMessageResult.Ok) {
+												if (e.result == Framework.AsyncMessageResult.OK) {
 													bRet = false;
 													completed(bRet);
 												}
@@ -1212,7 +1212,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 			// so that a bad length never reaches the resource list.
 			if ((list.Get<bool>("PinHole")) && ((list.Get<uint>("PaperLengthValue") % 7200)!=0)){
 						Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-							if (e.result == Framework.AsyncMessageResult.Ok) {
+							if (e.result == Framework.AsyncMessageResult.OK) {
 								bRet = false;
 								completed(bRet);
 							}
@@ -1240,7 +1240,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 									case -16:
 										Framework.AsyncMessage.ShowWarningMessage((sender, e) =>
 										{
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												Framework.ConsoleLogGenerator.Current.AddLog(Framework.ConsoleLogType.SAdd, list.Get<string>("StockName"));
 												ResourceProxy.SetStkCfResourceList(_iotid, select, list, true, force_result => {
 													bRet = force_result.Get<bool>("bResult");
@@ -1249,7 +1249,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 														switch (nRet) {
 															case -42:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e.result == Framework.AsyncMessageResult.Ok) {
+																	if (e.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1257,7 +1257,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 																break;
 															case -19:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e_force.result == Framework.AsyncMessageResult.Ok) {
+																	if (e_force.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1265,7 +1265,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 																break;
 															default:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e_force.result == Framework.AsyncMessageResult.Ok) {
+																	if (e_force.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1285,7 +1285,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										break;
 									case -13:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1293,7 +1293,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										break;
 									case -19:
 										Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-											if (e_force.result == Framework.AsyncMessageResult.Ok) {
+											if (e_force.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1301,7 +1301,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										break;
 									case -36:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1309,7 +1309,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										break;
 									case -42:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1317,7 +1317,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 										break;
 									default:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1373,7 +1373,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 							// mapped through its own smaller table of codes.
 							case -16:
 								Framework.AsyncMessage.ShowWarningMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										Framework.ConsoleLogGenerator.Current.AddLog(Framework.ConsoleLogType.SEdit, list_dist.Get<string>("StockName"));
 										ResourceProxy.EditStkCfResourceList(iotid, select, list_src, list_dist, true, force_result => {
 											bRet = force_result.Get<bool>("bResult");
@@ -1382,7 +1382,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 												switch (nRet) {
 													case -42:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e.result == Framework.AsyncMessageResult.Ok) {
+															if (e.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1390,7 +1390,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 														break;
 													case -19:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e_force.result == Framework.AsyncMessageResult.Ok) {
+															if (e_force.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1398,7 +1398,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 														break;
 													default:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e_force.result == Framework.AsyncMessageResult.Ok) {
+															if (e_force.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1418,7 +1418,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 								break;
 							case -19:
 								Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-									if (e_force.result == Framework.AsyncMessageResult.Ok) {
+									if (e_force.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1426,7 +1426,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 								break;
 							case -29:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1434,7 +1434,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 								break;
 							case -13:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1442,7 +1442,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 								break;
 							case -36:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1450,7 +1450,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 								break;
 							case -42:
 								Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-									if (e_force.result == Framework.AsyncMessageResult.Ok) {
+									if (e_force.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1459,7 +1459,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 
 							default:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1508,7 +1508,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 		// The comment is limited to 80 characters, and no other rule applies to it.
 		validator.ValidateStringLength(comment, 80, "stockRscComment_length_invalid");
 
-		result(validator.ShowResult() == Framework.ValidationResult.Ok);
+		result(validator.ShowResult() == Framework.ValidationResult.OK);
 	}
 
 	/// <summary>

@@ -1750,7 +1750,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                                                 {
                                                                                     AsyncMessageViewBase.NotifyEventHandler trayHandler = (sender_tray, e_tray) =>
                                                                                     {
-                                                                                        if (e_tray.result == AsyncMessageResult.YES)
+                                                                                        if (e_tray.result == AsyncMessageResult.Yes)
                                                                                         {
                                                                                             List<FeederTrayItemModel> temptrayitem = new List<FeederTrayItemModel>();
                                                                                             temptrayitem.Add(_trayitem);
@@ -1870,7 +1870,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                 {
                                                     AsyncMessageViewBase.NotifyEventHandler okHandler = (sender_tray, e_tray) =>
                                                     {
-                                                        if (e_tray.result == AsyncMessageResult.YES)
+                                                        if (e_tray.result == AsyncMessageResult.Yes)
                                                         {
                                                             List<FeederTrayItemModel> temptrayitem = new List<FeederTrayItemModel>();
                                                             temptrayitem.Add(_trayitem);
@@ -2052,7 +2052,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 {
                                     AsyncMessageViewBase.NotifyEventHandler usingHandler = (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.STOCK_LIB_SAVE, list_dist.Get<string>("StockName"));
                                             ServiceLocator.Printer.EditStkCfResourceList(iotid, select, list_src, list_dist, true,

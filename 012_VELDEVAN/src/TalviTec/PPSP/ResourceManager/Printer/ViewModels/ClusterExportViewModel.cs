@@ -47,10 +47,10 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
             else
             {
-                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both);
                 // The stored source is applied only when both sources can be chosen; any value
                 // other than "Client" selects the server.
-                if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientAndServer)
+                if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
                     if ("Client" == AppSettings.Current.StockLibCfSource)
                     {

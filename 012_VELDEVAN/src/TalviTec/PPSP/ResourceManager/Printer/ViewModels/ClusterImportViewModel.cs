@@ -71,10 +71,10 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 // ファイル選択VM生成
                 // (Server/Clientで、Server/Client保存アイコンを切り替える。
                 //
-                FileSelection = new OpenFileSelectionViewModel(itemFileTitle, false, FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                FileSelection = new OpenFileSelectionViewModel(itemFileTitle, false, FileSelectionViewModel.SelectableSourceType.Both);
                 // The stored source is applied only when both sources are selectable, and any
                 // value other than "Client" means the server.
-                if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientAndServer)
+                if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
                     if ("Client" == AppSettings.Current.StockLibCfSource)
                     {

@@ -35,7 +35,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             {
                 // Tablet input offers the client side only, so no source is restored from settings
                 // on that path.
-                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.ClientOnly, false);
+                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Client, false);
             }
             else
             {

@@ -72,7 +72,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Tablet)
             {
                 FileSelection = new OpenFileSelectionViewModel(filter, true,
-                    FileSelectionViewModel.SelectableSourceType.ClientOnly);
+                    FileSelectionViewModel.SelectableSourceType.Client);
             }
             else
             {

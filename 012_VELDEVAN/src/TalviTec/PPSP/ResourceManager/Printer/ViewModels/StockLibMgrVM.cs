@@ -1017,23 +1017,23 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_RECYCLED,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB386_1.png"},                      // Normal(Recycle)
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_OHP_FILM,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB383_1.png"},                     // OHP
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_LABEL,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB387_1.png"},                          // Label
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_TAB_PAPER,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB388_1.png"},                      // Tab
+                {COMM_CONV_MEDIA_TYPE.TAB_PAPER,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB388_1.png"},                      // Tab
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CORRUGATED,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB385_1.png"},                     // Embossed
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_TRANSFER_PAPER,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB384_1.png"},        // Transfer Paper
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_POST_CARD,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB389_1.png"},                     // Postcard
+                {COMM_CONV_MEDIA_TYPE.TRANSFER_PAPER,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB384_1.png"},        // Transfer Paper
+                {COMM_CONV_MEDIA_TYPE.POST_CARD,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB389_1.png"},                     // Postcard
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_WATER_MARK,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB390_1.png"},                  // Watermark Pattern             
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_CUSTOM,"PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB398_1.png"},                                // Others
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_INDEX,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB391_1.png"},                              // Index                
+                {COMM_CONV_MEDIA_TYPE.CUSTOM,"PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB398_1.png"},                                // Others
+                {COMM_CONV_MEDIA_TYPE.INDEX,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB391_1.png"},                              // Index                
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED, "/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB392_1.png"},          // Index Embossed                 
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_FULL_CUT, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB393_1.png"},               // Full-cut 
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_FULL_CUT_CORRUGATED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB394_1.png"},     // Full-cut Embossed               
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_SEQUENCED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB395_1.png"},                  // Sequenced
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_SEQUENCED_CORRUGATED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB396_1.png"},  // Sequenced Embossed
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_PRODUCED_RECYCLED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB397_1.png"},        // Produced Recycled
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_FULL_CUT_RECYCLED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB399_1.png"},        // Full-cut Recycled                                 
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_SEQUENCED_RECYCLED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB400_1.png"},       // Sequenced Recycled
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_INDEX_RECYCLED,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB435_1.png"},           // Index Recycled                
-                {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_LETTERHEAD, "/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB382_1.png"},
+                {COMM_CONV_MEDIA_TYPE.FULL_CUT_RECYCLED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB399_1.png"},        // Full-cut Recycled                                 
+                {COMM_CONV_MEDIA_TYPE.SEQUENCED_RECYCLED, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB400_1.png"},       // Sequenced Recycled
+                {COMM_CONV_MEDIA_TYPE.INDEX_RECYCLED,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB435_1.png"},           // Index Recycled                
+                {COMM_CONV_MEDIA_TYPE.LETTERHEAD, "/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB382_1.png"},
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_HIGH_QUALITY, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB438_1.png"},
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_RECYCLED_OFFICE,"/PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB386_1.png"},
                 {COMM_CONV_MEDIA_TYPE.COMM_CONV_MEDIA_TYPE_PB_BACKING_SHEET, "PS.ClientAsset;component/Images/ResourceManager/Printer/I_FB441_1.png"},
@@ -2816,7 +2816,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         {
             switch (nPinHole)
             {
-                case COMM_MEDIA_DRILLED.COMM_MEDIA_DRILLED_NONE:
+                case COMM_MEDIA_DRILLED.DRILLED_NONE:
                     Hole1_Height = 0;
                     Hole2_Height = 0;
                     Hole3_Height = 0;

@@ -581,7 +581,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                         // reads the old value.
                         AsyncMessage.ShowWarningMessage(new AsyncMessageViewBase.NotifyEventHandler((s, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 if (value == 1)
                                 {

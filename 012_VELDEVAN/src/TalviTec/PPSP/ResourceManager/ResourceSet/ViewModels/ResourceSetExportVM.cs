@@ -19,10 +19,10 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
         /// </summary>
         public ResourceSetExportVM(ResourceSetExportModel model) : base(model)
         {
-            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.ClientServer;
+            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.Both;
             FolderSelection = new FolderSelectionViewModel(selectable, false);
 
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.ResourceSetExportSource
                     && !ServiceBase.IsLoopback)
@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
                 // Export proceeds only on YES; any other answer reports failure.
                 AsyncMessage.ShowWarningMessage((s, e) => 
                     {
-                        if (e.result == AsyncMessageResult.YES)
+                        if (e.result == AsyncMessageResult.Yes)
                         {
                             base.Model.Apply(completed);
                         }

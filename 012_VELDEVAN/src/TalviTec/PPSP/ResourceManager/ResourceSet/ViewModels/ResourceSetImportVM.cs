@@ -22,12 +22,12 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
             string filter = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.restore_filter_zipfile +
                            "|*.zip";
             Uri serverAddress = ServiceBase.GetServerAddress();
-            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.ClientServer;
+            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.Both;
         
             if (serverAddress.IsLoopback)
                 selectable = FileSelectionViewModel.SelectableSourceType.ServerOnly;
             else
-                selectable = FileSelectionViewModel.SelectableSourceType.ClientServer;
+                selectable = FileSelectionViewModel.SelectableSourceType.Both;
 
                 FileSelection = new OpenFileSelectionViewModel(
                     filter: filter,
@@ -38,7 +38,7 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
                     utfBomOption: UtfBomOption.NotWrite,
                     filteFunc: null);
 
-            if(selectable == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            if(selectable == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 // Client is preselected only when it was the last saved choice and the connection
                 // is not loopback; otherwise the server is used.

@@ -522,7 +522,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
             foreach (FeederTrayItemModel item in this.FeederTray)
             {
                 // MSI and interposer trays are excluded from the selectable trays.
-                if (CommonInfoEnum.COMM_TRAY.COMM_TRAY_MSI != item.SourceType && CommonInfoEnum.COMM_TRAY.COMM_TRAY_INTERPOSER != item.SourceType)
+                if (CommonInfoEnum.COMM_TRAY.TRAY_MSI != item.SourceType && CommonInfoEnum.COMM_TRAY.TRAY_INTERPOSER != item.SourceType)
                 {
                     this.TrayCollection.Add(item);
                 }

@@ -727,7 +727,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 // The prompt treats CANCEL as confirming the overwrite. The
                                 // request is retried with the same dictionary and BFORCE set, and
                                 // further errors are handled by the same switch.
-                                if (e.result == AsyncMessageResult.CANCEL)
+                                if (e.result == AsyncMessageResult.Cancel)
                                 {
                                     props.Set(BFORCE, true);
                                     // name : exist replace
@@ -747,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                         AsyncMessage.ShowWarningMessageYN(
                             (o, e) =>
                             {
-                                if (e.result == AsyncMessageResult.CANCEL)
+                                if (e.result == AsyncMessageResult.Cancel)
                                 {
                                     props.Set(BFORCE, true);
                                     // name : exist replace

@@ -59,12 +59,12 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
             this._fileSelection = new FileSelectionExVM(
                             strFilter,
                             true,
-                FileSelectionViewModel.SelectableSourceType.Both_Select,
+                FileSelectionViewModel.SelectableSourceType.Both,
                 true);
 
             // Source is restored from settings only when both client and server may be chosen; any
             // stored value other than "Client" opens the server side.
-            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both_Select)
+            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.DensityAdjustSource)
                 {

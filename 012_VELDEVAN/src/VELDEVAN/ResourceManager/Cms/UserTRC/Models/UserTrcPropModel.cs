@@ -935,7 +935,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         // 同名のファイルが存在する場合
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 // This retries with the same dictionary, so every earlier key,
                                 // including the timestamp, is sent again unchanged.
@@ -956,7 +956,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         // 使用中のファイルの名前を変更する場合
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>(BFORCE, true);
                                 UpdateUserTrcProfileInfo(props, (updateRet) =>
@@ -975,7 +975,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                         // 使用中の可能性があるファイルの名前を変更する場合
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>(BFORCE, true);
                                 UpdateUserTrcProfileInfo(props, (updateRet) =>

@@ -705,16 +705,16 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
             }
             // Requires all four channels to be in InOutData. The indexer throws
             // KeyNotFoundException if any of them is missing.
-            PointDataC = pointItems[COMM_COLOR_TYPE.COLOR_CYAN].ControlPointCollection;
-            PointDataM = pointItems[COMM_COLOR_TYPE.COLOR_MAGENTA].ControlPointCollection;
-            PointDataY = pointItems[COMM_COLOR_TYPE.COLOR_YELLOW].ControlPointCollection;
-            PointDataK = pointItems[COMM_COLOR_TYPE.COLOR_BLACK].ControlPointCollection;
+            PointDataC = pointItems[COMM_COLOR_TYPE.C].ControlPointCollection;
+            PointDataM = pointItems[COMM_COLOR_TYPE.M].ControlPointCollection;
+            PointDataY = pointItems[COMM_COLOR_TYPE.Y].ControlPointCollection;
+            PointDataK = pointItems[COMM_COLOR_TYPE.K].ControlPointCollection;
 
             if (CmsCommonUtils.EngineTypeJudgeVisible())
             {
                 // PointData is reassigned only for this engine type. Otherwise it keeps whatever
                 // collection it already held.
-                PointData = pointItems[COMM_COLOR_TYPE.COLOR_BLACK].ControlPointCollection;
+                PointData = pointItems[COMM_COLOR_TYPE.K].ControlPointCollection;
             }
         }
 
@@ -764,10 +764,10 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                                 // Each entry's EditColor holds the channel's enum value as text,
                                 // which GetPointData() later parses back.
                                 PropArray prop = new PropArray();
-                                GetPointData(inPutData, prop, (int)COMM_COLOR_TYPE.COLOR_CYAN);
-                                GetPointData(outPutData, prop, (int)COMM_COLOR_TYPE.COLOR_MAGENTA);
-                                GetPointData(scanInPutData, prop, (int)COMM_COLOR_TYPE.COLOR_YELLOW);
-                                GetPointData(scanOutPutData, prop, (int)COMM_COLOR_TYPE.COLOR_BLACK);
+                                GetPointData(inPutData, prop, (int)COMM_COLOR_TYPE.C);
+                                GetPointData(outPutData, prop, (int)COMM_COLOR_TYPE.M);
+                                GetPointData(scanInPutData, prop, (int)COMM_COLOR_TYPE.Y);
+                                GetPointData(scanOutPutData, prop, (int)COMM_COLOR_TYPE.K);
 
                                 UserTrcPropPropertyInformation = prop;
                                 var colorAry = prop.item.Select(x => new UserTrcPropItemModel((PropDict)x));
@@ -824,7 +824,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                     {
                         // Only a YES answer asks the resource list to refresh. Any other answer
                         // just dismisses the warning.
-                        if (e.result == AsyncMessageResult.YES)
+                        if (e.result == AsyncMessageResult.Yes)
                         {
                             ServerEvent evt = new ServerEvent();
                             evt.type = "ColorResourceListRefresh";

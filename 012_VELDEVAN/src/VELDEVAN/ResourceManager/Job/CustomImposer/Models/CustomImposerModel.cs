@@ -2014,7 +2014,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
         {
             PropDict pDict = new PropDict();
             pDict.Add<uint>("JobId", this.SelectedId);
-            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT)
+            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT)
             {
                 pDict.Add<double>("Width", customImposerNewPageModel.SheetSizeWidth);
                 pDict.Add<double>("Height", customImposerNewPageModel.SheetSizeHeight);
@@ -2029,8 +2029,8 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             if (pageSize != CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_PT_OTHER)
             {
                 MediaSizeInfo info = MediaSizeInfo.GetInfo(pageSize);
-                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT
-                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE)
+                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT
+                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE)
                 {
                     CommonInfoEnum.COMM_MEDIA_SIZE pairingSize = MediaSizeInfo.GetPairingSize(pageSize);
                     if (pairingSize != 0)
@@ -2134,7 +2134,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             {
                 validator.AddErrorString("LogicalPage_not_deploy");
             }
-            result(validator.ShowResult() == VELDEVAN.Framework.ValidationResult.Success);
+            result(validator.ShowResult() == VELDEVAN.Framework.ValidationResult.OK);
         }
 
         public void SetCustomImposerData(PropDict customImposerData)
@@ -2283,7 +2283,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             CustomImposerData.Add<uint>("SizeWidth", (uint)29700);
             CustomImposerData.Add<uint>("SizeHeight", (uint)42000);
             CustomImposerData.Add<uint>("BindOrientation", (uint)CommonInfoEnum.COMM_BOOK_ORIENTATION.CENTERBINDING);
-            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE);
+            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE);
             CustomImposerData.Add<uint>("PageNumber", (uint)0x10);
 
             // 20分追加 -Start

@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
             AsyncMessage.ShowWarningMessageForMultiSelection(
                 delegate (object sender2, AsyncMessageNotifyEventArgs e2) {
                     // 实行
-                    if (e2.result == AsyncMessageResult.YES)
+                    if (e2.result == AsyncMessageResult.Yes)
                     {
                         // BookBind 8 keeps all parts on one canvas, NormalCanvasInfo. Any other
                         // value uses book spreads held in Pages.

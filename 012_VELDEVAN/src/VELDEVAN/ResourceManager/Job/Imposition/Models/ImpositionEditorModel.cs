@@ -484,8 +484,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         private static void SetDefaultOfCustomLayout(PropDict res)
         {
             res.Set<string>("BookBind", BookBindingEnumExtension.GetNumber(BookBindingEnum.Method.Custom).ToString());
-            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
-            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM));
+            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
+            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM));
             res.Set<uint>("SheetSizeWidth", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutWidth);
             res.Set<uint>("SheetSizeHeight", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutHeight);
         }
@@ -1036,7 +1036,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             if (IsCategoryOfCustom)
             {
                 Set<bool>("Fitting", false);
-                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
+                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
             }
             // A missing manager or a new template is added. Otherwise the entry is edited against
             // the original dict so that renames can be detected.
@@ -1687,7 +1687,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     width = dict.Get<uint>("FinishedSizeWidth");
                     break;
@@ -1708,7 +1708,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     height = dict.Get<uint>("FinishedSizeHeight");
                     break;

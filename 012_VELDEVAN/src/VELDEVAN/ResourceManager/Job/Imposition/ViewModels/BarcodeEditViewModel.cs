@@ -83,7 +83,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 }
                 else
                 {
-                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_NONE.ToString();
+                    return CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.NONE.ToString();
                 }
             }
             set
@@ -93,7 +93,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 selectedBarcodeCutMarkPrinting = value.ToEnum<CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT>();
                 switch (selectedBarcodeCutMarkPrinting)
                 {
-                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.COMM_BARCODECUTMARKPRINT_NONE:
+                    case CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT.NONE:
                         Model.Barcode = false;
                         Model.CutMark = false;
                         break;

@@ -145,7 +145,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     if (PageSizeChangedEventHandler != null)
                     {
                         if (value.PaperSizeValue ==
-                            CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
+                            CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM)
                         {
                             if (MaxPaperSizeWidth < _originPaperSizeWidth ||
                                 MinPaperSizeWidth > _originPaperSizeWidth)

@@ -594,7 +594,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 // Model.ImpositionMode, which the dialog callback may already have changed, so
                 // only the branch for the stored mode runs if the callback completes
                 // synchronously.
-                if (Model.ImpositionMode.Is(COMM_SETTING_TEMPLATE_MODE.Template))
+                if (Model.ImpositionMode.Is(COMM_SETTING_TEMPLATE_MODE.TEMPLATE))
                 {
                     Model.ConfirmDeleteSpecialPageSetting("Imposer_Delete_SpecialPages_Confirm_Bkb",
                         (b, deleted) =>
@@ -629,7 +629,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                                             // On success the mode is set to Template again and
                                             // change notification is raised. On failure the old
                                             // mode is restored without notification.
-                                            Model.ImpositionMode = COMM_SETTING_TEMPLATE_MODE.Template;
+                                            Model.ImpositionMode = COMM_SETTING_TEMPLATE_MODE.TEMPLATE;
                                             OnPropertyChanged("ImpositionMode");
                                         }
                                         else
@@ -645,7 +645,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                             }
                         });
                 }
-                if (Model.ImpositionMode.Is(COMM_SETTING_TEMPLATE_MODE.Off))
+                if (Model.ImpositionMode.Is(COMM_SETTING_TEMPLATE_MODE.OFF))
                 {
                     // Leaving imposition with N-up binding forces sheet breaks to reset. If the
                     // reset fails, only an error message is shown and the mode still switches to
@@ -661,7 +661,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                         });
                     }
                     UpdateLayoutPreview();
-                    Model.ImpositionMode = COMM_SETTING_TEMPLATE_MODE.Off;
+                    Model.ImpositionMode = COMM_SETTING_TEMPLATE_MODE.OFF;
                     OnPropertyChanged("ImpositionMode");
                 }
                 if (Model.ImpositionMode.Is(COMM_SETTING_TEMPLATE_MODE.Import))
@@ -691,13 +691,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             // Parses the mode back from its string form. Every mode except Off enables the
             // imposition settings. IsEnable_ImpositionMode below is true only for Template.
-            get { return ((COMM_SETTING_TEMPLATE_MODE)Enum.Parse(typeof(COMM_SETTING_TEMPLATE_MODE), this.ImpositionMode)).IsNot(COMM_SETTING_TEMPLATE_MODE.Off);}
+            get { return ((COMM_SETTING_TEMPLATE_MODE)Enum.Parse(typeof(COMM_SETTING_TEMPLATE_MODE), this.ImpositionMode)).IsNot(COMM_SETTING_TEMPLATE_MODE.OFF);}
         }
 
         [DependentProperty("ImpositionMode")]
         public bool IsEnable_ImpositionMode
         {
-            get { return ((COMM_SETTING_TEMPLATE_MODE)Enum.Parse(typeof(COMM_SETTING_TEMPLATE_MODE), this.ImpositionMode)).Is(COMM_SETTING_TEMPLATE_MODE.Template); }
+            get { return ((COMM_SETTING_TEMPLATE_MODE)Enum.Parse(typeof(COMM_SETTING_TEMPLATE_MODE), this.ImpositionMode)).Is(COMM_SETTING_TEMPLATE_MODE.TEMPLATE); }
         }
 
         public string ImpositionTemplate //현재 설정된 이미포지션 템플릿의 이름입니다.

@@ -579,7 +579,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 AsyncMessage.ShowMessageQuestion((s, ex) =>
                 {
-                    if (ex.result == AsyncMessageResult.YES)
+                    if (ex.result == AsyncMessageResult.Yes)
                     {
                         // On YES, each flagged side whose colour is not 6 is set to 6. The
                         // question is then marked as shown, so it is not asked again.

@@ -363,7 +363,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                             foreach (var paperItem in PaperSizeCollection)
                             {
-                                if (paperItem.PaperSizeName == EnumUtility.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM))
+                                if (paperItem.PaperSizeName == EnumUtility.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM))
                                 {
                                     taget = paperItem;
                                     break;

@@ -246,10 +246,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     fileStrem.Dispose();
 
                     if (result == PrintService.ServiceResult.OK) {
-                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_OK, fileInfo.Name);
+                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.OK, fileInfo.Name);
                     } else {
                         Logger.Error("ServiceLocator.File.Upload : Error");
-                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_NG, string.Empty);
+                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.ERROR, string.Empty);
                     }
                 });
             }
@@ -257,12 +257,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 // When the file cannot be opened for reading, the result carries the local path
                 // and not the file name.
-                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_NOACCESS, trcFilePath);
+                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION, trcFilePath);
             }
             catch (Exception e)
             {
                 Logger.Error(e.StackTrace);
-                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_ERROR, trcFilePath);
+                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.ERROR, trcFilePath);
             }
         }
 

@@ -940,10 +940,10 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 
             // The indexer throws KeyNotFoundException if InOutData has no item for cyan, magenta,
             // yellow or black. All four must be present before this runs.
-            PointDataC = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.CYAN].ControlPointCollection;
-            PointDataM = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.MAGENTA].ControlPointCollection;
-            PointDataY = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.YELLOW].ControlPointCollection;
-            PointDataK = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.BLACK].ControlPointCollection;
+            PointDataC = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.C].ControlPointCollection;
+            PointDataM = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.M].ControlPointCollection;
+            PointDataY = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.Y].ControlPointCollection;
+            PointDataK = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.K].ControlPointCollection;
         }
 
         /// <summary>
@@ -1014,10 +1014,10 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                             }
 
                             PropArray densityAdjustPropInfo = new PropArray();
-                            GetPointData(cPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.CYAN);
-                            GetPointData(mPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.MAGENTA);
-                            GetPointData(yPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.YELLOW);
-                            GetPointData(kPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.BLACK);
+                            GetPointData(cPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.C);
+                            GetPointData(mPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.M);
+                            GetPointData(yPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.Y);
+                            GetPointData(kPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.K);
                             DensityAdjustPropPropertyInformation = densityAdjustPropInfo;
 
                             // Property Information
@@ -1082,7 +1082,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                     {
                         // The resource list is refreshed only when the warning is closed.
                         // ColorResourceListRefresh carries the colour resource type as its id.
-                        if (e.result == AsyncMessageResult.CLOSE)
+                        if (e.result == AsyncMessageResult.Close)
                         {
                             ServerEvent eventObj = new ServerEvent
                             {

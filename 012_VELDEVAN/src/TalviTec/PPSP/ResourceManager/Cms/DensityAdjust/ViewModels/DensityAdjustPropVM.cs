@@ -224,7 +224,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalBlackChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_K, IsExceptionalBlackChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.K, IsExceptionalBlackChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalBlackChecked");
@@ -242,7 +242,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalMagentaChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_M, IsExceptionalMagentaChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.M, IsExceptionalMagentaChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalMagentaChecked");
@@ -260,7 +260,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalCyanChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_C, IsExceptionalCyanChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.C, IsExceptionalCyanChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalCyanChecked");
@@ -278,7 +278,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalYellowChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_Y, IsExceptionalYellowChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.Y, IsExceptionalYellowChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalYellowChecked");
@@ -740,23 +740,23 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
             // per-colour option and copies the points on screen to the other entries.
             switch (intSelectedColor)
             {
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_K:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_K].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.K:
+                    PointData = pointItem[COMM_COLOR_TYPE.K].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_C:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_C].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.C:
+                    PointData = pointItem[COMM_COLOR_TYPE.C].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_M:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_M].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.M:
+                    PointData = pointItem[COMM_COLOR_TYPE.M].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_Y:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_Y].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.Y:
+                    PointData = pointItem[COMM_COLOR_TYPE.Y].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 

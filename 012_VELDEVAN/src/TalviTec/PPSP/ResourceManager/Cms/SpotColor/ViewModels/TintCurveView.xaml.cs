@@ -360,13 +360,13 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
                     this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.COMM_COLOR_TYPE_CMYK_BLUE].ControlPointCollection;
                     break;
                 case ((int)SpotTypes.User_Duotone_Spot_Pro1Blue):
-                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.COMM_COLOR_TYPE_CMYK_MAGENTA].ControlPointCollection;
+                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.M].ControlPointCollection;
                     break;
                 case ((int)SpotTypes.User_Duotone_Spot_Pro1Black):
-                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.COMM_COLOR_TYPE_CMYK_CYAN].ControlPointCollection;
+                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.C].ControlPointCollection;
                     break;
                 case ((int)SpotTypes.User_Duotone_Spot_ProSilver_black):
-                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.COMM_COLOR_TYPE_CMYK_YELLOW].ControlPointCollection;
+                    this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.Y].ControlPointCollection;
                     break;
                 case ((int)SpotTypes.User_Duotone_Spot_White):
                     this.PointData = pointItem[CommonInfoEnum.COMM_COLOR_TYPE.COMM_COLOR_TYPE_CMYK_WHITE].ControlPointCollection;

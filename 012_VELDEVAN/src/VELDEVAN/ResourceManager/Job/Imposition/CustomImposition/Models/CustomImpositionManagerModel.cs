@@ -280,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                 // declined.
                 AsyncMessage.ShowWarningMessage(delegate (object sender, AsyncMessageNotifyEventArgs e)
                 {
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         completed(obj: true);
                     }

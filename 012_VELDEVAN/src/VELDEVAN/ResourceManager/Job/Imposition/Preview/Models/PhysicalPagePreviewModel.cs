@@ -242,7 +242,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 MediaSizeInfo info = MediaSizeInfo.GetInfo(PaperSizeType);
                
                 if (PaperSizeType == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_UNKNOWN 
-                    || PaperSizeType == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM 
+                    || PaperSizeType == COMM_MEDIA_SIZE.SIZE_CUSTOM 
                     || info == null)
                 {
                     // The media-list lookup runs only when a media name is set and not empty and
@@ -270,8 +270,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                                     // paper with a portrait direction yields a width of 3000.
                                     // Height applies the mirror rule, so the two stay a swapped
                                     // pair.
-                                    if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                                    || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                                    if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                                    || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                                     {
                                         return item.PaperLengthValue;
                                     }
@@ -285,8 +285,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     }
                     else if (forBlankSheet)
                     {
-                        if ((Get<int>(PropKey.Height) > Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                           || (Get<int>(PropKey.Height) < Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                        if ((Get<int>(PropKey.Height) > Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                           || (Get<int>(PropKey.Height) < Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                         {
                             return Get<int>(PropKey.Height);
                         }
@@ -302,8 +302,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 // orientation swap.
                 if (IsBlankSheet)
                 {
-                    if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                        || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                    if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                        || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                     {
                         return info.Height14400;
                     }
@@ -320,7 +320,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 MediaSizeInfo info = MediaSizeInfo.GetInfo(PaperSizeType);
 
                 if (PaperSizeType == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_UNKNOWN 
-                    || PaperSizeType == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM 
+                    || PaperSizeType == COMM_MEDIA_SIZE.SIZE_CUSTOM 
                     || info == null)
                 {
                     bool mediaTypeMatch = Contains(PropKey.MediaName) && Get<string>(PropKey.MediaName) != "" && Contains(PropKey.TrayNo) && Get<UInt32>(PropKey.TrayNo) == 25u;
@@ -337,8 +337,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                                 {
                                     // This mirrors the Width swap: when Width returns the length,
                                     // Height returns the width.
-                                    if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                                    || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                                    if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                                    || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                                     {
                                         return item.PaperWidthValue;
                                     }
@@ -349,8 +349,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     }
                     else if (forBlankSheet)
                     {
-                        if ((Get<int>(PropKey.Height) > Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                           || (Get<int>(PropKey.Height) < Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                        if ((Get<int>(PropKey.Height) > Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                           || (Get<int>(PropKey.Height) < Get<int>(PropKey.Width) && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                         {
                             return Get<int>(PropKey.Width);
                         }
@@ -363,8 +363,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 }
                 if (IsBlankSheet)
                 {
-                    if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_PORTRAIT)
-                        || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.COMM_SHEET_DIRECTION_LANDSCAPE))
+                    if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
+                        || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                     {
                         return info.Width14400;
                     }
@@ -549,7 +549,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             {
                 if(SelectedPaperSize != null)
                 {
-                    if(SelectedPaperSize.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_CUSTOM)
+                    if(SelectedPaperSize.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM)
                     {
                         return true;
                     }
@@ -696,7 +696,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     return (COMM_COLOR_MODE)Enum.Parse(typeof(COMM_COLOR_MODE), Get<string>(PropKey.ColorMode));
                 }
 
-                return COMM_COLOR_MODE.COMM_COLOR_MODE_AUTO;
+                return COMM_COLOR_MODE.AUTO;
             }
         }
 
@@ -1028,7 +1028,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
         {
             get
             {
-                return OutputPageOrigin == COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_RIGHT_TOP;
+                return OutputPageOrigin == COMM_LAYOUT_ORIENTATION.RIGHT_TOP;
             }
         }
         public int OriginGuideSize
@@ -1042,21 +1042,21 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
         {
             get
             {
-                return IsGuidePos(COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_RIGHT_TOP);
+                return IsGuidePos(COMM_LAYOUT_ORIENTATION.RIGHT_TOP);
             }
         }
         public bool IsOriginGuidePos_LeftBottom
         {
             get
             {
-                return IsGuidePos(COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_RIGHT_BOTTOM);
+                return IsGuidePos(COMM_LAYOUT_ORIENTATION.RIGHT_BOTTOM);
             }
         }
         public bool IsOriginGuidePos_RightTop
         {
             get
             {
-                return IsGuidePos(COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_LEFT_TOP);
+                return IsGuidePos(COMM_LAYOUT_ORIENTATION.LEFT_TOP);
             }
         }
 
@@ -1069,7 +1069,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 {
                     return dictSettingGuide.Get<COMM_LAYOUT_ORIENTATION>(PropKey.OutputPageOrigin);
                 }
-                return COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_LEFT_BOTTOM;
+                return COMM_LAYOUT_ORIENTATION.LEFT_BOTTOM;
             }
         }
 
@@ -1102,7 +1102,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             // guide-position dictionary is present. Front sides always use OutputPageOrigin.
             if (!IsFront && dictGuidePos.Length > 0)
             {
-                result = COMM_LAYOUT_ORIENTATION.COMM_LAYOUT_ORIENTATION_LEFT_TOP;
+                result = COMM_LAYOUT_ORIENTATION.LEFT_TOP;
             }
             return result;
         }
