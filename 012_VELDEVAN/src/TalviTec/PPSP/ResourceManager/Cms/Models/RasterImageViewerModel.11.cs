@@ -12,25 +12,25 @@ using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Externals;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Activities;
-using TalviTec.PPSP.Framework.Printer.Widgets;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Externals;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Activities;
+using VELDEVAN.Framework.Printer.Widgets;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
 //++ Enhancement of User Adjustment for Photo and Text
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.ResourceManager.Cms.Views;
 
 //-- Enhancement of User Adjustment for Photo and Text
 
 #endregion using
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// RasterImageViewerModel
@@ -473,38 +473,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
         }
 
-        /// <summary>
-        ///　Delete Server Temporary File
-        /// </summary>
-        /// <param name="inSecureExec">inSecureExec</param>
-        /// <param name="completed">completed</param>
-        private void RemoveDir(int inSecureExec, Action<bool> completed)
-        {
-            // This is sent to the service for forced removal of the local RIV path and the
-            // per-client ServiceTemp folder.
-            PropDict propDict = new PropDict();
-            propDict.Add("FilePath", LOCAL_RIV_PATH);
-            propDict.Add("InSecureExec", inSecureExec);
-            Logger.Info("InSecureExec:{0}", inSecureExec.ToString());
-            propDict.Add("ServiceTemp", BASEDIR_PATH + _clientUniqueID.ToString());
-            Logger.Info("ServiceTemp:{0}", BASEDIR_PATH + _clientUniqueID.ToString());
-            propDict.Add("SecureDelete", SystemConfiguration.Current.SecureDelete);
-            Logger.Info("SecureDelete:{0}", SystemConfiguration.Current.SecureDelete.ToString());
-
-            ResourceProxy.RemoveDirForce(
-                propDict, result =>
-                {
-                    // A failed removal is only logged, and completed still receives true, so
-                    // callers go on regardless.
-                    if (result != ServiceResult.SUCCESS)
-                    {
-                        Logger.Error("RemoveForceSecure failed");
-                    }
-
-                    Logger.Info("RasterImageViewer delete temporary data end");
-                    completed(true);
-                });
-        }
 
         /// <summary>
         ///　Delete Client Temporary File
@@ -633,14 +601,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
         }
 
-        /// <summary>
-        /// Apply
-        /// </summary>
-        /// <param name="completed">completed</param>
-        public override void Apply(Action<bool> completed)
-        {
-            completed(true);
-        }
 
         /// <summary>
         /// PageMove-SaveTrcInfoInTemp

@@ -2,20 +2,20 @@ using System;
 using System.Linq;
 using System.Windows;
 using System.Windows.Threading;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.ResourceManager.Properties;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.ResourceManager.Properties;
 using System.IO;
 using Telerik.Windows.Controls;
-using WPFResources = TalviTec.PPSP.ResourceManager.Properties.Resources;
+using WPFResources = VELDEVAN.ResourceManager.Properties.Resources;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Raster Image Viewerのビジネスロジック。
@@ -75,51 +75,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
         }
 
-        /// <summary>
-        /// ST表面と裏面のトナー色を設定
-        /// </summary>        
-        public void SetSpTonerVaule(bool isShowQuestionMsg)
-        {
-            if (isShowQuestionMsg)
-            {
-                // When the question message is shown, the front ST colour is reset to 0 and
-                // IsPageMoveShowMsg is set. A later GetQuestionMsg call with isLoad false will
-                // then not ask again.
-                RivSTColorFront = 0;
-                IsPageMoveShowMsg = true;
-            }
-            else
-            {
-                if (IsUseSpTonerChecked)
-                {
-                    if (SpTonerUseMode == 0 || SpTonerUseMode == 1)
-                    {
-                        if (IsSpTonerSpecifyColorFront)
-                        {
-                            // Only mode 0 (both sides) or 1 (front only) uses a front special
-                            // toner, so the front colour is copied only in those modes.
-                            // RivSTColorFront is left unchanged when no specific front colour is
-                            // set.
-                            RivSTColorFront = (int)SpTonerColorFront;
-                        }
-                    }
-                }
-            }
-
-
-            if (IsUseSpTonerChecked)
-            {
-                // The back colour applies to mode 0 (both sides) or 2 (back only). This runs
-                // whatever isShowQuestionMsg is.
-                if (SpTonerUseMode == 0 || SpTonerUseMode == 2)
-                {
-                    if (IsSpTonerSpecifyColorBack)
-                    {
-                        RivSTColorBack = (int)SpTonerColorBack;
-                    }
-                }
-            }
-        }
 
         /// <summary>
         /// SetAppSettingSTColor

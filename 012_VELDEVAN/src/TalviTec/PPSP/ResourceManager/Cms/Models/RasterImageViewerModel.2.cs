@@ -5,474 +5,44 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Input;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Portability.Helper;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Portability.Helper;
+using VELDEVAN.Foundation;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public partial class RasterImageViewerModel : PropsDialogModel
     {
-        /// <summary>
-        /// Raw colour concentration entries as received. It must be set before
-        /// ColorConcentrationData is first read, and its item must be an object array whose
-        /// elements are PropDict, or the cast in that getter throws.
-        /// </summary>
-        public PropArray ColorConcentrationItemData { get; set; }
 
-        /// <summary>
-        /// Built lazily on first read and cached afterwards. Later changes to
-        /// ColorConcentrationItemData are not picked up until the setter replaces the collection.
-        /// </summary>
-        public ObservableCollection<ColorConcentrationItemModel> ColorConcentrationData
-        {
-            get
-            {
-                if (_colorConcentrationItemDataCollection != null)
-                {
-                    return _colorConcentrationItemDataCollection;
-                }
 
-                _colorConcentrationItemDataCollection = new ObservableCollection<ColorConcentrationItemModel>();
-                // Select is deferred, so the PropDict casts run inside the foreach below, not
-                // here.
-                var query = ((object[])ColorConcentrationItemData.item).Select(x => new ColorConcentrationItemModel((PropDict)x));
 
-                _colorConcentrationItemDataCollection.Clear();
-                int index = 0;
-                foreach (var item in query)
-                {
-                    // ColorType is the zero-based position of the entry in the source array, so
-                    // the first entry gets 0, the second 1 and so on. Reordering the source array
-                    // changes which colour each model represents.
-                    item.ColorType = index;
-                    _colorConcentrationItemDataCollection.Add(item);
-                    index = index + 1;
-                }
-                return _colorConcentrationItemDataCollection;
-            }
-            set
-            {
-                _colorConcentrationItemDataCollection = value;
-                OnPropertyChanged("ColorConcentrationData");
-            }
-        }
 
-        public ColorConcentrationItemModel SelectedColorItem
-        {
-            get
-            {
-                return _selectedColorItem;
-            }
-            set
-            {
-                _selectedColorItem = value;
-                OnPropertyChanged("SelectedColorItem");
-            }
-        }
 
-        public bool IsColorSettingChecked
-        {
-            get
-            {
-                return _isColorSettingChecked;
-            }
-            set
-            {
-                _isColorSettingChecked = value;
-                OnPropertyChanged("IsColorSettingChecked");
-            }
-        }
 
-        /// <summary>
-        /// The new value is stored and announced on every set, but the preview and the adjustment
-        /// points are refreshed only while CheckBrightness is true. This lets callers load a value
-        /// without triggering a reload.
-        /// </summary>
-        public int BrightnessAdjustment
-        {
-            get
-            {
-                return _brightnessAdjustment;
-            }
-            set
-            {
-                _brightnessAdjustment = value;
-                OnPropertyChanged("BrightnessAdjustment");
 
-                if (!_CheckBrightness)
-                {
-                    return;
-                }
 
-                // ResetModeless runs before IsModeless is read, so the branch below sees the mode
-                // after the reset.
-                ResetModeless();
 
-                // In the non-modeless case the preview data is fetched asynchronously. The
-                // adjustment points are updated only when that fetch succeeds, and the progress
-                // display is cancelled on both outcomes.
-                if (!IsModeless)
-                {
-                    ShowRIVProgressFactory(0, false);
-                    GetMiniFinisherDataAsync((sender, e) =>
-                    {
-                        if (MiniFinisherAsyncResult)
-                        {
-                            updatePointDataForBrightness();
-                        }
-                        else
-                        {
-                            Logger.Error("Get MiniFinisherData Is Failed.");
-                        }
-                        CancelRIVProgressFactory();
-                    }, true, false, false);
-                    return;
-                }
 
-                // In the modeless case the image is reloaded synchronously under a wait cursor,
-                // and the cursor is cleared once the points have been updated.
-                MouseHelper.OverrideCursor = Cursors.Wait;
 
-                // Choose the anchor to reload from. The combined photo-and-text adjustment takes
-                // precedence, then a text edit kind, and everything else falls back to the image
-                // anchor.
-                if (IsUserAdjustmentPhotoAndTextChecked)
-                {
-                    GetImageFromAnchor();
-                }
-                else if (EditKind.Contains(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text))
-                {
-                    GetImageFromTextAnchor();
-                }
-                else
-                {
-                    GetImageFromImgAnchor();
-                }
 
-                // updatepoint value for brightness
-                updatePointDataForBrightness();
 
-                MouseHelper.OverrideCursor = null;
-            }
-        }
 
-        /// <summary>
-        /// Copies the current brightness onto the adjustment entry of each registered point. Only
-        /// the first entry that matches the filter for a point is changed. The loop stops at the
-        /// first point whose update returns false, and points without a matching entry are skipped.
-        /// </summary>
-        private void updatePointDataForBrightness()
-        {
-            foreach (var key in _registerPointDict.Keys)
-            {
-                List<ColorAdjustmentItemModel> editPointList = new List<ColorAdjustmentItemModel>();
-                // Page adjustment limits the match to entries for the current page number.
-                // Otherwise only entries that are not page adjustments qualify.
-                if (IsPageAdjustmentChecked)
-                {
-                    editPointList = ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Page.Equals(PageNo.ToString())).ToList();
-                }
-                else if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.SECURE)
-                {
-                    // For secure jobs without brightness overwrite, the match is further limited
-                    // to entries of the current build member.
-                    if (IsBrightnessOverwrite)
-                    {
-                        editPointList = ColorAdjustmentData.Where(cad => cad.PointNum == key && !cad.IsPageAdjustmentChecked).ToList();
-                    }
-                    else
-                    {
-                        editPointList = ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.BuildMemberId == BuildMemberId && !cad.IsPageAdjustmentChecked).ToList();
-                    }
-                }
-                else
-                {
-                    editPointList = ColorAdjustmentData.Where(cad => cad.PointNum == key && !cad.IsPageAdjustmentChecked).ToList();
-                }
-                bool result = false;
-                if (editPointList.Count > 0)
-                {
-                    editPointList[0].BrightnessAdjustment = _brightnessAdjustment;
-                    // Page adjustment updates only this point. Otherwise the update is applied
-                    // across all points through UpdateEditPointDataForAllPoint.
-                    if (IsPageAdjustmentChecked)
-                    {
-                        result = UpdateEditPointData(key, _registerPointDict[key], editPointList[0]);
-                    }
-                    else
-                    {
-                        result = UpdateEditPointDataForAllPoint(key, _registerPointDict[key], editPointList[0], false);
-                    }
 
-                if (!result)
-                    {
-                        break;
-                    }
-                }
-            }
-        }
 
-        /// <summary>
-        /// Gate for the reload in BrightnessAdjustment. Setting it raises no change notification
-        /// and triggers nothing by itself.
-        /// </summary>
-        public bool CheckBrightness
-        {
-            get
-            {
-                return _CheckBrightness;
-            }
-            set
-            {
-                _CheckBrightness = value;
-            }
-        }
 
-        /// <summary>
-        /// For this and the other plane and tag check setters, the field is stored before the
-        /// reload so that InColor and InTag already reflect the new state when
-        /// GetMiniFinisherDataByButtonPress runs.
-        /// </summary>
-        public bool IsCheckedPhoto
-        {
-            get
-            {
-                return _isCheckedPhoto;
-            }
-            set
-            {
-                _isCheckedPhoto = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedPhoto");
-            }
-        }
 
-        public bool IsCheckedText
-        {
-            get
-            {
-                return _isCheckedText;
-            }
-            set
-            {
-                _isCheckedText = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedText");
-            }
-        }
 
-        public bool IsCheckedC
-        {
-            get
-            {
-                return _isCheckedC;
-            }
-            set
-            {
-                _isCheckedC = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedC");
-            }
-        }
 
-        public bool IsCheckedM
-        {
-            get
-            {
-                return _isCheckedM;
-            }
-            set
-            {
-                _isCheckedM = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedM");
-            }
-        }
 
-        public bool IsCheckedY
-        {
-            get
-            {
-                return _isCheckedY;
-            }
-            set
-            {
-                _isCheckedY = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedY");
-            }
-        }
 
-        public bool IsCheckedK
-        {
-            get
-            {
-                return _isCheckedK;
-            }
-            set
-            {
-                _isCheckedK = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedK");
-            }
-        }
 
-        public bool IsCheckedCT
-        {
-            get
-            {
-                return _isCheckedCT;
-            }
-            set
-            {
-                _isCheckedCT = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedCT");
-            }
-        }
 
-        public bool IsCheckedSTFront
-        {
-            get
-            {
-                return _isCheckedSTFront;
-            }
-            set
-            {
-                _isCheckedSTFront = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedSTFront");
-            }
-        }
 
-        public bool IsCheckedSTBack
-        {
-            get
-            {
-                return _isCheckedSTBack;
-            }
-            set
-            {
-                _isCheckedSTBack = value;
-                GetMiniFinisherDataByButtonPress();
-                OnPropertyChanged("IsCheckedSTBack");
-            }
-        }
-
-        /// <summary>
-        /// Bit mask of the checked planes: K=1, C=2, M=4, Y=8, front spot toner=16, back spot
-        /// toner=32. For example, C and K checked gives 2+1=3, and all six checked gives 63.
-        /// IsCheckedCT does not contribute to the mask.
-        /// </summary>
-        public uint InColor
-        {
-            get
-            {
-                // composition CMYK and ST color
-                return (uint)((_isCheckedC ? 2 : 0) + (_isCheckedM ? 4 : 0) + (_isCheckedY ? 8 : 0) + (_isCheckedK ? 1 : 0) + (_isCheckedSTFront ? 16 : 0) + (_isCheckedSTBack ? 32 : 0));
-            }
-        }
-
-        /// <summary>
-        /// Object tag code: photo only gives 1, text only gives 2, neither gives 0, and both give
-        /// 3.
-        /// </summary>
-        public uint InTag
-        {
-            get
-            {
-                if (_isCheckedPhoto && !_isCheckedText)
-                {
-                    return 1;
-                }
-
-                if (!_isCheckedPhoto && _isCheckedText)
-                {
-                    return 2;
-                }
-
-                if (!_isCheckedPhoto && !_isCheckedText)
-                {
-                    return 0;
-                }
-
-                return 3;
-            }
-        }
-
-        public ServiceResult DownLoadProFileResult
-        {
-            get
-            {
-                return _downLoadProFileResult;
-            }
-        }
-
-        public string FileName
-        {
-            get
-            {
-                return _fileName;
-            }
-        }
-
-        public string ButtonName
-        {
-            get;
-            set;
-        }
-
-        public DateTime ButtonBeginTime
-        {
-            get;
-            set;
-        }
-
-        public string PreViewBackgroundColor
-        {
-            get;
-            set;
-        }
-
-        public string NavigatorBorderColor
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// This property and the spot toner options below store their values without raising change
-        /// notifications, so bound views do not refresh when they are set from code.
-        /// </summary>
-        public int SpTonerUseMode
-        {
-            get
-            {
-                return _spTonerUseMode;
-            }
-            set
-            {
-                _spTonerUseMode = value;
-            }
-        }
-
-        public bool IsUseSpTonerChecked
-        {
-            get
-            {
-                return _isUseSpTonerChecked;
-            }
-            set
-            {
-                _isUseSpTonerChecked = value;
-            }
-        }
 
         public bool IsEmbossChecked
         {
@@ -738,55 +308,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
         }
 
-        /// <summary>
-        /// The previous name is captured before overwriting so that UpdateEditPointData can move
-        /// the points from the old curve to the new one. A null or empty name only stores and
-        /// notifies, with no reload.
-        /// </summary>
-        public string UserAdjustmentTextCurveName
-        {
-            get
-            {
-                return _userAdjustmentTextCurveName;
-            }
-            set
-            {
-                String strSelectBeforeUserTrcName = _userAdjustmentTextCurveName;
-                _userAdjustmentTextCurveName = value;
-                OnPropertyChanged(USERADJUSTMENTTEXTCURVENAME_KEY);
-                if (value != null && value != string.Empty)
-                {
-                    ShowRIVProgressFactory(0, false);
-                    // The profile info is fetched first and the preview data after it. Only when
-                    // both succeed are the edit points updated and the end time recorded. Every
-                    // failure path cancels the progress display.
-                    GetProfileInfo(value, "UAC", (getProfileInfoResult) =>
-                    {
-                        if (getProfileInfoResult)
-                        {
-                            GetMiniFinisherDataAsync((sender, e) =>
-                            {
-                                if (MiniFinisherAsyncResult)
-                                {
-                                    this.UpdateEditPointData(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text, strSelectBeforeUserTrcName, _userAdjustmentTextCurveName);
-                                    ToneCurveENDTime = System.DateTime.Now;
-                                }
-                                else
-                                {
-                                    Logger.Error("Get MiniFinisherData Is Failed.");
-                                }
-                                CancelRIVProgressFactory();
-                            }, true, false, false);
-                        }
-                        else
-                        {
-                            Logger.Error("Get ProfileInfo Is Failed.");
-                            CancelRIVProgressFactory();
-                        }
-                    });
-                }
-            }
-        }
 
         public IList SelectedColorAdjustmentItems
         {
@@ -920,18 +441,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
         }
 
-        public bool CmykAdjustmentSpotColor
-        {
-            get
-            {
-                return _cmykAdjustmentSpotColor;
-            }
-            set
-            {
-                _cmykAdjustmentSpotColor = value;
-                OnPropertyChanged("CmykAdjustmentSpotColor");
-            }
-        }
 
         public string PrinterMode
         {

@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     #region using
 
@@ -12,41 +12,41 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
     using System.Windows;
     using System.Windows.Input;
     using System.Windows.Media;
-    using TalviTec.PPSP.ResourceManager.XpsReaderLibrary;
-    using TalviTec.PPSP.ResourceManager.XpsReaderLibrary.BackEnd;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Irs.Models;
-    using TalviTec.PPSP.Framework.ManagementIF;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.Framework.Printer.Models;
-    using TalviTec.PPSP.Framework.Threading;
-    using TalviTec.PPSP.Framework.Uty.Helpers;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.Portability.Helper;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.Services;
-    using TalviTec.PPSP.Services.PrtUtycrtjob5;
-    using TalviTec.PPSP.Services.ResourceManager;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
-    using TalviTec.PPSP.SmartCurve;
-    using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-    using TalviTec.PPSP.ResourceManager.Cms.Views;
-    using TalviTec.PPSP.ResourceManager.Cms;
-    using TalviTec.PPSP.Framework.Behaviors;
+    using VELDEVAN.ResourceManager.XpsReaderLibrary;
+    using VELDEVAN.ResourceManager.XpsReaderLibrary.BackEnd;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Irs.Models;
+    using VELDEVAN.Framework.ManagementIF;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.Framework.Printer.Models;
+    using VELDEVAN.Framework.Threading;
+    using VELDEVAN.Framework.Uty.Helpers;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.Portability.Helper;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.Services;
+    using VELDEVAN.Services.PrtUtycrtjob5;
+    using VELDEVAN.Services.ResourceManager;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Resources.Messages;
+    using VELDEVAN.SmartCurve;
+    using VELDEVAN.ResourceManager.Cms.ViewModels;
+    using VELDEVAN.ResourceManager.Cms.Views;
+    using VELDEVAN.ResourceManager.Cms;
+    using VELDEVAN.Framework.Behaviors;
 
     using System.Drawing;
     using System.Windows.Controls;
     using Telerik.Windows.Controls.GridView;
-    using TalviTec.PPSP.ResourceManager.Cms.ViewModels.Converters;
+    using VELDEVAN.ResourceManager.Cms.ViewModels.Converters;
     using System.ComponentModel;
-    using TalviTec.PPSP.Framework.Models.Insignias;
-    using TalviTec.PPSP.Services.ResourceManager.Utilities;
-    using TalviTec.PPSP.Services.ResourceManager.Models;
+    using VELDEVAN.Framework.Models.Insignias;
+    using VELDEVAN.Services.ResourceManager.Utilities;
+    using VELDEVAN.Services.ResourceManager.Models;
     using System.Windows.Media.Imaging;
     using System.Windows.Documents;
-    using TalviTec.PPSP.Services.ResourceManager.ViewModels;
+    using VELDEVAN.Services.ResourceManager.ViewModels;
     using System.Windows.Ink;
 
     #endregion
@@ -66,7 +66,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
         private int _oldRIVImageResolution = AppSettings.Current.RIVImageResolution;
 
-        private BitmapImage RIGHT_ARROW = (BitmapImage)Application.Current.Resources["Icon_Item_Close"];
 
         private BitmapImage DOWN_ARROW = (BitmapImage)Application.Current.Resources["Icon_Item_Open"];
 
@@ -181,56 +180,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
         #endregion
 
-        /// <summary>
-        /// Initializes a new instance of the RasterImageViewerModel class.
-        /// </summary>
-        public RasterImageViewerModel()
-        {
-        }
-          public RasterImageViewerModel(PropDict dict, RasterImageViewerFactory RivFactory, bool LockJob = true)
-        {
-            // JobId, job type and page number must be present in dict. Everything the viewer later
-            // requests is keyed to these values.
-            this.JobId = dict.Get<uint>(JOBID_KEY);
-            this.JobType = dict.Get<CepJobInformationEnum.JOB_INFO_JOB_TYPE>(JOBTYPE_KEY);
-            this._pageNo = dict.Get<int>(PAGENO_KEY);
-            this._pageStartBeginTime = dict.Get<DateTime>("PageStartTime");
-            this._clientUniqueID = SystemConfiguration.Current.ClientUniqueID;
-            this._memberId = dict.Get<uint>("MemberId");
-
-           // The factory is kept so that progress and later windows can be created from it.
-           factory = RivFactory;
-
-            this.LockJob = LockJob;
-
-           this.ImageWarning = dict.Get<bool>("ImageWarning");
-
-            // This subscription is removed only on the paths in JobStatusEventReceived that detect
-            // an error or a failed query.
-            ServiceLocator.Event.AddEventHandler("JobStatus", JobStatusEventReceived);
-
-            // Raises the level by 2 on top of whatever value the property already holds.
-            this.RIVParamLevel = this.RIVParamLevel + 2;
-
-            // A loopback service connection switches the source to Server, which InitJobInfoDict
-            // uses to pick the server temp directory.
-            if (ServiceBase.IsLoopback) { this.SourceType = RIVSourceType.Server; }
-
-            // The bound is inclusive, so this creates nine zero entries, indices 0 to 8.
-            for (int i = 0; i <= 8; i++)
-            {
-                this._miniFinisherCompletedTimeList.Add(0);
-            }
-
-            // On a 32-bit OS the resolution is forced to 200. The shared AppSettings value is
-            // overwritten too, not just this instance.
-            if (!System.Environment.Is64BitOperatingSystem)
-            {
-                AppSettings.Current.RIVImageResolution = RESOLUTION_200;
-                this.CurrentRIVImageResolution = RESOLUTION_200;
-                this.OldRIVImageResolution = RESOLUTION_200;
-            }
-        }
 
         private void GetMiniFinisherDataByButtonPress()
         {
@@ -582,22 +531,5 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             return true;
         }
 
-        private int GetTagData()
-        {
-            int image = 0;
-            int text = 0;
-            if (this.IsCheckedPhoto)
-            {
-                image = (int)FeatureWeightEnum.IMAGE;
-            }
-            if (this.IsCheckedText)
-            {
-                text = (int)FeatureWeightEnum.TEXT;
-            }
-            // Photo and text weights are added only when checked, while gloss and uniformity are
-            // always included. With both boxes unchecked, the result is GLOSS +
-            // UNIFORMITY_AND_CONTINUATION.
-            return image + text + (int)FeatureWeightEnum.GLOSS + (int)FeatureWeightEnum.UNIFORMITY_AND_CONTINUATION;
-        }
     }
 }

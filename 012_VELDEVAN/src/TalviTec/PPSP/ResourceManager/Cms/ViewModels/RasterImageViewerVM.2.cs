@@ -5,43 +5,42 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using System.Windows.Media.Imaging;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Models;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Commands;
-using TalviTec.PPSP.ResourceManager.Cms.Commands;
-using TalviTec.PPSP.ResourceManager.Cms.DeviceLinkProfile.Commands;
-using TalviTec.PPSP.ResourceManager.Cms.DeviceLinkProfile.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.DeviceLinkProfile.Models;
-using TalviTec.PPSP.ResourceManager.Common.Constants;
-using TalviTec.PPSP.ResourceManager.Cms.ProfileLoader.Models;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
+using VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Commands;
+using VELDEVAN.ResourceManager.Cms.Commands;
+using VELDEVAN.ResourceManager.Cms.DeviceLinkProfile.Commands;
+using VELDEVAN.ResourceManager.Cms.DeviceLinkProfile.ViewModels;
+using VELDEVAN.ResourceManager.Cms.DeviceLinkProfile.Models;
+using VELDEVAN.ResourceManager.Common.Constants;
+using VELDEVAN.ResourceManager.Cms.ProfileLoader.Models;
 using System.Drawing;
 using System.Windows.Media.Effects;
-using TalviTec.PPSP.Controls.Chart;
-using GrayWidth = TalviTec.PPSP.ResourceManager.Cms.Models.RasterImageViewerModel.GrayWidth;
-using ColorKind = TalviTec.PPSP.ResourceManager.Cms.Models.RasterImageViewerModel.ColorKind;
+using VELDEVAN.Controls.Chart;
+using GrayWidth = VELDEVAN.ResourceManager.Cms.Models.RasterImageViewerModel.GrayWidth;
+using ColorKind = VELDEVAN.ResourceManager.Cms.Models.RasterImageViewerModel.ColorKind;
 using Visibility = System.Windows.Visibility;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Cms;
-using TalviTec.PPSP.Framework.Cms.Model;
-using TalviTec.PPSP.Framework.Commands;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Cms;
+using VELDEVAN.Framework.Cms.Model;
+using VELDEVAN.Framework.Commands;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 using Telerik.Windows.Controls;
 using TelerikCoreData = Telerik.Windows.Data;
-using PropKindConstants = TalviTec.PPSP.ResourceManager.Common.Constants.PropKindConstants;
+using PropKindConstants = VELDEVAN.ResourceManager.Common.Constants.PropKindConstants;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
 	public partial class RasterImageViewerVM : PropsDialogViewModel<RasterImageViewerModel>
 	{
 		private System.Windows.Media.Imaging.BitmapImage RIGHT_ARROW = (BitmapImage)System.Windows.Application.Current.Resources["Icon_Item_Close"];
-		private System.Windows.Media.Imaging.BitmapImage DOWN_ARROW = (BitmapImage)System.Windows.Application.Current.Resources["Icon_Item_Open"];
 		private string _selectedRotationAngle = "1";
 		private double _preViewImageVerticalOffset = -0.001;
 		private double _preViewImageHorizontalOffset = -0.001;
@@ -406,33 +405,6 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 		}
 
 		#region PUBLIC METHODS
-		/// <summary>
-		/// The setup order matters: the command initialisers run before InitVariable and before
-		/// RaiseCanExecuteChanged is called on the reduction and expansion commands, which must
-		/// already exist at that point.
-		/// </summary>
-		public RasterImageViewerVM(RasterImageViewerModel model)
-			: base(model)
-		{
-			//　倍率辞書の初期化
-			InitMagnificationDict();
-			// 倍率辞書の選択管理の初期化
-			InitMagnificationSelectionDict();
-			// プレビュー画像の回転角度辞書の初期化
-			InitPreViewImageRotationAngleDict();
-			// ボタンコマンドの初期化
-			InitButtonCommand();
-			// 変数の初期化
-			InitVariable(model);
-			// Button_Commands_-_Reduction_/_Expansion
-			SetReductionAndExpansionButtonCommand();
-			// ページ送り戻しボタンの初期化
-			SetPageButtonCommand();
-			// シミュレーションチェックするレジスタポイント数値表示色辞書の初期化
-			SetPointNumColorDict();
-			// シミュレーションチェックするレジスタポイント色辞書の初期化
-			SetPointColorDict();
-      }
 
       /// <summary>
 		/// Button_Commands_-_Reduction_/_Expansion
@@ -581,90 +553,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 		}   
 		#endregion
 
-		/// <summary>
-		/// 適用
-		/// </summary>
-		/// <param name="completed">完了时，返回成功</param>
-		public override void Apply(Action<bool> completed)
-		{
-			// While modeless (opened from the tone curve or device-link property), Apply is
-			// refused and reports false. Note that reading IsModeless also clears the
-			// from-property flags.
-			if (this.IsModeless)
-			{
-				switch (this.OpeningType)
-				{
-					case OPENING_DIALOG_TYPE.USER_TRC_OPENING:
-						AsyncMessage.ShowErrorMessage(error: "rasterImageViewer_userTrcNoClose_error");
-                  break;
-					case OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING:
-						AsyncMessage.ShowErrorMessage(error: "rasterImageViewer_deviceLinkNoClose_error");
-						break;
-				}
-				completed(false);
-				return;
-			}
-			// The saves are chained: user adjustment check, then colour adjustment, then raster
-			// image. The chain stops and reports false at the first step that fails.
-			// RIV_END_UNCHANGE still counts as success but shows no "saved" message.
-			CheckUserAdjustment((res) =>
-			{
-				if (res)
-				{
-					SaveColorAdjust((result) =>
-					{
-						if (result)
-						{
-							SaveRasterImage((ret) =>
-							{
-								if (ret == RIV_STATUS.RIV_END_CHANGE)
-								{
-									completed(true);
-									AsyncMessage.ShowInformationMessage(null, "RasterImageViewer_Save_Finish", null);
-								}
-								else if (ret == RIV_STATUS.RIV_END_UNCHANGE)
-								{
-									completed(true);
-								}
-								else
-								{
-									completed(false);
-								}
-							});
-						}
-						else
-						{
-							completed(false);
-						}
-					});
-				}
-				else
-				{
-					completed(false);
-				}
-			});
-		}
 
-		/// <summary>
-		/// 色調整パラメータ保存 / ページ調整有効 : true
-		/// </summary>
-		/// <param name="complete">保存</param>
-		public void SaveColorAdjust(Action<bool> complete)
-		{
-			if (_model._orgColorAdjustDic == null)
-				_model._orgColorAdjustDic = new Dictionary<int, ORG_PAGETRC_INFO_T>();
-			
-			// A page with no original adjustment entry is added only when page adjustment is
-			// checked; otherwise nothing changes and the result is true. A page that already has
-			// an entry is always removed here, and RemoveExistPage decides what follows.
-			if (!_model._orgColorAdjustDic.ContainsKey(PageNo))
-			{
-				if (IsPageAdjustmentChecked) AddNewPage(complete);
-				else complete(true);
-				return;
-			}
-			RemoveExistPage(complete);
-		}
 
 		[DependentProperty("ImageEnhance")]
 		[DependentProperty("UsePdfXProfile")]

@@ -9,20 +9,20 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Media.Imaging;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Common;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Dialogs;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Foundation.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Common;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Dialogs;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Services;
 using Telerik.Windows.Controls;
 using System.Linq;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Raster Image Viewerダイアログ用ViewModel

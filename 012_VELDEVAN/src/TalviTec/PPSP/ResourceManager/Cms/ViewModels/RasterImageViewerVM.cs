@@ -3,28 +3,28 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Services;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Services;
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.PrintService;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Models;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.PrintingService;
-using TalviTec.PPSP.ResourceManager.Cms.Actions.Operations;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.Cms.Actions.PropertyValues;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
+using VELDEVAN.Portability;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Services;
+using VELDEVAN.Services.PrintingService;
+using VELDEVAN.ResourceManager.Cms.Actions.Operations;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.Actions.PropertyValues;
 using System.Windows.Threading;
 using System.Runtime.InteropServices;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public partial class RasterImageViewerVM : PropsDialogViewModel<RasterImageViewerModel>
     {
@@ -936,14 +936,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 
         public Dictionary<MagnificationEnum, double> _magnificationDict;
 
-        //2Depth treeview
-        PointNumTreeCommand _pointNumTreeCmd;
-        PointNumCommand _pointNumCmd;
 
-        DeletePointCommand _deletePointCmd;
-        RegistPointCommand _registPointCmd;
 
-        private BitmapScalingMode _previewScalingMode;
 
         //Color selection
         TextSelectCommand _textSelectCmd;
