@@ -20,7 +20,7 @@ using System.Text;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    public class CalibACQSCreationModel : PropsDialogModel
+    public partial class CalibACQSCreationModel : PropsDialogModel
     {
         private const string OK = "OK";
 

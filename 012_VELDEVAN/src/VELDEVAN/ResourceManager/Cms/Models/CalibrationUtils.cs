@@ -24,7 +24,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     /// <summary>
     /// Calibration共通クラス
     /// </summary>
-    public class CalibrationUtils
+    public partial class CalibrationUtils
     {
         #region Error定数
         /// <summary>

@@ -8,7 +8,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
     /// values use. Structs that allow negative minimums are for offsets that can shift in either
     /// direction.
     /// </summary>
-    public class SizeRangeConstants
+    public partial class SizeRangeConstants
     {
         #region List
 

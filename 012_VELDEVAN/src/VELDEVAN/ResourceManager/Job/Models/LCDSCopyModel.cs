@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
     /// either for one list item or for a multi-selection, and Apply chooses its path from
     /// selectCount.
     /// </summary>
-    public class LCDSCopyModel : SettingCommonModel
+    public partial class LCDSCopyModel : SettingCommonModel
     {
         private LCDSListItemModel _lcdsItem;
         private IList _lcdsItems;
