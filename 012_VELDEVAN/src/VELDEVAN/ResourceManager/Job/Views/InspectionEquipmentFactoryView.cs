@@ -1,3 +1,4 @@
+using VELDEVAN.ResourceManager.Job.Models;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,3 +1,4 @@
+using VELDEVAN.ResourceManager.ResourceSet.ViewModels;
 using VELDEVAN.Controls;
 
 namespace VELDEVAN.ResourceManager.ResourceSet.Views

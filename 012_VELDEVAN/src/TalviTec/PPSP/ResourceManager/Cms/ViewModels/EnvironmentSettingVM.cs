@@ -1,14 +1,14 @@
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// [ESTDlgVM-001] 環境設定ダイアログ(ViewModel)

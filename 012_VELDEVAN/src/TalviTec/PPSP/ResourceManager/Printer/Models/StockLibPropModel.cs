@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 		private bool bVisible;
 
 		// Editing information.
-        private StockResourceListItemModel _distItem;
+        private MediaResourceListItemModel _distItem;
         private MediaLibMgrModel _listModel;
         private uint _iotid = 1;
 		private bool _bNewFlag = false;
@@ -72,7 +72,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         /// </summary>
         /// <param name="item">編集するリソース情報</param>
         /// <param name="model">登録情報</param>
-        public StockLibPropModel(StockResourceListItemModel item, MediaLibMgrModel model, FeederTrayItemModel trayitem = null)
+        public StockLibPropModel(MediaResourceListItemModel item, MediaLibMgrModel model, FeederTrayItemModel trayitem = null)
         {
 	    	_distItem = item;
 	    	_listModel = model;
@@ -1468,7 +1468,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 			if(_distItem == null)
 			{
 			     _bNewFlag = true;
-                _distItem = new StockResourceListItemModel(new PropDict());			    
+                _distItem = new MediaResourceListItemModel(new PropDict());			    
 			}
 			else
 			{

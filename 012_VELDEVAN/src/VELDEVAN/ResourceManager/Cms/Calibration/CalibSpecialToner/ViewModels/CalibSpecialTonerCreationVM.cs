@@ -1,3 +1,4 @@
+using CALTAVIA.ResourceManager.PPSP.Cms;
 using System;
 using System.Windows;
 using VELDEVAN.Foundation.Resources.Messages;

@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// The view that DeviceLinkFileSelectFactory opens.
+    /// </summary>
+    public partial class DeviceLinkFileSelectView : UserControl
+    {
+        public DeviceLinkFileSelectView()
+        {
+            InitializeComponent();
+        }
+    }
+}

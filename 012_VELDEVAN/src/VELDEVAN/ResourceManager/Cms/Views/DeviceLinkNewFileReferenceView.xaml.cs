@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// The view that DeviceLinkNewFileReferenceFactory opens.
+    /// </summary>
+    public partial class DeviceLinkNewFileReferenceView : UserControl
+    {
+        public DeviceLinkNewFileReferenceView()
+        {
+            InitializeComponent();
+        }
+    }
+}

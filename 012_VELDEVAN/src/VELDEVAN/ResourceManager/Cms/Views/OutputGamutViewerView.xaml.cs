@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// The view that OutputGamutViewerFactory opens.
+    /// </summary>
+    public partial class OutputGamutViewerView : UserControl
+    {
+        public OutputGamutViewerView()
+        {
+            InitializeComponent();
+        }
+    }
+}

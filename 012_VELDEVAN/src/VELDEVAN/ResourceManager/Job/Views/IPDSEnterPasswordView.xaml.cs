@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Job.Views
+{
+    /// <summary>
+    /// The view that IPDSBarcodeShiftFactory opens.
+    /// </summary>
+    public partial class IPDSEnterPasswordView : UserControl
+    {
+        public IPDSEnterPasswordView()
+        {
+            InitializeComponent();
+        }
+    }
+}

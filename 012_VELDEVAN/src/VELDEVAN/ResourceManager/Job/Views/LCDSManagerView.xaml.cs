@@ -1,0 +1,26 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Job.Views
+{
+    /// <summary>
+    /// The view that LCDSManagerModel opens.
+    /// </summary>
+    public partial class LCDSManagerView : UserControl
+    {
+        public LCDSManagerView()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Brings the selected row of the list into view.
+        /// </summary>
+        public void ScrollSelectView()
+        {
+            if (dgRecList.SelectedItem != null)
+            {
+                dgRecList.ScrollIntoView(dgRecList.SelectedItem);
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Job.Views
+{
+    /// <summary>
+    /// The view that JobRes opens.
+    /// </summary>
+    public partial class SpecialTonerPropEditView : UserControl
+    {
+        public SpecialTonerPropEditView()
+        {
+            InitializeComponent();
+        }
+    }
+}
