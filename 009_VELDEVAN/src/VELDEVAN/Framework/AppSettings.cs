@@ -1217,5 +1217,252 @@ namespace VELDEVAN.Framework
             get { return (double)this["WorkFolderSelectionWindowWidth"]; }
             set { this["WorkFolderSelectionWindowWidth"] = value; }
         }
+
+        // Settings the resource manager (PS.ResourceManager) keeps.
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceClientFolder
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceClientFolder"]; }
+            set { this["DeviceLinkInputFileReferenceClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceServerFolder
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceServerFolder"]; }
+            set { this["DeviceLinkInputFileReferenceServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceSource
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceSource"]; }
+            set { this["DeviceLinkInputFileReferenceSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceClientFolder
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceClientFolder"]; }
+            set { this["DeviceLinkOutputFileReferenceClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceServerFolder
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceServerFolder"]; }
+            set { this["DeviceLinkOutputFileReferenceServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceSource
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceSource"]; }
+            set { this["DeviceLinkOutputFileReferenceSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerClientFolder
+        {
+            get { return (string)this["NormalizerClientFolder"]; }
+            set { this["NormalizerClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerServerFolder
+        {
+            get { return (string)this["NormalizerServerFolder"]; }
+            set { this["NormalizerServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerSource
+        {
+            get { return (string)this["NormalizerSource"]; }
+            set { this["NormalizerSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileClientFolder
+        {
+            get { return (string)this["OutputProFileClientFolder"]; }
+            set { this["OutputProFileClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileServerFolder
+        {
+            get { return (string)this["OutputProFileServerFolder"]; }
+            set { this["OutputProFileServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileSource
+        {
+            get { return (string)this["OutputProFileSource"]; }
+            set { this["OutputProFileSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfClientFolder
+        {
+            get { return (string)this["OutputProfClientFolder"]; }
+            set { this["OutputProfClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfServerFolder
+        {
+            get { return (string)this["OutputProfServerFolder"]; }
+            set { this["OutputProfServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfSource
+        {
+            get { return (string)this["OutputProfSource"]; }
+            set { this["OutputProfSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightClientFolder
+        {
+            get { return (string)this["PDFPreflightClientFolder"]; }
+            set { this["PDFPreflightClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightServerFolder
+        {
+            get { return (string)this["PDFPreflightServerFolder"]; }
+            set { this["PDFPreflightServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightSource
+        {
+            get { return (string)this["PDFPreflightSource"]; }
+            set { this["PDFPreflightSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PalettePaperTray
+        {
+            get { return (string)this["PalettePaperTray"]; }
+            set { this["PalettePaperTray"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PalettePrintAndSave
+        {
+            get { return (string)this["PalettePrintAndSave"]; }
+            set { this["PalettePrintAndSave"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeClientFolder
+        {
+            get { return (string)this["PaperSizeClientFolder"]; }
+            set { this["PaperSizeClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeServerFolder
+        {
+            get { return (string)this["PaperSizeServerFolder"]; }
+            set { this["PaperSizeServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeSource
+        {
+            get { return (string)this["PaperSizeSource"]; }
+            set { this["PaperSizeSource"] = value; }
+        }
+
+        [DefaultValue(0)]
+        public int RIVSpTonerColorBack
+        {
+            get { return (int)this["RIVSpTonerColorBack"]; }
+            set { this["RIVSpTonerColorBack"] = value; }
+        }
+
+        [DefaultValue(0)]
+        public int RIVSpTonerColorFront
+        {
+            get { return (int)this["RIVSpTonerColorFront"]; }
+            set { this["RIVSpTonerColorFront"] = value; }
+        }
+
+        [DefaultValue(false)]
+        public bool ResourcePropExpanded
+        {
+            get { return (bool)this["ResourcePropExpanded"]; }
+            set { this["ResourcePropExpanded"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportClientFolder
+        {
+            get { return (string)this["ResourceSetExportClientFolder"]; }
+            set { this["ResourceSetExportClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportServerFolder
+        {
+            get { return (string)this["ResourceSetExportServerFolder"]; }
+            set { this["ResourceSetExportServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportSource
+        {
+            get { return (string)this["ResourceSetExportSource"]; }
+            set { this["ResourceSetExportSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfClientFolder
+        {
+            get { return (string)this["RgbInputProfClientFolder"]; }
+            set { this["RgbInputProfClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfServerFolder
+        {
+            get { return (string)this["RgbInputProfServerFolder"]; }
+            set { this["RgbInputProfServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfSource
+        {
+            get { return (string)this["RgbInputProfSource"]; }
+            set { this["RgbInputProfSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcClientFolder
+        {
+            get { return (string)this["UserTrcClientFolder"]; }
+            set { this["UserTrcClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcServerFolder
+        {
+            get { return (string)this["UserTrcServerFolder"]; }
+            set { this["UserTrcServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcSource
+        {
+            get { return (string)this["UserTrcSource"]; }
+            set { this["UserTrcSource"] = value; }
+        }
     }
+
 }

@@ -33,19 +33,19 @@ namespace VELDEVAN.ResourceManager.Cms
             Title = Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet ? Foundation.Resources.Messages.ApplicationStrings.outputProperties_NoSpot_title : Foundation.Resources.Messages.ApplicationStrings.outputProperties_title;
 
             // Set dialog width
-            if ("es-ES".Equals(ResourceManager.Cms.AppSettings.Current.CurrentLocale))
+            if ("es-ES".Equals(Framework.AppSettings.Current.CurrentLocale))
             {
                 Width = 700;
             }
-            else if ("de-DE".Equals(ResourceManager.Cms.AppSettings.Current.CurrentLocale))
+            else if ("de-DE".Equals(Framework.AppSettings.Current.CurrentLocale))
             {
                 Width = 720;
             }
-            else if ("it-IT".Equals(ResourceManager.Cms.AppSettings.Current.CurrentLocale))
+            else if ("it-IT".Equals(Framework.AppSettings.Current.CurrentLocale))
             {
                 Width = 700;
             }
-            else if ("fr-FR".Equals(ResourceManager.Cms.AppSettings.Current.CurrentLocale))
+            else if ("fr-FR".Equals(Framework.AppSettings.Current.CurrentLocale))
             {
                 Width = 700;
             }

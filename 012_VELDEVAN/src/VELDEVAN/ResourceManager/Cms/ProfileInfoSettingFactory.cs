@@ -36,23 +36,23 @@ namespace VELDEVAN.ResourceManager.Cms
             }
             else
             {
-                if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "en-US")
+                if (Framework.AppSettings.Current.CurrentLocale == "en-US")
                 {
                     Width = 474;
                 }
-                else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "es-ES")
+                else if (Framework.AppSettings.Current.CurrentLocale == "es-ES")
                 {
                     Width = 500;
                 }
-                else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "de-DE")
+                else if (Framework.AppSettings.Current.CurrentLocale == "de-DE")
                 {
                     Width = 500;
                 }
-                else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "it-IT")
+                else if (Framework.AppSettings.Current.CurrentLocale == "it-IT")
                 {
                     Width = 500;
                 }
-                else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "fr-FR")
+                else if (Framework.AppSettings.Current.CurrentLocale == "fr-FR")
                 {
                     Width = 505;
                 }

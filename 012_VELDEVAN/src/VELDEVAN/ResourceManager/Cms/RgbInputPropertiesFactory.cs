@@ -29,7 +29,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Mouse)
                 {
-                    if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "fr-FR")
+                    if (Framework.AppSettings.Current.CurrentLocale == "fr-FR")
                     {
                         Width = 570;
                     }

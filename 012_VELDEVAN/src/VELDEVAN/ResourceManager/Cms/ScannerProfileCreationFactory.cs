@@ -20,27 +20,27 @@ namespace VELDEVAN.ResourceManager.Cms
         {
             // Width by locale: 805 for en-US, Chinese and Korean, 823 de-DE, 920 fr-FR, 990 it-IT,
             // 815 otherwise; touch screens get no separate width.
-            if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "en-US")
+            if (Framework.AppSettings.Current.CurrentLocale == "en-US")
             {
                 Width = 805;
             }
-            else if ((ResourceManager.Cms.AppSettings.Current.CurrentLocale == "zh-CN") || (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "zh-TW"))
+            else if ((Framework.AppSettings.Current.CurrentLocale == "zh-CN") || (Framework.AppSettings.Current.CurrentLocale == "zh-TW"))
             {
                 Width = 805;
             }
-            else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "ko-KR")
+            else if (Framework.AppSettings.Current.CurrentLocale == "ko-KR")
             {
                 Width = 805;
             }
-            else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "de-DE")
+            else if (Framework.AppSettings.Current.CurrentLocale == "de-DE")
             {
                 Width = 823;
             }
-            else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "it-IT")
+            else if (Framework.AppSettings.Current.CurrentLocale == "it-IT")
             {
                 Width = 990;
             }
-            else if (ResourceManager.Cms.AppSettings.Current.CurrentLocale == "fr-FR")
+            else if (Framework.AppSettings.Current.CurrentLocale == "fr-FR")
             {
                 Width = 920;
             }

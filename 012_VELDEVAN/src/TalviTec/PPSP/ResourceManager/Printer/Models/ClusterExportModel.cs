@@ -782,13 +782,13 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
             // be offered next time.
             if (this.FolderSelection.SourceType == TalviTec.PPSP.Framework.Models.FileSelection.FileSelectionSourceType.Client)
             {
-                TalviTec.PPSP.Framework.AppSettings.Current.StockLibCfSource = "Client";
-                TalviTec.PPSP.Framework.AppSettings.Current.StockLibCfClientFolder = this.FolderSelection.SelectedFilePath;
+                TalviTec.PPSP.Framework.AppSettings.Current.MediaLibCfSource = "Client";
+                TalviTec.PPSP.Framework.AppSettings.Current.MediaLibCfClientFolder = this.FolderSelection.SelectedFilePath;
             }
             else
             {
-                TalviTec.PPSP.Framework.AppSettings.Current.StockLibCfSource = "Server";
-                TalviTec.PPSP.Framework.AppSettings.Current.StockLibCfServerFolder = this.FolderSelection.SelectedFilePath;
+                TalviTec.PPSP.Framework.AppSettings.Current.MediaLibCfSource = "Server";
+                TalviTec.PPSP.Framework.AppSettings.Current.MediaLibCfServerFolder = this.FolderSelection.SelectedFilePath;
             }
         }
 

@@ -814,13 +814,13 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
         {
             if (FileSelection.SourceType == FileSelectionSourceType.Client)
             {
-                AppSettings.Current.StockLibCfSource = "Client";
-                AppSettings.Current.StockLibCfClientFolder = FileSelection.SelectedFolderItem.FullName;
+                AppSettings.Current.MediaLibCfSource = "Client";
+                AppSettings.Current.MediaLibCfClientFolder = FileSelection.SelectedFolderItem.FullName;
             }
             else
             {
-                AppSettings.Current.StockLibCfSource = "Server";
-                AppSettings.Current.StockLibCfServerFolder = FileSelection.SelectedFolderItem.FullName;
+                AppSettings.Current.MediaLibCfSource = "Server";
+                AppSettings.Current.MediaLibCfServerFolder = FileSelection.SelectedFolderItem.FullName;
             }
         }
 

@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 // other than "Client" selects the server.
                 if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource)
+                    if ("Client" == AppSettings.Current.MediaLibCfSource)
                     {
                         FolderSelection.SourceType = Framework.Models.FileSelection.FileSelectionSourceType.Client;
                     }
@@ -64,11 +64,11 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
 
             // クライアント側フォルダ設定
-            if (AppSettings.Current.StockLibCfClientFolder != "")
+            if (AppSettings.Current.MediaLibCfClientFolder != "")
             {
                 // An empty stored folder falls back to the selector's default path, and the client
                 // and server sides are decided independently.
-                FolderSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder;
+                FolderSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder;
             }
             else
             {
@@ -76,9 +76,9 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
 
             // サーバ側フォルダ設定
-            if (AppSettings.Current.StockLibCfServerFolder != "")
+            if (AppSettings.Current.MediaLibCfServerFolder != "")
             {
-                FolderSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder;
+                FolderSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder;
             }
             else
             {

@@ -76,7 +76,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 // value other than "Client" means the server.
                 if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource)
+                    if ("Client" == AppSettings.Current.MediaLibCfSource)
                     {
                         FileSelection.SourceType = FileSelectionSourceType.Client;
                     }
@@ -88,9 +88,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // クライアント側フォルダ設定
-            if (AppSettings.Current.StockLibCfClientFolder != "")
+            if (AppSettings.Current.MediaLibCfClientFolder != "")
             {
-                FileSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder;
+                FileSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder;
             }
             else
             {
@@ -98,9 +98,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // サーバ側フォルダ設定
-            if (AppSettings.Current.StockLibCfServerFolder != "")
+            if (AppSettings.Current.MediaLibCfServerFolder != "")
             {
-                FileSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder;
+                FileSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder;
             }
             else
             {

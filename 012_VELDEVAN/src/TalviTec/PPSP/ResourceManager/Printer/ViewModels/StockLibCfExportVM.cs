@@ -45,15 +45,15 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 // exactly "Client" selects the server.
                 if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource) FolderSelection.SourceType = FileSelectionSourceType.Client;
+                    if ("Client" == AppSettings.Current.MediaLibCfSource) FolderSelection.SourceType = FileSelectionSourceType.Client;
                     else FolderSelection.SourceType = FileSelectionSourceType.Server;
                 }
                 #endregion
             }
             // An empty saved folder falls back to the selector's default path; only the empty
             // string triggers this, not null.
-            FolderSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder != "" ? AppSettings.Current.StockLibCfClientFolder : FolderSelection.DefaultClientPath;
-            FolderSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder != "" ? AppSettings.Current.StockLibCfServerFolder : FolderSelection.DefaultServerPath;
+            FolderSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder != "" ? AppSettings.Current.MediaLibCfClientFolder : FolderSelection.DefaultClientPath;
+            FolderSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder != "" ? AppSettings.Current.MediaLibCfServerFolder : FolderSelection.DefaultServerPath;
         }
 
         #endregion

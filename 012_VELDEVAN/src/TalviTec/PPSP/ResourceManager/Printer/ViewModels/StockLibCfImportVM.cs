@@ -82,14 +82,14 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 #region Initializing unnecessarily tree structure of Client and Server
                 if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource) FileSelection.SourceType = FileSelectionSourceType.Client;
+                    if ("Client" == AppSettings.Current.MediaLibCfSource) FileSelection.SourceType = FileSelectionSourceType.Client;
                     else FileSelection.SourceType = FileSelectionSourceType.Server;
                 }
                 #endregion
             }
             
-            FileSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder != "" ? AppSettings.Current.StockLibCfClientFolder : FileSelection.DefaultClientPath;
-            FileSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder != "" ? AppSettings.Current.StockLibCfServerFolder : FileSelection.DefaultServerPath;
+            FileSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder != "" ? AppSettings.Current.MediaLibCfClientFolder : FileSelection.DefaultClientPath;
+            FileSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder != "" ? AppSettings.Current.MediaLibCfServerFolder : FileSelection.DefaultServerPath;
 
             // Subscription is made only after the selection is fully set up, so the initial source
             // and folder assignments do not reach the handler.
