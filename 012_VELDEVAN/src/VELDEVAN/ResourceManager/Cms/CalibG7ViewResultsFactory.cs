@@ -95,6 +95,14 @@ namespace VELDEVAN.ResourceManager.Cms
         }
 
         /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
+        /// <summary>
         /// Shows the dialog.
         /// </summary>
         /// <param name="callerback">callerback function</param>

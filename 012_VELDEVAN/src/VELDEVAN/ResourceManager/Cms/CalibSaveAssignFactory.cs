@@ -81,6 +81,14 @@ namespace VELDEVAN.ResourceManager.Cms
         string _comment = string.Empty;
         PropDict _calibParams = new PropDict();
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             // StartOpening returning true means the dialog is already opening or open, so a second

@@ -90,6 +90,14 @@ namespace VELDEVAN.ResourceManager.Cms
         string _algorithm = ((uint)CalibSettingManager.Algorithm.Ordinary).ToString();
         bool _isISMCalib = false;
         bool _isScannerCalib = false;
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             ShowDialog(callerback, null);

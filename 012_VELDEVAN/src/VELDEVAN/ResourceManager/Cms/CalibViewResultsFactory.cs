@@ -82,6 +82,14 @@ namespace VELDEVAN.ResourceManager.Cms
         // Calibration Results Factory API
         uint _iotId = 1;
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog( Action<string, object> callerback)
         {
             if (StartOpening())

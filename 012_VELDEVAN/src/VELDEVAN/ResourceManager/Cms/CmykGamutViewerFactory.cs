@@ -26,6 +26,14 @@ namespace VELDEVAN.ResourceManager.Cms
             Buttons = ButtonInfos.SYS_OK;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             if (StartOpening())

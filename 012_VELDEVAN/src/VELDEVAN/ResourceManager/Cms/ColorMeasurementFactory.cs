@@ -49,6 +49,14 @@ namespace VELDEVAN.ResourceManager.Cms
         private WHERE_FROM_ENUM _whereFrom = WHERE_FROM_ENUM.CMSTAB_OUTPUT;
         public WHERE_FROM_ENUM WhereFrom { get { return _whereFrom; } set { _whereFrom = value; } }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             // A true result from StartOpening makes this call return without building a model, so

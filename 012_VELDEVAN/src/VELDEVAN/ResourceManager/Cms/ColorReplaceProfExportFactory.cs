@@ -34,6 +34,14 @@ namespace VELDEVAN.ResourceManager.Cms
             this._iotId = iotId;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callback)
         {
             // A true result from StartOpening ends the call without building a model or starting a

@@ -23,6 +23,14 @@ namespace VELDEVAN.ResourceManager.Cms
             Height = 700;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             // A true result from StartOpening ends the call without creating a model.

@@ -30,6 +30,14 @@ namespace VELDEVAN.ResourceManager.Cms
             this.Title = ApplicationStrings.deviceLinkProfileImport_tilte;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> calleback)
         {
             // Opening is refused here when StartOpening returns true.

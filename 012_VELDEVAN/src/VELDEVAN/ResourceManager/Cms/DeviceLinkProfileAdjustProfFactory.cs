@@ -74,6 +74,14 @@ namespace VELDEVAN.ResourceManager.Cms
 		}
 
         /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
+        /// <summary>
         /// 基準色プロファイル情報画面を開く
         /// </summary>
         /// <param name="callerback"></param>

@@ -22,6 +22,14 @@ namespace VELDEVAN.ResourceManager.Cms {
             this.Height = 250;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> calleback)
         {
             // A true result means opening is refused, so nothing else runs and no model is built.

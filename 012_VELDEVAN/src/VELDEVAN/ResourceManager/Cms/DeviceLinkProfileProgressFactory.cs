@@ -49,6 +49,14 @@ namespace VELDEVAN.ResourceManager.Cms {
             _model = new DeviceLinkProfileProgressModel(this, iotId, profileName, type);
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             if(this.StartOpening()) return;

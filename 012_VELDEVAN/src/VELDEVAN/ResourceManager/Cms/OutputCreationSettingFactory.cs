@@ -44,6 +44,14 @@ namespace VELDEVAN.ResourceManager.Cms
         }
 
         /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
+        /// <summary>
         /// コールバック関数付Show
         /// </summary>
         /// <param name="callerback">閉じるときのコールバック関数</param>

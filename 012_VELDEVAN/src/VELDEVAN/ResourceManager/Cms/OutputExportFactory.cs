@@ -45,6 +45,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			_iotId = iotId;
 		}
 
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> callback)
 		{
 			// StartOpening returning true means this open is not to proceed, so nothing is built.

@@ -29,6 +29,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			Height = 315;
 			Buttons = DialogButtons.Back | DialogButtons.Close;
 		}
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> callerback)
 		{
 			if (StartOpening())

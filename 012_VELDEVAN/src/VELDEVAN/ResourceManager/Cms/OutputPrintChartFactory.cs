@@ -42,6 +42,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			Buttons = DialogButtons.Back | DialogButtons.Close;
 		}
 
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> callerback)
 		{
 			if (StartOpening())

@@ -36,6 +36,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			}
 		}
 
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> calleback)
 		{
 			if (StartOpening())

@@ -84,6 +84,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			CustomizedButtonLabels(DialogButtons.Close, "common_close_btn");
 		}
 
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> callerback)
 		{
 			if (StartOpening())

@@ -88,6 +88,14 @@ namespace VELDEVAN.ResourceManager.Cms
             Buttons = (int)DialogButtonType.OK | (int)DialogButtonType.Cancel;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             // A true result from StartOpening ends the call without loading anything.

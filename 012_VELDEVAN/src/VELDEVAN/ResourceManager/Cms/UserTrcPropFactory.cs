@@ -187,6 +187,14 @@ namespace VELDEVAN.ResourceManager.Cms
         }
         #endregion
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<String, object> callerback)
         {
             //重複してオープンできない制御

@@ -20,6 +20,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class NoteProps : DialogFactory <NotePropModel, NotePropVM, NotePropView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         #region メンバ
         /// <summary>
         /// One dialog per instance: every Init variant checks or overwrites this field, and

@@ -28,6 +28,13 @@ namespace VELDEVAN.ResourceManager.Job
     public class PaginationProps : DialogFactory<PaginationPropModel, PaginationPropVM, PaginationPropView>
     {
         /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
+        /// <summary>
         /// Height and width of the new and edit dialogs. On touch panels the height gets 50 more,
         /// so 850 becomes 900.
         /// </summary>

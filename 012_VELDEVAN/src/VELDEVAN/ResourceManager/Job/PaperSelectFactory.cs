@@ -36,6 +36,14 @@ namespace VELDEVAN.ResourceManager.Job
             this.Title = ApplicationStrings.Imposition_SelectPaper_title;
             this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
         }
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string,object> callerback)
         {
             if (this.StartOpening()) return;

@@ -25,6 +25,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class TrappingProps : DialogFactory<TrappingPropModel, TrappingPropVM, TrappingPropView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         private DialogView dialogView;
 
         private TrappingItemModel _item;

@@ -22,6 +22,13 @@ namespace VELDEVAN.ResourceManager.Job
     public class UserRegistmarkProps : DialogFactory<UserRegistmarkModel, UserRegistmarkVM, UserRegistmarkView>
     {
         /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
+        /// <summary>
         /// One dialog view per instance; Init, InitEdit and InitCopy build it only while this is
         /// null, so a second call on the same instance reuses the first dialog and its content.
         /// </summary>

@@ -26,6 +26,13 @@ namespace VELDEVAN.ResourceManager.Job
     public class WatermarkProps : DialogFactory<WatermarkPropEditModel, WatermarkPropEditVM, WatermarkView>
     {
         /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
+        /// <summary>
         /// Height is capped by ScreenHeight at show time, so 790 applies only on screens at least
         /// that tall.
         /// </summary>

@@ -174,6 +174,14 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 		}
 
 		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
+		/// <summary>
 		/// 色調補正プロセスダイアログを非同期で表示する
 		/// </summary>
 		/// <param name="callerback">ダイアログ終了時処理</param>

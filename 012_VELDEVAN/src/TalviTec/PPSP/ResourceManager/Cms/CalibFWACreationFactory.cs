@@ -66,6 +66,14 @@ namespace VELDEVAN.ResourceManager.Cms
             this._registColorDevice = registColorDevice;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             if (this.StartOpening())

@@ -46,6 +46,14 @@ namespace VELDEVAN.ResourceManager.Cms
 		}	
     
     	  /// <summary>
+    	  /// Opens the dialog without a caller callback.
+    	  /// </summary>
+    	  public override void ShowDialog()
+    	  {
+    	      ShowDialog(null);
+    	  }
+
+    	  /// <summary>
 		 /// ダイアログ表示
 		 /// </summary>
    	     /// <param name="callerback">ダイアログを閉じた後、ViewModelが実行してくるべしコールバック</param>

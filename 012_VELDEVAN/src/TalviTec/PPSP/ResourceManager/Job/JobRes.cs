@@ -208,6 +208,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class SpecialTonerProps : DialogFactory<SpecialTonerPropEditModel, SpecialTonerPropEditVM, SpecialTonerView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
 
         //add start (22008 improvements for paple driver)
         DialogView dialogView = null;

@@ -109,6 +109,14 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
         # region Functions
 
         /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
+        /// <summary>
         /// If the model fails to load, the opening is cancelled and no view is created.
         /// </summary>
         public override void ShowDialog(Action<string, object> callerback)

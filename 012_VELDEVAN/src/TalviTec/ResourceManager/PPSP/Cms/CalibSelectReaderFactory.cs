@@ -40,6 +40,14 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 
         # region Functions
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             if (this.StartOpening()) { return; }

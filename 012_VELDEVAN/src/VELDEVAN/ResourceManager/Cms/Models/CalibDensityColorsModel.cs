@@ -9,7 +9,7 @@ using VELDEVAN.ResourceManager.Cms.Views;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    public class CalibDensityColorsModel : PropsDialogModel
+    public partial class CalibDensityColorsModel : PropsDialogModel
     {
         
         #region Private fields

@@ -22,6 +22,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
             this.Buttons = Layout.APPLY_CLOSE;
         }
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(System.Action<string, object> callback)
         {
             // Returns when StartOpening reports true, so a second request does not open another

@@ -96,6 +96,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
         /// </summary>
         /// <param value="ShowDialog" name="callerback">callerback</param>
 
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             // StartOpening returning true means an opening is already in progress, so nothing is

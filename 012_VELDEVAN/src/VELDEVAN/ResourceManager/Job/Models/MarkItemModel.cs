@@ -14,6 +14,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
     /// </summary>
     public class MarkItemModel : PropsDialogModel, ILayer
     {
+        /// <summary>
+        /// Holds its values from construction on; there is nothing more to load or to apply.
+        /// </summary>
+        public override void Load(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
+        public override void Apply(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
         #region Static
 
         public MarkItemModel() : this(new PropDict()) { }

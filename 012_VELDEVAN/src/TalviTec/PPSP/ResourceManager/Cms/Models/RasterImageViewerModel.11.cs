@@ -601,6 +601,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         }
 
+        /// <summary>
+        /// Apply
+        /// </summary>
+        /// <param name="completed">completed</param>
+        public override void Apply(Action<bool> completed)
+        {
+            completed(true);
+        }
 
         /// <summary>
         /// PageMove-SaveTrcInfoInTemp

@@ -12,6 +12,19 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
     /// </summary>
     public class CustomImposerBookPreviewModel : PropsDialogModel
     {
+        /// <summary>
+        /// Holds its values from construction on; there is nothing more to load or to apply.
+        /// </summary>
+        public override void Load(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
+        public override void Apply(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
 
         #region variable
 

@@ -18,6 +18,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
 {
     public class CustomImposerEditorModel : PropsDialogModel
     {
+        /// <summary>
+        /// Holds its values from construction on; there is nothing more to load or to apply.
+        /// </summary>
+        public override void Load(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
+        public override void Apply(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
         public uint BookBind
         {
             get { return Get<uint>("BookBind"); }
