@@ -673,5 +673,7 @@ namespace VELDEVAN.Framework
         jobRes_ResourceList_Edit,
         updateCMYKInput,
         userTrc_Copy,
+        JOB_RESOURCE_UPDATE,
+        JOB_RESOURCE_IMPORT,
     }
 }

@@ -411,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     // The title and Show come after Init because dialogView exists only once
                     // loading has succeeded.
-                    this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_New_title;
+                    this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_New_title;
 
                     this.dialogView.Show(modal: false);
                 }
@@ -444,11 +444,11 @@ namespace VELDEVAN.ResourceManager.Job
 
                     if (SystemState.LogonState.HasAuthority("NoteView_Edit") == false)
                     {
-                        this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Reference_title;
+                        this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Reference_title;
                     }
                     else
                     {
-                        this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Edit_title;
+                        this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Edit_title;
                     }
                     this.dialogView.Show(modal: false);
                 }
@@ -521,7 +521,7 @@ namespace VELDEVAN.ResourceManager.Job
             // InitCopy does nothing when dialogView already exists, so a window that is already
             // set up is reused and given the copy title.
             this.InitCopy();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Copy_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Copy_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();
@@ -541,7 +541,7 @@ namespace VELDEVAN.ResourceManager.Job
             // InitExport and InitImport have no null check; each call replaces dialogView with a
             // new window.
             this.InitExport();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Export_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Export_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();
@@ -559,7 +559,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             this.InitImport();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Import_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Import_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();

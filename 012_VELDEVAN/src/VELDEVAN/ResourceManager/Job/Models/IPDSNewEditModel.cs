@@ -143,7 +143,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // media.
                     completed(false);
                 }, (int)AsyncMessageButtons.OK, (int)AsyncMessageIcon.Warning,
-                 Messages.MessageStrings.MediaSetting_NotSelect_Error_IPDS);
+                 Foundation.Resources.Messages.MessageStrings.MediaSetting_NotSelect_Error_IPDS);
                 return;
             }
 

@@ -391,7 +391,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 nameLabelNotChange = true;
                             }
-                            ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                            ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                             // The update is logged before the request is sent, so it is logged
                             // whether or not the request succeeds.
                             ServiceLocator.Job.EditJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, nameLabelNotChange, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -433,7 +433,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
-                                                    ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                                                    ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                                                     // The retry sends the same dictionaries with the
                                                     // flag set to true, which forces the edit even
                                                     // though the resource is in use.
@@ -513,7 +513,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
-                                                    ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                                                    ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                                                     ServiceLocator.Job.EditJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, force_result =>
                                                     {
                                                         bRet = force_result.Get<bool>("bResult");
@@ -702,7 +702,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             //ver.2 サーバーからインポートの可否
             if (filetype == FileSelectionSourceType.Client)
             {
-                ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, JobRecListNameProp);
+                ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, JobRecListNameProp);
                 // The first boolean is the force flag and is false on the first attempt. Conflicts
                 // come back as nDetail codes.
                 ServiceLocator.Job.JobResourceListImport(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListNameProp, JobRecListCommentProp, filename, "",false, false, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -909,7 +909,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             else
             {
                 //サーバー上のリソースを直接登録
-                ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
+                ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
                 // The server-file path sends the merged dictionary, including the file path, with
                 // the force flag false.
                 ServiceLocator.Job.SetJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list,false, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -958,7 +958,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 {
                                     if (e.result == AsyncMessageResult.Yes)
                                     {
-                                        ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
+                                        ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
                                         // The retry reuses the dictionary shortened above, so the
                                         // forced registration uses the name without its last
                                         // dot-suffix.

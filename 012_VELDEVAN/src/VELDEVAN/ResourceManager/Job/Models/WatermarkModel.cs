@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public WatermarkModel()
         {
             JobRecType = (Int32)JOB_RSC_TYPE.WATERMARK;
-            ResourceTitle = Messages.TabStrings.JobResource_Watermark;
+            ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Watermark;
             _IsVisibleRecPropList = Visibility.Collapsed;
             _IsVisibleThumbNail = Visibility.Visible;
             _IsVisibleRecPropText = Visibility.Collapsed;
@@ -55,7 +55,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public WatermarkModel(WatermarkFactory waterFactory, bool bMode = false)
         {
             JobRecType = (Int32)JOB_RSC_TYPE.WATERMARK;
-            ResourceTitle = Messages.TabStrings.JobResource_Watermark;
+            ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Watermark;
             IsLocalDataMode = bMode;
             _IsVisibleRecPropList = Visibility.Collapsed;
 

@@ -693,7 +693,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			// The FillColor string is both what is displayed and what is persisted. Changing an
 			// RGB value here makes previously saved settings stop matching.
 			_colorDefault.Add("FillColor",   Color.FromArgb(255, 79, 79, 79).ToString());
-			_colorDefault.Add("ColorName",Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_Default);
+			_colorDefault.Add("ColorName",Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_Default);
 			// ColorKey carries the enum used as the combo key. SelectedBackgroundColor compares
 			// against it as an int.
 			_colorDefault.Add("ColorKey", PreviewBgcolorKind.DEFAULT);
@@ -701,13 +701,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 			var _colorWhite = new PropDict();
             _colorWhite.Add("FillColor",    Color.FromArgb(255, 255, 255, 255).ToString());
-			_colorWhite.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_White);
+			_colorWhite.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_White);
             _colorWhite.Add("ColorKey", PreviewBgcolorKind.WHITE);
 			_backgroundColorArray.Add(_colorWhite);
 
 			var _colorBlack = new PropDict();
 			_colorBlack.Add("FillColor",     Color.FromArgb(255, 0, 0, 0).ToString());
-			_colorBlack.Add("ColorName",  Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_Black);
+			_colorBlack.Add("ColorName",  Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_BackgroundColor_Black);
             _colorBlack.Add("ColorKey", PreviewBgcolorKind.BLACK);
 			_backgroundColorArray.Add(_colorBlack);
 
@@ -724,61 +724,61 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			var _colorRed = new PropDict();
 			// The navigator entries follow the NaviBorderColorKind order 1..10.
 			_colorRed.Add("FillColor",  Color.FromArgb(255, 255, 0, 0).ToString());
-			_colorRed.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Red);
+			_colorRed.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Red);
 			_colorRed.Add("ColorKey", NaviBorderColorKind.RED);
 			_navigatorColorArray.Add(_colorRed);
 
 			var _colorOrange = new PropDict();
             _colorOrange.Add("FillColor", Color.FromArgb(255, 255, 165, 0).ToString());
-			_colorOrange.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Orange);
+			_colorOrange.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Orange);
 			_colorOrange.Add("ColorKey", NaviBorderColorKind.ORANGE);
 			_navigatorColorArray.Add(_colorOrange);
 
 			var _colorYellow = new PropDict();
 			_colorYellow.Add("FillColor", Color.FromArgb(255, 255, 255, 0).ToString());
-			_colorYellow.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Yellow);
+			_colorYellow.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Yellow);
 			_colorYellow.Add("ColorKey", NaviBorderColorKind.YELLOW);
 			_navigatorColorArray.Add(_colorYellow);
 
 			var _colorGreen = new PropDict();
 			_colorGreen.Add("FillColor", Color.FromArgb(255, 0, 255, 0).ToString());
-			_colorGreen.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Green);
+			_colorGreen.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Green);
 			_colorGreen.Add("ColorKey", NaviBorderColorKind.GREEN);
 			_navigatorColorArray.Add(_colorGreen);
 
 			var _colorLightBlue = new PropDict();
 			_colorLightBlue.Add("FillColor", Color.FromArgb(255, 0, 255, 255).ToString());
-			_colorLightBlue.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_LightBlue);
+			_colorLightBlue.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_LightBlue);
 			_colorLightBlue.Add("ColorKey", NaviBorderColorKind.LIGHTBLUE);
 			_navigatorColorArray.Add(_colorLightBlue);
 
 			var _colorBlue = new PropDict();
 			_colorBlue.Add("FillColor",  Color.FromArgb(255, 0, 0, 255).ToString());
-			_colorBlue.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Blue);
+			_colorBlue.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Blue);
 			_colorBlue.Add("ColorKey", NaviBorderColorKind.BLUE);
 			_navigatorColorArray.Add(_colorBlue);
 
 			var _colorPurple = new PropDict();
 			_colorPurple.Add("FillColor",Color.FromArgb(255, 128, 0, 128).ToString());
-			_colorPurple.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Purple);
+			_colorPurple.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Purple);
 			_colorPurple.Add("ColorKey", NaviBorderColorKind.PURPLE);
 			_navigatorColorArray.Add(_colorPurple);
 
 			var _colorPink = new PropDict();
 			_colorPink.Add("FillColor", Color.FromArgb(255, 255, 0, 255).ToString());
-			_colorPink.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Pink);
+			_colorPink.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Pink);
 			_colorPink.Add("ColorKey", NaviBorderColorKind.PINK);
 			_navigatorColorArray.Add(_colorPink);
 
 			var _colorBlack = new PropDict();
 			_colorBlack.Add("FillColor", Color.FromArgb(255, 0, 0, 0).ToString());
-			_colorBlack.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Black);
+			_colorBlack.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_Black);
 			_colorBlack.Add("ColorKey", NaviBorderColorKind.BLACK);
 			_navigatorColorArray.Add(_colorBlack);
 
 			var _colorWhite = new PropDict();
 			_colorWhite.Add("FillColor",  Color.FromArgb(255, 255, 255, 255).ToString());
-			_colorWhite.Add("ColorName", Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_White);
+			_colorWhite.Add("ColorName", Foundation.Resources.Messages.ComboStrings.EnvironmentSettingView_NavigatorColor_White);
 			_colorWhite.Add("ColorKey", NaviBorderColorKind.WHITE);
 			_navigatorColorArray.Add(_colorWhite);
 
@@ -800,7 +800,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                           255, 
                                                           255)
                                                           .ToString());
-            _colorDefault.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_clear);
+            _colorDefault.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_clear);
             _colorDefault.Add("ColorKey", SpTonerFrontKind.CLEAR);
             // This list defines the order and keys of the front combo. It is separate from the
             // numeric mapping in the conversion methods.
@@ -812,7 +812,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                          154, 
                                                          62)
                                                         .ToString());
-            _colorSilver.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_gold);
+            _colorSilver.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_gold);
             _colorSilver.Add("ColorKey", SpTonerFrontKind.GOLD);
             _spTonerFrontArray.Add(_colorSilver);
 
@@ -822,7 +822,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                         176, 
                                                         176)
                                                         .ToString());
-            _colorWhite.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_silver);
+            _colorWhite.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_silver);
             _colorWhite.Add("ColorKey", SpTonerFrontKind.SILVER);
             _spTonerFrontArray.Add(_colorWhite);
 
@@ -832,7 +832,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                         255, 
                                                         255)
                                                         .ToString());
-            _colorBlack.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_white);
+            _colorBlack.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_white);
             _colorBlack.Add("ColorKey", SpTonerFrontKind.WHITE);
             _spTonerFrontArray.Add(_colorBlack);
 
@@ -853,7 +853,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                          154, 
                                                          62)
                                                          .ToString());
-            _colorGold.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_gold);
+            _colorGold.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_gold);
             _colorGold.Add("ColorKey", SpTonerBackKind.GOLD);
             _spTonerBackArray.Add(_colorGold);
 
@@ -863,7 +863,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                          176, 
                                                          176)
                                                          .ToString());
-            _colorSilver.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_silver);
+            _colorSilver.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_silver);
             _colorSilver.Add("ColorKey", SpTonerBackKind.SILVER);
             _spTonerBackArray.Add(_colorSilver);
 
@@ -873,7 +873,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                         255,
                                                         255)
                                                         .ToString());
-            _colorWhite.Add("ColorName", Messages.ComboStrings.environmentSettingView_spToner_white);
+            _colorWhite.Add("ColorName", Foundation.Resources.Messages.ComboStrings.environmentSettingView_spToner_white);
             _colorWhite.Add("ColorKey", SpTonerBackKind.WHITE);
             _spTonerBackArray.Add(_colorWhite);
 

@@ -108,9 +108,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             // The template selector is shown only for the types whose DataCheck requires a
             // template.
-            if ((nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK) ||
-                (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM) ||
-                (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER))
+            if ((nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK) ||
+                (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM) ||
+                (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER))
             {
                 _IsVisibilityTemplate = Visibility.Visible;
             }
@@ -403,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             get
             {
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     return Visibility.Collapsed;
                 }
@@ -416,17 +416,17 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         private Dictionary<int, ConsoleLogType> JobResImpLogType = new Dictionary<int, ConsoleLogType>
         {
-            { (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION, ConsoleLogType.JobResourceImportImposition}          ,
-            { (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING, ConsoleLogType.JobResourceImportTrapping}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK, ConsoleLogType.JobResourceImportUserRegistMark}       ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK, ConsoleLogType.JobResourceImportWatermark}                ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM, ConsoleLogType.JobResourceImportForm}                   ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION, ConsoleLogType.JobResourceImportBackground}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE, ConsoleLogType.JobResourceImportCustomNote}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE, ConsoleLogType.JobResourceImportNote}                          ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH, ConsoleLogType.JobResourceImportColorPatch}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER, ConsoleLogType.JobResourceImportSpecialToner}          ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS, ConsoleLogType.JobResourceImportLcds}                          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION, ConsoleLogType.JobResourceImportImposition}          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING, ConsoleLogType.JobResourceImportTrapping}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK, ConsoleLogType.JobResourceImportUserRegistMark}       ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ConsoleLogType.JobResourceImportWatermark}                ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.FORM, ConsoleLogType.JobResourceImportForm}                   ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION, ConsoleLogType.JobResourceImportBackground}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE, ConsoleLogType.JobResourceImportCustomNote}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE, ConsoleLogType.JobResourceImportNote}                          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH, ConsoleLogType.JobResourceImportColorPatch}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER, ConsoleLogType.JobResourceImportSpecialToner}          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS, ConsoleLogType.JobResourceImportLcds}                          ,
         };
 
 
@@ -540,7 +540,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // as 2.
                                 ImportResource(fi.Name, resName, false, _totalCount - _fileNames.Count, _totalCount, (saveResult, errDetail, targetName) =>
                                 {
-                                    if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                                    if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                                     {
                                         Logger.Debug("saveResult = |{0}|, errDetail = |{1}|, targetName = |{2}|", saveResult, errDetail, targetName);
                                     }
@@ -1043,7 +1043,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             bool bOverwrite = false;
             ImportResource(SelectedFolderPath + _fileNames[0], resName, true, _totalCount - _fileNames.Count, _totalCount, (saveResult, errDetail, targetName) =>
             {
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     Logger.Debug("saveResult = |{0}|, errDetail = |{1}|, targetName = |{2}|", saveResult, errDetail, targetName);
                 }
@@ -1418,12 +1418,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // This type list must stay equal to the one below. Only these types get a progress
                 // dialog and the StatusFirstAction call. For other types the factory exists but no
                 // dialog is shown.
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     ProgressShow(_jobresProgressFactory, showResult =>
                     {
@@ -1489,12 +1489,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                     // This must list the same types as the dialog creation above.
                     // StatusFirstAction is only meaningful when a dialog is shown.
-                    if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                    if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                     {
                         if (_jobresProgressFactory.bStatusFirst)
                         {
@@ -1545,9 +1545,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
 			// These three types need a template. They match the types for which the constructor
 			// shows the template selector.
-			if ( (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM ) ||
-                 (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK     ) ||
-                 (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER  )
+			if ( (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM ) ||
+                 (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK     ) ||
+                 (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER  )
 			   )
             {
 				if( this.TemplateName == "" )
@@ -1569,52 +1569,52 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             switch ( nRecType )
             { // Add import string message ID of each warning message
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.FORM :
                 strMessage = "jobRes_Form_NotSelect"; // File name not selected
 		        strExtMessage = "jobRes_Form_Template_NotSelect"; // Template not selected
 		        strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK     :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK     :
                 strMessage = "jobRes_Watermark_NotSelect"; // File name not selected
 		        strExtMessage = "jobRes_Watermark_Template_NotSelect"; // Template not selected
 		        strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER  :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER  :
                 strMessage = "jobRes_SpecialToner_NotSelect";
 		        strExtMessage = "jobRes_SpecialToner_Template_NotSelect";
 		        strExtMessage2 = "jobRes_import_no_folder";
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH    :
                 strMessage = "jobRes_ColorPatch_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE    :
                 strMessage = "jobRes_CustomNote_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE          :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE          :
                 strMessage = "jobRes_Note_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK:
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK:
                 strMessage = "jobRes_UserRegistMark_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION:
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION:
                 strMessage = "jobRes_Imposition_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION    :
                 strMessage = "jobRes_Pagination_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING  :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING  :
                 strMessage = "jobRes_Trappong_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
@@ -1722,7 +1722,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // Types without a case here store nothing.
             switch ( nRecType)
             {
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION:
                     AppSettings.Current.ImpositionSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1733,7 +1733,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.ImpositionServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_NORMALIZER:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.NORMALIZER:
                     AppSettings.Current.NormalizerSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1744,7 +1744,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.NormalizerServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING:
                     AppSettings.Current.TrappingSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1755,7 +1755,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.TrappingServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK:
                     AppSettings.Current.UserRegistmarkSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1766,7 +1766,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.UserRegistmarkServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK:
                     AppSettings.Current.WatermarkSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1777,7 +1777,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.WatermarkServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER:
                     AppSettings.Current.SpecialTonerSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1788,7 +1788,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.SpecialTonerServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PREFLIGHT:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.PDF_PREFLIGHT:
                     AppSettings.Current.PDFPreflightSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1799,7 +1799,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.PDFPreflightServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.FORM:
                     AppSettings.Current.FormSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1810,7 +1810,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.FormServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION:
                     AppSettings.Current.PaginationSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1821,7 +1821,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.PaginationServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE:
                     AppSettings.Current.CustomNoteSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1832,7 +1832,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.CustomNoteServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE:
                     AppSettings.Current.NoteSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1843,7 +1843,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.NoteServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH:
                     AppSettings.Current.ColorPatchSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1854,7 +1854,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         AppSettings.Current.ColorPatchServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS:
                     AppSettings.Current.LcdsSource = SourceType;
                     if (ClientFolder != null)
                     {
