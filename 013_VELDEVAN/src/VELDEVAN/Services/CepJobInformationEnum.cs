@@ -124,6 +124,12 @@ namespace VELDEVAN.Services
             JOB_INFO_JOB_TYPE_PAGE = 12,
             JOB_INFO_JOB_TYPE_SCAN_JOB = 13,
             JOB_INFO_JOB_TYPE_COPY = 14,
+            BUILD,
+            BUILD_JOB,
+            CHECK_PROOF,
+            JOB_INFO_JOB_TYPE_JOIN,
+            JOB_TYPE_COMBINEDJOB,
+            _FS_GET_ATTR_I_JOB_TYPE_PACE
         };
 
         /* SPOOL RESULT */

@@ -115,7 +115,11 @@ namespace VELDEVAN.Services
             TOP_RIGHT               = 0x00000000u,
             TOP_LEFT                = 0x00000001u,
             BOTTOM_RIGHT            = 0x00000002u,
-            BOTTOM_LEFT             = 0x00000003u
+            BOTTOM_LEFT             = 0x00000003u,
+            COMM_BARCODECUTMARK_ORIGIN_BL,
+            COMM_BARCODECUTMARK_ORIGIN_BR,
+            COMM_BARCODECUTMARK_ORIGIN_TL,
+            COMM_BARCODECUTMARK_ORIGIN_TR
         };
         public enum COMM_BARCODE_CUTMARK_PRINT : uint
         {
@@ -123,6 +127,13 @@ namespace VELDEVAN.Services
             BARCODE                 = 0x00000001u,
             BARCODE_CUTMARK         = 0x00000002u,
             CUTMARK                 = 0x00000003u,
+            COMM_BARCODECUTMARKPRINT_B,
+            COMM_BARCODECUTMARKPRINT_BC,
+            COMM_BARCODECUTMARKPRINT_C,
+            COMM_BARCODE_CUTMARK_NOT_PRINT,
+            COMM_BARCODE_CUTMARK_PRINT,
+            COMM_BARCODE_PRINT,
+            COMM_CUTMARK_PRINT
         };
         public enum COMM_BARCODE_CUTMARK_PRINT_SIDE : uint
         {
@@ -372,6 +383,8 @@ namespace VELDEVAN.Services
             AUTO                    = 0x00000015u,
             COMM_COLOR_MODE_MONOCHROME2
                                     = 0x00000016u,
+            COLOR,
+            COMM_COLOR_MODE_BLACK_WHITE
         };
 
         public enum COMM_COLOR_SPACE : uint
@@ -398,7 +411,39 @@ namespace VELDEVAN.Services
             SP3                     = 0x00000009u,
             Orange                  = 0x0000000Au,
             Violet                  = 0x0000000Bu,
-            MAX                     = 0x0000000Cu
+            MAX                     = 0x0000000Cu,
+            BLU,
+            Blue,
+            Brown,
+            COMM_COLOR_HP,
+            COMM_COLOR_NO1,
+            COMM_COLOR_NO2,
+            COMM_COLOR_TYPE_CMYK_BLUE,
+            COMM_COLOR_TYPE_CMYK_GLOSS,
+            COMM_COLOR_TYPE_CMYK_WHITE,
+            COMM_COLTYPE_K_WITH_ALPHA,
+            CYANTYPE,
+            GRE,
+            KTYPE,
+            LIGHTBLACK,
+            LIGHTMAGENTA,
+            MAGENTATYPE,
+            MaxDensity,
+            NONETYPE,
+            ORANGE,
+            OUTTYPE,
+            Pink,
+            Primary,
+            Purple,
+            RED,
+            SPOT_COLOR,
+            TYPE_COLOR_TRUE_BLACK,
+            TYPE_COLOR_TRUE_CYAN,
+            TYPE_COLOR_TRUE_MAGENTA,
+            TYPE_COLOR_TRUE_YELLOW,
+            W,
+            WHITEDENSITYTYPE,
+            YELLOWTYPE
         };
 
         public enum COMM_COMPOSE_APP_DIVIDED_IMAGE : uint
@@ -749,7 +794,65 @@ namespace VELDEVAN.Services
             THICK = 65549,
             THINNED = 65550,
             THREE_HOLES_PUNCH = 65562,
-            UNSET_PAPER_TYPE = 65546
+            UNSET_PAPER_TYPE = 65546,
+            COMM_CONV_MEDIA_TYPE_COATED_CHFS,
+            COMM_CONV_MEDIA_TYPE_COATED_LETTERHEAD,
+            COMM_CONV_MEDIA_TYPE_COATED_LOGO1,
+            COMM_CONV_MEDIA_TYPE_COATED_LOGO2,
+            COMM_CONV_MEDIA_TYPE_COATED_OLABEL,
+            COMM_CONV_MEDIA_TYPE_COATED_OLABEL2,
+            COMM_CONV_MEDIA_TYPE_COATED_PB_BACKING_SHEET,
+            COMM_CONV_MEDIA_TYPE_COATED_SPECIAL1,
+            COMM_CONV_MEDIA_TYPE_COATED_SPECIAL2,
+            COMM_CONV_MEDIA_TYPE_COATED_STANDARD1,
+            COMM_CONV_MEDIA_TYPE_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_CUSTOM_CALIB,
+            COMM_CONV_MEDIA_TYPE_DOUBLECOATPAPER,
+            COMM_CONV_MEDIA_TYPE_FULL_CUT,
+            COMM_CONV_MEDIA_TYPE_FULL_CUT_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_HIGH_QUALITY,
+            COMM_CONV_MEDIA_TYPE_HIGH_QUALITY_COATED,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED1,
+            COMM_CONV_MEDIA_TYPE_INDEX_CORRUGATED2,
+            COMM_CONV_MEDIA_TYPE_IVS1,
+            COMM_CONV_MEDIA_TYPE_IVS2,
+            COMM_CONV_MEDIA_TYPE_IVS3,
+            COMM_CONV_MEDIA_TYPE_IVS4,
+            COMM_CONV_MEDIA_TYPE_LABEL,
+            COMM_CONV_MEDIA_TYPE_LABEL1,
+            COMM_CONV_MEDIA_TYPE_LABEL2,
+            COMM_CONV_MEDIA_TYPE_LOGO1,
+            COMM_CONV_MEDIA_TYPE_LOGO2,
+            COMM_CONV_MEDIA_TYPE_MECA1,
+            COMM_CONV_MEDIA_TYPE_MECA2,
+            COMM_CONV_MEDIA_TYPE_METALLIC_PAPER,
+            COMM_CONV_MEDIA_TYPE_OHP,
+            COMM_CONV_MEDIA_TYPE_OHP_FILM,
+            COMM_CONV_MEDIA_TYPE_OLABEL,
+            COMM_CONV_MEDIA_TYPE_OLABEL1,
+            COMM_CONV_MEDIA_TYPE_OLABEL2,
+            COMM_CONV_MEDIA_TYPE_PB_BACKING_SHEET,
+            COMM_CONV_MEDIA_TYPE_PERFORATED_PREPRINT,
+            COMM_CONV_MEDIA_TYPE_PLAIN,
+            COMM_CONV_MEDIA_TYPE_POST,
+            COMM_CONV_MEDIA_TYPE_PRODUCED_RECYCLED,
+            COMM_CONV_MEDIA_TYPE_RECYCLED,
+            COMM_CONV_MEDIA_TYPE_RECYCLED_OFFICE,
+            COMM_CONV_MEDIA_TYPE_RECYCLED_OFFICE_COATED,
+            COMM_CONV_MEDIA_TYPE_SEQUENCED,
+            COMM_CONV_MEDIA_TYPE_SEQUENCED_CORRUGATED,
+            COMM_CONV_MEDIA_TYPE_SINGLECOATPAPER,
+            COMM_CONV_MEDIA_TYPE_SPECIAL1,
+            COMM_CONV_MEDIA_TYPE_SPECIAL2,
+            COMM_CONV_MEDIA_TYPE_STANDARD1,
+            COMM_CONV_MEDIA_TYPE_SVS1,
+            COMM_CONV_MEDIA_TYPE_SVS2,
+            COMM_CONV_MEDIA_TYPE_SVS3,
+            COMM_CONV_MEDIA_TYPE_SVS4,
+            COMM_CONV_MEDIA_TYPE_THICK,
+            COMM_CONV_MEDIA_TYPE_THIN,
+            COMM_CONV_MEDIA_TYPE_WATER_MARK
         };
 
         /// <summary>
@@ -871,7 +974,8 @@ namespace VELDEVAN.Services
             TYPE_1                  = 0x00000000u,
             TYPE_2                  = 0x00000001u,
             TYPE_3                  = 0x00000002u,
-            TYPE1_TYPE2             = 0x00000003u
+            TYPE1_TYPE2             = 0x00000003u,
+            COMM_CROP_REGI_MARK_TYPE_NONE
         };
 
         /// <summary>
@@ -968,7 +1072,8 @@ namespace VELDEVAN.Services
         public enum COMM_FACE : uint
         {
             FRONT                   = 0x00000000u,
-            BACK                    = 0x00000001u
+            BACK                    = 0x00000001u,
+            SECOND
         };
 
         public enum COMM_FACE_2 : uint
@@ -987,7 +1092,8 @@ namespace VELDEVAN.Services
             MANUAL                  = 0x00000002u,
             AUTO                    = 0x00000003u,
             COMM_FASICLE_SUBSET     = 0x00000004u,
-            SHEETS                  = 0x00000005u
+            SHEETS                  = 0x00000005u,
+            COMM_NO_SUBSETPAGE
         };
 
         public enum COMM_FEEDER_CLUSTER : uint
@@ -1060,7 +1166,8 @@ namespace VELDEVAN.Services
             FIT_TO_BLEED_PAGE       = 0x00000001u,
             FIT_TO_VIRTUAL_PAGE     = 0x00000002u,
             NONE                    = 0x00000003u,
-            FIT_TO_CUSTOM           = 0x00000004u
+            FIT_TO_CUSTOM           = 0x00000004u,
+            COMM_FITTING_BY_UI
         };
 
         /// <summary>
@@ -1108,7 +1215,11 @@ namespace VELDEVAN.Services
             JOB_ALL_TO_FORM_EVEN    = 0x00000002u,
             FORM_ALL_TO_JOB_ODD     = 0x00000003u,
             FORM_ALL_TO_JOB_EVEN    = 0x00000004u,
-            CUSTOM                  = 0x00000005u
+            CUSTOM                  = 0x00000005u,
+            EVEN,
+            JOB_EVEN,
+            JOB_ODD,
+            ODD
         };
 
         /// <summary>
@@ -1584,7 +1695,8 @@ namespace VELDEVAN.Services
             LEFT_TOP                = 0x00000001u,
             RIGHT_TOP               = 0x00000002u,
             LEFT_BOTTOM             = 0x00000003u,
-            RIGHT_BOTTOM            = 0x00000004u
+            RIGHT_BOTTOM            = 0x00000004u,
+            COMM_FRONT_LEFT_TOP
         };
 
         /// <summary>
@@ -1776,7 +1888,8 @@ namespace VELDEVAN.Services
             BLACK                   = 0x00000013u,
             LIGHT_BLUE              = 0x00000014u,
             BUFF                    = 0x00000065u,
-            GOLDENROD               = 0x00000066u
+            GOLDENROD               = 0x00000066u,
+            CUSTOM
         };
 
         /// <summary>
@@ -1791,7 +1904,10 @@ namespace VELDEVAN.Services
             DRILLED_4HOLES          = 0x00000003u,
             DRILLED_CONTINUOUS      = 0x0000000Au,
             DRILLED_CUT_SHEET       = 0x0000000Bu,
-            THREE_HOLES = DRILLED_3HOLES
+            THREE_HOLES = DRILLED_3HOLES,
+            COMM_MEDIA_DRILLED_2HOLE,
+            COMM_MEDIA_DRILLED_3HOLE,
+            COMM_MEDIA_DRILLED_4HOLE
         };
 
         public enum COMM_MEDIA_FEED_ASSIST : uint
@@ -1822,7 +1938,8 @@ namespace VELDEVAN.Services
             BACK                    = 0x00000002u,
             LETTERHEAD              = 0x00000003u,
             NONE = OFF,
-            PREPRINTED = ON
+            PREPRINTED = ON,
+            COMM_MEDIA_PREPRINTED_NONE
         };
 
         /// <summary>
@@ -2546,7 +2663,19 @@ namespace VELDEVAN.Services
             COMM_MEDIA_SIZE_SIZE_TPCARD12 = 1228,
             COMM_MEDIA_SIZE_SIZE_TPCARD3 = 1225,
             COMM_MEDIA_SIZE_SIZE_TPCARD6 = 1226,
-            NON = 1229
+            NON = 1229,
+            A4,
+            COMM_MEDIA_CUSTOM,
+            COMM_MEDIA_PT_OTHER,
+            COMM_MEDIA_SIZE_NA_letter,
+            COMM_MSIZE_PPS_FREIZIZE4INSPECTION,
+            ExtendA0,
+            ExtendA1,
+            ExtendA2,
+            ExtendA3,
+            NONE,
+            UNDEFINED,
+            USER_SETTED
         };
 
         public enum COMM_MEDIA_TABBED : uint
@@ -2561,7 +2690,8 @@ namespace VELDEVAN.Services
             LEFT_TABBED = 5,
             NONE = OFF,
             RIGHT_TABBED = 6,
-            TOP_TABBED = 4
+            TOP_TABBED = 4,
+            COMM_MEDIA_TABBED_NONE
         };
 
         /// <summary>
@@ -2605,7 +2735,8 @@ namespace VELDEVAN.Services
             SUPER_SMOOTH = 18,
             THICK = 19,
             THINNED = 20,
-            UNSET_PAPER_TYPE = 25
+            UNSET_PAPER_TYPE = 25,
+            ORIGINAL
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
@@ -2868,6 +2999,9 @@ namespace VELDEVAN.Services
             COVER_PAGE_SIDE         = 0x0000000Du,
             Point                   = 0x0000000Eu,
             RANGE_PAGE              = 0x0000000Fu,
+            ALL_PAGES,
+            EVEN_PAGE,
+            ODD_PAGE
         };
         /// <summary>
         /// Backed by int so that NON can be -1. After RESET = 1 the members take implicit values in
@@ -3039,6 +3173,8 @@ namespace VELDEVAN.Services
             NONEICC                 = 0x00000003u,
             EXT_ICC                 = 0x0000000A,
             EXT_MEASUREMENT         = 0x0000000B,
+            Colorimetry,
+            ICCProfile
         };
         /// <summary>
         /// CONTONE_TEXTLINE is 4, the same as CONTONE_K100_HIGH, so these are one code with two
@@ -3332,7 +3468,10 @@ namespace VELDEVAN.Services
             ROTATE_0                = 0x00000000u,
             ROTATE_90               = 0x0000005Au,
             ROTATE_180              = 0x000000B4u,
-            ROTATE_270              = 0x0000010Eu
+            ROTATE_270              = 0x0000010Eu,
+            COMM_ROTATE_LEFT,
+            COMM_ROTATE_NONE,
+            COMM_ROTATE_RIGHT
         };
 
         /// <summary>
@@ -3471,7 +3610,8 @@ namespace VELDEVAN.Services
             PDL                     = 0x00000003u,
             FREE_IMPOSITION         = 0x00000004u,
             NOT_EXPLANATION         = 0x00000005u,
-            MANUAL                  = 0x00000006u
+            MANUAL                  = 0x00000006u,
+            Import
         };
         /// <summary>
         /// The value is the step plus 3: SHARPNESS_MINUS_3 = 0, SHARPNESS_0 = 3, SHARPNESS_PLUS_6 =
@@ -3503,6 +3643,8 @@ namespace VELDEVAN.Services
             SAME_DIRECTION          = 0x00000002u,
             COMM_SHEET_LEFTEDGE     = 0x00000003u,
             NORMAL                  = 0x00000004u,
+            Horizontal,
+            Vertical
         };
 
         public enum COMM_SKIN_IMPROVEMENT_AREA : uint
@@ -3958,7 +4100,19 @@ namespace VELDEVAN.Services
             ctCPASelFrontCover = 202,
             ctHTM = 205,
             ctINSERT = 206,
-            ctLCDS = 203
+            ctLCDS = 203,
+            AUTO_SELECT,
+            COMM_TRAY_ANY,
+            COMM_TRAY_ROLLDUALROLL,
+            COMM_TRAY_SINGLEPAPERFEEDERTRAY,
+            DECK,
+            DUPLEX,
+            LCT,
+            TRAY11,
+            TRAY12,
+            TRAY_FIXED_BYPASS,
+            TrayType_Interpose,
+            TrayType_ManualInsert
         };
 
         public enum COMM_TRIMMER : uint

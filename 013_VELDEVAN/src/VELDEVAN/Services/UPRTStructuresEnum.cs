@@ -544,7 +544,70 @@ namespace VELDEVAN.Services
             UPD_ENGINE_NFKBIZHUB = 187,
             UPD_ENGINE_SHOENI = 169,
             UPD_ENGINE_SHOENI_SINGLE = 166,
-            UPD_ENGINE_SHOENI_TANDEM = 163
+            UPD_ENGINE_SHOENI_TANDEM = 163,
+            COMM2,
+            E10,
+            E4500,
+            EDIT,
+            EDOXTDP_Dokumentenbasis,
+            EDOXTDP_Dokumentenbasis_2B,
+            EDOXTDP_Imagingbasis,
+            ENGINETYPE_PRTA4,
+            ENGINE_LIPS,
+            ENGINE_PROSPERO,
+            MONO,
+            P18k,
+            PLATEN,
+            PMBR_ST1,
+            PMBR_ST1U,
+            POD3,
+            TP,
+            UE_CAMARO,
+            UE_DASYU,
+            UE_HYCT,
+            UE_JOVE,
+            UPDE_AGE,
+            UPD_ENGINE_480,
+            UPD_ENGINE_719,
+            UPD_ENGINE_727,
+            UPD_ENGINE_827,
+            UPD_ENGINE_IJP,
+            UPD_ENGINE_IJPM,
+            UPD_ENGINE_INT_DMO,
+            UPD_ENGINE_INT_DMX,
+            UPD_ENGINE_IOT,
+            UPD_ENGINE_IOT_2,
+            UPD_ENGINE_IOT_GIPSY,
+            UPD_ENGINE_IOT_IOTWO,
+            UPD_ENGINE_IOT_KANA,
+            UPD_ENGINE_IOT_SIOP,
+            UPD_ENGINE_IS,
+            UPD_ENGINE_IS_3,
+            UPD_ENGINE_IS_3_1,
+            UPD_ENGINE_IS_APEOSC2770,
+            UPD_ENGINE_IS_ISIS,
+            UPD_ENGINE_IVEDM,
+            UPD_ENGINE_MFPBT01,
+            UPD_ENGINE_SMARTPAL2_PLUS,
+            UPD_ENGINE_SMARTPAL3,
+            UPD_ENGINE_TYPE_UPO_A300,
+            UPD_ENGINE_TYPE_UPO_A_SHEETFEEDER,
+            UPD_ENGINE_TYPE_UPO_SHEETFEEDER,
+            UPD_ENGINE_TYPE_UPO_STANDARD,
+            UPD_ENGINE_VERSANT,
+            UPD_SDE,
+            XYZ_RIVMINIFINISHER,
+            _ENGINE_EIGHTYFIVE_COLOR,
+            _ENGINE_FORTYFIVE_COLOR,
+            _ENGINE_FORTYFIVE_MONO,
+            _ENGINE_NINETY_COLOR,
+            _ENGINE_ONEHUNDREDFIFTYFIVE_COLOR,
+            _ENGINE_ONEHUNDREDTEN_COLOR,
+            _ENGINE_ONEHUNDREDTHIRTYFIVE_COLOR,
+            _ENGINE_THIRTYFIVE_COLOR,
+            _ENGINE_THIRTYFIVE_MONO,
+            _ENGINE_TWOHUNDREDSIXTY_COLOR,
+            _ENGINE_TWOHUNDRED_COLOR
         }
 
         public enum UPD_ERR : uint {
@@ -578,6 +641,7 @@ namespace VELDEVAN.Services
         public enum UPD_FEED : uint {
             CONT	= 0x01,
             CUT	    = 0x02,
+            FEED_ROLL
         }
 
         /// <summary>
@@ -1123,6 +1187,7 @@ namespace VELDEVAN.Services
             NON			= 0x0,
         	PrintServer	= 0x1,
         	IOT			= 0x2,
+            APPSERVER
         }
 
         public enum UPD_STS : uint {

@@ -165,7 +165,24 @@ namespace VELDEVAN.Services
             IOT_COL_6 = 48,
             IOT_COL_7 = 44,
             IOT_COL_8 = 45,
-            IOT_COL_9 = 36
+            IOT_COL_9 = 36,
+            BLUE,
+            LIGHT_CYAN,
+            LIGHT_MAGENTA,
+            PRD_IOTC_CLEAR,
+            PRD_IOTC_GOLD,
+            PRD_IOTC_SILVER,
+            PRD_IOTC_WHITE,
+            RED,
+            UPD_IOT_COL_SIV1,
+            UPD_IOT_COL_SIV10,
+            UPD_IOT_COL_SIV11,
+            UPD_IOT_COL_SIV12,
+            UPD_IOT_COL_SIV14,
+            UPD_IOT_COL_SIV15,
+            UPD_IOT_COL_SIV5,
+            UPD_IOT_COL_SIV8,
+            W
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,

@@ -2,7 +2,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer;
@@ -87,6 +87,14 @@ namespace VELDEVAN.ResourceManager.Cms
             _registColorDevice = registColorDevice;
             _g7Calib = g7Calib;
             _calibAlgoId = calibAlgoId;
+        }
+
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
         }
 
         /// <summary>

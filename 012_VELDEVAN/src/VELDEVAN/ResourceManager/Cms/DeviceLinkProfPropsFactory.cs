@@ -1,4 +1,3 @@
-using VELDEVAN.Controls.Progress.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources.Messages;
@@ -109,6 +108,14 @@ namespace VELDEVAN.ResourceManager.Cms
             return this._resourceSetName;
         }
 
+
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
 
         public override void ShowDialog(Action<string, object> callerback)
         {

@@ -8,7 +8,7 @@ using VELDEVAN.PrintService;
 using System;
 using System.Windows;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms
@@ -100,7 +100,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 // Touch pointing keeps one fixed size whatever the language; only mouse mode
                 // widens the window per locale.
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
                 {
                     pWidth = 1024;
                     pHeight = 796;
@@ -157,7 +157,7 @@ namespace VELDEVAN.ResourceManager.Cms
             // again by that type.
             if (isModeless == true)
             {
-                ModelessDialogType = DialogFactoryManager.ModelessDialogTypes.UserTRCProp;
+                ModelessDialogType = DialogFactoryManager.ModelessDialogTypes.UserTrcProp;
             }
         }
 
@@ -186,6 +186,14 @@ namespace VELDEVAN.ResourceManager.Cms
             get { return _trcPropModel; }
         }
         #endregion
+
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
+        }
 
         public override void ShowDialog(Action<String, object> callerback)
         {

@@ -16,10 +16,8 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Finishing.ViewModels;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.ResourceManager.Media.Models;
 using R = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings;
 
 namespace VELDEVAN.ResourceManager.Job
@@ -29,6 +27,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class PaginationProps : DialogFactory<PaginationPropModel, PaginationPropVM, PaginationPropView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         /// <summary>
         /// Height and width of the new and edit dialogs. On touch panels the height gets 50 more,
         /// so 850 becomes 900.
@@ -127,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     vm = new PaginationPropVM(model);
                     view = new PaginationPropView();
-                    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                     dialogView.DialogContent = view;
                     dialogView.DataContext = vm;
                     if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
@@ -181,7 +186,7 @@ namespace VELDEVAN.ResourceManager.Job
                         {
                             vm = new PaginationPropVM(model);
                             view = new PaginationPropView();
-                            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                             dialogView.DialogContent = view;
                             dialogView.DataContext = vm;
                             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
@@ -221,7 +226,7 @@ namespace VELDEVAN.ResourceManager.Job
             modelCopy = new PaginationCopyModel(_item, _pageModel);
             vmCopy = new PaginationCopyVM(modelCopy);
             viewCopy = new PaginationCopyView();
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             dialogView.DialogContent = viewCopy;
             dialogView.DataContext = vmCopy;
             // On touch panels the height is set from DIALOG_COPY_WIDTH (550) instead of
@@ -241,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    modelCopy = new PaginationCopyModel(_items, _pageModel);
 		    vmCopy = new PaginationCopyVM(modelCopy);
 		    viewCopy = new PaginationCopyView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewCopy;
 		    dialogView.DataContext = vmCopy;
 		    dialogView.Height = SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch ? DIALOG_COPY_WIDTH : DIALOG_COPY_HEIGHT;
@@ -303,7 +308,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    }
 
 		    viewExport = new JobResExportCommonView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewExport;
 		    dialogView.DataContext = vmExport;
 			dialogView.Height = (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) ? 750 : DIALOG_EXPIMP_HEIGHT;
@@ -350,7 +355,7 @@ namespace VELDEVAN.ResourceManager.Job
 		    }
 
 		    viewImport = new JobResImportCommonView();
-		    dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+		    dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
 		    dialogView.DialogContent = viewImport;
 		    dialogView.DataContext = vmImport;
 			dialogView.Height = (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch) ? 770 : DIALOG_EXPIMP_HEIGHT;

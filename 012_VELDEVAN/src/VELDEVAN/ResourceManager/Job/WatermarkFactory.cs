@@ -1,17 +1,11 @@
 using System;
 
-using VELDEVAN.Data.Abstraction;
-using VELDEVAN.BOAdapter;
-using VELDEVAN.Common;
-using VELDEVAN.Common.Utility;
 
-using VELDEVAN.ResourceManager.Job.FoldersWatermark;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Resources.Messages;
@@ -58,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Job
             _strRecSetName = "SYSTEM_DEFAULT";
 
             this.Title = ApplicationStrings.watermarkSetting_title;
-            this.Buttons = isProp ? DialogViewButtons.Ok | DialogViewButtons.Cancel : DialogViewButtons.Close;
+            this.Buttons = isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel : DialogViewButtons.Close;
 
             // The property variant restores the size and maximized state saved by earlier
             // sessions, unlike the fixed 1024x768 of the parameterless constructor.

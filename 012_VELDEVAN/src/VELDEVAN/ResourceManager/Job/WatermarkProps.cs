@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using VELDEVAN.BOAdapter;
-using VELDEVAN.Common;
-using VELDEVAN.Common.Utility;
 
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Views;
@@ -12,13 +9,12 @@ using System.Windows;
 
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Services;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 
@@ -29,6 +25,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class WatermarkProps : DialogFactory<WatermarkPropEditModel, WatermarkPropEditVM, WatermarkView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         /// <summary>
         /// Height is capped by ScreenHeight at show time, so 790 applies only on screens at least
         /// that tall.
@@ -101,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Job
                 _editmodel = new WatermarkPropEditModel(_item, _waterModel);
                 _editvm = new WatermarkPropEditVM(_editmodel);
                 _addview = new WatermarkPropAddView();
-                this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                 this.dialogView.DialogContent = _addview;
                 dialogView.DataContext = _editvm;
                 if (ScreenHeight < DIALOG_HEIGHT)
@@ -133,7 +136,7 @@ namespace VELDEVAN.ResourceManager.Job
                     {
                         _editvm = new WatermarkPropEditVM(_editmodel);
                         _editview = new WatermarkPropEditView();
-                        this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                        this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                         this.dialogView.DialogContent = _editview;
                         dialogView.DataContext = _editvm;
                         this.dialogView.Height = DIALOG_EDIT_HEIGHT;
@@ -155,7 +158,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new WatermarkCopyModel(_item, _waterModel);
                 vmCopy = new WatermarkCopyVM(modelCopy);
                 viewCopy = new WatermarkCopyView();
-                this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+                this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
                 this.dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 this.dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -201,7 +204,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewExport = new JobResExportCommonView();
             // Export and import rebuild dialogView on every call, unlike the add, edit and copy
             // variants.
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             this.dialogView.DialogContent = viewExport;
             dialogView.DataContext = vmExport;
             if (ScreenHeight < DIALOG_HEIGHT)
@@ -235,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Job
                 vmImport.FileSelection.InitialFolderPathServer = vmImport.FileSelection.DefaultServerPath;
 
             viewImport = new JobResImportCommonView();
-            this.dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel);
+            this.dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
             this.dialogView.DialogContent = viewImport;
             dialogView.DataContext = vmImport;
             if (ScreenHeight < DIALOG_HEIGHT)

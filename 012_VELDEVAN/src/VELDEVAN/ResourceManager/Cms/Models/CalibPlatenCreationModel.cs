@@ -11,8 +11,8 @@ using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 using PrintLogger = VELDEVAN.Foundation.Logger;
 
@@ -1233,7 +1233,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             foreach (FeederTrayItemModel item in this.FeederTray)
             {
                 //except low capa tray, LCT for single sheet MSI
-                if (COMM_TRAY.MSI != item.SourceType && COMM_TRAY.LCT != item.SourceType)
+                if (COMM_TRAY.TRAY_MSI != item.SourceType && COMM_TRAY.LCT != item.SourceType)
                 {
                     this.TrayCollection.Add(item);
                 }

@@ -9,23 +9,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using System.Windows.Input;
     using System.Windows.Media;
 
-    using VELDEVAN.Device;
-    using VELDEVAN.Device.Models;
-    using VELDEVAN.Device.Printer;
-    using VELDEVAN.Device.ResourceManager;
-    using VELDEVAN.Device.Structures;
     using VELDEVAN.Foundation;
     using VELDEVAN.Framework;
-    using VELDEVAN.Framework.Authentication;
-    using VELDEVAN.Framework.Commands;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.Framework.Printer;
-    using VELDEVAN.Framework.Utilities;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.PrintService;
-    using VELDEVAN.ResourceManager.Cms.Command;
     using VELDEVAN.Services;
-    using VELDEVAN.Services.Cms;
 
     public partial class RasterImageViewerModel : PropsDialogModel
     {
@@ -57,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // On success, the properties are read into the model before any further call,
                 // because later stages (SP toner status, colour concentration, mini finisher) read
                 // these fields.
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     Logger.Info("GetJobProps succeeded: id={0}", this.JobId);
 
@@ -115,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             return;
                         }
 
-                        if (getJobPropatyInfoResult == ResourceResult.Success)
+                        if (getJobPropatyInfoResult == ResourceResult.OK)
                         {
                             // The page range and record fields are set before
                             // SetColorConcentrationItemData and GetDlpInfoData run, because those
@@ -195,7 +185,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 this._loadCompleted.Invoke(false);
                             });
                         }
-                        else if (getJobPropatyInfoResult == ResourceResult.NotFoundTrc)
+                        else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                         {
                             // Get DLP external file information.
                             this.GetDlpInfoData(pageNum, (retDlpInfo) =>
@@ -309,7 +299,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     return;
                 }
 
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     Logger.Info("GetJobProps succeeded: id={0}", this.JobId);
 
@@ -356,7 +346,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             return;
                         }
 
-                        if (getJobPropatyInfoResult == ResourceResult.Success)
+                        if (getJobPropatyInfoResult == ResourceResult.OK)
                         {
                             this.PageCount = jobPropatyInfo.Get<int>(PAGECOUNT_KEY);
                             this.PageRangeMode = jobPropatyInfo.Get<int>(PAGERANGEMODE_KEY);
@@ -413,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 this._loadCompleted.Invoke(false);
                             });
                         }
-                        else if (getJobPropatyInfoResult == ResourceResult.NotFoundTrc)
+                        else if (getJobPropatyInfoResult == ResourceResult.RscNotExist)
                         {
                             // For a selected page, a missing TRC does not prompt the user; the
                             // preview is simply rendered and miniFinisherAsyncCallback decides the
@@ -476,14 +466,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 // On success, the curve names are applied from the returned data before OK is
                 // reported, so the caller sees the updated names.
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // The part that sets the file path to the name
                     this.GetUserTrcTempName(TrcFileInfo);
                     completed.Invoke(EndRasterImageViewerParam.OK);
                     return;
                 }
-                else if (getTrcFileResult == ResourceResult.NotFoundTrc)
+                else if (getTrcFileResult == ResourceResult.RscNotExist)
                 {
                     // A missing TRC on a page change offers a reset to the defaults; any other
                     // failure ends the page move without asking.

@@ -1,21 +1,12 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.Controls;
-using VELDEVAN.Framework.Controls.Mods;
-using VELDEVAN.Framework.Converters;
-using VELDEVAN.Framework.Device;
-using VELDEVAN.Framework.ExceptionHandler;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.User;
 using Telerik.Windows.Controls;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
-using VELDEVAN.ResourceManager.Cms.DeviceLinkTRC.Models;
-using VELDEVAN.ResourceManager.Cms.Utils;
 using VELDEVAN.Services;
-using CALTAVIA.PrintSDK.PSUtil;
 using Microsoft.VisualBasic.FileIO;
 using System;
 using System.Collections.ObjectModel;
@@ -60,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			{
 				AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 				{
-					checkpinkForMagenta(ex.result == AsyncMessageResult.YES, false, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
+					checkpinkForMagenta(ex.result == AsyncMessageResult.Yes, false, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
 					{
 						if (ContioueFlag)
 						{
@@ -360,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 					{
 						AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 						{
-							this.checkpinkForMagenta(ex.result == AsyncMessageResult.YES, true, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
+							this.checkpinkForMagenta(ex.result == AsyncMessageResult.Yes, true, this.JobType, IsPageMoveShowMsg, (bool ContioueFlag) =>
 							{
 								if (ContioueFlag)
 								{

@@ -10,21 +10,14 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Services;
-using VELDEVAN.PS.SpColorViewer.Helpers;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Configurations;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Properties;
-using VELDEVAN.Framework.ScreenGeneration;
-using VELDEVAN.Framework.ScreenGeneration.List;
-using VELDEVAN.Framework.ScreenGeneration.Menu;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Services.JobManagement;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
@@ -627,9 +620,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // first, the catch blocks run instead.
                         trcFile.Dispose();
                         // アップロード成功!
-                        if (result == ServiceResult.SUCCESS)
+                        if (result == ServiceResult.OK)
                         {
-                            upLoadResult(CEP_FSTREAM_EXCEPTION.SUCCESS, trcInfo.Name);
+                            upLoadResult(CEP_FSTREAM_EXCEPTION.OK, trcInfo.Name);
                         }
                         // アップロード失敗!
                         else
@@ -642,12 +635,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             catch (UnauthorizedAccessException)
             {
-                upLoadResult(CEP_FSTREAM_EXCEPTION.NORIGHT, trcFilePath);
+                upLoadResult(CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION, trcFilePath);
             }
             catch (Exception ex)
             {
                 Logger.Error(ex.StackTrace);
-                upLoadResult(CEP_FSTREAM_EXCEPTION.UNKNOWNERROR, trcFilePath);
+                upLoadResult(CEP_FSTREAM_EXCEPTION.EXCEPTION, trcFilePath);
             }
         }
 
@@ -660,7 +653,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._jobInfoDict.Set(TRCFILEPATH_KEY, trcFilePath);
             this.ResourceProxy.SavePageTrcInfo(this._jobInfoDict, (saveResult) =>
             {
-                if(saveResult == CmsResResult.SUCCESS)
+                if(saveResult == CmsResResult.OK)
                 {
                     // 色補正設定DBへの保存 成功!
                     savePageTrcInfoResult(true);

@@ -1,56 +1,13 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.AddressBook;
-using VELDEVAN.Framework.Device;
-using VELDEVAN.Framework.Device.Networks;
-using VELDEVAN.Framework.Interface;
-using VELDEVAN.Framework.Jobs;
-using VELDEVAN.Framework.Logging;
-using VELDEVAN.Framework.Logging.Errors;
-using VELDEVAN.Framework.Logging.Job;
-using VELDEVAN.Framework.Messages;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Parser;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Printer.PDS;
-using VELDEVAN.Framework.Printer.Timer;
-using VELDEVAN.Framework.Privilege;
-using VELDEVAN.Framework.Properties;
-using VELDEVAN.Framework.Properties.PaperSetInfoUtils;
-using VELDEVAN.Framework.Serializable;
-using VELDEVAN.Framework.Settings;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Commands;
-using VELDEVAN.Foundation.Extensions;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Foundation.Rest;
-using VELDEVAN.Foundation.Rest.Http.Commands;
-using VELDEVAN.Foundation.Runtime;
-using VELDEVAN.InternalInterface;
 using VELDEVAN.PrintService;
-using VELDEVAN.Properties;
-using VELDEVAN.ResourceManager.Cms.Commands.RasterImageViewer;
-using VELDEVAN.ResourceManager.Cms.Models.Commons;
-using VELDEVAN.ResourceManager.Cms.Models.Commons.Options.ToomanyPages;
-using VELDEVAN.ResourceManager.Cms.Models.Commons.Options.Trc;
-using VELDEVAN.ResourceManager.Cms.Models.Preflight;
-using VELDEVAN.ResourceManager.Cms.Resource;
-using VELDEVAN.ResourceManager.Cms.Resources.Messages;
-using VELDEVAN.ResourceManager.Cms.Services;
-using VELDEVAN.ResourceManager.Cms.Services.AuthenticationService;
-using VELDEVAN.ResourceManager.Cms.Stub;
-using VELDEVAN.ResourceManager.Cms.Stub.FCSCreator;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Cms.Views.Configurations;
-using VELDEVAN.ResourceManager.Cms.Views.PageSelectWindows;
-using VELDEVAN.ResourceManager.Cms.Views.Previews;
-using VELDEVAN.ResourceManager.Cms.Views.SizedImageDisplays;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ControlPanel;
-using VELDEVAN.Services.ControlPanel.Operation;
-using VELDEVAN.Services.ControlPanel.Operation.Args;
 using Microsoft.Win32;
-using PageInformation;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -736,7 +693,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // A failed result is only logged and not reported to the user.
             ResourceProxy.EndPageInfo(endPageInfoParams, result =>
             {
-                if (result != CmsResResult.CMSRES_SUCCESS)
+                if (result != CmsResResult.OK)
                 {
                     Logger.Error("EndPageInfo failed");
                 }
@@ -764,7 +721,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             Logger.Info("BaseDir:{0}", BASEDIR_PATH + this._clientUniqueID.ToString());
             ResourceProxy.EndPageInfo(endPageInfoParams, result =>
             {
-                if (result != CmsResResult.CMSRES_SUCCESS)
+                if (result != CmsResResult.OK)
                 {
                     Logger.Error("EndPageInfo failed");
                 }

@@ -1,11 +1,7 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.MiscUtil;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Framework.Setting;
-using VELDEVAN.Framework.Setting.Control;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
@@ -170,7 +166,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             Name = ((ProFileItemModel)selectedItem).Name;
             ResourceProxy.GetCmykInputProperties(resInfoDict, (ResourceResult result, PropDict resinfo) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     if (resinfo.Contains("Name") && Name.Equals(resinfo.Get<string>("Name")))
                     {

@@ -7,7 +7,6 @@ using VELDEVAN.ResourceManager.Common;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.Services;
-using FluidUI.Commands;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -658,7 +657,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 AsyncMessage.ShowWarningMessageForMultiSelection(delegate (object sender, AsyncMessageNotifyEventArgs e)
                 {
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         // The busy state is set here and is only cleared by a Load callback at the
                         // end or abort of DeleteColorReplaces.
@@ -720,7 +719,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // RESOURCE_IN_USE is only treated specially when this attempt was not
                         // forced. A forced attempt that still fails drops through to the generic
                         // error branch.
-                        if (force == false && result == ResourceResult.RESOURCE_IN_USE)
+                        if (force == false && result == ResourceResult.RscUsing)
                         {
                             // unShowAskUsing is the "same way for the rest" choice remembered from
                             // an earlier prompt. When it is set, IsDelete records that choice:
@@ -749,14 +748,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageWithOption(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                     {
                                         bool sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // YES forces the current name, and sameway is carried
                                             // forward as unShowAskUsing with IsDelete=true. Later
                                             // in-use names are then forced without asking.
                                             DeleteColorReplaces(names, true, sameway, unShowAskLock, unShowError,true);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             names.RemoveAt(0);
                                             // NO skips this name. When sameway is set, later
@@ -781,7 +780,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageYN(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                     {
                                         bool sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             DeleteColorReplaces(names, true, sameway, unShowAskLock, unShowError,true);
                                         }
@@ -796,7 +795,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 }
                             }
                         }
-                        else if (force == false && result == ResourceResult.PROFILE_LOCKED_IN_ANOTHER)
+                        else if (force == false && result == ResourceResult.RscLocked)
                         {
                             // For a locked resource the only choices are skip or stop. Forcing is
                             // never offered.
@@ -812,7 +811,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowWarningMessageWithCustomArgsOption(delegate (object sender, AsyncMessageNotifyEventArgs e)
                                    {
                                        bool sameway = e.sameway;
-                                       if (e.result == AsyncMessageResult.YES)
+                                       if (e.result == AsyncMessageResult.Yes)
                                        {
                                            names.RemoveAt(0);
                                            // IsDelete falls back to its default of false here.

@@ -1,15 +1,10 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Ext.Win.ScrollContent;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Eventargs;
-using VELDEVAN.Framework.Ext.Win.ScrollContent.Source;
-using VELDEVAN.Framework.Properties;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Expansion;
 using System;
 using System.ComponentModel;
 using System.Windows;
@@ -1423,7 +1418,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // shows an error, looked up by resource key.
                 _model.RequestReloadDeviceLinkProfile((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null
@@ -1485,7 +1480,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // reported as an undo error.
                 _model.RequestUndoDeviceLinkProfileModified((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null
@@ -1547,7 +1542,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // done with it.
                 _model.RequestRedoDeviceLinkProfileModified((completed) =>
                 {
-                    if (completed != CmsResDlpAdjustResult.Completed)
+                    if (completed != CmsResDlpAdjustResult.OK)
                     {
                         // 失敗メッセージ output
                         AsyncMessage.ShowErrorMessage(null

@@ -469,16 +469,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// correction. If it exists, markers are cleared and a source image is built before the
         /// dialog opens.
         /// </summary>
-        public class DeviceLinkNameEditCommand : ICommand
+        public partial class DeviceLinkNameEditCommand : ICommand
         {
-            public void RaiseCanExecuteChanged()
-            {
-                EventHandler handler = CanExecuteChanged;
-                if (handler != null)
-                {
-                    handler.Invoke(this, EventArgs.Empty);
-                }
-            }
             /// <summary>
             /// デバイスリンク名編集が可能か判断します。
             /// </summary>
@@ -527,8 +519,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 return result;
             }
 
-            public event EventHandler CanExecuteChanged;
-
             public void Execute(object parameter)
             {
                 RasterImageViewerVM vm = (RasterImageViewerVM)parameter;
@@ -540,7 +530,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 ResourceProxy.GetDeviceLinkProfileResourceList(document, (resultInfo, array) =>
                 {
-                    if (resultInfo == CmsResResult.Normal)
+                    if (resultInfo == CmsResResult.OK)
                     {
                         if (array.Length > 0)
                         {

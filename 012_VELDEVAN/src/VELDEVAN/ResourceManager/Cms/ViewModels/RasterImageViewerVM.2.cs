@@ -14,7 +14,6 @@ using Telerik.Windows.Controls;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
@@ -447,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // A server source is done after the curve step, with no temp-name revert and
                     // no profile download.
@@ -471,7 +470,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                else if (getTrcFileResult == ResourceResult.FileNotFound)
+                else if (getTrcFileResult == ResourceResult.RscNotExist)
                 {
                     Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error", new object[0]);
                     this.ShowMessageQuestion(completed, TrcFileInfo);
@@ -503,7 +502,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // Any answer other than Yes cancels the page move. It marks the cancel and
                 // re-enables the color commands, but does not restore the cursor or page buttons.
-                if (msg_e.result != AsyncMessageResult.YES)
+                if (msg_e.result != AsyncMessageResult.Yes)
                 {
                     this.IsCancelExecuteFlg = true;
                     this.SetColorAdjustCommandsSelectable();
@@ -569,7 +568,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                if (downLoadProFileResult == ServiceResult.Success)
+                if (downLoadProFileResult == ServiceResult.OK)
                 {
                     // Unzipping counts as its own progress step, so the stop check runs again
                     // before the names are reverted.

@@ -1,8 +1,6 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Attributes;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Base;
 using VELDEVAN.ResourceManager.Job.IPDS;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
@@ -55,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 validator.AddErrorString("logon_password_empty");
             }
-            if (validator.ShowResult() == ValidationResult.Failed)
+            if (validator.ShowResult() == ValidationResult.Error)
             {
                 // The caller is told of the failure before the password is cleared, so the field
                 // is reset after the dialog result is sent.

@@ -14,10 +14,8 @@ using VELDEVAN.Foundation.Resources;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Jobs;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
-using VELDEVAN.Framework.Localization;
 using VELDEVAN.ResourceManager.Job.IPDS;
 
 namespace VELDEVAN.ResourceManager.Job.Models
@@ -145,7 +143,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // media.
                     completed(false);
                 }, (int)AsyncMessageButtons.OK, (int)AsyncMessageIcon.Warning,
-                 Messages.MessageStrings.MediaSetting_NotSelect_Error_IPDS);
+                 Foundation.Resources.Messages.MessageStrings.MediaSetting_NotSelect_Error_IPDS);
                 return;
             }
 
@@ -184,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             {
                                                 switch (nRet)
                                                 {
-                                                    case (int)ServiceResult.ERROR_WIN32_DISK_FULL:
+                                                    case (int)ServiceResult.DiskFull:
                                                         // Each warning calls completed only when the answer
                                                         // is OK. Any other way of closing the message leaves
                                                         // the caller without a callback.
@@ -221,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     case (int)ServiceResult.E_JOBRESOURSELIST_ALREADY:
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
-                                                            if (e.result == AsyncMessageResult.YES)
+                                                            if (e.result == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.IPDS_JOB_RESOURCE, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.SetJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//忽略警告
@@ -362,7 +360,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
                                                             AsyncMessageResult result_message = e.result;
-                                                            if (result_message == AsyncMessageResult.YES)
+                                                            if (result_message == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.COMMON_EDIT_OBJ, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//強制
@@ -422,7 +420,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                         {
                                                             var result_message = e.result;
-                                                            if (result_message == AsyncMessageResult.YES)
+                                                            if (result_message == AsyncMessageResult.Yes)
                                                             {
                                                                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.COMMON_EDIT_OBJ, _ipdsitem.JobRecListName);
                                                                 Services.ServiceLocator.Job.EditJobResourceList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, (force_result) =>//忽略警告

@@ -14,7 +14,6 @@ using VELDEVAN.Framework.ViewModels;
 
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Foundation.Primitives;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 
@@ -588,7 +587,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 								// confirms the warning.
 								AsyncMessage.ShowWarningMessage((sender, e) =>
 								{
-									if (e.result == AsyncMessageResult.Ok)
+									if (e.result == AsyncMessageResult.OK)
 									{
 										JobRecListName = string.Empty;
 										JobRecListComment = string.Empty;

@@ -317,7 +317,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             fs.Dispose();
                                             //アップロードに成功した場合
-                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.Success)
+                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.OK)
                                             {
                                                 // The registration runs only after the upload has
                                                 // succeeded. The temporary folder is removed after
@@ -440,7 +440,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     //使用中のため強制変更の確認
                                                     VELDEVAN.Framework.AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                     {
-                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                                         {
                                                             VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_MODIFY, _SpTonerItem.JobRecListName);
                                                             VELDEVAN.Services.ServiceLocator.Job.EditJobResourceList(type,
@@ -546,7 +546,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     //+ 既に同名のリソースが登録されています
                                                     VELDEVAN.Framework.AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                                     {
-                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                                        if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                                         {
                                                             VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_MODIFY, _SpTonerItem.JobRecListName);
                                                             VELDEVAN.Services.ServiceLocator.Job.EditJobResourceList(type,
@@ -827,7 +827,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (sender, e) =>
                                         {
                                             // ボタン押下時の処理
-                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                             {
                                                 // The dialog is opened again on the same factory
                                                 // with a new completion, so the forced attempt gets
@@ -986,7 +986,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                     c_args,
                                                                     (cancelRes) =>
                                                                     {
-                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                                                         {
                                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                         }
@@ -1084,7 +1084,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     c_args,
                                     (cancelRes) =>
                                     {
-                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                         {
                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                         }
@@ -1158,7 +1158,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (sender, e) =>
                                         {
                                             // ボタン押下時の処理
-                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.YES)
+                                            if (e.result == VELDEVAN.Framework.AsyncMessageResult.Yes)
                                             {
                                                 VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.JOB_SPT_CREATE, list.Get<string>("JobRecListName"));
 
@@ -1250,7 +1250,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                     c_args,
                                                                     (cancelRes) =>
                                                                     {
-                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                                                         {
                                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                                         }
@@ -1356,7 +1356,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     c_args,
                                     (cancelRes) =>
                                     {
-                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.Success)
+                                        if (cancelRes == VELDEVAN.PrintService.ResourceResult.OK)
                                         {
                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                         }

@@ -14,16 +14,10 @@ using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels;
 using Telerik.Windows.Controls;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Model.Datas;
 using System.Windows.Controls;
-using VELDEVAN.Services.ServiceFramework;
 using System.Windows;
-using VELDEVAN.ResourceManager.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.ViewModels.Contents;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.Models.Datas;
 using System.Windows.Threading;
-using VELDEVAN.ResourceManager.Job.InterprintImposition.Models.Settings;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
@@ -359,7 +353,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 // dictionary gets the fetched template and IsJobProp false.
                 ServiceLocator.Job.GetInspectionTemplate(dictTemp, (res, propDict) =>
                 {
-                    if (res == ResourceResult.RESULT_SUCCEED)
+                    if (res == ResourceResult.OK)
                     {
                         _model.IsBusyState = true;
                         InspectionEquipmentInitDict.Add("InspectionTemplate", propDict);
@@ -409,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 AsyncMessage.ShowWarningMessageForMultiSelection(((sender, e) =>
                 {
                     // Answer
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         _inspectionEquipmentModel.DeleteJobResourceList((int)JOB_RESOURCE_TYPE.JOB_RESOURCE_INSPECTION_EQUIPMENT_TEMPLATE, names);
                     }

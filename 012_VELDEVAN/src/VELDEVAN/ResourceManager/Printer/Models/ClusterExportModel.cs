@@ -12,7 +12,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.Foundation.Ex;
 using System.IO;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
@@ -372,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         AsyncMessage.ShowWarningMessageYN(
                             (o, v) =>
                             {
-                                if (v.result == AsyncMessageResult.YES)
+                                if (v.result == AsyncMessageResult.Yes)
                                 {
                                     try
                                     {
@@ -412,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         AsyncMessage.ShowWarningMessageWithOption(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.YES)
+                                if (e.result == AsyncMessageResult.Yes)
                                 {
                                     // The "same way" checkbox turns this answer into "overwrite
                                     // all", so later existing files are replaced without a prompt.
@@ -442,7 +441,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                         }
                                     });
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     // "No to all" remembers the choice so later collisions take
                                     // the silent skip branch below.
@@ -620,7 +619,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 AsyncMessage.ShowWarningMessageYN(
                                     (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // The retry sets Force on the same dictionary, and the
                                             // service is then allowed to replace the existing
@@ -643,7 +642,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                     (sender, e) =>
                                     {
                                         bool bSameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // An overwrite-all answer given here is also seen by
                                             // ConfirmationOverwriteExport, because both methods
@@ -652,7 +651,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                             dict.Set("Overwrite", true);
                                             this.SaveClusterProf(dict, completed);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             this._bNoOverwriteAll = bSameway;
                                             // Declining the overwrite counts as OK, so the batch
@@ -771,7 +770,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                 inStream.Close();
                             }
                         }
-                        else if (result == ServiceResult.SERVER_DISK_FULL)
+                        else if (result == ServiceResult.DiskFull)
                         {
                             AsyncMessage.ShowWarningMessageOK(
                                 (s, ev) =>

@@ -3,22 +3,15 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework.Controls;
-using VELDEVAN.Framework.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Utils;
-using VELDEVAN.Framework.ViewServices;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.ComponentModel;
-using VELDEVAN.Foundation.Messages;
-using VELDEVAN.Foundation.Printer;
 using VELDEVAN.PrintService;
-using VELDEVAN.Proxy;
-using VELDEVAN.ResourceManager.Printer.Reponsitories;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {
@@ -655,7 +648,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             // reloads either way.
             ResourceProxy.AssignCalibToMediaList(mediaDict, (CmsResResult mediaResult) =>
             {
-                if (mediaResult != CmsResResult.RESULT_OK)
+                if (mediaResult != CmsResResult.OK)
                 {
                     Logger.Error("Assign Calibration failed");
                 }

@@ -1,5 +1,4 @@
 using System;
-using VELDEVAN.Framework.Models.CheckError;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
@@ -339,7 +338,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             ServiceLocator.Printer.UpdateFtnDetect(requestDict,
                     (prop, result) =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             AsyncMessage.ShowMessage(
                                 (sender, e) =>

@@ -1,14 +1,13 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.Framework.Views;
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.Models;
-using TalviTec.MIRILIX.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for creating or editing one color-replacement setting: name, comment and a list
@@ -194,7 +193,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
 
             ResourceProxy.GetColorSubstLoadData(getMessage, (result, array) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     _replacements = _replacements ?? new ObservableCollection<ColorReplacementListItemModel>();
                     _replacements.Clear();
@@ -218,7 +217,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                     }
                     completed(true);
                 }
-                else if (result == ResourceResult.NotFound)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     IsRscNotExist = true;
 
@@ -380,7 +379,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         // The factory gets the saved name, which may differ from the original
                         // after a rename.
                         _colorReplacePropFactory.SetFactoryProps(null, this.Name);
@@ -390,7 +389,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                     case ResourceResult.NameConflict:
                         AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 // The user agreed to replace the same-named setting, so the same
                                 // props are resent with bForce true; this flag is the only change
@@ -412,7 +411,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                         // true, otherwise it fails.
                         AsyncMessage.ShowWarningMessage((object sender, AsyncMessageNotifyEventArgs e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 props.Set<bool>("bForce", true);
                                 UpdateColorReplaceProfileInfo(props, updateRet =>
@@ -433,12 +432,12 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage(null, "file_rename_locked", _originalName);
                         callback(false);
                         break;
-                    case ResourceResult.Failed:
+                    case ResourceResult.Error:
                         AsyncMessage.ShowErrorMessage(null, "colorReplaceProp_Update_error");
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         callback(false);
                         break;
-                    case ResourceResult.MaxCount:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs m) =>
                         {
@@ -461,7 +460,7 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                             }
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", this.Name);
                         break;
-                    case ResourceResult.NoMoreCapacity:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs m) =>
                         {

@@ -1,4 +1,6 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     using System;
     using System.Collections.ObjectModel;
@@ -8,25 +10,21 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
     using Framework;
     using Framework.Models;
-    using Framework.Models.ModelValidators;
     using Framework.Printer;
     using Framework.Printer.Models;
-    using Framework.Requests;
     using Framework.Views;
 
     using Foundation;
     using Foundation.Localizability;
     using Foundation.Resources.Messages;
 
-    using TalviTec.ResourceManager.PPSP.Cms;
+    using CALTAVIA.ResourceManager.PPSP.Cms;
 
     using Models;
 
     using PrintService;
 
     using Services;
-    using Services.CEPCalibSeqStructures;
-    using Services.CommonInfoEnum;
 
     public class CalibConfirmPrintModel : PropsDialogModel
     {
@@ -899,14 +897,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             {
                                 // For this message and the generic start error, the callback runs
                                 // only when the message returns Ok.
-                                if (e.result == AsyncMessageResult.Ok)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     callback(false, null);
                                 }
                             },
                             "calib_notUse_selectOtherTray");
                     }
-                    else if (result == ResourceResult.Error_PestynittTimeout)
+                    else if (result == ResourceResult.TimeOut)
                     {
                         Logger.Error("Calib confirm print chart timeout.");
                         AsyncMessage.ShowErrorMessage(
@@ -924,7 +922,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.Ok)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     callback(false, null);
                                 }

@@ -1,16 +1,16 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Target・Scan・Scannerファイル一覧モデルクラス
@@ -204,7 +204,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             //Targetリスト(Cal)取得
             ServiceLocator.Cms.GetCalTargetList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // FileList and _fileList are the same collection, so the second Clear has
                     // nothing left to remove; clearing before refilling keeps a reload from
@@ -250,7 +250,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             //Scanリスト(Cal)取得
             ServiceLocator.Cms.GetCalScanAdjustList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.FileList.Clear();
                     this._fileList.Clear();
@@ -281,7 +281,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             //Scannerリスト取得
             ResourceProxy.GetCalScannerAdjustList(reqInfo, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.FileList.Clear();
                     this._fileList.Clear();

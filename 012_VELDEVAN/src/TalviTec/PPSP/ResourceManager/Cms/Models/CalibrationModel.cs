@@ -1,12 +1,12 @@
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// キャリブレーションView Model
@@ -80,7 +80,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
             ResourceProxy.GetCalibFileList(condition, (result, arry) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     // The list is cleared only on success, so a failed fetch keeps the previous
                     // entries.

@@ -4,21 +4,20 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Media;
 using System.Text;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.IO;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Views;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Model for view CMS calibration properties dialog.
@@ -893,7 +892,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
             ResourceProxy.GetUICalibLutInfo(initialDict, (result, dict) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     // A successful result with a null dictionary still completes true, and every
                     // field keeps its default.
@@ -1524,13 +1523,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
             ResourceProxy.RenameCalLut(props, (result) =>
             {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     completed(true);
                     // The factory is given the new name only after a successful result.
                     factory.SetFactoryProps(null, FileName);
                 }
-                else if (ResourceResult.Using == result)
+                else if (ResourceResult.RscUsing == result)
                 {
                     // The file is in use, so the user is asked whether to force the change.
                     // Declining completes false and leaves the file as it was.
@@ -1543,7 +1542,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 //reset new
                                 ResourceProxy.RenameCalLut(props, (usingRet) =>
                                 {
-                                    if (ResourceResult.Success == usingRet)
+                                    if (ResourceResult.OK == usingRet)
                                     {
                                         completed(true);
                                         factory.SetFactoryProps(null, FileName);
@@ -1574,13 +1573,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             }
                         }), 12, "calibration_rename_using_comfirm", nameBefore);
                 }
-                else if (ResourceResult.UsingLocked == result)
+                else if (ResourceResult.RscLocked == result)
                 {
                     AsyncMessage.ShowErrorMessage(null, "calib_rename_locked_error", nameBefore);
                     Logger.Error("Failed to change ui calib lut file.");
                     completed(false);
                 }
-                else if (ResourceResult.SameFileExist == result)
+                else if (ResourceResult.RscExist == result)
                 {
                     AsyncMessage.ShowWarningMessage(
                         (AsyncMessageViewBase.NotifyEventHandler)((sender, ex) =>
@@ -1591,7 +1590,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 //reset new
                                 ResourceProxy.RenameCalLut(props, (existRet) =>
                                 {
-                                    if (ResourceResult.Success == existRet)
+                                    if (ResourceResult.OK == existRet)
                                     {
                                         completed(true);
                                         factory.SetFactoryProps(null, FileName);
@@ -1629,7 +1628,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     // leaves the callback uncalled.
                     AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }
@@ -1640,7 +1639,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     Logger.Error("Failed to change ui calib lut file.");
                     AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        if (e.result == AsyncMessageResult.Ok)
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             completed(false);
                         }

@@ -2,24 +2,20 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.ComponentModel;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Interop;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Services;
 using System.Threading;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Files;
-using TalviTec.PPSP.Framework.Devices;
+using VELDEVAN.Framework.Views;
 using System.IO;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// View model for the dialog that picks a colour reference file (ICC profile or measurement
@@ -381,7 +377,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 }, (result) =>
                 {
                     inputStream.Dispose();
-                    if (result == ServiceResult.SUCCESS)
+                    if (result == ServiceResult.OK)
                     {
                         Logger.Debug("Upload completed {0} into {1}", fi.FullName, path.ToString());
                         // The server's own path to the same file, e.g. UiTempDirOnServer "/tmp/ui"
@@ -404,7 +400,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         completed(true);
 
                     }
-                    else if (result == ServiceResult.ERROR_FILE_NOT_FOUND)
+                    else if (result == ServiceResult.FileNotFound)
                     {
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {
@@ -417,7 +413,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         //delete the uploaded file
                         ServiceLocator.File.RemoveTempFolder(upLoadPath, (res) => { });
                     }
-                    else if (result == ServiceResult.ERROR_FILE_LOCK_ERROR)
+                    else if (result == ServiceResult.FileLockError)
                     {
                         AsyncMessage.ShowErrorMessage((s, ev) =>
                         {

@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Model class for device link profile copy dialog.
@@ -195,7 +195,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             completed(false);
                             break;
                         }
-                    case CmsResResult.Fail:
+                    case CmsResResult.Error:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(null, "outputProf_Import_error");
                             completed(false);
@@ -212,7 +212,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             break;
                     // The item in the list is updated before the parent saves, so the parent's
                     // save sees the new name and comment.
-                    case CmsResResult.Success:
+                    case CmsResResult.OK:
                     DeviceLinkProfileItemModel item = this.SelectedItem;
                     if (item != null)
                     {
@@ -257,7 +257,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             values.Add(TYPE, this.SelectedItem.Type);
             // The resource set is read at call time from the current global selection, not
             // captured when the dialog opened.
-            values.Add("RsName", TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            values.Add("RsName", VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
              string path = this.SelectedItem.Name;
                   ConsoleLogGenerator.Current.AddLog(ConsoleLogType.Debug, new string[] {
                    path
@@ -330,7 +330,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         break;
                     // A locked target cannot be overwritten, so no retry is offered; completion
                     // waits until the error dialog is closed.
-                    case CmsResResult.CopyNameLocked:
+                    case CmsResResult.RscLocked:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(
                         (sender, e) =>
@@ -342,21 +342,21 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         break;
                     // The entry limit has been reached. Completion waits until the user closes the
                     // message.
-                    case CmsResResult.MaxEntry:
+                    case CmsResResult.RscMaxEntry:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage((snder, e) =>
                         {
                             completed(false);
                         }, "jobRes_ResourceList_MaxEntry_Copy_Error", new object[] { this.ProfileName });
                             break;
-                    case CmsResResult.Fail:
+                    case CmsResResult.Error:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName );
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_New_error");
                             completed(false);
                             break;
                     // On success the item is updated and the parent saves, in the same order as in
                     // UpdateProfile.
-                    case CmsResResult.Success:
+                    case CmsResResult.OK:
                         DeviceLinkProfileItemModel item = this.SelectedItem;
                         if (item != null)
                         {

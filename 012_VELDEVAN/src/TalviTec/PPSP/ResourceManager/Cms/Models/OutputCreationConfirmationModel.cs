@@ -4,15 +4,15 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Windows;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.ResourceSet;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Last step of the output profile wizard. Load builds the read-only summary rows, and Apply
@@ -212,7 +212,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         // reads it asynchronously. That is why it is disposed here and not by a
                         // using block.
                         inputStream.Dispose();
-                        if (result == ServiceResult.Success) {
+                        if (result == ServiceResult.OK) {
                             Logger.Debug("upload completed {0} into {1}",
                                 fi.FullName, dirPath);
                             PropDict props = new PropDict();
@@ -321,7 +321,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 
                 switch(serverResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         outputCreationProgressFactory.TicketId = resultDict.Get<uint>("TicketId");
                         break;
 
@@ -346,7 +346,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 ResourceProxy.CreateOutputProfile(props, (secondResult, secondResultDict)=>{
                                     switch(secondResult)
                                     {
-                                        case ResourceResult.Success:
+                                        case ResourceResult.OK:
                                             outputCreationProgressFactory.TicketId = secondResultDict.Get<uint>("TicketId");
                                             break;
 

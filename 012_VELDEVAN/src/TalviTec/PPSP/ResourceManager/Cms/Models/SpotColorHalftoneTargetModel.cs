@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>網点Target編集プロパティ ダイアログモデルを提供します。</summary>
     public class SpotColorHalftoneTargetModel : PropsDialogModel
@@ -352,7 +352,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             //SpotEnd
                             ResourceProxy.SpotEnd(args, delegate(ResourceResult ret, PropDict resultDict)
                             {
-                                if (ret != ResourceResult.Success)
+                                if (ret != ResourceResult.OK)
                                 {
                                     Logger.Error("SpotEnd failed.");
                                 }
@@ -750,7 +750,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             //SpotGetCMYKColorInfo
             ResourceProxy.SpotGetCMYKColorInfo(args, delegate(ResourceResult result, PropDict resultDict)
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     resultFlag = true;
                     double cValue = 0;
@@ -815,7 +815,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 {
                     // An Other result marks the spot colour as missing for Load and returns at
                     // once. The queue is left as it stands and no follow-up request is sent.
-                    if (result == ResourceResult.Other)
+                    if (result == ResourceResult.Error)
                     {
                         Logger.Error("SpotGetCMYKColorInfo failed by Other from {0}", result);
                         _isRscNotExistFlg = true;

@@ -2,18 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.PrintService;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// UserTrcExportModel ....
@@ -309,7 +309,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                         }
                                     });
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = e.sameway;
                                     // Declining an overwrite skips this item without downloading
@@ -615,13 +615,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     dict.Set<bool>("Overwrite", false);
                 }
 
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     this.finallyExportNameList.Add(name);
                     Logger.Info("Save UserTrcProf Succeeded.");
                     completed.Invoke(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.AlreadyExist)
+                else if (result == ResourceResult.RscExist)
                 {
                     // The server already has the file, and a choice that applies to all items is
                     // in place. The result is treated as OK, but the name is not added to
@@ -664,7 +664,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     dict.Set<bool>("Overwrite", true);
                                     this.SaveUserTrcProf(dict, completed);
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = sameWay;
                                     // The user declined this overwrite, so the item is skipped and
@@ -730,7 +730,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     {
                     }, (result, inStream) =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             try
                             {

@@ -2,23 +2,22 @@ using System;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Forms;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Views.ObjectViewer;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Common;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
-using TalviTec.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Common;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
+using CALTAVIA.ResourceManager.PPSP.Cms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Dialog view model for printing an ACQS calibration chart. Its flow is to check that the
@@ -26,7 +25,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
     /// start the LUT build from the printed file path. Most properties pass straight through to the
     /// model, so the model holds the state.
     /// </summary>
-    public class CalibACQSCreationVM : PropsDialogViewModel<TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel>
+    public class CalibACQSCreationVM : PropsDialogViewModel<VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel>
     {
         #region - Constants -
         /// <summary>
@@ -38,7 +37,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         #endregion - Constants -
 
         #region - Fields -
-        private TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel _model;
+        private VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel _model;
         /// <summary>
         /// Set while the target-list lookup is in flight, so repeated clicks on the print button
         /// return early instead of stacking requests.
@@ -830,7 +829,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// Initializes a new instance of the <see cref="CalibACQSCreationVM" /> class.
         /// </summary>
         /// <param name="model">Dialog model.</param>
-       public CalibACQSCreationVM(TalviTec.PPSP.ResourceManager.Cms.Models.CalibACQSCreationModel model)
+       public CalibACQSCreationVM(VELDEVAN.ResourceManager.Cms.Models.CalibACQSCreationModel model)
             : base(model)
         {
             _model = model;
@@ -891,7 +890,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 reqDict,
                 (ResourceResult resultTarget, PropArray arry) =>
                 {
-                    if (resultTarget == ResourceResult.SUCCESS)
+                    if (resultTarget == ResourceResult.OK)
                     {
                         // A successful result with no items leaves isConTargetFile false, so an
                         // empty list is reported as a missing target.
@@ -1115,14 +1114,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                        reqDict,
                        (CmsResResult printResult, PropDict printDict) =>
                        {
-                           if (printResult == CmsResResult.SUCCESS)
+                           if (printResult == CmsResResult.OK)
                            {
                                // On acceptance only the ILSType is set on the progress factory;
                                // the window stays open for progress.
                                _model.progressFactory.ILSType = 52691025u;
                                return;
                            }
-                           else if (printResult == CmsResResult.TIMEOUT)
+                           else if (printResult == CmsResResult.TimeOut)
                            {
                                // A timeout and any other failure both close the progress window
                                // after their message, but they use different message keys.

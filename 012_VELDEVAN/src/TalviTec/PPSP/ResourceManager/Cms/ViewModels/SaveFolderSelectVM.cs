@@ -1,15 +1,15 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Printer.Models;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// [SFSDlgVM-001] Profile保存先の指定(ViewModel)
@@ -45,7 +45,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             // Loopback service connections offer only client-PC folders, because a server folder
             // would be the same machine; otherwise both client and server sources are selectable.
-            FolderSelection = new FolderSelectionViewModel(ServiceBase.IsLoopback ? FileSelectionViewModel.SelectableSourceType.ClientPcOnly : FileSelectionViewModel.SelectableSourceType.All, false);
+            FolderSelection = new FolderSelectionViewModel(ServiceBase.IsLoopback ? FileSelectionViewModel.SelectableSourceType.Client : FileSelectionViewModel.SelectableSourceType.All, false);
             // WhereFrom is read from the model, so the model must already carry the caller's value
             // before construction; any other value leaves both initial folders unset.
             if (WhereFrom == WHERE_FROM_ENUM.CMSTAB_OUTPUT)

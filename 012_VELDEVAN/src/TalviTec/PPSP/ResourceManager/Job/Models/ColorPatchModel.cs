@@ -6,24 +6,19 @@ using System.Linq.Expressions;
 using System.Windows;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Job.ViewModels;
-using TalviTec.PPSP.Framework.Job.ControlEvents;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Job.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
 
-using TalviTec.PPSP.Framework.Tools;
-using TalviTec.PPSP.Framework.Job.Models;
-using TalviTec.PPSP.Foundation.FontShared;
-using TalviTec.PPSP.ResourceManager.Device;
+using VELDEVAN.Framework.Job.Models;
 
-using TalviTec.PPSP.Services.Job;
 using System.Windows.Controls.Primitives;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.ResourceManager.Job.ViewModels;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.ResourceManager.Job.ViewModels;
+using VELDEVAN.Framework.ResourceSet;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// Job resource model for colour patches: loads the list from the server or a local file,
@@ -140,7 +135,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             object obj_props;
             // A nonzero return from Load is failure; the callback then gets false and the current
             // list is left as it was.
-            if (FileAccessor.Load(ResourceType.COLORPATCH, out obj_props, "") != 0)
+            if (FileAccessor.Load(ResourceType.ColorPatch, out obj_props, "") != 0)
             {
                 completed(false);
                 return;
@@ -195,7 +190,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 				else
 				{
 					// for local, imposition
-					if (FileAccessor.Exists(ResourceType.COLORPATCH))
+					if (FileAccessor.Exists(ResourceType.ColorPatch))
 					{
 						this.GetLocalResourceList(result =>
 						{
@@ -339,7 +334,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 					{
 						// In local mode only a null list is reloaded from file; an existing list
 						// is kept.
-						if ((colorpatchModel == null) && FileAccessor.Exists(ResourceType.COLORPATCH))
+						if ((colorpatchModel == null) && FileAccessor.Exists(ResourceType.ColorPatch))
 						{
 							this.GetLocalResourceList(result =>
 							{
@@ -350,7 +345,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 				}
 				else
 				{
-					if ((IsLocalDataMode == true) && (colorpatchModel == null) && FileAccessor.Exists(ResourceType.COLORPATCH))
+					if ((IsLocalDataMode == true) && (colorpatchModel == null) && FileAccessor.Exists(ResourceType.ColorPatch))
 					{
 						this.GetLocalResourceList(result =>
 						{

@@ -1,23 +1,22 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Services;
+using VELDEVAN.PrintService;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Models.FileSelection;
 using System.IO;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Validation;
-using TalviTec.PPSP.Framework.Job;
-using TalviTec.PPSP.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Job;
+using VELDEVAN.Foundation;
 using System.Windows;
-using TalviTec.PPSP.Framework.Queue;
-using TalviTec.PPSP.Foundation.Resources;
+using VELDEVAN.Framework.Queue;
+using VELDEVAN.Foundation.Resources;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     public class JobResImportCommonModel : PropsDialogModel
     {
@@ -109,9 +108,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
             // The template selector is shown only for the types whose DataCheck requires a
             // template.
-            if ((nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK) ||
-                (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM) ||
-                (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER))
+            if ((nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK) ||
+                (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM) ||
+                (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER))
             {
                 _IsVisibilityTemplate = Visibility.Visible;
             }
@@ -148,7 +147,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 // check or upload.
                 if ( this.SelectedFiles.Count == 0 )
                 {
-                    AsyncMessage.ShowErrorMessage(( sender, result ) => {if (result.result == AsyncMessageResult.Ok) {completed(false);}},
+                    AsyncMessage.ShowErrorMessage(( sender, result ) => {if (result.result == AsyncMessageResult.OK) {completed(false);}},
 								 "jobRes_ResourceName_Import_Empty");
                     return;
                 }
@@ -267,7 +266,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
                 // The first file that fails validation ends the check with false. Later files are
                 // not examined.
-                if (validator.ShowResult() != ValidationResult.Ok)
+                if (validator.ShowResult() != ValidationResult.OK)
                 {
                     result = false;
                     completed(result, strRscName);
@@ -404,7 +403,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         {
             get
             {
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     return Visibility.Collapsed;
                 }
@@ -417,17 +416,17 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
         private Dictionary<int, ConsoleLogType> JobResImpLogType = new Dictionary<int, ConsoleLogType>
         {
-            { (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION, ConsoleLogType.JobResourceImportImposition}          ,
-            { (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING, ConsoleLogType.JobResourceImportTrapping}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK, ConsoleLogType.JobResourceImportUserRegistMark}       ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK, ConsoleLogType.JobResourceImportWatermark}                ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM, ConsoleLogType.JobResourceImportForm}                   ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION, ConsoleLogType.JobResourceImportBackground}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE, ConsoleLogType.JobResourceImportCustomNote}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE, ConsoleLogType.JobResourceImportNote}                          ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH, ConsoleLogType.JobResourceImportColorPatch}              ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER, ConsoleLogType.JobResourceImportSpecialToner}          ,
-            { (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS, ConsoleLogType.JobResourceImportLcds}                          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION, ConsoleLogType.JobResourceImportImposition}          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING, ConsoleLogType.JobResourceImportTrapping}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK, ConsoleLogType.JobResourceImportUserRegistMark}       ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ConsoleLogType.JobResourceImportWatermark}                ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.FORM, ConsoleLogType.JobResourceImportForm}                   ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION, ConsoleLogType.JobResourceImportBackground}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE, ConsoleLogType.JobResourceImportCustomNote}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE, ConsoleLogType.JobResourceImportNote}                          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH, ConsoleLogType.JobResourceImportColorPatch}              ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER, ConsoleLogType.JobResourceImportSpecialToner}          ,
+            { (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS, ConsoleLogType.JobResourceImportLcds}                          ,
         };
 
 
@@ -481,7 +480,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 _jobresProgressFactory.Canceled = false;
                 AsyncMessage.ShowInformationMessage((sender, result) =>
                 {
-                    if (result.result == AsyncMessageResult.Ok)
+                    if (result.result == AsyncMessageResult.OK)
                     {
                         completed(true);
                         if (_lastImportedResource != string.Empty)
@@ -508,7 +507,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         // The stream is released once the upload reports back, whatever the
                         // result.
                         fs.Dispose();
-                        if (result_upload == ServiceResult.Ok)
+                        if (result_upload == ServiceResult.OK)
                         {
                             // No need to import more resource if cancelled
                             if (_jobresProgressFactory != null && _jobresProgressFactory.Canceled)
@@ -517,7 +516,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                 _jobresProgressFactory.Canceled = false;
                                 AsyncMessage.ShowInformationMessage((sender, r) =>
                                 {
-                                    if (r.result == AsyncMessageResult.Ok)
+                                    if (r.result == AsyncMessageResult.OK)
                                     {
                                         if (_jobresProgressFactory != null)
                                         {
@@ -541,7 +540,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                 // as 2.
                                 ImportResource(fi.Name, resName, false, _totalCount - _fileNames.Count, _totalCount, (saveResult, errDetail, targetName) =>
                                 {
-                                    if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                                    if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                                     {
                                         Logger.Debug("saveResult = |{0}|, errDetail = |{1}|, targetName = |{2}|", saveResult, errDetail, targetName);
                                     }
@@ -708,7 +707,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                             _jobresProgressFactory.Canceled = false;
                                                             AsyncMessage.ShowInformationMessage((sender, r) =>
                                                             {
-                                                                if (r.result == AsyncMessageResult.Ok)
+                                                                if (r.result == AsyncMessageResult.OK)
                                                                 {
                                                                     if (_jobresProgressFactory != null)
                                                                     {
@@ -870,7 +869,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                 }
                                                 AsyncMessage.ShowWarningMessage((sender, r) =>
                                                 {
-                                                    if (r.result == AsyncMessageResult.Ok)
+                                                    if (r.result == AsyncMessageResult.OK)
                                                     {
                                                         completed(false);
                                                         if (_lastImportedResource != string.Empty)
@@ -921,7 +920,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                 _jobresProgressFactory.Canceled = false;
                                                 AsyncMessage.ShowInformationMessage((sender, r) =>
                                                 {
-                                                    if (r.result == AsyncMessageResult.Ok)
+                                                    if (r.result == AsyncMessageResult.OK)
                                                     {
                                                         completed(true);
                                                         if (_lastImportedResource != string.Empty)
@@ -1017,7 +1016,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 _jobresProgressFactory.Canceled = false;
                 AsyncMessage.ShowInformationMessage((sender, r) =>
                 {
-                    if (r.result == AsyncMessageResult.Ok)
+                    if (r.result == AsyncMessageResult.OK)
                     {
                         if (_jobresProgressFactory != null)
                         {
@@ -1044,7 +1043,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             bool bOverwrite = false;
             ImportResource(SelectedFolderPath + _fileNames[0], resName, true, _totalCount - _fileNames.Count, _totalCount, (saveResult, errDetail, targetName) =>
             {
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     Logger.Debug("saveResult = |{0}|, errDetail = |{1}|, targetName = |{2}|", saveResult, errDetail, targetName);
                 }
@@ -1198,7 +1197,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                         _jobresProgressFactory.Canceled = false;
                                         AsyncMessage.ShowInformationMessage((sender, r) =>
                                         {
-                                            if (r.result == AsyncMessageResult.Ok)
+                                            if (r.result == AsyncMessageResult.OK)
                                             {
                                                 if (_jobresProgressFactory != null)
                                                 {
@@ -1353,7 +1352,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                             }
                             AsyncMessage.ShowWarningMessage((sender, r) =>
                             {
-                                if (r.result == AsyncMessageResult.Ok)
+                                if (r.result == AsyncMessageResult.OK)
                                 {
                                     completed(false);
                                     if (_lastImportedResource != string.Empty)
@@ -1419,12 +1418,12 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 // This type list must stay equal to the one below. Only these types get a progress
                 // dialog and the StatusFirstAction call. For other types the factory exists but no
                 // dialog is shown.
-                if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                 {
                     ProgressShow(_jobresProgressFactory, showResult =>
                     {
@@ -1477,7 +1476,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         ServiceLocator.Job.CancelCreateJobResource(nRecType, outDic,
                             (cancelRes) =>
                             {
-                                if (cancelRes == ResourceResult.Ok)
+                                if (cancelRes == ResourceResult.OK)
                                 { // CANCEL SUCCESSFUL -> EVENT
                                     _jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }
@@ -1490,12 +1489,12 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
                     // This must list the same types as the dialog creation above.
                     // StatusFirstAction is only meaningful when a dialog is shown.
-                    if (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER
-                    || nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS)
+                    if (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER
+                    || nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
                     {
                         if (_jobresProgressFactory.bStatusFirst)
                         {
@@ -1546,9 +1545,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             }
 			// These three types need a template. They match the types for which the constructor
 			// shows the template selector.
-			if ( (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM ) ||
-                 (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK     ) ||
-                 (nRecType == (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER  )
+			if ( (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.FORM ) ||
+                 (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK     ) ||
+                 (nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER  )
 			   )
             {
 				if( this.TemplateName == "" )
@@ -1570,52 +1569,52 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
             switch ( nRecType )
             { // Add import string message ID of each warning message
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.FORM :
                 strMessage = "jobRes_Form_NotSelect"; // File name not selected
 		        strExtMessage = "jobRes_Form_Template_NotSelect"; // Template not selected
 		        strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK     :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK     :
                 strMessage = "jobRes_Watermark_NotSelect"; // File name not selected
 		        strExtMessage = "jobRes_Watermark_Template_NotSelect"; // Template not selected
 		        strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER  :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER  :
                 strMessage = "jobRes_SpecialToner_NotSelect";
 		        strExtMessage = "jobRes_SpecialToner_Template_NotSelect";
 		        strExtMessage2 = "jobRes_import_no_folder";
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH    :
                 strMessage = "jobRes_ColorPatch_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE    :
                 strMessage = "jobRes_CustomNote_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE          :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE          :
                 strMessage = "jobRes_Note_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK:
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK:
                 strMessage = "jobRes_UserRegistMark_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION:
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION:
                 strMessage = "jobRes_Imposition_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION    :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION    :
                 strMessage = "jobRes_Pagination_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
                 break;
-            case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING  :
+            case (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING  :
                 strMessage = "jobRes_Trappong_NotSelect"; // File name not selected
                 strExtMessage = ""; // Template not selected
                 strExtMessage2 = "jobRes_import_no_folder"; // Import destination not specified
@@ -1723,7 +1722,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             // Types without a case here store nothing.
             switch ( nRecType)
             {
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_IMPOSITION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION:
                     AppSettings.Current.ImpositionSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1734,7 +1733,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.ImpositionServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_NORMALIZER:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.NORMALIZER:
                     AppSettings.Current.NormalizerSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1745,7 +1744,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.NormalizerServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.CEP_RECIPE_TYPE_TRAPPING:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING:
                     AppSettings.Current.TrappingSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1756,7 +1755,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.TrappingServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_USERREGISTMARK:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK:
                     AppSettings.Current.UserRegistmarkSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1767,7 +1766,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.UserRegistmarkServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_WATERMARK:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK:
                     AppSettings.Current.WatermarkSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1778,7 +1777,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.WatermarkServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_SPECIALTONER:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER:
                     AppSettings.Current.SpecialTonerSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1789,7 +1788,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.SpecialTonerServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PREFLIGHT:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.PDF_PREFLIGHT:
                     AppSettings.Current.PDFPreflightSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1800,7 +1799,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.PDFPreflightServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_RESOURCE_FORM:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.FORM:
                     AppSettings.Current.FormSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1811,7 +1810,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.FormServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_PAGINATION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION:
                     AppSettings.Current.PaginationSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1822,7 +1821,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.PaginationServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_CUSTOMNOTE:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.CUSTOM_NOTE:
                     AppSettings.Current.CustomNoteSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1833,7 +1832,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.CustomNoteServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_NOTE:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE:
                     AppSettings.Current.NoteSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1844,7 +1843,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.NoteServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_COLORPATCH:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.COLOR_PATCH:
                     AppSettings.Current.ColorPatchSource = SourceType;
                     if (ClientFolder != null)
                     {
@@ -1855,7 +1854,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         AppSettings.Current.ColorPatchServerFolder = ServerFolder;
                     }
                     break;
-                case (int)CepConstants.RECIPE_TYPE.RECIPE_TYPE_LCDS:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS:
                     AppSettings.Current.LcdsSource = SourceType;
                     if (ClientFolder != null)
                     {

@@ -1,8 +1,7 @@
 using System;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Properties;
+using VELDEVAN.ResourceManager.Job.Imposition;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     /// <summary>
     /// マーク印刷物ユーティリティー

@@ -3,15 +3,15 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Windows;
 using System.IO;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models
+namespace VELDEVAN.ResourceManager.Printer.Models
 {
     /// <summary>
     /// Dialog model that imports paper sizes from one or more files, one file at a time. Each step
@@ -479,7 +479,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
                                                                                    if (FileItemsTotalNum == 1)
                                                                                    {
                                                                                        AsyncMessage.ShowMessageQuestion((sender, e) => {
-                                                                                           if (e.result == AsyncMessageResult.YES)
+                                                                                           if (e.result == AsyncMessageResult.Yes)
                                                                                            {
                                                                                                // The same item is retried with force set to true,
                                                                                                // and the same completion callback is kept.
@@ -498,14 +498,14 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
                                                                                        AsyncMessage.ShowQuestionMessageWithOption((sender, e) =>
                                                                                        {
                                                                                            bool same = e.sameway;
-                                                                                           if (e.result == AsyncMessageResult.YES)
+                                                                                           if (e.result == AsyncMessageResult.Yes)
                                                                                            {
                                                                                                // sameway turns this answer into the rule for the
                                                                                                // rest of the batch.
                                                                                                _bOverwriteAll = same;
                                                                                                ImportFile(fileItems, importPath, sourceType, true, completed);
                                                                                            }
-                                                                                           else if (e.result == AsyncMessageResult.NO)
+                                                                                           else if (e.result == AsyncMessageResult.No)
                                                                                            {
                                                                                                _bNoOverwriteAll = same;
                                                                                                completed(true);

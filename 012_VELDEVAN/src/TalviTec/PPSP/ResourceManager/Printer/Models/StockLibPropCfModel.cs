@@ -1,10 +1,10 @@
 using System;
 using System.Diagnostics;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.Models {
-public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogModel {
-	StockResourceListItemModel _distItem;
-	StockLibMgrModel _listModel;
+namespace VELDEVAN.ResourceManager.Printer.Models {
+public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
+	MediaResourceListItemModel _distItem;
+	MediaLibMgrModel _listModel;
 	bool bVisible;
 	bool _bNewFlag;
 	bool _bSetMode;
@@ -968,7 +968,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 	}
 
 
-	public StockLibMgrListModel StockList {
+	public MediaLibMgrListModel StockList {
 		get { return _listModel.StockList; }
 		set { _listModel.StockList = value; }
 	}
@@ -979,12 +979,12 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 		set { _SelectedIndex = value; }
 	}
 
-	public StockResourceListItemModel StockListValue {
+	public MediaResourceListItemModel StockListValue {
 		get { return _distItem; }
 		set { _distItem = value; }
 	}
 
-	public StockLibPropCfModel(StockResourceListItemModel item, StockLibMgrModel model,
+	public MediaLibPropCfModel(MediaResourceListItemModel item, MediaLibMgrModel model,
 			bool bSetMode = false) {
 		_distItem = item;
 		_listModel = model;
@@ -1010,11 +1010,11 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 		if (_bSetMode) {
 			_bNewFlag = false;
 			if (_distItem == null) {
-				_distItem = new StockResourceListItemModel(new PrintService.PropDict());
+				_distItem = new MediaResourceListItemModel(new PrintService.PropDict());
 			}
 		} else if (_distItem == null) {
 			_bNewFlag = true;
-			_distItem = new StockResourceListItemModel(new PrintService.PropDict());
+			_distItem = new MediaResourceListItemModel(new PrintService.PropDict());
 		} else {
 			_bNewFlag = false;
 		}
@@ -1107,7 +1107,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 			// completed(false) fires only after the user confirms with Ok.
 			if (_SelectedIndex < 0) {
 				Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-					if (e.result == Framework.AsyncMessageResult.Ok) {
+					if (e.result == Framework.AsyncMessageResult.OK) {
 						bRet = false;
 						completed(bRet);
 					}
@@ -1124,7 +1124,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 					// is touched.
 					if ((list.Get<bool>("PinHole")) && ((list.Get<uint>("PaperLengthValue") % 7200)!=0)){
 						Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-							if (e.result == Framework.AsyncMessageResult.Ok) {
+							if (e.result == Framework.AsyncMessageResult.OK) {
 								bRet = false;
 								bOperate = true;
 								// Re-announcing the selection makes the bound list show the
@@ -1139,9 +1139,9 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 
 					// A wide paper in head mode 2 is refused only when the product hides the
 					// print-mode settings. The width passes through
-					// StockCfPaperSizeConverter.CepToUI before it is compared with 10.
+					// MediaCfPaperSizeConverter.CepToUI before it is compared with 10.
 					if ((Framework.ViewModels.ProductDepend.Current.SpecificSettingsPrintModeVisibility == Framework.Printer.ProductDepend.VisibleMode.Hide)
-						&& (StockCfPaperSizeConverter.CepToUI(PaperWidthValue, 10) > 10)
+						&& (MediaCfPaperSizeConverter.CepToUI(PaperWidthValue, 10) > 10)
 						&& (PrintHeadMode == 2)) {
 						Framework.AsyncMessage.ShowWarningMessage((sender, e) => {
 							completed(false);
@@ -1167,7 +1167,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										nRet = res.Get<int>("nDetail");
 										if (bRet == false) {
 											Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-												if (e.result == Framework.AsyncMessageResult.Ok) {
+												if (e.result == Framework.AsyncMessageResult.OK) {
 													bRet = false;
 													completed(bRet);
 												}
@@ -1212,7 +1212,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 			// so that a bad length never reaches the resource list.
 			if ((list.Get<bool>("PinHole")) && ((list.Get<uint>("PaperLengthValue") % 7200)!=0)){
 						Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-							if (e.result == Framework.AsyncMessageResult.Ok) {
+							if (e.result == Framework.AsyncMessageResult.OK) {
 								bRet = false;
 								completed(bRet);
 							}
@@ -1240,7 +1240,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 									case -16:
 										Framework.AsyncMessage.ShowWarningMessage((sender, e) =>
 										{
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												Framework.ConsoleLogGenerator.Current.AddLog(Framework.ConsoleLogType.SAdd, list.Get<string>("StockName"));
 												ResourceProxy.SetStkCfResourceList(_iotid, select, list, true, force_result => {
 													bRet = force_result.Get<bool>("bResult");
@@ -1249,7 +1249,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 														switch (nRet) {
 															case -42:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e.result == Framework.AsyncMessageResult.Ok) {
+																	if (e.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1257,7 +1257,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 																break;
 															case -19:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e_force.result == Framework.AsyncMessageResult.Ok) {
+																	if (e_force.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1265,7 +1265,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 																break;
 															default:
 																Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-																	if (e_force.result == Framework.AsyncMessageResult.Ok) {
+																	if (e_force.result == Framework.AsyncMessageResult.OK) {
 																		bRet = false;
 																		completed(bRet);
 																	}
@@ -1285,7 +1285,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										break;
 									case -13:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1293,7 +1293,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										break;
 									case -19:
 										Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-											if (e_force.result == Framework.AsyncMessageResult.Ok) {
+											if (e_force.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1301,7 +1301,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										break;
 									case -36:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1309,7 +1309,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										break;
 									case -42:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1317,7 +1317,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 										break;
 									default:
 										Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-											if (e.result == Framework.AsyncMessageResult.Ok) {
+											if (e.result == Framework.AsyncMessageResult.OK) {
 												bRet = false;
 												completed(bRet);
 											}
@@ -1373,7 +1373,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 							// mapped through its own smaller table of codes.
 							case -16:
 								Framework.AsyncMessage.ShowWarningMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										Framework.ConsoleLogGenerator.Current.AddLog(Framework.ConsoleLogType.SEdit, list_dist.Get<string>("StockName"));
 										ResourceProxy.EditStkCfResourceList(iotid, select, list_src, list_dist, true, force_result => {
 											bRet = force_result.Get<bool>("bResult");
@@ -1382,7 +1382,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 												switch (nRet) {
 													case -42:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e.result == Framework.AsyncMessageResult.Ok) {
+															if (e.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1390,7 +1390,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 														break;
 													case -19:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e_force.result == Framework.AsyncMessageResult.Ok) {
+															if (e_force.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1398,7 +1398,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 														break;
 													default:
 														Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-															if (e_force.result == Framework.AsyncMessageResult.Ok) {
+															if (e_force.result == Framework.AsyncMessageResult.OK) {
 																bRet = false;
 																callback(bRet);
 															}
@@ -1418,7 +1418,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 								break;
 							case -19:
 								Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-									if (e_force.result == Framework.AsyncMessageResult.Ok) {
+									if (e_force.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1426,7 +1426,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 								break;
 							case -29:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1434,7 +1434,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 								break;
 							case -13:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1442,7 +1442,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 								break;
 							case -36:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1450,7 +1450,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 								break;
 							case -42:
 								Framework.AsyncMessage.ShowErrorMessage((sender_force, e_force) => {
-									if (e_force.result == Framework.AsyncMessageResult.Ok) {
+									if (e_force.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1459,7 +1459,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 
 							default:
 								Framework.AsyncMessage.ShowErrorMessage((sender, e) => {
-									if (e.result == Framework.AsyncMessageResult.Ok) {
+									if (e.result == Framework.AsyncMessageResult.OK) {
 										bRet = false;
 										callback(bRet);
 									}
@@ -1508,7 +1508,7 @@ public class StockLibPropCfModel : TalviTec.PPSP.Framework.Models.PropsDialogMod
 		// The comment is limited to 80 characters, and no other rule applies to it.
 		validator.ValidateStringLength(comment, 80, "stockRscComment_length_invalid");
 
-		result(validator.ShowResult() == Framework.ValidationResult.Ok);
+		result(validator.ShowResult() == Framework.ValidationResult.OK);
 	}
 
 	/// <summary>

@@ -1,8 +1,8 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Printer.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
+namespace VELDEVAN.ResourceManager.Printer.ViewModels
 {
     /// <summary>
     /// Cluster Export ViewModel 
@@ -47,12 +47,12 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
             else
             {
-                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both);
                 // The stored source is applied only when both sources can be chosen; any value
                 // other than "Client" selects the server.
-                if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientAndServer)
+                if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource)
+                    if ("Client" == AppSettings.Current.MediaLibCfSource)
                     {
                         FolderSelection.SourceType = Framework.Models.FileSelection.FileSelectionSourceType.Client;
                     }
@@ -64,11 +64,11 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // クライアント側フォルダ設定
-            if (AppSettings.Current.StockLibCfClientFolder != "")
+            if (AppSettings.Current.MediaLibCfClientFolder != "")
             {
                 // An empty stored folder falls back to the selector's default path, and the client
                 // and server sides are decided independently.
-                FolderSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder;
+                FolderSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder;
             }
             else
             {
@@ -76,9 +76,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // サーバ側フォルダ設定
-            if (AppSettings.Current.StockLibCfServerFolder != "")
+            if (AppSettings.Current.MediaLibCfServerFolder != "")
             {
-                FolderSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder;
+                FolderSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder;
             }
             else
             {

@@ -71,12 +71,12 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                 // ファイル選択VM生成
                 // (Server/Clientで、Server/Client保存アイコンを切り替える。
                 //
-                FileSelection = new OpenFileSelectionViewModel(itemFileTitle, false, FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                FileSelection = new OpenFileSelectionViewModel(itemFileTitle, false, FileSelectionViewModel.SelectableSourceType.Both);
                 // The stored source is applied only when both sources are selectable, and any
                 // value other than "Client" means the server.
-                if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientAndServer)
+                if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
                 {
-                    if ("Client" == AppSettings.Current.StockLibCfSource)
+                    if ("Client" == AppSettings.Current.MediaLibCfSource)
                     {
                         FileSelection.SourceType = FileSelectionSourceType.Client;
                     }
@@ -88,9 +88,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // クライアント側フォルダ設定
-            if (AppSettings.Current.StockLibCfClientFolder != "")
+            if (AppSettings.Current.MediaLibCfClientFolder != "")
             {
-                FileSelection.InitialFolderPathClient = AppSettings.Current.StockLibCfClientFolder;
+                FileSelection.InitialFolderPathClient = AppSettings.Current.MediaLibCfClientFolder;
             }
             else
             {
@@ -98,9 +98,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // サーバ側フォルダ設定
-            if (AppSettings.Current.StockLibCfServerFolder != "")
+            if (AppSettings.Current.MediaLibCfServerFolder != "")
             {
-                FileSelection.InitialFolderPathServer = AppSettings.Current.StockLibCfServerFolder;
+                FileSelection.InitialFolderPathServer = AppSettings.Current.MediaLibCfServerFolder;
             }
             else
             {

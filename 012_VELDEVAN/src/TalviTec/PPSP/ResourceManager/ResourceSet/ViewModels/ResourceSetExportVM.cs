@@ -1,14 +1,14 @@
 using System;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.ResourceSet.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+using VELDEVAN.Services;
 using System.IO;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
+namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
 {
     public class ResourceSetExportVM : DefaultDialogViewModel<ResourceSetExportModel>
     {
@@ -19,10 +19,10 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
         /// </summary>
         public ResourceSetExportVM(ResourceSetExportModel model) : base(model)
         {
-            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.ClientServer;
+            FileSelectionViewModel.SelectableSourceType selectable = FileSelectionViewModel.SelectableSourceType.Both;
             FolderSelection = new FolderSelectionViewModel(selectable, false);
 
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.ResourceSetExportSource
                     && !ServiceBase.IsLoopback)
@@ -105,7 +105,7 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
                 // Export proceeds only on YES; any other answer reports failure.
                 AsyncMessage.ShowWarningMessage((s, e) => 
                     {
-                        if (e.result == AsyncMessageResult.YES)
+                        if (e.result == AsyncMessageResult.Yes)
                         {
                             base.Model.Apply(completed);
                         }

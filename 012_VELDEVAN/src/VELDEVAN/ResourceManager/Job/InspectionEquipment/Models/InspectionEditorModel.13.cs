@@ -3,23 +3,18 @@ using System.Collections.Generic;
 using System.Linq;
 using VELDEVAN.Framework.Models;
 using System.Windows;
-using VELDEVAN.ResourceManager.PagePakager;
 using System.Windows.Input;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.PdfConversion;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.ResourceManagement;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using System.Windows.Media;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Rendering;
-using VELDEVAN.Framework.Common;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
@@ -354,7 +349,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // right away and do not wait for the result, and a failure is only logged.
                 ResourceProxy.EndPageInfo(inDict, (p) =>
                 {
-                    if (p != CmsResResult.RESULT_OK)
+                    if (p != CmsResResult.OK)
                     {
                         Logger.Error("EndPageInfo failed");
                     }
@@ -384,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 ResourceProxy.EndPageInfo(inDict, (p) =>
                 {
-                    if (p != CmsResResult.RESULT_OK)
+                    if (p != CmsResResult.OK)
                     {
                         Logger.Error("EndPageInfo failed");
                     }
@@ -417,7 +412,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // settings are sent, because physicalNo must be the output page.
             ResourceProxy.GetRivOutputPageNumber(inDict, (dict, ret) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     _trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
                     // Each flag is written as a byte, 0 or 1. Curve names are turned into
@@ -505,7 +500,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             inDict.Add("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(inDict, (dict, ret) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     _trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
                     _trcInfoStruct.imgUacApply = Convert.ToByte(IsUserAdjustmentPhotoChecked);

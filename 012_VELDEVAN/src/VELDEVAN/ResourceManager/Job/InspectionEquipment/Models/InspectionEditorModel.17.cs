@@ -5,45 +5,21 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using VELDEVAN.AdjustmentTool.RIV.WPF;
-using VELDEVAN.AdjustmentTool.RIV.WPF.Models;
-using VELDEVAN.AdjustmentTool.Services;
-using VELDEVAN.AdjustmentTool.Services.DataTypes;
-using VELDEVAN.AdjustmentTool.SpColorViewerRIV;
-using VELDEVAN.CommunicationProtocol.Tonner;
-using VELDEVAN.CommunicationProtocol.WPF.WpfPccControl;
-using VELDEVAN.CommunicationProtocol.WPF.WpfPccControl.EType;
-using VELDEVAN.CommunicationProtocol.WPF.WpfPccControl.Models;
-using VELDEVAN.CommunicationProtocol.WPF.WpfPccControl.Tonner;
-using VELDEVAN.CommunicationProtocol.WPF.WpfPccControl.ViewModels;
-using VELDEVAN.Common;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Common;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Utility;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Particular;
-using VELDEVAN.Particular.WPF.Resources;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views;
-using VELDEVAN.ResourceManager.Properties;
-using VELDEVAN.ResourceManager.Resources.AllocatedColorSelector.ViewModels;
-using VELDEVAN.ResourceManager.Resources.AllocatedColorSelectorForProcessColor.ViewModels;
-using VELDEVAN.ResourceManager.Resources.AllocatedColorSelectorForTonerColor.ViewModels;
-using VELDEVAN.ResourceManager.ViewModels;
 using VELDEVAN.Services;
-using PS.SpColorViewerRIV.SpColorViewer;
-using PS.SpColorViewerRIV.SpColorViewer.Models;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Data;
 using WpfPanel = VELDEVAN.Framework.Panels.WpfPanel;
-using VELDEVAN.RemoteWorkspace;
 
 #endregion namespace
 
@@ -53,7 +29,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
     /// Drives the inspection editor when the user moves to another page. The screen is reset, then
     /// the job, page and colour data are reloaded through a chain of asynchronous callbacks.
     /// </summary>
-    public class InspectionEditorModel : PropsDialogModel
+    public partial class InspectionEditorModel : PropsDialogModel
     {
 
         /// <summary>
@@ -166,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         completed( IEParamLevel );
                         return;
                     }
-                    if ( result == ServiceResult.Success ) {
+                    if ( result == ServiceResult.OK ) {
                         Logger.Info( "GetJobProps succeeded: id={0}", JobId );
                         // 上位画面で取得した情報を取得
                         InspectionSettingMode = props.Get<uint>( "InspectionSettingMode" );
@@ -206,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 // Success loads the page counters and goes on to reapply the
                                 // curves. ResPageReflected goes straight to rebuilding the images.
                                 // Any other result ends the load with IEParamLevel.
-                                if ( getJobPropatyInfoResult == ResourceResult.Success ) {
+                                if ( getJobPropatyInfoResult == ResourceResult.OK ) {
                                     PageCount = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                     PageRangeMode = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                     RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -295,11 +271,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                                         // On success, the temp names are refreshed from the
                                                                         // returned file info, which replaces the names read
                                                                         // from the page information earlier.
-                                                                        if ( getTrcFileResult == ResourceResult.Success ) {
+                                                                        if ( getTrcFileResult == ResourceResult.OK ) {
                                                                             GetUserTrcTempName( TrcFileInfo );
                                                                             completed( EndInspectionEquipmentParam.OK );
 
-                                                                        } else if ( getTrcFileResult == ResourceResult.UacFileNoExists ) {
+                                                                        } else if ( getTrcFileResult == ResourceResult.RscExist ) {
                                                                             Logger.Error( "ChangPageInfo ResourceProxy.GetTrcFile: Error" );
 
                                                                             // UAC不存在時ローディング画面を非表示にする
@@ -464,7 +440,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed( IEParamLevel );
                     return;
                 }
-                if ( result == ServiceResult.Success ) {
+                if ( result == ServiceResult.OK ) {
                     Logger.Info( "GetJobProps succeeded: id={0}", JobId );
 
                     InspectionSettingMode       = props.Get<uint>( "InspectionSettingMode" );
@@ -499,7 +475,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed( IEParamLevel );
                                 return;
                             }
-                            if ( getJobPropatyInfoResult == ResourceResult.Success ) {
+                            if ( getJobPropatyInfoResult == ResourceResult.OK ) {
                                 PageCount       = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                 PageRangeMode   = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                 RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -658,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed( IEParamLevel );
                     return;
                 }
-                if ( result == ServiceResult.Success ) {
+                if ( result == ServiceResult.OK ) {
                     Logger.Info( "GetJobProps succeeded: id={0}", JobId );
                     InspectionSettingMode       = props.Get<uint>( "InspectionSettingMode" );
                     InspectionSettingTemplate   = props.Get<string>( "InspectionSettingTemplate" );
@@ -692,7 +668,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed( IEParamLevel );
                                 return;
                             }
-                            if( getJobPropatyInfoResult == ResourceResult.Success ) {
+                            if( getJobPropatyInfoResult == ResourceResult.OK ) {
                                 PageCount       = jobPropatyInfo.Get<int>( PAGECOUNT_KEY );
                                 PageRangeMode   = jobPropatyInfo.Get<int>( PAGERANGEMODE_KEY );
                                 RecordSpecified = jobPropatyInfo.Get<bool>( RECORDSPECIFIEDE_KEY );
@@ -745,7 +721,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                             param.Set<bool>( "ServerType", true );
                                                             ResourceProxy.GetTrcFile( param,
                                                                 delegate ( ResourceResult getTrcFileResult, PropDict TrcFileInfo ) {
-                                                                    if ( getTrcFileResult == ResourceResult.Success ) {
+                                                                    if ( getTrcFileResult == ResourceResult.OK ) {
                                                                         // ユーザー補正の変更
                                                                         ProgressStatus = PROGRESS_CANCELED;
                                                                         GetUserTrcTempName( TrcFileInfo );

@@ -12,10 +12,6 @@ using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.PageMessage;
-using VELDEVAN.Services.PageMessage.Models;
-using VELDEVAN.Services.Trace;
-using VELDEVAN.Services.Trace.Models;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -520,7 +516,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     completed.Invoke(false);
                     return;
                 }
-                if (getTrcFileResult == ResourceResult.Success)
+                if (getTrcFileResult == ResourceResult.OK)
                 {
                     // Server sources skip the local temp-name handling and profile download and go
                     // straight to applying page properties.
@@ -627,7 +623,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     return;
                 }
 
-                if (downLoadProFileResult == ServiceResult.Success)
+                if (downLoadProFileResult == ServiceResult.OK)
                 {
                     // The downloaded profile is an archive, and it must be unpacked before the
                     // curve temp names are reverted.

@@ -5,18 +5,18 @@ using System.Windows.Media;
 using System.Windows.Shapes;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models;
+using VELDEVAN.Framework;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 {
     /// <summary>
     /// ViewModel of currently focused DensityAdjust Prop Info.
@@ -940,10 +940,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
 
             // The indexer throws KeyNotFoundException if InOutData has no item for cyan, magenta,
             // yellow or black. All four must be present before this runs.
-            PointDataC = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.CYAN].ControlPointCollection;
-            PointDataM = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.MAGENTA].ControlPointCollection;
-            PointDataY = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.YELLOW].ControlPointCollection;
-            PointDataK = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.BLACK].ControlPointCollection;
+            PointDataC = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.C].ControlPointCollection;
+            PointDataM = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.M].ControlPointCollection;
+            PointDataY = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.Y].ControlPointCollection;
+            PointDataK = pointItems[CommonInfoEnum.COMM_COLOR_TYPE.K].ControlPointCollection;
         }
 
         /// <summary>
@@ -972,7 +972,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
             // happen inside it.
             ResourceProxy.GetDensityAdjustProfile(prop, (result, dict) =>
             {
-                if (result == ResourceResult.SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     // A reply whose Name differs from the current Name is ignored, so a slow reply
                     // cannot overwrite the profile that is now shown. An ignored reply still
@@ -1014,10 +1014,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                             }
 
                             PropArray densityAdjustPropInfo = new PropArray();
-                            GetPointData(cPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.CYAN);
-                            GetPointData(mPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.MAGENTA);
-                            GetPointData(yPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.YELLOW);
-                            GetPointData(kPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.BLACK);
+                            GetPointData(cPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.C);
+                            GetPointData(mPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.M);
+                            GetPointData(yPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.Y);
+                            GetPointData(kPoint, densityAdjustPropInfo, (int)CommonInfoEnum.COMM_COLOR_TYPE.K);
                             DensityAdjustPropPropertyInformation = densityAdjustPropInfo;
 
                             // Property Information
@@ -1058,11 +1058,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                         }
                     }
                 }
-                else if (result == ResourceResult.RSC_NOTEXIST)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("DensityAdjustPropInfo RscNotExist.");
                 }
-                else if (result == ResourceResult.RSCSET_NOTEXIST)
+                else if (result == ResourceResult.RscSetNotExist)
                 {
                     Logger.Error("DensityAdjustPropInfo RscSetNotExist.");
                 }
@@ -1073,7 +1073,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
 
                 // Every non-success result leads here. Name and Comment are blanked and the curves
                 // cleared so no stale profile stays on screen.
-                if (result != ResourceResult.SUCCESS)
+                if (result != ResourceResult.OK)
                 {
                     Name = string.Empty;
                     Comment = string.Empty;
@@ -1082,7 +1082,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                     {
                         // The resource list is refreshed only when the warning is closed.
                         // ColorResourceListRefresh carries the colour resource type as its id.
-                        if (e.result == AsyncMessageResult.CLOSE)
+                        if (e.result == AsyncMessageResult.Close)
                         {
                             ServerEvent eventObj = new ServerEvent
                             {

@@ -1,24 +1,22 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Attrs;
-using TalviTec.PPSP.Foundation.Logs;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.Models;
-using TalviTec.PPSP.ResourceManager.Cms.UserTRC.Models;
-using TalviTec.PPSP.ResourceManagerInterface.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Attrs;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
-using AMRE = TalviTec.PPSP.Framework.Views.AsyncMessageViewBase;
+using AMRE = VELDEVAN.Framework.Views.AsyncMessageViewBase;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 {
     /// <summary>
     /// 制御点設定プロパティ
@@ -226,7 +224,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalBlackChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_K, IsExceptionalBlackChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.K, IsExceptionalBlackChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalBlackChecked");
@@ -244,7 +242,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalMagentaChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_M, IsExceptionalMagentaChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.M, IsExceptionalMagentaChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalMagentaChecked");
@@ -262,7 +260,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalCyanChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_C, IsExceptionalCyanChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.C, IsExceptionalCyanChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalCyanChecked");
@@ -280,7 +278,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
                 model.IsExceptionalYellowChecked = value;
 
                 // [2015-01-22] Color-427 ADD-S
-                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.COMM_COLOR_Y, IsExceptionalYellowChecked);
+                SetExceptionalOutputValueCheckBoxList(COMM_COLOR_TYPE.Y, IsExceptionalYellowChecked);
                 // Color-427 ADD-E
 
                 this.OnPropertyChanged("IsExceptionalYellowChecked");
@@ -742,23 +740,23 @@ namespace TalviTec.PPSP.ResourceManager.Cms.DensityAdjust.ViewModels
             // per-colour option and copies the points on screen to the other entries.
             switch (intSelectedColor)
             {
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_K:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_K].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.K:
+                    PointData = pointItem[COMM_COLOR_TYPE.K].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_C:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_C].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.C:
+                    PointData = pointItem[COMM_COLOR_TYPE.C].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_M:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_M].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.M:
+                    PointData = pointItem[COMM_COLOR_TYPE.M].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 
-                case (int)COMM_COLOR_TYPE.COMM_COLOR_Y:
-                    PointData = pointItem[COMM_COLOR_TYPE.COMM_COLOR_Y].ControlPointCollection;
+                case (int)COMM_COLOR_TYPE.Y:
+                    PointData = pointItem[COMM_COLOR_TYPE.Y].ControlPointCollection;
                     ShowAllColorCurvesEnable = true;
                     break;
 

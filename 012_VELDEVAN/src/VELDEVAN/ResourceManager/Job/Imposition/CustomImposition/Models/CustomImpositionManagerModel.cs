@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
 using System;
@@ -281,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                 // declined.
                 AsyncMessage.ShowWarningMessage(delegate (object sender, AsyncMessageNotifyEventArgs e)
                 {
-                    if (e.result == AsyncMessageResult.YES)
+                    if (e.result == AsyncMessageResult.Yes)
                     {
                         completed(obj: true);
                     }
@@ -495,7 +494,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                         }
                         ServiceLocator.Job.GetCustomImposerData(propDict, delegate (ServiceResult result, PropDict resp)
                         {
-                            if (result == ServiceResult.SUCCESS)
+                            if (result == ServiceResult.OK)
                             {
                                 PropDict propDict2 = resp.Get<PropDict>("CustomImposerSettingData");
                                 // The server sends these values as uint and they are cast to int

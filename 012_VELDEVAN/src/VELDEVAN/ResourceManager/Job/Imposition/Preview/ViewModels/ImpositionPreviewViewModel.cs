@@ -7,11 +7,9 @@ using VELDEVAN.Foundation.Resources.Messages;
 using System.Windows.Input;
 using System.Windows;
 using System.Windows.Media;
-using VELDEVAN.Foundation.Resources.Settings;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Views;
-using VELDEVAN.Foundation.Resources.Messages.Modules;
 using VELDEVAN.ResourceManager.Common.ViewModels;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework;
@@ -308,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                 {
                     // In duplex, sheet n maps to pages 2n-1 for the front and 2n for the back.
                     // Example: sheet 3 back gives page 6.
-                    if (item.Side == PhysicalPageSide.Front)
+                    if (item.Side == PhysicalPageSide.FRONT)
                     {
                         result.Add(item.PageNumber * 2 - 1);
                     }
