@@ -42,7 +42,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _type = type;
             // Only Cancel is offered, and the close button is hidden after creation, so the dialog
             // is closed through its own flow.
-            Buttons = ButtonFlags.Cancel;
+            Buttons = DialogButtons.Cancel;
             _registColorDevice = registColorDevice;
         }
         private bool _isTarget;

@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Cms
         public CalibConfirmFactory(CalibFileItemModel _selectedItem, string _printer, uint _iotId)
         {
             Title = Foundation.Resources.Messages.ApplicationStrings.calib_confirm_title;
-            Buttons = ButtonFlags.Cancel | ButtonFlags.OK;
+            Buttons = DialogButtons.Cancel | DialogButtons.OK;
             selectedItem = _selectedItem;
             printer = _printer;
             iotId = _iotId;

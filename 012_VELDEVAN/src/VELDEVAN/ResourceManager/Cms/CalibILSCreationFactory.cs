@@ -91,7 +91,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _type = type;
 
             // Close and Yes are combined flags; the dialog shows both buttons.
-            this.Buttons = PopupButtons.Close | PopupButtons.Yes;
+            this.Buttons = DialogButtons.Close | DialogButtons.OK;
             _registColorDevice = registColorDevice;
         }
 

@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Cms
             }
             _type = type;
 
-            this.Buttons = PopupButtons.Close | PopupButtons.Yes;
+            this.Buttons = DialogButtons.Close | DialogButtons.OK;
             _registColorDevice = registColorDevice;
         }
 

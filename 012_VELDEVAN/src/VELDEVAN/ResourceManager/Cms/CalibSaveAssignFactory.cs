@@ -44,10 +44,10 @@ namespace VELDEVAN.ResourceManager.Cms
             }
 
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.calibSaveAssignView_title;
-            this.Buttons = ButtonInfos.SYS_OK;
+            this.Buttons = DialogButtons.OkCancel;
             // The first custom button is relabelled as the save action; the return action is
             // attached separately as an extra button once the view model exists.
-            this.CustomizedButtonLabels(ButtonInfos.DIALOG_1, "calibSaveAssignView_save_btn");
+            this.CustomizedButtonLabels(DialogButtons.OK, "calibSaveAssignView_save_btn");
             _iotId = iotId;
             _printer = printer;
             _screenType = screenType;

@@ -65,7 +65,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _algorithm = algorithm;
             _isISMCalib = isISMCalib;
             _isScannerCalib = isScannerCalib;
-            Buttons = ButtonInfos.SYS_OK;
+            Buttons = DialogButtons.OkCancel;
         }
 
         string _targetFileName = string.Empty;

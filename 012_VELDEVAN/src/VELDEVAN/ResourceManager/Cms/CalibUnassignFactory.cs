@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Cms
         public CalibUnassignFactory(string names, List<FeederTrayItemModel> traySelectedItems)
         {
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.calib_unassign_btn;
-            this.Buttons = ButtonInfos.SYS_OK;
+            this.Buttons = DialogButtons.OkCancel;
             _selectedItems = traySelectedItems;
             _names = names;
         }
@@ -49,9 +49,9 @@ namespace VELDEVAN.ResourceManager.Cms
                     // The title bar close button is hidden, so the dialog can only be closed
                     // through its buttons.
                     this.DialogView.HasCloseButton = false;
-                    // DIALOG_2 becomes the default button, so Enter triggers it rather than the OK
+                    // Cancel becomes the default button, so Enter triggers it rather than the OK
                     // button.
-                    this.DialogView.SetDefaultButton(ButtonInfos.DIALOG_2);
+                    this.DialogView.SetDefaultButton(DialogButtons.Cancel);
                 }
                 else
                 {

@@ -55,22 +55,22 @@ namespace VELDEVAN.ResourceManager.Cms
             if (_calibMode == (uint)CalibSettingManager.CalibMode.Final)
             {
                 this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.calibViewResultsView_title;
-                Buttons = ButtonInfos.SYS_SAVE;
+                Buttons = DialogButtons.OK;
             }
             else
             {
                 this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.calibViewResultsView_title + SPACE + HYPHEN + SPACE + VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.calibViewResultsView_first_title;
-                Buttons = ButtonInfos.DIALOG_1 | ButtonInfos.DIALOG_4 | ButtonInfos.SYS_OK;
-                this.CustomizedButtonLabels(ButtonInfos.DIALOG_1, "calibViewResultsView_create_btn");
+                Buttons = DialogButtons.OK | DialogButtonType.Reset | DialogButtons.OkCancel;
+                this.CustomizedButtonLabels(DialogButtons.OK, "calibViewResultsView_create_btn");
 
                 // fbNum 0 means no round yet, so the fourth button reads validate; later rounds
                 // read repeat.
                 if (fbNum == 0)
                 {
-                    this.CustomizedButtonLabels(ButtonInfos.DIALOG_4, "calibViewResultsView_validate_btn");
+                    this.CustomizedButtonLabels(DialogButtonType.Reset, "calibViewResultsView_validate_btn");
                 }
                 else {
-                    this.CustomizedButtonLabels(ButtonInfos.DIALOG_4, "calibViewResultsView_repeat_btn");
+                    this.CustomizedButtonLabels(DialogButtonType.Reset, "calibViewResultsView_repeat_btn");
                 }
             }
 

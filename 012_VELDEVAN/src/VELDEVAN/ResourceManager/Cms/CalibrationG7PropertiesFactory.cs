@@ -59,7 +59,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 this.Width = DIALOG_WIDTH;
 
             this.Title = ApplicationStrings.calibration_properties_title;
-            this.Buttons = PopupButtons.Close | PopupButtons.OK;
+            this.Buttons = DialogButtons.Close | DialogButtons.OK;
             selectedItem = _selectedItem;
             printer = _printer;
             iotId = _iotId;

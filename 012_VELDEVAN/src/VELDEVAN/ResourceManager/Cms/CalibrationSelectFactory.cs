@@ -22,7 +22,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Height = 900;
             }
             Title = ApplicationStrings.colorRes_Calibration_txt_lbl;
-            Buttons = ButtonFlags.Cancel | ButtonFlags.OK;
+            Buttons = DialogButtons.Cancel | DialogButtons.OK;
         }
 
         public override void ShowDialog()

@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _selectedItem = (ProFileItemModel)selectedItem;
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.cmykGamutViewer_title;
             this.Height = 315;
-            Buttons = ButtonInfos.SYS_OK;
+            Buttons = DialogButtons.OkCancel;
         }
 
         /// <summary>

@@ -65,7 +65,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     this.Height = 612;
                 }
             }
-            Buttons = ButtonInfos.SYS_OK;
+            Buttons = DialogButtons.OkCancel;
             
         }
 

@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms
 
             this.Title = ApplicationStrings.deviceLinkProp_New_title_lbl;
             // The flags are combined with bitwise OR, so both OK and Cancel are shown.
-            this.Buttons = (int)PROGRESS_BUTTON.OK | (int)PROGRESS_BUTTON.CANCEL;
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
         }
 
         public bool IsFromRIV()

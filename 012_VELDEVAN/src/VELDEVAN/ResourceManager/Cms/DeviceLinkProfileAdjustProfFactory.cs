@@ -101,7 +101,7 @@ namespace VELDEVAN.ResourceManager.Cms
             CreateDialogView(viewmodel, "DeviceLinkAdjustProfView", callerback, false, DialogFactoryManager.Instance.GetModelessDialog(this._model.ParentModelessDialogType));
 
             //保存がないかもしれないがとりあえず、はじめは閉じられないようにしておく
-            viewmodel.Factory.DialogView.EnableButton((int)ReturnButton.OK, _model.IsApplied);
+            viewmodel.Factory.DialogView.EnableButton(DialogButtons.OK, _model.IsApplied);
         }
 
 	}

@@ -42,7 +42,7 @@ namespace VELDEVAN.ResourceManager.Cms {
             }
 
             // Only a Cancel button is offered while the operation runs.
-            this.Buttons = (int)PROGRESS_BUTTON.CANCEL;
+            this.Buttons = DialogButtons.Cancel;
 
             // The model is built once here rather than in ShowDialog, so TicketId can reach it
             // before the dialog opens and repeated ShowDialog calls reuse the same model.

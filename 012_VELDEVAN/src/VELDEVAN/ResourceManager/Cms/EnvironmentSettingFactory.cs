@@ -39,7 +39,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Height = HEIGTH;
             }
             _stInfo = info;
-            Buttons = ButtonType.OKCancel | ButtonType.RestoreDefaults;
+            Buttons = DialogButtons.OkCancel | DialogButtonType.Reset;
         }
 
         public override void ShowDialog(Action<string, Object> callback)

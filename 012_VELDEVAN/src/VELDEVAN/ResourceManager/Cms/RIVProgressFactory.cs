@@ -51,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Cms
 
             if (isShowCancelBtn)
             {  
-                this.Buttons = (int)CommonDialogButton.Cancel;
+                this.Buttons = DialogButtons.Cancel;
             } else
             {
                 this.Buttons = NO_BUTTON_SHOW;
@@ -123,7 +123,7 @@ namespace VELDEVAN.ResourceManager.Cms
         {
             // Before the view is created there is no button to change, so the call does nothing.
             if (_dialogView != null)
-                _dialogView.EnableButton((int)CommonDialogButton.Cancel, isEnable);
+                _dialogView.EnableButton(DialogButtons.Cancel, isEnable);
         }
 
     }

@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _info = info;
             this.Width = WIDTH;
             this.Height = HEIGTH;
-            Buttons = ButtonType.OK | ButtonType.Close;
+            Buttons = DialogButtons.OK | DialogButtons.Close;
             Title = ApplicationStrings.RasterImagePrint_Title;
         }
 

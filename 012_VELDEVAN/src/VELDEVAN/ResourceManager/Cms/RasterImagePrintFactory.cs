@@ -22,7 +22,7 @@ namespace VELDEVAN.ResourceManager.Cms
         public RasterImagePrintFactory()
         {
             Title = ApplicationStrings.RasterImagePrint_Title;
-            Buttons = ButtonType.OKCancel | ButtonType.RestoreDefaults;
+            Buttons = DialogButtons.OkCancel | DialogButtonType.Reset;
             Width = WIDTH;
             Height = HEIGTH;
         }

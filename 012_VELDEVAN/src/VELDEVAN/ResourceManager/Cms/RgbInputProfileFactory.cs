@@ -169,10 +169,10 @@ namespace VELDEVAN.ResourceManager.Cms
                     {
                         switch (model.CmsResultDetail)
                         {
-                            case CmsRESULT_DETAIL.CMSRD_RECSET_DOESNT_EXIST:
-                                AsyncMessage.ShowWarningMessage(null, DialogResults.No, "profile_Recset_NotExist_Error", model.JobPropResourceSet);
+                            case (int)CmsErrorDetail.RSC_SET_NOT_EXIST:
+                                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "profile_Recset_NotExist_Error", model.JobPropResourceSet);
                                 break;
-                            case CmsRESULT_DETAIL.CMSRD_SRID_OUTOFBOUNDS:
+                            case (int)CmsErrorDetail.LOCALDATA_MODE_LIST_ERR:
                                 break;
                             default:
                                 AsyncMessage.ShowErrorMessage(null, "serviceCall_error");

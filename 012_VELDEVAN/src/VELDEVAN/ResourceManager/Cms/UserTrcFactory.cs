@@ -68,11 +68,11 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 // Opened from the resource manager it only browses, so Close is the only button;
                 // callers that pick a curve get OK and Cancel.
-                Buttons = (int)ReturnButton.Close;
+                Buttons = DialogButtons.Close;
             }
             else
             {
-                Buttons = (int)ReturnButton.OK | (int)ReturnButton.Cancel;
+                Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
 
             // Job-property callers set the resource set themselves after construction; every other
@@ -124,7 +124,7 @@ namespace VELDEVAN.ResourceManager.Cms
             //リソースマネジャから開く場合
             if (_showFromPage == WHERE_FROM_ENUM.RESOURCEMANAGER)
             {
-                Buttons = (int)ReturnButton.Close;
+                Buttons = DialogButtons.Close;
             }
             else if (_showFromPage == WHERE_FROM_ENUM.RASTERIMAGEVIEWER)
             {
@@ -140,7 +140,7 @@ namespace VELDEVAN.ResourceManager.Cms
             }
             else
             {
-                Buttons = (int)ReturnButton.OK | (int)ReturnButton.Cancel;
+                Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
 
             this._rivModel = rivModel;
@@ -197,12 +197,12 @@ namespace VELDEVAN.ResourceManager.Cms
             if (_showFromPage == WHERE_FROM_ENUM.RESOURCEMANAGER)
             {
                 this.Title = ApplicationStrings.userTrc_mgr_title;
-                Buttons = (int)ReturnButton.Close;
+                Buttons = DialogButtons.Close;
             }
             else
             {
                 this.Title = ApplicationStrings.userTrc_select_title;
-                Buttons = (int)ReturnButton.OK | (int)ReturnButton.Cancel;
+                Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
 
             if (_showFromPage != WHERE_FROM_ENUM.JOBPROPERTY)
@@ -284,7 +284,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     else if (PageFrom == WHERE_FROM_ENUM.JOBPROPERTY)
                     {
                         //JOBプロパティのremovebutton はtrueだがリソースマネジャが閉じないように
-                        viewModel = new UserTrcVM(model, (int)ReturnButton.OK, false);
+                        viewModel = new UserTrcVM(model, DialogButtons.OK, false);
                     }
                     else
                     {

@@ -54,26 +54,26 @@ namespace VELDEVAN.ResourceManager.Cms
 			if(_isFromJobProps)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 			else if(isFromPrintChart)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 			else if(isFromFeedBack)
 			{
 				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
             else if (isRasterImageView)
             {
                 Title = ApplicationStrings.deviceLinkProfile_select_title;
-                Buttons = (int)(DIALOG_BUTTON_OK |
-                                DIALOG_BUTTON_CANCEL);
+                Buttons = (int)(DialogButtons.OK |
+                                DialogButtons.Cancel);
             }
 			else
 			{
@@ -104,26 +104,26 @@ namespace VELDEVAN.ResourceManager.Cms
 			if(_isFromJobProps)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 			else if(isFromPrintChart)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 			else if(isFromFeedBack)
 			{
 				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 			else if(isRasterImageView)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DIALOG_BUTTON_OK | 
-								DIALOG_BUTTON_CANCEL);
+				Buttons = (int)(DialogButtons.OK | 
+								DialogButtons.Cancel);
 			}
 		    else
 			{
@@ -215,20 +215,20 @@ namespace VELDEVAN.ResourceManager.Cms
 				{
                     // An undefined detail code shows no message, but the opening is still
                     // cancelled below.
-                    if (model.CmsResultDetail != (int)CmsResultDetail.CMS_RESULT_UNDEFINE)
+                    if (model.CmsResultDetail != (int)CmsErrorDetail.NONE)
                     {
                         switch(model.CmsResultDetail)
                         {
-                            case (int)CmsResultDetail.CMS_RESULT_IOT_SETTING:
+                            case (int)CmsErrorDetail.LOCALDATA_MODE_LIST_ERR:
                                 //対象プリンタフィーバックプロフィール管理情報取得失敗
 								if(!_isLocalDataMode)
 								{
-                                AsyncMessage.ShowWarningMessage(null, MessageLevel.Warning, "deviceLinkProf_FeedBack_NotExist");
+                                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "deviceLinkProf_FeedBack_NotExist");
 								}
                                 break;
-                            case (int)CmsResultDetail.CMS_RESULT_RESOURCELIST_RECSET_NOTEXIST:
+                            case (int)CmsErrorDetail.RSC_SET_NOT_EXIST:
                                 //ジョブプロパティで指定されているレソースセット名称がレソース管理情報内っていなくて場合があり
-                                AsyncMessage.ShowWarningMessage(null, MessageLevel.Warning, "jobRes_ResourceList_Recset_NotExist_Error", model.JobPropResourceSet);
+                                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "jobRes_ResourceList_Recset_NotExist_Error", model.JobPropResourceSet);
                                 break;
                             default:
                                 AsyncMessage.ShowErrorMessage(null, "serviceCall_error");

@@ -253,6 +253,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         RGB = 1,
         CMYK = 2,
         Spot = 3,
+        GRAY = 4,
     }
 
     /// <summary>

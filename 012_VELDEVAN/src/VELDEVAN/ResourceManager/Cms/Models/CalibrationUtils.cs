@@ -592,12 +592,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // indexes.
             switch (tonerTarget)
             {
-                case (uint)COMM_SP_POSITION.COMM_SP_POSITION_NONE:
+                case (uint)CEP_CALIB_TONERTARGET.CMYK:
                     return ApplicationStrings.calib_type_cmyk;
-                case (uint)COMM_SP_POSITION.COMM_SP_POSITION_FRONT:
+                case (uint)CEP_CALIB_TONERTARGET.SP_FRONT:
                     ret = ApplicationStrings.calib_type_spToner;
                     break;
-                case (uint)COMM_SP_POSITION.COMM_SP_POSITION_BACK:
+                case (uint)CEP_CALIB_TONERTARGET.SP_BACK:
                     ret = ApplicationStrings.calib_type_spToner_back;
                     break;
                 default:
@@ -606,22 +606,22 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             switch (spTonerColor)
             {
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_2:
+                case (uint)COMM_SP_TONER_COLOR.SILVER:
                     cl = ApplicationStrings.calib_type_slv;
                     break;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_1:
+                case (uint)COMM_SP_TONER_COLOR.GOLD:
                     cl = ApplicationStrings.calib_type_gld;
                     break;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_3:
+                case (uint)COMM_SP_TONER_COLOR.CUSTOM_RED:
                     cl = ApplicationStrings.calib_type_cr;
                     break;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_6:
+                case (uint)COMM_SP_TONER_COLOR.FLUORO_PINK:
                     cl = ApplicationStrings.calib_type_kp;
                     break;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_NONE:
+                case (uint)COMM_SP_TONER_COLOR.CLEAR:
                     cl = EnumStrings.COMM_SP_TONER_COLOR_CLEAR;
                     break;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_4:
+                case (uint)COMM_SP_TONER_COLOR.WHITE:
                     cl = ApplicationStrings.calib_type_wht;
                     break;
                 default:
@@ -639,17 +639,17 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             switch (spTonerColor)
             {
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_2:
+                case (uint)COMM_SP_TONER_COLOR.SILVER:
                     return ApplicationStrings.calib_type_slv;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_1:
+                case (uint)COMM_SP_TONER_COLOR.GOLD:
                     return ApplicationStrings.calib_type_gld;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_3:
+                case (uint)COMM_SP_TONER_COLOR.CUSTOM_RED:
                     return ApplicationStrings.calib_type_cr;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_6:
+                case (uint)COMM_SP_TONER_COLOR.FLUORO_PINK:
                     return ApplicationStrings.calib_type_kp;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_NONE:
+                case (uint)COMM_SP_TONER_COLOR.CLEAR:
                     return EnumStrings.COMM_SP_TONER_COLOR_CLEAR;
-                case (uint)COMM_SP_TONER_COLOR_INDEX.COMM_SP_TONER_COLOR_INDEX_4:
+                case (uint)COMM_SP_TONER_COLOR.WHITE:
                     return ApplicationStrings.calib_type_wht;
             }
             // Unknown colour indexes fall back to the CMYK name, not an empty string.
@@ -665,9 +665,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             switch (tonerTarget)
             {
-                case (uint)COMM_SP_POSITION.COMM_SP_POSITION_FRONT:
+                case (uint)CEP_CALIB_TONERTARGET.SP_FRONT:
                     return ApplicationStrings.calibCreationSettingView_spTonerFront_title;
-                case (uint)COMM_SP_POSITION.COMM_SP_POSITION_BACK:
+                case (uint)CEP_CALIB_TONERTARGET.SP_BACK:
                     return ApplicationStrings.calibCreationSettingView_spTonerBack_title;
             }
             // Any position other than BACK, including NONE, is shown as front.
@@ -765,13 +765,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             var dict = new PropDict();
 
             // 表コンボ
-            dict.Add<string>("Value", ((int)COMM_SP_POSITION.COMM_SP_POSITION_FRONT).ToString());
+            dict.Add<string>("Value", ((int)CEP_CALIB_TONERTARGET.SP_FRONT).ToString());
             dict.Add<string>("Name", ApplicationStrings.calibCreationSettingView_spTonerFront_title);
             items.Add(new CalibComboboxItemModel(dict));
 
             // 裏コンボ
             dict = new PropDict();
-            dict.Add<string>("Value", ((int)COMM_SP_POSITION.COMM_SP_POSITION_BACK).ToString());
+            dict.Add<string>("Value", ((int)CEP_CALIB_TONERTARGET.SP_BACK).ToString());
             dict.Add<string>("Name", ApplicationStrings.calibCreationSettingView_spTonerBack_title);
             items.Add(new CalibComboboxItemModel(dict));
 

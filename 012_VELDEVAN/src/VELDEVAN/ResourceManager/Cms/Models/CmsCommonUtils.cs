@@ -677,17 +677,17 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 //CV0001
                 showErrorMsg = RIVDpiMessageType.DPI_WARNING_MESSAGE_SHOW;
 
-                if (mfResolution > CmsConstMember.DPI_1200)
+                if (mfResolution > (int)RESOLUTION_VALUE.DPI_1200)
                 {
-                    dpi = CmsConstMember.DPI_1200;
+                    dpi = (int)RESOLUTION_VALUE.DPI_1200;
                 }
-                else if (mfResolution > CmsConstMember.DPI_600)
+                else if (mfResolution > (int)RESOLUTION_VALUE.DPI_600)
                 {
-                    dpi = CmsConstMember.DPI_600;
+                    dpi = (int)RESOLUTION_VALUE.DPI_600;
                 }
-                else if (mfResolution > CmsConstMember.DPI_300)
+                else if (mfResolution > (int)RESOLUTION_VALUE.DPI_300)
                 {
-                    dpi = CmsConstMember.DPI_300;
+                    dpi = (int)RESOLUTION_VALUE.DPI_300;
                 }
                 else
                 {

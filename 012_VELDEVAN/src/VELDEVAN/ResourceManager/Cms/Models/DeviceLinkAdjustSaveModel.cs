@@ -95,7 +95,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // ターゲット名未入力
             if (string.Empty.Equals(Name))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageOption.MODAL, "devicelinkNew_fileName_none");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "devicelinkNew_fileName_none");
                 completed(false);
                 return;
             }
@@ -208,7 +208,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 completed(false);
                             }
                         });
-                    }, AsyncMessageOption.MODELESS | AsyncMessageOption.NO_TITLE, "deviceLinkProf_New_override", Name);
+                    }, AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, "deviceLinkProf_New_override", Name);
                 }
                 else if (result == ResourceResult.OK)
                 {

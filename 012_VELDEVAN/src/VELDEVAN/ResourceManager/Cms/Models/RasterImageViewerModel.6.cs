@@ -817,15 +817,15 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // next, and all other cases fall back to PhotoAndText.
                     if (this.IsUserAdjustmentPhotoChecked && !IsUserAdjustmentPhotoAndTextChecked)
                     {
-                        cType = (int)RIVProgressType.Photo;
+                        cType = (int)CheckType.Photo;
                     }
                     else if (this.IsUserAdjustmentTextChecked)
                     {
-                        cType = (int)RIVProgressType.Text;
+                        cType = (int)CheckType.Text;
                     }
                     else
                     {
-                        cType = (int)RIVProgressType.PhotoAndText;
+                        cType = (int)CheckType.PhotoAndText;
                     }  
                     editPointDataList[0].BrightnessAdjustment = _brightnessAdjustment;
                     editPointDataList[0].ProfileName = this.GetProfileName(cType);

@@ -464,7 +464,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     completed(false);
                                 }
-                            }, AsyncMessageButtonType.OK, "job_preference_notExist_error");
+                            }, AsyncMessageButton.OK_BTN, "job_preference_notExist_error");
                             return;
                         }
                         else
@@ -558,7 +558,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         }
                                     });
                                 }
-                            }, AsyncMessageButtonType.OK, "spotColor_preference_notExist_error");
+                            }, AsyncMessageButton.OK_BTN, "spotColor_preference_notExist_error");
                             return;
                         }
                     }

@@ -338,14 +338,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         #endregion
 
         /// <summary>
-        /// Chooses the second axis. Only the exact name of AxisType.GRAY shows the GRAY axis. Any
+        /// Chooses the second axis. Only the exact name of ColorType.GRAY shows the GRAY axis. Any
         /// other string, including null or a value with different case, shows NPDC.
         /// </summary>
         public void InitDrawG7YAxis(string inputPointsType)
         {
             // This compares against the enum name, not the numeric "20" held in GRAYPointsType, so
             // callers must pass the name.
-            if (inputPointsType == AxisType.GRAY.ToString())
+            if (inputPointsType == ColorType.GRAY.ToString())
             {
                 IsNPDCVisible = System.Windows.Visibility.Collapsed;
                 IsGRAYBVisible = System.Windows.Visibility.Visible;

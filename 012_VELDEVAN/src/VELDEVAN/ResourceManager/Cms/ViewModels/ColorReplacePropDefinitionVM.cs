@@ -69,7 +69,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             get
             {
                 // InType must not be null, because Equals is called on it.
-                if (InType.Equals(ColorSpace.CMYK.ToString()))
+                if (InType.Equals(ColorType.CMYK.ToString()))
                 {
                     return Visibility.Visible;
                 }
@@ -86,7 +86,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (InType.Equals(ColorSpace.RGB.ToString()))
+                if (InType.Equals(ColorType.RGB.ToString()))
                 {
                     return Visibility.Visible;
                 }
@@ -186,14 +186,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// </summary>
         public bool OutCmykEnability
         {
-            get => OutType.Equals(ColorSpace.CMYK.ToString());
+            get => OutType.Equals(ColorType.CMYK.ToString());
         }
         /// <summary>
         /// 出色spot可用状态
         /// </summary>
         public bool OutSpotEnability
         {
-            get => OutType.Equals(ColorSpace.Spot.ToString());
+            get => OutType.Equals(ColorType.Spot.ToString());
         }
         /// <summary>
         /// 出色 C
@@ -280,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// spotName的只读状态
         /// </summary>
         [DependentProperty("OutType")]
-        public bool IsSpotNameReadOnly { get => !(OutType.Equals(ColorSpace.Spot.ToString()) && Model.IsLocalDataMode); }
+        public bool IsSpotNameReadOnly { get => !(OutType.Equals(ColorType.Spot.ToString()) && Model.IsLocalDataMode); }
         /// <summary>
         /// 是否显示spot色选择按钮
         /// </summary>
@@ -300,7 +300,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
         }
 
-        string _outType = ColorSpace.RGB.ToString();
+        string _outType = ColorType.RGB.ToString();
         /// <summary>
         /// 构造函数
         /// </summary>
@@ -344,13 +344,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         }
         public bool SelectCanExecute(object parameter)
         {
-            return OutType.Equals(ColorSpace.Spot.ToString());
+            return OutType.Equals(ColorType.Spot.ToString());
         }
         public override void Apply(Action<bool> completed)
         {
             // Any output type other than CMYK, spot included, needs a spot name before the rule
             // can be applied.
-            if (!OutType.Equals(ColorSpace.CMYK.ToString()))
+            if (!OutType.Equals(ColorType.CMYK.ToString()))
             {
                 if (string.IsNullOrEmpty(SpotName))
                 {

@@ -2025,11 +2025,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // Every type other than "ICC" is treated as the PPSP kind.
                     if (infoProperty[TYPE].Equals("ICC"))
                     {
-                        vm.OutputFileKind = (UInt32)DeviceLinkFileType.ICC;
+                        vm.OutputFileKind = (UInt32)DeviceLinkPropertyModel.PROFILE_TYPE.ICC;
                     }
                     else
                     {
-                        vm.OutputFileKind = (UInt32)DeviceLinkFileType.PPSP;
+                        vm.OutputFileKind = (UInt32)DeviceLinkPropertyModel.PROFILE_TYPE.STANDERD;
                     }
 
                     // The request is built from this instance, while the name and kind were
@@ -2340,10 +2340,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         switch (infoProperty[TYPE])
                         {
                             case "ICC":
-                                vm.InputFileKind = (UInt32)EmulationFileType.ICC;
+                                vm.InputFileKind = (UInt32)DeviceLinkPropertyModel.PROFILE_TYPE.ICC;
                                 break;
                             case "Colorimetry":
-                                vm.InputFileKind = (UInt32)EmulationFileType.Colorimetry;
+                                vm.InputFileKind = (UInt32)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC;
                                 break;
                         }
                         vm.InputOrgFileName = infoProperty[FILENAME];

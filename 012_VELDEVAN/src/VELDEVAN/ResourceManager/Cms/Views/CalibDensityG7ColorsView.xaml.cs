@@ -2,6 +2,7 @@ using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {
@@ -21,10 +22,10 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             CalibDensityG7ColorsVM vm = this.DataContext as CalibDensityG7ColorsVM;
             DensityCanvas.InputBackground = vm.CMYKDensityColor.cBackground;
             DensityCanvas.InputPointsList = vm.CPointsList;
-            DensityCanvas.InputPointsType = ColorSpaceType.RGB.ToString();
+            DensityCanvas.InputPointsType = ColorType.RGB.ToString();
             // The y-axis is rebuilt with the same type that was given to the canvas, so the two
             // must stay in step when a button's type changes.
-            vm.InitDrawG7YAxis(ColorSpaceType.RGB.ToString());
+            vm.InitDrawG7YAxis(ColorType.RGB.ToString());
             // The redraw comes last so that it picks up the background, the points, the point type
             // and the new axis together.
             DensityCanvas.ExpandView_Loaded();
@@ -35,8 +36,8 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             CalibDensityG7ColorsVM vm = this.DataContext as CalibDensityG7ColorsVM;
             DensityCanvas.InputBackground = vm.CMYKDensityColor.mBackground;
             DensityCanvas.InputPointsList = vm.MPointsList;
-            DensityCanvas.InputPointsType = ColorSpaceType.RGB.ToString();
-            vm.InitDrawG7YAxis(ColorSpaceType.RGB.ToString());
+            DensityCanvas.InputPointsType = ColorType.RGB.ToString();
+            vm.InitDrawG7YAxis(ColorType.RGB.ToString());
             DensityCanvas.ExpandView_Loaded();
         }
 
@@ -45,8 +46,8 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             CalibDensityG7ColorsVM vm = this.DataContext as CalibDensityG7ColorsVM;
             DensityCanvas.InputBackground = vm.CMYKDensityColor.yBackground;
             DensityCanvas.InputPointsList = vm.YPointsList;
-            DensityCanvas.InputPointsType = ColorSpaceType.CMYK.ToString();
-            vm.InitDrawG7YAxis(ColorSpaceType.CMYK.ToString());
+            DensityCanvas.InputPointsType = ColorType.CMYK.ToString();
+            vm.InitDrawG7YAxis(ColorType.CMYK.ToString());
             DensityCanvas.ExpandView_Loaded();
         }
 
@@ -55,8 +56,8 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             CalibDensityG7ColorsVM vm = this.DataContext as CalibDensityG7ColorsVM;
             DensityCanvas.InputBackground = vm.CMYKDensityColor.kBackground;
             DensityCanvas.InputPointsList = vm.KPointsList;
-            DensityCanvas.InputPointsType = ColorSpaceType.CMYK.ToString();
-            vm.InitDrawG7YAxis(ColorSpaceType.CMYK.ToString());
+            DensityCanvas.InputPointsType = ColorType.CMYK.ToString();
+            vm.InitDrawG7YAxis(ColorType.CMYK.ToString());
             DensityCanvas.ExpandView_Loaded();
         }
     }

@@ -1,5 +1,6 @@
 using VELDEVAN.Framework;
 using System.Windows;
+using VELDEVAN.Foundation;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

@@ -1,6 +1,7 @@
 using VELDEVAN.Framework.Views;
 using System.Windows;
 using System.Windows.Controls;
+using VELDEVAN.Foundation;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

@@ -1,4 +1,5 @@
 using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Foundation;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

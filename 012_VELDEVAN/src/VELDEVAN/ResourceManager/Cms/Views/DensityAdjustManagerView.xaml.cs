@@ -1,3 +1,4 @@
+using VELDEVAN.Foundation;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

@@ -5,6 +5,7 @@ using Telerik.Windows.Controls.GridView;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls;
+using VELDEVAN.Foundation;
 
 
 namespace VELDEVAN.ResourceManager.Cms.Views

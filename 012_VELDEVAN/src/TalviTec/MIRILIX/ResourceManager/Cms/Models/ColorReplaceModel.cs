@@ -150,7 +150,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             else
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.Ok, "cmykInputProfile_notSelect");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "cmykInputProfile_notSelect");
                 completed(false);
             }
         }

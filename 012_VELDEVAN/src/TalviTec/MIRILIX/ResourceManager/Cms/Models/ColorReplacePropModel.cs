@@ -404,7 +404,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 callback(false);
                             }
-                        }, AsyncMessageButton.OkCancel, "colorReplaceProp_sameName_notify");
+                        }, AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, "colorReplaceProp_sameName_notify");
                         break;
                     case ResourceResult.ResourceReferred:
                         // The setting is in use; on confirmation the save is retried with bForce
@@ -423,7 +423,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 callback(false);
                             }
-                        }, AsyncMessageButton.OkCancel, "file_rename_using", _originalName);
+                        }, AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, "file_rename_using", _originalName);
                         break;
                     // A locked setting is reported by its original name, because that name is the
                     // one in use elsewhere.

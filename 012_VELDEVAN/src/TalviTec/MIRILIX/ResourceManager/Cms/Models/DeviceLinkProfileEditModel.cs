@@ -112,7 +112,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // on to the service.
             if (string.Empty.Equals(this.ProfileName))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageButtonID.OK, "outputProfile_edit_none_error");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "outputProfile_edit_none_error");
                 completed(false);
                 return;
             }
@@ -144,7 +144,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 						AsyncMessage.ShowWarningMessage(delegate(Object sender, AsyncMessageNotifyEventArgs e)
 						{
 							// Primaryのみチェック
-							if (e.result == AsyncMessageResult.PrimaryOK)
+							if (e.result == AsyncMessageResult.OK)
 							{
 								// The retry passes true for both flags, is made only after the
 								// user confirms, and reports through ResourceResult rather than
@@ -189,7 +189,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 								// Declining the overwrite prompt ends without an error message.
 								completed(false);
 							}
-						}, AsyncMessageButtonID.DefaultLater, "outputProfile_edit_same_override");
+						}, AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, "outputProfile_edit_same_override");
 						break;
 					case CmsResResult.Error:
 						Logger.Error("OutputProfile edit failed by Other from {0}", this.ProfileName);

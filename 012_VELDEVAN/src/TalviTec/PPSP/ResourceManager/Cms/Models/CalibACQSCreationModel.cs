@@ -9,7 +9,7 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System.Collections.ObjectModel;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Localizability;
@@ -18,7 +18,7 @@ using CALTAVIA.ResourceManager.PPSP.Cms;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

@@ -1189,7 +1189,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // OutputFileKind
             ret.Add("OutputFileKind", _deviceLinkProfPropsModel.OutputFileKind);
             // InputFilePatternName
-            if (_deviceLinkProfPropsModel.InputFileKind == (uint)FILE_KIND.MES_FILE
+            if (_deviceLinkProfPropsModel.InputFileKind == (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC
                 && _deviceLinkProfPropsModel.InputMesPatternChecked)
             {
                 ret.Add("InputFilePatternName", _deviceLinkProfPropsModel.InputFilePatternName);
@@ -1199,7 +1199,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ret.Add("InputFilePatternName", string.Empty);
             }
             // OutputFilePatternName
-            if (_deviceLinkProfPropsModel.OutputFileKind == (uint)FILE_KIND.MES_FILE
+            if (_deviceLinkProfPropsModel.OutputFileKind == (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC
                 && _deviceLinkProfPropsModel.OutputMesPatternChecked)
             {
                 ret.Add("OutputFilePatternName", _deviceLinkProfPropsModel.OutputFilePatternName);
@@ -1209,8 +1209,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 ret.Add("OutputFilePatternName", string.Empty);
             }
             // PCFName
-            if (_deviceLinkProfPropsModel.OutputFileKind == (uint)FILE_KIND.MES_FILE ||
-                _deviceLinkProfPropsModel.OutputFileKind == (uint)FILE_KIND.STANDARD_FILE)
+            if (_deviceLinkProfPropsModel.OutputFileKind == (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC ||
+                _deviceLinkProfPropsModel.OutputFileKind == (uint)DeviceLinkPropertyModel.PROFILE_TYPE.STANDERD)
             {
                 ret.Add("PCFName", _deviceLinkProfPropsModel.PCFName);
             }
@@ -1413,7 +1413,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             completed(string.Empty, false);
                         }
-                    }, (int)AsyncMessageButtons.YesNo, "deviceLinkProf_New_override", inData.Get<String>("ProfileName"));
+                    }, (int)ASyncMessageButtons.YesNo, "deviceLinkProf_New_override", inData.Get<String>("ProfileName"));
                     return;
                 }
 

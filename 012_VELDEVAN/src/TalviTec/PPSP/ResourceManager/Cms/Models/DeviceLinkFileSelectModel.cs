@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Debug("upload failed {0} into {1}", fi.FullName, dirPath);
                                 completed(false);
-                                AsyncMessage.ShowWarningMessage(null, AsyncMessageLevel.Error,
+                                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN,
                                                                 "deviceLinkProf_FeedBack_ColorDataNotExist");
                             }
                         });

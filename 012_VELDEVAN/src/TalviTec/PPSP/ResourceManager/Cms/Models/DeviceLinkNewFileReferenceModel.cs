@@ -239,11 +239,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             //set FileType
             if (this.SelectedFileType.Contains(".icc"))
             {
-                info.Add<uint>("FileKind", (uint)FileReferenceType.ICC);
+                info.Add<uint>("FileKind", (uint)DeviceLinkPropertyModel.PROFILE_TYPE.ICC);
             }
             else if (this.SelectedFileType.Contains(".mes"))
             {
-                info.Add<uint>("FileKind", (uint)FileReferenceType.MES);
+                info.Add<uint>("FileKind", (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC);
             }
             else
             {
@@ -251,16 +251,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // is treated as ICC.
                 if (this.FullPath.Contains(".icc") || this.FullPath.Contains(".icm"))
                 {
-                    info.Add<uint>("FileKind", (uint)FileReferenceType.ICC);
+                    info.Add<uint>("FileKind", (uint)DeviceLinkPropertyModel.PROFILE_TYPE.ICC);
                 }
                 else if (this.FullPath.Contains(".it8") || this.FullPath.Contains(".txt") || this.FullPath.Contains(".fxc") || this.FullPath.Contains(".mes"))
                 {
-                    info.Add<uint>("FileKind", (uint)FileReferenceType.MES);
+                    info.Add<uint>("FileKind", (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC);
                 }
                 else
                 {
                     // Any unrecognised extension falls back to MES, so FileKind is always set.
-                    info.Add<uint>("FileKind", (uint)FileReferenceType.MES);
+                    info.Add<uint>("FileKind", (uint)DeviceLinkPropertyModel.PROFILE_TYPE.COLORIMETRIC);
                 }
 
             }

@@ -365,7 +365,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     {
                                         Load((bool completed) => { IsBusyState = false; });
                                     }
-                                }, MessageButton.YesNo, "profile_delete_using", sb.ToString());
+                                }, (int)ASyncMessageButtons.YesNo, "profile_delete_using", sb.ToString());
                             }
                         }
                         else
@@ -579,7 +579,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             if (SelectedItem == null)
             {
-                AsyncMessage.ShowWarningMessage(null, MessageButton.OK, "outputProfile_import_notSelect");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "outputProfile_import_notSelect");
                 completed(false);
                 return;
             }
@@ -629,7 +629,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 completed(false);
                                             }
                                         },
-                                        MessageButton.YesNo, "devcielink_feedback_warning", fileName);
+                                        (int)ASyncMessageButtons.YesNo, "devcielink_feedback_warning", fileName);
                                     }
                                     else
                                     {
@@ -658,7 +658,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                     completed(false);
                                                 }
                                             },
-                                            MessageButton.YesNo, "devcielink_feedback_warning", fileName);
+                                            (int)ASyncMessageButtons.YesNo, "devcielink_feedback_warning", fileName);
                                         }
                                         else
                                         {
@@ -789,7 +789,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     };
                                     ServiceLocator.Event.DispatchEvent(msg);
                                 }
-                            }), MessageButton.OK, "common_resource_property_failed");
+                            }), AsyncMessageButton.OK_BTN, "common_resource_property_failed");
                         
                         break;
                 }

@@ -15,6 +15,7 @@ using System.IO;
 using System.Text;
 using VELDEVAN.Services;
 using static VELDEVAN.Services.CommonInfoEnum;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
@@ -582,7 +583,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
 
             // The adjustment mode is always set to output mode, whatever the server returned.
-            this.SetMode = ((uint)COMM_ANPURPOSE_MODE.OUTPUT_MODE).ToString();
+            this.SetMode = ((uint)CommData.Setmode.PrinterProfile).ToString();
 
             if (dict.Contains("SplitControlValue"))
             {
@@ -613,7 +614,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // of 1.
             dict.Set(IOTID, DeviceInfo.Items[0].Id);
             dict.Set(NAME, this.PrinterConfigFileName);
-            dict.Set("PCFFileId", (uint)COMM_PCFFILE_ID.TONER_LIMIT);
+            dict.Set("PCFFileId", (uint)TONER_CONTRL_KIND.KIND_TONER_LIMIT);
             dict.Set("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(dict, (result, dict1) =>
             {

@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// configuration file supplies values.
         /// </summary>
         private uint _printerConfigFileTonerLimitMax = TONER_LIMIT_MIN;
-        private string _tonerCtrlRadio = ((int)TonerControlItemModel.TonerControlValue.Off).ToString();
+        private string _tonerCtrlRadio = ((int)TonerCtrlType.OFF).ToString();
         private Visibility _unDefaultValueShow;
         private string _printerConfigFileName = string.Empty;
 
@@ -161,7 +161,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // When toner control is On, the user's split value is kept.
                                 // Otherwise the split follows the file's limit, so a limit of 280
                                 // also sets the split to 280.
-                                if (!this.TonerCtrlRadio.Equals(((int)TonerControlItemModel.TonerControlValue.On).ToString()))
+                                if (!this.TonerCtrlRadio.Equals(((int)TonerCtrlType.EXECUTE).ToString()))
                                 {
                                     SplitControlValue = PrinterConfigFileTonerLimitMax;
                                 }

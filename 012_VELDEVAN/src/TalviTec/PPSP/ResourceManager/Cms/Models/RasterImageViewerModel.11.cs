@@ -14,11 +14,8 @@ using System.Windows.Media.Imaging;
 
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Externals;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Printer.Activities;
-using VELDEVAN.Framework.Printer.Widgets;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;

@@ -10,7 +10,6 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager;
-using VELDEVAN.ResourceManager.Properties;
 using System.IO;
 using Telerik.Windows.Controls;
 using WPFResources = VELDEVAN.ResourceManager.Properties.Resources;

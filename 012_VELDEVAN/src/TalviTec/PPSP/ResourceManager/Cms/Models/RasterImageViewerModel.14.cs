@@ -6,12 +6,10 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CepResourceUpdate;
 using Telerik.Windows.Controls;
 using VELDEVAN.Framework.Models;
 using System.Windows;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Framework.Utilities;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

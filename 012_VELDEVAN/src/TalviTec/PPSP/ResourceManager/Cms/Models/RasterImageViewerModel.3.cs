@@ -12,41 +12,26 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using System.Windows;
     using System.Windows.Input;
     using System.Windows.Media;
-    using VELDEVAN.ResourceManager.XpsReaderLibrary;
-    using VELDEVAN.ResourceManager.XpsReaderLibrary.BackEnd;
     using VELDEVAN.Framework;
-    using VELDEVAN.Framework.Irs.Models;
-    using VELDEVAN.Framework.ManagementIF;
     using VELDEVAN.Framework.Models;
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.Framework.Printer.Models;
-    using VELDEVAN.Framework.Threading;
-    using VELDEVAN.Framework.Uty.Helpers;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.Portability.Helper;
     using VELDEVAN.PrintService;
     using VELDEVAN.Services;
-    using VELDEVAN.Services.PrtUtycrtjob5;
-    using VELDEVAN.Services.ResourceManager;
     using VELDEVAN.Foundation;
     using VELDEVAN.Foundation.Resources.Messages;
-    using VELDEVAN.SmartCurve;
     using VELDEVAN.ResourceManager.Cms.ViewModels;
     using VELDEVAN.ResourceManager.Cms.Views;
     using VELDEVAN.ResourceManager.Cms;
-    using VELDEVAN.Framework.Behaviors;
 
     using System.Drawing;
     using System.Windows.Controls;
     using Telerik.Windows.Controls.GridView;
-    using VELDEVAN.ResourceManager.Cms.ViewModels.Converters;
     using System.ComponentModel;
-    using VELDEVAN.Framework.Models.Insignias;
-    using VELDEVAN.Services.ResourceManager.Utilities;
-    using VELDEVAN.Services.ResourceManager.Models;
     using System.Windows.Media.Imaging;
     using System.Windows.Documents;
-    using VELDEVAN.Services.ResourceManager.ViewModels;
     using System.Windows.Ink;
 
     #endregion

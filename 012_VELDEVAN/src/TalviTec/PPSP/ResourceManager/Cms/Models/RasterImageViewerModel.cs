@@ -12,9 +12,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     using VELDEVAN.Services;
     using System.Runtime.InteropServices;
     using VELDEVAN.Foundation;
-    using VELDEVAN.Controls.Progress;
     using VELDEVAN.Foundation.Resources.Messages;
-    using Telerik.Windows.Controls.GridView.Features;
     using System.Collections;
     using VELDEVAN.ResourceManager.Cms.Views;
     using Telerik.Windows.Controls;

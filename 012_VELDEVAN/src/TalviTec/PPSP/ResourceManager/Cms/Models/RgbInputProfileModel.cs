@@ -40,7 +40,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
         }
 
-        public int CmsResultDetail = (int)CmsResultDetails.None;
+        public int CmsResultDetail = (int)CmsErrorDetail.NONE;
 
         public WHERE_FROM_ENUM FromPage
         {
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         // Local mode records a fixed error detail, while server mode records the
                         // raw result code.
-                        this.CmsResultDetail = (int)CmsResultDetails.GetInputListError;
+                        this.CmsResultDetail = (int)CmsErrorDetail.LOCALDATA_MODE_LIST_ERR;
                         completed(false);
                         Logger.Error("Failed to get rgb list {0}", ret);
                     }

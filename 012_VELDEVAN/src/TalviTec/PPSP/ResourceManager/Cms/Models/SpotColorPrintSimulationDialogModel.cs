@@ -677,7 +677,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                             });
                         }
-                    }, (int)CommonDialogButtonFlags.BTNSET_OK, "spotColor_preference_notExist_error");
+                    }, AsyncMessageButton.OK_BTN, "spotColor_preference_notExist_error");
                 } 
                 else 
                 {
@@ -845,7 +845,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // An empty result shows a warning and reports failure, without touching the factory.
             if (string.IsNullOrEmpty(this.OutputResultChars))
             {
-                AsyncMessage.ShowWarningMessage(null, (int)CommonDialogButtonFlags.BTNSET_OK, "cmykInputProfile_notSelect");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "cmykInputProfile_notSelect");
                 completed(false);
                 return;
             }

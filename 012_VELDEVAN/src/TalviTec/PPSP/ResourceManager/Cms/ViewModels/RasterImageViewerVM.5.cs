@@ -6,7 +6,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     using System.Linq;
     using System.Windows;
     using System.Windows.Media;
-    using VELDEVAN.Foundation.Interfaces;
     using VELDEVAN.Foundation.Resources.Messages;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Printer;

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Cms.Services;
 using System.Windows;
 using System.Windows.Controls;
 using VELDEVAN.PrintService;
@@ -17,10 +16,7 @@ using VELDEVAN.Portability;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Services;
-using VELDEVAN.Services.PrintingService;
-using VELDEVAN.ResourceManager.Cms.Actions.Operations;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.ResourceManager.Cms.Actions.PropertyValues;
 using System.Windows.Threading;
 using System.Runtime.InteropServices;
 

@@ -363,7 +363,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 }
                                             });
                                         }
-                                    }, AsyncMessageButtons.OK, "spotColor_preference_notExist_error"); 
+                                    }, AsyncMessageButton.OK_BTN, "spotColor_preference_notExist_error"); 
                             }
 
                             // This is raised for every result, including failures, so the view
