@@ -148,11 +148,11 @@ namespace VELDEVAN.ResourceManager.Cms
                     {
                         // The button filter passed to the view model depends on the calling page:
                         // paper insert for job properties, file link for other pages.
-                        vm = new DensityAdjustVM(model, (int)FileOpenDialogFactory.EnableButtonsFilter.FLG_PAPERINSERT);
+                        vm = new DensityAdjustVM(model, DialogButtons.OK);
                     }
                     else
                     {
-                        vm = new DensityAdjustVM(model, (int)FileOpenDialogFactory.EnableButtonsFilter.FLG_FILELINK);
+                        vm = new DensityAdjustVM(model, DialogButtons.OK);
                     }
                     this.CreateDialogView(vm, callerback);
 

@@ -279,7 +279,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     }
                     else if (PageFrom == WHERE_FROM_ENUM.RASTERIMAGEVIEWER)
                     {
-                        viewModel = new UserTrcVM(model, (int)ReturnButton.Select, true, _rivModel);
+                        viewModel = new UserTrcVM(model, DialogButtons.OK, true, _rivModel);
                     }
                     else if (PageFrom == WHERE_FROM_ENUM.JOBPROPERTY)
                     {
@@ -288,7 +288,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     }
                     else
                     {
-                        viewModel = new UserTrcVM(model, (int)ReturnButton.Select, false);
+                        viewModel = new UserTrcVM(model, DialogButtons.OK, false);
                     }
 
                     CreateDialogView(viewModel, callerback, false);

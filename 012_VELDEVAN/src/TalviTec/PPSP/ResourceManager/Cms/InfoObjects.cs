@@ -176,6 +176,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         ///  customred 
         /// </summary>
         CUSTOMRED = 5,
+        PINK = 6,
     }
 
     /// <summary>

@@ -1419,7 +1419,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set<string>("TargetName", this.OrgTargetFileName);
             props.Set<uint>("DensityType", (uint)AppSettings.Current.CurrentStatMode);
             props.Set<bool>("IsEyeOneReaderUse", false);
-            props.Set<uint>("CalibType", (uint)UI_CALIB.UI_CALIB_TYPE_ACQS);
+            props.Set<uint>("CalibType", (uint)CALIB_TYPE.ACQS);
             // Algorithm "3" stores the 3D fields and every other algorithm stores the 1D fields,
             // the same split Load uses.
             if (this.Algorithm.Equals(3u.ToString()))

@@ -1528,7 +1528,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         // name from the init data, not the one that may have been
                                         // blanked above.
                                         reqScanInfo.Add("TargetFileName", dict.Get<string>("TargetName"));
-                                        reqScanInfo.Add<uint>("StarterType", (uint)CEP_CALIB_STARTERTYPE.CEP_CALIB_STARTERTYPE_CALIB);
+                                        reqScanInfo.Add<uint>("StarterType", (uint)SCANLIST_STARTERTYPE.ILSCALIB);
                                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                         {
                                             if (resultScan == ResourceResult.OK)
@@ -1615,7 +1615,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                             reqScanInfo.Add("IotId", this.IotId);
                                             reqScanInfo.Add("TargetFileName", this.OrgTargetFileName);
-                                            reqScanInfo.Add<uint>("StarterType", (uint)CEP_CALIB_STARTERTYPE.CEP_CALIB_STARTERTYPE_CALIB);
+                                            reqScanInfo.Add<uint>("StarterType", (uint)SCANLIST_STARTERTYPE.ILSCALIB);
                                             ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                             {
                                                 if (resultScan == ResourceResult.OK)
@@ -2217,11 +2217,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // Special toner starts on the primary solid target with its combo items filled;
                 // otherwise no toner target. Both values go into the original dictionary so that
                 // GetModifiedDict copies them if not changed.
-                this.TonerTarget = (uint)CepSPTonerData._EnumSPTonerType.SPTONER_PRIMARY_SOLID;
+                this.TonerTarget = (uint)CEP_CALIB_TONERTARGET.SP_FRONT;
             }
             else
             {
-                this.TonerTarget = (uint)CepSPTonerData._EnumSPTonerType.SPTONER_NONE;
+                this.TonerTarget = (uint)CEP_CALIB_TONERTARGET.CMYK;
             }
 
             this._originalDict.Set<uint>("TonerTarget", TonerTarget);

@@ -1,8 +1,9 @@
-using VELDEVAN.PrintService;
+﻿using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System.Windows.Threading;
 using System;
 using static VELDEVAN.Services.ServiceLocator;
+using static VELDEVAN.Services.CEPCalibCntStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
@@ -61,33 +62,33 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 OnPropertyChanged(nameof(ILSType));
 
                 // The switch tests the value just stored, so assigning ILSType chooses which
-                // server events this dialog follows; the read-only kinds (HS_PLATEN_READ,
-                // HS_ACQS_UI) finish at once instead of waiting for an event.
+                // server events this dialog follows; the end requests (CALIB_PLATEN_END_REQ,
+                // CALIB_ACQS_END_REQ) finish at once instead of waiting for an event.
                 switch (ILSType)
                 {
-                    case (uint)ComMethodList.HS_ILS_CREATION:
+                    case (uint)CEP_EC.CALIB_ILS_START_REQ:
                         Event.AddEventHandler("ILSStatus", ILSStatusEventReceived);
                         Event.AddEventHandler("ILSStartStatus", ILSStartStatusEventReceived);
                         break;
 
-                    case (uint)ComMethodList.HS_PLATEN_CREATION:
+                    case (uint)CEP_EC.CALIB_PLATEN_START_REQ:
 
                         Event.AddEventHandler("PlatenStatus", PlatenStatusEventReceived);
                         Event.AddEventHandler("PlatenStartStatus", PlatenStartStatusEventReceived);
 
                         break;
-                    case (uint)ComMethodList.HS_PLATEN_READ:
+                    case (uint)CEP_EC.CALIB_PLATEN_END_REQ:
 
                         // A measuring-position read has no status event to wait for, so the end
                         // request is sent straight away with an OK result.
                         PlatenEnd(PROGRESS_RESULT.OK);
 
                         break;
-                    case (uint)ComMethodList.HS_ACQS_CREATION:
+                    case (uint)CEP_EC.CALIB_ACQS_START_REQ:
                         Event.AddEventHandler("ACQSStatus", ACQSStatusEventReceived);
                         Event.AddEventHandler("ACQSStartStatus", ACQSStartStatusEventReceived);
                         break;
-                    case (uint)ComMethodList.HS_ACQS_UI:
+                    case (uint)CEP_EC.CALIB_ACQS_END_REQ:
                         // A colour-scan UI run likewise has no status event, so the end request
                         // goes out immediately with OK.
                         ACQSEnd(PROGRESS_RESULT.OK);

@@ -185,18 +185,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     }
 
     /// <summary>
-    /// Calibration sequences the calibration progress dialog follows.
-    /// </summary>
-    public enum ComMethodList
-    {
-        HS_ILS_CREATION = 0,
-        HS_PLATEN_CREATION,
-        HS_PLATEN_READ,
-        HS_ACQS_CREATION,
-        HS_ACQS_UI,
-    }
-
-    /// <summary>
     /// Measuring devices of the calibration creation.
     /// </summary>
     public enum CEP_COLORDEVICETYPE
@@ -279,5 +267,132 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             public const string jobRes_ResourceList_Modify_NG_Edit_Error = "jobRes_ResourceList_Modify_NG_Edit_Error";
             public const string userTrc_export_fail = "userTrc_export_fail";
         }
+    }
+
+    /// <summary>
+    /// Whether a spot colour picks its special toner by itself.
+    /// </summary>
+    public enum AutoSelectSpecialTonerValue
+    {
+        OFF = 0,
+        ON = 1,
+    }
+
+    /// <summary>
+    /// Toner control radio of the device link properties: the split value (Optimal) or the
+    /// regulate selection (UltraLow).
+    /// </summary>
+    public enum TonerCtrlRaidoOption
+    {
+        NotDisplay = 0,
+        Optimal = 1,
+        UltraLow = 2,
+    }
+
+    /// <summary>
+    /// K keep radio of the device link properties.
+    /// </summary>
+    public enum KKeepRaidoOption
+    {
+        OFF = 0,
+        Other = 1,
+    }
+
+    /// <summary>
+    /// Black point radio of the device link properties.
+    /// </summary>
+    public enum BKPT_CONTROL
+    {
+        Normal = 0,
+    }
+
+    /// <summary>
+    /// Unit of the CMYK values of a device link adjustment: percent (Float) or 8 bit.
+    /// </summary>
+    public enum DeviceLinkProfileCmykMode
+    {
+        Float = 0,
+        Integer = 1,
+    }
+
+    /// <summary>
+    /// Duotone spot colours of the tint curve.
+    /// </summary>
+    public enum SpotTypes
+    {
+        User_Duotone_Spot_ProSilver_blue = 0,
+        User_Duotone_Spot_Pro1Blue,
+        User_Duotone_Spot_Pro1Black,
+        User_Duotone_Spot_ProSilver_black,
+        User_Duotone_Spot_White,
+        User_Duotone_Spot_Nickel_Gold_01,
+        User_Duotone_Spot_Nickel_Gold_02,
+    }
+
+    /// <summary>
+    /// Registered colour measuring device of the special toner calibration.
+    /// </summary>
+    public enum DEVICE_TYPE
+    {
+        ES5000 = 0,
+        SERIAL_INLINE,
+        EYEONEPRO,
+        I1IO,
+        I1IO2,
+    }
+
+    /// <summary>
+    /// Inline density sensor of the special toner calibration.
+    /// </summary>
+    public enum CAL_DENSI_SENSOR_TYPE
+    {
+        CAL_SENSOR_INLINE = 0,
+        CAL_SENSOR_INLINE2 = 1,
+    }
+
+    /// <summary>
+    /// Toner target of a special toner calibration target file.
+    /// </summary>
+    public enum TonerTargetType
+    {
+        None = 0,
+        Black = 1,
+    }
+
+    /// <summary>
+    /// Input values of the special toner calibration.
+    /// </summary>
+    public static class CalibConstants
+    {
+        public enum InputValue
+        {
+            Para3 = 3,
+        }
+    }
+
+    /// <summary>
+    /// Chart of a platen calibration.
+    /// </summary>
+    public enum CEP_CHATTYPE
+    {
+        CEP_CHATTYPE_1D_PLATEN = 0,
+        CEP_CHATTYPE_3D_PLATEN = 1,
+    }
+
+    /// <summary>
+    /// Output tray of a calibration chart.
+    /// </summary>
+    public enum COMM_OUTTRAY
+    {
+        COMM_OUTTRAY_JRSHIFTER = 0,
+    }
+
+    /// <summary>
+    /// Density adjustment kinds, compared with the edit type the view holds as text.
+    /// </summary>
+    public static class COMM_DENSITY_ADJUST_TYPE
+    {
+        public const uint COMM_ADJUST_TYPE_AUTO = 0;
+        public const uint COMM_ADJUST_TYPE_MANUAL = 1;
     }
 }

@@ -118,7 +118,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 ServerEvent evt = new ServerEvent()
                                 {
-                                    type = ServerEvents.UTRC_SaveAs_Refresh
+                                    type = "UTRC_SaveAs_Refresh"
                                 };
                                 ServiceLocator.Event.DispatchEvent(evt);
                             }
@@ -139,7 +139,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         ServerEvent evt = new ServerEvent()
                         {
-                            type = ServerEvents.UTRC_SaveAs_Refresh
+                            type = "UTRC_SaveAs_Refresh"
                         };
                         ServiceLocator.Event.DispatchEvent(evt);
                     }

@@ -44,7 +44,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// Toner values from the service's initial data. They are written back into the live
         /// properties each time the standard output profile is selected (see OutputFileKindString).
         /// </summary>
-        private string orgTonerCtrlRadio = ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.Automatic).ToString();
+        private string orgTonerCtrlRadio = ((int)TonerCtrlRaidoOption.NotDisplay).ToString();
         /// <summary>
         /// 200 is only the fallback for when the initial data has no SplitControlValue. It matches
         /// the default of _printerConfigFileTonerLimitMax.
@@ -943,7 +943,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // profile, the loaded values are kept.
             if (!IsFromProfile)
             {
-                BlackPointRadio = ((int)RscCtrl.PCFile.PCFile.BKPT_CONTROL.Normal).ToString();
+                BlackPointRadio = ((int)BKPT_CONTROL.Normal).ToString();
                 GamutCompRadio = ((int)GAMUT_COMPRESS.COLORIMETRIC).ToString();
                 PrintXYZValRadio = ((int)PRINT_XYZ_VAL.AUTOCALC).ToString();
                 PrinterXYZValRadio = ((int)PRINT_XYZ_VAL.AUTOCALC).ToString();
@@ -954,15 +954,15 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             OnPropertyChanged("ProfileName");
 
             // Only the toner value that belongs to the active control mode is reapplied from the
-            // data. AvailableForBoth uses the split value, and Manual uses the regulate selection.
-            if (this.TonerCtrlRadio == ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.AvailableForBoth).ToString())
+            // data. Optimal uses the split value, and UltraLow uses the regulate selection.
+            if (this.TonerCtrlRadio == ((int)TonerCtrlRaidoOption.Optimal).ToString())
             {
                 if (dict.Contains("SplitControlValue"))
                 {
                     this.SplitControlValue = dict.Get<uint>("SplitControlValue");
                 }
             }
-            else if (this.TonerCtrlRadio == ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.Manual).ToString())
+            else if (this.TonerCtrlRadio == ((int)TonerCtrlRaidoOption.UltraLow).ToString())
             {
                 if (dict.Contains("TonerRegulateSelected"))
                 {
@@ -987,7 +987,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.PrinterConfigFileTonerLimitMax = dict.Get<uint>("TonerLimit");
                         // In AvailableForBoth mode the split value comes from the profile data, so
                         // it is not overwritten by the limit.
-                        if (!TonerCtrlRadio.Equals(((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.AvailableForBoth).ToString()))
+                        if (!TonerCtrlRadio.Equals(((int)TonerCtrlRaidoOption.Optimal).ToString()))
                         {
                             SplitControlValue = PrinterConfigFileTonerLimitMax;
                         }
@@ -1105,14 +1105,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             this.TonerCtrlRadio = dict.Get<string>("TonerCtrlRadio");
                         }
-                        if (this.TonerCtrlRadio == ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.AvailableForBoth).ToString())
+                        if (this.TonerCtrlRadio == ((int)TonerCtrlRaidoOption.Optimal).ToString())
                         {
                             if (dict.Contains("SplitControlValue"))
                             {
                                 this.SplitControlValue = dict.Get<uint>("SplitControlValue");
                             }
                         }
-                        else if (this.TonerCtrlRadio == ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.Manual).ToString())
+                        else if (this.TonerCtrlRadio == ((int)TonerCtrlRaidoOption.UltraLow).ToString())
                         {
                             if (dict.Contains("TonerRegulateSelected"))
                             {
@@ -1135,11 +1135,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // engine uses automatic control.
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_MN_AU)
                 {
-                    this.TonerCtrlRadio = ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.Manual).ToString();
+                    this.TonerCtrlRadio = ((int)TonerCtrlRaidoOption.UltraLow).ToString();
                 }
                 else
                 {
-                    this.TonerCtrlRadio = ((int)RscCtrl.PCFile.PCFile.TONER_CONTROL.Automatic).ToString();
+                    this.TonerCtrlRadio = ((int)TonerCtrlRaidoOption.NotDisplay).ToString();
                 }
 
                 GetOutputProfileInfo();

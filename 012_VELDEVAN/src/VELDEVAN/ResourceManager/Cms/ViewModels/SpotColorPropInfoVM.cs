@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 using VELDEVAN.Framework;
+using VELDEVAN.Services;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
@@ -370,22 +371,22 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             switch (AppSettings.Current.SpotColorPreferencesIntent)
             {
-                case (int)SpotColorPreferencesIntentValue.PERCEPTUAL:
+                case (int)CommonInfoEnum.COMM_SPOTCOLOR_CORRECTION_INTENT.PERCEPTUAL:
                     SetContent(
                         ApplicationStrings.spotColorPreferences_intent_title,
                           ComboStrings.spotColorPreferences_intent_Perceptual);
                     break;
-                case (int)SpotColorPreferencesIntentValue.SATURATED:
+                case (int)CommonInfoEnum.COMM_SPOTCOLOR_CORRECTION_INTENT.SATURATION:
                     SetContent(
                         ApplicationStrings.spotColorPreferences_intent_title,
                           ComboStrings.spotColorPreferences_intent_Saturated);
                     break;
-                case (int)SpotColorPreferencesIntentValue.RELATIVE_COLORIMETRIC:
+                case (int)CommonInfoEnum.COMM_SPOTCOLOR_CORRECTION_INTENT.RELATIVE_COLORIMETRIC:
                     SetContent(
                         ApplicationStrings.spotColorPreferences_intent_title,
                           ComboStrings.spotColorPreferences_intent_RelativeColorimetric);
                     break;
-                case (int)SpotColorPreferencesIntentValue.ABSOLUTE_COLORIMETRIC:
+                case (int)CommonInfoEnum.COMM_SPOTCOLOR_CORRECTION_INTENT.ABSOLUTE_COLORIMETRIC:
                     SetContent(
                         ApplicationStrings.spotColorPreferences_intent_title,
                           ComboStrings.spotColorPreferences_intent_AbsoluteColorimetric);
@@ -485,21 +486,21 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // auto select ON, the auto-select title is shown. Otherwise the front setting
                     // title is used with the front toner. Any toner value that does not match is
                     // shown as silver.
-                    if (selectedItem.SpTonerFrontValue == (int)SpTonerFrontValue.IFAVAIL)
+                    if (selectedItem.SpTonerFrontValue == (int)COMM_SP_TONER_TYPE.NONE)
                     {
-                        if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.GOLD))
+                        if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.GOLD))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerBackSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_gold));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.WHITE))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.WHITE))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerBackSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_white));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.PINK))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.PINK))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerBackSetting_title,
@@ -521,23 +522,23 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 InternationalPreference.Current.ConvertNumFormat(selectedItem.SpTonerToSpotColorKValue, DECIMAL_DIGITS, "N"),
                                 InternationalPreference.Current.ConvertNumFormat(selectedItem.SpTonerToBackSpotColorValue, DECIMAL_DIGITS, "N")));
                     }
-                    else if (selectedItem.SpTonerBackValue != (int)SpTonerBackValue.OFF
-                        && selectedItem.SpTonerFrontValue != (int)SpTonerFrontValue.IFAVAIL
+                    else if (selectedItem.SpTonerBackValue != (int)COMM_SP_TONER_TYPE.NONE
+                        && selectedItem.SpTonerFrontValue != (int)COMM_SP_TONER_TYPE.NONE
                         && selectedItem.AutoSelectSpecialTonerValue == (int)AutoSelectSpecialTonerValue.OFF)
                     {
-                        if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.GOLD))
+                        if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.GOLD))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontBackSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_gold));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.WHITE))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.WHITE))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontBackSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_white));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.PINK))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.PINK))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontBackSetting_title,
@@ -557,23 +558,23 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 InternationalPreference.Current.ConvertNumFormat(selectedItem.SpTonerToSpotColorKValue, DECIMAL_DIGITS, "N"),
                                 InternationalPreference.Current.ConvertNumFormat(selectedItem.SpTonerToBackSpotColorValue, DECIMAL_DIGITS, "N")));
                     }
-                    else if (selectedItem.SpTonerBackValue != (int)SpTonerBackValue.OFF
-                        && selectedItem.SpTonerFrontValue != (int)SpTonerFrontValue.IFAVAIL
+                    else if (selectedItem.SpTonerBackValue != (int)COMM_SP_TONER_TYPE.NONE
+                        && selectedItem.SpTonerFrontValue != (int)COMM_SP_TONER_TYPE.NONE
                         && selectedItem.AutoSelectSpecialTonerValue == (int)AutoSelectSpecialTonerValue.ON)
                     {
-                        if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.GOLD))
+                        if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.GOLD))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerAutoSelectSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_gold));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.WHITE))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.WHITE))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerAutoSelectSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_white));
                         }
-                        else if (selectedItem.SpTonerBackValue.Equals((int)SpTonerBackValue.PINK))
+                        else if (selectedItem.SpTonerBackValue.Equals((int)COMM_SP_TONER_TYPE.PINK))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerAutoSelectSetting_title,
@@ -595,31 +596,31 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     }
                     else
                     {
-                        if (selectedItem.SpTonerFrontValue.Equals((int)SpTonerFrontValue.CLEAR))
+                        if (selectedItem.SpTonerFrontValue.Equals((int)COMM_SP_TONER_TYPE.CLEAR))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_clear));
                         }
-                        else if (selectedItem.SpTonerFrontValue.Equals((int)SpTonerFrontValue.GOLD))
+                        else if (selectedItem.SpTonerFrontValue.Equals((int)COMM_SP_TONER_TYPE.GOLD))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_gold));
                         }
-                        else if (selectedItem.SpTonerFrontValue.Equals((int)SpTonerFrontValue.WHITE))
+                        else if (selectedItem.SpTonerFrontValue.Equals((int)COMM_SP_TONER_TYPE.WHITE))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_white));
                         }
-                        else if (selectedItem.SpTonerFrontValue.Equals((int)SpTonerFrontValue.PINK))
+                        else if (selectedItem.SpTonerFrontValue.Equals((int)COMM_SP_TONER_TYPE.PINK))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontSetting_title,
                                                 ApplicationStrings.jobLogSettingView_specialToner_pink));
                         }
-                        else if (selectedItem.SpTonerFrontValue.Equals((int)SpTonerFrontValue.CUSTOMRED))
+                        else if (selectedItem.SpTonerFrontValue.Equals((int)COMM_SP_TONER_TYPE.CUSTOMRED))
                         {
                             SetContent(ApplicationStrings.spTonerEdit_lbl, getSpTonerColor(
                                                 ApplicationStrings.environmentSettingView_spTonerFrontSetting_title,

@@ -2,6 +2,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Views {
     public partial class DeviceLinkAdjustProfUIView : VELDEVAN.Controls.UserControl {
@@ -50,9 +51,9 @@ namespace VELDEVAN.ResourceManager.Cms.Views {
             DeviceLinkProfileAdjustProfVM vm = (DeviceLinkProfileAdjustProfVM)this.DataContext;
             if(vm != null) {
                 int maxLength = 0;
-                // CmykMode must parse as an int or this throws. CMYK allows 6 characters, every
+                // CmykMode must parse as an int or this throws. Percent (Float) allows 6 characters, every
                 // other mode 3.
-                if(int.Parse(vm.CmykMode) == (int)LINK_CMYK_MODE.CMYK) {
+                if(int.Parse(vm.CmykMode) == (int)DeviceLinkProfileCmykMode.Float) {
                     maxLength = 6;
                 } else {
                     maxLength = 3;

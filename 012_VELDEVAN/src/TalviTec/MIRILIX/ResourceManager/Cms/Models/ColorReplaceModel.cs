@@ -108,7 +108,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             else
             {
-                ResourceProxy.GetColorSubstListData(null, (result, array) =>
+                PropDict request = null;
+                if (IsJobProp)
+                {
+                    request = new PropDict();
+                    request.Add<string>("RsName", JobPropResourceSet);
+                }
+                ResourceProxy.GetColorSubstListData(request, (result, array) =>
                 {
                     if (result == ResourceResult.OK)
                     {
@@ -129,6 +135,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     }
                     else
                     {
+                        JobPropResourceResult = result;
                         AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
 
                         completed(false);
@@ -186,5 +193,35 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
             }
         }
+
+        public ColorReplaceModel(ColorReplaceFactory factory, bool isLocalDataMode, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, isLocalDataMode)
+        {
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        /// <summary>
+        /// Profile, profile type and intent of the job property that opened the list; handed on
+        /// to the property dialogs.
+        /// </summary>
+        public string ProfileName { get; set; }
+
+        public string ProfileType { get; set; }
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        public bool IsJobProp { get; set; }
+
+        /// <summary>
+        /// Resource set the list is read from when IsJobProp is set.
+        /// </summary>
+        public string JobPropResourceSet { get; set; }
+
+        /// <summary>
+        /// Result of the last failed list request.
+        /// </summary>
+        public ResourceResult JobPropResourceResult { get; set; }
     }
 }

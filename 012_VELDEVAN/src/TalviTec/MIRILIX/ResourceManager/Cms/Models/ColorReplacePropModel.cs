@@ -460,7 +460,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", this.Name);
                         break;
-                    case ResourceResult.RscMaxEntry:
+                    case ResourceResult.DiskFull:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowErrorMessage((object sender, AsyncMessageNotifyEventArgs m) =>
                         {
@@ -478,5 +478,19 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
             });
         }
+
+        /// <summary>
+        /// Profile, profile type and intent handed on to the definition dialog.
+        /// </summary>
+        public string ProfileName { get; set; }
+
+        public string ProfileType { get; set; }
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// Resource set of the job property when IsJobProp is set.
+        /// </summary>
+        public string JobPropResourceSet { get; set; }
     }
 }

@@ -1865,7 +1865,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set("DensityType", (uint)AppSettings.Current.CurrentStatMode);
             // The saved settings always mark the reader as unused.
             props.Set("IsEyeOneReaderUse", false);
-            props.Set("CalibType", (uint)CEP_CALIB_CALCTYPE.CEP_CALIB_CALCTYPE_FWA);
+            props.Set("CalibType", (uint)CALIB_TYPE.FWA);
 
             if (this.Algorithm.Equals(((int)CEP_CALIB_CALIBALGO.CEP_CALIB_CALIBALGO_3D_FWA).ToString()))
             {

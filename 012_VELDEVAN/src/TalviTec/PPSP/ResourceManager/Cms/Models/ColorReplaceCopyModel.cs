@@ -111,7 +111,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                          }
 
                                          //Console Log
-                                         ConsoleLogGenerator.Current.AddLog(CmsConstant.ColorReplacement_Save_Logkind, ProfileName);
+                                         ConsoleLogGenerator.Current.AddLog(ConsoleLogType.ColorReplaceNew, ProfileName);
                                          UpdateColorReplaceProfileInfo(_info, (updateRet) => 
                                                                                  {
                                                                                      if (updateRet)
@@ -149,7 +149,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                      }
 
                     //Console Log
-                    ConsoleLogGenerator.Current.AddLog(CmsConstant.ColorReplacement_Save_Logkind, ProfileName);
+                    ConsoleLogGenerator.Current.AddLog(ConsoleLogType.ColorReplaceNew, ProfileName);
                      UpdateColorReplaceProfileInfo(_info, (updateRet) => 
                                                              {
                                                                  if (updateRet)
@@ -247,7 +247,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         callback(false);
                         return;
 
-                    // In these three cases the callback runs only when the message is closed with
+                    // In these cases the callback runs only when the message is closed with
                     // OK. Any other dialog result leaves the caller waiting.
                     case ResourceResult.RscMaxEntry:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
@@ -262,22 +262,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 return;
                             }
                             , "jobRes_ResourceList_MaxEntry_Add_Error"
-                            , ProfileName);
-                        return;
-
-                    case ResourceResult.RscModifyNG:
-                        Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
-                        AsyncMessage.ShowErrorMessage(
-                            (sender, e) =>
-                            {
-                                if (e.result == AsyncMessageResult.OK)
-                                {
-                                    callback(false);
-                                }
-
-                                return;
-                            }
-                            , "jobRes_ResourceList_Modify_NG_Edit_Error"
                             , ProfileName);
                         return;
 

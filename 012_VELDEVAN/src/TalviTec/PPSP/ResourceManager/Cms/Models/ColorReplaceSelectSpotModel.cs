@@ -199,5 +199,17 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             get { return _factory; }
             set { _factory = value; }
         }
+
+        /// <summary>
+        /// Resource set, profile, profile type and intent that the spot colour list it opens
+        /// works in.
+        /// </summary>
+        public string ResourceSetName { get; set; }
+
+        public string ProfileName { get; set; }
+
+        public string ProfileType { get; set; }
+
+        public int SpotColorCorrectionIntent { get; set; }
     }
 }

@@ -188,7 +188,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             Regex myRegex = new Regex(EQUAL_MARK_RULE);
             MatchCollection mc = myRegex.Matches(_value);
-            if (mc.Count != (int) CmsConstant.ZERO)
+            if (mc.Count != (int) NumericsConstants.Zero)
             {
                 this.OutType = ((int)UtOutType.PRESS_MODE).ToString();
                 // Removes every "=", not only the leading one, before the plate parts are parsed.
@@ -257,7 +257,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     //Success
                     if (result == ResourceResult.OK)
                     {
-                        if (aryOrigin.Length > (int)CmsConstant.ZERO)
+                        if (aryOrigin.Length > (int)NumericsConstants.Zero)
                         {
                             // A component missing from the result is skipped, not zero-filled, so
                             // the list can end up with fewer than four entries.
@@ -331,7 +331,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         , (ret, dit) => {
                                             if (ret == ResourceResult.OK)
                                             {
-                                                if (dit.Length > (int)CmsConstant.ZERO)
+                                                if (dit.Length > (int)NumericsConstants.Zero)
                                                 {
                                                     _colorCMYKList.Clear();
                                                     if (dit.Contains("SpotColorC"))
@@ -411,21 +411,21 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             string[] values = _value.Split(CUT_OFF);
             foreach (string value in values)
             {
-                if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C))
+                if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C))
                 {
-                    OutC = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C, string.Empty));
+                    OutC = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M))
                 {
-                    OutM = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M, string.Empty));
+                    OutM = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y))
                 {
-                    OutY = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y, string.Empty));
+                    OutY = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K))
                 {
-                    OutK = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K, string.Empty));
+                    OutK = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K, string.Empty));
                 }
             }
         }
@@ -474,13 +474,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 StringBuilder sb = new StringBuilder();
                 sb.Append(EQUAL_MARK);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C);
                 sb.Append(this.OutC);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M);
                 sb.Append(this.OutM);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y);
                 sb.Append(this.OutY);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K);
                 sb.Append(this.OutK);
 
                 _factory.SetFactoryProps(string.Empty, sb.ToString());

@@ -16,6 +16,7 @@ using VELDEVAN.Services;
 using static VELDEVAN.Services.CEPCalibSeqStructures;
 using static VELDEVAN.Services.UPRTStructuresEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
+using static VELDEVAN.Services.CEPCalibCntStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
@@ -1118,7 +1119,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                            {
                                // On acceptance only the ILSType is set on the progress factory;
                                // the window stays open for progress.
-                               _model.progressFactory.ILSType = 52691025u;
+                               _model.progressFactory.ILSType = (uint)CEP_EC.CALIB_ACQS_START_REQ;
                                return;
                            }
                            else if (printResult == CmsResResult.TimeOut)

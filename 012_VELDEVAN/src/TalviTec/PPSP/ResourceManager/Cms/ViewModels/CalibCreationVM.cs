@@ -28,6 +28,7 @@ using VELDEVAN.ResourceManager.Cms.Models;
 using static VELDEVAN.Services.UPRTStructuresEnum;
 
 using CALTAVIA.ResourceManager.PPSP.Cms; 
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
@@ -601,12 +602,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 if (this.MesDevice.Equals(((uint)CEP_MEASURETOOL.FXEYEONE).ToString()))
                 {
-                    DeviceId = ((uint)OUTPUT_VESSEL.FILE).ToString();
+                    DeviceId = ((uint)UIDefineEnum.UICOMM_Calib_Device.MesFile).ToString();
                     return false;
                 }
                 else 
                 {
-                    DeviceId = ((uint)OUTPUT_VESSEL.I1DEVICE).ToString();
+                    DeviceId = ((uint)UIDefineEnum.UICOMM_Calib_Device.i1).ToString();
                     return true;
                 }
             }
@@ -990,7 +991,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                return DeviceId.Equals(((uint)OUTPUT_VESSEL.FILE).ToString());
+                return DeviceId.Equals(((uint)UIDefineEnum.UICOMM_Calib_Device.MesFile).ToString());
             }
         }
 
@@ -1402,7 +1403,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // 参照して取得元
             // *********************Procced target****************************** 
-            CalibSettingListFactory calibTargetListDialog = new CalibSettingListFactory(_model.IotId, (uint)(DIALOG_TYPE.CALIB_TARGET_LIST_TARGET));
+            CalibSettingListFactory calibTargetListDialog = new CalibSettingListFactory(_model.IotId, (uint)LISTTYPE.LISTTYPE_TARGET);
 
             calibTargetListDialog.ShowDialog((result, dict) =>
             {
@@ -1456,7 +1457,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calibSettingList_target_notSelect");
                 return;
             }
-            CalibSettingListFactory calibScanListDialog = new CalibSettingListFactory(_model.IotId, (uint)(DIALOG_TYPE.CALIB_TARGET_LIST_SCAN)) { TargetFileName = OrgTargetFileName };
+            CalibSettingListFactory calibScanListDialog = new CalibSettingListFactory(_model.IotId, (uint)LISTTYPE.LISTTYPE_SCAN) { TargetFileName = OrgTargetFileName };
 
             calibScanListDialog.ShowDialog((result, dict) =>
             {
@@ -1588,7 +1589,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // colour reader. The flow continues in ColorReader_Exited, which
                                 // uploads the result and sets ColorimetryFilePath. Setting that
                                 // property is what starts the calculation.
-                                if (DeviceId.Equals(((uint)OUTPUT_VESSEL.I1DEVICE).ToString()))
+                                if (DeviceId.Equals(((uint)UIDefineEnum.UICOMM_Calib_Device.i1).ToString()))
                                 {
                                     progressFactory.ProgressMes = string.Format(ApplicationStrings.calibProgress_processing_lbl, ApplicationStrings.calibProgress_colorimetric_txt);
                                     VELDEVAN.Framework.ColorReaderParamater colorParamater;
@@ -2310,7 +2311,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             calibUIParams.Set<uint>("DensityType", (uint)AppSettings.Current.CurrentStatMode);
             // The reader is marked as in use whenever the device choice is not a file.
             calibUIParams.Set<Boolean>("IsEyeOneReaderUse", !IsFileSelected);
-            calibUIParams.Set<uint>("CalibType", (uint)CalibCalibType.AUTO_CALIB); //校正１　拡張用
+            calibUIParams.Set<uint>("CalibType", (uint)COMM_CALIB_TYPE.AUTO); //校正１　拡張用
             //印刷数
             if (Algorithm.Equals(((uint)CEP_CALIB_CALIBALGO.LUT3D1PRO2PRT).ToString()))
             {

@@ -730,7 +730,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // The scan adjustment list is requested per target file and per scan
                         // starter type, so it only holds files that belong to the selected target.
                         reqScanInfo.Add<string>("TargetFileName", this.OrgTargetFileName);
-                        reqScanInfo.Add<uint>("StarterType", (uint)CsStarterType.CS_STARTER_TYPE_SCAN);
+                        reqScanInfo.Add<uint>("StarterType", (uint)SCANLIST_STARTERTYPE.ALLLIST);
 
                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                         {
@@ -986,7 +986,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // results arrive through the progress dialog handler above.
                         if (printResult == CmsResResult.OK)
                         {
-                            _model.progressFactory.ILSType = (uint) CS_TASKID.CEP_ILS_FINE_CALIB;
+                            _model.progressFactory.ILSType = (uint)CEP_EC.CALIB_ILS_START_REQ;
                         }
                         else
                         {

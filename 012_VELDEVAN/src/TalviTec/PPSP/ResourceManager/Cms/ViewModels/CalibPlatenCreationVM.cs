@@ -18,6 +18,7 @@ using VELDEVAN.Services;
 using static VELDEVAN.Services.CEPCalibSeqStructures;
 using static VELDEVAN.Services.CommonInfoEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
+using static VELDEVAN.Services.CEPCalibCntStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
@@ -618,7 +619,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public void TargetSelectExecute(object parameter)
         {
             //遷移先の選択リスト表示画面のインタンス作成
-            CalibSettingListFactory factory = new CalibSettingListFactory(this._model.IotId, (uint)CEP_CALIB_FILETYPE.CEP_CALIB_FILETYPE_TARGET);
+            CalibSettingListFactory factory = new CalibSettingListFactory(this._model.IotId, (uint)LISTTYPE.LISTTYPE_TARGET);
 
             factory.ShowDialog((result, dict) =>
             {
@@ -655,7 +656,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
 
             //遷移先の選択リスト表示画面のインタンス作成
-            CalibSettingListFactory factory = new CalibSettingListFactory(this._model.IotId, (uint)CEP_CALIB_FILETYPE.CEP_CALIB_FILETYPE_SCANNER);
+            CalibSettingListFactory factory = new CalibSettingListFactory(this._model.IotId, (uint)LISTTYPE.LISTTYPE_SCANNER);
 
             // The scanner list is given the target's file name, so the scanner choice is tied to
             // the current target.
@@ -964,7 +965,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         {
                                             if (printResult == CmsResResult.OK)
                                             {
-                                                startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
+                                                startProgressFactory.ILSType = (uint)CEP_EC.CALIB_PLATEN_START_REQ;
                                             }
                                             else if (printResult == CmsResResult.TimeOut)
                                             {
@@ -1132,7 +1133,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                           {
                               if (printResult == CmsResResult.OK)
                               {
-                                  startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
+                                  startProgressFactory.ILSType = (uint)CEP_EC.CALIB_PLATEN_START_REQ;
                               }
                               else if (printResult == CmsResResult.TimeOut)
                               {
@@ -1206,7 +1207,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // set before the platen-end event is passed on.
                 if (null != startProgressFactory)
                 {
-                    startProgressFactory.ILSType = (uint)CEP_CALIB_INREQUEST_EVENT.CALIB_INREQUEST_EVENTS_SET_PLATENEND;
+                    startProgressFactory.ILSType = (uint)CEP_EC.CALIB_PLATEN_END_REQ;
                     Logger.Info("Calib platen Set PlatenEndEvent.");
                 }
 
@@ -1406,7 +1407,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             msgProps.Set<uint>("DensityType", (uint)AppSettings.Current.CurrentStatMode);
             // CopyCount is sent as both the default and the user value of the platen print count.
             msgProps.Set<bool>("IsEyeOneReaderUse", false);
-            msgProps.Set<uint>("CalibType", (uint)CEP_CALIB_CALIBTYPE.CEP_CALIB_CALIBTYPE_PLATEN_CREATE);
+            msgProps.Set<uint>("CalibType", (uint)CALIB_TYPE.PLATEN);
             msgProps.Set<uint>("Lut1DPlatenPrintDef", (uint)CopyCount);
             msgProps.Set<uint>("Lut1DPlatenPrintUser", (uint)CopyCount);            
 

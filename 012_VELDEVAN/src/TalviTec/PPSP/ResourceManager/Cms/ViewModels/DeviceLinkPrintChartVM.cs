@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // Throws if CalibrationTypeValue is null; the value is compared with the numeric
                 // string form of the enum.
-                return CalibrationTypeValue.Equals(((uint)CalibPreviousType.CalibPrintTypeValue).ToString());
+                return CalibrationTypeValue.Equals(((uint)CalibrationType.Calib).ToString());
             }
         }
 
@@ -220,7 +220,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// <param name="parameter"></param>
         public bool CalibSelectCanExecute(object parameter)
         {
-            return CalibrationTypeValue.Equals(((uint)CalibPreviousType.CalibPrintTypeValue).ToString());
+            return CalibrationTypeValue.Equals(((uint)CalibrationType.Calib).ToString());
         }
 
         #endregion

@@ -777,7 +777,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         private void _CopySingleFile_Cont(ColorResourceListItemModel item, Action<ServiceResult> completeCallback)
         {
             CreateCopyName(item.Name);
-            var model = new UserTrcCopyModel_Cont();
+            var model = new CMSCopyModel();
+            model.LogType = ConsoleLogType.userTrc_Copy;
+            model.serviceMethod = ResourceProxy.CopyUserTrcProfile;
             model.SrcRscName = item.Name;
             model.DstRscName = CopyName;
             model.Comment = item.Comment;

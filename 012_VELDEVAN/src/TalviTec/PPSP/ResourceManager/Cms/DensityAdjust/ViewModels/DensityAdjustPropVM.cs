@@ -15,6 +15,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using AMRE = VELDEVAN.Framework.Views.AsyncMessageViewBase;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
 {

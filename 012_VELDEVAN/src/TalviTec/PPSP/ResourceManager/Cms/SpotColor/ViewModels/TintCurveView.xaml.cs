@@ -12,6 +12,7 @@ using VELDEVAN.Services;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using System.Collections.Generic;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
 {
