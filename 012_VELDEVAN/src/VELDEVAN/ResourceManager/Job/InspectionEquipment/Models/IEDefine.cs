@@ -351,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         REMOVEEVENT = 0x02,	        // Remove Event Time
         DELETEFILE = 0x04,      	// Delete Temporary file
         ENDJOB = 0x08,      	        // Use EndJob
-        OK = 0x10       	        // Use ResourceChangeDoc,
+        OK = 0x10,      	        // Use ResourceChangeDoc,
         STCOLOR_FINALIZE,
         STCOLOR_RELOAD,
     }
