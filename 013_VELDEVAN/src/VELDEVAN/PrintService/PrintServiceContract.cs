@@ -411,6 +411,46 @@ namespace VELDEVAN.PrintService {
         
         [System.ServiceModel.OperationContractAttribute()]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        continueBackupResponse1 continueBackup(continueBackupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.IAsyncResult BegincontinueBackup(continueBackupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        continueBackupResponse1 EndcontinueBackup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        endBackupResponse1 endBackup(endBackupRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.IAsyncResult BeginendBackup(endBackupRequest request, System.AsyncCallback callback, object asyncState);
+        
+        endBackupResponse1 EndendBackup(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        continueRestoreResponse1 continueRestore(continueRestoreRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.IAsyncResult BegincontinueRestore(continueRestoreRequest request, System.AsyncCallback callback, object asyncState);
+        
+        continueRestoreResponse1 EndcontinueRestore(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        endRestoreResponse1 endRestore(endRestoreRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.IAsyncResult BeginendRestore(endRestoreRequest request, System.AsyncCallback callback, object asyncState);
+        
+        endRestoreResponse1 EndendRestore(System.IAsyncResult result);
+        
+        [System.ServiceModel.OperationContractAttribute()]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         cancelCalibACQSResponse1 cancelCalibACQS(cancelCalibACQSRequest request);
         
         [System.ServiceModel.OperationContractAttribute(AsyncPattern=true)]

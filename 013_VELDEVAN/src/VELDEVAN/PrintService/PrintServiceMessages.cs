@@ -1351,6 +1351,74 @@ namespace VELDEVAN.PrintService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
     [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class continueBackupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public continueBackup continueBackup;
+        
+        public continueBackupRequest() {
+        }
+        
+        public continueBackupRequest(continueBackup continueBackup) {
+            this.continueBackup = continueBackup;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class endBackupRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public endBackup endBackup;
+        
+        public endBackupRequest() {
+        }
+        
+        public endBackupRequest(endBackup endBackup) {
+            this.endBackup = endBackup;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class continueRestoreRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public continueRestore continueRestore;
+        
+        public continueRestoreRequest() {
+        }
+        
+        public continueRestoreRequest(continueRestore continueRestore) {
+            this.continueRestore = continueRestore;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class endRestoreRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public endRestore endRestore;
+        
+        public endRestoreRequest() {
+        }
+        
+        public endRestoreRequest(endRestore endRestore) {
+            this.endRestore = endRestore;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
     public partial class cancelBackupResponse1 {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
@@ -1361,6 +1429,74 @@ namespace VELDEVAN.PrintService {
         
         public cancelBackupResponse1(cancelBackupResponse cancelBackupResponse) {
             this.cancelBackupResponse = cancelBackupResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class continueBackupResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public continueBackupResponse continueBackupResponse;
+        
+        public continueBackupResponse1() {
+        }
+        
+        public continueBackupResponse1(continueBackupResponse continueBackupResponse) {
+            this.continueBackupResponse = continueBackupResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class endBackupResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public endBackupResponse endBackupResponse;
+        
+        public endBackupResponse1() {
+        }
+        
+        public endBackupResponse1(endBackupResponse endBackupResponse) {
+            this.endBackupResponse = endBackupResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class continueRestoreResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public continueRestoreResponse continueRestoreResponse;
+        
+        public continueRestoreResponse1() {
+        }
+        
+        public continueRestoreResponse1(continueRestoreResponse continueRestoreResponse) {
+            this.continueRestoreResponse = continueRestoreResponse;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class endRestoreResponse1 {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://print-service.example/", Order=0)]
+        public endRestoreResponse endRestoreResponse;
+        
+        public endRestoreResponse1() {
+        }
+        
+        public endRestoreResponse1(endRestoreResponse endRestoreResponse) {
+            this.endRestoreResponse = endRestoreResponse;
         }
     }
     

@@ -618,6 +618,366 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        continueBackupResponse1 VELDEVAN.PrintService.PrintServicePortType.continueBackup(continueBackupRequest request) {
+            // Takes the wrapped message. Channel exceptions propagate unchanged.
+            return base.Channel.continueBackup(request);
+        }
+        
+        /// <remarks/>
+        public continueBackupResponse continueBackup(continueBackup continueBackup1) {
+            continueBackupRequest inValue = new continueBackupRequest();
+            inValue.continueBackup = continueBackup1;
+            // The interface cast selects the message-contract overload. This is a separate request
+            // and does not use the IAsyncResult of a startBackup call.
+            continueBackupResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).continueBackup(inValue);
+            return retVal.continueBackupResponse;
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult VELDEVAN.PrintService.PrintServicePortType.BegincontinueBackup(continueBackupRequest request, System.AsyncCallback callback, object asyncState) {
+            // Pass the returned IAsyncResult to EndcontinueBackup on this client.
+            return base.Channel.BegincontinueBackup(request, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BegincontinueBackup(continueBackup continueBackup, System.AsyncCallback callback, object asyncState) {
+            continueBackupRequest inValue = new continueBackupRequest();
+            inValue.continueBackup = continueBackup;
+            return ((VELDEVAN.PrintService.PrintServicePortType)(this)).BegincontinueBackup(inValue, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        continueBackupResponse1 VELDEVAN.PrintService.PrintServicePortType.EndcontinueBackup(System.IAsyncResult result) {
+            // Blocks if the call is unfinished and rethrows its failure.
+            return base.Channel.EndcontinueBackup(result);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public continueBackupResponse EndcontinueBackup(System.IAsyncResult result) {
+            continueBackupResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).EndcontinueBackup(result);
+            return retVal.continueBackupResponse;
+        }
+        
+        private System.IAsyncResult OnBegincontinueBackup(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Must match the single element packed by continueBackupAsync.
+            VELDEVAN.PrintService.continueBackup continueBackup = ((VELDEVAN.PrintService.continueBackup)(inValues[0]));
+            return this.BegincontinueBackup(continueBackup, callback, asyncState);
+        }
+        
+        private object[] OnEndcontinueBackup(System.IAsyncResult result) {
+            // The single element becomes e.Results for continueBackupCompletedEventArgs.
+            VELDEVAN.PrintService.continueBackupResponse retVal = this.EndcontinueBackup(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Runs on the captured context. e.Cancelled here refers to this client call, not to the
+        /// backup.
+        /// </summary>
+        private void OncontinueBackupCompleted(object state) {
+            if ((this.continueBackupCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.continueBackupCompleted(this, new continueBackupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void continueBackupAsync(VELDEVAN.PrintService.continueBackup continueBackup) {
+            this.continueBackupAsync(continueBackup, null);
+        }
+        
+        public void continueBackupAsync(VELDEVAN.PrintService.continueBackup continueBackup, object userState) {
+            // Lazily cached delegates, reused on later calls.
+            if ((this.onBegincontinueBackupDelegate == null)) {
+                this.onBegincontinueBackupDelegate = new BeginOperationDelegate(this.OnBegincontinueBackup);
+            }
+            if ((this.onEndcontinueBackupDelegate == null)) {
+                this.onEndcontinueBackupDelegate = new EndOperationDelegate(this.OnEndcontinueBackup);
+            }
+            if ((this.oncontinueBackupCompletedDelegate == null)) {
+                this.oncontinueBackupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OncontinueBackupCompleted);
+            }
+            // Outcome and errors reach the caller only through continueBackupCompleted.
+            base.InvokeAsync(this.onBegincontinueBackupDelegate, new object[] {
+                        continueBackup}, this.onEndcontinueBackupDelegate, this.oncontinueBackupCompletedDelegate, userState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        endBackupResponse1 VELDEVAN.PrintService.PrintServicePortType.endBackup(endBackupRequest request) {
+            // Takes the wrapped message. Channel exceptions propagate unchanged.
+            return base.Channel.endBackup(request);
+        }
+        
+        /// <remarks/>
+        public endBackupResponse endBackup(endBackup endBackup1) {
+            endBackupRequest inValue = new endBackupRequest();
+            inValue.endBackup = endBackup1;
+            // The interface cast selects the message-contract overload. This is a separate request
+            // and does not use the IAsyncResult of a startBackup call.
+            endBackupResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).endBackup(inValue);
+            return retVal.endBackupResponse;
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult VELDEVAN.PrintService.PrintServicePortType.BeginendBackup(endBackupRequest request, System.AsyncCallback callback, object asyncState) {
+            // Pass the returned IAsyncResult to EndendBackup on this client.
+            return base.Channel.BeginendBackup(request, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginendBackup(endBackup endBackup, System.AsyncCallback callback, object asyncState) {
+            endBackupRequest inValue = new endBackupRequest();
+            inValue.endBackup = endBackup;
+            return ((VELDEVAN.PrintService.PrintServicePortType)(this)).BeginendBackup(inValue, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        endBackupResponse1 VELDEVAN.PrintService.PrintServicePortType.EndendBackup(System.IAsyncResult result) {
+            // Blocks if the call is unfinished and rethrows its failure.
+            return base.Channel.EndendBackup(result);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public endBackupResponse EndendBackup(System.IAsyncResult result) {
+            endBackupResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).EndendBackup(result);
+            return retVal.endBackupResponse;
+        }
+        
+        private System.IAsyncResult OnBeginendBackup(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Must match the single element packed by endBackupAsync.
+            VELDEVAN.PrintService.endBackup endBackup = ((VELDEVAN.PrintService.endBackup)(inValues[0]));
+            return this.BeginendBackup(endBackup, callback, asyncState);
+        }
+        
+        private object[] OnEndendBackup(System.IAsyncResult result) {
+            // The single element becomes e.Results for endBackupCompletedEventArgs.
+            VELDEVAN.PrintService.endBackupResponse retVal = this.EndendBackup(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Runs on the captured context. e.Cancelled here refers to this client call, not to the
+        /// backup.
+        /// </summary>
+        private void OnendBackupCompleted(object state) {
+            if ((this.endBackupCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.endBackupCompleted(this, new endBackupCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void endBackupAsync(VELDEVAN.PrintService.endBackup endBackup) {
+            this.endBackupAsync(endBackup, null);
+        }
+        
+        public void endBackupAsync(VELDEVAN.PrintService.endBackup endBackup, object userState) {
+            // Lazily cached delegates, reused on later calls.
+            if ((this.onBeginendBackupDelegate == null)) {
+                this.onBeginendBackupDelegate = new BeginOperationDelegate(this.OnBeginendBackup);
+            }
+            if ((this.onEndendBackupDelegate == null)) {
+                this.onEndendBackupDelegate = new EndOperationDelegate(this.OnEndendBackup);
+            }
+            if ((this.onendBackupCompletedDelegate == null)) {
+                this.onendBackupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnendBackupCompleted);
+            }
+            // Outcome and errors reach the caller only through endBackupCompleted.
+            base.InvokeAsync(this.onBeginendBackupDelegate, new object[] {
+                        endBackup}, this.onEndendBackupDelegate, this.onendBackupCompletedDelegate, userState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        continueRestoreResponse1 VELDEVAN.PrintService.PrintServicePortType.continueRestore(continueRestoreRequest request) {
+            // Takes the wrapped message. Channel exceptions propagate unchanged.
+            return base.Channel.continueRestore(request);
+        }
+        
+        /// <remarks/>
+        public continueRestoreResponse continueRestore(continueRestore continueRestore1) {
+            continueRestoreRequest inValue = new continueRestoreRequest();
+            inValue.continueRestore = continueRestore1;
+            // The interface cast selects the message-contract overload. This is a separate request
+            // and does not use the IAsyncResult of a startBackup call.
+            continueRestoreResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).continueRestore(inValue);
+            return retVal.continueRestoreResponse;
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult VELDEVAN.PrintService.PrintServicePortType.BegincontinueRestore(continueRestoreRequest request, System.AsyncCallback callback, object asyncState) {
+            // Pass the returned IAsyncResult to EndcontinueRestore on this client.
+            return base.Channel.BegincontinueRestore(request, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BegincontinueRestore(continueRestore continueRestore, System.AsyncCallback callback, object asyncState) {
+            continueRestoreRequest inValue = new continueRestoreRequest();
+            inValue.continueRestore = continueRestore;
+            return ((VELDEVAN.PrintService.PrintServicePortType)(this)).BegincontinueRestore(inValue, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        continueRestoreResponse1 VELDEVAN.PrintService.PrintServicePortType.EndcontinueRestore(System.IAsyncResult result) {
+            // Blocks if the call is unfinished and rethrows its failure.
+            return base.Channel.EndcontinueRestore(result);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public continueRestoreResponse EndcontinueRestore(System.IAsyncResult result) {
+            continueRestoreResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).EndcontinueRestore(result);
+            return retVal.continueRestoreResponse;
+        }
+        
+        private System.IAsyncResult OnBegincontinueRestore(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Must match the single element packed by continueRestoreAsync.
+            VELDEVAN.PrintService.continueRestore continueRestore = ((VELDEVAN.PrintService.continueRestore)(inValues[0]));
+            return this.BegincontinueRestore(continueRestore, callback, asyncState);
+        }
+        
+        private object[] OnEndcontinueRestore(System.IAsyncResult result) {
+            // The single element becomes e.Results for continueRestoreCompletedEventArgs.
+            VELDEVAN.PrintService.continueRestoreResponse retVal = this.EndcontinueRestore(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Runs on the captured context. e.Cancelled here refers to this client call, not to the
+        /// backup.
+        /// </summary>
+        private void OncontinueRestoreCompleted(object state) {
+            if ((this.continueRestoreCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.continueRestoreCompleted(this, new continueRestoreCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void continueRestoreAsync(VELDEVAN.PrintService.continueRestore continueRestore) {
+            this.continueRestoreAsync(continueRestore, null);
+        }
+        
+        public void continueRestoreAsync(VELDEVAN.PrintService.continueRestore continueRestore, object userState) {
+            // Lazily cached delegates, reused on later calls.
+            if ((this.onBegincontinueRestoreDelegate == null)) {
+                this.onBegincontinueRestoreDelegate = new BeginOperationDelegate(this.OnBegincontinueRestore);
+            }
+            if ((this.onEndcontinueRestoreDelegate == null)) {
+                this.onEndcontinueRestoreDelegate = new EndOperationDelegate(this.OnEndcontinueRestore);
+            }
+            if ((this.oncontinueRestoreCompletedDelegate == null)) {
+                this.oncontinueRestoreCompletedDelegate = new System.Threading.SendOrPostCallback(this.OncontinueRestoreCompleted);
+            }
+            // Outcome and errors reach the caller only through continueRestoreCompleted.
+            base.InvokeAsync(this.onBegincontinueRestoreDelegate, new object[] {
+                        continueRestore}, this.onEndcontinueRestoreDelegate, this.oncontinueRestoreCompletedDelegate, userState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        endRestoreResponse1 VELDEVAN.PrintService.PrintServicePortType.endRestore(endRestoreRequest request) {
+            // Takes the wrapped message. Channel exceptions propagate unchanged.
+            return base.Channel.endRestore(request);
+        }
+        
+        /// <remarks/>
+        public endRestoreResponse endRestore(endRestore endRestore1) {
+            endRestoreRequest inValue = new endRestoreRequest();
+            inValue.endRestore = endRestore1;
+            // The interface cast selects the message-contract overload. This is a separate request
+            // and does not use the IAsyncResult of a startBackup call.
+            endRestoreResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).endRestore(inValue);
+            return retVal.endRestoreResponse;
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.IAsyncResult VELDEVAN.PrintService.PrintServicePortType.BeginendRestore(endRestoreRequest request, System.AsyncCallback callback, object asyncState) {
+            // Pass the returned IAsyncResult to EndendRestore on this client.
+            return base.Channel.BeginendRestore(request, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public System.IAsyncResult BeginendRestore(endRestore endRestore, System.AsyncCallback callback, object asyncState) {
+            endRestoreRequest inValue = new endRestoreRequest();
+            inValue.endRestore = endRestore;
+            return ((VELDEVAN.PrintService.PrintServicePortType)(this)).BeginendRestore(inValue, callback, asyncState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        endRestoreResponse1 VELDEVAN.PrintService.PrintServicePortType.EndendRestore(System.IAsyncResult result) {
+            // Blocks if the call is unfinished and rethrows its failure.
+            return base.Channel.EndendRestore(result);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        public endRestoreResponse EndendRestore(System.IAsyncResult result) {
+            endRestoreResponse1 retVal = ((VELDEVAN.PrintService.PrintServicePortType)(this)).EndendRestore(result);
+            return retVal.endRestoreResponse;
+        }
+        
+        private System.IAsyncResult OnBeginendRestore(object[] inValues, System.AsyncCallback callback, object asyncState) {
+            // Must match the single element packed by endRestoreAsync.
+            VELDEVAN.PrintService.endRestore endRestore = ((VELDEVAN.PrintService.endRestore)(inValues[0]));
+            return this.BeginendRestore(endRestore, callback, asyncState);
+        }
+        
+        private object[] OnEndendRestore(System.IAsyncResult result) {
+            // The single element becomes e.Results for endRestoreCompletedEventArgs.
+            VELDEVAN.PrintService.endRestoreResponse retVal = this.EndendRestore(result);
+            return new object[] {
+                    retVal};
+        }
+        
+        /// <summary>
+        /// Runs on the captured context. e.Cancelled here refers to this client call, not to the
+        /// backup.
+        /// </summary>
+        private void OnendRestoreCompleted(object state) {
+            if ((this.endRestoreCompleted != null)) {
+                InvokeAsyncCompletedEventArgs e = ((InvokeAsyncCompletedEventArgs)(state));
+                this.endRestoreCompleted(this, new endRestoreCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void endRestoreAsync(VELDEVAN.PrintService.endRestore endRestore) {
+            this.endRestoreAsync(endRestore, null);
+        }
+        
+        public void endRestoreAsync(VELDEVAN.PrintService.endRestore endRestore, object userState) {
+            // Lazily cached delegates, reused on later calls.
+            if ((this.onBeginendRestoreDelegate == null)) {
+                this.onBeginendRestoreDelegate = new BeginOperationDelegate(this.OnBeginendRestore);
+            }
+            if ((this.onEndendRestoreDelegate == null)) {
+                this.onEndendRestoreDelegate = new EndOperationDelegate(this.OnEndendRestore);
+            }
+            if ((this.onendRestoreCompletedDelegate == null)) {
+                this.onendRestoreCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnendRestoreCompleted);
+            }
+            // Outcome and errors reach the caller only through endRestoreCompleted.
+            base.InvokeAsync(this.onBeginendRestoreDelegate, new object[] {
+                        endRestore}, this.onEndendRestoreDelegate, this.onendRestoreCompletedDelegate, userState);
+        }
+        
+        /// <remarks/>
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         getRestoreFilesResponse1 VELDEVAN.PrintService.PrintServicePortType.getRestoreFiles(getRestoreFilesRequest request) {
             // Takes the wrapped message. Channel exceptions propagate unchanged.
             return base.Channel.getRestoreFiles(request);

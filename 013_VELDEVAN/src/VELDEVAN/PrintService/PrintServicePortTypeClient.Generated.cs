@@ -228,6 +228,30 @@ namespace VELDEVAN.PrintService {
         
         private System.Threading.SendOrPostCallback oncancelBackupCompletedDelegate;
         
+        private BeginOperationDelegate onBegincontinueBackupDelegate;
+        
+        private EndOperationDelegate onEndcontinueBackupDelegate;
+        
+        private System.Threading.SendOrPostCallback oncontinueBackupCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginendBackupDelegate;
+        
+        private EndOperationDelegate onEndendBackupDelegate;
+        
+        private System.Threading.SendOrPostCallback onendBackupCompletedDelegate;
+        
+        private BeginOperationDelegate onBegincontinueRestoreDelegate;
+        
+        private EndOperationDelegate onEndcontinueRestoreDelegate;
+        
+        private System.Threading.SendOrPostCallback oncontinueRestoreCompletedDelegate;
+        
+        private BeginOperationDelegate onBeginendRestoreDelegate;
+        
+        private EndOperationDelegate onEndendRestoreDelegate;
+        
+        private System.Threading.SendOrPostCallback onendRestoreCompletedDelegate;
+        
         private BeginOperationDelegate onBegincancelCalibACQSDelegate;
         
         private EndOperationDelegate onEndcancelCalibACQSDelegate;

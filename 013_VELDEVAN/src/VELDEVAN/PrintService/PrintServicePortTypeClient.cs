@@ -144,6 +144,14 @@ namespace VELDEVAN.PrintService {
         
         public event System.EventHandler<cancelBackupCompletedEventArgs> cancelBackupCompleted;
         
+        public event System.EventHandler<continueBackupCompletedEventArgs> continueBackupCompleted;
+        
+        public event System.EventHandler<endBackupCompletedEventArgs> endBackupCompleted;
+        
+        public event System.EventHandler<continueRestoreCompletedEventArgs> continueRestoreCompleted;
+        
+        public event System.EventHandler<endRestoreCompletedEventArgs> endRestoreCompleted;
+        
         public event System.EventHandler<getRestoreFilesCompletedEventArgs> getRestoreFilesCompleted;
         
         public event System.EventHandler<startRestoreCompletedEventArgs> startRestoreCompleted;

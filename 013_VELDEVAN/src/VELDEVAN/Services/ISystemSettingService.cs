@@ -632,5 +632,31 @@ namespace VELDEVAN.Services
         /// } }
         /// </param>
         void CertificatesGenerateCsr(PropDict props, Action<ServiceResult, PropDict> callback);
+
+        /// <summary>
+        /// Continue backup with the next resource of the backup that was started
+        /// </summary>
+        /// <param name="callback">The result after invoking this method.</param>
+        void ContinueBackup(Action<ServiceResult> callback);
+
+        /// <summary>
+        /// End backup
+        /// </summary>
+        /// <param name="doCompress">Whether the backup files are put into one archive.</param>
+        /// <param name="callback">The result after invoking this method.</param>
+        void EndBackup(bool doCompress, Action<ServiceResult> callback);
+
+        /// <summary>
+        /// Continue restore with the next file
+        /// </summary>
+        /// <param name="fileName">The next file to restore.</param>
+        /// <param name="callback">The result after invoking this method.</param>
+        void ContinueRestore(string fileName, Action<ServiceResult> callback);
+
+        /// <summary>
+        /// End restore
+        /// </summary>
+        /// <param name="callback">The result after invoking this method.</param>
+        void EndRestore(Action<ServiceResult> callback);
     }
 }

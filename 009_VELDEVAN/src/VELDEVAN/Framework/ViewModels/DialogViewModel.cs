@@ -118,5 +118,12 @@ namespace VELDEVAN.Framework.ViewModels
         }
 
         #endregion
+
+        private bool _isBusyState;
+
+        /// <summary>
+        /// While set, the dialog shows its busy indicator over its content.
+        /// </summary>
+        public bool IsBusyState { get { return _isBusyState; } set { _isBusyState = value; OnPropertyChanged("IsBusyState"); } }
     }
 }

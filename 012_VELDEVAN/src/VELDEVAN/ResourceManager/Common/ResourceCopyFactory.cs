@@ -20,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Common
         /// </summary>
         public ResourceCopyFactory()
         {
-            this.Buttons = ButtonFlags.Cancel | ButtonFlags.OK;
+            this.Buttons = DialogButtons.Cancel | DialogButtons.OK;
             if (SystemConfiguration.Current.IsFenviroTouch)
             {
                 Width = 500;

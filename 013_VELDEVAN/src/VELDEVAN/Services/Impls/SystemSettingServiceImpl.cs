@@ -114,6 +114,10 @@ namespace VELDEVAN.Services.Impls
             ServiceProxy.certificatesDeleteCompleted += ServiceProxy_certificatesDeleteCompleted;
             ServiceProxy.certificatesGenerateCompleted += ServiceProxy_certificatesGenerateCompleted;
             ServiceProxy.certificatesGenerateCsrCompleted += ServiceProxy_certificatesGenerateCsrCompleted;
+            ServiceProxy.continueBackupCompleted += ServiceProxy_continueBackupCompleted;
+            ServiceProxy.endBackupCompleted += ServiceProxy_endBackupCompleted;
+            ServiceProxy.continueRestoreCompleted += ServiceProxy_continueRestoreCompleted;
+            ServiceProxy.endRestoreCompleted += ServiceProxy_endRestoreCompleted;
         }
 
         /// <summary>
@@ -2849,6 +2853,144 @@ namespace VELDEVAN.Services.Impls
         private void ServiceProxy_certificatesGenerateCsrCompleted(object sender, certificatesGenerateCsrCompletedEventArgs e)
         {
             (e.UserState as Action<certificatesGenerateCsrCompletedEventArgs>)(e);
+        }
+
+        public void ContinueBackup(Action<ServiceResult> callback)
+        {
+            var key = $"SystemSetting_continueBackup_{RetryableServiceProxy.cmdId}";
+            RetryableServiceProxy.start(key, () =>
+            {
+                var req = new continueBackup();
+                ServiceProxy.continueBackupAsync(req, new Action<continueBackupCompletedEventArgs>((e) =>
+                {
+                    bool retry;
+                    Action action;
+                    RetryableServiceProxy.stop(key, out retry, out action);
+                    if (e.Error != null)
+                    {
+                        Logger.Error(e.Error.ToString());
+                        if (retry)
+                        {
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
+                        }
+                        else
+                        {
+                            callback(ServiceResult.Error);
+                        }
+                        return;
+                    }
+                    callback(e.Result.result);
+                }));
+            }, true);
+        }
+        private void ServiceProxy_continueBackupCompleted(object sender, continueBackupCompletedEventArgs e)
+        {
+            (e.UserState as Action<continueBackupCompletedEventArgs>)(e);
+        }
+
+        public void EndBackup(bool doCompress, Action<ServiceResult> callback)
+        {
+            var key = $"SystemSetting_endBackup_{RetryableServiceProxy.cmdId}";
+            RetryableServiceProxy.start(key, () =>
+            {
+                var req = new endBackup();
+                req.doCompress = doCompress;
+                ServiceProxy.endBackupAsync(req, new Action<endBackupCompletedEventArgs>((e) =>
+                {
+                    bool retry;
+                    Action action;
+                    RetryableServiceProxy.stop(key, out retry, out action);
+                    if (e.Error != null)
+                    {
+                        Logger.Error(e.Error.ToString());
+                        if (retry)
+                        {
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
+                        }
+                        else
+                        {
+                            callback(ServiceResult.Error);
+                        }
+                        return;
+                    }
+                    callback(e.Result.result);
+                }));
+            }, true);
+        }
+        private void ServiceProxy_endBackupCompleted(object sender, endBackupCompletedEventArgs e)
+        {
+            (e.UserState as Action<endBackupCompletedEventArgs>)(e);
+        }
+
+        public void ContinueRestore(string fileName, Action<ServiceResult> callback)
+        {
+            var key = $"SystemSetting_continueRestore_{RetryableServiceProxy.cmdId}";
+            RetryableServiceProxy.start(key, () =>
+            {
+                var req = new continueRestore();
+                req.fileName = fileName;
+                ServiceProxy.continueRestoreAsync(req, new Action<continueRestoreCompletedEventArgs>((e) =>
+                {
+                    bool retry;
+                    Action action;
+                    RetryableServiceProxy.stop(key, out retry, out action);
+                    if (e.Error != null)
+                    {
+                        Logger.Error(e.Error.ToString());
+                        if (retry)
+                        {
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
+                        }
+                        else
+                        {
+                            callback(ServiceResult.Error);
+                        }
+                        return;
+                    }
+                    callback(e.Result.result);
+                }));
+            }, true);
+        }
+        private void ServiceProxy_continueRestoreCompleted(object sender, continueRestoreCompletedEventArgs e)
+        {
+            (e.UserState as Action<continueRestoreCompletedEventArgs>)(e);
+        }
+
+        public void EndRestore(Action<ServiceResult> callback)
+        {
+            var key = $"SystemSetting_endRestore_{RetryableServiceProxy.cmdId}";
+            RetryableServiceProxy.start(key, () =>
+            {
+                var req = new endRestore();
+                ServiceProxy.endRestoreAsync(req, new Action<endRestoreCompletedEventArgs>((e) =>
+                {
+                    bool retry;
+                    Action action;
+                    RetryableServiceProxy.stop(key, out retry, out action);
+                    if (e.Error != null)
+                    {
+                        Logger.Error(e.Error.ToString());
+                        if (retry)
+                        {
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
+                        }
+                        else
+                        {
+                            callback(ServiceResult.Error);
+                        }
+                        return;
+                    }
+                    callback(e.Result.result);
+                }));
+            }, true);
+        }
+        private void ServiceProxy_endRestoreCompleted(object sender, endRestoreCompletedEventArgs e)
+        {
+            (e.UserState as Action<endRestoreCompletedEventArgs>)(e);
         }
     }
 }

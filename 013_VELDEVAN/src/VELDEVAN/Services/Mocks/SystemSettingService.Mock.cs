@@ -1436,5 +1436,20 @@ namespace VELDEVAN.Services.Mocks
         {
             callback(ServiceResult.OK, new PropDict());
         }
+
+        public void EndBackup(bool doCompress, Action<ServiceResult> callback)
+        {
+            callback(ServiceResult.OK);
+        }
+
+        public void ContinueRestore(string fileName, Action<ServiceResult> callback)
+        {
+            callback(ServiceResult.OK);
+        }
+
+        public void EndRestore(Action<ServiceResult> callback)
+        {
+            callback(ServiceResult.OK);
+        }
     }
 }

@@ -163,6 +163,20 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         /// </summary>
         protected abstract void WaitRestoreEnd(ServerEventArgs e);
 
+        protected abstract void WaitRestoreCancel(ServerEventArgs e);
+
+        /// <summary>
+        /// The version file of a resource set archive, sent before its resource files.
+        /// </summary>
+        public const string SYSVERSION_INI = "SYSVERSION.INI";
+
+        /// <summary>
+        /// The files to restore, in the order they are sent, and how many of them are done.
+        /// </summary>
+        protected System.Collections.Generic.List<string> _restoreFiles = new System.Collections.Generic.List<string>();
+
+        protected int _restoreCount = 0;
+
         /// <summary>
         /// エラーのグループ名を返す
         /// </summary>

@@ -463,8 +463,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
                     completed(false);
                   }
                 },
-                AsyncMessageButtons.OKCancel,
-                AsyncMessageBgColor.Yellow,
+                (int)ASyncMessageButtons.OKCancel,
                 "resourceset_copywarning",
                 this.ResourceSetName);
           }

@@ -6,7 +6,6 @@ using System.Windows;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Window.Models;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.Printer;
@@ -15,12 +14,9 @@ using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.ClientToPrintService;
-using VELDEVAN.Framework.Printer.ViewModel;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.ResourceManager.Printer;
 using VELDEVAN.ResourceManager.Printer.Models;
-using VELDEVAN.ResourceManager.Printer.ViewModel;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

@@ -2,13 +2,10 @@ using System;
 using System.Text;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Services.InternalInterface;
-using VELDEVAN.Services.Proxy.EntityModels;
-using VELDEVAN.Services.Common;
 using VELDEVAN.PrintService;
 using System.Windows;
 using VELDEVAN.Foundation.Localizability;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.ResourceManager.Printer.Models
 {

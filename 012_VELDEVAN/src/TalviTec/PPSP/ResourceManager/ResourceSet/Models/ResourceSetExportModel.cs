@@ -63,8 +63,8 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         {
             // The archive name is the resource set name plus ".zip". It is used both for the local
             // file and in the error messages.
-            this._fileName = this.rscSetName + ".zip";
-            Logger.Info("RscSetBackup Start {0}", this.FolderPath + this._fileName);
+            this.FileName = this.rscSetName + ".zip";
+            Logger.Info("RscSetBackup Start {0}", this.FolderPath + this.FileName);
 
             // ログを記録する
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.ExportFileFromResourceSet, this.rscSetName);
@@ -218,16 +218,16 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                     {
                         this._pDlg.Close();
 
-                        Logger.Error("Export Error : FileName={0},  error={1}", this._fileName, resultValue);
+                        Logger.Error("Export Error : FileName={0},  error={1}", this.FileName, resultValue);
                         // Result 20 from the device is reported as disk full. Any other non-zero
                         // result gets the generic export error.
                         if (resultValue == 20)
                         {
-                            AsyncMessage.ShowErrorMessage(null, "resourceset_DiskFull_Export_Error", this._fileName);
+                            AsyncMessage.ShowErrorMessage(null, "resourceset_DiskFull_Export_Error", this.FileName);
                         }
                         else
                         {
-                            AsyncMessage.ShowErrorMessage(null, "resourceset_Export_Error", this._fileName);
+                            AsyncMessage.ShowErrorMessage(null, "resourceset_Export_Error", this.FileName);
                         }
 
                         // 一時ファイルがあれば、削除する
@@ -282,8 +282,8 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         if (freeSpace < fileSize)
                         {
                             this._pDlg.Close();
-                            Logger.Error("Error DiskFull: FileName={0}, fileSize={1}, freeSpace={2}", this._fileName, fileSize, freeSpace);
-                            AsyncMessage.ShowErrorMessage(null, "resourceset_DiskFull_Export_Error", this._fileName);
+                            Logger.Error("Error DiskFull: FileName={0}, fileSize={1}, freeSpace={2}", this.FileName, fileSize, freeSpace);
+                            AsyncMessage.ShowErrorMessage(null, "resourceset_DiskFull_Export_Error", this.FileName);
 
                             // 一時ファイルがあれば、削除する
                             ServiceLocator.File.RemoveTempFolder("/UI/" + SystemConfiguration.Current.ClientUniqueID + "/Backup/", (removeResult) =>
@@ -301,7 +301,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         {
                             // FileMode.Create overwrites any existing file with the same name in
                             // the target folder.
-                            fs = new FileStream(this.FolderPath + this._fileName, FileMode.Create);
+                            fs = new FileStream(this.FolderPath + this.FileName, FileMode.Create);
 
                             ServiceLocator.File.DownloadAndSave("/UI/" + SystemConfiguration.Current.ClientUniqueID + "/Backup/" + backupFileUrl, fs,
                                 (long currentBytes) =>
@@ -361,9 +361,9 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                             // On a failed download the partly written local file
                                             // is removed. Any failure while deleting it is only
                                             // logged, so the error message is still shown.
-                                            if (File.Exists(this.FolderPath + this._fileName))
+                                            if (File.Exists(this.FolderPath + this.FileName))
                                             {
-                                                File.Delete(this.FolderPath + this._fileName);
+                                                File.Delete(this.FolderPath + this.FileName);
                                             }
                                         }
                                         catch (Exception ex)
@@ -392,13 +392,13 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         catch (UnauthorizedAccessException)
                         {
                             this._pDlg.Close();
-                            AsyncMessage.ShowErrorMessage(null, "common_file_unauthorizedAccess", FolderPath + _fileName);
+                            AsyncMessage.ShowErrorMessage(null, "common_file_unauthorizedAccess", FolderPath + FileName);
 
                             try
                             {
-                                if (File.Exists(this.FolderPath + this._fileName))
+                                if (File.Exists(this.FolderPath + this.FileName))
                                 {
-                                    File.Delete(this.FolderPath + this._fileName);
+                                    File.Delete(this.FolderPath + this.FileName);
                                 }
                             }
                             catch (Exception ex)
@@ -427,9 +427,9 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
 
                             try
                             {
-                                if (File.Exists(this.FolderPath + this._fileName))
+                                if (File.Exists(this.FolderPath + this.FileName))
                                 {
-                                    File.Delete(this.FolderPath + this._fileName);
+                                    File.Delete(this.FolderPath + this.FileName);
                                 }
                             }
                             catch (Exception ex)

@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                     // skipped.
                     for (int i = 0; i < ary.Length; i++)
                     {
-                        string file = ary.Get<string>(i);
+                        string file = (string)ary.item[i].val;
                         char[] chDelimiterName = { '_' };
                         string[] file_data = file.Split(chDelimiterName);
                         if (file_data.Length > 2)
@@ -652,7 +652,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         Logger.Info("Restore successfully completed");
                         // The resource set list is reloaded so that the newly imported set appears
                         // in it.
-                        ResourceSetInfo.Current.RscSetList.LoadAsync();
+                        ResourceSetInfo.Current.RscSetList.LoadAsync(null);
                         break;
                     }
                 case StatusType.Cancel:
@@ -706,6 +706,15 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         /// Handlers must be added before Apply, or the progress events that drive the upload
         /// sequence are never received. They should be removed with the matching call when done.
         /// </summary>
+        /// <summary>
+        /// A newly selected archive is read when the restore starts, from SelectedFolder and
+        /// SelectedFile; the name and comment stay as entered.
+        /// </summary>
+        public void FileSelectionChanged(Action<bool> completed)
+        {
+            completed(true);
+        }
+
         public void AddEventHandler()
         {
             ServiceLocator.Event.AddEventHandler("RestoreProgress", WaitRestoreProgress);

@@ -75,7 +75,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
             // failure.
             if (String.IsNullOrEmpty(FolderSelection.SelectedFilePath))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessage.MessageTypes.INFORMATION, "profile_export_notSelect");
+                AsyncMessage.ShowWarningMessage(null, (int)ASyncMessageButtons.OK, "profile_export_notSelect");
                 completed(false);
                 return;
             }
@@ -113,7 +113,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
                         {
                             completed(false);
                         }
-                    }, AsyncMessage.MessageTypes.CONFIRM, 
+                    }, (int)ASyncMessageButtons.YesNo, 
                     "common_resource_export_already_exist", ResourceSetName);
             }
             else

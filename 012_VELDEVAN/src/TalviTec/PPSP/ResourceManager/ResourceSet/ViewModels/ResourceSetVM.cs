@@ -261,7 +261,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.ViewModels
                                       }
                                   });
                               }
-                          }, AsyncMessage.DIALOG_TYPE_YESNO, 8, "resourceset_delete_warning", this.SelectedItem.ResourceSetName);
+                          }, (int)ASyncMessageButtons.YesNo, AsyncMessageButton.NO_BTN, "resourceset_delete_warning", this.SelectedItem.ResourceSetName);
                       },
                       p => this.SelectedItemsCount == 1
                        && this.SelectedItem != null
