@@ -20,93 +20,22 @@ using static VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrin
 
 namespace VELDEVAN.JobProperty.Models
 {
-    public abstract class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel
+    public abstract partial class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel
     {
         #region Member Variables
-
-        protected const string PREICON = "PreIcon";
-
-        /// <summary>
-        /// The root element of the definition of the unit for displaying the summary
-        /// </summary>
-        XElement _unitRoot = null;
-
-        private string _summaryFilterType = null;
 
         #endregion
 
         #region Property
 
-        public PrintOptionKind OptionKind { get; set; } = PrintOptionKind.Normal;
-
-        public bool IsOneBitTiffEnable { get { return VELDEVAN.Framework.SystemConfiguration.Current.IsOneBitTiffEnable && DataType.In(COMM_INPUT_FILE.TIFF_0); } }
-
-        public JobTemplateType FavoriteType { get; set; } = JobTemplateType.Undefined;
-
-        public bool IsFIMP { get; set; }
-
-        /// <summary>
-        /// It is assumed to be set only when it is a template
-        /// </summary>
-        public string Name { get; set; } = null;
-
-        /// <summary>
-        /// It is assumed to be set from JobUpdatedInfoModel only when it is complete
-        /// </summary>
-        public string UserName { get; set; } = ServiceConfiguration.Current.StandardUserName;
-
-        /// <summary>
-        /// It is assumed to be set from JobUpdatedInfoModel only when it is complete
-        /// </summary>
-        public string Account { get; set; } = ServiceConfiguration.Current.StandardAccount;
-
-        /// <summary>
-        /// It is assumed to be set from JobUpdatedInfoModel only when it is complete
-        /// </summary>
-        public COMM_INPUT_FILE DataType { get; } = ServiceConfiguration.Current.StandardFileType;
-
-        public int NumOfPages { get; } = 0;
-
-        public int OrgPaperSizeType { get; } = 0;
-
-        public int OrgPaperSizeWidth { get; } = 0;
-
-        public int OrgPaperSizeLength { get; } = 0;
-
-        public bool PclSyteRo { get; set; } = false;
-
         #region Setting
 
-        public string DocumentOrientation { get; set; } = "5";
-
-        public string NupBorderPrint { get; set; } = "0";
-
-        public uint InspectionDefectAction { get; set; }
-
-        public uint DecodeDefectAction { get; set; }
-
-        public uint InspectionPurgeAction { get; set; }
-
-        public uint DecodePurgeAction { get; set; }
-
-        public uint GlossControl { get; set; }
-
-        public bool GradationCorrection { get; set; } = false;
-
         #region ISM
-
-        public uint RealtimeCorrectionExceptionSheetAction { get; set; }
-
-        public uint RealtimeToneCorrectionMode { get; set; }
-
-        public uint RealtimeAlignmentCorrectionMode { get; set; }
 
         #endregion
 
         #region Imposition
 
-        public string ImpositionTypeUI { get; set; } = "5";
-        public bool ImpositionAutoDuplex { get; set; } = false;
 
         /// <param name="value">COMM_PAPER_TYPE</param>
         public string Imposition1stMediaWeight { get { return Get<String>(); } set { _set(value); } }

@@ -484,7 +484,6 @@ namespace VELDEVAN.JobProperty.Models
             }
         }
 
-        XElement _unitRoot = null;
         /// <summary>
         /// 未使用の値に対する有効判定
         /// </summary>

@@ -16,17 +16,6 @@ using static System.Windows.ResourceDictionary;
 
 namespace VELDEVAN.JobProperty.Models
 {
-	/// <summary>
-	/// These are the modes the model runs in. The Preset* setters mark their indicators only in
-	/// MultiSelection mode.
-	/// </summary>
-	public enum PrintOptionKind
-	{
-		SettingMode,
-		SelectOne,
-		MultiSelection
-	}
-
 	public abstract partial class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel
 	{
 		/// <summary>

@@ -38,6 +38,15 @@ namespace VELDEVAN.JobProperty.Models
         /// <summary>
         /// ドロップユティリティ経由
         /// </summary>
-        DropUtility
+        DropUtility,
+
+        // Kinds that the job property screens and the models compare against.
+        Favorite,
+        Footprint,
+        FromResourceSet,
+        LastJobCopied,
+        QueryJobEX,
+        RIP,
+        SavedPressSettings
     }
 }

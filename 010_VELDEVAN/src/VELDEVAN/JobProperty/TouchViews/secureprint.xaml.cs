@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.TouchViews
     /// <summary>
     /// Interaction logic for SecurePrint.xaml
     /// </summary>
-    public partial class SecurePrint : Controls.UserControl, IJobProperty
+    public partial class SecurePrint : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public SecurePrint()
         {

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CMSProfileSettingContView.xaml
     /// </summary>
-    public partial class CMSProfileSettingContView : Controls.UserControl
+    public partial class CMSProfileSettingContView : VELDEVAN.Controls.UserControl
     {
         public CMSProfileSettingContView()
         {

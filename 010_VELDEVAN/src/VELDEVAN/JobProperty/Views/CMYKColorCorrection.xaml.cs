@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CMYKColorCorrection.xaml
     /// </summary>
-    public partial class CMYKColorCorrection : Controls.UserControl, IJobProperty
+    public partial class CMYKColorCorrection : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CMYKColorCorrection()
         {

@@ -7,7 +7,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CmykColorCorrectionSystem.xaml
     /// </summary>
-    public partial class CmykColorCorrectionSystem : Controls.UserControl, IJobProperty
+    public partial class CmykColorCorrectionSystem : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CmykColorCorrectionSystem()
         {

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CmykProfileEnvView.xaml
     /// </summary>
-    public partial class CmykProfileEnvView : Controls.UserControl
+    public partial class CmykProfileEnvView : VELDEVAN.Controls.UserControl
     {
         public CmykProfileEnvView()
         {

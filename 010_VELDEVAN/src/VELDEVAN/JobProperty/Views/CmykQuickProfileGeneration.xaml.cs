@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CmykQuickProfileGeneration.xaml
     /// </summary>
-    public partial class CmykQuickProfileGeneration : Controls.UserControl, IJobProperty
+    public partial class CmykQuickProfileGeneration : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CmykQuickProfileGeneration()
         {

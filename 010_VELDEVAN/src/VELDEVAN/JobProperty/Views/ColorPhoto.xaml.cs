@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for ColorPhoto.xaml
     /// </summary>
-    public partial class ColorPhoto : Controls.UserControl, IJobProperty
+    public partial class ColorPhoto : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public ColorPhoto()
         {

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for ColorProfileSetting.xaml
     /// </summary>
-    public partial class ColorProfileSetting : Controls.UserControl, IJobProperty
+    public partial class ColorProfileSetting : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public ColorProfileSetting()
         {

@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for ColorText.xaml
     /// </summary>
-    public partial class ColorText : Controls.UserControl, IJobProperty
+    public partial class ColorText : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public ColorText()
         {

@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CombineColorSeparations.xaml
     /// </summary>
-    public partial class CombineColorSeparations : Controls.UserControl, IJobProperty
+    public partial class CombineColorSeparations : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CombineColorSeparations()
         {

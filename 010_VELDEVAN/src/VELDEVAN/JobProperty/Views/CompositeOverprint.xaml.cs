@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CompositeOverprint.xaml
     /// </summary>
-    public partial class CompositeOverprint : Controls.UserControl, IJobProperty
+    public partial class CompositeOverprint : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CompositeOverprint()
         {

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for Copies.xaml
     /// </summary>
-    public partial class Copies : Controls.UserControl, IJobProperty
+    public partial class Copies : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public Copies()
         {

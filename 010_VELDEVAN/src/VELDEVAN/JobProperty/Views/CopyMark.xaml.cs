@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for CopyMark.xaml
     /// </summary>
-    public partial class CopyMark : Controls.UserControl, IJobProperty
+    public partial class CopyMark : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public CopyMark()
         {

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for Crease.xaml
     /// </summary>
-    public partial class Crease : Controls.UserControl, IJobProperty
+    public partial class Crease : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public Crease()
         {

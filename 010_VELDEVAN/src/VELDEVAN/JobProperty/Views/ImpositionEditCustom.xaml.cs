@@ -13,7 +13,7 @@ using System.Windows.Media.Animation;
 
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class ImpositionEditCustom : Controls.UserControl, IJobProperty
+    public partial class ImpositionEditCustom : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public ImpositionEditCustom()
         {

@@ -1,6 +1,6 @@
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class ImpositionSettingsFile : Controls.UserControl, IJobProperty
+    public partial class ImpositionSettingsFile : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Empty view with no code-behind state; it exists so this job property has its own

@@ -1,6 +1,6 @@
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class IpdsNotifyPositionCheckError : Controls.UserControl, IJobProperty
+    public partial class IpdsNotifyPositionCheckError : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Empty view with no code-behind state; it exists so this job property has its own

@@ -5,7 +5,7 @@ using System.Windows.Controls.Primitives;
 
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class JdeSelectView : Controls.UserControl
+    public partial class JdeSelectView : VELDEVAN.Controls.UserControl
     {
         public JdeSelectView()
         {

@@ -6,7 +6,7 @@ using System.Windows.Controls.Primitives;
 
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class JdlSelectView : Controls.UserControl
+    public partial class JdlSelectView : VELDEVAN.Controls.UserControl
     {
         public JdlSelectView()
         {

@@ -1,6 +1,6 @@
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class LcdsDefaultA4 : Controls.UserControl, IJobProperty
+    public partial class LcdsDefaultA4 : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Empty view with no code-behind state; it exists so this job property has its own

@@ -9,7 +9,7 @@ using System.Windows.Media.Animation;
 
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class MessageAreaMoreInfo : Controls.UserControl, IJobProperty
+    public partial class MessageAreaMoreInfo : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// The icon panels and information grid are named in XAML and start empty, with no content

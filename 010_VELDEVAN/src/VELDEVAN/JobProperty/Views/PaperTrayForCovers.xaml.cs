@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for PaperTrayForCovers.xaml
     /// </summary>
-    public partial class PaperTrayForCovers : Controls.UserControl, IJobProperty
+    public partial class PaperTrayForCovers : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public PaperTrayForCovers()
         {

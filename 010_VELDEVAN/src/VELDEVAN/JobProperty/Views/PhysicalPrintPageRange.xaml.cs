@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// Interaction logic for PhysicalPrintPageRange.xaml
     /// </summary>
-    public partial class PhysicalPrintPageRange : Controls.UserControl, IJobProperty
+    public partial class PhysicalPrintPageRange : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public PhysicalPrintPageRange()
         {

@@ -2,18 +2,18 @@ using System;
 using System.Windows;
 using System.Windows.Media;
 
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.Framework.ViewModels;
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.ResourceManager;
-using TalviTec.MIRILIX.Framework;
-using TalviTec.MIRILIX.Framework.Printer;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
 
-using TalviTec.MIRILIX.JobProperty.Models;
-using TalviTec.MIRILIX.JobProperty.ViewModels.Commands;
-using TalviTec.MIRILIX.JobProperty.Views;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.JobProperty.ViewModels.Commands;
+using VELDEVAN.JobProperty.Views;
 
-namespace TalviTec.MIRILIX.JobProperty.ViewModels
+namespace VELDEVAN.JobProperty.ViewModels
 {
     public class CMSProfileSettingVM : PropsDialogViewModel<CMSProfileSettingModel>
     {

@@ -1,15 +1,15 @@
 using System.ComponentModel;
 
-using TalviTec.MIRILIX.Foundation;
-using TalviTec.MIRILIX.Portability;
-using TalviTec.MIRILIX.Framework.ViewModels;
-using TalviTec.MIRILIX.JobProperty.Models;
-using TalviTec.MIRILIX.JobProperty.Views;
-using TalviTec.MIRILIX.Framework.Models;
-using TalviTec.MIRILIX.ResourceManager;
-using TalviTec.MIRILIX.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Portability;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.JobProperty.Views;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Framework;
 
-namespace TalviTec.MIRILIX.JobProperty.ViewModels
+namespace VELDEVAN.JobProperty.ViewModels
 {
     /// <summary>
     /// Maps the CMYK black-handling options between the model's booleans and the integer or boolean

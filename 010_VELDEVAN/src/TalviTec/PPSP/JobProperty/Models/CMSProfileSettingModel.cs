@@ -1,14 +1,14 @@
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Framework;
 using System;
-using TalviTec.PPSP.Framework.Interfaces;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.JobProperty.ViewModels;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Interfaces;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.JobProperty.ViewModels;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     public class CMSProfileSettingModel : PropsDialogModel
     {

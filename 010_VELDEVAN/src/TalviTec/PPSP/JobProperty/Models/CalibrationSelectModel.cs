@@ -3,18 +3,18 @@ using System.Collections.ObjectModel;
 using System.Linq;
 
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.PrintService;
-    using TalviTec.PPSP.Services;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.ResourceManager.Cms.Models;
-    using TalviTec.PPSP.ResourceManager;
-    using TalviTec.PPSP.Framework.SessionManager;
-    using TalviTec.PPSP.Framework.Views;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.PrintService;
+    using VELDEVAN.Services;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.ResourceManager.Cms.Models;
+    using VELDEVAN.ResourceManager;
+    using VELDEVAN.Framework.SessionManager;
+    using VELDEVAN.Framework.Views;
 
     /// <summary>
     /// Calibration用選択画面
@@ -198,7 +198,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                 }
                 Logger.Error("Calibrationget calib file list failed by Other from {0}", result);
                 // The device path shows a service-call error before reporting failure.
-                AsyncMessage.ShowErrorMessage((TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, "serviceCall_error");
+                AsyncMessage.ShowErrorMessage((VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, "serviceCall_error");
                 completed(false);
             });
         }
@@ -207,7 +207,7 @@ namespace TalviTec.PPSP.JobProperty.Models
         {
             // Apply is refused with a warning until a file is chosen, and the dialog gets false.
             if(this.SelectedItem == null){
-                AsyncMessage.ShowWarningMessage((TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, 1, "cmykInputProfile_notSelect");
+                AsyncMessage.ShowWarningMessage((VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, 1, "cmykInputProfile_notSelect");
                 completed(false);
                 return ;
             }

@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.JobProperty.ViewModels;
+using VELDEVAN.JobProperty.ViewModels;
 using System.Windows.Controls;
 
 using System.Windows;
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     public class CmykProfileEnvModel : JobPropsFoundationModel
     {

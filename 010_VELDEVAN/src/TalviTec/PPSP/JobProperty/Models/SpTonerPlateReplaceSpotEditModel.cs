@@ -2,20 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.JobProperty.Utils;
-using TalviTec.PPSP.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.JobProperty.Utils;
+using VELDEVAN.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Framework.Views;
 using System.Windows.Media;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     /// <summary>
     /// Dialog model that maps spot colors to replacements. The constructor splits the

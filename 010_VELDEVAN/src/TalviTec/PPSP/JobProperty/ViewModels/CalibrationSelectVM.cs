@@ -1,21 +1,21 @@
 using System;
 using System.Windows;
 using System.Windows.Input;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Foundation.Resources.Messages.Common;
-using TalviTec.PPSP.Foundation.Resources.Messages.ColorResource;
-using TalviTec.PPSP.ResourceManager.Cms;
-using TalviTec.PPSP.MSG.MessageBoxComponent;
-using TalviTec.PPSP.JobProperty.Models;
-using TalviTec.PPSP.JobProperty.ViewModels.Commands;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Resources.Messages.Common;
+using VELDEVAN.Foundation.Resources.Messages.ColorResource;
+using VELDEVAN.ResourceManager.Cms;
+using VELDEVAN.MSG.MessageBoxComponent;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.JobProperty.ViewModels.Commands;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using System.Windows.Controls;
-using TalviTec.PPSP.Foundation.Collections;
-using TalviTec.PPSP.Foundation.Resources.Messages.CommonError;
+using VELDEVAN.Foundation.Collections;
+using VELDEVAN.Foundation.Resources.Messages.CommonError;
 using System.Collections.ObjectModel;
-namespace TalviTec.PPSP.JobProperty.ViewModels
+namespace VELDEVAN.JobProperty.ViewModels
 {
     /// <summary>
     /// View model for choosing a calibration file, with a keyword filter over the model's file

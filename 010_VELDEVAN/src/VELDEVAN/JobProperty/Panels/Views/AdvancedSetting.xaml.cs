@@ -18,7 +18,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// 详细设置项面板.
     /// </summary>
-    public partial class AdvancedSetting : Controls.UserControl
+    public partial class AdvancedSetting : VELDEVAN.Controls.UserControl
     {
         private JobPropsViewModel _dataContext = null;
         private ScrollViewer _scrollViewer = null;

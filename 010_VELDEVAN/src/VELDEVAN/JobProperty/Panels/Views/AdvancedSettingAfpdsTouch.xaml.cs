@@ -7,7 +7,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// AdvancedSettingAfpdsTouch.xaml 的交互逻辑
     /// </summary>
-    public partial class AdvancedSettingAfpdsTouch : Controls.UserControl
+    public partial class AdvancedSettingAfpdsTouch : VELDEVAN.Controls.UserControl
     {
         private ViewModels.JobPropsViewModel _dataContext;
         private System.Windows.Controls.ScrollViewer _scrollViewer;

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// AdvancedSettingFIMP.xaml 的交互逻辑
     /// </summary>
-    public partial class AdvancedSettingFIMP : Controls.UserControl
+    public partial class AdvancedSettingFIMP : VELDEVAN.Controls.UserControl
     {
         private ViewModels.JobPropsViewModel _dataContext;
         private System.Windows.Controls.ScrollViewer _scrollViewer;

@@ -8,7 +8,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// Interaction logic for Finishing.xaml
     /// </summary>
-    public partial class Finishing : Controls.UserControl
+    public partial class Finishing : VELDEVAN.Controls.UserControl
     {
         VELDEVAN.Controls.TabItem _creaseTab;
 

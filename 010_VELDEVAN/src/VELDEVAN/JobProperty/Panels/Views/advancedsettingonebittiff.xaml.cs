@@ -16,7 +16,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// Interaction logic for AdvancedSettingOneBitTiff.xaml
     /// </summary>
-    public partial class AdvancedSettingOneBitTiff : MIRILIX.Controls.UserControl
+    public partial class AdvancedSettingOneBitTiff : VELDEVAN.Controls.UserControl
     {
         private JobPropsViewModel _dataContext;
         private ScrollViewer _scrollViewer;

@@ -1,9 +1,9 @@
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.JobProperty.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.PrintService;
 using System;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
 {
     /// <summary>
     /// Edit model for the repeating exception page, the entry that recurs every set number of
@@ -14,7 +14,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
         /// <summary>
         /// 用紙情報リスト
         /// </summary>
-        private TalviTec.PPSP.Framework.Printer.Models.PaperSizeListModel _paperSizeList = null;
+        private VELDEVAN.Framework.Printer.Models.PaperSizeListModel _paperSizeList = null;
 
         /// <summary>
         /// 画面入り口で選択した情報

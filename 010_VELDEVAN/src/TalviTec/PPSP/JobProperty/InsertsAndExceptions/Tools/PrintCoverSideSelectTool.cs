@@ -1,6 +1,6 @@
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Tools
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.Tools
 {
     public class PrintCoverSideSelectTool
     {

@@ -4,19 +4,19 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.ResourceManager.Printer.ViewModels;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
-using TalviTec.PPSP.Services;
-using COMM_TRAY = TalviTec.PPSP.Services.CommonInfoEnum.COMM_TRAY;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
+using VELDEVAN.Portability;
+using VELDEVAN.ResourceManager.Printer.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Views;
+using VELDEVAN.Services;
+using COMM_TRAY = VELDEVAN.Services.CommonInfoEnum.COMM_TRAY;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
 {
     /// <summary>
     /// View model for one exception page range. It wraps ExceptionsModel and reads duplex, colour
@@ -32,7 +32,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         /// ColorMode, PrintPositionBasis or the titles dereferences it, so it must not be null when
         /// the view binds.
         /// </summary>
-        public TalviTec.PPSP.JobProperty.ViewModels.JobPropsViewModel JobPropsVM;
+        public VELDEVAN.JobProperty.ViewModels.JobPropsViewModel JobPropsVM;
 
         /// <summary>
         /// Created lazily by PaperTrayCommand, so one command instance serves the whole life of
@@ -54,7 +54,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         /// notifications. jobPropsVM is stored after that, so a change raised during Initialize
         /// must not reach a getter that reads JobPropsVM.
         /// </summary>
-        public ExceptionsViewModel(ExceptionsModel model, TalviTec.PPSP.JobProperty.ViewModels.JobPropsViewModel jobPropsVM)
+        public ExceptionsViewModel(ExceptionsModel model, VELDEVAN.JobProperty.ViewModels.JobPropsViewModel jobPropsVM)
             : base(model)
         {
             //パラメータModel
@@ -85,7 +85,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
 
         public ICommand PaperTrayCommand
         {
-            get { return paperTrayCommand ?? (paperTrayCommand = new TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands.ExceptionsCommand(this)); }
+            get { return paperTrayCommand ?? (paperTrayCommand = new VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels.Commands.ExceptionsCommand(this)); }
         }
 
         /// <summary>
@@ -534,16 +534,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
                 {
                     // Each title is a format string that takes the unit label from the main job as
                     // its first argument.
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1: 
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionWidthTitle;
                 }
@@ -557,16 +557,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionLengthTitle;
                 }
@@ -580,16 +580,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_OriginalBase_Title, JobPropsVM.UnitLabelText); 
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_OriginalBase_Title, JobPropsVM.UnitLabelText); 
                     default:
                         return JobPropsVM.PrintPositionWidthMagTitle;
                 }
@@ -603,16 +603,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionLengthMagTitle;
                 }

@@ -4,20 +4,20 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.ResourceManager.Printer.ViewModels;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
-using TalviTec.PPSP.Services;
-using COMM_TRAY = TalviTec.PPSP.Services.CommonInfoEnum.COMM_TRAY;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
+using VELDEVAN.Portability;
+using VELDEVAN.ResourceManager.Printer.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Views;
+using VELDEVAN.Services;
+using COMM_TRAY = VELDEVAN.Services.CommonInfoEnum.COMM_TRAY;
 
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
 {
     /// <summary>
     /// View model for one inserted sheet. Unlike the exception view model, it does not depend on
@@ -67,7 +67,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         /// </summary>
         public ICommand PaperTrayCommand
         {
-            get { return paperTrayCommand ?? (paperTrayCommand = new TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands.InsertsCommand(this)); }
+            get { return paperTrayCommand ?? (paperTrayCommand = new VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels.Commands.InsertsCommand(this)); }
         }
         #endregion
 

@@ -1,18 +1,18 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using Vsn = TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
-using TalviTec.PPSP.ResourceManager.Printer.ViewModels;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Views;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
-using TalviTec.PPSP.Services;
+using Vsn = VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.ResourceManager.Printer.ViewModels;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Views;
+using VELDEVAN.ResourceManager.Printer.Views;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
 {
     /// <summary>
     /// Holds only the repeat count for exception pages. Its constructor does not relay model change

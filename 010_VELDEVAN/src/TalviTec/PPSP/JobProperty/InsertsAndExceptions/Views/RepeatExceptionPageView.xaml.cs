@@ -4,12 +4,12 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Views
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.Views
 {
     /// <summary>
     /// Repeat Exception page view
     /// </summary>
-    public partial class RepeatExceptionPageView : TalviTec.PPSP.Controls.UserControl, TalviTec.PPSP.JobProperty.Common.IJobProperty
+    public partial class RepeatExceptionPageView : VELDEVAN.Controls.UserControl, VELDEVAN.JobProperty.Common.IJobProperty
     {
         /// <summary>
         /// Constructor of RepeatExceptionPageView
