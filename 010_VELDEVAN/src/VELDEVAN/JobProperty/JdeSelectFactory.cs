@@ -42,13 +42,13 @@ namespace VELDEVAN.JobProperty
         {
             if (StartOpening()) return;
 
-            // Only ResourceResult.None opens the dialog. The two not-found results name the
+            // Only ResourceResult.OK opens the dialog. The two not-found results name the
             // missing set in their warnings, and every other result is reported as a service
             // error. Each failure cancels the opening.
             var model = new JdeSelectModel(this, _RscSetName, _JdlSetName);
             model.Load(result =>
             {
-                if(result == ResourceResult.None)
+                if(result == ResourceResult.OK)
                 {
                     var vm = new JdeSelectVM(model,selectName);
                     CreateDialogView(vm, callerback);
@@ -67,12 +67,12 @@ namespace VELDEVAN.JobProperty
                         }
                     };
                 } 
-                else if (result == ResourceResult.ResourceList_NotContain_DesignatedRecset_Error)
+                else if (result == ResourceResult.RscSetNotExist)
                 {
                     AsyncMessage.ShowWarningMessage(null, (int)ButtonType.OK, "jobRes_ResourceList_Recset_NotExist_Error", _RscSetName);
                     CancelOpening();
                 }
-                else if (result == ResourceResult.JdeList_NotContain_DesignatedJdl_Error)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     AsyncMessage.ShowWarningMessage(null, (int)ButtonType.OK, "jobRes_JdeList_Jdl_NotExist_Error", _JdlSetName);
                     CancelOpening();

@@ -51,7 +51,7 @@ public class JdlSelectFactory : DialogFactory<JdlSelectModel, JdlSelectVM, JdlSe
 
         JdlSelectModel model = new JdlSelectModel(this, _RscSetName);
         model.Load(result => {
-            if (result == ResourceResult.Success)
+            if (result == ResourceResult.OK)
             {
                 JdlSelectVM vm = new JdlSelectVM(model, selectName);
                 CreateDialogView(vm, callerback);
@@ -73,7 +73,7 @@ public class JdlSelectFactory : DialogFactory<JdlSelectModel, JdlSelectVM, JdlSe
                     }
                 };
             }
-            else if (result == ResourceResult.NotExistResourceSet)
+            else if (result == ResourceResult.RscSetNotExist)
             {
                 AsyncMessage.ShowWarningMessage(null, 1, "jobRes_ResourceList_Recset_NotExist_Error", _RscSetName);
                 // Every failure path must call CancelOpening, or the factory would stay in its

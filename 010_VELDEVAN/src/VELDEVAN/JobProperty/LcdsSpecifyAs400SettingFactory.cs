@@ -15,7 +15,7 @@ namespace VELDEVAN.JobProperty
     /// </summary>
     public class LcdsSpecifyAs400SettingFactory : DialogFactory<LcdsSpecifyAs400SettingModel, LcdsSpecifyAs400SettingVM, LcdsSpecifyAs400Setting>
     {
-        private PrintService.LCDS_SPEC_AS400 lcdsAs400Setting;
+        private LCDS_SPEC_AS400 lcdsAs400Setting;
 
         public LcdsSpecifyAs400SettingFactory(LCDS_SPEC_AS400 setting)
         {

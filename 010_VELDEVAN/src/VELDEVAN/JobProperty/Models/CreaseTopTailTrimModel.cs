@@ -1,6 +1,6 @@
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;

@@ -17,7 +17,7 @@ using VELDEVAN.Framework.Popup;
 using VELDEVAN.Framework.Popup.Enum;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.JobProperty.Models
 {

@@ -11,7 +11,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer.Models;
 
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.JobProperty.Models
 {

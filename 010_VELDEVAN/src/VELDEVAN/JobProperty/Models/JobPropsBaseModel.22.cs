@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;

@@ -12,7 +12,7 @@ namespace VELDEVAN.JobProperty.Models
     using VELDEVAN.Framework.Printer.Models;
     using VELDEVAN.Foundation.Localizability;
     using VELDEVAN.JobProperty.InsertsAndExceptions.Constants;
-    using VELDEVAN.Services.CommonInfoEnum;
+    using static VELDEVAN.Services.CommonInfoEnum;
     using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 
     public abstract partial class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel

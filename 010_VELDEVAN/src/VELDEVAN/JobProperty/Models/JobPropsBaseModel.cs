@@ -155,7 +155,7 @@ namespace VELDEVAN.JobProperty.Models
         /// general default comes last. Because of that order, a 1-bit TIFF job never gets the FIMP
         /// defaults, even when IsFIMP is set.
         /// </summary>
-        public PPSP.PrintService.PropDict DefaultProeprtyDictWrapper
+        public VELDEVAN.PrintService.PropDict DefaultProeprtyDictWrapper
         {
             get
             {
@@ -604,7 +604,7 @@ namespace VELDEVAN.JobProperty.Models
                 // 部数も進捗も0で出力ができていない状態なら受付済み情報もエラー情報に加える
                 if (this.CanPrintRest)
                 {
-                    if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                    if (DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                     {
                         // ErrorDetailText is appended to, not replaced. Calling this method more
                         // than once on the same model repeats the text.
@@ -692,7 +692,7 @@ namespace VELDEVAN.JobProperty.Models
             else if (this.CanPrintRest)
             {
                 // アドバンス編集の場合
-                if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
+                if (DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                 {
                     HeaderInformation =
                         string.Format(JobPropertyStrings.CanPrintRestLcds_msg, PrintedReport, PrintedReportCurrentPage);
@@ -705,7 +705,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 _defaultHeaderInformation = HeaderInformation;
             }
-            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS) && DataType != PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
+            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS) && DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
             {
                 HeaderInformation = JobPropertyStrings.OverwriteTemplate_msg;
                 _defaultHeaderInformation = HeaderInformation;

@@ -18,7 +18,7 @@ using Telerik.Windows.Controls.Data.PropertyGrid;
 using VELDEVAN.JobProperty.DebugSupport;
 using VELDEVAN.JobProperty.Helpers;
 using VELDEVAN.Controls.Helpers;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using VELDEVAN.Services.UPRTMediaAttributes;
 using VELDEVAN.Services.Structures;
 

@@ -4,7 +4,7 @@ using VELDEVAN.Foundation.DelegateCommands;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Foundation.Resources.Messages.Services;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Business;
 using VELDEVAN.Framework.Enums;

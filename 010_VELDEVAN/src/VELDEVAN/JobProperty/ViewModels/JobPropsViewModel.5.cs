@@ -14,7 +14,7 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.JobProperty.ViewModels

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImageShiftScale.xaml 的交互逻辑
     /// </summary>
-    public partial class ImageShiftScale : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImageShiftScale : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the image shift and scaling panel; on touch devices the property unit gets a

@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImageText.xaml 的交互逻辑
     /// </summary>
-    public partial class ImageText : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImageText : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the text calibration panel and limits what can be typed as the name.

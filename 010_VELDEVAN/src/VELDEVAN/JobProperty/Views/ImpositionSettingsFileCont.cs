@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImpositionSettingsFileCont.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSettingsFileCont : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSettingsFileCont : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the imposition template name field with the same length cap and character filter

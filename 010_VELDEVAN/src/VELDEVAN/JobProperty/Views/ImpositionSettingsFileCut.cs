@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImpositionSettingsFileCut.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSettingsFileCut : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSettingsFileCut : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the imposition template name field with the same length cap and character filter

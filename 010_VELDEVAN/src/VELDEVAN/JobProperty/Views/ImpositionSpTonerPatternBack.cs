@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImpositionSpTonerPatternBack.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSpTonerPatternBack : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSpTonerPatternBack : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the back-side special toner pattern profile name field, length-capped and

@@ -5,7 +5,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// ImpositionSpTonerPatternFront.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSpTonerPatternFront : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSpTonerPatternFront : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the front-side special toner pattern profile name field, length-capped and

@@ -6,7 +6,7 @@ namespace VELDEVAN.JobProperty.Views
     /// <summary>
     /// JdfJobInformation.xaml 的交互逻辑
     /// </summary>
-    public partial class JdfJobInformation : PPSP.Controls.UserControl, IJobProperty
+    public partial class JdfJobInformation : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the job ticket information panel; only the touch layout changes the error text

@@ -6,7 +6,7 @@ using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;

@@ -9,7 +9,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
     /// Edit model for the repeating exception page, the entry that recurs every set number of
     /// sheets. It always lives at index 0 of the special-page list.
     /// </summary>
-    public class RepeatExceptionPageModel : SpecialPagesCommonModel, ICustomStockModel
+    public class RepeatExceptionPageModel : SpecialPagesCommonModel, ICustomMediaModel
     {
         /// <summary>
         /// 用紙情報リスト
