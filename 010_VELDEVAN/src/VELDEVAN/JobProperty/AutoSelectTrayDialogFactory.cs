@@ -9,7 +9,7 @@ namespace VELDEVAN.JobProperty {
     /// Builds the automatic tray selection dialog for a job's properties. It keeps only the job
     /// model taken from the view model at construction.
     /// </summary>
-    public class AutoSelectTrayDialogFactory : DialogFactory<JobPropsBaseModel, AutoSelectTray, AutoSelectTrayDialogView> {
+    public class AutoSelectTrayDialogFactory : DialogFactory<JobPropsBaseModel, ViewModels.AutoSelectTray, AutoSelectTrayDialogView> {
         private JobPropsBaseModel _model;
 
         public AutoSelectTrayDialogFactory(JobPropsViewModel vm) {
@@ -26,7 +26,7 @@ namespace VELDEVAN.JobProperty {
         public override void ShowDialog(Action<string, object> callerback) {
             // When StartOpening returns true, the method stops here and builds no dialog.
             if (StartOpening()) return;
-            var vm = new AutoSelectTray(new AutoSelectTrayModel(_model, this));
+            var vm = new ViewModels.AutoSelectTray(new AutoSelectTrayModel(_model, this));
             CreateDialogView(vm, callerback);
         }
 

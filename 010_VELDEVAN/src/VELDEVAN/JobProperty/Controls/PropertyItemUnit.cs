@@ -9,6 +9,8 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using PasswordBox = System.Windows.Controls.PasswordBox;
+using StackPanel = System.Windows.Controls.StackPanel;
 
 namespace VELDEVAN.JobProperty.Controls
 {

@@ -17,6 +17,7 @@ using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.DataServices;
 using VELDEVAN.Framework.Commands;
 using VELDEVAN.JobProperty.Views;
+using Binding = System.Windows.Data.Binding;
 
 
 namespace VELDEVAN.JobProperty.ViewModels

@@ -10,6 +10,7 @@ using VELDEVAN.Services.PcsService;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
+using Binding = System.Windows.Data.Binding;
 
 namespace VELDEVAN.JobProperty.ViewModels
 {

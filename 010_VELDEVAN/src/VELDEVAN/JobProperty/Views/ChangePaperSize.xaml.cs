@@ -5,6 +5,7 @@ using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.Views;
 using System.Windows;
+using Label = System.Windows.Controls.Label;
 
 namespace VELDEVAN.JobProperty.Views
 {

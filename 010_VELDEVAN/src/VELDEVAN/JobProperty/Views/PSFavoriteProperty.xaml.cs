@@ -1,6 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 using VELDEVAN.Controls;
+using TabItem = System.Windows.Controls.TabItem;
 
 namespace VELDEVAN.JobProperty.Views
 {

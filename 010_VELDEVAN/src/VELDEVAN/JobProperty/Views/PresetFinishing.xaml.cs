@@ -5,6 +5,8 @@ using VELDEVAN.PrintService;
 using VELDEVAN.JobProperty.ViewModels;
 using ListBox = VELDEVAN.Controls.ListBox;
 using UserControl = VELDEVAN.Controls.UserControl;
+using ListBoxItem = System.Windows.Controls.ListBoxItem;
+using StackPanel = System.Windows.Controls.StackPanel;
 
 namespace VELDEVAN.JobProperty.Views
 {

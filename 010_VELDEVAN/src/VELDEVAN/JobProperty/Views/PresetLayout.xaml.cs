@@ -2,6 +2,8 @@ using System.Windows;
 using System.Windows.Controls;
 using VELDEVAN.Controls;
 using VELDEVAN.JobProperty.Controls;
+using ListBoxItem = System.Windows.Controls.ListBoxItem;
+using StackPanel = System.Windows.Controls.StackPanel;
 
 namespace VELDEVAN.JobProperty.Views
 {

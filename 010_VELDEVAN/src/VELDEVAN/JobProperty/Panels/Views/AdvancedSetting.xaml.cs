@@ -12,6 +12,7 @@ using VELDEVAN.Controls;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {

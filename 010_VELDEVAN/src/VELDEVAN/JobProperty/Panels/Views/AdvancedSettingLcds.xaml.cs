@@ -7,6 +7,7 @@ using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability.Helper;
 using System.Windows;
 using System.Windows.Controls;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {

@@ -10,6 +10,7 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {
