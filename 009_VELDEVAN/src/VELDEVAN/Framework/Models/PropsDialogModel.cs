@@ -1,5 +1,6 @@
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Attrs;
@@ -52,7 +53,7 @@ namespace VELDEVAN.Framework.Models
         /// <summary>
         /// An edited value wins over the original.
         /// </summary>
-        protected T Get<T>(string key)
+        protected T Get<T>([CallerMemberName] string key = null)
         {
             if (_modifiedDict.Contains(key))
                 return _modifiedDict.Get<T>(key);
@@ -92,7 +93,7 @@ namespace VELDEVAN.Framework.Models
         /// <summary>
         /// Checks the original dict only, not edits.
         /// </summary>
-        protected bool Contains(string key)
+        protected bool Contains([CallerMemberName] string key = null)
         {
             return _originalDict.Contains(key);
         }

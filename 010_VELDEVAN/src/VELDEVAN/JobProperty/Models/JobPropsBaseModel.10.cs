@@ -38,37 +38,37 @@ namespace VELDEVAN.JobProperty.Models
 
 
         /// <param name="value">COMM_PAPER_TYPE</param>
-        public string Imposition1stMediaWeight { get { return Get<String>(); } set { _set(value); } }
+        public string Imposition1stMediaWeight { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaWeight), value); } }
 
         /// <param name="value">grammage value</param>
-        public int Imposition1stMediaWeightValue { get { return Get<int>(); } set { _set(value); } }
+        public int Imposition1stMediaWeightValue { get { return Get<int>(); } set { _set(nameof(Imposition1stMediaWeightValue), value); } }
 
         /// <param name="value">OFF/VER/HOR</param>
-        public global::System.String Imposition1stMediaPreprinted { get { return Get<String>(); } set { _set(value); } }
+        public global::System.String Imposition1stMediaPreprinted { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaPreprinted), value); } }
 
         /// <param name="value">OFF/VER/HOR</param>
-        public global::System.String Imposition1stMediaDrilled { get { return Get<String>(); } set { _set(value); } }
+        public global::System.String Imposition1stMediaDrilled { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaDrilled), value); } }
 
         /// <param name="value">ON/OFF</param>
-        public global::System.String Imposition1stMediaTabbed { get { return Get<String>(); } set { _set(value); } }
+        public global::System.String Imposition1stMediaTabbed { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaTabbed), value); } }
 
         /// <param name="value">COMM_COATING_TYPE</param>
-        public global::System.String Imposition1stMediaCoatingMaterial { get { return Get<String>(); } set { _set(value); } }
+        public global::System.String Imposition1stMediaCoatingMaterial { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaCoatingMaterial), value); } }
 
         /// <param name="value">media Sequence</param>
-        public global::System.Int32 Imposition1stMediaSequence { get { return Get<Int32>(); } set { _set(value); } }
+        public global::System.Int32 Imposition1stMediaSequence { get { return Get<Int32>(); } set { _set(nameof(Imposition1stMediaSequence), value); } }
 
         /// <param name="value">media Gloss		0：FINE 1：GLOSS</param>
-        public global::System.String Imposition1stMediaGlossFine { get { return Get<String>(); } set { _set(value); } }
+        public global::System.String Imposition1stMediaGlossFine { get { return Get<String>(); } set { _set(nameof(Imposition1stMediaGlossFine), value); } }
 
         /// <param name="value">COMM_FEED_ASSIST</param>
-        public uint Imposition1stMediaFeedAssist { get { return Get<uint>(); } set { _set(value); } }
+        public uint Imposition1stMediaFeedAssist { get { return Get<uint>(); } set { _set(nameof(Imposition1stMediaFeedAssist), value); } }
 
         /// <param name="value">COMM_USE_DEVICE</param>
-        public uint Imposition1stMediaUseDevice { get { return Get<uint>(); } set { _set(value); } }
+        public uint Imposition1stMediaUseDevice { get { return Get<uint>(); } set { _set(nameof(Imposition1stMediaUseDevice), value); } }
 
         /// <param name="value">flag of OFF/ON</param>
-        public global::System.Boolean CopyNumberMemo { get { return Get<Boolean>(); } set { _set(value); } }
+        public global::System.Boolean CopyNumberMemo { get { return Get<Boolean>(); } set { _set(nameof(CopyNumberMemo), value); } }
         public uint CopyNumberMemoPosition { get { return Get<uint>(); } set { this.Set("CopyNumberMemoPosition",value); } }
 
         #endregion
@@ -76,85 +76,85 @@ namespace VELDEVAN.JobProperty.Models
         #region Binding
 
         /// <param name="value">COMM_BOOKLET_BINDTYPE</param>
-        public string BookBind { get { return Get<string>(); } set { _set(value); } }
+        public string BookBind { get { return Get<string>(); } set { _set(nameof(BookBind), value); } }
 
         /// <param name="value">COMM_BIND_ORIENTATION</param>
-        public string BindOrientation { get { return Get<string>(); } set { _set(value); } }
+        public string BindOrientation { get { return Get<string>(); } set { _set(nameof(BindOrientation), value); } }
 
         /// <param name="value">COMM_BIND_TEMPLATE</param>
-        public string BindTemplate { get { return Get<string>(); } set { _set(value); } }
+        public string BindTemplate { get { return Get<string>(); } set { _set(nameof(BindTemplate), value); } }
 
         /// <param name="value">COMM_FINISH_SIDE</param>
-        public Int32 Duplex { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 Duplex { get { return Get<Int32>(); } set { _set(nameof(Duplex), value); } }
 
         /// <param name="value">flag of OFF/ON</param>
-        public Boolean EvenRotate { get { return Get<Boolean>(); } set { _set(value); } }
+        public Boolean EvenRotate { get { return Get<Boolean>(); } set { _set(nameof(EvenRotate), value); } }
 
 
         /// <param name="value">COMM_FASICLE_MODE</param>
-        public COMM_FASICLE_MODE FascicleMode { get { return Get<COMM_FASICLE_MODE>(); } set { _set(value); } }
+        public COMM_FASICLE_MODE FascicleMode { get { return Get<COMM_FASICLE_MODE>(); } set { _set(nameof(FascicleMode), value); } }
 
 
         /// <param name="value">number of fasicle sheets</param>
-        public Int32 NumberOfFascicle { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 NumberOfFascicle { get { return Get<Int32>(); } set { _set(nameof(NumberOfFascicle), value); } }
 
 
         /// <param name="value">ON/OFF</param>
-        public Boolean FascicleOffset { get { return Get<Boolean>(); } set { _set(value); } }
+        public Boolean FascicleOffset { get { return Get<Boolean>(); } set { _set(nameof(FascicleOffset), value); } }
 
         #endregion
 
         #region N-up
 
         /// <param name="value">COMM_N_UP_LAYOUT</param>
-        public COMM_N_UP_LAYOUT NupLayout { get { return Get<COMM_N_UP_LAYOUT>(); } set { _set(value); } }
+        public COMM_N_UP_LAYOUT NupLayout { get { return Get<COMM_N_UP_LAYOUT>(); } set { _set(nameof(NupLayout), value); } }
 
         /// <param name="value">Number of repeats in the reading direction at N-up</param>
-        public Int32 LayoutRepeatY { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 LayoutRepeatY { get { return Get<Int32>(); } set { _set(nameof(LayoutRepeatY), value); } }
 
         /// <param name="value">Number of repeats in the reading column direction of N-up</param>
-        public Int32 LayoutRepeatX { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 LayoutRepeatX { get { return Get<Int32>(); } set { _set(nameof(LayoutRepeatX), value); } }
 
         /// <param name="value">X of Gang up</param>
-        public Int32 ImpositionGangUpX { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 ImpositionGangUpX { get { return Get<Int32>(); } set { _set(nameof(ImpositionGangUpX), value); } }
 
         /// <param name="value">Y of Gang up</param>
-        public Int32 ImpositionGangUpY { get { return Get<Int32>(); } set { _set(value); } }
+        public Int32 ImpositionGangUpY { get { return Get<Int32>(); } set { _set(nameof(ImpositionGangUpY), value); } }
 
         #endregion
 
         #region Sheet size
 
         /// <param name="value">COMM_FIXED_FORM</param>
-        public string FixedForm { get { return Get<string>(); } set { _set(value); } }
+        public string FixedForm { get { return Get<string>(); } set { _set(nameof(FixedForm), value); } }
 
         /// <param name="value">Sheet Width</param>
-        public uint SheetSizeWidth { get { return Get<uint>(); } set { _set(value); } }
+        public uint SheetSizeWidth { get { return Get<uint>(); } set { _set(nameof(SheetSizeWidth), value); } }
 
         /// <param name="value">Sheet Height</param>
-        public uint SheetSizeHeight { get { return Get<uint>(); } set { _set(value); } }
+        public uint SheetSizeHeight { get { return Get<uint>(); } set { _set(nameof(SheetSizeHeight), value); } }
 
         /// <param name="value">Sheet size name from SIZE.INI</param>
-        public string SheetSizeName { get { return Get<string>(); } set { _set(value); } }
+        public string SheetSizeName { get { return Get<string>(); } set { _set(nameof(SheetSizeName), value); } }
 
         /// <param name="value">COMM_SHEET_DIRECTION</param>
-        public COMM_SHEET_DIRECTION SheetDirection { get { return Get<COMM_SHEET_DIRECTION>(); } set { _set(value); } }
+        public COMM_SHEET_DIRECTION SheetDirection { get { return Get<COMM_SHEET_DIRECTION>(); } set { _set(nameof(SheetDirection), value); } }
 
         #endregion
 
         #region Finished size
 
         /// <param name="value">COMM_FINISH_FIXED_FORM</param>
-        public string FinishFixedForm { get { return Get<string>(); } set { _set(value); } }
+        public string FinishFixedForm { get { return Get<string>(); } set { _set(nameof(FinishFixedForm), value); } }
 
         /// <param name="value">Trimming Width</param>
-        public uint FinishedSizeWidth { get { return Get<uint>(); } set { _set(value); } }
+        public uint FinishedSizeWidth { get { return Get<uint>(); } set { _set(nameof(FinishedSizeWidth), value); } }
 
         /// <param name="value">Trimming Height</param>
-        public uint FinishedSizeHeight { get { return Get<uint>(); } set { _set(value); } }
+        public uint FinishedSizeHeight { get { return Get<uint>(); } set { _set(nameof(FinishedSizeHeight), value); } }
 
         /// <param name="value">Trimming size name from SIZE.INI</param>
-        public string FinishedSizeName { get { return Get<string>(); } set { _set(value); } }
+        public string FinishedSizeName { get { return Get<string>(); } set { _set(nameof(FinishedSizeName), value); } }
 
         /// <param name="value">COMM_FINISH_SHEET_DIRECTION</param>
         public string FinishSheetDirectionUI
@@ -181,42 +181,42 @@ namespace VELDEVAN.JobProperty.Models
         }
 
         /// <param name="value">COMM_FINISH_SHEET_DIRECTION</param>
-        public COMM_FINISH_SHEET_DIRECTION FinishSheetDirection { get { return Get<COMM_FINISH_SHEET_DIRECTION>(); } set { _set(value); } }
+        public COMM_FINISH_SHEET_DIRECTION FinishSheetDirection { get { return Get<COMM_FINISH_SHEET_DIRECTION>(); } set { _set(nameof(FinishSheetDirection), value); } }
 
         #endregion
 
 
         /// <param name="value">COMM_ROTATE</param>
-        public COMM_ROTATE RotationAngle { get { return Get<COMM_ROTATE>(); } set { _set(value); } }
+        public COMM_ROTATE RotationAngle { get { return Get<COMM_ROTATE>(); } set { _set(nameof(RotationAngle), value); } }
 
         /// <param name="value">Copy Back-Margin (unit:0.01mm)</param>
-        public int BackMargin { get { return Get<int>(); } set { _set(value); } }
+        public int BackMargin { get { return Get<int>(); } set { _set(nameof(BackMargin), value); } }
 
         /// <param name="value">Creep Setting On/Off</param>
-        public bool CreepSetting { get { return Get<bool>(); } set { _set(value); } }
+        public bool CreepSetting { get { return Get<bool>(); } set { _set(nameof(CreepSetting), value); } }
 
         /// <param name="value">Creep Total Offset(unit:0.01mm)</param>
-        public int CreepTotalOffset { get { return Get<int>(); } set { _set(value); } }
+        public int CreepTotalOffset { get { return Get<int>(); } set { _set(nameof(CreepTotalOffset), value); } }
 
         /// <param name="value">Creep Initial Offset(unit:0.01mm)</param>
-        public int CreepInitialOffsetX { get { return Get<int>(); } set { _set(value); } }
+        public int CreepInitialOffsetX { get { return Get<int>(); } set { _set(nameof(CreepInitialOffsetX), value); } }
 
         /// <param name="value">Imposition Exception Sheet action</param>
-        public bool ImpositionExceptionPage { get { return Get<bool>(); } set { _set(value); } }
+        public bool ImpositionExceptionPage { get { return Get<bool>(); } set { _set(nameof(ImpositionExceptionPage), value); } }
 
         /// <param name="value">Booklet Cover Print Mode</param>
-        public uint BookletCoverPrintMode { get { return Get<uint>(); } set { _set(value); } }
+        public uint BookletCoverPrintMode { get { return Get<uint>(); } set { _set(nameof(BookletCoverPrintMode), value); } }
 
         /// <param name="value">Booklet Cover Print Target(Front)</param>
-        public uint FrontBookletCoverPrintTarget { get { return Get<uint>(); } set { _set(value); } }
+        public uint FrontBookletCoverPrintTarget { get { return Get<uint>(); } set { _set(nameof(FrontBookletCoverPrintTarget), value); } }
         /// <param name="value">Booklet Cover Print Target(Back)</param>
-        public uint BackBookletCoverPrintTarget { get { return Get<uint>(); } set { _set(value); } }
+        public uint BackBookletCoverPrintTarget { get { return Get<uint>(); } set { _set(nameof(BackBookletCoverPrintTarget), value); } }
 
         /// <param name="value">Fitting</param>
-        public bool Fitting { get { return Get<bool>(); } set { _set(value); } }
+        public bool Fitting { get { return Get<bool>(); } set { _set(nameof(Fitting), value); } }
 
-        public bool FittingUI { get { return Get<bool>(); } set { _set(value); } }
-        public int SelectedLayout { get { return Get<int>(); } set { _set(value); } }
+        public bool FittingUI { get { return Get<bool>(); } set { _set(nameof(FittingUI), value); } }
+        public int SelectedLayout { get { return Get<int>(); } set { _set(nameof(SelectedLayout), value); } }
 
 
         #endregion

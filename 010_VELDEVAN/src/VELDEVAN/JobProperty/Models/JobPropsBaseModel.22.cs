@@ -644,7 +644,7 @@ namespace VELDEVAN.JobProperty.Models {
       }
     }
 
-    public string ReplaceDOT( string str, bool isGet ) {
+    public string ReplaceDOT( string str, bool isGet = true ) {
       string replaceString = str;
       // Values are stored with "." and shown with the current UI culture's decimal separator; for
       // example, "1.5" is shown as "1,5" where the separator is a comma.

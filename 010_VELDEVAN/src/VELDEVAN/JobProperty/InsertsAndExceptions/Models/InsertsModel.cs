@@ -63,7 +63,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
         public string InsertsPosition
         {
             get { return Get<string>(); }
-            set { Set(value); }
+            set { Set(nameof(InsertsPosition), value); }
         }
 
         public string MediaPaperTypeName

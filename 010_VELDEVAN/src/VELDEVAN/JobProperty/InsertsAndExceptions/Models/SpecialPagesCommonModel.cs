@@ -99,11 +99,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(TrayUI), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(TrayUI), value);
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 {
                     // The raw string is stored before it is split, so TrayUIEx keeps the combined
                     // form.
-                    Set(value);
+                    Set(nameof(TrayUIEx), value);
                     string[] media = value.Split((char)(byte)'\t');
                     // Only the first text after a tab is used as the media name. Any further
                     // tab-separated parts are ignored.
@@ -204,7 +204,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 {
                     // On the first assignment the value is only stored. TrayUI and MediaName are
                     // not derived from it on this path.
-                    SetDefault(value);
+                    SetDefault(nameof(TrayUIEx), value);
                 }
             }
         }
@@ -219,11 +219,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaName), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaName), value);
                 }
             }
         }
@@ -238,11 +238,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperSizeType), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperSizeType), value);
                 }
             }
         }
@@ -257,11 +257,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperSizeName), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperSizeName), value);
                 }
             }
         }
@@ -276,11 +276,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperSizeWidth), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperSizeWidth), value);
                 }
             }
         }
@@ -295,11 +295,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperSizeLength), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperSizeLength), value);
                 }
             }
         }
@@ -314,11 +314,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperColor), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperColor), value);
                 }
             }
         }
@@ -333,11 +333,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaCustomPaperColor), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaCustomPaperColor), value);
                 }
             }
         }
@@ -352,11 +352,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPaperType), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPaperType), value);
                 }
             }
         }
@@ -371,11 +371,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaCustomPaperType), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaCustomPaperType), value);
                 }
             }
         }
@@ -390,11 +390,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaCustomPaperNumber), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaCustomPaperNumber), value);
                 }
             }
         }
@@ -409,11 +409,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaWeight), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaWeight), value);
                 }
             }
         }
@@ -428,11 +428,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaWeightValue), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaWeightValue), value);
                 }
             }
         }
@@ -447,11 +447,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaPreprinted), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaPreprinted), value);
                 }
             }
         }
@@ -466,11 +466,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaDrilled), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaDrilled), value);
                 }
             }
         }
@@ -485,11 +485,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaTabbed), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaTabbed), value);
                 }
             }
         }
@@ -504,11 +504,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaCoatingMaterial), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaCoatingMaterial), value);
                 }
             }
         }
@@ -523,11 +523,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaSequence), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaSequence), value);
                 }
             }
         }
@@ -542,11 +542,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaGlossFine), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaGlossFine), value);
                 }
             }
         }
@@ -561,11 +561,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaFeedAssist), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaFeedAssist), value);
                 }
             }
         }
@@ -580,11 +580,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 if (Contains())
                 {
-                    Set(value);
+                    Set(nameof(MediaUseDevice), value);
                 }
                 else
                 {
-                    SetDefault(value);
+                    SetDefault(nameof(MediaUseDevice), value);
                 }
             }
         }
