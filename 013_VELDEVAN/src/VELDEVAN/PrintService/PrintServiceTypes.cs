@@ -1,3 +1,5 @@
+// Part of the print service's contract, in the generated (svcutil) style of the client beside it: written
+// from the client's own calls, each operation once, with the fields that the services read and set.
 #pragma warning disable 1591
 
 namespace VELDEVAN.PrintService {
@@ -10,6 +12,58 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("addConsoleLog", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class addConsoleLog {
+        
+        private uint msgNumField;
+        
+        private PropArray paramField;
+        
+        private string userNameField;
+        
+        private string sectionField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public uint msgNum {
+            get {
+                return this.msgNumField;
+            }
+            set {
+                this.msgNumField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray param {
+            get {
+                return this.paramField;
+            }
+            set {
+                this.paramField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string userName {
+            get {
+                return this.userNameField;
+            }
+            set {
+                this.userNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string section {
+            get {
+                return this.sectionField;
+            }
+            set {
+                this.sectionField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4756,6 +4810,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("connectNetworkFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class connectNetworkFolder {
+        
+        private string destField;
+        
+        private int clientIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dest {
+            get {
+                return this.destField;
+            }
+            set {
+                this.destField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -4766,6 +4846,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("connectNetworkFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class connectNetworkFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -6534,6 +6627,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("deleteAllPlatformResponseInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class deleteAllPlatformResponseInfoResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8625,6 +8731,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("disconnectNetworkFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class disconnectNetworkFolder {
+        
+        private string destField;
+        
+        private int clientIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dest {
+            get {
+                return this.destField;
+            }
+            set {
+                this.destField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public int clientId {
+            get {
+                return this.clientIdField;
+            }
+            set {
+                this.clientIdField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -8635,6 +8767,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("disconnectNetworkFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class disconnectNetworkFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10534,6 +10679,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("exportFiles", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class exportFiles {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -10544,6 +10702,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("exportFilesResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class exportFilesResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -11401,6 +11585,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getAllPlatformInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getAllPlatformInfo {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -11411,6 +11608,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getAllPlatformInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getAllPlatformInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15718,6 +15941,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFileList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFileList {
+        
+        private string pathField;
+        
+        private string patternsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string patterns {
+            get {
+                return this.patternsField;
+            }
+            set {
+                this.patternsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15728,6 +15977,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFileListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFileListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15797,6 +16072,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFolderList", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFolderList {
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -15807,6 +16095,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16677,6 +16991,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getImageDecodePixelSize", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getImageDecodePixelSize {
+        
+        private PropDict propsField;
+        
+        private ThumbnailImageType typeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ThumbnailImageType type {
+            get {
+                return this.typeField;
+            }
+            set {
+                this.typeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -16687,6 +17027,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getImageDecodePixelSizeResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getImageDecodePixelSizeResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20808,6 +21174,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getMsgLog", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getMsgLog {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20818,6 +21197,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getMsgLogResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getMsgLogResponse {
+        
+        private PropDict propsField;
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -20897,6 +21302,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getNetworkFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getNetworkFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -21911,6 +22342,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getPlatformInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getPlatformInfo {
+        
+        private ClientType clientTypeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ClientType clientType {
+            get {
+                return this.clientTypeField;
+            }
+            set {
+                this.clientTypeField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -21921,6 +22365,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getPlatformInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getPlatformInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -23895,6 +24365,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getRootFolderListResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getRootFolderListResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -26785,6 +27281,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getVersionInfo", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getVersionInfo {
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -26795,6 +27304,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("getVersionInfoResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class getVersionInfoResponse {
+        
+        private ServiceResult statusField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29562,6 +30097,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("logon", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class logon {
+        
+        private string usernameField;
+        
+        private string passwordField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -29572,6 +30133,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("logonResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class logonResponse {
+        
+        private ServiceResult statusField;
+        
+        private uint logonLevelField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public uint logonLevel {
+            get {
+                return this.logonLevelField;
+            }
+            set {
+                this.logonLevelField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33264,6 +33851,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeFiles", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeFiles {
+        
+        private PropArray aryField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public PropArray ary {
+            get {
+                return this.aryField;
+            }
+            set {
+                this.aryField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33274,6 +33874,32 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeFilesResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeFilesResponse {
+        
+        private ServiceResult resultField;
+        
+        private PropDict propsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public PropDict props {
+            get {
+                return this.propsField;
+            }
+            set {
+                this.propsField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33481,6 +34107,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeTempFolder", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeTempFolder {
+        
+        private string pathField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
     }
     
     /// <remarks/>
@@ -33491,6 +34130,19 @@ namespace VELDEVAN.PrintService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://print-service.example/")]
     [System.Xml.Serialization.XmlRootAttribute("removeTempFolderResponse", Namespace="http://print-service.example/", IsNullable=false)]
     public partial class removeTempFolderResponse {
+        
+        private ServiceResult resultField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public ServiceResult result {
+            get {
+                return this.resultField;
+            }
+            set {
+                this.resultField = value;
+            }
+        }
     }
     
     /// <remarks/>
