@@ -18,7 +18,7 @@ namespace VELDEVAN.JobProperty
         {
             _model = vm.Model;
             Title = JobPropertyStrings.CreaseTopTailTrim_Title;
-            Buttons = View.DialogButtons.Ok | View.DialogButtons.Cancel;
+            Buttons = DialogButtons.Ok | DialogButtons.Cancel;
             Width = 900;
             Height = 750;
         }

@@ -8,7 +8,6 @@ using VELDEVAN.JobProperty.Views;
 using VELDEVAN.Portability;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.DateProxy;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;

@@ -1,4 +1,3 @@
-using VELDEVAN.Foundation.Resources.Messages.Common;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.JobProperty.Models;
@@ -22,7 +21,7 @@ namespace VELDEVAN.JobProperty
             _vm = vm;
             Width = 800;
             Height = 600;
-            Buttons = View.DialogButtons.Close;
+            Buttons = DialogButtons.Close;
             Title = JobPropertyStrings.JdfJobInfo_Title;
         }
 
@@ -73,7 +72,7 @@ namespace VELDEVAN.JobProperty
             _historyId = historyId;
             Width = 800;
             Height = 600;
-            Buttons = View.DialogButtons.Close;
+            Buttons = DialogButtons.Close;
             Title = JobPropertyStrings.MessageArea_psError_lbl;
         }
 

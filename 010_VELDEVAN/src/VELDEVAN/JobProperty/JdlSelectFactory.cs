@@ -25,7 +25,7 @@ public class JdlSelectFactory : DialogFactory<JdlSelectModel, JdlSelectVM, JdlSe
         this.Width = 600;
         this.Height = 500;
         this.Title = JobPropertyStrings.JdlSelectDialog_Title;
-        this.Buttons = View.DialogButtons.Ok | View.DialogButtons.Cancel;
+        this.Buttons = DialogButtons.Ok | DialogButtons.Cancel;
 
         _RscSetName = rscSetName;
     }

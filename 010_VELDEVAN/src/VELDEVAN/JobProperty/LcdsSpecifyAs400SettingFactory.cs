@@ -21,7 +21,7 @@ namespace VELDEVAN.JobProperty
         {
             Width = 700;
             Title = JobPropertyStrings.LcdsSpecifyAs400SettingDialog_Title;
-            Buttons = View.DialogButtons.Ok | View.DialogButtons.Cancel;
+            Buttons = DialogButtons.Ok | DialogButtons.Cancel;
             this.lcdsAs400Setting = setting;
         }
 

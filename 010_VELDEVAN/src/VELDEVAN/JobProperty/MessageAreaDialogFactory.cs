@@ -21,7 +21,7 @@ public class MessageAreaDialogFactory : DialogFactory<MessageAreaModel, MessageA
         _vm = vm;
         Width = 1368;
         Height = 1032;
-        Buttons = View.DialogButtons.Close;
+        Buttons = DialogButtons.Close;
         // Empty title on purpose; the content carries its own heading.
         Title = "";
     }

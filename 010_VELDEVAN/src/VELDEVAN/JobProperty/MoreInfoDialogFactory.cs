@@ -18,7 +18,7 @@ public class MoreInfoDialogFactory : VELDEVAN.Framework.DialogFactory<JobPropsBa
     {
         _vm = vm;
         Width = 400;
-        Buttons = VELDEVAN.Framework.View.DialogButtons.Close;
+        Buttons = VELDEVAN.Framework.DialogButtons.Close;
         Title = JobPropertyStrings.JobInformationView_Title;
     }
 

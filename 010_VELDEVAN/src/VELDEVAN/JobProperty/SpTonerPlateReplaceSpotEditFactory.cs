@@ -52,7 +52,7 @@ namespace VELDEVAN.JobProperty
             _profileType = profileType;
             _spotColorCorrectionIntent = spotColorCorrectionIntent;
 
-            Buttons = View.DialogButtons.Ok | View.DialogButtons.Cancel;
+            Buttons = DialogButtons.Ok | DialogButtons.Cancel;
         }
 
         public override void ShowDialog()

@@ -7,7 +7,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;
 using System.Windows;
-using View = VELDEVAN.Framework.View;
 
 namespace VELDEVAN.JobProperty
 {

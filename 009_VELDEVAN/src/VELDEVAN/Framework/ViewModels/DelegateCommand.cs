@@ -38,7 +38,7 @@ namespace VELDEVAN.Framework.ViewModels
     /// <summary>
     /// Command over two delegates that take the command parameter, cast to T.
     /// </summary>
-    public class DelegateCommand<T> : ICommand
+    public class DelegateCommand<T> : CommandBase
     {
         private readonly Action<T> _execute;
         private readonly Func<T, bool> _canExecute;
@@ -49,21 +49,14 @@ namespace VELDEVAN.Framework.ViewModels
             _canExecute = canExecute;
         }
 
-        public event EventHandler CanExecuteChanged;
-
-        public bool CanExecute(object parameter)
+        public override bool CanExecute(object parameter)
         {
             return _canExecute == null || _canExecute((T)parameter);
         }
 
-        public void Execute(object parameter)
+        public override void Execute(object parameter)
         {
             _execute((T)parameter);
-        }
-
-        public void OnCanExecuteChanged()
-        {
-            CanExecuteChanged?.Invoke(this, EventArgs.Empty);
         }
     }
 }

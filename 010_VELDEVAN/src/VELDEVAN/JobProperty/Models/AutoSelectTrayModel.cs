@@ -7,7 +7,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Xml.Linq;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using VELDEVAN.Controls.Pane.Print;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer.Models;

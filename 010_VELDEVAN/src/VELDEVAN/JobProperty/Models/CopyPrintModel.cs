@@ -1,7 +1,5 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.FactoryProps;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.JobProperty.Internal;
 using VELDEVAN.JobProperty.ViewModels;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Foundation.Tree;
 
 namespace VELDEVAN.JobProperty.Models
 {

@@ -1,8 +1,6 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Portability.UI;
 using VELDEVAN.PrintService;
-using VELDEVAN.Resource;
 using VELDEVAN.Services;
 using System;
 using System.Collections;

@@ -9,6 +9,7 @@ using VELDEVAN.Services;
 using VELDEVAN.Framework;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using System.Xml.Linq;
+using Printer = VELDEVAN.Framework.Printer;
 
 #endregion
 

@@ -11,7 +11,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.JobProperty.Views;
-using VELDEVAN.Manager;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 

@@ -9,19 +9,14 @@ using System.Collections.ObjectModel;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Services;
-using VELDEVAN.UserControl;
-using VELDEVAN.ResourceMgr;
 using VELDEVAN.PrintService;
 using VELDEVAN.JobProperty.Comparer;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.UserControl;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.PrintService.Support.Print.Enums;
-using VELDEVAN.Stapler.Models;
 
 namespace VELDEVAN.JobProperty.Models
 {

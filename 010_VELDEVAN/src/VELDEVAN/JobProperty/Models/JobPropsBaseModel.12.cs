@@ -1,10 +1,6 @@
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.Constants;
-using VELDEVAN.JobProperty.Controllers;
-using VELDEVAN.JobProperty.Foundation;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.JobProperty.NotifyUpdate;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;

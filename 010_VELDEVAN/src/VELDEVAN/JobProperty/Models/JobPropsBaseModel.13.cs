@@ -1,4 +1,3 @@
-using VELDEVAN.JobProperty.VM;
 using VELDEVAN.JobProperty.Views;
 using VELDEVAN.PrintService;
 using System;
@@ -13,10 +12,8 @@ using VELDEVAN.Controls;
 using Telerik.Windows.Controls;
 using System.Xml.Linq;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using VELDEVAN.JobProperty.Util;
 using TextBlock = System.Windows.Controls.TextBlock;
 using CheckBox = System.Windows.Controls.CheckBox;
-using VELDEVAN.JobProperty.Common;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.Foundation;
 

@@ -1,6 +1,3 @@
-using VELDEVAN.JobProperty.AppResources;
-using VELDEVAN.Main.Controls.Common.Models;
-using PS.ResourceManager.AppResources;
 
 namespace VELDEVAN.JobProperty.Models
 {

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using PS.Framework.Utils;
-using PS.JobProperty.Comps;
 
 namespace VELDEVAN.JobProperty.Models
 {

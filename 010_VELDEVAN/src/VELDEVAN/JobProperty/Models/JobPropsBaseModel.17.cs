@@ -1,4 +1,3 @@
-using VELDEVAN.JobProperty.Helper;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 
 using VELDEVAN.Framework;
@@ -6,15 +5,10 @@ using VELDEVAN.Framework.Printer.Models;
 
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.ModifiedService;
 
-using VELDEVAN.Services.ModifiedService.HoleCreaseMargins;
 
-using VELDEVAN.Services.ModifiedService.Imposition;
 
-using VELDEVAN.Services.Printer;
 
-using VELDEVAN.Services.Properties;
 
 using System;
 using System.Collections.Generic;

@@ -7,16 +7,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
 using DmAttributeServiceModels = VELDEVAN.Services.DM.Model.Attribute;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Commons;
-using VELDEVAN.Foundation.Helpers;
-using VELDEVAN.Foundation.Model;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Services.Model.Common;
-using VELDEVAN.Services.Model.Jdf;
-using VELDEVAN.Services.Model.MediaManagement;
-using VELDEVAN.Models.Services;
-using VELDEVAN.Services.DM.Model;
-using VELDEVAN.Services.DM.Exception;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 
 namespace VELDEVAN.JobProperty.Models

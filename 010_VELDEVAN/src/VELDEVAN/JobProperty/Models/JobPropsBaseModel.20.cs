@@ -1,4 +1,3 @@
-using VELDEVAN.Foundation.Model;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;

@@ -3,17 +3,11 @@ using System.Linq;
 using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Interfaces;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.PrintApi.reader;
-using VELDEVAN.PrintApi.writer;
 using VELDEVAN.PrintService;
-using VELDEVAN.PrintMgr;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.Utils;
-using VELDEVAN.Framework.Server;
 
 namespace VELDEVAN.JobProperty.Models
 {

@@ -18,12 +18,10 @@ using Services = VELDEVAN.Services;
 
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.JobProperty;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using System.Windows.Interactivity;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.JobProperty.Models;
 
 #endregion Using Directives
 

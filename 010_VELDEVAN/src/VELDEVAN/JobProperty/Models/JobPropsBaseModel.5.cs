@@ -5,10 +5,6 @@ using System.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 
 using _PC2 = PaperCassette2;
-using static VELDEVAN.JobProperty.Common.ReferenceHelpers;
-using static VELDEVAN.JobProperty.Common.ModelsHelper;
-using PS.Framework.Services;
-using static PS.Framework.Services.Config;
 using CW = PS.Framework.Common.CommonHelper;
 using JPV = VELDEVAN.JobProperty.JobPropViewer;
 using VELDEVAN.JobProperty.Views;

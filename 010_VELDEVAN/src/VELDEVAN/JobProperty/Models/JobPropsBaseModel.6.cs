@@ -6,12 +6,9 @@ namespace VELDEVAN.JobProperty.Models
     using System.Windows;
     using VELDEVAN.Framework;
     using VELDEVAN.Framework.Attributes;
-    using VELDEVAN.Framework.Extensions;
-    using VELDEVAN.Framework.Printer.ViewModels;
     using VELDEVAN.Framework.Views;
     using VELDEVAN.Framework.Printer.Models;
     using VELDEVAN.Foundation.Localizability;
-    using VELDEVAN.JobProperty.InsertsAndExceptions.Constants;
     using static VELDEVAN.Services.CommonInfoEnum;
     using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 

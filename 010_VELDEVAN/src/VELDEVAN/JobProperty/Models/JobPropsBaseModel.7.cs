@@ -1,17 +1,6 @@
-using VELDEVAN.App.Model;
-using VELDEVAN.App.View.Unit;
-using VELDEVAN.LIB;
-using INTF_RESOURCE_DEF.CP.JPMODEL;
-using INTF_RESOURCE_DEF.CPM;
-using INTF_RESOURCE_DEF.JOBPROP;
-using PPSP_COMMON_SRC.COM;
-using PpsResourceManager.Language;
-using PS.MessageBox;
-using PS.MessageBox.Enums;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
-using static VELDEVAN.App.Model.SetJobPropMng;
 namespace VELDEVAN.JobProperty.Models
 {
 	public abstract partial class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel

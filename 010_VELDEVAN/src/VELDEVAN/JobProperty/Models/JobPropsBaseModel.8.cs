@@ -1,10 +1,8 @@
-using VELDEVAN.Lib;
 using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
 using ffpps = VELDEVAN.PrintService;
-using VELDEVAN.Framework.Communication;
 using VELDEVAN.Framework.Printer;
 using System.IO.MemoryMappedFiles;
 using System.IO.Compression;

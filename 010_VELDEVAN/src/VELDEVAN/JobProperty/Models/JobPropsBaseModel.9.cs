@@ -4,8 +4,6 @@ using VELDEVAN.Framework.Platform;
 using VELDEVAN.Framework.Platform.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.Kernel;
-using VELDEVAN.Kernel.Job;
 using System;
 
 namespace VELDEVAN.JobProperty.Models

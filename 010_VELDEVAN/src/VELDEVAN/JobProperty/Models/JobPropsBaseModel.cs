@@ -7,17 +7,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Xml.Linq;
-using VELDEVAN.Controls.Services.ComboBox;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using VELDEVAN.JobProperty.MySettings.Models;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.JobProperty.Services;
 using VELDEVAN.JobProperty.Views;
-using VELDEVAN.JobProperty.Views.Messages;
-using VELDEVAN.JobProperty.Views.Options;
-using VELDEVAN.JobProperty.Views.Results;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework;
@@ -26,9 +21,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using System.Windows.Interactivity;
 using DispConvert = VELDEVAN.Controls.Services.TreeView.UI.OptionDisplayConverter;
-using VELDEVAN.Framework.Services;
 using UnitHelper = VELDEVAN.JobProperty.Services.PaperSizeUnitHelper;
-using VELDEVAN.Framework.Services.Printer;
 
 namespace VELDEVAN.JobProperty.Models
 {

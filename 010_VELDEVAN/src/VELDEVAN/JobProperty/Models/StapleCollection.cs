@@ -9,6 +9,7 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Xml.Linq;
 using VELDEVAN.Controls.Helper.DependencyInjection;
+using Printer = VELDEVAN.Framework.Printer;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using VELDEVAN.Controls;
-using VELDEVAN.JobProperty.JdfCore;
 using VELDEVAN.JobProperty.ViewModels;
 using System.Windows;
 

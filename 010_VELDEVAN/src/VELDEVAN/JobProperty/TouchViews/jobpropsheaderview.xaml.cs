@@ -2,13 +2,8 @@ using System.Windows.Markup;
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using System.Security.Cryptography;
-using VELDEVAN.Framework.Printer.Device;
-using VELDEVAN.Framework.Client;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.Controls.Dialogs;
-using VELDEVAN.Controls.Panels;
 using VELDEVAN.JobProperty.ViewModels;
-using VELDEVAN.JobProperty.ViewModels.Panels;
 using VELDEVAN.JobProperty.Panels;
 using System.Windows;
 

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Printer.Device;
 
 namespace VELDEVAN.JobProperty.TouchViews
 {

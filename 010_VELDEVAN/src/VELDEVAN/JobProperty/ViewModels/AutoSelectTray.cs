@@ -1,5 +1,4 @@
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.Foundation.Resources.Messages.Common;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;
 using System;

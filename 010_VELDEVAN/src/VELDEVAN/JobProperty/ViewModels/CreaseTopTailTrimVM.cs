@@ -7,13 +7,11 @@ using System.Windows.Media.Imaging;
 using System.ComponentModel;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Messenger.Messages;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;
-using InputDataService;
 namespace VELDEVAN.JobProperty.ViewModels
 {
     public class CreaseTopTailTrimVM : PropsDialogViewModel<CreaseTopTailTrimModel>

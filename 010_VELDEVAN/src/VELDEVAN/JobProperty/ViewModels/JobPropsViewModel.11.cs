@@ -6,7 +6,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Schema;
 using VELDEVAN.JobProperty.Models;
 
 

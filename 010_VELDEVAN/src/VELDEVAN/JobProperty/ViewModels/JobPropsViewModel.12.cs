@@ -6,21 +6,12 @@ using System.Windows.Data;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Localize;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.JobProperty.Commands;
-using VELDEVAN.JobProperty.ModelImages;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.Services.SsmServices;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.Data.PropertyGrid;
-using VELDEVAN.JobProperty.DebugSupport;
-using VELDEVAN.JobProperty.Helpers;
-using VELDEVAN.Controls.Helpers;
 using static VELDEVAN.Services.UPRTStructuresEnum;
-using VELDEVAN.Services.UPRTMediaAttributes;
-using VELDEVAN.Services.Structures;
 
 namespace VELDEVAN.JobProperty.ViewModels
 {

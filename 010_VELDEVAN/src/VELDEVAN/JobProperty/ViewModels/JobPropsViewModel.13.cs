@@ -14,10 +14,9 @@ using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.JobProperty.DataServices;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.JobProperty.Views;
 using Binding = System.Windows.Data.Binding;
+using Printer = VELDEVAN.Framework.Printer;
 
 
 namespace VELDEVAN.JobProperty.ViewModels

@@ -12,19 +12,12 @@ using System.Xml.Linq;
 
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.JobProperty.Services;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.MessageDialog;
 
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.Foundation.Resources.Messages.JobProperty.WorkStyleManager;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Job.Model;
-using VELDEVAN.Framework.Printer.Model;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.MessageDialog.Foundation;
 using System.Windows.Automation;
-using VELDEVAN.Foundation.Constants;
 
 #endregion
 

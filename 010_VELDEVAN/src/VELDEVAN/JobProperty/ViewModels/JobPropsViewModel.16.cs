@@ -5,8 +5,6 @@ using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Agent;
-using VELDEVAN.Services.PcsService;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;

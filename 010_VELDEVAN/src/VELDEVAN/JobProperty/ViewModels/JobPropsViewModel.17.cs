@@ -1,14 +1,10 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Constants;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.JobProperty.Models.Impl;
 using VELDEVAN.JobProperty.ViewModels.Commands;
 using System.Windows;
-using VELDEVAN.Framework.Component;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.Foundation.Resources.Messages.System;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation;

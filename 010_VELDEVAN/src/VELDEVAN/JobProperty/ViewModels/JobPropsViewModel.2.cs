@@ -1,11 +1,5 @@
-using VELDEVAN.Controls.FreeFlowCore.CommandViews.Preference.Preference;
-using VELDEVAN.Framework.DiaLogs;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.Job.Models;
-using VELDEVAN.Framework.ResourceManager;
-using VELDEVAN.Framework.ResourceManager.Account;
-using VELDEVAN.Framework.ResourceManager.MediaAndTray;
-using VELDEVAN.Framework.ServicesApi;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;

@@ -4,7 +4,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Utils;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;

@@ -1,15 +1,10 @@
 using System;
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Collections;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Job.Repositories;
-using VELDEVAN.Framework.OptionItems;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Printer.Events;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.JobProperty.Services;
 using Telerik.Windows.Controls;
 
 namespace VELDEVAN.JobProperty.ViewModels

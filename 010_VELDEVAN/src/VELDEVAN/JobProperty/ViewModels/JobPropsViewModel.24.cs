@@ -1,11 +1,8 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Partition;
-using VELDEVAN.Framework.Tools;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;
-using CALTAVIA.PSLibrary.Framework.Services;
 using System;
 
 namespace VELDEVAN.JobProperty.ViewModels

@@ -5,13 +5,11 @@ using System.Windows;
 using Microsoft.Win32;
 
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Extensions;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using VELDEVAN.JobProperty.InsertsAndExceptions;
-using VELDEVAN.Framework.Services;
 using VELDEVAN.Framework.ViewModels;
 
 namespace VELDEVAN.JobProperty.ViewModels {

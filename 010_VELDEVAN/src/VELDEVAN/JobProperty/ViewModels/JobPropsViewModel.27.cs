@@ -7,8 +7,6 @@ using VELDEVAN.JobProperty.InsertsAndExceptions;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.Services.DeviceShared.ModelsEx;
-using VELDEVAN.Framework.Mvvm;
 
 namespace VELDEVAN.JobProperty.ViewModels
 {

@@ -1,10 +1,8 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Localization;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Data;
 using System;
 using System.Windows;
 using System.Windows.Controls;

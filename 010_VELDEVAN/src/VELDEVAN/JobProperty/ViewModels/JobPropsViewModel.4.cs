@@ -6,15 +6,12 @@ using System.Linq;
 
 using VELDEVAN.Controls;
 using VELDEVAN.Framework.EventArgs;
-using VELDEVAN.Framework.Messages;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Services;
 
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Rules;
 using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.Rules;
 
 namespace VELDEVAN.JobProperty.ViewModels
 {

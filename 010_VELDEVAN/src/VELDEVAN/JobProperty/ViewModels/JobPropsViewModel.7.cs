@@ -1,8 +1,6 @@
 using System.Windows;
 
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Resources;
-using VELDEVAN.Framework.Utilities;
 using VELDEVAN.Framework.ViewModels;
 
 using VELDEVAN.JobProperty.Models;

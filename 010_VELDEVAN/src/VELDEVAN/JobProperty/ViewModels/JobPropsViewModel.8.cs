@@ -1,7 +1,4 @@
-using VELDEVAN.Foundation.Json;
-using VELDEVAN.Foundation.Shell;
 using VELDEVAN.JobProperty.ViewModels;
-using VELDEVAN.Foundation.Device;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework.Job;
@@ -9,8 +6,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.JobProperty.ResourceHelpers;
-using VELDEVAN.JobProperty.Statuses;
 using VELDEVAN.JobProperty.ViewModels;
 using System;
 using System.Linq;
@@ -503,7 +498,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // other mode shows a single output-direction line instead.
                         if (CreaseMode != (uint)ResultCode.CreaseMode.VCreaseMode.MaxCreaseMode)
                         {
-                            summary = summary + JobPropertyStrings.CreaseOutputDirection_Title + COLON_STR + Controls.ComboBox.GetStringFromValue("JobPropCombo_CreaseOutputDirection", CreaseOutputDirection.ToString()) + "\n";
+                            summary = summary + JobPropertyStrings.CreaseOutputDirection_Title + COLON_STR + VELDEVAN.Controls.ComboBox.GetStringFromValue("JobPropCombo_CreaseOutputDirection", CreaseOutputDirection.ToString()) + "\n";
                         }
                         else
                         {
@@ -514,8 +509,8 @@ namespace VELDEVAN.JobProperty.ViewModels
                             for (uint no = 1; no <= CreaseNum; no++)
                             {
                                 summary = summary + no.ToString() + COLON_STR
-                                    + Controls.ComboBox.GetStringFromValue("JobPropCombo_CreaseDirection", Model.GetCreaseDirectionUI(no).ToString()) + " "
-                                    + Controls.ComboBox.GetStringFromValue("JobPropCombo_CreasePressureLevel", Model.GetCreasePressureLevelUI(no).ToString()) + " "
+                                    + VELDEVAN.Controls.ComboBox.GetStringFromValue("JobPropCombo_CreaseDirection", Model.GetCreaseDirectionUI(no).ToString()) + " "
+                                    + VELDEVAN.Controls.ComboBox.GetStringFromValue("JobPropCombo_CreasePressureLevel", Model.GetCreasePressureLevelUI(no).ToString()) + " "
                                     + InternationalPreference.Current.ConvertCepToUi((int)Model.GetCreasePositionUI(no), 2u) + " (" + UnitLabelText + ")" + "\n";
                             }
                         }
@@ -531,7 +526,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     summary = summary + JobPropertyStrings.TopAndTailTrim_Title + COLON_STR + (this.TopAndTailTrim ? JobPropertyStrings.common_check_on : JobPropertyStrings.common_check_off) + "\n";
                     if (this.TopAndTailTrim)
                     {
-                        summary = summary + JobPropertyStrings.TopAndTailTrimType_Title + COLON_STR + Controls.ComboBox.GetStringFromValue("JobPropCombo_TopAndTailTrimMode", TopAndTailTrimMode.ToString()) + "\n";
+                        summary = summary + JobPropertyStrings.TopAndTailTrimType_Title + COLON_STR + VELDEVAN.Controls.ComboBox.GetStringFromValue("JobPropCombo_TopAndTailTrimMode", TopAndTailTrimMode.ToString()) + "\n";
                         switch (TopAndTailTrimMode)
                         {
                             case (uint)ResultCode.TrimInfo.TrimMode.FinishSize:

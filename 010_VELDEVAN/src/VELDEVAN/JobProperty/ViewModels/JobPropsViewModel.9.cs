@@ -1,7 +1,6 @@
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Ticket;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;

@@ -1,6 +1,5 @@
 using System.Windows;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.JobProperty.Models;

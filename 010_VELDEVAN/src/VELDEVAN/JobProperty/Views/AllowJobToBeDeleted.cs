@@ -1,6 +1,5 @@
 using VELDEVAN;
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.Common;
 
 namespace VELDEVAN.JobProperty.Views
 {

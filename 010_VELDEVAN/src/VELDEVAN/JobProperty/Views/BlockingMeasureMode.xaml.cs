@@ -1,6 +1,5 @@
 using VELDEVAN.Services;
 using VELDEVAN.Controls;
-using ZENRIVAN.Globalizations;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability.Controls;
-using VELDEVAN.Views;
 using System.Windows;
 using Label = System.Windows.Controls.Label;
 

@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using VELDEVAN.Controls;
-using VELDEVAN.JobProperty.Resources;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.JobProperty.Views

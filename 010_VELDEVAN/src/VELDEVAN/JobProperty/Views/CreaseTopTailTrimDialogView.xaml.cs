@@ -23,7 +23,7 @@ namespace VELDEVAN.JobProperty.Views
             {
                 // Walks from the last tab down, so removing one does not shift the tabs still to
                 // visit. Only the first device entry decides availability.
-                Controls.TabItem item = this.TcbmTab.Items[i - 1] as Controls.TabItem;
+                VELDEVAN.Controls.TabItem item = this.TcbmTab.Items[i - 1] as VELDEVAN.Controls.TabItem;
                 if (item.KeyName == "JobPropTab_CreaseTopTailTrimDialogView_CreaseView")
                 {
                     if (!DeviceInfo.Items[0].PaperDestinations.IsAllCreaserAvailable)

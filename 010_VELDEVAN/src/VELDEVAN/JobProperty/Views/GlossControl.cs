@@ -1,7 +1,6 @@
 using System.Windows;
 using VELDEVAN;
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.Common;
 
 namespace VELDEVAN.JobProperty.Views
 {

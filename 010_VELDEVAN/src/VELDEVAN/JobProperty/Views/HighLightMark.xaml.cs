@@ -1,8 +1,6 @@
 using System.Windows;
 using VELDEVAN;
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.Common;
-using PS.Services.BaseService.Beans;
 
 namespace VELDEVAN.JobProperty.Views
 {

@@ -1,5 +1,4 @@
 using VELDEVAN.Framework;
-using VELDEVAN.JobProperty.Config;
 
 namespace VELDEVAN.JobProperty.Views
 {

@@ -1,4 +1,3 @@
-using VELDEVAN.Framework.Defines;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.ViewModels;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using PS.JobProperty.Properties;
 
 namespace VELDEVAN.JobProperty.Views
 {

@@ -1,9 +1,7 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.JobProperty.Types;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Proxies;
 using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls.DataControls;

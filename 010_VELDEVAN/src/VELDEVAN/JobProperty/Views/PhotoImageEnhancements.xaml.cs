@@ -6,8 +6,8 @@ using Telerik.Windows.Data;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Proxies;
 using VELDEVAN.Controls;
+using Printer = VELDEVAN.Framework.Printer;
 
 namespace VELDEVAN.JobProperty.Views
 {

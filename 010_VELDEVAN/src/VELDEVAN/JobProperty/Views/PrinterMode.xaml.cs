@@ -6,7 +6,7 @@ using VELDEVAN.Controls;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Proxies;
+using Printer = VELDEVAN.Framework.Printer;
 
 namespace VELDEVAN.JobProperty.Views
 {

@@ -2,7 +2,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Proxies;
 using System.Windows;
 using System.Windows.Controls;
 

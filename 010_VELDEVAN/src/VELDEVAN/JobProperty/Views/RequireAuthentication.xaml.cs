@@ -5,7 +5,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Proxies;
 
 namespace VELDEVAN.JobProperty.Views
 {

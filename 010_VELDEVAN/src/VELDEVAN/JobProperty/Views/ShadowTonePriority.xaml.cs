@@ -3,6 +3,7 @@ using System.Windows.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.JobProperty.ViewModels;
+using Printer = VELDEVAN.Framework.Printer;
 
 namespace VELDEVAN.JobProperty.Views
 {

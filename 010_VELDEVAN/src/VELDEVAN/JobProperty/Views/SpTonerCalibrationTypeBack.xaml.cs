@@ -6,7 +6,6 @@ using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.DataControls;
 using Telerik.Windows.Controls.Window;
 using Telerik.Windows.Data;
-using VELDEVAN.Services.Proxies;
 using VELDEVAN.Services;
 
 namespace VELDEVAN.JobProperty.Views

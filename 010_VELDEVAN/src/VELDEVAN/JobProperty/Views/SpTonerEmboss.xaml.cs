@@ -1,7 +1,4 @@
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.PrinterObjectModel;
-using VELDEVAN.Portability.PrinterObjectModel.Minimal;
-using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
 using Setting = VELDEVAN.Portability.PrinterObjectModel.Setting;
 using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
 

@@ -1,7 +1,4 @@
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.PrinterObjectModel;
-using VELDEVAN.Portability.PrinterObjectModel.Minimal;
-using VELDEVAN.Portability.PrinterObjectModel.Ricoh;
 using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
 
 namespace VELDEVAN.JobProperty.Views

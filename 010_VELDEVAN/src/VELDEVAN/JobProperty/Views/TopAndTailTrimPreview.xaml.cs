@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using PS.JobProperty.Model;
 using System.Windows.Media.Effects;
 using System.Windows.Media.Animation;
 

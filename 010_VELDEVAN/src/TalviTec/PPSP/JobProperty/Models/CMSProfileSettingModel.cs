@@ -1,6 +1,5 @@
 using VELDEVAN.Framework;
 using System;
-using VELDEVAN.Framework.Interfaces;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.JobProperty.ViewModels;

@@ -13,7 +13,6 @@ namespace VELDEVAN.JobProperty.Models
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.ResourceManager.Cms.Models;
     using VELDEVAN.ResourceManager;
-    using VELDEVAN.Framework.SessionManager;
     using VELDEVAN.Framework.Views;
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace VELDEVAN.JobProperty.Models
         /// </summary>
         public PunchCollection(uint historyId = 0)
         {
-            var xmlItemsReader = new Controls.Helper.DependencyInjection.ItemsReader();
+            var xmlItemsReader = new VELDEVAN.Controls.Helper.DependencyInjection.ItemsReader();
             var devRoot = xmlItemsReader.GetItemsSettingsRoot("ComboBoxItems");
             var comboBoxItems = from el in devRoot.Elements("ItemGroup")
                                 where el.Attribute("KeyName").Value == "JobPropCombo_Punch"

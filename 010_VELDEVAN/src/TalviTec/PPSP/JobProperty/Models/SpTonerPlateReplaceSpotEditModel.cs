@@ -5,8 +5,6 @@ using System.Linq;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.JobProperty.Utils;
-using VELDEVAN.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager;
 using VELDEVAN.Framework.Views;

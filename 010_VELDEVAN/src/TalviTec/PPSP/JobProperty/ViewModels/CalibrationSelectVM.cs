@@ -4,16 +4,12 @@ using System.Windows.Input;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Foundation.Resources.Messages.Common;
-using VELDEVAN.Foundation.Resources.Messages.ColorResource;
 using VELDEVAN.ResourceManager.Cms;
-using VELDEVAN.MSG.MessageBoxComponent;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.ViewModels.Commands;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using System.Windows.Controls;
 using VELDEVAN.Foundation.Collections;
-using VELDEVAN.Foundation.Resources.Messages.CommonError;
 using System.Collections.ObjectModel;
 namespace VELDEVAN.JobProperty.ViewModels
 {

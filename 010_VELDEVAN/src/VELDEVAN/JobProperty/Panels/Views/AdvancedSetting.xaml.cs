@@ -1,7 +1,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.Helper;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability;

@@ -92,9 +92,9 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private bool _initializeTreeItem(object tree)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                var treeRoot = tree as Controls.TreeSelector;
+                var treeRoot = tree as VELDEVAN.Controls.TreeSelector;
                 // Walks children from last to first; every child is visited exactly once, so the
                 // order has no effect on the result.
                 for (int i = treeRoot.Items.Count; i != 0; i--)
@@ -102,9 +102,9 @@ namespace VELDEVAN.JobProperty.Panels.Views
                     _initializeTreeItem(treeRoot.Items[i - 1]);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 if (Models.JobPropsBaseModel.DefaultTreeItem == treeItem.KeyName)
                 {
                     treeItem.IsSelected = true;
@@ -157,7 +157,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
                     {
                         if (!_initializeTreeItem(treeItem.Items[i - 1]))
                         {
-                            var item = treeItem.Items[i - 1] as Controls.TreeItem;
+                            var item = treeItem.Items[i - 1] as VELDEVAN.Controls.TreeItem;
                             if (item != null)
                             {
                                 item.Visibility = System.Windows.Visibility.Collapsed;
@@ -165,7 +165,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
                         }
                         else
                         {
-                            var item = treeItem.Items[i - 1] as Controls.TreeItem;
+                            var item = treeItem.Items[i - 1] as VELDEVAN.Controls.TreeItem;
                             if (item != null)
                             {
                                 item.Visibility = System.Windows.Visibility.Visible;
@@ -182,16 +182,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private void _setExpandStatus(object tree)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                foreach (var item in (tree as Controls.TreeSelector).Items)
+                foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                 {
                     _setExpandStatus(item);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 if (treeItem.HasItems)
                 {
                     if (_dataContext.TreeExpanderStatus.Contains(treeItem.KeyName))
@@ -249,16 +249,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
             // _singleExpanding is never set in this class, so in practice only _init gates saving.
             if (_dataContext != null && _init && !_singleExpanding)
             {
-                if (tree is Controls.TreeSelector)
+                if (tree is VELDEVAN.Controls.TreeSelector)
                 {
-                    foreach (var item in (tree as Controls.TreeSelector).Items)
+                    foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                     {
                         _saveTreeState(item);
                     }
                 }
-                else if (tree is Controls.TreeItem)
+                else if (tree is VELDEVAN.Controls.TreeItem)
                 {
-                    var treeItem = tree as Controls.TreeItem;
+                    var treeItem = tree as VELDEVAN.Controls.TreeItem;
                     if (treeItem.HasItems)
                     {
                         // Add for the first save of a key, Set after that; both store the current
@@ -297,16 +297,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
         {
             if (_init)
             {
-                if (tree is Controls.TreeSelector)
+                if (tree is VELDEVAN.Controls.TreeSelector)
                 {
-                    foreach (var item in (tree as Controls.TreeSelector).Items)
+                    foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                     {
                         _singleExpand(item, keyName);
                     }
                 }
-                else if (tree is Controls.TreeItem)
+                else if (tree is VELDEVAN.Controls.TreeItem)
                 {
-                    var treeItem = tree as Controls.TreeItem;
+                    var treeItem = tree as VELDEVAN.Controls.TreeItem;
                     if (treeItem.HasItems)
                     {
                         if (treeItem.KeyName != keyName)
@@ -337,16 +337,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private void _changeExpand(object tree, bool expand)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                foreach (var item in (tree as Controls.TreeSelector).Items)
+                foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                 {
                     _changeExpand(item, expand);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 if (treeItem.HasItems)
                 {
                     treeItem.IsExpanded = expand;

@@ -73,17 +73,17 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private bool _initializeTreeItem(object tree)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                var treeRoot = tree as Controls.TreeSelector;
+                var treeRoot = tree as VELDEVAN.Controls.TreeSelector;
                 for (int i = treeRoot.Items.Count; i != 0; i--)
                 {
                     _initializeTreeItem(treeRoot.Items[i - 1]);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 // The setting group is always selected when the tree is initialised, unlike the
                 // touch panel, which selects the model's default item.
                 if ("FIMPPropTree_JobProperty_SettingGroupView" == treeItem.KeyName)
@@ -125,7 +125,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
                     {
                         if (!_initializeTreeItem(treeItem.Items[i - 1]))
                         {
-                            var item = treeItem.Items[i - 1] as Controls.TreeItem;
+                            var item = treeItem.Items[i - 1] as VELDEVAN.Controls.TreeItem;
                             if (item != null)
                             {
                                 item.Visibility = System.Windows.Visibility.Collapsed;
@@ -133,7 +133,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
                         }
                         else
                         {
-                            var item = treeItem.Items[i - 1] as Controls.TreeItem;
+                            var item = treeItem.Items[i - 1] as VELDEVAN.Controls.TreeItem;
                             if (item != null)
                             {
                                 item.Visibility = System.Windows.Visibility.Visible;
@@ -182,16 +182,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private void _setExpandStatus(object tree)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                foreach (var item in (tree as Controls.TreeSelector).Items)
+                foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                 {
                     _setExpandStatus(item);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 if (treeItem.HasItems)
                 {
                     treeItem.IsExpanded = true;
@@ -214,16 +214,16 @@ namespace VELDEVAN.JobProperty.Panels.Views
         /// </summary>
         private void _changeExpand(object tree, bool expand)
         {
-            if (tree is Controls.TreeSelector)
+            if (tree is VELDEVAN.Controls.TreeSelector)
             {
-                foreach (var item in (tree as Controls.TreeSelector).Items)
+                foreach (var item in (tree as VELDEVAN.Controls.TreeSelector).Items)
                 {
                     _changeExpand(item, expand);
                 }
             }
-            else if (tree is Controls.TreeItem)
+            else if (tree is VELDEVAN.Controls.TreeItem)
             {
-                var treeItem = tree as Controls.TreeItem;
+                var treeItem = tree as VELDEVAN.Controls.TreeItem;
                 if (treeItem.HasItems)
                 {
                     treeItem.IsExpanded = expand;

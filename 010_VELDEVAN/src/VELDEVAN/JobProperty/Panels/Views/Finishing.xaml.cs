@@ -1,6 +1,5 @@
 namespace VELDEVAN.JobProperty.Panels.Views
 {
-    using VELDEVAN.Framework.JobProperty;
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.Services;
     using System.Windows;

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using VELDEVAN.Shared.Panels;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {

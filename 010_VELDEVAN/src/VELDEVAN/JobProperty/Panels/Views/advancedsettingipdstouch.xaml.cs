@@ -1,6 +1,5 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Printer.Device;
 using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability.Helper;
 using System.Windows;

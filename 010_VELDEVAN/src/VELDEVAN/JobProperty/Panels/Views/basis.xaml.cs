@@ -1,5 +1,4 @@
 using VELDEVAN.Portability;
-using VELDEVAN.Portability.Foundation.Mvvm.Logging;
 using VELDEVAN.ResourceManager;
 using System.Windows;
 using System.Windows.Controls;

@@ -8,8 +8,6 @@ using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
-using VELDEVAN.JobProperty.ViewModels.Controllers;
 using VELDEVAN.Portability;
 
 namespace VELDEVAN.JobProperty.ViewModels.Commands

@@ -246,11 +246,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
             {
                 // The engine check comes before the colour check, so this engine type hides the
                 // colour choice even on a colour device.
-                if (PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_KYOCERA)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_KYOCERA)
                 {
                     return Visibility.Collapsed;
                 }
-                else if (!PPSP.Framework.Printer.DeviceInfo.Items[0].IsColor)
+                else if (!VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor)
                 {
                     return Visibility.Collapsed;
                 }

@@ -5,7 +5,6 @@ using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
 using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
 using VELDEVAN.JobProperty.Models;
-using VELDEVAN.Foundation.Resources.Messages.Common;
 
 namespace VELDEVAN.JobProperty.InsertsAndExceptions.Views
 {

@@ -1,12 +1,12 @@
 using System;
 using System.Linq;
-using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.MySettings.Models;
-using VELDEVAN.JobProperty.MySettings.Views;
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.JobProperty.MySettings.Models;
+using TalviTec.PPSP.JobProperty.MySettings.Views;
 using System.ComponentModel;
 using System.Windows.Input;
 
-namespace VELDEVAN.JobProperty.MySettings.ViewModels.Commands
+namespace TalviTec.PPSP.JobProperty.MySettings.ViewModels.Commands
 {
     /// <summary>
     /// 追加ボタン用のコマンドクラス

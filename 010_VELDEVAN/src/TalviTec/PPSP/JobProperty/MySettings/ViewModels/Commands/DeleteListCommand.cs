@@ -4,13 +4,13 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Input;
 using System.Xml.Linq;
-using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.MySettings.Models;
-using VELDEVAN.JobProperty.MySettings.ViewModels.Commands;
-using VELDEVAN.JobProperty.MySettings.Views;
-using VELDEVAN.Framework.Command;
+using TalviTec.PPSP.Foundation;
+using TalviTec.PPSP.JobProperty.MySettings.Models;
+using TalviTec.PPSP.JobProperty.MySettings.ViewModels.Commands;
+using TalviTec.PPSP.JobProperty.MySettings.Views;
+using TalviTec.PPSP.Framework.Command;
 
-namespace VELDEVAN.JobProperty.MySettings.ViewModels.Commands
+namespace TalviTec.PPSP.JobProperty.MySettings.ViewModels.Commands
 {
     /// <summary>
     /// Removes the selected item from the current list and shows its entry again in the selectable

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Input;
-using VELDEVAN.JobProperty.MySettings.Views;
+using TalviTec.PPSP.JobProperty.MySettings.Views;
 
-namespace VELDEVAN.JobProperty.MySettings.ViewModels.Commands
+namespace TalviTec.PPSP.JobProperty.MySettings.ViewModels.Commands
 {
     /// <summary>
     /// Moves the selected entry of the current panel list one place down; the model's change
