@@ -52,9 +52,9 @@ namespace VELDEVAN.JobProperty.Views
         private void ErrorInfoButton_Click(object sender, RoutedEventArgs e)
         {
             JobPropsViewModel vm = this.DataContext as JobPropsViewModel;
-            // Input-file jobs get the extended dialog with the Technical button; every other data
+            // LCDS jobs get the extended dialog with the Technical button; every other data
             // type gets the plain dialog.
-            if (vm.Model.DataType == CommonInfoEnum.COMM_INPUT_FILE)
+            if (vm.Model.DataType == CommonInfoEnum.COMM_INPUT_FILE.LCDS)
             {
                 new ErrorInfoExDialogFactory(vm.Id, vm.Model.HistoryId, vm.Model.ErrorCode, ButtonType.Technical).ShowDialog();
             }

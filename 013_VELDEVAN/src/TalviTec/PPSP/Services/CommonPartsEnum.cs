@@ -2,10 +2,10 @@ using System;
 using System.Text;
 using System.Resources;
 using System.ServiceModel;
-using TalviTec.PPSP.Foundation.Localizability;
+using VELDEVAN.Foundation.Localizability;
 using System.Windows;
 
-namespace TalviTec.PPSP.Services
+namespace VELDEVAN.Services
 {
     public class CommonPartsEnum
     {

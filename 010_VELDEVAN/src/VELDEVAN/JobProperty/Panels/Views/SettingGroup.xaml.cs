@@ -79,7 +79,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
                     this._lcdsTab.Visibility = Visibility.Collapsed;
                 }
             }
-            else if(viewmodel.Model.DataType == CommonInfoEnum.COMM_INPUT_FILE)
+            else if(viewmodel.Model.DataType == CommonInfoEnum.COMM_INPUT_FILE.LCDS)
             {
                 this._lcdsTab.Visibility = Visibility.Visible;
             }

@@ -100,7 +100,7 @@ namespace VELDEVAN.JobProperty.Summary.Views
             {
                 // Template and MultiSelection are checked before the user flag, so for those kinds
                 // the modified column ignores columnVisible[0].
-                if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader || column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader)
+                if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader || column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader)
                 {
                     if (optionKind == PrintOptionKind.Template)
                     {
@@ -111,7 +111,7 @@ namespace VELDEVAN.JobProperty.Summary.Views
                         column.IsVisible = true;
                         // The header swaps between two strings, and both are accepted by the match
                         // above so the column is still found on later calls.
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader;
                     }
                     else if (columnVisible[0] == "0")
                     {
@@ -120,15 +120,15 @@ namespace VELDEVAN.JobProperty.Summary.Views
                     else if (optionKind == PrintOptionKind.JointJob)
                     {
                         column.IsVisible = true;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
                     }
                     else
                     {
                         column.IsVisible = true;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
                     }
                 }
-                else if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader || column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader)
+                else if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader || column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader)
                 {
                     // Inside this branch viewModel is read without a null check; that holds only
                     // because optionKind can be Template only when a view model supplied it.
@@ -145,20 +145,20 @@ namespace VELDEVAN.JobProperty.Summary.Views
                         else
                         {
                             column.IsVisible = true;
-                            column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader;
+                            column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader;
                         }
                     }
                     else if (optionKind == PrintOptionKind.JointJob)
                     {
                         column.IsVisible = true;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader;
                     }
                     else
                     {
                         column.IsVisible = false;
                     }
                 }
-                else if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemIsNotDefaultHeader)
+                else if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemIsNotDefaultHeader)
                 {
                     // This reads viewModel.Model directly, so it requires a JobPropsViewModel as
                     // DataContext even though optionKind above has a Normal fallback.
@@ -259,19 +259,19 @@ namespace VELDEVAN.JobProperty.Summary.Views
                 {
                     // The print title is the window title plus "-" plus the favorite, template or
                     // job name; with no view model the title is empty.
-                    name = Resources.Messages.JobProperty.JobPropertyStrings.favoritePSControlsWindow_title + "-" + vm.FavoriteName;
+                    name = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.favoritePSControlsWindow_title + "-" + vm.FavoriteName;
                 }
                 else if (vm.Model.FavoriteType == JobTemplateType.PDFWebFavorite)
                 {
-                    name = Resources.Messages.JobProperty.JobPropertyStrings.favoritePDFControlsWindow_title + "-" + vm.FavoriteName;
+                    name = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.favoritePDFControlsWindow_title + "-" + vm.FavoriteName;
                 }
                 else if (vm.IsOptionTemplate)
                 {
-                    name = Resources.Messages.JobProperty.JobPropertyStrings.JobPropertryControlsWindow_Title + "-" + vm.TemplateName;
+                    name = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.JobPropertryControlsWindow_Title + "-" + vm.TemplateName;
                 }
                 else
                 {
-                    name = Resources.Messages.JobProperty.JobPropertyStrings.JobPropertryControlsWindow_Title + "-" + vm.Name;
+                    name = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.JobPropertryControlsWindow_Title + "-" + vm.Name;
                 }
             }
         
@@ -289,11 +289,11 @@ namespace VELDEVAN.JobProperty.Summary.Views
                 {
                     // The job name is formatted into the resource file-name pattern, then ".xlsx"
                     // is appended. With no view model this formats an empty string instead.
-                    fileName = string.Format(Resources.Messages.ApplicationStrings.JobProperty_Summary_SaveFileName, vm.FavoriteName) + ".xlsx";
+                    fileName = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.JobProperty_Summary_SaveFileName, vm.FavoriteName) + ".xlsx";
                 }
                 else
                 {
-                    fileName = string.Format(Resources.Messages.ApplicationStrings.JobProperty_Summary_SaveFileName, vm.IsOptionTemplate ? vm.TemplateName : vm.Name) + ".xlsx";
+                    fileName = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.JobProperty_Summary_SaveFileName, vm.IsOptionTemplate ? vm.TemplateName : vm.Name) + ".xlsx";
                 }
             }
             string trace;
@@ -374,7 +374,7 @@ namespace VELDEVAN.JobProperty.Summary.Views
 
             foreach (DataGridColumn column in this.summaryDataGrid.Columns)
             {
-                if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader || column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader)
+                if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader || column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader)
                 {
                     if (optionKind == PrintOptionKind.Template)
                     {
@@ -383,7 +383,7 @@ namespace VELDEVAN.JobProperty.Summary.Views
                     else if (optionKind == PrintOptionKind.MultiSelection)
                     {
                         column.Visibility = Visibility.Visible;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobModifiedTargetHeader;
                     }
                     else if (columnVisible[0] == "0")
                     {
@@ -392,15 +392,15 @@ namespace VELDEVAN.JobProperty.Summary.Views
                     else if (optionKind == PrintOptionKind.JointJob)
                     {
                         column.Visibility = Visibility.Visible;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
                     }
                     else
                     {
                         column.Visibility = Visibility.Visible;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemModifiedHeader;
                     }
                 }
-                else if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader || column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader)
+                else if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader || column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader)
                 {
                     // The rules here differ from the desktop view: Template always shows the
                     // overwrite column, without the data-type or web-favorite checks, and
@@ -408,7 +408,7 @@ namespace VELDEVAN.JobProperty.Summary.Views
                     if (optionKind == PrintOptionKind.Template)
                     {
                         column.Visibility = Visibility.Visible;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemOverwriteHeader;
                     }
                     else if (optionKind == PrintOptionKind.MultiSelection)
                     {
@@ -417,14 +417,14 @@ namespace VELDEVAN.JobProperty.Summary.Views
                     else if (optionKind == PrintOptionKind.JointJob)
                     {
                         column.Visibility = Visibility.Visible;
-                        column.Header = Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader;
+                        column.Header = VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemJointJobOverwriteHeader;
                     }
                     else
                     {
                         column.Visibility = Visibility.Collapsed;
                     }
                 }
-                else if (column.Header.ToString() == Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemIsNotDefaultHeader)
+                else if (column.Header.ToString() == VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.SummaryListItemIsNotDefaultHeader)
                 {
                     if ((viewModel.Model.OptionKind == PrintOptionKind.Driver ||
 													viewModel.Model.OptionKind == PrintOptionKind.DropUtility) && Services.ServiceLocator.Standalone)
