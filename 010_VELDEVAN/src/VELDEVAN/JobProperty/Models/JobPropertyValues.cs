@@ -1,21 +1,27 @@
+using VELDEVAN.Services;
+
 namespace VELDEVAN.JobProperty.Models
 {
     // The values that the job property screens and models compare the job's settings against.
     // The first commit names them but holds no definition: each type has the members its callers
     // use. A value that a caller, a mock or the TalviTec copy of the same code states is kept
-    // (tray 200 for media selection, start type 1 for a given date and time, destination type 3
+    // (tray 25 for media selection, start type 1 for a given date and time, destination type 3
     // for the public account); a member that a caller sets apart from an unnamed "all"/"off"
     // setting starts at 1 (a specified page range at 3, after all, from-the-start and to-the-end);
     // the others are numbered in order.
 
     #region Trays and media
 
-    public enum TrayType { PAPER_TRAY, COVER }
+    /// <summary>
+    /// The tray kinds a cover can come from: a medium chosen by name (COMM_TRAY.TRAY_MEDIA) or the
+    /// interposer, which does not print (COMM_TRAY.TRAY_INTERPOSER).
+    /// </summary>
+    public enum TrayType { PAPER_TRAY = CommonInfoEnum.COMM_TRAY.TRAY_MEDIA, COVER = CommonInfoEnum.COMM_TRAY.TRAY_INTERPOSER }
 
     public static class TrayCollectionModel
     {
-        /// <summary>UI tray code of "select by media name"; it is sent to the printer as tray 25.</summary>
-        public const int MEDIA_SELECTION_CODE = 200;
+        /// <summary>Tray code of "select the medium by name" (COMM_TRAY.TRAY_MEDIA).</summary>
+        public const int MEDIA_SELECTION_CODE = (int)CommonInfoEnum.COMM_TRAY.TRAY_MEDIA;
     }
 
     public enum UserInteractionEnum { USER_INTERACTION_MEDIA_SELECTION = TrayCollectionModel.MEDIA_SELECTION_CODE }

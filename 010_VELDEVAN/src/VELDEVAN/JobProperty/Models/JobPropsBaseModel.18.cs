@@ -5,7 +5,6 @@ using System.Windows;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
-using DmAttributeServiceModels = VELDEVAN.Services.DM.Model.Attribute;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;

@@ -9,10 +9,7 @@ using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows;
 
-using FoundationWorkerProvider = VELDEVAN.Foundation.WorkerProvider;
 using VELDEVAN.Foundation;
-using JPCommon = VELDEVAN.JobProperty.JobPropsCommon;
-using PCommon = VELDEVAN.Framework.JobProperty.Common;
 using Framework = VELDEVAN.Framework;
 using Services = VELDEVAN.Services;
 

@@ -4,9 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 
-using _PC2 = PaperCassette2;
-using CW = PS.Framework.Common.CommonHelper;
-using JPV = VELDEVAN.JobProperty.JobPropViewer;
 using VELDEVAN.JobProperty.Views;
 using static System.Windows.ResourceDictionary;
 

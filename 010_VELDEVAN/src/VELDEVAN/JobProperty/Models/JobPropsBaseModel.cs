@@ -20,8 +20,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using System.Windows.Interactivity;
-using DispConvert = VELDEVAN.Controls.Services.TreeView.UI.OptionDisplayConverter;
-using UnitHelper = VELDEVAN.JobProperty.Services.PaperSizeUnitHelper;
 
 namespace VELDEVAN.JobProperty.Models
 {

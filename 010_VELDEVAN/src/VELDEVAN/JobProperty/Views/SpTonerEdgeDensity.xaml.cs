@@ -1,5 +1,4 @@
 using VELDEVAN.Portability;
-using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
 
 namespace VELDEVAN.JobProperty.Views
 {

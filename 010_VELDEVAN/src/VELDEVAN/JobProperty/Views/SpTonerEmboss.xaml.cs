@@ -1,6 +1,4 @@
 using VELDEVAN.Portability;
-using Setting = VELDEVAN.Portability.PrinterObjectModel.Setting;
-using Constraint = VELDEVAN.Portability.PrinterObjectModel.Constraint;
 
 namespace VELDEVAN.JobProperty.Views
 {

@@ -291,7 +291,7 @@ namespace VELDEVAN.JobProperty.Models
                 // photo correction is on with a photo type other than 5 or 6. RgbImageCcMode and
                 // ImagePhotoType are parsed, so null or non-numeric values throw.
                 isImagePhotoTypeConflict = RgbColorCorrection && int.Parse(RgbImageCcMode) != 1 &&
-                    _parentModel.ImagePhotoAutoCorrection && (int.Parse(_parentModel.ImagePhotoType) != 5 &&
+                    _parentModel.ImagePhotoAutoCorrection != 0 && (int.Parse(_parentModel.ImagePhotoType) != 5 &&
                     int.Parse(_parentModel.ImagePhotoType) != 6);
             }
 
@@ -317,7 +317,7 @@ namespace VELDEVAN.JobProperty.Models
                 if (isImagePhotoTypeConflict)
                 {
                     current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("RgbImageCcMode"), _parentModel.GetKeyValueString<string>("RgbImageCcMode", RgbImageCcMode));
-                    current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoAutoCorrection"), _parentModel.GetKeyValueString<bool>("ImagePhotoAutoCorrection", _parentModel.ImagePhotoAutoCorrection));
+                    current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoAutoCorrection"), _parentModel.GetKeyValueString<uint>("ImagePhotoAutoCorrection", _parentModel.ImagePhotoAutoCorrection));
                     current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoType"), _parentModel.GetKeyValueString<string>("ImagePhotoType", _parentModel.ImagePhotoType));
                 }
 
@@ -354,7 +354,7 @@ namespace VELDEVAN.JobProperty.Models
                             }
                             if (isImagePhotoTypeConflict)
                             {
-                                _parentModel.ImagePhotoAutoCorrection = false;
+                                _parentModel.ImagePhotoAutoCorrection = 0;
                             }
                             completed(true);
                         }

@@ -12,7 +12,7 @@ namespace VELDEVAN.JobProperty.Models
         private CmykProfileEnvFactory _factory;
         private uint _cmykK100Reset = 0;
 
-        private bool _cmykKPreservation = true;
+        private uint _cmykKPreservation = true;
         private bool _cmykKReset = true;
         private bool _cmykQuickProfileGenerationChecked = true;
 
@@ -23,7 +23,7 @@ namespace VELDEVAN.JobProperty.Models
         }
 
 
-        public bool CmykKPreservation
+        public uint CmykKPreservation
         {
             get { return this._cmykKPreservation; }
             set

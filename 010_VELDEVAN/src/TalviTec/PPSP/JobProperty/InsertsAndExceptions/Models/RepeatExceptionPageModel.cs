@@ -101,7 +101,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             newItem.RepeatExceptionPageNum = RepeatExceptionPageNum;
             // The repeat entry always reports page index 0.
             newItem.IndexPage = 0;
-            ApplyStockAttrs(newItem);
+            ApplyMediaAttrs(newItem);
 
             this.Expansion(newItem, completed); // 結果を適用する 
         }

@@ -5,6 +5,7 @@ using System.Windows.Data;
 using System.Windows.Input;
 
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
@@ -41,7 +42,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
             : base(model)
         {
             //パラメータModel
-            this.Initialize(model).PropertyChanged += new PropertyChangedEventHandler(this.AddBackCoverViewModel_PropertyChanged);
+            DependentPropertyAttribute.Initialize(this, model).PropertyChanged += new PropertyChangedEventHandler(this.AddBackCoverViewModel_PropertyChanged);
         }
 
         #endregion
@@ -49,9 +50,9 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
         #region ViewModel Public Properties
         
         /**用紙種類コレクション*/
-        public SpesialPageTrayListModel PaperTrayCollection
+        public ListModel<ISyteRo> PaperTrayCollection
         {
-            get { return this.Model.TrayList; }
+            get { return this.Model.SpecialPageTrayList; }
         }
         #endregion
 
@@ -95,13 +96,13 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
         [DependentProperty("TrayUI")]
         public bool IsPaperTrayEnable
         {
-            get { return TrayUI == COMM_TRAY.PAPER_TRAY ? true : false; }
+            get { return TrayUI == COMM_TRAY.TRAY_MEDIA ? true : false; }
         }
 
         public string StockName
         {
-            get { return Model.StockName; }
-            set { Model.StockName = value; }
+            get { return Model.MediaName; }
+            set { Model.MediaName = value; }
         }
 
         /// <summary>

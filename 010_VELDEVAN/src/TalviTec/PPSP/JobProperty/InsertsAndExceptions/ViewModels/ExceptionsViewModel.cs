@@ -5,6 +5,7 @@ using System.Windows.Data;
 using System.Windows.Input;
 
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
@@ -58,7 +59,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
             : base(model)
         {
             //パラメータModel
-            this.Initialize(model).PropertyChanged += new PropertyChangedEventHandler(this.ExceptionsViewModel_PropertyChanged);
+            DependentPropertyAttribute.Initialize(this, model).PropertyChanged += new PropertyChangedEventHandler(this.ExceptionsViewModel_PropertyChanged);
             JobPropsVM = jobPropsVM;
         }
 
@@ -66,10 +67,10 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
 
         #region ViewModel Public Properties
         /**用紙種類コレクション*/
-        public ExceptionPageTrayListModel PaperTrayCollection
+        public ListModel<ISyteRo> PaperTrayCollection
         {
             // Returns the model's list itself, so changes made to it show up in the bound view.
-            get { return this.Model.TrayList; }
+            get { return this.Model.ExceptionPageTrayList; }
         }
         #endregion
 
@@ -472,13 +473,13 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
         [DependentProperty("TrayUI")]
         public bool IsPaperTrayEnable
         {
-           get { return TrayUI == COMM_TRAY.PAPER_TRAY ? true : false; }
+           get { return TrayUI == COMM_TRAY.TRAY_MEDIA ? true : false; }
         }
 
         public string StockName
         {
-            get { return Model.StockName; }
-            set { Model.StockName = value; }
+            get { return Model.MediaName; }
+            set { Model.MediaName = value; }
         }
 
         /// <summary>

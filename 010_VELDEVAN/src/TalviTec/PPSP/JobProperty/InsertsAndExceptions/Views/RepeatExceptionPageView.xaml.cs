@@ -9,7 +9,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Views
     /// <summary>
     /// Repeat Exception page view
     /// </summary>
-    public partial class RepeatExceptionPageView : VELDEVAN.Controls.UserControl, VELDEVAN.JobProperty.Common.IJobProperty
+    public partial class RepeatExceptionPageView : VELDEVAN.Controls.UserControl, VELDEVAN.JobProperty.IJobProperty
     {
         /// <summary>
         /// Constructor of RepeatExceptionPageView

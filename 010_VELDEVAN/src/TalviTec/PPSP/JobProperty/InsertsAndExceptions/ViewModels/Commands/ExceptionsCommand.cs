@@ -1,13 +1,13 @@
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Printer.StockLib;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.JobProperty.ViewModels;
-using TalviTec.PPSP.Framework.Printer.Models;
-using COMM_TRAY = TalviTec.PPSP.Services.CommonInfoEnum.COMM_TRAY;
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands
+using VELDEVAN.ResourceManager.Printer.MediaLib;
+using VELDEVAN.Services;
+using VELDEVAN.JobProperty.ViewModels;
+using VELDEVAN.Framework.Printer.Models;
+using COMM_TRAY = VELDEVAN.Services.CommonInfoEnum.COMM_TRAY;
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels.Commands
 {
     public class ExceptionsCommand : ActiveCommandBase<ExceptionsViewModel>
     {
@@ -19,26 +19,26 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands
         /// these two cases.
         /// </summary>
         public override bool CanExecute(object parameter) {
-            return this._viewModel.TrayUI == COMM_TRAY.PAPER_TRAY || this._viewModel.TrayUI == (COMM_TRAY) 200;
+            return this._viewModel.TrayUI == COMM_TRAY.TRAY_MEDIA || this._viewModel.TrayUI == COMM_TRAY.MANUAL_CUSTOM_STOCK;
         }
 
         public override void Execute(object parameter)
         {
             switch (_viewModel.TrayUI)
             {
-                case COMM_TRAY.PAPER_TRAY:
-                    new PPSP.ResourceManager.Printer.StockLib.StockLibraryDialogFactory().ShowDialog((result, stock) =>
+                case COMM_TRAY.TRAY_MEDIA:
+                    new MediaLibraryDialogFactory().ShowDialog((result, stock) =>
                     {
                         // A null result leaves the current stock name unchanged.
                         if (stock == null)
                             return;
 
-                        this._viewModel.Model.StockName = (string)stock;
+                        this._viewModel.Model.MediaName = (string)stock;
                     });
                     break;
-                case (COMM_TRAY)200:
+                case COMM_TRAY.MANUAL_CUSTOM_STOCK:
                     // The dialog edits the model directly, so the callback has nothing left to do.
-                    var dialogFactory = new CustomStockDialogFactory(PaperTrayEnum.ExceptionPage, _viewModel.Model);
+                    var dialogFactory = new CustomMediaDialogFactory(PaperTrayEnum.ExceptionPage, _viewModel.Model);
                     dialogFactory.ShowDialog((result, list) =>{});
                     break;
             }

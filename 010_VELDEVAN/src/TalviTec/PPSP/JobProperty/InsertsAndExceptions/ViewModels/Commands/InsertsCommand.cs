@@ -1,10 +1,10 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager.Printer.StockLib;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Services;
+using VELDEVAN.ResourceManager.Printer.MediaLib;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.ViewModels;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels.Commands
 {
     /// <summary>
     /// Opens a stock picker for insert pages; which picker depends on the tray mode held by the
@@ -22,31 +22,31 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands
         {
             // Only the stock-library and custom-library tray modes have a picker, so every other
             // tray mode leaves the command disabled.
-            return _viewModel.TrayUI == CommonInfoEnum.COMM_TRAY.TRAY_STOCKLIB || _viewModel.TrayUI == CommonInfoEnum.COMM_TRAY.TRAY_CUSTOM_LIB;
+            return _viewModel.TrayUI == CommonInfoEnum.COMM_TRAY.TRAY_MEDIA || _viewModel.TrayUI == CommonInfoEnum.COMM_TRAY.MANUAL_CUSTOM_STOCK;
         }
 
         public override void Execute(object parameter)
         {
             switch (_viewModel.TrayUI)
             {
-                case CommonInfoEnum.COMM_TRAY.TRAY_STOCKLIB:
+                case CommonInfoEnum.COMM_TRAY.TRAY_MEDIA:
                     // The library picker starts with no stock preselected, unlike the front-cover
                     // command.
-                    StockLibraryDialogFactory StockFactory = new StockLibraryDialogFactory();
+                    var StockFactory = new MediaLibraryDialogFactory();
                     StockFactory.ShowDialog((result, stock) =>
                     {
                         // A null result leaves the current stock name unchanged.
                         if (stock != null)
                         {
-                            _viewModel.Model.StockName = (string)stock;
+                            _viewModel.Model.MediaName = (string)stock;
                         }
                     });
                     break;
 
-                case CommonInfoEnum.COMM_TRAY.TRAY_CUSTOM_LIB:
+                case CommonInfoEnum.COMM_TRAY.MANUAL_CUSTOM_STOCK:
                     // The custom picker gets the slip-sheet tray kind and the model itself, and
                     // the callback ignores its result.
-                    CustomStockDialogFactory CustomStockFactory = new CustomStockDialogFactory(PaperTrayEnum.SlipSheet, _viewModel.Model);
+                    var CustomStockFactory = new CustomMediaDialogFactory(PaperTrayEnum.SlipSheet, _viewModel.Model);
                     CustomStockFactory.ShowDialog((result, list) =>
                     {
                     });
