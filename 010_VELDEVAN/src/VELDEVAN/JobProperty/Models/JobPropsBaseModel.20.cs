@@ -1,4 +1,3 @@
-using VELDEVAN.Foundation.Model;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
@@ -11,7 +10,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Printer.Models;
 
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.JobProperty.Models
 {

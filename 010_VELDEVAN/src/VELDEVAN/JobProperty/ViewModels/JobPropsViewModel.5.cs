@@ -3,9 +3,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
-using VELDEVAN.Foundation.Commands.Helpers;
-using VELDEVAN.Framework.Helpers;
-using VELDEVAN.Foundation.Logging.Core;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Framework.Job;
 using VELDEVAN.Framework.Printer;
@@ -14,7 +11,7 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Framework;
 
 namespace VELDEVAN.JobProperty.ViewModels

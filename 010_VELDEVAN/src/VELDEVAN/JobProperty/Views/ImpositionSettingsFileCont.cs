@@ -1,12 +1,11 @@
 using VELDEVAN.Framework;
-using VELDEVAN.JobProperty.Config;
 
 namespace VELDEVAN.JobProperty.Views
 {
     /// <summary>
     /// ImpositionSettingsFileCont.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSettingsFileCont : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSettingsFileCont : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the imposition template name field with the same length cap and character filter

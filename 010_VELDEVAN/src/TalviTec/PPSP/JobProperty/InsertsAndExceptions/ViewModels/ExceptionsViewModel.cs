@@ -4,19 +4,20 @@ using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Input;
 
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models;
-using TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels;
-using TalviTec.PPSP.Portability;
-using TalviTec.PPSP.ResourceManager.Printer.ViewModels;
-using TalviTec.PPSP.ResourceManager.Printer.Views;
-using TalviTec.PPSP.Services;
-using COMM_TRAY = TalviTec.PPSP.Services.CommonInfoEnum.COMM_TRAY;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels;
+using VELDEVAN.Portability;
+using VELDEVAN.ResourceManager.Printer.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Views;
+using VELDEVAN.Services;
+using COMM_TRAY = VELDEVAN.Services.CommonInfoEnum.COMM_TRAY;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels
 {
     /// <summary>
     /// View model for one exception page range. It wraps ExceptionsModel and reads duplex, colour
@@ -32,7 +33,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         /// ColorMode, PrintPositionBasis or the titles dereferences it, so it must not be null when
         /// the view binds.
         /// </summary>
-        public TalviTec.PPSP.JobProperty.ViewModels.JobPropsViewModel JobPropsVM;
+        public VELDEVAN.JobProperty.ViewModels.JobPropsViewModel JobPropsVM;
 
         /// <summary>
         /// Created lazily by PaperTrayCommand, so one command instance serves the whole life of
@@ -54,11 +55,11 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         /// notifications. jobPropsVM is stored after that, so a change raised during Initialize
         /// must not reach a getter that reads JobPropsVM.
         /// </summary>
-        public ExceptionsViewModel(ExceptionsModel model, TalviTec.PPSP.JobProperty.ViewModels.JobPropsViewModel jobPropsVM)
+        public ExceptionsViewModel(ExceptionsModel model, VELDEVAN.JobProperty.ViewModels.JobPropsViewModel jobPropsVM)
             : base(model)
         {
             //パラメータModel
-            this.Initialize(model).PropertyChanged += new PropertyChangedEventHandler(this.ExceptionsViewModel_PropertyChanged);
+            DependentPropertyAttribute.Initialize(this, model).PropertyChanged += new PropertyChangedEventHandler(this.ExceptionsViewModel_PropertyChanged);
             JobPropsVM = jobPropsVM;
         }
 
@@ -66,10 +67,10 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
 
         #region ViewModel Public Properties
         /**用紙種類コレクション*/
-        public ExceptionPageTrayListModel PaperTrayCollection
+        public ListModel<ISyteRo> PaperTrayCollection
         {
             // Returns the model's list itself, so changes made to it show up in the bound view.
-            get { return this.Model.TrayList; }
+            get { return this.Model.ExceptionPageTrayList; }
         }
         #endregion
 
@@ -85,7 +86,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
 
         public ICommand PaperTrayCommand
         {
-            get { return paperTrayCommand ?? (paperTrayCommand = new TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels.Commands.ExceptionsCommand(this)); }
+            get { return paperTrayCommand ?? (paperTrayCommand = new VELDEVAN.JobProperty.InsertsAndExceptions.ViewModels.Commands.ExceptionsCommand(this)); }
         }
 
         /// <summary>
@@ -246,11 +247,11 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 // The engine check comes before the colour check, so this engine type hides the
                 // colour choice even on a colour device.
-                if (PPSP.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_KYOCERA)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_KYOCERA)
                 {
                     return Visibility.Collapsed;
                 }
-                else if (!PPSP.Framework.Printer.DeviceInfo.Items[0].IsColor)
+                else if (!VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor)
                 {
                     return Visibility.Collapsed;
                 }
@@ -472,13 +473,13 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
         [DependentProperty("TrayUI")]
         public bool IsPaperTrayEnable
         {
-           get { return TrayUI == COMM_TRAY.PAPER_TRAY ? true : false; }
+           get { return TrayUI == COMM_TRAY.TRAY_MEDIA ? true : false; }
         }
 
         public string StockName
         {
-            get { return Model.StockName; }
-            set { Model.StockName = value; }
+            get { return Model.MediaName; }
+            set { Model.MediaName = value; }
         }
 
         /// <summary>
@@ -534,16 +535,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
                 {
                     // Each title is a format string that takes the unit label from the main job as
                     // its first argument.
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1: 
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftX_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionWidthTitle;
                 }
@@ -557,16 +558,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ShiftY_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionLengthTitle;
                 }
@@ -580,16 +581,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_OriginalBase_Title, JobPropsVM.UnitLabelText); 
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleX_OriginalBase_Title, JobPropsVM.UnitLabelText); 
                     default:
                         return JobPropsVM.PrintPositionWidthMagTitle;
                 }
@@ -603,16 +604,16 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.ViewModels
             {
                 if (SystemConfiguration.Current.RevertOldPositionAndScaleView)
                 {
-                    return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Old_Title, JobPropsVM.UnitLabelText);
+                    return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Old_Title, JobPropsVM.UnitLabelText);
                 }
 
                 int currentValue = int.Parse(ExceptionsImageShift);
                 switch (currentValue)
                 {
                     case 1:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_Title, JobPropsVM.UnitLabelText);
                     case 2:
-                        return string.Format(global::TalviTec.PPSP.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_OriginalBase_Title, JobPropsVM.UnitLabelText);
+                        return string.Format(global::VELDEVAN.Foundation.Resources.Messages.JobProperty.JobPropertyStrings.ScaleY_OriginalBase_Title, JobPropsVM.UnitLabelText);
                     default:
                         return JobPropsVM.PrintPositionLengthMagTitle;
                 }
