@@ -4,8 +4,6 @@ using System.Text;
 using System.Windows.Interactivity;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Custom;
-using VELDEVAN.Framework.Encryption;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
@@ -13,11 +11,9 @@ using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Foundation.Security;
 using VELDEVAN.Framework.Job.Models;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Popup;
-using VELDEVAN.Framework.Popup.Enum;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace VELDEVAN.JobProperty.Models
 {

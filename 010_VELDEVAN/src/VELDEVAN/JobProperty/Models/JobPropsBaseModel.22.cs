@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
@@ -644,7 +644,7 @@ namespace VELDEVAN.JobProperty.Models {
       }
     }
 
-    public string ReplaceDOT( string str, bool isGet ) {
+    public string ReplaceDOT( string str, bool isGet = true ) {
       string replaceString = str;
       // Values are stored with "." and shown with the current UI culture's decimal separator; for
       // example, "1.5" is shown as "1,5" where the separator is a comma.

@@ -7,17 +7,12 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Xml.Linq;
-using VELDEVAN.Controls.Services.ComboBox;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
 using VELDEVAN.JobProperty.MySettings.Models;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
-using VELDEVAN.JobProperty.Services;
 using VELDEVAN.JobProperty.Views;
-using VELDEVAN.JobProperty.Views.Messages;
-using VELDEVAN.JobProperty.Views.Options;
-using VELDEVAN.JobProperty.Views.Results;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework;
@@ -25,10 +20,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using System.Windows.Interactivity;
-using DispConvert = VELDEVAN.Controls.Services.TreeView.UI.OptionDisplayConverter;
-using VELDEVAN.Framework.Services;
-using UnitHelper = VELDEVAN.JobProperty.Services.PaperSizeUnitHelper;
-using VELDEVAN.Framework.Services.Printer;
 
 namespace VELDEVAN.JobProperty.Models
 {
@@ -155,19 +146,19 @@ namespace VELDEVAN.JobProperty.Models
         /// general default comes last. Because of that order, a 1-bit TIFF job never gets the FIMP
         /// defaults, even when IsFIMP is set.
         /// </summary>
-        public PPSP.PrintService.PropDict DefaultProeprtyDictWrapper
+        public VELDEVAN.PrintService.PropDict DefaultProeprtyDictWrapper
         {
             get
             {
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                 {
                     return DefaultLcdsPropertyDict;
                 }
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.IPDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
                 {
                     return DefaultIpdsPropertyDict;
                 }
-                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.AFPDS)
+                if (this.DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_AFPDS)
                 {
                     return DefaultAfpdsPropertyDict;
                 }
@@ -315,7 +306,7 @@ namespace VELDEVAN.JobProperty.Models
                 {
                     return DeviceInfo.Items[0].AllSyteRos;
                 }
-                if (DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
+                if (DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                 {
                     return ((SyteRoListModel)DeviceInfo.Items[0].CoverPageJobTray).CopySelf();
                 }
@@ -604,7 +595,7 @@ namespace VELDEVAN.JobProperty.Models
                 // 部数も進捗も0で出力ができていない状態なら受付済み情報もエラー情報に加える
                 if (this.CanPrintRest)
                 {
-                    if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
+                    if (DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                     {
                         // ErrorDetailText is appended to, not replaced. Calling this method more
                         // than once on the same model repeats the text.
@@ -692,7 +683,7 @@ namespace VELDEVAN.JobProperty.Models
             else if (this.CanPrintRest)
             {
                 // アドバンス編集の場合
-                if (DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS)
+                if (DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                 {
                     HeaderInformation =
                         string.Format(JobPropertyStrings.CanPrintRestLcds_msg, PrintedReport, PrintedReportCurrentPage);
@@ -705,7 +696,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 _defaultHeaderInformation = HeaderInformation;
             }
-            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.LCDS) && DataType != PPSP.Services.CommonInfoEnum.COMM_INPUT_FILE.IPDS)
+            else if (OptionKind == PrintOptionKind.Template && !(IsCustomTemplate && DataType == VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS) && DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_IPDS)
             {
                 HeaderInformation = JobPropertyStrings.OverwriteTemplate_msg;
                 _defaultHeaderInformation = HeaderInformation;

@@ -1,7 +1,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.Helper;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability;
@@ -12,13 +11,14 @@ using VELDEVAN.Controls;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {
     /// <summary>
     /// 详细设置项面板.
     /// </summary>
-    public partial class AdvancedSetting : Controls.UserControl
+    public partial class AdvancedSetting : VELDEVAN.Controls.UserControl
     {
         private JobPropsViewModel _dataContext = null;
         private ScrollViewer _scrollViewer = null;

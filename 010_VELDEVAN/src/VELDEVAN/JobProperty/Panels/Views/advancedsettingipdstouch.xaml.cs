@@ -1,10 +1,10 @@
 using VELDEVAN.Controls;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Printer.Device;
 using VELDEVAN.JobProperty.ViewModels;
 using VELDEVAN.Portability.Helper;
 using System.Windows;
 using System.Windows.Controls;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {
