@@ -332,6 +332,11 @@ namespace VELDEVAN.Framework
             // Example: with 2 modal dialogs already counted, the next one gets index 3. Modeless
             // windows themselves always get 0.
             vm.DialogIndex = _dialogView.IsModeless ? 0 : (vm.OnModelessDialog ? DialogFactoryManager.Instance.GetOnModelessDialogCount(vm.ModelessDialogType) + 1 : DialogFactoryManager.Instance.NumOfOpenedOnModal + 1);
+            // The view model hears once that its dialog has closed.
+            var view = _dialogView;
+            EventHandler closed = null;
+            closed = (s, e) => { view.Closed -= closed; vm.OnClosed(); };
+            view.Closed += closed;
         }
 
         private void CreateDialogViewPre(TDialogViewModel viewModel, TView view, Action<string, object> callerback = null, bool isModeless = false, bool maxIcon = true)

@@ -1691,5 +1691,14 @@ namespace VELDEVAN.Framework
                 }
             }
         }
+
+        /// <summary>
+        /// The NB theme on a touch device, as the FSAKT products use it; which engines those are the code
+        /// does not say, so every NB touch device counts.
+        /// </summary>
+        public bool IsNBTouchFSAKT
+        {
+            get { return IsNBTouch; }
+        }
     }
 }

@@ -4394,5 +4394,16 @@ namespace VELDEVAN.Services
         {
             Fold                    = 0x00000000u
         };
+
+        /// <summary>
+        /// The Duplex layout property: one side, both sides, or the special both-sides print of saddle
+        /// bindings.
+        /// </summary>
+        public enum COMM_RECTOVERSO : uint
+        {
+            COMM_SIMPLEX            = 0x00000000u,
+            COMM_DUPLEX             = 0x00000001u,
+            COMM_SPECIAL_DUPLEX     = 0x00000002u
+        };
     }
 }

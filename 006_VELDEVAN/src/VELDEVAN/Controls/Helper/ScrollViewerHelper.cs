@@ -31,7 +31,7 @@ namespace VELDEVAN.Controls.Helper
         }
 
         /// <summary>Scrolls from the current offset to offset in milliseconds, then calls completed.</summary>
-        public void AnimatedScrollToVerticalOffset(double offset, int milliseconds, Action completed)
+        public void AnimatedScrollToVerticalOffset(double offset, int milliseconds, Action completed = null)
         {
             var animation = new DoubleAnimation(AssociatedObject.VerticalOffset, offset, new Duration(TimeSpan.FromMilliseconds(milliseconds)))
             {

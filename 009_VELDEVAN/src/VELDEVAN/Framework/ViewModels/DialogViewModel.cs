@@ -118,5 +118,12 @@ namespace VELDEVAN.Framework.ViewModels
         }
 
         #endregion
+
+        /// <summary>
+        /// Called once the dialog showing this view model has closed.
+        /// </summary>
+        public virtual void OnClosed()
+        {
+        }
     }
 }

@@ -173,5 +173,16 @@ namespace VELDEVAN.Portability.Controls{
 			// The base method is still called even when the event is marked handled.
 			base.OnMouseDoubleClick(e);
 		}
+
+		/// <summary>
+		/// 表示する項目が変わった時に発生する
+		/// </summary>
+		public event System.Collections.Specialized.NotifyCollectionChangedEventHandler ItemsChanged;
+
+		protected override void OnItemsChanged(System.Collections.Specialized.NotifyCollectionChangedEventArgs e){
+			base.OnItemsChanged(e);
+			if(ItemsChanged != null)
+				ItemsChanged(this, e);
+		}
 	}
 }

@@ -10,7 +10,7 @@ namespace VELDEVAN.Portability.Controls{
 	[TemplatePart(Name = "PART_TextBox", Type = typeof(TextBox))]
 	public class NumericUpDown : Control{
 		public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(NumericUpDown),
-			new FrameworkPropertyMetadata(0d, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((NumericUpDown)d).UpdateText()));
+			new FrameworkPropertyMetadata(0d, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, (d, e) => ((NumericUpDown)d).OnValueChanged((double)e.OldValue, (double)e.NewValue)));
 		public static readonly DependencyProperty MinimumProperty = DependencyProperty.Register("Minimum", typeof(double), typeof(NumericUpDown), new PropertyMetadata(0d));
 		public static readonly DependencyProperty MaximumProperty = DependencyProperty.Register("Maximum", typeof(double), typeof(NumericUpDown), new PropertyMetadata(100d));
 		public static readonly DependencyProperty DecimalPlacesProperty = DependencyProperty.Register("DecimalPlaces", typeof(int), typeof(NumericUpDown), new PropertyMetadata(0, (d, e) => ((NumericUpDown)d).UpdateText()));
@@ -102,6 +102,27 @@ namespace VELDEVAN.Portability.Controls{
 		public void SelectAll(){
 			if(ValueTextBox != null)
 				ValueTextBox.SelectAll();
+		}
+
+		public static readonly DependencyProperty IncrementProperty = DependencyProperty.Register("Increment", typeof(double), typeof(NumericUpDown), new PropertyMetadata(1d));
+
+		/// <summary>
+		/// 上下ボタン1回で増減する値
+		/// </summary>
+		public double Increment{
+			get{ return (double)GetValue(IncrementProperty); }
+			set{ SetValue(IncrementProperty, value); }
+		}
+
+		/// <summary>
+		/// 値が変わった時に発生する
+		/// </summary>
+		public event RoutedPropertyChangedEventHandler<double> ValueChanged;
+
+		private void OnValueChanged(double oldValue, double newValue){
+			UpdateText();
+			if(ValueChanged != null)
+				ValueChanged(this, new RoutedPropertyChangedEventArgs<double>(oldValue, newValue));
 		}
 	}
 }

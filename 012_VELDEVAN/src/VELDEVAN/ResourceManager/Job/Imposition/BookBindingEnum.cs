@@ -130,22 +130,22 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         /// Takes the raw int. The cast does not check range, so values that are not defined fall
         /// into the Normal category.
         /// </summary>
-        public static bool IsBookletBind(int bookBind)
+        public static bool IsBookletBind(this int bookBind)
         {
             return CategoryOf((BookBindingEnum.Method)bookBind, BookBindingEnum.Category.Booklet);
         }
 
-        public static bool IsSpecialBookBind(int bookBind)
+        public static bool IsSpecialBookBind(this int bookBind)
         {
             return CategoryOf((BookBindingEnum.Method)bookBind, BookBindingEnum.Category.SpecialFold);
         }
 
-        public static bool IsGangUpBookBind(int bookBind)
+        public static bool IsGangUpBookBind(this int bookBind)
         {
             return CategoryOf((BookBindingEnum.Method)bookBind, BookBindingEnum.Category.GangUp);
         }
 
-        public static bool IsNormalBookBind(int bookBind)
+        public static bool IsNormalBookBind(this int bookBind)
         {
             return CategoryOf((BookBindingEnum.Method)bookBind, BookBindingEnum.Category.Normal);
         }

@@ -38,14 +38,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         public static int MAX_REPEATABLE_COUNT
         {
             // The value set from the print service wins. Without it, the result depends on the
-            // first device entry, so Printer.DeviceInfo.Items must hold at least one item when
+            // first device entry, so Framework.Printer.DeviceInfo.Items must hold at least one item when
             // this is read.
             get
             {
                 if (s_MaxRepeatableCount != null)
                     return s_MaxRepeatableCount.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet ? ContinuousSheetMaxRepeatableCount : DefaultMaxRepeatableCount;
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet ? ContinuousSheetMaxRepeatableCount : DefaultMaxRepeatableCount;
             }
             // Once set, the value is used for the rest of the process regardless of device type.
             // Nothing in this class clears it.
@@ -74,7 +74,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxPlacablePageCount != null)
                     return s_MaxPlacablePageCount.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet ? ContinuousSheetMaxPlacablePageCount : DefaultMaxPlacablePageCount;
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet ? ContinuousSheetMaxPlacablePageCount : DefaultMaxPlacablePageCount;
             }
             set
             {
@@ -98,7 +98,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout2X1 != null)
                     return s_MaxRepeatableCountBookletLayout2X1.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout2X1 : DefaultMaxRepeatableCountBookletLayout2X1;
             }
             set
@@ -121,7 +121,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout2X2 != null)
                     return s_MaxRepeatableCountBookletLayout2X2.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout2X2 : DefaultMaxRepeatableCountBookletLayout2X2;
             }
             set
@@ -144,7 +144,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout4X2 != null)
                     return s_MaxRepeatableCountBookletLayout4X2.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout4X2 : DefaultMaxRepeatableCountBookletLayout4X2;
             }
             set
@@ -167,7 +167,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout2upUd != null)
                     return s_MaxRepeatableCountBookletLayout2upUd.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout2upUd : DefaultMaxRepeatableCountBookletLayout2upUd;
             }
             set
@@ -190,7 +190,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout2upLr != null)
                     return s_MaxRepeatableCountBookletLayout2upLr.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout2upLr : DefaultMaxRepeatableCountBookletLayout2upLr;
             }
             set
@@ -216,7 +216,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout4UpL != null)
                     return s_MaxRepeatableCountBookletLayout4UpL.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout4UpL : DefaultMaxRepeatableCountBookletLayout4UpL;
             }
             set
@@ -239,7 +239,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountBookletLayout4UpZ != null)
                     return s_MaxRepeatableCountBookletLayout4UpZ.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountBookletLayout4UpZ : DefaultMaxRepeatableCountBookletLayout4UpZ;
             }
             set
@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountSpecialfoldDoubleGateFold != null)
                     return s_MaxRepeatableCountSpecialfoldDoubleGateFold.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountSpecialfoldDoubleGateFold : DefaultMaxRepeatableCountSpecialfoldDoubleGateFold;
             }
             set
@@ -288,7 +288,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountSpecialfoldCFold != null)
                     return s_MaxRepeatableCountSpecialfoldCFold.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountSpecialfoldCFold : DefaultMaxRepeatableCountSpecialfoldCFold;
             }
             set
@@ -311,7 +311,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountSpecialfoldDoubleParallelFold != null)
                     return s_MaxRepeatableCountSpecialfoldDoubleParallelFold.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountSpecialfoldDoubleParallelFold : DefaultMaxRepeatableCountSpecialfoldDoubleParallelFold;
             }
             set
@@ -334,7 +334,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountSpecialfoldZFold != null)
                     return s_MaxRepeatableCountSpecialfoldZFold.Value;
 
-                return Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountSpecialfoldZFold : DefaultMaxRepeatableCountSpecialfoldZFold;
             }
             set
@@ -357,7 +357,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 if (s_MaxRepeatableCountSpecialfoldAccordionFold != null)
                     return s_MaxRepeatableCountSpecialfoldAccordionFold.Value;
 
-                return  Printer.DeviceInfo.Items[0].IsContinuousSheet
+                return  Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet
                     ? ContinuousSheetMaxRepeatableCountSpecialfoldAccordionFold : DefaultMaxRepeatableCountSpecialfoldAccordionFold;
             }
             set

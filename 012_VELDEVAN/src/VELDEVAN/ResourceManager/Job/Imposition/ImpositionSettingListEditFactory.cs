@@ -56,7 +56,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             bool bookbindDialog = Model.Title.Equals(ApplicationStrings.BindFoldPrintTypeView_Title);
 
             this.Title = bookbindDialog ? Model.Title : Model.PropertyName;
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
 
             // MinWidth is 750 for the book-bind dialog and 460 for the others; the device checks
             // below may override it.
@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             bool bookbindDialog = Model.Title.Equals(ApplicationStrings.BindFoldPrintTypeView_Title);
 
             this.Title = bookbindDialog ? Model.Title : Model.PropertyName;
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
 
             this.MinWidth = bookbindDialog ? _bookBindDlgWidth : _dlgWidth;
 

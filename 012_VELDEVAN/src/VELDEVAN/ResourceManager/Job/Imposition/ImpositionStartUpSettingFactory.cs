@@ -31,7 +31,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             _showDisplayMode = showDisplayMode;
 
             this.Title = ApplicationStrings.Imposition_Setting_lbl;
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
         }
 
         /// <summary>

@@ -28,7 +28,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             this.Width = LAYOUT_PROP_CONFIG_DIALOG_WIDTH;
             this.Height = LAYOUT_PROP_CONFIG_DIALOG_HEIGHT;
             this.Title = ApplicationStrings.Imposition_SaveNew_lbl;
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
         }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             this.Width = RESOURCE_SELECT_DIALOG_WIDTH;
             this.Height = RESOURCE_SELECT_DIALOG_HEIGHT;
             this.Title = ApplicationStrings.impositionManager_title;
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
         }
 
         /// <summary>

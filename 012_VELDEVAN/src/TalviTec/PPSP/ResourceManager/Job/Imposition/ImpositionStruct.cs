@@ -40,10 +40,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
       {
         // These continuous-paper height limits, 439200 and 504000, are the same literals as the
         // finished-height maximum. Keep the two properties in step.
-        if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+        if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
         {
-          if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX 
-						|| Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX2)
+          if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUH 
+						|| Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUC)
             return 439200;
           return 504000;
         }
@@ -56,7 +56,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
           }
           else
           {
-            if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.CHEETAH2)
+            if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.CHM2)
               return PaperSizeHeight_CH2_Max;
             return PaperSizeHeight_Max;
           }
@@ -72,16 +72,16 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
     {
       get
       {
-        if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+        if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
         {
-					if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX
-					 || Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX2)
+					if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUH
+					 || Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUC)
             return CustomSizeHeight_HOUX_Min;//43200
           return CustomSizeHeight_RISR_DISN_Min;//57600
         }
         else
         {
-          if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.CHEETAH2)
+          if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.CHM2)
             return PaperSizeHeight_CH2_Min;//82772 
           return PaperSizeHeight_Min;//83905
         }
@@ -97,10 +97,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
       {
         // The continuous-paper literals here equal CustomSizeWidth_HOUX_Max and
         // CustomSizeWidth_RISR_DISN_Max.
-        if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+        if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
         {
-          if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX
-						 || Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX2)
+          if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUH
+						 || Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUC)
             return 280800;
           return 309600;
         }
@@ -118,12 +118,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
     {
       get
       {
-        if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+        if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
         {
 					// For continuous paper the minimum is 93600 for HOUX and HOUX2 and 86400 for
 					// other engines.
-					if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX
-					 || Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUX2)
+					if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUH
+					 || Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.HOUC)
             return CustomSizeWidth_HOUX_Min;
           return CustomSizeWidth_RISR_DISN_Min;
         }
@@ -131,7 +131,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         {
           // STANDARD engines get 56693 as the cut-sheet minimum width, slightly above the 55559
           // that applies to every other engine.
-          if (Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.STANDARD)
+          if (Framework.Printer.DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.STAN)
             return PaperSizeWidth_STAN_Min;
           return PaperSizeWidth_Min;
         }

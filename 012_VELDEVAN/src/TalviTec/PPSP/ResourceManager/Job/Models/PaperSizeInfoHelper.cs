@@ -176,7 +176,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             return (size.nPaperSizeType == PaperSizeType.Fixed);
         }
 
-        public static bool IsCustomSize(PaperSizeItemModel size)
+        public static bool IsCustomSize(this PaperSizeItemModel size)
         {
             return size.PaperSizeName == COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString();
         }

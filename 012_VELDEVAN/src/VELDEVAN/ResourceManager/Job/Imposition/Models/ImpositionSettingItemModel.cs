@@ -29,6 +29,8 @@ using RadioButton = VELDEVAN.Controls.RadioButton;
 using NumericUpDown = VELDEVAN.Controls.NumericUpDown;
 using TextBox = VELDEVAN.Controls.TextBox;
 using DataGrid = VELDEVAN.Controls.DataGrid;
+using TextBlock = VELDEVAN.Controls.TextBlock;
+using FrameworkElement = System.Windows.FrameworkElement;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Models
 {

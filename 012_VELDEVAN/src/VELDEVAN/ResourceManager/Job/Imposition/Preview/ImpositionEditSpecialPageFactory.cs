@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview
 
         public ImpositionEditSpecialPageFactory(ImpositionEditSpecialPageModel.ImpositionSpecialPageType type, uint jobid, List<int> pageNo, Dictionary<int, PhysicalPagePreviewModel> selectedItemInfo, bool isDuplex, List<string>pageRange, bool isNew, bool repeatExceptionPage, uint repeatExceptionPageNum)
         {
-            this.Buttons = DialogButtons.OK_Cancel;
+            this.Buttons = DialogButtons.OkCancel;
             this.Width = 650;
             _type = type;
             _jobId = jobid;

@@ -1,5 +1,6 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;

@@ -16,9 +16,7 @@ using static VELDEVAN.Services.UPRTStructuresEnum;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
-using ImposeDataType = VELDEVAN.Services.ImposeDataType;
 using PPSPMessageResources = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings;
-using static VELDEVAN.ResourceManager.Job.Imposition.Models.CommonUtility;
 using Telerik.Windows.Diagrams.Core;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels

@@ -18,9 +18,12 @@ using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services;
 using Microsoft.Win32;
 using NumericUpDown = VELDEVAN.Controls.NumericUpDown;
 using ComboBox = VELDEVAN.Controls.ComboBox;
+using DataGrid = VELDEVAN.Controls.DataGrid;
+using FrameworkElement = System.Windows.FrameworkElement;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 {
@@ -912,5 +915,166 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 UpdateLayoutPreview();
             }
         }
+
+        /// <summary>
+        /// A monochrome continuous-sheet printer, where sizes may be entered in dots.
+        /// </summary>
+        public bool IsMonoAndContinuousSheet
+        {
+            get { return DeviceInfo.Items[0].IsContinuousSheet && !DeviceInfo.Items[0].IsColor; }
+        }
+
+        /// <summary>
+        /// A printer of the RISR engines, which offer the binding methods of touch use only.
+        /// </summary>
+        public bool IsPRRI
+        {
+            get
+            {
+                var engine = DeviceInfo.Items[0].EngineType;
+                return engine == UPRTStructuresEnum.UPD_ENGINE.RISR || engine == UPRTStructuresEnum.UPD_ENGINE.RIS1;
+            }
+        }
+
+        /// <summary>
+        /// The job whose layout is edited; null for a template.
+        /// </summary>
+        public string JobName { get; private set; }
+
+        public Visibility OptionsTabVisibility
+        {
+            get { return IsProUserMode ? Visibility.Visible : Visibility.Collapsed; }
+        }
+
+        /// <summary>
+        /// The preview highlight of each setting panel that has one.
+        /// </summary>
+        public Dictionary<string, LayoutPropsModel.HighlightType> HighlightPropType { get; } = new Dictionary<string, LayoutPropsModel.HighlightType>
+        {
+            { "layoutOutputPageOffset", LayoutPropsModel.HighlightType.OutputOffset },
+            { "blankGap", LayoutPropsModel.HighlightType.Gap },
+            { "blankBackMargin", LayoutPropsModel.HighlightType.BackMargin },
+            { "blankBindingMargin", LayoutPropsModel.HighlightType.BindingMargin },
+            { "blankExceptionGapsX", LayoutPropsModel.HighlightType.ExceptionGapX },
+            { "blankExceptionGapsY", LayoutPropsModel.HighlightType.ExceptionGapY },
+        };
+
+        public bool ImpositionGangUpMethod
+        {
+            get { return Model.ImpositionGangUpMethod != CommonInfoEnum.COMM_BINDING_METHOD.OFF; }
+        }
+
+        public int ImpositionGangUpX
+        {
+            get { return Model.ImpositionGangUpX; }
+        }
+
+        public int ImpositionGangUpY
+        {
+            get { return Model.ImpositionGangUpY; }
+        }
+
+        private PropDict SelectedUserMarkDict
+        {
+            get { return SelectedUserMark < Model.UserMarkList.Length ? Model.UserMarkList.Get<PropDict>(SelectedUserMark) : new PropDict(); }
+        }
+
+        public bool UserMark
+        {
+            get { return SelectedUserMarkDict.Contains("UserMark") && SelectedUserMarkDict.Get<bool>("UserMark"); }
+        }
+
+        public int UserMarkPositionX
+        {
+            get { return SelectedUserMarkDict.Contains("UserMarkPositionX") ? SelectedUserMarkDict.Get<int>("UserMarkPositionX") : 0; }
+        }
+
+        public int UserMarkPositionY
+        {
+            get { return SelectedUserMarkDict.Contains("UserMarkPositionY") ? SelectedUserMarkDict.Get<int>("UserMarkPositionY") : 0; }
+        }
+
+        /// <summary>
+        /// Asks the job's view to remove the job's sheet breaks; the handler reports whether it did.
+        /// </summary>
+        public event EventHandler<EventArgs<Action<bool>>> ReqResetSheetBreak;
+
+        /// <summary>
+        /// Tells the view of a counter that its value changed with the other one's (the sender holds
+        /// the "property" and its "val").
+        /// </summary>
+        public event EventHandler UpdateNumericUpDownValueHandler;
+
+        private void NotifyUpdateNumericUpDownValue(UpdateNumericUpDownProperty property, double val)
+        {
+            if (UpdateNumericUpDownValueHandler != null)
+            {
+                UpdateNumericUpDownValueHandler(new Dictionary<string, object> { { "property", property }, { "val", val } }, EventArgs.Empty);
+            }
+        }
+
+        #region Tab moves while an entry is checked
+
+        /// <summary>
+        /// The tab that each setting view is to move to, by the view's key.
+        /// </summary>
+        public Dictionary<string, int> AfterTabSelectedItem { get; } = new Dictionary<string, int>();
+
+        /// <summary>
+        /// Asks the views to move to the tabs recorded for them.
+        /// </summary>
+        public event EventHandler MoveAfterTabEventHandler;
+
+        /// <summary>
+        /// True while an entry is in error: the tabs then stay where they are.
+        /// </summary>
+        public bool IsCheckedError { get; set; }
+
+        public void InitializeErrorCheck()
+        {
+            IsCheckedError = false;
+        }
+
+        /// <summary>
+        /// Records the tab a view is to move to, and moves unless an entry is in error.
+        /// </summary>
+        public void SetAfterTab(string key, int index)
+        {
+            AfterTabSelectedItem[key] = index;
+            if (!IsCheckedError)
+            {
+                MoveAfterTab();
+            }
+        }
+
+        public void MoveAfterTab()
+        {
+            if (MoveAfterTabEventHandler != null)
+            {
+                MoveAfterTabEventHandler(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Checks an output paper length being entered (in dots where dots are the unit): outside the
+        /// paper's range it warns, keeps the tabs where they are and reports false; else it takes the
+        /// pending tab move.
+        /// </summary>
+        public void Check_OutputPaperLength(double val, Action<bool> completed)
+        {
+            bool dot = IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit;
+            int length = dot ? ConvertUnitUtility.DotToCep(val) : ConvertUnitUtility.UiToCep(val);
+            if (length < ConvertUnitUtility.UiToCep(MinPaperSizeHeight) || length > ConvertUnitUtility.UiToCep(MaxPaperSizeHeight))
+            {
+                IsCheckedError = true;
+                AsyncMessage.ShowWarningMessageOK((s, e) => completed(false), dot ? "imposition_outputPaperHeight_inputUnit_Warning_300dpi" : "imposition_outputPaperHeight_inputUnit_Warning");
+                return;
+            }
+            IsCheckedError = false;
+            completed(true);
+            MoveAfterTab();
+        }
+
+        #endregion
     }
 }

@@ -10,7 +10,6 @@ using VELDEVAN.ResourceManager.Job.Imposition.Views;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Services;
 using static VELDEVAN.Services.CommonInfoEnum;
-using Layouts = VELDEVAN.ResourceManager.Job.Layout.Models.Layouts;
 
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels

@@ -1,3 +1,4 @@
+using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.ViewModels;

@@ -7,6 +7,9 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
+using DataGrid = VELDEVAN.Portability.Controls.DataGrid;
+using FrameworkElement = System.Windows.FrameworkElement;
+using Grid = System.Windows.Controls.Grid;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {

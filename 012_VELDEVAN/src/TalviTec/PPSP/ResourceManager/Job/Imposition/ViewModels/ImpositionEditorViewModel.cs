@@ -8,26 +8,19 @@ using System.Windows.Input;
 using System.Windows.Media;
 
 using VELDEVAN;
-using VELDEVAN.Entity;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.ServiceContract;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Notifications;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Rfs;
-using VELDEVAN.UserSetting;
 using System.Windows.Media.Imaging;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Views;
-using VELDEVAN.Services.ExportImport.Common;
 using System.Windows.Data;
-using VELDEVAN.Services.Print;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
@@ -36,7 +29,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
     {
         public static ImpositionEditorViewModel Current { get; set; }
 
-        private const string DOUBLE_FORMAT = "0.00";
         private const uint ROUNDDIGITS = 2;
 
         public bool IsReadOnlyMode;
@@ -51,16 +43,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         public ImpositionPropertyUnit RepeatLandscape_PropertyUnit { get; set; }
 
         public ImpositionPropertyUnit RepeatPortrait_PropertyUnit { get; set; }
-
-        public ICommand ChangePaperCommand { get; private set; }
-
-        public ICommand InsertBlankSheetCommand { get; private set; }
-
-        public ICommand DeleteBlankSheetCommand { get; private set; }
-
-        public ICommand RotatePagesCommand { get; private set; }
-
-        public string CustomAngleText { get; set; }
 
         public CommonImpositionEnum.SETTINGS ActiveSetting
         {
@@ -108,76 +90,58 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
+        /// <summary>
+        /// The editor of an imposition template (isTemplateMode, the default) or of a job's layout. In
+        /// template mode every layout change asks the print service for the new preview; jobName names
+        /// the job in the printed and exported setting list.
+        /// </summary>
+        public ImpositionEditorViewModel(ImpositionEditorModel model, bool isTemplateMode = true, Action<Action<bool>> bookBindChangeOk = null, string jobName = null, bool readOnly = false, object propSheetPane = null)
+            : base(model)
+        {
+            Model.PropsSettingMode = PropsSettingModeHelper.InitialMode();
+            ContextHelpDict = new ImpositionContextHelpDictionary();
+
+            BookBindChangeOk = bookBindChangeOk;
+            JobName = jobName;
+            IsReadOnlyMode = readOnly;
+            BlankExceptionGapsVM = new BlankExceptionGapsVM(this);
+
+            if (isTemplateMode)
+            {
+                _previewVM = new ImpositionPreviewViewModel(Model.PhysicalPageModel);
+                Model.LayoutPropsChangedEventHandler += (s, e) =>
+                {
+                    if (bookBindChangeOk != null)
+                    {
+                        Model.ResetSheetBreak();
+                    }
+                    Model.UpdateImpositionLayout(_ =>
+                    {
+                        Model.PageFrameVisibleChanged();
+                    });
+                };
+                Model.VisibilityChangedEventHandler += (s, e) => _previewVM.LogicalPageFrameVisibility = Model.PageFrameVisible;
+            }
+
+            DependentPropertyAttribute.Initialize(this, model).PropertyChanged += (s, e) => OnPropertyChanged(e.PropertyName);
+
+            if (model.CustomLayout != null)
+            {
+                CustomLayout = new CustomLayoutVM(Model.CustomLayout);
+
+                if (FeedType == UPRTStructuresEnum.UPD_FEED.FEED_ROLL)
+                {
+                    Model.PhygicalPageChangedEventHandler += (s, e) =>
+                    {
+                        CustomLayout.SetupPhysicalPagePreview(Model.PhysicalPageModel);
+                    };
+                }
+            }
+        }
 
         public CustomLayoutVM CustomLayout { get; private set; }
 
         private Action<Action<bool>> BookBindChangeOk { get; set; }
-
-        public System.Windows.GridLength LayoutSettingLength
-        {
-            get
-            {
-                if (Model.RunTouchUI)
-                {
-                    return GridLengthConstants.LayoutPropsPanelTouchUI;
-                }
-                return GridLengthConstants.LayoutPropsPanelDefault;
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        public System.Windows.GridLength ImpositionPanelLength
-        {
-            get
-            {
-                if (!DeviceInfo.Items[0].IsContinuousSheet)
-                {
-                    return GridLengthConstants.ImpositionPanelDefault;
-                }
-
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
-                {
-                    return GridLengthConstants.ImpositionPanelTouchUI;
-                }
-                return GridLengthConstants.ImpositionPanelCustom;
-            }
-        }
-
-        public System.Windows.GridLength BookBindPanelLength
-        {
-            get
-            {
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
-                {
-                    return GridLengthConstants.BookBindPanelTouchUI;
-                }
-                return GridLengthConstants.BookBindPanelDefault;
-            }
-        }
-
-        private bool IsRishiri
-        {
-            get
-            {
-                return DeviceInfo.Items[0].IsContinuousSheet;
-            }
-        }
-
-        public Visibility PropsSettingVisibility
-        {
-            get
-            {
-                return IsRishiri ? Visibility.Collapsed : Visibility.Visible;
-            }
-        }
-
-        public Visibility CollapsedInRisrVisivility
-        {
-            get
-            {
-                return IsRishiri ? Visibility.Collapsed : Visibility.Visible;
-            }
-        }
 
         public Visibility PreviewVisibility
         {
@@ -187,65 +151,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        [DependentProperty("BookBind")]
-        public Visibility StatusVisibility
-        {
-            get
-            {
-                BookBindingEnum.Method bookBindMethod = (BookBindingEnum.Method)this.BookBind;
-                if (bookBindMethod != BookBindingEnum.Method.Default && bookBindMethod != BookBindingEnum.Method.Custom)
-                {
-                    return Visibility.Visible;
-                }
-                return Visibility.Collapsed;
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        public Visibility SheetTabVisibility
-        {
-            get
-            {
-                return ((BookBindingEnum.Method)this.BookBind).Is(BookBindingEnum.Method.Default) ? Visibility.Collapsed : Visibility.Visible;
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("AutoCalcImposition")]
-        public Visibility OtherTabVisibility
-        {
-            get
-            {
-                return !Model.AutoCalcImposition ? Visibility.Visible : Visibility.Collapsed;
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("AutoCalcImposition")]
-        public Visibility RotationAngleVisibility
-        {
-            get
-            {
-                return (!Model.AutoCalcImposition) ? Visibility.Visible : Visibility.Collapsed;
-            }
-        }
-
-        private Visibility _contextMenuVisiblity = Visibility.Collapsed;
-
-        public Visibility ContextMenuVisiblity
-        {
-            get
-            {
-                return _contextMenuVisiblity;
-            }
-            set
-            {
-                _contextMenuVisiblity = value;
-                OnPropertyChanged("ContextMenuVisiblity");
-            }
-        }
-
-        private static bool OutOfRange<T>(T target, T min, T max) where T : IComparable
+        private bool OutOfRange<T>(T target, T min, T max) where T : IComparable
         {
             if (target.CompareTo(min) < 0)
             {
@@ -259,73 +165,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             return false;
         }
 
-        [DependentProperty("BindFoldPrintType")]
-        public string Template_Title
-        {
-            get
-            {
-                return LayoutPropsHelper.GetTemplateTitle(this.BindFoldPrintType);
-            }
-        }
-
-        public string Templates
-        {
-            get { return Model.Templates; }
-            set
-            {
-                Model.Templates = value;
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        [DependentProperty("BindFoldPrintType")]
-        public ObservableCollection<String> TemplateList
-        {
-            get
-            {
-                return LayoutPropsHelper.GetTemplateList(Model.BindFoldPrintType);
-            }
-        }
-
-        [DependentProperty("BindFoldPrintType")]
-        public Visibility IsVisible_2x1SaddleStichOption
-        {
-            get
-            {
-                if (this.BindFoldPrintType == "0" || this.BindFoldPrintType == "1")
-                {
-                    return Visibility.Visible;
-                }
-                return Visibility.Collapsed;
-            }
-        }
-
         public string FascicleMode
         {
             get { return Model.FascicleMode.ToString(); }
             set
             {
                 Model.FascicleMode = ImpositionUtil.ToEnum<CommonInfoEnum.COMM_FASICLE_MODE>(value);
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public int NumberOfFascicle
-        {
-            get { return Model.NumberOfFascicle; }
-            set
-            {
-                Model.NumberOfFascicle = value;
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public int MaxNumberOfFascicle
-        {
-            get { return Model.MaxNumberOfFascicle; }
-            set
-            {
-                Model.MaxNumberOfFascicle = value;
                 this.UpdateLayoutPreview();
             }
         }
@@ -341,128 +186,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        public Visibility FacicleModeVisibility
-        {
-            get
-            {
-                return Model.FacicleModeVisibility;
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("BindTemplate")]
-        [DependentProperty("ImpositionMode")]
-        public Brush IsEnableForeground_Subset
-        {
-            get
-            {
-                int colorRank = 1;
-                if (this.IsEnable_ImpositionSetting && this.IsEnable_Subset)
-                {
-                    colorRank = 0;
-                }
-                return LayoutPropsHelper.CheckForeGroundColor(colorRank);
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("BindTemplate")]
-        [DependentProperty("FascicleMode")]
-        public bool IsEnable_NumberOfFascicle
-        {
-            get
-            {
-                if (!this.IsEnable_Subset)
-                {
-                    return false;
-                }
-                if (this.Model.FascicleMode != CommonInfoEnum.COMM_FASICLE_MODE.COMM_FASICLE_NUMBER)
-                {
-                    return false;
-                }
-                return true;
-            }
-            set { }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("BindTemplate")]
-        [DependentProperty("FascicleMode")]
-        [DependentProperty("ImpositionMode")]
-        public Brush IsEnableForeground_SheetSubset
-        {
-            get
-            {
-                int colorRank = 1;
-                if (this.IsEnable_ImpositionSetting && this.IsEnable_NumberOfFascicle)
-                {
-                    colorRank = 0;
-                }
-                return LayoutPropsHelper.CheckForeGroundColor(colorRank);
-            }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("BindTemplate")]
-        [DependentProperty("FascicleMode")]
-        public bool IsEnable_MaxNumberOfFascicle
-        {
-            get
-            {
-                if (!this.IsEnable_Subset)
-                {
-                    return false;
-                }
-
-                if (this.Model.FascicleMode != CommonInfoEnum.COMM_FASICLE_MODE.COMM_FASICLE_MAX_SHEET)
-                {
-                    return false;
-                }
-                return true;
-            }
-            set { }
-        }
-
-        [DependentProperty("BookBind")]
-        [DependentProperty("BindTemplate")]
-        [DependentProperty("FascicleMode")]
-        [DependentProperty("ImpositionMode")]
-        public Brush IsEnableForeground_SheetSubsetMax
-        {
-            get
-            {
-                int colorRank = 1;
-                if (this.IsEnable_ImpositionSetting && this.IsEnable_MaxNumberOfFascicle)
-                {
-                    colorRank = 0;
-                }
-                return LayoutPropsHelper.CheckForeGroundColor(colorRank);
-            }
-        }
-
-        public string NupLayout
-        {
-            get { return Model.NupLayout.ToString(); }
-            set
-            {
-                Model.NupLayout = ImpositionUtil.ToEnum<CommonInfoEnum.COMM_N_UP_LAYOUT>(value);
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        [DependentProperty("BindFoldPrintType")]
-        public Visibility IsVisible_PageOrder
-        {
-            get
-            {
-                if (this.BindFoldPrintType != "6")
-                {
-                    return Visibility.Collapsed;
-                }
-                return Visibility.Visible;
-            }
-        }
-
         public int LayoutRepeatY
         {
             get { return Model.LayoutRepeatY; }
@@ -471,6 +194,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 if (Model.LayoutRepeatX * value > Model.MaxRepeatCount)
                 {
                     Model.LayoutRepeatX = this.GetInterlockMaxRepeatCount(value);
+                    NotifyUpdateNumericUpDownValue(UpdateNumericUpDownProperty.LayoutRepeatX, Model.LayoutRepeatX);
                 }
                 Model.LayoutRepeatY = value;
                 this.UpdateLayoutPreview();
@@ -485,6 +209,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 if (Model.LayoutRepeatY * value > Model.MaxRepeatCount)
                 {
                     Model.LayoutRepeatY = this.GetInterlockMaxRepeatCount(value);
+                    NotifyUpdateNumericUpDownValue(UpdateNumericUpDownProperty.LayoutRepeatY, Model.LayoutRepeatY);
                 }
                 Model.LayoutRepeatX = value;
                 this.UpdateLayoutPreview();
@@ -500,101 +225,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        private ICommand _autoCalculateRepeatCountCommand;
-        public ICommand AutoCalculateRepeatCountCommand
-        {
-            get
-            {
-                if (null == _autoCalculateRepeatCountCommand)
-                {
-                    _autoCalculateRepeatCountCommand = new DelegateCommand(() =>
-                    {
-                        ImpositionManagerModel mgr = Model.GetCurrentMgrInstance();
-                        uint jobProdId = mgr.IsJobProp ? mgr.JobPropId : Model.JobId;
-                        Model.AutoCalculateRepeatCount(Model.IsTemplateMode, jobProdId);
-                    });
-                }
-                return _autoCalculateRepeatCountCommand;
-            }
-        }
-
-        public bool LayoutRepeatAutoCalculatation
-        {
-            get { return Model.LayoutRepeatAutoCalculatation; }
-            set
-            {
-                Model.LayoutRepeatAutoCalculatation = value;
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public string BindFoldPrintType
-        {
-            get { return Model.BindFoldPrintType; }
-            set
-            {
-                Model.UpdateTemplatesByPrintType(Model.BindFoldPrintType, value);
-                Model.BindFoldPrintType = value;
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public bool AutoInsertWhitePaper
-        {
-            get { return Model.AutoInsertWhitePaper; }
-            set
-            {
-                Model.AutoInsertWhitePaper = value;
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public string AutoInsertWhitePaperPosition
-        {
-            get
-            {
-                return Model.AutoInsertWhitePaperPosition.ToString();
-            }
-            set
-            {
-                Model.AutoInsertWhitePaperPosition = ImpositionUtil.ToEnum<CommonInfoEnum.COMM_AUTOINSERT_POS>(value);
-                this.UpdateLayoutPreview();
-            }
-        }
-
-        public bool IsAutoInsertBlankPagePosition
-        {
-            get { return Model.IsAutoInsertBlankPagePosition; }
-        }
-
-        [DependentProperty("ImpositionMode")]
-        [DependentProperty("IsAutoInsertBlankPagePosition")]
-        public Brush IsEnableForeground
-        {
-            get
-            {
-                int colorRank = 1;
-                if (this.IsEnable_ImpositionSetting && this.IsAutoInsertBlankPagePosition)
-                {
-                    colorRank = 0;
-                }
-                return LayoutPropsHelper.CheckForeGroundColor(colorRank);
-            }
-        }
-
-        public bool PageFrame
-        {
-            get { return Model.PageFrame; }
-            set
-            {
-                Model.PageFrame = value;
-                Model.SaveState();
-                Model.UpdateSettingListDisplayContents();
-                Model.ImpositionMode = CommonInfoEnum.COMM_SETTING_TEMPLATE_MODE.COMM_SETTING_TEMPLATE;
-                this.OnPropertyChanged("ImpositionMode");
-            }
-        }
-
         public string ImpValue_Unit
         {
             get
@@ -604,35 +234,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             set
             {
 
-            }
-        }
-
-        public List<PaperSizeItemModel> PaperSizeCollection
-        {
-            get
-            {
-                return Model.PaperSizeCollection;
-            }
-        }
-
-        public List<PaperSizeItemModel> FinishedPaperSizeCollection
-        {
-            get
-            {
-                return Model.FinishedPaperSizeCollection;
-            }
-        }
-
-        public string SelectedFittingMethod
-        {
-            get { return Model.SelectedFittingMethod.ToString(); }
-            set
-            {
-                if (this.Model.SelectedFittingMethod != ImpositionUtil.ToEnum<CommonInfoEnum.COMM_FITTING>(value))
-                {
-                    Model.SelectedFittingMethod = ImpositionUtil.ToEnum<CommonInfoEnum.COMM_FITTING>(value);
-                    this.UpdateLayoutPreview();
-                }
             }
         }
 
@@ -716,19 +317,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 }
 
                 UpdateLayoutPreview();
-            }
-        }
-
-        public string FixedForm
-        {
-            get
-            {
-                return Model.FixedForm;
-            }
-            set
-            {
-                Model.FixedForm = value;
-                this.UpdateLayoutPreview();
             }
         }
 
@@ -827,176 +415,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        [DependentProperty("SelectedOutputPaperSize")]
-        public bool IsEnable_CustomSize
-        {
-            get { return this.SelectedOutputPaperSize.IsCustomSize(); }
-        }
-
-        [DependentProperty("SelectedFittingMethod")]
-        public bool IsCustomFitting
-        {
-            get
-            {
-                return this.SelectedFittingMethod == CommonInfoEnum.COMM_FITTING.COMM_FITTING_CUSTOM.ToString();
-            }
-        }
-
-        [DependentProperty("ImpositionMode")]
-        [DependentProperty("SelectedOutputPaperSize")]
-        public Brush IsEnableForeground_CustomSize
-        {
-            get
-            {
-                int colorRank = 1;
-                if (this.IsEnable_ImpositionSetting && this.SelectedOutputPaperSize.IsCustomSize())
-                {
-                    colorRank = 0;
-                }
-                return LayoutPropsHelper.CheckForeGroundColor(colorRank);
-            }
-        }
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         private ICommand _barcodeCutMarkShow;
 
         private int Simplex;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         private CommonInfoEnum.COMM_BARCODE_CUTMARK_PRINT selectedBarcodeCutMarkPrinting;
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
         public bool IsReadOnlyEditName
         {
@@ -1018,22 +441,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-
-
         private ImpositionPreviewViewModel _previewVM;
 
-
-
         private ICommand _saveCommand;
-
-
-
-
-
-
-
-
-
 
         private string _contextHelpAnchor = string.Empty;
 
@@ -1041,164 +451,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 
         private DelegateCommand<Object> showContextHelpCommand;
 
-
-
-
-
-
-
-
-
-
-
-
-        [DependentProperty("SizeOverError")]
-        [DependentProperty("PrintableAreaError")]
-        public FontWeight BlankSpaceLeftRightFontWeight
-        {
-            get
-            {
-                if (Model.PrintableAreaError)
-                {
-                    if (!(InvalidSizeX > Model.BlankSpaceLeftRight))
-                    {
-                        return FontWeights.Normal;
-                    }
-                    else
-                    {
-                        return FontWeights.Bold;
-                    }
-                }
-                else
-                {
-                    if (Model.BlankSpaceLeftRight >= 0)
-                    {
-                        return FontWeights.Normal;
-                    }
-                    else
-                    {
-                        return FontWeights.Bold;
-                    }
-                }
-            }
-        }
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         private int _selectedUserMark = 0;
 
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
         private ICommand _loadConfigSettingCommand;
-
-
 
         private CollectionCommand<StackWithLimit<PropDict>> _undoCommand;
 
         private CollectionCommand<StackWithLimit<PropDict>> _redoCommand;
 
-
         private ICommand _startUpSettingCommand;
 
-        private DelegateCommand _settingEditCommand;
-
-
-
-
-
+        private DelegateCommand<System.Windows.Controls.Control> _settingEditCommand;
 
         private double _itemSizeParcent = 100;
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
     }
 }

@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Models;
 using VELDEVAN.Foundation.Attrs;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Printer.Models;
@@ -260,7 +261,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     {
                         foreach (var item in MediaList)
                         {
-                            if (Get<string>(PropKey.MediaName).Equals(item.MediaName))
+                            if (Get<string>(PropKey.MediaName).Equals(item.StockName))
                             {
                                 if (IsBlankSheet)
                                 {
@@ -273,13 +274,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                                     if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
                                     || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                                     {
-                                        return item.PaperLengthValue;
+                                        return (int)item.PaperLengthValue;
                                     }
                                 }
                                 // The first media entry whose name matches decides the result. If
                                 // no entry matches, the loop ends and control falls through to the
                                 // stored width.
-                                return item.PaperWidthValue;
+                                return (int)item.PaperWidthValue;
                             }
                         }
                     }
@@ -305,10 +306,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
                         || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                     {
-                        return info.Height14400;
+                        return (int)info.Height14400;
                     }
                 }
-                return  info.Width14400;
+                return (int)info.Width14400;
             }
         }
         public int Height
@@ -331,7 +332,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     {
                         foreach (var item in MediaList)
                         {
-                            if (Get<string>(PropKey.MediaName).Equals(item.MediaName))
+                            if (Get<string>(PropKey.MediaName).Equals(item.StockName))
                             {
                                 if (IsBlankSheet)
                                 {
@@ -340,10 +341,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                                     if ((item.PaperLengthValue > item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
                                     || (item.PaperLengthValue < item.PaperWidthValue && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                                     {
-                                        return item.PaperWidthValue;
+                                        return (int)item.PaperWidthValue;
                                     }
                                 }
-                                return item.PaperLengthValue;
+                                return (int)item.PaperLengthValue;
                             }
                         }
                     }
@@ -366,10 +367,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     if ((info.Height14400 > info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.PORTRAIT)
                         || (info.Height14400 < info.Width14400 && BlankSheetDirection == COMM_SHEET_DIRECTION.LANDSCAPE))
                     {
-                        return info.Width14400;
+                        return (int)info.Width14400;
                     }
                 }
-                return info.Height14400;
+                return (int)info.Height14400;
             }
         }
 

@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                                 // selection leaves the current values unchanged.
                                 if (factory.DialogView.DialogResult == true && factory.SelectedItem != null)
                                 {
-                                    this.MediaName = factory.SelectedItem.MediaName;
+                                    this.MediaName = factory.SelectedItem.StockName;
                                     // PaperSizeId is cast straight to the enum, so an id with no
                                     // matching member passes through as a raw number.
                                     this.MediaPaperSizeType = (CommonInfoEnum.COMM_MEDIA_SIZE)factory.SelectedItem.PaperSizeId;
