@@ -15,13 +15,13 @@ namespace VELDEVAN.JobProperty
     /// </summary>
     public class LcdsSpecifyAs400SettingFactory : DialogFactory<LcdsSpecifyAs400SettingModel, LcdsSpecifyAs400SettingVM, LcdsSpecifyAs400Setting>
     {
-        private PrintService.LCDS_SPEC_AS400 lcdsAs400Setting;
+        private LCDS_SPEC_AS400 lcdsAs400Setting;
 
         public LcdsSpecifyAs400SettingFactory(LCDS_SPEC_AS400 setting)
         {
             Width = 700;
             Title = JobPropertyStrings.LcdsSpecifyAs400SettingDialog_Title;
-            Buttons = View.DialogButtons.Ok | View.DialogButtons.Cancel;
+            Buttons = DialogButtons.Ok | DialogButtons.Cancel;
             this.lcdsAs400Setting = setting;
         }
 

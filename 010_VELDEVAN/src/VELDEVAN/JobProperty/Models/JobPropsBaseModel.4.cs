@@ -9,21 +9,16 @@ using System.IO.IsolatedStorage;
 using System.Linq;
 using System.Windows;
 
-using FoundationWorkerProvider = VELDEVAN.Foundation.WorkerProvider;
 using VELDEVAN.Foundation;
-using JPCommon = VELDEVAN.JobProperty.JobPropsCommon;
-using PCommon = VELDEVAN.Framework.JobProperty.Common;
 using Framework = VELDEVAN.Framework;
 using Services = VELDEVAN.Services;
 
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.JobProperty;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using System.Windows.Interactivity;
 using VELDEVAN.Services;
-using VELDEVAN.Framework.JobProperty.Models;
 
 #endregion Using Directives
 

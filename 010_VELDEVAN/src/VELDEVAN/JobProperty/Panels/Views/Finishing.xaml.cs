@@ -1,6 +1,5 @@
 namespace VELDEVAN.JobProperty.Panels.Views
 {
-    using VELDEVAN.Framework.JobProperty;
     using VELDEVAN.Framework.Printer;
     using VELDEVAN.Services;
     using System.Windows;
@@ -8,7 +7,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
     /// <summary>
     /// Interaction logic for Finishing.xaml
     /// </summary>
-    public partial class Finishing : Controls.UserControl
+    public partial class Finishing : VELDEVAN.Controls.UserControl
     {
         VELDEVAN.Controls.TabItem _creaseTab;
 

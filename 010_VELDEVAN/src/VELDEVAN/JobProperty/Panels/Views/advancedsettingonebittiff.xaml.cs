@@ -10,13 +10,14 @@ using System.Windows.Controls;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
+using ScrollViewer = System.Windows.Controls.ScrollViewer;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {
     /// <summary>
     /// Interaction logic for AdvancedSettingOneBitTiff.xaml
     /// </summary>
-    public partial class AdvancedSettingOneBitTiff : MIRILIX.Controls.UserControl
+    public partial class AdvancedSettingOneBitTiff : VELDEVAN.Controls.UserControl
     {
         private JobPropsViewModel _dataContext;
         private ScrollViewer _scrollViewer;
