@@ -496,7 +496,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             ImpositionProcess.Progress = 0;
             Logger.Info("GetImpositionLayout Start(jobId={0}, ClientUniequeId={1})", jobId, SystemConfiguration.Current.ClientUniqueID);
         }
-        private static void GetImpositionLayoutProgress(PPSP.Services.ServerEventArgs e)
+        private static void GetImpositionLayoutProgress(ServerEventArgs e)
         {
             PropDict resp = e.args;
             // Progress events for other clients are ignored. Missing keys keep the current values.

@@ -7,6 +7,7 @@ using VELDEVAN.Foundation.Resources.Messages;
 
 using VELDEVAN.Controls;
 using System.Windows.Controls;
+using DataGrid = System.Windows.Controls.DataGrid;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition
 {

@@ -28,7 +28,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         /// <summary>
         /// The job-resource kind of impositions, as the recipe calls pass it.
         /// </summary>
-        protected const int ImpositionResourceId = 2;
+        public const int ImpositionResourceId = 2;
 
         /// <summary>
         /// The highlight kinds of the preview, named as the layout service keys its HighlightDict.
@@ -1453,6 +1453,17 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             }
         }
 
+        /// <summary>
+        /// Clears the change marks also while an edit dialog is open, which Changed leaves alone.
+        /// </summary>
+        protected void ForceClearImpositionSettingItemsChanged()
+        {
+            foreach (var item in SettingItemListAll)
+            {
+                item.PropertyUnit.Changed = false;
+            }
+        }
+
         #endregion
 
         #region Highlight
@@ -1508,6 +1519,15 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         }
 
         public event EventHandler LayoutPropsChangedEventHandler;
+
+        /// <summary>
+        /// The special pages of the job have changed (res is the print service's answer): the
+        /// preview follows.
+        /// </summary>
+        protected void SpecialPageChangedEvent(PropDict res)
+        {
+            LayoutChanged();
+        }
 
         public event EventHandler VisibilityChangedEventHandler;
 

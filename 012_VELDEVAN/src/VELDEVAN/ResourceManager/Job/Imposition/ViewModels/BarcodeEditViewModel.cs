@@ -780,7 +780,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     // Whichever button is pressed on the warning, the callback receives false, so
                     // Apply is cancelled even for OK. The return below ensures callback(true) is
                     // never reached on this path.
-                    AsyncMessage.ShowWarningMessage((s, e) => { callback(false); return; }, MessageBoxButton.OKCancel, ErrorValue);
+                    AsyncMessage.ShowWarningMessage((s, e) => { callback(false); return; }, (int)ASyncMessageButtons.OKCancel, ErrorValue);
                     return;
                 }
             }

@@ -819,7 +819,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 				{
 					_physicalPreview = new PhysicalPagePreviewModel(
 						PhysicalPageDefaultDict,
-						null
+						null,
+						(int)BindingMethod
 						);
 				}
 				return _physicalPreview;

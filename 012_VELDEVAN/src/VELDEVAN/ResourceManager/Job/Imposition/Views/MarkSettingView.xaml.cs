@@ -4,7 +4,6 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
 
-using AssemblyResources = global::VELDEVAN.ResourceManager.Properties.Resources;
 using Telerik.Windows.Controls;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views

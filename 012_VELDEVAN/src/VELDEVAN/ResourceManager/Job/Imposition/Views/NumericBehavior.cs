@@ -7,6 +7,7 @@ using System.Windows.Interactivity;
 using VELDEVAN.Controls;
 using VELDEVAN.Portability.Helper;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
+using TextBox = System.Windows.Controls.TextBox;
 using System.Linq;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views

@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             // The IPDS copy-mark choice is removed when neither IPDS nor AFPDS output is enabled.
             if (!SystemConfiguration.Current.Enable_IPDS && !SystemConfiguration.Current.Enable_AFPDS)
             {
-                var p = copyMarkCmb.Items.Cast<ComboBoxItem>().ToList().FirstOrDefault(x => x.DisplayName.Equals(JobPropertyStrings.CopyMarkIpds_PDL));                
+                var p = copyMarkCmb.Items.Cast<ComboBoxItem>().ToList().FirstOrDefault(x => JobPropertyStrings.CopyMarkIpds_PDL.Equals(x.Content));                
                 // After the first removal the item is gone, so later DataContext changes find null
                 // and change nothing.
                 if (p != null)

@@ -8,6 +8,7 @@ using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Controls;
+using Button = System.Windows.Controls.Button;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {

@@ -4,6 +4,7 @@ using VELDEVAN.Controls;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Portability.Controls;
+using UserControl = VELDEVAN.Controls.UserControl;
 
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {

@@ -1206,5 +1206,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 OnPropertyChanged("IsOutputPhysicalPage");
             }
         }
+
+        public override void Load(System.Action<bool> completed)
+        {
+        }
+
+        public override void Apply(System.Action<bool> completed)
+        {
+        }
     }
 }
