@@ -383,6 +383,14 @@ namespace VELDEVAN.Framework
         }
 
         /// <summary>
+        /// Show the error message to the user, with no handler for the result.
+        /// </summary>
+        public static int ShowErrorMessage(string msgTag)
+        {
+            return ShowErrorMessage(null, msgTag);
+        }
+
+        /// <summary>
         /// Show the error message to the user without blocking the usage of the modeless dialog.
         /// </summary>
         /// <param name="notifyEventh">delegate handler for getting the result.</param>

@@ -84,7 +84,7 @@ namespace VELDEVAN.Framework.Views
         /// Opens the frame. Without an owner it is owned by the last modal dialog, else by the main
         /// window.
         /// </summary>
-        public void Show(bool isModeless, Window owner, bool topmost)
+        public void Show(bool isModeless, Window owner = null, bool topmost = false)
         {
             IsModeless = isModeless;
             Topmost = topmost;

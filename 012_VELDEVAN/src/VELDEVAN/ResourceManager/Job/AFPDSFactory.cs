@@ -24,13 +24,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// Launches the resource settings dialog. The size follows the device, and on desktop it is
     /// also saved back to the app settings.
     /// </summary>
-    public class AFPDSFactory : DialogFactory<AFPDSModel, AFPDSViewModel, UserControl>
+    public class AFPDSFactory : DialogFactory<IPDSModel, IPDSViewModel, VELDEVAN.Portability.Controls.UserControl>
     {
         #region constructor
 
         private String _strRecSetName = "SYSTEM_DEFAULT";
         private bool _IsLocalDataMode;
-        private AFPDSModel model;
+        private IPDSModel model;
         /// <summary>
         /// The parameterless form opens the dialog with just a Close button.
         /// </summary>
@@ -43,7 +43,7 @@ namespace VELDEVAN.ResourceManager.Job
         public AFPDSFactory(bool isProp) : base()
         {
             this.Title = ApplicationStrings.AFPDS_Setting_title;
-            this.Buttons = isProp ? DialogButtonsType.OK | DialogButtonsType.Cancel : DialogButtonsType.Close;
+            this.Buttons = isProp ? DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN : DialogViewButton.CLOSE_BTN;
 
             // The hybrid touch device is checked before the other touch device. If both flags are
             // set, the 1600x900 size wins.
@@ -120,13 +120,13 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             // This local model hides the field, so addDialog_Closed never sees it.
-            var model = new AFPDSModel();
+            var model = new IPDSModel();
 
             model.Load(result =>
             {
                 if (result)
                 {
-                    var vm = new AFPDSViewModel(model, null);
+                    var vm = new IPDSViewModel(model, null);
                     this.CreateDialogView(vm);
                 }
                 else
@@ -158,7 +158,7 @@ namespace VELDEVAN.ResourceManager.Job
             
             // The model is stored in the field so addDialog_Closed can remove its handlers when
             // the dialog closes.
-            model = new AFPDSModel(this);
+            model = new IPDSModel(this);
             model.IsJobProp = true;
             model.JobPropResourceSet = this._strRecSetName;
 
@@ -166,24 +166,24 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 if (result)
                 {
-                    var vm = new AFPDSViewModel(model, selectName);
+                    var vm = new IPDSViewModel(model, selectName);
                     // The view type follows the device, in the same order as the sizing checks in
                     // the constructor.
                     if (SystemConfiguration.Current.IsFenviroTouch)
                     {
-                        var v = new AFPDSFactoryHybridView(vm);
+                        var v = new IPDSFactoryHybridView(vm);
                         this.CreateDialogView(vm, v, action);
                         this.DialogView.Closed += addDialog_Closed;
                     }
                     else if (SystemConfiguration.Current.IsNBTouch)
                     {
-                        var v = new AFPDSFactoryTouchView(vm);
+                        var v = new IPDSFactoryTouchView(vm);
                         this.CreateDialogView(vm, v, action);
                         this.DialogView.Closed += addDialog_Closed;
                     }
                     else
                     {
-                        var v = new AFPDSFactoryView(vm);
+                        var v = new IPDSFactoryView(vm);
                         this.CreateDialogView(vm, v, action);
                         this.DialogView.Closed += addDialog_Closed;
                     }

@@ -7,6 +7,7 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Job
 {
@@ -19,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Job
         public AddMarkItemFactory(EditMarkItemParameter parameter)
         {
             this.Title = ApplicationStrings.Imposition_addmark_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             this._parameter = parameter;
             // These two checks are separate ifs, not else-if. On a touch device only the width
             // becomes 600, and the height keeps whatever was set before.

@@ -20,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Job
         public AddPageItemFactory(AddPageItemParameter parameter)
         {
             this.Title = ApplicationStrings.Imposition_addpage_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             this._parameter = parameter;
             // Only the width is set here. The height stays at the default from the base class.
             if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == VELDEVAN.Framework.ThemeType.New && VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice==PointingDeviceType.HybridMouse)

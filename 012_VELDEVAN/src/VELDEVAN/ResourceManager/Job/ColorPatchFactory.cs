@@ -28,7 +28,7 @@ namespace VELDEVAN.ResourceManager.Job
         public ColorPatchFactory()
         {
             Title = ApplicationStrings.ColorPatch_Setting_title;
-            Buttons = OKButton | CancelButton;
+            Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             Width = LOGIN_VIEW_WIDTH;
             Height = LOGIN_VIEW_HEIGHT;
         }
@@ -40,11 +40,11 @@ namespace VELDEVAN.ResourceManager.Job
         {
             // This constructor remembers window size and state across openings through
             // AppSettings.
-            _strRecSetName = Framework.ResourceSet.ResourceSetInfo.SYSTEM_DEFAULT;
+            _strRecSetName = Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SYSTEM_DEFAULT;
             Title = ApplicationStrings.ColorPatch_Setting_title;
             // As a property sheet the dialog gets Close and Reset only, so there is no OK/Cancel
             // result.
-            Buttons = isProp ? CloseButton | ResetButton : OKButton | CancelButton | ResetButton;
+            Buttons = isProp ? DialogViewButton.CLOSE_BTN | DialogViewButton.RESET_BTN : DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN | DialogViewButton.RESET_BTN;
             Width = AppSettings.Current.ResourceSelectionWindowWidth;
             Height = AppSettings.Current.ResourceSelectionWindowHeight;
             WindowState = AppSettings.Current.IsResourceSelectionWindowMaximized ? System.Windows.WindowState.Maximized : System.Windows.WindowState.Normal;

@@ -2,6 +2,7 @@ namespace VELDEVAN.ResourceManager.Job
 {
     using VELDEVAN.Foundation;
     using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Views;
     using VELDEVAN.ResourceManager.Job.Models;
     using VELDEVAN.ResourceManager.Job.ViewModels;
     using VELDEVAN.ResourceManager.Job.Views;
@@ -25,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Job
         public CustomNoteFactory()
         {
             base.Title = Foundation.Resources.Messages.ApplicationStrings.CustomNote_Setting_title;
-            base.Buttons = Buttons.Close;
+            base.Buttons = DialogViewButton.CLOSE_BTN;
             base.Width = 1024.0;
             base.Height = 768.0;
         }
@@ -35,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Job
             _strRecSetName = "SYSTEM_DEFAULT";
             base.Title = Foundation.Resources.Messages.ApplicationStrings.CustomNote_Setting_title;
             // A job-property caller gets OK and Cancel; any other caller gets only Close.
-            base.Buttons = (isProp == true) ? (Buttons.OK | Buttons.Cancel) : Buttons.Close;
+            base.Buttons = (isProp == true) ? (DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN) : DialogViewButton.CLOSE_BTN;
             base.Width = AppSettings.Current.ResourceSelectionWindowWidth;
             base.Height = AppSettings.Current.ResourceSelectionWindowHeight;
             base.WindowState = AppSettings.Current.IsResourceSelectionWindowMaximized ? System.Windows.WindowState.Maximized : System.Windows.WindowState.Normal;

@@ -7,6 +7,7 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Job
 {
@@ -20,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Job
         public EditMarkItemFactory(MarkItemModel mark, EditMarkItemParameter parameter)
         {
             this.Title = ApplicationStrings.Imposition_editmark_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             // The new theme with a hybrid mouse is checked first. Hybrid mouse alone falls to the
             // smaller 450x420 size.
             if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == VELDEVAN.Framework.ThemeType.New && VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice==PointingDeviceType.HybridMouse)

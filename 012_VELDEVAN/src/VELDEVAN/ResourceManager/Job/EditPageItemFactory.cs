@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Job
         public EditPageItemFactory(PageItemModel pageItem, EditPageItemParameter parameter)
         {
             this.Title = ApplicationStrings.Imposition_editpage_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             // The new theme with a hybrid mouse takes 1000x500 without checking the printer.
             if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == VELDEVAN.Framework.ThemeType.New && VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice == PointingDeviceType.HybridMouse)
             {
@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 // A continuous-sheet, monochrome printer in dot-unit mode needs a wider dialog,
                 // 1000 against 740. This reads Items[0], which must exist.
-                if (Printer.DeviceInfo.Items[0].IsContinuousSheet && !Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && !VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
 
                     this.Width = 1000;
@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job
                 // serves slide view with a hybrid mouse or no pointing device.
                 if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == ThemeType.NEWSlideView && (VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice == PointingDeviceType.HybridMouse || VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice == PointingDeviceType.None))
                 {
-                    if (Printer.DeviceInfo.Items[0].IsContinuousSheet && !Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
+                    if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && !VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
                     {
                         this.Width = 900;
                         this.Height = 420;
@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     // Under the same printer and dot-unit condition, desktop gets 790x370 instead
                     // of 680x420.
-                    if (Printer.DeviceInfo.Items[0].IsContinuousSheet && !Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
+                    if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && !VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
                     {
                         this.Width = 790;
                         this.Height = 370;
@@ -113,7 +113,7 @@ namespace VELDEVAN.ResourceManager.Job
         public EditPrintableAreaFactory(EditPrintableAreaParameter parameter)
         {
             this.Title = ApplicationStrings.Imposition_printable_area_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == VELDEVAN.Framework.ThemeType.New && VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice == PointingDeviceType.HybridMouse)
             {
                 this.Width = 580;

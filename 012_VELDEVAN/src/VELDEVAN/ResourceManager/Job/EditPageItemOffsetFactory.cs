@@ -10,6 +10,7 @@ using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Job
 {
@@ -25,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Job
             this._pageItem = page;
             this._callback = callback;
             this.Title = ApplicationStrings.Imposition_editpage_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             // These are the default 320x350. The branches below replace them, and the final else
             // may leave them as they are.
             this.Width = 320;
@@ -60,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 // Reads the first entry of Printer.DeviceInfo.Items, so at least one device entry
                 // must exist. If the condition is false, 320x350 stays.
-                if (Printer.DeviceInfo.Items[0].IsContinuousSheet && !Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
+                if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && !VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsColor && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
                     this.Width = 380;
                     this.Height = 310;

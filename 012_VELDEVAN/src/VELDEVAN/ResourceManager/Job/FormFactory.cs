@@ -36,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Job
         public FormFactory()
         {
             this.Title = ApplicationStrings.form_Setting_title;
-            this.Buttons = DialogViewButtons.Close; 
+            this.Buttons = (int)(DialogViewButtons.Close); 
             this.Width = 1024;
             this.Height = 768;
         }
@@ -47,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Job
             this.Title = ApplicationStrings.form_Setting_title;
             // In property mode the dialog gets OK/Cancel, so the caller can accept or reject the
             // choice; otherwise it has only Close.
-            this.Buttons = isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.Close : DialogViewButtons.Close;
+            this.Buttons = (int)(isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.Close : DialogViewButtons.Close);
             this.Width = AppSettings.Current.ResourceSelectionWindowWidth;
             this.Height = AppSettings.Current.ResourceSelectionWindowHeight;
             // Size and maximized state come from stored settings and are written back by the
@@ -143,9 +143,9 @@ namespace VELDEVAN.ResourceManager.Job
 
             try
             {
-                new ServerEventArgs(true)
-                    .ArgsAdd("result", DialogView.DialogResult == true)
-                    .ArgsAdd("modified", true);
+                var args = new ServerEventArgs(true);
+                args.ArgsAdd("result", DialogView.DialogResult == true);
+                args.ArgsAdd("modified", true);
 
                 // The model's handlers are removed on close so a closed dialog's model is not kept
                 // alive by them or called again.

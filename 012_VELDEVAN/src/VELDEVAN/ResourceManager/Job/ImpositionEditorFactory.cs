@@ -102,7 +102,7 @@ namespace VELDEVAN.ResourceManager.Job
                 }
             };
 
-            Buttons = DialogViewButtons.Close | DialogViewButtons.OK | DialogViewButtons.Disable1;
+            Buttons = (int)(DialogViewButtons.Close | DialogViewButtons.OK | DialogViewButtons.Disable1);
         }
 
         public override void ShowDialog()

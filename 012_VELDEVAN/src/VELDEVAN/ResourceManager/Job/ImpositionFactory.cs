@@ -38,12 +38,12 @@ namespace VELDEVAN.ResourceManager.Job
             if (isProp)
             {
                 this.Title = ApplicationStrings.impositionManager_select_title;
-                this.Buttons = DialogButtonStyle.OK | DialogButtonStyle.Cancel | DialogButtonStyle.Help;
+                this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN | DialogViewButton.HELP_BTN;
             }
             else
             {
                 this.Title = ApplicationStrings.impositionManager_title;
-                this.Buttons = DialogButtonStyle.SelectClose | DialogButtonStyle.Help;
+                this.Buttons = DialogViewButton.CLOSE_BTN | DialogViewButton.HELP_BTN;
             }
 
             // Touch devices get a fixed window size and return early, so the saved size, the

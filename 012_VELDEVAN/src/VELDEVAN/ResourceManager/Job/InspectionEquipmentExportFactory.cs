@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             if (selectedIndexCnt > 0)
             {
-                foreach (var item in _inspectionEquipmentModel.JobRscListSelectedItems)
+                foreach (InspectionEquipmentItemModel item in _inspectionEquipmentModel.JobRscListSelectedItems)
                 {
                     nameList.Add(item.JobRecListName);
                 }

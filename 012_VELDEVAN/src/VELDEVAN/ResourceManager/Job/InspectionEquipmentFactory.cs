@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Job
         public InspectionEquipmentFactory()
         {
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.inspection_select_title;
-            this.Buttons = VELDEVAN.Framework.Views.DialogViewButtons.All;
+            this.Buttons = (int)(VELDEVAN.Framework.Views.DialogViewButtons.All);
             this.Width = 1024;
             this.Height = 768;
         }
@@ -39,7 +39,7 @@ namespace VELDEVAN.ResourceManager.Job
         {
             this._strRecSetName = "SYSTEM_DEFAULT";
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.inspection_select_title;
-            this.Buttons = isProp ? VELDEVAN.Framework.Views.DialogViewButtons.OK : VELDEVAN.Framework.Views.DialogViewButtons.All;
+            this.Buttons = (int)(isProp ? VELDEVAN.Framework.Views.DialogViewButtons.OK : VELDEVAN.Framework.Views.DialogViewButtons.All);
             this.Width = AppSettings.Current.ResourceSelectionWindowWidth;
             this.Height = AppSettings.Current.ResourceSelectionWindowHeight;
             this.WindowState = AppSettings.Current.IsResourceSelectionWindowMaximized ? WindowState.Maximized : WindowState.Normal;

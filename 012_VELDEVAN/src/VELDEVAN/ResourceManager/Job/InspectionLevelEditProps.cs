@@ -185,7 +185,7 @@ namespace VELDEVAN.ResourceManager.Job
                 // Names are captured before the prompt, so the delete uses the selection that
                 // existed when the prompt was shown.
                 List<string> names = new List<string>();
-                foreach (var item in this._inspectionLevelModel.JobRscListSelectedItems)
+                foreach (InspectionLevelItemModel item in this._inspectionLevelModel.JobRscListSelectedItems)
                 {
                     names.Add(item.JobRecListName);
                 }

@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job
             this._strRecSetName = "SYSTEM_DEFAULT";
             // The isProp flag limits the window to an Ok button.
             this.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.InspectionLevel_Setting_title;
-            this.Buttons = isProp ? VELDEVAN.Framework.Views.DialogViewButtons.OK : VELDEVAN.Framework.Views.DialogViewButtons.All;
+            this.Buttons = (int)(isProp ? VELDEVAN.Framework.Views.DialogViewButtons.OK : VELDEVAN.Framework.Views.DialogViewButtons.All);
             // The size comes from the shared resource-selection settings and is not saved back by
             // this window.
             this.Width = AppSettings.Current.ResourceSelectionWindowWidth * (4 / 3);

@@ -66,49 +66,49 @@ namespace VELDEVAN.ResourceManager.Job
             string serverFolder = null;
             switch (_nType)
             {
-                case (int)JOB_RESOURCE_TYPE.IMPOSITION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION:
                     source = AppSettings.Current.ImpositionSource;
                     clientFolder = AppSettings.Current.ImpositionClientFolder;
                     serverFolder = AppSettings.Current.ImpositionServerFolder;
                     break;
-                case (int)JOB_RESOURCE_TYPE.USERREGIST:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK:
                     source = AppSettings.Current.UserRegistmarkSource;
                     clientFolder = AppSettings.Current.UserRegistmarkClientFolder;
                     serverFolder = AppSettings.Current.UserRegistmarkServerFolder;
                     break;
-                case (int)JOB_RESOURCE_TYPE.PAGINATION:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION:
                     source = AppSettings.Current.PaginationSource;
                     clientFolder = AppSettings.Current.PaginationClientFolder;
                     serverFolder = AppSettings.Current.PaginationServerFolder;
                     break;
 
-                case (int)JOB_RESOURCE_TYPE.LCDS:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS:
                     source = AppSettings.Current.LcdsSource;
                     clientFolder = AppSettings.Current.LcdsClientFolder;
                     serverFolder = AppSettings.Current.LcdsServerFolder;
                     break;
-                case (int)JOB_RESOURCE_TYPE.FLAT_AFPDS:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.FLAT_AFPDS:
                     source = AppSettings.Current.AfpdsSource;
                     clientFolder = AppSettings.Current.AfpdsClientFolder;
                     serverFolder = AppSettings.Current.AfpdsServerFolder;
                     break;
-                case (int)JOB_RESOURCE_TYPE.FLAT_IPDS:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.FLAT_IPDS:
                     source = AppSettings.Current.IpdsSource;
                     clientFolder = AppSettings.Current.IpdsClientFolder;
                     serverFolder = AppSettings.Current.IpdsServerFolder;
                     break;
-                case (int)JOB_RESOURCE_TYPE.FLAT_PCL:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.FLAT_PCL:
                     source = AppSettings.Current.PclSource;
                     clientFolder = AppSettings.Current.PclClientFolder;
                     serverFolder = AppSettings.Current.PclServerFolder;
                     break;
                 // Map types have no saved folder settings, so the selection keeps its own
                 // defaults.
-                case (int)JOB_RESOURCE_TYPE.MAP_CHARACTER:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.MAP_CHARACTER:
                     break;
-                case (int)JOB_RESOURCE_TYPE.MAP_CODE:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.MAP_CODE:
                     break;
-                case (int)JOB_RESOURCE_TYPE.MAP_FONT:
+                case (int)SettingCommonModel.JOB_RESOURCE_ID.MAP_FONT:
                     break;
             }
             // Any null setting, including from an unlisted type, leaves the selection untouched

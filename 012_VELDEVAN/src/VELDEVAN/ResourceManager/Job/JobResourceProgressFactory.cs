@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Job
             this.Height = HEIGHT;
             // Only a Cancel button is offered; closing is otherwise driven through CloseDialog or
             // the view model's close handler.
-            this.Buttons = Button.CANCEL;
+            this.Buttons = DialogViewButton.CANCEL_BTN;
             this._model = new JobResourceProgressModel(this, type, iotId, JobRecName, totalCount, bCancelCopy);
         }
 

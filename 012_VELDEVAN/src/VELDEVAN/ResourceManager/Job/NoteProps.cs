@@ -294,7 +294,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             // ノートデータ出力モデルを生成
             this.modelExport = new JobResExportCommonModel(
-                OutputResourceTypes.Note,
+                (int)SettingCommonModel.JOB_RESOURCE_ID.NOTE,
                 ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
                 targetFileDir,
                 _noteModel.JobRecListComment);
@@ -349,7 +349,7 @@ namespace VELDEVAN.ResourceManager.Job
         private void InitImport()
         {
             // ノートデータ取込みモデルを生成
-            this.modelImport = new JobResImportCommonModel(OutputResourceTypes.Note, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            this.modelImport = new JobResImportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.NOTE, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             
             this.vmImport = new JobResImportCommonVM(this.modelImport);
 
@@ -413,7 +413,7 @@ namespace VELDEVAN.ResourceManager.Job
                     // loading has succeeded.
                     this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_New_title;
 
-                    this.dialogView.Show(modal: false);
+                    this.dialogView.Show(false);
                 }
 
                 // CancelOpening runs even when the result is false, so a failed load does not
@@ -450,7 +450,7 @@ namespace VELDEVAN.ResourceManager.Job
                     {
                         this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Edit_title;
                     }
-                    this.dialogView.Show(modal: false);
+                    this.dialogView.Show(false);
                 }
 
                 this.CancelOpening();
@@ -485,7 +485,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     if (e.result == AsyncMessageResult.Yes)
                     {
-                        _noteModel.DeleteJobResourceList(OutputResourceTypes.Note, names);
+                        _noteModel.DeleteJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.NOTE, names);
                     }
                     else
                     {
@@ -522,7 +522,7 @@ namespace VELDEVAN.ResourceManager.Job
             // set up is reused and given the copy title.
             this.InitCopy();
             this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Copy_title;
-            this.dialogView.Show(modal: false);
+            this.dialogView.Show(false);
 
             this.CancelOpening();
             return;
@@ -542,7 +542,7 @@ namespace VELDEVAN.ResourceManager.Job
             // new window.
             this.InitExport();
             this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Export_title;
-            this.dialogView.Show(modal: false);
+            this.dialogView.Show(false);
 
             this.CancelOpening();
             return;
@@ -560,7 +560,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             this.InitImport();
             this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Import_title;
-            this.dialogView.Show(modal: false);
+            this.dialogView.Show(false);
 
             this.CancelOpening();
             return;

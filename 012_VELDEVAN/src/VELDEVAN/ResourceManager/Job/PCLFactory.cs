@@ -35,7 +35,7 @@ namespace VELDEVAN.ResourceManager.Job
         {
             this.Title = ApplicationStrings.PCL_Setting_title;
             // Job property mode gets OK and Cancel; otherwise the dialog only has Close.
-            this.Buttons = isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel : DialogViewButtons.Close;
+            this.Buttons = (int)(isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel : DialogViewButtons.Close);
             Width = AppSettings.Current.ResourceSelectionWindowWidth;
             Height = AppSettings.Current.ResourceSelectionWindowHeight;
             WindowState = AppSettings.Current.IsResourceSelectionWindowMaximized ? WindowState.Maximized : WindowState.Normal;

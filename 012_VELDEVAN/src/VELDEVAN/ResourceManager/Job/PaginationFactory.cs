@@ -24,18 +24,18 @@ namespace VELDEVAN.ResourceManager.Job
         public PaginationFactory() : this(false) {}
         public PaginationFactory(bool isProp)
         {
-            _strRecSetName = RecordSetInfo.DefaultRecSetName;
+            _strRecSetName = Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SYSTEM_DEFAULT;
             // Property mode is used for selection, so it gets OK and Cancel. The plain mode gets
             // only Close.
             if (isProp)
             {
                 Title = ApplicationStrings.paginationSetting_select_title;
-                Buttons = VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel;
+                Buttons = (int)(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel);
             }
             else
             {
                 Title = ApplicationStrings.paginationSetting_title;
-                Buttons = VELDEVAN.Framework.Views.DialogViewButtons.Close;
+                Buttons = (int)(VELDEVAN.Framework.Views.DialogViewButtons.Close);
             }
 
             //タッチパネルならサイズは固定

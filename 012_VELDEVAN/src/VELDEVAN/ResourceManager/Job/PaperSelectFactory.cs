@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job
                 this.Height = 600;
             }
             this.Title = ApplicationStrings.Imposition_SelectPaper_title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
         }
         /// <summary>
         /// Opens the dialog without a caller callback.

@@ -25,7 +25,7 @@ namespace VELDEVAN.ResourceManager.Job
         public SpecialTonerFactory()
         {
             this.Title = ApplicationStrings.SpecialTonerSetting_title;
-            this.Buttons = Button.Close;
+            this.Buttons = DialogViewButton.CLOSE_BTN;
 
             this.Width = 1024;
             this.Height = 768;
@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Job
         {
             _strRecSetName = "SYSTEM_DEFAULT";
             this.Title = ApplicationStrings.SpecialTonerSetting_title;
-            this.Buttons = isProp ? Button.OK_CANCEL : Button.Close;
+            this.Buttons = isProp ? DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN : DialogViewButton.CLOSE_BTN;
 
             this.Width = AppSettings.Current.ResourceSelectionWindowWidth;
             this.Height = AppSettings.Current.ResourceSelectionWindowHeight;
@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Job
                     // a service error.
                     if (model.IsLocalDataMode)
                     {
-                        AsyncMessage.ShowWarningMessage(null, MessageType.MESSAGE_BOX, "printerDriverApplication_file_notFound_msg");
+                        AsyncMessage.ShowWarningMessage(null, "printerDriverApplication_file_notFound_msg");
                     }
                     else
                     {

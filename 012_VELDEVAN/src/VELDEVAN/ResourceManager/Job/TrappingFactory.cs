@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Job
             Title = Foundation.Resources.Messages.ApplicationStrings.trappingSetting_title;
             // The property variant also gets OkCancel, the same button set the property dialogs in
             // TrappingProps use.
-            Buttons = isProp ? (DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel) : (DialogViewButtons.OK | DialogViewButtons.Cancel);
+            Buttons = (int)(isProp ? (DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel) : (DialogViewButtons.OK | DialogViewButtons.Cancel));
             Width = AppSettings.Current.ResourceSelectionWindowWidth;
             Height = AppSettings.Current.ResourceSelectionWindowHeight;
             WindowState = (AppSettings.Current.IsResourceSelectionWindowMaximized) ? WindowState.Maximized : WindowState.Normal;

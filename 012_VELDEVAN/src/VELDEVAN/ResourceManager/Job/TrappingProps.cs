@@ -165,11 +165,11 @@ namespace VELDEVAN.ResourceManager.Job
                 }
             }
 
-            modelExport = new JobResExportCommonModel((int)EnumRscType.TrappingList, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, names, _trapModel.JobRecListComment);
+            modelExport = new JobResExportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, names, _trapModel.JobRecListComment);
             vmExport    = new JobResExportCommonVM(modelExport);
             // The client side is used only when the setting says Client and the service is not
             // loopback; any other value falls back to the server.
-            if("Client" == AppSettings.Current.TrappingSource && !ServiceLocator.IsLoopback)
+            if("Client" == AppSettings.Current.TrappingSource && !ServiceBase.IsLoopback)
             {
                 vmExport.FolderSelection.SourceType = FileSelectionSourceType.Client;
             }
@@ -210,9 +210,9 @@ namespace VELDEVAN.ResourceManager.Job
         private void InitImport()
         {
 
-            modelImport = new JobResImportCommonModel((int)EnumRscType.TrappingList, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            modelImport = new JobResImportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             vmImport    = new JobResImportCommonVM(modelImport);
-            if("Client" == AppSettings.Current.TrappingSource && !ServiceLocator.IsLoopback)
+            if("Client" == AppSettings.Current.TrappingSource && !ServiceBase.IsLoopback)
             {
                 vmImport.FileSelection.SourceType = FileSelectionSourceType.Client;
             }
@@ -317,7 +317,7 @@ namespace VELDEVAN.ResourceManager.Job
                 AsyncMessage.ShowWarningMessageForMultiSelection((s, e) => {
                     if (e.result == AsyncMessageResult.Yes)
                     {
-                        _trapModel.DeleteJobResourceList((int)EnumRscType.TrappingList, names);
+                        _trapModel.DeleteJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING, names);
                     }
                     else
                     {

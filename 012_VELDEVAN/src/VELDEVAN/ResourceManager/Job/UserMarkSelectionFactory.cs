@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Job
             this.Execute = execute;
 
             this.Title = ApplicationStrings.Mark_UserMark_Title;
-            this.Buttons = DialogButtonsType.OK | DialogButtonsType.Cancel;
+            this.Buttons = DialogViewButton.OK_BTN | DialogViewButton.CANCEL_BTN;
             if (VELDEVAN.Framework.SystemConfiguration.Current.Theme == VELDEVAN.Framework.ThemeType.New && VELDEVAN.Framework.SystemConfiguration.Current.PointingDevice == PointingDeviceType.HybridMouse)
             {
                 this.Width = 1200;

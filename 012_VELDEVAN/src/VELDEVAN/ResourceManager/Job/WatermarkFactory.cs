@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Job
         public WatermarkFactory() 
         {
             this.Title = ApplicationStrings.watermarkSetting_title;
-            this.Buttons = DialogViewButtons.Close;
+            this.Buttons = (int)(DialogViewButtons.Close);
 
             this.Width = 1024;
             this.Height = 768;
@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Job
             _strRecSetName = "SYSTEM_DEFAULT";
 
             this.Title = ApplicationStrings.watermarkSetting_title;
-            this.Buttons = isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel : DialogViewButtons.Close;
+            this.Buttons = (int)(isProp ? DialogViewButtons.OK | DialogViewButtons.Cancel : DialogViewButtons.Close);
 
             // The property variant restores the size and maximized state saved by earlier
             // sessions, unlike the fixed 1024x768 of the parameterless constructor.

@@ -180,7 +180,7 @@ namespace VELDEVAN.ResourceManager.Job
                     _Recnames.Add(item.JobRecListName);
                 }
             }
-            modelExport = new JobResExportCommonModel((int)JOB_RESOURCE_TYPE.WATER_MARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, _Recnames, _waterModel.JobRecListComment);
+            modelExport = new JobResExportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, _Recnames, _waterModel.JobRecListComment);
             vmExport = new JobResExportCommonVM(modelExport);
 
             // Client-side selection is offered only when configured and the service is not on the
@@ -220,7 +220,7 @@ namespace VELDEVAN.ResourceManager.Job
         }
         private void InitImport()
         {
-            modelImport = new JobResImportCommonModel((int)JOB_RESOURCE_TYPE.WATER_MARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            modelImport = new JobResImportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             vmImport = new JobResImportCommonVM(modelImport);
             if ("Client" == AppSettings.Current.WatermarkSource && ServiceBase.IsLoopback == false)
                 vmImport.FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.Client;
@@ -323,7 +323,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     if (e.result == AsyncMessageResult.Yes)
                     {
-                        _waterModel.DeleteJobResourceList((int)JOB_RESOURCE_TYPE.WATER_MARK, names);
+                        _waterModel.DeleteJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, names);
                     }
                     else
                     {
@@ -336,8 +336,8 @@ namespace VELDEVAN.ResourceManager.Job
                         _waterModel.IsBtnRscLoad = true;
                     }
                 }, "jobRes_ResourceList_Delete", "jobRes_ResourceList_Multi_Main", names, count,
-                DialogResult.MessageBoxButton.YesNo,
-                DialogResult.MessageBoxDefaultResult.No);
+                AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN,
+                AsyncMessageButton.NO_BTN);
             }
 
             //

@@ -76,7 +76,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             // 20150821 CentOS6.5 Add For Touch Start
             var factory = new JobResTouchExportFactory(
-                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION,
                                 VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
                                 resNames,
                                 _pageModel.JobRecListComment);
@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Job
         {
             // 20150821 CentOS6.5 Add For Touch Start
             var factory = new JobResTouchImportFactory(
-                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION,
                                 VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             factory.Title = strTitle;
             factory.ShowDialog();
@@ -152,7 +152,7 @@ namespace VELDEVAN.ResourceManager.Job
                             // Deletion runs only on OK, using the names captured before the
                             // prompt.
                             _pageModel.DeleteJobResourceList(
-                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_PAGINATION,
+                                (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION,
                                 names);
                         }
                         return;
@@ -371,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             // add start (22008 improvements for paple driver)
-            modelExport = new JobResExportCommonModel((int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+            modelExport = new JobResExportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER,
                                                       VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet,
                                                       resNames, _SpTonerModel.JobRecListComment);
 
@@ -448,7 +448,7 @@ namespace VELDEVAN.ResourceManager.Job
         private void InitImport()
         {
             // ビューモデルの生成
-            modelImport = new JobResImportCommonModel((int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+            modelImport = new JobResImportCommonModel((int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER,
                                                       VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             vmImport = new JobResImportCommonVM(modelImport);
 
@@ -606,7 +606,7 @@ namespace VELDEVAN.ResourceManager.Job
                         {
                             // Deletion runs only on the final OK of the multi-selection prompt.
                             _SpTonerModel.DeleteJobResourceList(
-                                (int)VELDEVAN.ResourceManager.Job.Resource.LcdsDefine.JobResType.JRT_SPECIAL_TONER,
+                                (int)SettingCommonModel.JOB_RESOURCE_ID.SPECIAL_TONER,
                                 names);
                         }
                         else

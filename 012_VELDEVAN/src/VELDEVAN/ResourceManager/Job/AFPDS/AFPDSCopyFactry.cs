@@ -14,7 +14,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// Copy用工廠的初始化
         /// </summary>
         /// <param name="model"></param>
-        public AFPDSCopyFactry(AFPDSModel model, AFPDSItemModel item)
+        public AFPDSCopyFactry(IPDSModel model, AFPDSItemModel item)
         {
             this._model = model;
             this._item = item;
@@ -32,7 +32,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// <summary>
         /// AFPDSMasterModel
         /// </summary>
-        AFPDSModel _model = null;
+        IPDSModel _model = null;
 
         /// <summary>
         /// 開啟AFPDS Copy用 Dialog

@@ -11,12 +11,12 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
     /// <summary>
     /// AFPDSNewEdit用Dialog的工廠
     /// </summary>
-    class AFPDSNewEditFactory : DialogFactory<AFPDSNewEditModel, AFPDSNewEditVM, AFPDSNewEditView>
+    class AFPDSNewEditFactory : DialogFactory<IPDSNewEditModel, AFPDSNewEditVM, AFPDSNewEditView>
     {
         /// <summary>
         /// 父視窗的Model
         /// </summary>
-        AFPDSModel model;
+        IPDSModel model;
 
         /// <summary>
         /// Dialog 高度
@@ -32,7 +32,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// 新增編輯用工廠
         /// </summary>
         /// <param name="model">父視窗的Model</param>
-        public AFPDSNewEditFactory(AFPDSModel _model)
+        public AFPDSNewEditFactory(IPDSModel _model)
         {
             // The parent model is passed into every new-edit model this factory builds.
             model = _model;
@@ -58,7 +58,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
             if (this.StartOpening())
                 return;
 
-            var newedit = new AFPDSNewEditModel(model);
+            var newedit = new IPDSNewEditModel(model);
 
             newedit.Load((result) =>
             {
@@ -82,14 +82,14 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// 開啟編輯用Dialog
         /// </summary>
         /// <param name="item">目標的項目Model</param>
-        public void ShowDialog(AFPDSItemModel item)
+        public void ShowDialog(IPDSItemModel item)
         {
             // A true result from StartOpening ends the call here.
             if (this.StartOpening())
                 return;
 
             // The edit model is built from both the chosen item and the parent model.
-            var newedit = new AFPDSNewEditModel(item, model);
+            var newedit = new IPDSNewEditModel(item, model);
             newedit.Load((result) =>
             {
                 if (result)
@@ -125,12 +125,12 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
     /// <summary>
     /// AFPDS NewEdit用Dialog的工廠
     /// </summary>
-    class AFPDSNewEditFactory_Fenviro : DialogFactory<AFPDSNewEditModel, AFPDSNewEditVM, AFPDSNewEditTouchView_Fenviro>
+    class AFPDSNewEditFactory_Fenviro : DialogFactory<IPDSNewEditModel, AFPDSNewEditVM, AFPDSNewEditTouchView_Fenviro>
     {
         /// <summary>
         /// 父視窗的Model
         /// </summary>
-        AFPDSModel model;
+        IPDSModel model;
 
         /// <summary>
         /// Dialog 高度
@@ -146,7 +146,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// 新增編輯用工廠
         /// </summary>
         /// <param name="model">父視窗的Model</param>
-        public AFPDSNewEditFactory_Fenviro(AFPDSModel _model)
+        public AFPDSNewEditFactory_Fenviro(IPDSModel _model)
         {
             model = _model;
             // Touch screens size by the IsFenviroTouch flag: 1600 by 900 when set, 800 by 750
@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
             if (this.StartOpening())
                 return;
 
-            var newedit = new AFPDSNewEditModel(model);
+            var newedit = new IPDSNewEditModel(model);
 
             newedit.Load((result) =>
             {
@@ -205,13 +205,13 @@ namespace VELDEVAN.ResourceManager.Job.AFPDS
         /// 開啟編輯用Dialog
         /// </summary>
         /// <param name="item">目標的項目Model</param>
-        public void ShowDialog(AFPDSItemModel item)
+        public void ShowDialog(IPDSItemModel item)
         {
             // A true result from StartOpening ends the call here.
             if (this.StartOpening())
                 return;
 
-            var newedit = new AFPDSNewEditModel(item, model);
+            var newedit = new IPDSNewEditModel(item, model);
             newedit.Load((result) =>
             {
                 if (result)

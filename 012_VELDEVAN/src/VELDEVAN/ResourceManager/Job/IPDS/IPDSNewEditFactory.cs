@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
     /// <summary>
     /// IPDSNewEdit用Dialog的工廠
     /// </summary>
-    class IPDSNewEditFactory : DialogFactory<IPDSNewEditModel, IPDSNewEditVM, IPDSNewEditView>
+    class IPDSNewEditFactory : DialogFactory<IPDSNewEditModel, AFPDSNewEditVM, IPDSNewEditView>
     {
         /// <summary>
         /// 父視窗的Model
@@ -61,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
                 {
                     // A new entry always uses the ipds_title caption.
                     this.Title = ApplicationStrings.ipds_title;
-                    var dialogVM = new IPDSNewEditVM(newedit);
+                    var dialogVM = new AFPDSNewEditVM(newedit);
                     base.CreateDialogView(dialogVM);
                 }
                 else
@@ -93,7 +93,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
                     // the reference caption.
                     this.Title = LogonState.HasAuthority("IPDSView_Edit") ?
                         ApplicationStrings.ipds_edit : ApplicationStrings.ipds_refer;
-                    var dialogVM = new IPDSNewEditVM(newedit);
+                    var dialogVM = new AFPDSNewEditVM(newedit);
                     // The edit dialog passes "XpdsPropView" to CreateDialogView; the create path
                     // does not.
                     base.CreateDialogView(dialogVM, "XpdsPropView");
@@ -120,7 +120,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
     /// <summary>
     /// IPDS NewEdit用Dialog的工廠
     /// </summary>
-    class IPDSNewEditFactory_Fenviro : DialogFactory<IPDSNewEditModel, IPDSNewEditVM, IPDSNewEditTouchView_Fenviro>
+    class IPDSNewEditFactory_Fenviro : DialogFactory<IPDSNewEditModel, AFPDSNewEditVM, IPDSNewEditTouchView_Fenviro>
     {
         /// <summary>
         /// 父視窗的Model
@@ -184,7 +184,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
                 {
                     // The new-entry caption is set only after a successful load.
                     this.Title = ApplicationStrings.ipds_title;
-                    var dialogVM = new IPDSNewEditVM(newedit);
+                    var dialogVM = new AFPDSNewEditVM(newedit);
                     base.CreateDialogView(dialogVM);
                 }
                 else
@@ -214,7 +214,7 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
                     // caption is used.
                     this.Title = LogonState.HasAuthority("IPDSView_Edit") ?
                         ApplicationStrings.ipds_edit : ApplicationStrings.ipds_refer;
-                    var dialogVM = new IPDSNewEditVM(newedit);
+                    var dialogVM = new AFPDSNewEditVM(newedit);
                     // As in the desktop factory, only the edit path passes "XpdsPropView".
                     base.CreateDialogView(dialogVM, "XpdsPropView");
                 }

@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>
         /// コピーダイアログのモデル
         /// </summary>
-        public AFPDSModel _afpdsModel;
+        public IPDSModel _afpdsModel;
 
         /// <summary>
         /// コピーダイアログのモデル
@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public AFPDSCopyModel(AFPDSItemModel item, AFPDSModel model)
+        public AFPDSCopyModel(AFPDSItemModel item, IPDSModel model)
         {
             _afpdsItem = item;
             _afpdsModel = model;
@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
 
             //複数選択の場合
-            _afpdsList = new AFPDSListModel(new AFPDSModel());
+            _afpdsList = new AFPDSListModel(new IPDSModel());
             _afpdsList.LoadAsync(result =>
             {
                 foreach (string name in nameSet)
@@ -269,7 +269,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
     /// </summary>
     public class AFPDSListModel : ListModel<AFPDSItemModel>
     {
-        private AFPDSModel _model;
+        private IPDSModel _model;
         private AFPDSItemModel _JobRecAfpdsItem;
         public AFPDSItemModel JobRecAfpdsItem
         {
@@ -277,7 +277,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             set { _JobRecAfpdsItem = value; }
         }
 
-        public AFPDSListModel(AFPDSModel model)
+        public AFPDSListModel(IPDSModel model)
         {
             _model = model;
             _JobRecAfpdsItem = new AFPDSItemModel(new PropDict());

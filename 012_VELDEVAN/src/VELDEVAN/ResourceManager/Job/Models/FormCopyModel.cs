@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             int type = (int)JOB_TYPE.FORM;
             List<String> nameSet = new List<String>();
             List<String> nameSet_Dist = new List<String>();
-            foreach (var item in _formModel.JobRscListSelectedItems)
+            foreach (FormItemModel item in _formModel.JobRscListSelectedItems)
             {
                 nameSet.Add(item.JobRecListName);
             }

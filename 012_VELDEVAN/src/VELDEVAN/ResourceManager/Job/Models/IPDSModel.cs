@@ -49,7 +49,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         private IPDSNewEditFactory _newedit;
         
-        private IPDSFactory _factory;
+        private AFPDSFactory _factory;
 
         /// <summary>
         /// 複数選択時の選択数
@@ -89,7 +89,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public IPDSModel(IPDSFactory factory)
+        public IPDSModel(AFPDSFactory factory)
         {
             ResourceTitle = TabStrings.JobResource_IPDS;
             JobRecType = 20;

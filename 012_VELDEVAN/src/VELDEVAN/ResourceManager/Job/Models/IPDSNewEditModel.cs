@@ -25,7 +25,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
     /// working IPDSItemModel, loads it from the print service and saves it back with the service
     /// call type 20.
     /// </summary>
-    public class IPDSNewEditModel : VELDEVAN.Framework.Models.PropsDialogModel, IIpdsAttachment_IPDS
+    public class IPDSNewEditModel : VELDEVAN.Framework.Models.PropsDialogModel, IIpdsAttachment_IPDS, IIpdsAttachment
     {
         ObservableCollection<BarcodeItemModel> _barcodeitem = new ObservableCollection<BarcodeItemModel>();
         ObservableCollection<ColorItemModel> _coloritem = new ObservableCollection<ColorItemModel>();
@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // completed(false) tells the dialog to stay open so the user can pick a tray
                     // media.
                     completed(false);
-                }, (int)AsyncMessageButtons.OK, (int)AsyncMessageIcon.Warning,
+                }, AsyncMessageButton.OK_BTN, AsyncMessageButton.OK_BTN,
                  Foundation.Resources.Messages.MessageStrings.MediaSetting_NotSelect_Error_IPDS);
                 return;
             }

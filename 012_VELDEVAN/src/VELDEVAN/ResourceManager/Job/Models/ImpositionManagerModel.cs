@@ -2219,7 +2219,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // The optional flag lets short-lived instances skip subscribing to refresh events.
             // When they do subscribe, RemoveEventHandler must be called, or the service and the
             // resource-set list keep the instance alive.
-            JobRecType = (int)ID.RESOURCE_IMPOSITION;
+            JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION;
             ResourceTitle = TabStrings.JobResource_Imposition;
             if (impListModel == null)
             {
@@ -2240,7 +2240,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public ImpositionManagerModel(ImpositionFactory factory, bool bMode = false)
         {
-            JobRecType = (int)ID.RESOURCE_IMPOSITION;
+            JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.IMPOSITION;
             ResourceTitle = TabStrings.JobResource_Imposition;
              _impositionFactory = factory;
             IsLocalDataMode = bMode;

@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="completed"></param>
         public override void Apply(System.Action<bool> completed)
         {
-            int nJobResType = (int)InspectionLevelModel.JobResourceType.RECINSPECTIONLEVEL;
+            int nJobResType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             List<string> CopyRscNameList_Src = new List<string>();
             List<string> CopyRscNameList_Dist = new List<string>();
 

@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     if ("" != strResSetName)
                     {
                         /*枚数表示用資源一覧取得関数 */
-                        int nJobResType = (int)InspectionLevelModel.JobResourceType.RECINSPECTIONLEVEL;
+                        int nJobResType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
                         ServiceLocator.Job.GetJobResourceList(nJobResType, strResSetName, (result, bRes, nDetail) =>
                         {
                             if (!bRes)

@@ -42,7 +42,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public InspectionLevelModel()
         {
             // バインドプロパティ初期化
-            this.JobRecType = (int)InspectionLevelModel.JobResourceType.RECINSPECTIONLEVEL;
+            this.JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             this.ResourceTitle = TabStrings.JobResource_InspectionLevel;
             this._IsVisibleRecPropList = System.Windows.Visibility.Collapsed;
             this._IsVisibleRecPropText = System.Windows.Visibility.Collapsed;
@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public InspectionLevelModel(InspectionLevelFactory inspectionLevelFactory, bool bMode = false)
         {
             // バインドプロパティ初期化
-            this.JobRecType = (int)InspectionLevelModel.JobResourceType.RECINSPECTIONLEVEL;
+            this.JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             this.ResourceTitle = TabStrings.JobResource_InspectionLevel;
             // The factory is used only by Apply; a model built with the parameterless constructor
             // throws there.
@@ -319,7 +319,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void GetJobResource(Action<InspectionLevelItemModel, bool> props)
         {
-            int jobtype = (int)InspectionLevelModel.JobResourceType.RECINSPECTIONLEVEL;
+            int jobtype = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             PropDict getprop = new PropDict();
             InspectionLevelItemModel _item = new InspectionLevelItemModel(getprop);
             bool bResult = true;

@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         public void getDefaultDetectLevel(Action<bool> completed)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bRet = true;
             int nRet = (int)PrintErr.PrintSucceed;
             ServiceLocator.Job.GetDefaultJobResourceList(type, res =>
@@ -135,7 +135,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void GetJobResource(string name, Action<bool> props)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bResult = true;
 
             ServiceLocator.Job.GetSelectJobResourcList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, name, result =>
@@ -169,7 +169,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         public override void Apply(Action<bool> completed)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bRet = true;
             int nRet = 0;
 

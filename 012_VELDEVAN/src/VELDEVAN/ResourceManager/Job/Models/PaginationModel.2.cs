@@ -94,7 +94,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public PaginationModel(int nMode = 0)
         {
-            this.JobRecType = (int)JOB_RESOURCE_TYPE.PAGINATION_1;
+            this.JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION;
             this.ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Pagination;
             this._IsVisibleRecPropList = Visibility.Visible;
             this._IsVisibleThumbNail = Visibility.Collapsed;
@@ -122,7 +122,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public PaginationModel(PaginationFactory factory, bool bMode = false)
         {
-            this.JobRecType = (int)JOB_RESOURCE_TYPE.PAGINATION_1;
+            this.JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION;
             this.ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Pagination;
             this._IsVisibleRecPropList = Visibility.Visible;
             this._IsVisibleThumbNail = Visibility.Collapsed;
@@ -455,7 +455,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public void GetJobResource(Action<PaginationItemModel, bool> props)
         {
-            int JobRecType = (int)JOB_RESOURCE_TYPE.PAGINATION_1;
+            int JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.PAGINATION;
             PrintService.PropDict dict = new PrintService.PropDict();
 
             PaginationItemModel _item = new PaginationItemModel(dict);

@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public TrappingModel() : base()
         {
-            JobRecType = (int)PrintType.PRT_TRAPPING;
+            JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING;
             ResourceTitle = TabStrings.JobResource_Trapping;
             if (trapListModel == null) {
                 trapListModel = new TrappingListModel(this);
@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public TrappingModel(TrappingFactory trappingFactory, bool bMode = false) : base()
         {
-            JobRecType = (int)PrintType.PRT_TRAPPING;
+            JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING;
             ResourceTitle = TabStrings.JobResource_Trapping;
             _trappingFactory = trappingFactory;
             IsLocalDataMode = bMode;
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void GetJobResource(Action<TrappingItemModel, bool> props)
         {
-            int rscType = (int)PrintType.PRT_TRAPPING;
+            int rscType = (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING;
             PropDict propdict = new PropDict();
             TrappingItemModel _item = new TrappingItemModel(propdict);
             bool bResult = true;

@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             int type = (int)JOB_TYPE.REGISTERMARK;
             List<String> nameSet = new List<String>();
             List<String> nameSet_Dist = new List<String>();
-            foreach (var item in _regmarkModel.JobRscListSelectedItems)
+            foreach (UserRegistmarkItemModel item in _regmarkModel.JobRscListSelectedItems)
             {
                 nameSet.Add(item.JobRecListName);
             }

@@ -29,7 +29,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public WatermarkModel()
         {
-            JobRecType = (Int32)JOB_RSC_TYPE.WATERMARK;
+            JobRecType = (Int32)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK;
             ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Watermark;
             _IsVisibleRecPropList = Visibility.Collapsed;
             _IsVisibleThumbNail = Visibility.Visible;
@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public WatermarkModel(WatermarkFactory waterFactory, bool bMode = false)
         {
-            JobRecType = (Int32)JOB_RSC_TYPE.WATERMARK;
+            JobRecType = (Int32)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK;
             ResourceTitle = Foundation.Resources.Messages.TabStrings.JobResource_Watermark;
             IsLocalDataMode = bMode;
             _IsVisibleRecPropList = Visibility.Collapsed;
@@ -444,7 +444,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                 // The result arrives in a callback. bRet is returned straight away, so the caller
                 // sees true unless the callback has already run by then.
-                ServiceLocator.Job.EditJobResourceList((int)JOB_RSC_TYPE.WATERMARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, orgDict, doMergeProp, false, SystemConfiguration.Current.ClientUniqueID, (result) =>
+                ServiceLocator.Job.EditJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, orgDict, doMergeProp, false, SystemConfiguration.Current.ClientUniqueID, (result) =>
                 {
                     bRet = result.Get<bool>("bResult");
                     nRet = result.Get<int>("nDetail");
@@ -461,7 +461,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public void GetJobResource(Action<WatermarkItemModel, bool> props) // 속성값이랑 결과값
         {
-            int RecType = (Int32)JOB_RSC_TYPE.WATERMARK;
+            int RecType = (Int32)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK;
             PropDict propDict = new PropDict();
             WatermarkItemModel _item = new WatermarkItemModel(propDict);
             bool bResult = true;
@@ -599,7 +599,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 OnPropertyChanged("JobRecListName");
                                 OnPropertyChanged("JobRecListComment");
-                                var recListType = (int)JOB_RSC_TYPE.WATERMARK; // Job 리소스 종류
+                                var recListType = (int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK; // Job 리소스 종류
                                 GetJobResourceTemplate(recListType, (strtemp, result2) =>
                                 {
                                     if (result2)

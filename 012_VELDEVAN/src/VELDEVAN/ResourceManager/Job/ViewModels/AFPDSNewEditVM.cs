@@ -14,10 +14,10 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
     /// View model for the AFPDS new/edit dialog. It holds resolution, landscape, barcode-shift and
     /// color-shift settings.
     /// </summary>
-    public class AFPDSNewEditVM : PropsDialogViewModel<AFPDSNewEditModel>
+    public class AFPDSNewEditVM : PropsDialogViewModel<IPDSNewEditModel>
     {
         #region [内部変数]
-        private AFPDSNewEditModel _afpdsmodel;
+        private IPDSNewEditModel _afpdsmodel;
         #endregion
 
         #region [ICommands]
@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         #endregion
 
         #region [コンストラクター]
-        public AFPDSNewEditVM(AFPDSNewEditModel model) : base(model)
+        public AFPDSNewEditVM(IPDSNewEditModel model) : base(model)
         {
             _afpdsmodel = model;
         }

@@ -6,7 +6,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
     /// <summary>
     /// View model of the dialog over IPDSCopyModel.
     /// </summary>
-    public class IPDSCopyVM : PropsDialogViewModel<IPDSCopyModel>
+    internal class IPDSCopyVM : PropsDialogViewModel<IPDSCopyModel>
     {
         public IPDSCopyVM(IPDSCopyModel model)
             : base(model)

@@ -340,7 +340,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 PropDict InspectionEquipmentInitDict = new PropDict();
 
                 PropDict dictTemp = new PropDict();
-                int nType = (int)JOB_RESOURCE_TYPE.JOB_RESOURCE_INSPECTION_EQUIPMENT_TEMPLATE;
+                int nType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_EQUIPMENT;
                 dictTemp.Set<int>("ClientID", SystemConfiguration.Current.ClientUniqueID);
                 dictTemp.Set<string>("RecSetName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
                 dictTemp.Set<string>("Name", this.JobRscListSelect.JobRecListName);
@@ -405,7 +405,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                     // Answer
                     if (e.result == AsyncMessageResult.Yes)
                     {
-                        _inspectionEquipmentModel.DeleteJobResourceList((int)JOB_RESOURCE_TYPE.JOB_RESOURCE_INSPECTION_EQUIPMENT_TEMPLATE, names);
+                        _inspectionEquipmentModel.DeleteJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_EQUIPMENT, names);
                     }
                 }), "jobRes_ResourceList_Delete", "jobRes_ResourceList_Multi_Main", names, nlistSecCount, 12, 8);
             }
@@ -421,7 +421,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         {
             Boolean bRet = true;
             int nRet = 0;
-            int resType = (int)JOB_RESOURCE_TYPE.JOB_RESOURCE_INSPECTION_EQUIPMENT_TEMPLATE;   // ジョブリソースの種類
+            int resType = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_EQUIPMENT;   // ジョブリソースの種類
             string recSetName = ResourceSetInfo.Current.RscSetList.SelectedLcdsResourceSet;  // 接続しているデータベース
 
             // 指定されたクライアント端末に登録・格納されているジョブリソース一覧を削除する

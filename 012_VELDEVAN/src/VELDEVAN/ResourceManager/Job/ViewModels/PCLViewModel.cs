@@ -253,7 +253,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
         public override void ListSaveCommandExecute(object parameter)
         {
-            var factory = new JobResListExportDialogFactory(this._model.JobRecType, null);
+            var factory = new JobResListExportDialogFactory(this._model.JobRecType);
             if (this.view != null)
             {
                 factory.ShowDialog((Telerik.Windows.Controls.RadGridView)this.view);

@@ -6,15 +6,15 @@ namespace VELDEVAN.ResourceManager.Job.Views
 {
     public class AFPDSTouchView_Fenviro : SettingCommonTouchView_Fenviro
     {
-        private AFPDSModel _afpdsModel;
+        private IPDSModel _afpdsModel;
 
-        private AFPDSViewModel _afpdsVM;
+        private IPDSViewModel _afpdsVM;
 
         public AFPDSTouchView_Fenviro()
         {
-            _afpdsModel = new AFPDSModel();
+            _afpdsModel = new IPDSModel();
             // The view owns its model, and the same view model serves as both vm and DataContext.
-            _afpdsVM = new AFPDSViewModel(_afpdsModel, null);
+            _afpdsVM = new IPDSViewModel(_afpdsModel, null);
 
             this.vm = _afpdsVM;
             this.DataContext = _afpdsVM;

@@ -61,11 +61,11 @@ namespace VELDEVAN.ResourceManager.Job.Views
         /// <param name="e"></param>
         private void Maintenance_CheckBox_Checked(object sender, RoutedEventArgs e)
         {
-            // Only a CheckBox sender whose DataContext is an IPDSNewEditVM is handled. Anything
+            // Only a CheckBox sender whose DataContext is an AFPDSNewEditVM is handled. Anything
             // else is ignored.
             if (sender != null && sender is System.Windows.Controls.CheckBox)
             {
-                var vm = (sender as System.Windows.Controls.CheckBox).DataContext as IPDSNewEditVM;
+                var vm = (sender as System.Windows.Controls.CheckBox).DataContext as AFPDSNewEditVM;
                 if (vm == null) return;
 
                 // The box stays checked only if the password check reports true. A false result

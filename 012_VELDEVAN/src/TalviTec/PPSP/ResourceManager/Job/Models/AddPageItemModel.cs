@@ -180,7 +180,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 		}
 		private void NotifyWarn(string msgKey)
 		{
-			AsyncMessage.ShowWarningMessage((s, e) => { }, PriorityType.Notification, msgKey, null);
+			AsyncMessage.ShowWarningMessage((s, e) => { }, msgKey, null);
 		}
 		/// <summary>
 		/// Splits the sheet into an even grid and places cells in the chosen reading order.

@@ -436,7 +436,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 										JobRecListComment = string.Empty;
 										this.OnPropertyChanged("JobRecListName");
 										this.OnPropertyChanged("JobRecListComment");
-										JobResourceListRefresh(null);
+										JobResourceListRefresh();
 									}
 								}, 1, "common_resource_property_failed");
 							}

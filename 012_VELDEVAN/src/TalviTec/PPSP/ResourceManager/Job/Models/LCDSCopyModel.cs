@@ -13,7 +13,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.Models.TreeProperties;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.Services;

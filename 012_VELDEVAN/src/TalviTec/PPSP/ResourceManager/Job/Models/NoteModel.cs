@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public NoteModel()
         {
             // Resource infomations
-            JobRecType = (int)common_ResourceType.Col_StdNote;  // Resource type
+            JobRecType = (int)JOB_RESOURCE_ID.NOTE;  // Resource type
             ResourceTitle = TabStrings.JobResource_Note;        // Resource title
 
             // View Status
@@ -120,14 +120,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
 
             // Event registration ( resource edit success )
-            ServiceLocator.Event.AddEventHandler(common_EventType.JobResourceListRefresh.ToString(), JobResourceListRefresh);
-            ServiceLocator.Event.AddEventHandler(common_EventType.JobResourceListCountRefresh.ToString(), JobResourceListCountRefresh);
+            ServiceLocator.Event.AddEventHandler("JobResourceListRefresh", JobResourceListRefresh);
+            ServiceLocator.Event.AddEventHandler("JobResourceListCountRefresh", JobResourceListCountRefresh);
         }
 
         public NoteModel(NoteFactory noteFactory, bool bMode = false)
         {
             // Resource infomations
-            JobRecType = (int)common_ResourceType.Col_StdNote;  // Resource type
+            JobRecType = (int)JOB_RESOURCE_ID.NOTE;  // Resource type
             ResourceTitle = TabStrings.JobResource_Note;        // Resource title
 
             // View Status
@@ -151,8 +151,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             RecListSelectMode = System.Windows.Controls.SelectionMode.Single;
 
             // Event registration ( resource edit success )
-            ServiceLocator.Event.AddEventHandler(common_EventType.JobResourceListRefresh.ToString(), JobResourceListRefresh);
-            ServiceLocator.Event.AddEventHandler(common_EventType.JobResourceListCountRefresh.ToString(), JobResourceListCountRefresh);
+            ServiceLocator.Event.AddEventHandler("JobResourceListRefresh", JobResourceListRefresh);
+            ServiceLocator.Event.AddEventHandler("JobResourceListCountRefresh", JobResourceListCountRefresh);
         }
 
         #endregion
@@ -306,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // Apply passes the factory a two-element list: first the selected resource set, then
             // the chosen note's name. Without a selected note it shows a warning, reports false
             // and leaves the factory untouched.
-            string rscSet = ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
+            string rscSet = Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
             List<string> list = new List<string>();
             list.Add(rscSet);
 
@@ -316,7 +316,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
             else
             {
-                AsyncMessage.ShowWarningMessage(null, PrintService.MessageType.ERROR_MESSAGE, common_PropertyName.cmykInputProfile_notSelect);
+                AsyncMessage.ShowErrorMessage(null, "cmykInputProfile_notSelect");
                 completed(false);
                 return;
             }
@@ -347,7 +347,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 IsBtnRscLoad = true;
 
                 // Resource List reacquisition
-                if (ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet != null)
+                if (Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet != null)
                 {
                     // Resource List reacquisition
                     noteListModel.LoadAsync((result) =>
@@ -403,7 +403,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 IsBtnRscLoad = false;
 
                 // Resource List reacquisition
-                if (ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet != null)
+                if (Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet != null)
                 {
                     // Browsing mode
                     if (!IsLocalDataMode)
@@ -459,11 +459,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             // This fetches the details of the note named by JobRecListName in the selected
             // resource set. The callback receives a filled item and true, or null and false.
-            int type = (int)common_ResourceType.Col_StdNote;
+            int type = (int)JOB_RESOURCE_ID.NOTE;
             PropDict prop = new PropDict();
             NoteItemModel _item = new NoteItemModel(prop);
             bool bResult = true;
-            ServiceLocator.Job.GetSelectJobResourcList(type, ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListName, (result) =>
+            ServiceLocator.Job.GetSelectJobResourcList(type, Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListName, (result) =>
             {
                 if (result.Get<bool>("bResult"))
                 {
@@ -594,7 +594,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 // If the detail fetch fails, the fields are cleared and the list
                                 // is reloaded only after the user confirms the error with OK.
-                                AsyncMessage.ShowWarningMessage((sender, e) =>
+                                AsyncMessage.ShowErrorMessage((sender, e) =>
                                 {
                                     if (e.result == AsyncMessageResult.OK)
                                     {
@@ -607,7 +607,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         JobResourceListRefresh();  // refresh
                                     }
                                 }
-                                , MessageType.ERROR_MESSAGE, common_PropertyName.common_resource_property_failed);
+                                , "common_resource_property_failed");
                             }
                         });
                     }

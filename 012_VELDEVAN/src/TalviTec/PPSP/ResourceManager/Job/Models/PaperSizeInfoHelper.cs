@@ -5,6 +5,7 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using static VELDEVAN.Services.CommonInfoEnum;
 
@@ -124,7 +125,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 return null;
             }
 
-            COMM_MEDIA_SIZE sizeType = sizeCode.ToEnum<COMM_MEDIA_SIZE>();
+            COMM_MEDIA_SIZE sizeType = ImpositionUtil.ToEnum<COMM_MEDIA_SIZE>(sizeCode);
 
             // A Custom code is matched by name first, so user-defined custom sizes resolve to
             // their own entry; SingleOrDefault throws if two entries share that name.

@@ -75,7 +75,16 @@ namespace VELDEVAN.ResourceManager.Job.Models
             /// <summary>
             /// LCDSリソース
             /// </summary>
-            LCDS = 18
+            LCDS = 18,
+            FLAT_AFPDS = 19,
+            FLAT_IPDS = 20,
+            FLAT_PCL = 21,
+            INSPECTION_EQUIPMENT = 22,
+            INSPECTION_LEVEL = 23,
+            CUSTOM_IMPOSITION = 24,
+            MAP_CHARACTER = 25,
+            MAP_CODE = 26,
+            MAP_FONT = 27
         };
 
         public int JobRecType;
@@ -554,7 +563,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>
         /// ジョブリソースリストの選択数(Load完了時とIList.Countプロパティ更新時にのみ更新される)
         /// </summary>
-        public int JobRscListSelectedCount
+        public virtual int JobRscListSelectedCount
         {
             get
             {
@@ -1379,7 +1388,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         {
                                             this.JobResourceListRefresh(type);
                                         }
-                                    }, AsyncMessageButtonType.Yes, AsyncMessageButtonType.No, "jobRes_ResourceList_Multi_Delete_Using_Error", sb.ToString());
+                                    }, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, AsyncMessageButton.NO_BTN, "jobRes_ResourceList_Multi_Delete_Using_Error", sb.ToString());
                                 }
                                 break;
                             case (int)JOB_RESOURCE_ERROR.RSC_LOCKED: // リソースが使用中
@@ -1656,7 +1665,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         this.JobResourceListRefresh(type, selNodes_src[0]);
                                         completed(false);
                                     }
-                                }, AsyncMessageButtonType.Yes, AsyncMessageButtonType.No, "jobRes_ResourceList_Already_Copy", sb_dist.ToString());
+                                }, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, AsyncMessageButton.NO_BTN, "jobRes_ResourceList_Already_Copy", sb_dist.ToString());
                                 break;
 
                             case (int)JOB_RESOURCE_ERROR.RSC_NOT_EXIST: // リソース不在 
@@ -2058,7 +2067,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // validator.
             if (1 == nValidCheck)
             {
-                result(validate.ShowResult() == ValidationResult.Success);
+                result(validate.ShowResult() == Framework.ValidationResult.OK);
             }
             else
             {
@@ -2070,7 +2079,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 _ary[0] = "jobRscName_invalid";
 
                 // These are the characters Windows does not allow in file names.
-                validate.ValidateProhibitCharacters(name, @"\/:*?""<>|", _ary);
+                validate.ValidateProhibitCharacters(name, @"\/:*?""<>|", _ary[0]);
                 // A half-width space is only an error as the first or last character; " A" and "A
                 // " fail, "A B" passes. Full-width spaces are not checked.
                 int namelen = name.Length;
@@ -2089,7 +2098,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // Comment長さチェック
                 validate.ValidateStringLength(comment, 80, "jobRscComment_length_invalid");
 
-                result(validate.ShowResult() == ValidationResult.Success);
+                result(validate.ShowResult() == Framework.ValidationResult.OK);
             }
         }
 
@@ -2111,7 +2120,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             string[] _ary = new string[1];
             _ary[0] = "jobRscName_invalid";
 
-            validate.ValidateProhibitCharacters(name, @"\/:*?""<>|", _ary);
+            validate.ValidateProhibitCharacters(name, @"\/:*?""<>|", _ary[0]);
             int namelen = name.Length;
             for (int i = 0; i < namelen; i++)
             {
@@ -2125,7 +2134,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 }
             }
 
-            result(validate.ShowResult() == ValidationResult.Success);
+            result(validate.ShowResult() == Framework.ValidationResult.OK);
         }
 
         /// <summary>
@@ -2149,6 +2158,29 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             /* 通知 */
             ServiceLocator.Event.DispatchEvent(evt);
+        }
+
+        /// <summary>
+        /// リソースセットナビゲーションビューアイテムリスト (the resource sets a copy can go to)
+        /// </summary>
+        public ObservableCollection<VELDEVAN.Framework.ResourceSet.Models.ResourceSetItemModel> CopyJobRecSetAll
+        {
+            get { return VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList; }
+        }
+
+        private Visibility _visibleTouchResourceSet = Visibility.Visible;
+        /// <summary>
+        /// Visibility of the resource set choice on the touch layout; list models that show no
+        /// resource set choice collapse it.
+        /// </summary>
+        public Visibility VisibleTouchResourceSet
+        {
+            get { return _visibleTouchResourceSet; }
+            set
+            {
+                _visibleTouchResourceSet = value;
+                this.OnPropertyChanged("VisibleTouchResourceSet");
+            }
         }
     }
 }

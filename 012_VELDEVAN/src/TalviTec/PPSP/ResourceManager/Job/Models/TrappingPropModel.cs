@@ -85,10 +85,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
         private void TrappingItemInit(PropDict props, Action<bool> completed)
         {
             // JobResourceType.Trapping = 4
-            int type = (int)JobResourceType.Trapping;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING;
             PropDict recv = new PropDict();
             bool bRet = true;
-            int nRet = (int)CommonAPI.ErrorCode.E_NONE;
+            int nRet = (int)Utils.ReturnCode.CPE_SUCCESS;
 
             // default 取得
             ServiceLocator.Job.GetDefaultJobResourceList(
@@ -432,9 +432,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public override void Apply(Action<bool> completed)
         {
-            int type = (int)JobResourceType.Trapping;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.TRAPPING;
             bool bRet = true;
-            int nRet = (int)VELDEVAN.Services.CommonAPI.ErrorCode.E_NONE;
+            int nRet = (int)Utils.ReturnCode.CPE_SUCCESS;
 
             this._trapModel.ValidateJobResource(
             this._trapNewItem.JobRecListName,

@@ -46,7 +46,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public UserRegistmarkModel()
         {
-            JobRecType = (int)EnumJobResourceType.TYPE_REGISTMARK;
+            JobRecType = (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK;
             _IsVisibleThumbNail = System.Windows.Visibility.Collapsed;       /* リソース画像の非表示 */
             _IsVisibleRecPropText = System.Windows.Visibility.Collapsed;      /* 設定項目名を非表示 */
             ResourceTitle = TabStrings.JobResource_UserRegistmark;             /* ユーザレジストマーク */
@@ -300,7 +300,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
        {
            bool bRet = true;
            
-           var eJobId = EnumJobTypes.IRES_REC_ID_REGISTMARK;
+           var eJobId = SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK;
 
            var nRet = 0;
            // An empty change set sends nothing to the server and reports success.
@@ -366,7 +366,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // Only a real item is remembered as orgSelItem, so clearing the selection does
                     // not lose the item to restore after a reload.
                     orgSelItem = _regmarkItem;
-                    int jobResType = (int)EnumJobResourceType.TYPE_REGISTMARK; /* 画像挿入リソース */
+                    int jobResType = (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK; /* 画像挿入リソース */
                     // The thumbnail model is created lazily from the current resource set; later
                     // selections reuse it and only replace its image list.
                     if (UserRegistmark_ThumbNail == null)
@@ -631,7 +631,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     jobResSetNum = ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
                     if (jobResSetNum != "")
                     {
-                        int jobResType = (int)EnumJobResourceType.TYPE_REGISTMARK;
+                        int jobResType = (int)SettingCommonModel.JOB_RESOURCE_ID.USER_REGISTMARK;
                         ServiceLocator.Job.GetJobResourceList(jobResType,
                                                               jobResSetNum,
                                                               (PropArray result, bool bRes, int nDetail) =>

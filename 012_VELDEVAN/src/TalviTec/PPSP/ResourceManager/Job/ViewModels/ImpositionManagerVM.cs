@@ -312,7 +312,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             if (count > 0)
             {
                 List<string> names = new List<string>();
-                foreach (var item in _impModel.JobRscListSelectedItems)
+                foreach (ModelsJobDefinition.ImpositionListItemModel item in _impModel.JobRscListSelectedItems)
                 {
                     names.Add(item.JobRecListName);
                 }
@@ -388,7 +388,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
 		    if (SelectionCount > 0)
 		    {
-		        foreach (var item in _impModel.JobRscListSelectedItems)
+		        foreach (ModelsJobDefinition.ImpositionListItemModel item in _impModel.JobRscListSelectedItems)
 		        {
 		            names.Add(item.JobRecListName);
 		        }

@@ -65,7 +65,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // Throws IndexOutOfRangeException when nRecType is negative or past the last entry
             // (18, AccelFont).
             var dlgFilter = ChangeFilter[_importModel.nRecType];
-            if (_importModel.nRecType == Job.JobRes.Record.AccelFont)
+            if (_importModel.nRecType == (int)SettingCommonModel.JOB_RESOURCE_ID.LCDS)
             {
                 // Accepts a name only when its last '.' falls at index 6 or earlier, so the base
                 // name has at most six characters, or there is no dot at all (LastIndexOf returns

@@ -36,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             // The filter pairs the localized label with the extensions PS, PDF and TIFF.
             this.FileSelection = new OpenFileSelectionViewModel(szfilter, false  
-                                , FileSelectionViewModel.SelectableSourceType.Server , false, FileSelectionViewModel.CharCodeType.TextCharCodeOnly ,UtfBomOption.Detect,null);
+                                , FileSelectionViewModel.SelectableSourceType.Server , false, FileSelectionViewModel.CharCodeType.ALL ,UtfBomOption.Detect,null);
 
             //モードごとのデフォルトフォルダ設定
             if ("Client" == AppSettings.Current.SpecialTonerSource && !ServiceBase.IsLoopback)

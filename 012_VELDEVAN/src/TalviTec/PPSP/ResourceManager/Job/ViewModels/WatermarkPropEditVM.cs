@@ -36,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                                                             false,
                                                             OpenFileSelectionViewModel.SelectableSourceType.All,
                                                             false,
-                                                            FileSelectionViewModel.CharCodeType.OCTET,
+                                                            FileSelectionViewModel.CharCodeType.None,
                                                             UtfBomOption.UseBom,
                                                             null);
 
