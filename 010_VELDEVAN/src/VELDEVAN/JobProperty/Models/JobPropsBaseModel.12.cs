@@ -1,10 +1,6 @@
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
-using VELDEVAN.JobProperty.Constants;
-using VELDEVAN.JobProperty.Controllers;
-using VELDEVAN.JobProperty.Foundation;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.JobProperty.NotifyUpdate;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;
@@ -484,7 +480,6 @@ namespace VELDEVAN.JobProperty.Models
             }
         }
 
-        XElement _unitRoot = null;
         /// <summary>
         /// 未使用の値に対する有効判定
         /// </summary>

@@ -4,29 +4,11 @@ using System.Windows;
 using System.Windows.Controls;
 using Telerik.Windows.Controls.GridView;
 
-using _PC2 = PaperCassette2;
-using static VELDEVAN.JobProperty.Common.ReferenceHelpers;
-using static VELDEVAN.JobProperty.Common.ModelsHelper;
-using PS.Framework.Services;
-using static PS.Framework.Services.Config;
-using CW = PS.Framework.Common.CommonHelper;
-using JPV = VELDEVAN.JobProperty.JobPropViewer;
 using VELDEVAN.JobProperty.Views;
 using static System.Windows.ResourceDictionary;
 
 namespace VELDEVAN.JobProperty.Models
 {
-	/// <summary>
-	/// These are the modes the model runs in. The Preset* setters mark their indicators only in
-	/// MultiSelection mode.
-	/// </summary>
-	public enum PrintOptionKind
-	{
-		SettingMode,
-		SelectOne,
-		MultiSelection
-	}
-
 	public abstract partial class JobPropsBaseModel : JobPropsFoundationModel, ICustomMediaModel
 	{
 		/// <summary>

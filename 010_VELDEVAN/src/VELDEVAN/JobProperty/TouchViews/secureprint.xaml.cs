@@ -1,12 +1,11 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Printer.Device;
 
 namespace VELDEVAN.JobProperty.TouchViews
 {
     /// <summary>
     /// Interaction logic for SecurePrint.xaml
     /// </summary>
-    public partial class SecurePrint : Controls.UserControl, IJobProperty
+    public partial class SecurePrint : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public SecurePrint()
         {

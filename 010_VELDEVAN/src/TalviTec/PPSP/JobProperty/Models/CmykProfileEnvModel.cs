@@ -1,10 +1,10 @@
 using System;
-using TalviTec.PPSP.JobProperty.ViewModels;
+using VELDEVAN.JobProperty.ViewModels;
 using System.Windows.Controls;
 
 using System.Windows;
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     public class CmykProfileEnvModel : JobPropsFoundationModel
     {
@@ -12,7 +12,7 @@ namespace TalviTec.PPSP.JobProperty.Models
         private CmykProfileEnvFactory _factory;
         private uint _cmykK100Reset = 0;
 
-        private bool _cmykKPreservation = true;
+        private uint _cmykKPreservation = true;
         private bool _cmykKReset = true;
         private bool _cmykQuickProfileGenerationChecked = true;
 
@@ -23,7 +23,7 @@ namespace TalviTec.PPSP.JobProperty.Models
         }
 
 
-        public bool CmykKPreservation
+        public uint CmykKPreservation
         {
             get { return this._cmykKPreservation; }
             set
