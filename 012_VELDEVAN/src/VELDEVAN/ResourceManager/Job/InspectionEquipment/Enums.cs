@@ -99,5 +99,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
         Standart,
     }
 
+    /// <summary>
+    /// Precision of a size shown in the UI unit; the value is the number of decimal digits
+    /// (UNIT_TYPE_MM_10: to a tenth).
+    /// </summary>
+    public enum UI_UNIT_TYPE
+    {
+        UNIT_TYPE_MM_10 = 1,
+    }
+
     #endregion Enum
 }

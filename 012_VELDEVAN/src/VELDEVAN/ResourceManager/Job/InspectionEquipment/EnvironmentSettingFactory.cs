@@ -19,7 +19,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
         {
             this.Title = ApplicationStrings.EnvironmentSettingView_Title;
             this.Width = WIDTH;
-            this.Buttons = Layout.APPLY_CLOSE;
+            this.Buttons = DialogViewButton.APPLY_BTN | DialogViewButton.CLOSE_BTN;
         }
 
         /// <summary>

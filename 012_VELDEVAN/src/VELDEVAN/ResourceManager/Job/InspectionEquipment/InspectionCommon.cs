@@ -1738,9 +1738,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
         /// <param name="text"></param>
         /// <param name="zoom"></param>
         /// <returns></returns>
-        public TextBlock SetShapeText(double width, string text, double zoom)
+        public VELDEVAN.Controls.TextBlock SetShapeText(double width, string text, double zoom)
         {
-            TextBlock textBlock = new TextBlock
+            VELDEVAN.Controls.TextBlock textBlock = new VELDEVAN.Controls.TextBlock
             {
                 TextTrimming = TextTrimming.CharacterEllipsis,
                 TextWrapping = TextWrapping.NoWrap,

@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public EnterPasswordModel(EnterPasswordFactory factory)
         {
             SetDefault<string>("UserName",
-                LogonState.IotLoginUserName[LogonLevel.ADMIN]);
+                Foundation.SystemState.LogonState.IotLoginUserName[LogonLevel.ADMIN]);
             SetDefault<String>("Password", "");
             this.factory = factory;
         }

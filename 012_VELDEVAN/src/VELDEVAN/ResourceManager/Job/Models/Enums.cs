@@ -41,5 +41,21 @@ namespace VELDEVAN.ResourceManager.Job.Models
         XYZ_RSC_XPDS_RESO_300 = 300,
     }
 
+    /// <summary>
+    /// Font colour of the pagination text ("FontColorId"); 0, the value a new resource gets, is
+    /// black.
+    /// </summary>
+    public enum INTERVENE_COLOR_ID
+    {
+        BLACK = 0,
+        WHITE,
+        RED,
+        GREEN,
+        BLUE,
+        CYAN,
+        MAGENTA,
+        YELLOW,
+    }
+
     #endregion Enum
 }

@@ -50,7 +50,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void Apply(Action<bool> completed)
         {
             int newIdNum = 1;
-            int type = (int)JOB_TYPE.FORM;
+            int type = (int)JOB_RESOURCE_ID.FORM;
             List<String> nameSet = new List<String>();
             List<String> nameSet_Dist = new List<String>();
             foreach (FormItemModel item in _formModel.JobRscListSelectedItems)

@@ -74,7 +74,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     if (selectedRscSetName != "")
                     {
                         // サービスコール
-                        int target = (int)VELDEVAN.Services.ServiceDef.JOB_TYPE.FORM;
+                        int target = (int)SettingCommonModel.JOB_RESOURCE_ID.FORM;
 
                         ServiceLocator.Job.GetJobResourceList(target, selectedRscSetName,
                             (result, bRes, nDetail) =>

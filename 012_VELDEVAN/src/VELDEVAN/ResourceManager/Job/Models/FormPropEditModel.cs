@@ -1404,5 +1404,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
             });
         }
 
+        /// <summary>
+        /// Detail codes ("nDetail") the job resource service answers with, as the other resource
+        /// models name them by number.
+        /// </summary>
+        private enum Result
+        {
+            ERR_JOBRESOURCE_MAX_ENTRY_OVER = -13,
+            ERR_JOBRESOURCE_RECSET_NOT_EXIST = -15,
+            ERR_JOBRESOURCE_NAME_DUPULICATE = -16,
+            ERR_JOBRESOURCE_MODIFY_NG = -19,
+            ERR_JOBRESOURCE_DELETE_NG = -29,
+            ERR_JOBRESOURCE_DATA_IO = -36,
+            ERR_JOBRESOURCE_LOCKED = -42,
+        }
     }
 }

@@ -908,5 +908,43 @@ namespace VELDEVAN.ResourceManager.Job.Models
         private List<string> _variableCollection = new List<string>();
         #endregion
 
+        /// <summary>
+        /// Visibility and height of the inspection template thumbnail in the resource list.
+        /// </summary>
+        public Visibility _IsVisibleInspectionThumbNail = Visibility.Collapsed;
+        public Visibility IsVisibleInspectionThumbNail
+        {
+            get { return _IsVisibleInspectionThumbNail; }
+            set
+            {
+                _IsVisibleInspectionThumbNail = value;
+                OnPropertyChanged("IsVisibleInspectionThumbNail");
+            }
+        }
+
+        public int _InspectionThumbNailHeight;
+
+        private Visibility _isReferenceVisible = Visibility.Collapsed;
+        public Visibility IsReferenceVisible
+        {
+            get { return _isReferenceVisible; }
+            set
+            {
+                _isReferenceVisible = value;
+                OnPropertyChanged("IsReferenceVisible");
+            }
+        }
+
+        private Visibility _isApplyPerReportVisible = Visibility.Collapsed;
+        public Visibility IsApplyPerReportVisible
+        {
+            get { return _isApplyPerReportVisible; }
+            set
+            {
+                _isApplyPerReportVisible = value;
+                OnPropertyChanged("IsApplyPerReportVisible");
+            }
+        }
+
     }
 }

@@ -365,7 +365,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                                     completed(bRet);
                                                                                 }
                                                                             },
-                                                                            CommandBar.DialogOK,
+                                                                            AsyncMessageButton.OK_BTN,
                                                                             "jobRes_ResourceList_Locked_Edit_Error",
                                                                             list_src.Get<string>("DisplayName"));
                                                                         break;
@@ -398,8 +398,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         completed(bRet);
                                                     }
                                                 },
-                                                CommandBar.DialogOKCancel,
-                                                CommandBar.DialogCancel,
+                                                AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN,
+                                                AsyncMessageButton.CANCEL_BTN,
                                                 "jobRes_ResourceList_RscUsing_Force_Edit",
                                                 list_src.Get<string>("DisplayName"));
                                             break;
@@ -919,6 +919,21 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     InspectionLevel = RowId + 1;
                 }
             }
+        }
+
+        /// <summary>
+        /// Detail codes ("nDetail") the job resource service answers with.
+        /// </summary>
+        private enum PrintErr
+        {
+            PrintSucceed = 0,
+            PrintErrJobRscEntryOver = -13,
+            PrintErrJobRscNotFound = -15,
+            PrintErrJobRscAlreadyExisted = -16,
+            PrintErrJobRscSetNotSame = -19,
+            PrintErrJobRscBeingUsed = -29,
+            PrintErrDiskFull = -36,
+            PrintErrJobRscLocked = -42,
         }
     }
 }

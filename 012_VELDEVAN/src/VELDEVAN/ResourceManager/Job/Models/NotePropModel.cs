@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // GetString returns null when no resource of that name exists, so the row label would
             // be empty.
             item.CheckItemName = DataGridStrings.ResourceManager.GetString("JobResource_Note_Prop_" + e);
-            item.IsCheckItem = dict.Get<bool>(e);
+            item.IsCheckItem = dict.Get<bool>(NoteItemModel.PropKey(check_id));
 
             return item;
         }
@@ -700,7 +700,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                 var id = check_id.ToString();
 
-                dict.Set<bool>(id, item.IsCheckItem);
+                dict.Set<bool>(NoteItemModel.PropKey(check_id), item.IsCheckItem);
             }
 
             return dict;

@@ -205,7 +205,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             object result;
 
-            if (FileAccessor.Load(ResourceType.PAGINATION_1, out result) != ReturnValue.NORMAL_TERMINATION)
+            if (FileAccessor.Load(ResourceType.PAGINATION_1, out result) != 0)
             {
                 completed(false);
                 return;

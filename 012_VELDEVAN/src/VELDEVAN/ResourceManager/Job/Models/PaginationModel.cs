@@ -2,6 +2,7 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.ResourceSet;
 using System;
 using System.Linq;
 using VELDEVAN.Foundation.Resources.Messages;

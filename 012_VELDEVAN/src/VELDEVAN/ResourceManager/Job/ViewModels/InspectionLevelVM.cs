@@ -222,7 +222,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
         public override void ListSaveCommandExecute(object parameter)
         {
-            var factory = new JobResListExportDialogFactory(this._model.JobRecType, null);
+            var factory = new JobResListExportDialogFactory(this._model.JobRecType);
 
             if (view != null)
             {

@@ -214,7 +214,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         public override void ListSaveCommandExecute(object parameter)
         {
             // The export dialog is chosen by the job resource type of the base model.
-            var exportDialog = new JobResListExportDialogFactory(_model.JobRecType, null);
+            var exportDialog = new JobResListExportDialogFactory(_model.JobRecType);
             if (view != null)
             {
                 // The view is cast to a grid here, so this command assumes the attached view is a

@@ -282,7 +282,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
     public override void ListSaveCommandExecute(object parameter)
     {
       // Export uses the base model's resource type; nothing happens without an attached grid view.
-      var loader = new JobResListExportDialogFactory(_model.JobRecType, null);
+      var loader = new JobResListExportDialogFactory(_model.JobRecType);
       if (this.view != null)
       {
         loader.ShowDialog((RadGridView)this.view);

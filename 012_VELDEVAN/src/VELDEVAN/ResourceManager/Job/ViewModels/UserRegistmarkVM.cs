@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
     /// </summary>
     public override void ListSaveCommandExecute(object parameter)
     {
-      var loader = new JobResListExportDialogFactory(_model.JobRecType, null);
+      var loader = new JobResListExportDialogFactory(_model.JobRecType);
       if (this.view != null)
       {
         loader.ShowDialog((RadGridView)this.view);

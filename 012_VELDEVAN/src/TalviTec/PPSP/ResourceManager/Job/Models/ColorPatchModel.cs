@@ -500,5 +500,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
 			}
 		}
 
+		/// <summary>
+		/// Stops the list refresh events of the service reaching this model; the factory calls it
+		/// when its dialog closes.
+		/// </summary>
+		public void RemoveEventHandler()
+		{
+			Services.ServiceLocator.Event.RemoveEventHandler("JobResourceListRefresh", new Action<Services.ServerEventArgs>(JobResourceListRefresh));
+			Services.ServiceLocator.Event.RemoveEventHandler("JobResourceListCountRefresh", new Action<Services.ServerEventArgs>(JobResourceListCountRefresh));
+		}
 	}
 }

@@ -1,6 +1,8 @@
 #region
 
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Services;
@@ -418,6 +420,42 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // This is reached only when the engine type has no column, and such engines allow
             // every setting.
             return true;
+        }
+
+        /// <summary>
+        /// The settings the current engine supports, in NOTE_CHECK_ID order.
+        /// </summary>
+        public static List<NOTE_CHECK_ID> CreateList()
+        {
+            return Enum.GetValues(typeof(NOTE_CHECK_ID)).Cast<NOTE_CHECK_ID>()
+                .Where(id => id != NOTE_CHECK_ID.MaxItem && IsSupportedNoteItem(id)).ToList();
+        }
+
+        /// <summary>
+        /// The key of a setting's flag in the note's dictionary, as the job service and the
+        /// constructor name it ("b" and the setting).
+        /// </summary>
+        public static string PropKey(NOTE_CHECK_ID id)
+        {
+            return id == NOTE_CHECK_ID.TwoColorPrintSim ? "b2ColorPrintSim" : "b" + id;
+        }
+
+        /// <summary>
+        /// The note as the job service takes it: name, comment and every setting flag.
+        /// </summary>
+        public PropDict getCurrentPropertyDict()
+        {
+            PropDict dict = new PropDict();
+            dict.Add("JobRecListName", JobRecListName);
+            dict.Add("JobRecListComment", JobRecListComment);
+            foreach (NOTE_CHECK_ID id in Enum.GetValues(typeof(NOTE_CHECK_ID)))
+            {
+                if (id != NOTE_CHECK_ID.MaxItem)
+                {
+                    dict.Add(PropKey(id), (bool)GetType().GetProperty(PropKey(id)).GetValue(this));
+                }
+            }
+            return dict;
         }
     }
 }

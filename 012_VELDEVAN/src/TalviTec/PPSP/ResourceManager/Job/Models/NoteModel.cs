@@ -825,6 +825,16 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
         }
         #endregion
+
+        /// <summary>
+        /// Stops the list refresh events of the service reaching this model; the factory calls it
+        /// when its dialog closes.
+        /// </summary>
+        public void RemoveEventHandler()
+        {
+            ServiceLocator.Event.RemoveEventHandler("JobResourceListRefresh", new Action<ServerEventArgs>(JobResourceListRefresh));
+            ServiceLocator.Event.RemoveEventHandler("JobResourceListCountRefresh", new Action<ServerEventArgs>(JobResourceListCountRefresh));
+        }
     }
     #endregion
 }

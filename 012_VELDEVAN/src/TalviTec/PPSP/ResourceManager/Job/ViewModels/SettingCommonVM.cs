@@ -1051,7 +1051,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 		/// <summary>
 		/// 何個のアイテムを選択されたことを記録する。
 		/// </summary>
-		public int JobRscListSelectedCount
+		public virtual int JobRscListSelectedCount
 		{
 			get { return _model.JobRscListSelectedCount; }
 			set { _model.JobRscListSelectedCount = value; }

@@ -113,7 +113,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
             {
                 // In every mode except full inspection, focusing these controls resets the output
                 // index.
-                if (vm.Model.InspectionMode != VELDEVAN.ResourceManager.Job.InspectionEquipment.Models.InspectionMode.FullInspection)
+                if (vm.Model.InspectionMode != VELDEVAN.ResourceManager.Job.InspectionEquipment.InspectionMode.FullInspection)
                 {
                     vm.ResetOutputIndex();
                 }
@@ -289,7 +289,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                         item.Content = InspectionCommon.Current.SetShapeText(item.Width, vm.AreaName, diagram.Zoom);
 
                         // Tooltips are attached only outside full inspection mode.
-                        if (vm.Model.InspectionMode != VELDEVAN.ResourceManager.Job.InspectionEquipment.Models.InspectionMode.FullInspection)
+                        if (vm.Model.InspectionMode != VELDEVAN.ResourceManager.Job.InspectionEquipment.InspectionMode.FullInspection)
                         {
                             System.Windows.Controls.ToolTipService.SetToolTip(item, customToolTip);
                         }
