@@ -125,5 +125,12 @@ namespace VELDEVAN.Framework.ViewModels
         /// While set, the dialog shows its busy indicator over its content.
         /// </summary>
         public bool IsBusyState { get { return _isBusyState; } set { _isBusyState = value; OnPropertyChanged("IsBusyState"); } }
+
+        /// <summary>
+        /// Called once the dialog showing this view model has closed.
+        /// </summary>
+        public virtual void OnClosed()
+        {
+        }
     }
 }
