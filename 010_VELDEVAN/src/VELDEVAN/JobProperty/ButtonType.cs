@@ -14,5 +14,11 @@ namespace VELDEVAN.JobProperty
 		/// Medeia 03: Additional Button
 		/// </summary>
 		Additional,
+
+		// The dialog buttons the factories combine: OK and Cancel are the frame's own buttons;
+		// Details has no place in the frame and takes a bit above the frame's buttons.
+		OK = Framework.Views.DialogViewButton.OK_BTN,
+		Cancel = Framework.Views.DialogViewButton.CANCEL_BTN,
+		Details = 0x80000,
 	}
 }

@@ -50,7 +50,7 @@ namespace VELDEVAN.JobProperty {
             if (result == ServiceResult.None) {
                 if (dict.Contains("ErrorInformation")) {
                     var vm = new JdfJobInfoVM(new JdfJobInfoModel(dict.Get<string>("ErrorInformation")));
-                    CreateDialogView(vm, null);
+                    CreateDialogView(vm);
                 } else {
 					AsyncMessage.ShowWarningMessage(null, (int)ButtonType.OK, "ErrorInfo_Failed");
                     CancelOpening();

@@ -96,6 +96,12 @@ namespace VELDEVAN.Framework.ViewModels
         public ICommand ThirdExtraButtonCommand { get; private set; }
         public Visibility ThirdExtraButtonVisibility { get { return ThirdExtraButtonCommand == null ? Visibility.Collapsed : Visibility.Visible; } }
 
+        /// <summary>
+        /// Places of the Reset and Cancel buttons in the dialog's button row; a dialog may swap them.
+        /// </summary>
+        public int ResetButtonColumn { get; set; } = 5;
+        public int CancelButtonColumn { get; set; } = 6;
+
         public void setFirstExtraButton(string text, ICommand command)
         {
             FirstExtraButtonText = text;

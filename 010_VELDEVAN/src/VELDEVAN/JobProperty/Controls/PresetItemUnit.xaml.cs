@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace VELDEVAN.JobProperty.Controls
 {

@@ -11,6 +11,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using PasswordBox = System.Windows.Controls.PasswordBox;
 using StackPanel = System.Windows.Controls.StackPanel;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace VELDEVAN.JobProperty.Controls
 {

@@ -16,7 +16,7 @@ namespace VELDEVAN.JobProperty.Models
     /// The tray kinds a cover can come from: a medium chosen by name (COMM_TRAY.TRAY_MEDIA) or the
     /// interposer, which does not print (COMM_TRAY.TRAY_INTERPOSER).
     /// </summary>
-    public enum TrayType { PAPER_TRAY = CommonInfoEnum.COMM_TRAY.TRAY_MEDIA, COVER = CommonInfoEnum.COMM_TRAY.TRAY_INTERPOSER }
+    public enum TrayType { PAPER_TRAY = (int)CommonInfoEnum.COMM_TRAY.TRAY_MEDIA, COVER = (int)CommonInfoEnum.COMM_TRAY.TRAY_INTERPOSER }
 
     public static class TrayCollectionModel
     {
@@ -26,13 +26,27 @@ namespace VELDEVAN.JobProperty.Models
 
     public enum UserInteractionEnum { USER_INTERACTION_MEDIA_SELECTION = TrayCollectionModel.MEDIA_SELECTION_CODE }
 
-    public enum SyteRoEnum { PCL_SYTERO_DRIVER_TRAY }
+    /// <summary>
+    /// Tray sources of the PCL tray lists that COMM_TRAY does not name. The driver's own tray takes
+    /// the first value COMM_TRAY leaves free.
+    /// </summary>
+    public static class SyteRoEnum
+    {
+        public const CommonInfoEnum.COMM_TRAY PCL_SYTERO_DRIVER_TRAY = (CommonInfoEnum.COMM_TRAY)0x1C;
+    }
 
     public enum ConnectionID { DeckOption }
 
     public enum COMM_MEDIA_SOURCE { COM_MEDIA_SRC_1ST_TRAY = 1, COM_MEDIA_SRC_1ST_TRAY_NO_STACK }
 
     public enum COMM_MEDIA_CHARACT { NotPreprint, Preprint }
+
+    /// <summary>
+    /// Kind of medium sent with a special page: the printer's medium for a medium chosen by name
+    /// (tray 25), the job's media type for automatic and custom trays (0, 200), a tray's own
+    /// medium otherwise; the values are the stock types the other version sends for those trays.
+    /// </summary>
+    public enum MediaType { COMM_MEDIATYPE_PRINTERMEDIA = 0, COMM_PPCMEDIA = 1, COMM_MEDIATYPE = 2 }
 
     public enum CommFdMainInfo : uint
     {

@@ -63,14 +63,14 @@ namespace VELDEVAN.JobProperty.Models
                             switch (item.TrayUI)
                             {
                                 case 25:
-                                    exceptionPage.Add("MediaType", (int)(MediaType.COMM_MEDIATYPE_PRINTERMEDIA));
+                                    exceptionPage.Add("MediaType", (int)(Models.MediaType.COMM_MEDIATYPE_PRINTERMEDIA));
                                     break;
                                 case 0:// トレイ設定に「自動給紙」を追加
                                 case 200:
-                                    exceptionPage.Add("MediaType", (int)(MediaType.COMM_MEDIATYPE));
+                                    exceptionPage.Add("MediaType", (int)(Models.MediaType.COMM_MEDIATYPE));
                                     break;
                                 default:
-                                    exceptionPage.Add("MediaType", (int)MediaType.COMM_PPCMEDIA);
+                                    exceptionPage.Add("MediaType", (int)Models.MediaType.COMM_PPCMEDIA);
                                     break;
                             }
                             exceptionPage.Add("MediaName", item.MediaName == null ? "" : item.MediaName);
@@ -113,14 +113,14 @@ namespace VELDEVAN.JobProperty.Models
                             switch (item.TrayUI)
                             {
                                 case 25:
-                                    exceptionPage.Add("MediaType", (int)(MediaType.COMM_MEDIATYPE_PRINTERMEDIA));
+                                    exceptionPage.Add("MediaType", (int)(Models.MediaType.COMM_MEDIATYPE_PRINTERMEDIA));
                                     break;
                                 case 0:// トレイ設定に「自動給紙」を追加
                                 case 200:
-                                    exceptionPage.Add("MediaType", (int)(MediaType.COMM_MEDIATYPE));
+                                    exceptionPage.Add("MediaType", (int)(Models.MediaType.COMM_MEDIATYPE));
                                     break;
                                 default:
-                                    exceptionPage.Add("MediaType", (int)MediaType.COMM_PPCMEDIA);
+                                    exceptionPage.Add("MediaType", (int)Models.MediaType.COMM_PPCMEDIA);
                                     break;
                             }
                             exceptionPage.Add("MediaName", item.MediaName == null ? "" : item.MediaName);
@@ -235,14 +235,14 @@ namespace VELDEVAN.JobProperty.Models
             switch (coverData.TrayUI)
             {
                 case 25:
-                    FrontCoverMediaType = (int)(MediaType.COMM_MEDIATYPE_PRINTERMEDIA);
+                    FrontCoverMediaType = (int)(Models.MediaType.COMM_MEDIATYPE_PRINTERMEDIA);
                     break;
                 case 0:// トレイ設定に「自動給紙」を追加
                 case 200:
-                    FrontCoverMediaType = (int)(MediaType.COMM_MEDIATYPE);
+                    FrontCoverMediaType = (int)(Models.MediaType.COMM_MEDIATYPE);
                     break;
                 default:
-                    FrontCoverMediaType = (int)MediaType.COMM_PPCMEDIA;
+                    FrontCoverMediaType = (int)Models.MediaType.COMM_PPCMEDIA;
                     break;
             }
             FrontCoverMediaName = (coverData.MediaName == null ? "" : coverData.MediaName);
@@ -296,14 +296,14 @@ namespace VELDEVAN.JobProperty.Models
             switch (coverData.TrayUI)
             {
                 case 25:
-                    BackCoverMediaType = (int)(MediaType.COMM_MEDIATYPE_PRINTERMEDIA);
+                    BackCoverMediaType = (int)(Models.MediaType.COMM_MEDIATYPE_PRINTERMEDIA);
                     break;
                 case 0:// トレイ設定に「自動給紙」を追加
                 case 200:
-                    BackCoverMediaType = (int)(MediaType.COMM_MEDIATYPE);
+                    BackCoverMediaType = (int)(Models.MediaType.COMM_MEDIATYPE);
                     break;
                 default:
-                    BackCoverMediaType = (int)MediaType.COMM_PPCMEDIA;
+                    BackCoverMediaType = (int)Models.MediaType.COMM_PPCMEDIA;
                     break;
             }
             BackCoverMediaName = (coverData.MediaName == null ? "" : coverData.MediaName);
@@ -679,7 +679,7 @@ namespace VELDEVAN.JobProperty.Models
 
         /// <summary>
         /// The key is expected to be a unit Name followed by "PreIconType". Templates made from an
-        /// input file, scheduled templates and hot-folder templates return 0, other templates
+        /// LCDS job, scheduled templates and hot-folder templates return 0, other templates
         /// return 1, and multi-editing returns 2.
         /// </summary>
         private int PreIconTypeGet(string key)
@@ -687,7 +687,7 @@ namespace VELDEVAN.JobProperty.Models
             switch (OptionKind)
             {
                 case PrintOptionKind.Template:
-                    if ((CommonInfoEnum)DataType == CommonInfoEnum.COMM_INPUT_FILE || FavoriteType == JobTemplateType.Scheduled || FavoriteType == JobTemplateType.HotFolder)
+                    if (DataType == CommonInfoEnum.COMM_INPUT_FILE.LCDS || FavoriteType == JobTemplateType.Scheduled || FavoriteType == JobTemplateType.HotFolder)
                     {
                         return 0;
                     }

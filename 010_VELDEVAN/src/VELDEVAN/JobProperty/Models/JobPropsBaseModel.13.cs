@@ -138,7 +138,7 @@ namespace VELDEVAN.JobProperty.Models
                     if (is_alwaysselect_item)
                         _overwriteModifiedDict.Set<bool>(key, value);
                     else
-                        AsyncMessage.ShowWarningMessage(null, errorCode: PrintControlWarningCode.ContinueOrCancel, msgCode: "JointJobImposition_check_msg");
+                        AsyncMessage.ShowWarningMessage(null, "JointJobImposition_check_msg");
                 }
                 else
                     _overwriteModifiedDict.Set<bool>(key, value);

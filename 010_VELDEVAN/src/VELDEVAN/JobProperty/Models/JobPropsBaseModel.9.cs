@@ -419,7 +419,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 // Only a joint job gets the extra joint-job warning. Every other option kind goes
                 // straight to the special-page check.
-                if(this.OptionKind != VELDEVAN.Kernel.PrintOptionKind.JointJob ){
+                if(this.OptionKind != PrintOptionKind.JointJob ){
                     CheckConflictImpositionType(oldVal, newVal, currentSetting, value);
                 }else{
 
@@ -455,9 +455,9 @@ namespace VELDEVAN.JobProperty.Models
                         OnPropertyChanged("ImpositionTypeUI");
                     }
                 },
-                messageId: 12,
-                msecCode: "JointJobImposition_msg",
-                insertStrings: currentSetting);
+                DialogButtons.OkCancel,
+                "JointJobImposition_msg",
+                currentSetting);
             }
             else
             {
@@ -500,9 +500,9 @@ namespace VELDEVAN.JobProperty.Models
                         OnPropertyChanged("ImpositionTypeUI");
                     }
                 },
-                messageId: 12,
-                msecCode: "jobProps_conflict_change_specialpage3",
-                insertStrings: currentSetting);
+                DialogButtons.OkCancel,
+                "jobProps_conflict_change_specialpage3",
+                currentSetting);
             }
             else
             {

@@ -38,6 +38,13 @@ namespace VELDEVAN.JobProperty.Summary
         }
 
         /// <summary>
+        /// Does nothing; the chosen columns are only returned through the callback overload.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
+        /// <summary>
         /// The dialog is created only after the model finishes loading, inside the Load callback,
         /// so the view never opens with unloaded columns.
         /// </summary>

@@ -39,7 +39,7 @@ namespace VELDEVAN.JobProperty.Summary
             }
 
             this.Title = selectedItem.DisplayName;
-            this.Buttons = (DialogButton)32;
+            this.Buttons = DialogButton.Close;
 
             this.CloseHandler += (sender, e) =>
             {

@@ -45,7 +45,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                if (_model.CmykKPreservation)
+                if (_model.CmykKPreservation == 1)
                 {
                     return 1;
                 }
@@ -55,7 +55,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                 }
             }
             // Only 1 counts as on. Any other integer, including 0, switches preservation off.
-            set { _model.CmykKPreservation = (value == 1 ? true : false); }
+            set { _model.CmykKPreservation = (uint)(value == 1 ? 1 : 0); }
         }
         /// <summary>
         /// CMYK黒リセット

@@ -52,6 +52,14 @@ namespace VELDEVAN.JobProperty.Models
 
         #region Constructor
         /// <summary>
+        /// Constructor for the calibration of one side of the job; the list is the same for both.
+        /// </summary>
+        public CalibrationSelectModel(CalibrationSelectFactory Factory, int buttPosition)
+            : this(Factory)
+        {
+        }
+
+        /// <summary>
         /// コンストラクタ
         /// </summary>
         /// <param name="Factory"></param>

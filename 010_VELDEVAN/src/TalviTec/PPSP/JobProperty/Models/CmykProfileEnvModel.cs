@@ -12,7 +12,7 @@ namespace VELDEVAN.JobProperty.Models
         private CmykProfileEnvFactory _factory;
         private uint _cmykK100Reset = 0;
 
-        private uint _cmykKPreservation = true;
+        private uint _cmykKPreservation = 1;
         private bool _cmykKReset = true;
         private bool _cmykQuickProfileGenerationChecked = true;
 

@@ -243,6 +243,28 @@ namespace VELDEVAN.JobProperty.Models
             IsLocalDataMode = isLocalDataMode;
         }
         /// <summary>
+        /// Constructor for a spot of a colour replacement profile: the profile's resource set,
+        /// name, type and intent are kept for the spot selection dialog and the service calls.
+        /// </summary>
+        public SpTonerPlateReplaceSpotEditModel(SpTonerPlateReplaceSpotEditFactory factory, string spotName, bool isLocalDataMode,
+            string resourceSetName, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, spotName, isLocalDataMode)
+        {
+            ResourceSetName = resourceSetName;
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        public string ResourceSetName { get; }
+
+        public string ProfileName { get; }
+
+        public string ProfileType { get; }
+
+        public int SpotColorCorrectionIntent { get; }
+
+        /// <summary>
         /// initialize properties
         /// </summary>
         private void InitProps(string spotName)

@@ -7,6 +7,7 @@ using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using System.Windows;
 using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Printer.Models;
@@ -350,7 +351,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                     {
                         // The warning names the range that clashed, as the user typed it or as
                         // rewritten by the parser.
-                        AsyncMessage.ShowWarningMessage(null, IconType.WARNING, "specialPages_Exceptions_Create_Error", item.Value);
+                        AsyncMessage.ShowWarningMessage(null, "specialPages_Exceptions_Create_Error", item.Value);
                         return false;
                     }
                 }
@@ -575,14 +576,14 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                         // still applies.
                         if (baseModel.SpecialPageItems.Where(x => (x.SpecialPageType == SpecialPageTypeEnum.TYPE_FOLDING || x.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)).ToList().Count >= DRIVER_SPECIALPAGES_MAX)
                         {
-                            AsyncMessage.ShowWarningMessage(null, IconType.WARNING, "specialPages_Over_Max_Error");
+                            AsyncMessage.ShowWarningMessage(null, "specialPages_Over_Max_Error");
                             return false;
                         }
                     }
 
                     if (baseModel.SpecialPageItems.Count >= SPECIALPAGES_MAX)
                     {
-                        AsyncMessage.ShowWarningMessage(null, IconType.WARNING, "specialPages_Over_Max_Error");
+                        AsyncMessage.ShowWarningMessage(null, "specialPages_Over_Max_Error");
                         return false;
                     }
 

@@ -17,7 +17,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
     /// entry. Media attributes are kept through Get/Set/SetDefault and copied into a page item by
     /// ApplyMediaAttrs.
     /// </summary>
-    public class SpecialPagesCommonModel : PropsDialogModel
+    public abstract class SpecialPagesCommonModel : PropsDialogModel
     {
         /// <summary>
         /// Only Load sets this, and only to true, when no existing item was passed in.

@@ -5,6 +5,7 @@ using System.Windows;
 using System.Windows.Controls;
 using TabItem = VELDEVAN.Controls.TabItem;
 using UserControl = VELDEVAN.Controls.UserControl;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace VELDEVAN.JobProperty.Panels.Views
 {

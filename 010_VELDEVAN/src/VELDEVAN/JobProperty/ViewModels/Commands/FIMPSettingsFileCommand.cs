@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;

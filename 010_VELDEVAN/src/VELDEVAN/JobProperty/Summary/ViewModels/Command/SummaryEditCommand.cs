@@ -32,15 +32,15 @@ namespace VELDEVAN.JobProperty.Summary.ViewModels.Command
             }
 
             // Job name, job ID and page count items are never editable through this dialog.
-            if (_viewModel.SelectedSummaryItem.ItemClassType == typeof(Views.JobName) ||
-                _viewModel.SelectedSummaryItem.ItemClassType == typeof(Views.JobId) ||
-                _viewModel.SelectedSummaryItem.ItemClassType == typeof(Views.NumOfPages))
+            if (_viewModel.SelectedSummaryItem.ItemClassType == typeof(JobProperty.Views.JobName) ||
+                _viewModel.SelectedSummaryItem.ItemClassType == typeof(JobProperty.Views.JobId) ||
+                _viewModel.SelectedSummaryItem.ItemClassType == typeof(JobProperty.Views.NumOfPages))
             {
                 return false;
             }
             // Copies is editable only for reprint and job-hold templates; for every other template
             // type it is read-only.
-            if (_viewModel.SelectedSummaryItem.ItemClassType == typeof(Views.Copies))
+            if (_viewModel.SelectedSummaryItem.ItemClassType == typeof(JobProperty.Views.Copies))
             {
                 PrintService.JobTemplateType type = _viewModel.Model.FavoriteType;
                 if (type == PrintService.JobTemplateType.Reprint ||
