@@ -105,6 +105,11 @@ namespace VELDEVAN.JobProperty.Models
 
     public enum ColorModeEnum { COLOR = 1 }
 
+    public abstract partial class JobPropsBaseModel
+    {
+        public enum ColorConversionType { COLOR_MODE_COLOR = ColorModeEnum.COLOR }
+    }
+
     public enum TE_COLOR { TE_MONO }
 
     public enum CalibrationType { Calibration = 1 }

@@ -45,5 +45,9 @@ namespace VELDEVAN.JobProperty.ViewModels
 		///表紙印刷
 		/// </summary>
 		PrintCoverPage =9,
+		/// <summary>
+		/// The job's own paper, under the name the tray command uses
+		/// </summary>
+		Media = Normal,
 	}
 }

@@ -14,5 +14,10 @@ namespace VELDEVAN.JobProperty.ViewModels
 		/// Text 
 		/// </summary>
 		Text,
+
+		// The photo side under the names the adjustment commands use.
+		Image = Photo,
+
+		ImageAdjust = Photo,
 	}
 }

@@ -28,7 +28,10 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
         /// <summary>
         /// 異用紙繰り返し
         /// </summary>
-        TYPE_REPEAT
+        TYPE_REPEAT,
+
+        // Folding pages, which the driver counts with the exceptions.
+        TYPE_FOLDING
     }
 
 }
