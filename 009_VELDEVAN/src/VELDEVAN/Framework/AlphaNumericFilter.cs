@@ -22,6 +22,11 @@ namespace VELDEVAN.Framework
 			NUMBER_DOUBLE,
             NUMBER_THREE,
             NUMBER_SIX,
+			DEVICELINKADJUST_CMYK_VALUE,
+			GRID_ID,
+			NUMBER,
+			NUMERIC,
+			TYPE_1,
 		}
 
 		public AlphaNumericFilter(TYPE type, object maxValue = null)
@@ -256,9 +261,9 @@ namespace VELDEVAN.Framework
 		{
             try
             {
-                // Values that go past int range are reported as over the limit through
+                // Values that go past double range are reported as over the limit through
                 // OverflowException.
-                if (int.Parse(currentTxt) > _maxDoubleVal)
+                if (double.Parse(currentTxt) > _maxDoubleVal)
                     return true;
 
                 return false;

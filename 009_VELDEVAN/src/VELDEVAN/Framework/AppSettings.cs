@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Attrs;
@@ -1217,5 +1218,567 @@ namespace VELDEVAN.Framework
             get { return (double)this["WorkFolderSelectionWindowWidth"]; }
             set { this["WorkFolderSelectionWindowWidth"] = value; }
         }
+
+        [DefaultValue("")]
+        public string CompleteJobButtonSetting
+        {
+            get { return (string)this["CompleteJobButtonSetting"]; }
+            set { this["CompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> CompleteJobColumnWidth
+        {
+            get { return (List<double>)this["CompleteJobColumnWidth"]; }
+            set { this["CompleteJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int CompleteJobListFrozenColumunNum
+        {
+            get { return (int)this["CompleteJobListFrozenColumunNum"]; }
+            set { this["CompleteJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string CompleteJobListSetting
+        {
+            get { return (string)this["CompleteJobListSetting"]; }
+            set { this["CompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorCompleteJobButtonSetting
+        {
+            get { return (string)this["ErrorCompleteJobButtonSetting"]; }
+            set { this["ErrorCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ErrorCompleteJobColumnWidth
+        {
+            get { return (List<double>)this["ErrorCompleteJobColumnWidth"]; }
+            set { this["ErrorCompleteJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ErrorCompleteJobListFrozenColumunNum
+        {
+            get { return (int)this["ErrorCompleteJobListFrozenColumunNum"]; }
+            set { this["ErrorCompleteJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorCompleteJobListSetting
+        {
+            get { return (string)this["ErrorCompleteJobListSetting"]; }
+            set { this["ErrorCompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorJobButtonSetting
+        {
+            get { return (string)this["ErrorJobButtonSetting"]; }
+            set { this["ErrorJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ErrorJobColumnWidth
+        {
+            get { return (List<double>)this["ErrorJobColumnWidth"]; }
+            set { this["ErrorJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ErrorJobListFrozenColumunNum
+        {
+            get { return (int)this["ErrorJobListFrozenColumunNum"]; }
+            set { this["ErrorJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ErrorJobListSetting
+        {
+            get { return (string)this["ErrorJobListSetting"]; }
+            set { this["ErrorJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldCompleteJobButtonSetting
+        {
+            get { return (string)this["HoldCompleteJobButtonSetting"]; }
+            set { this["HoldCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldErrorCompleteJobButtonSetting
+        {
+            get { return (string)this["HoldErrorCompleteJobButtonSetting"]; }
+            set { this["HoldErrorCompleteJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldErrorCompleteJobListSetting
+        {
+            get { return (string)this["HoldErrorCompleteJobListSetting"]; }
+            set { this["HoldErrorCompleteJobListSetting"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldJobButtonSetting
+        {
+            get { return (string)this["HoldJobButtonSetting"]; }
+            set { this["HoldJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> HoldJobColumnWidth
+        {
+            get { return (List<double>)this["HoldJobColumnWidth"]; }
+            set { this["HoldJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int HoldJobListFrozenColumunNum
+        {
+            get { return (int)this["HoldJobListFrozenColumunNum"]; }
+            set { this["HoldJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string HoldJobListSetting
+        {
+            get { return (string)this["HoldJobListSetting"]; }
+            set { this["HoldJobListSetting"] = value; }
+        }
+
+        [DefaultValue("horizontal")]
+        public string JobListLayout
+        {
+            get { return (string)this["JobListLayout"]; }
+            set { this["JobListLayout"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Column1_Width
+        {
+            get { return (double)this["JobList_Layout1_Column1_Width"]; }
+            set { this["JobList_Layout1_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Column2_Width
+        {
+            get { return (double)this["JobList_Layout1_Column2_Width"]; }
+            set { this["JobList_Layout1_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Row1_Height
+        {
+            get { return (double)this["JobList_Layout1_Row1_Height"]; }
+            set { this["JobList_Layout1_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout1_Row2_Height
+        {
+            get { return (double)this["JobList_Layout1_Row2_Height"]; }
+            set { this["JobList_Layout1_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row1_Height
+        {
+            get { return (double)this["JobList_Layout2_Row1_Height"]; }
+            set { this["JobList_Layout2_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row2_Height
+        {
+            get { return (double)this["JobList_Layout2_Row2_Height"]; }
+            set { this["JobList_Layout2_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout2_Row3_Height
+        {
+            get { return (double)this["JobList_Layout2_Row3_Height"]; }
+            set { this["JobList_Layout2_Row3_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Column1_Width
+        {
+            get { return (double)this["JobList_Layout3_Column1_Width"]; }
+            set { this["JobList_Layout3_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Column2_Width
+        {
+            get { return (double)this["JobList_Layout3_Column2_Width"]; }
+            set { this["JobList_Layout3_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Row1_Height
+        {
+            get { return (double)this["JobList_Layout3_Row1_Height"]; }
+            set { this["JobList_Layout3_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout3_Row2_Height
+        {
+            get { return (double)this["JobList_Layout3_Row2_Height"]; }
+            set { this["JobList_Layout3_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Column1_Width
+        {
+            get { return (double)this["JobList_Layout4_Column1_Width"]; }
+            set { this["JobList_Layout4_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Column2_Width
+        {
+            get { return (double)this["JobList_Layout4_Column2_Width"]; }
+            set { this["JobList_Layout4_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Row1_Height
+        {
+            get { return (double)this["JobList_Layout4_Row1_Height"]; }
+            set { this["JobList_Layout4_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout4_Row2_Height
+        {
+            get { return (double)this["JobList_Layout4_Row2_Height"]; }
+            set { this["JobList_Layout4_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Column1_Width
+        {
+            get { return (double)this["JobList_Layout5_Column1_Width"]; }
+            set { this["JobList_Layout5_Column1_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Column2_Width
+        {
+            get { return (double)this["JobList_Layout5_Column2_Width"]; }
+            set { this["JobList_Layout5_Column2_Width"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Row1_Height
+        {
+            get { return (double)this["JobList_Layout5_Row1_Height"]; }
+            set { this["JobList_Layout5_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout5_Row2_Height
+        {
+            get { return (double)this["JobList_Layout5_Row2_Height"]; }
+            set { this["JobList_Layout5_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout6_Row1_Height
+        {
+            get { return (double)this["JobList_Layout6_Row1_Height"]; }
+            set { this["JobList_Layout6_Row1_Height"] = value; }
+        }
+
+        [DefaultValue(1d)]
+        public double JobList_Layout6_Row2_Height
+        {
+            get { return (double)this["JobList_Layout6_Row2_Height"]; }
+            set { this["JobList_Layout6_Row2_Height"] = value; }
+        }
+
+        [DefaultValue(null)]
+        public List<double> ProcessJobColumnWidth
+        {
+            get { return (List<double>)this["ProcessJobColumnWidth"]; }
+            set { this["ProcessJobColumnWidth"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ProcessingJobButtonSetting
+        {
+            get { return (string)this["ProcessingJobButtonSetting"]; }
+            set { this["ProcessingJobButtonSetting"] = value; }
+        }
+
+        [DefaultValue(2)]
+        public int ProcessingJobListFrozenColumunNum
+        {
+            get { return (int)this["ProcessingJobListFrozenColumunNum"]; }
+            set { this["ProcessingJobListFrozenColumunNum"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ProcessingJobListSetting
+        {
+            get { return (string)this["ProcessingJobListSetting"]; }
+            set { this["ProcessingJobListSetting"] = value; }
+        }
+
+        // Settings the resource manager (PS.ResourceManager) keeps.
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceClientFolder
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceClientFolder"]; }
+            set { this["DeviceLinkInputFileReferenceClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceServerFolder
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceServerFolder"]; }
+            set { this["DeviceLinkInputFileReferenceServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkInputFileReferenceSource
+        {
+            get { return (string)this["DeviceLinkInputFileReferenceSource"]; }
+            set { this["DeviceLinkInputFileReferenceSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceClientFolder
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceClientFolder"]; }
+            set { this["DeviceLinkOutputFileReferenceClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceServerFolder
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceServerFolder"]; }
+            set { this["DeviceLinkOutputFileReferenceServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string DeviceLinkOutputFileReferenceSource
+        {
+            get { return (string)this["DeviceLinkOutputFileReferenceSource"]; }
+            set { this["DeviceLinkOutputFileReferenceSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerClientFolder
+        {
+            get { return (string)this["NormalizerClientFolder"]; }
+            set { this["NormalizerClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerServerFolder
+        {
+            get { return (string)this["NormalizerServerFolder"]; }
+            set { this["NormalizerServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string NormalizerSource
+        {
+            get { return (string)this["NormalizerSource"]; }
+            set { this["NormalizerSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileClientFolder
+        {
+            get { return (string)this["OutputProFileClientFolder"]; }
+            set { this["OutputProFileClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileServerFolder
+        {
+            get { return (string)this["OutputProFileServerFolder"]; }
+            set { this["OutputProFileServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProFileSource
+        {
+            get { return (string)this["OutputProFileSource"]; }
+            set { this["OutputProFileSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfClientFolder
+        {
+            get { return (string)this["OutputProfClientFolder"]; }
+            set { this["OutputProfClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfServerFolder
+        {
+            get { return (string)this["OutputProfServerFolder"]; }
+            set { this["OutputProfServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string OutputProfSource
+        {
+            get { return (string)this["OutputProfSource"]; }
+            set { this["OutputProfSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightClientFolder
+        {
+            get { return (string)this["PDFPreflightClientFolder"]; }
+            set { this["PDFPreflightClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightServerFolder
+        {
+            get { return (string)this["PDFPreflightServerFolder"]; }
+            set { this["PDFPreflightServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PDFPreflightSource
+        {
+            get { return (string)this["PDFPreflightSource"]; }
+            set { this["PDFPreflightSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PalettePaperTray
+        {
+            get { return (string)this["PalettePaperTray"]; }
+            set { this["PalettePaperTray"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PalettePrintAndSave
+        {
+            get { return (string)this["PalettePrintAndSave"]; }
+            set { this["PalettePrintAndSave"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeClientFolder
+        {
+            get { return (string)this["PaperSizeClientFolder"]; }
+            set { this["PaperSizeClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeServerFolder
+        {
+            get { return (string)this["PaperSizeServerFolder"]; }
+            set { this["PaperSizeServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string PaperSizeSource
+        {
+            get { return (string)this["PaperSizeSource"]; }
+            set { this["PaperSizeSource"] = value; }
+        }
+
+        [DefaultValue(0)]
+        public int RIVSpTonerColorBack
+        {
+            get { return (int)this["RIVSpTonerColorBack"]; }
+            set { this["RIVSpTonerColorBack"] = value; }
+        }
+
+        [DefaultValue(0)]
+        public int RIVSpTonerColorFront
+        {
+            get { return (int)this["RIVSpTonerColorFront"]; }
+            set { this["RIVSpTonerColorFront"] = value; }
+        }
+
+        [DefaultValue(false)]
+        public bool ResourcePropExpanded
+        {
+            get { return (bool)this["ResourcePropExpanded"]; }
+            set { this["ResourcePropExpanded"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportClientFolder
+        {
+            get { return (string)this["ResourceSetExportClientFolder"]; }
+            set { this["ResourceSetExportClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportServerFolder
+        {
+            get { return (string)this["ResourceSetExportServerFolder"]; }
+            set { this["ResourceSetExportServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string ResourceSetExportSource
+        {
+            get { return (string)this["ResourceSetExportSource"]; }
+            set { this["ResourceSetExportSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfClientFolder
+        {
+            get { return (string)this["RgbInputProfClientFolder"]; }
+            set { this["RgbInputProfClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfServerFolder
+        {
+            get { return (string)this["RgbInputProfServerFolder"]; }
+            set { this["RgbInputProfServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string RgbInputProfSource
+        {
+            get { return (string)this["RgbInputProfSource"]; }
+            set { this["RgbInputProfSource"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcClientFolder
+        {
+            get { return (string)this["UserTrcClientFolder"]; }
+            set { this["UserTrcClientFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcServerFolder
+        {
+            get { return (string)this["UserTrcServerFolder"]; }
+            set { this["UserTrcServerFolder"] = value; }
+        }
+
+        [DefaultValue("")]
+        public string UserTrcSource
+        {
+            get { return (string)this["UserTrcSource"]; }
+            set { this["UserTrcSource"] = value; }
+        }
     }
+
 }

@@ -2316,6 +2316,10 @@ namespace VELDEVAN.Services
 			UPPER_KCMY = 0x00000001,
 			BOTH_K = 0x00000002,
 			BOTH_KCMY = 0x00000003,
+			COLOR,
+			DUAL_COLOR,
+			DUAL_MONO,
+			MONO,
 		}
 
 		// パージ後制御
@@ -2340,6 +2344,8 @@ namespace VELDEVAN.Services
 			DEF_SUPPLY_STS_NEAR_LIFE = 0x00000001,
 			DEF_SUPPLY_STS_EMPTY = 0x00000002,
 			DEF_SUPPLY_STS_MAX = 0x00000003,
+			// Members that PS.Framework's callers name.
+			IOTCOMM_ASYNC_IOT_SUPPLY_LIFE_000 = 4,
 		}
 
 		// バックアップ/リストア種別

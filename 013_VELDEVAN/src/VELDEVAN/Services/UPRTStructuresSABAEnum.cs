@@ -51,6 +51,10 @@ namespace VELDEVAN.Services
             FULL		= 4,
             NO_POS		= 5,
             BROKEN		= 6,
+            UPD_DUST_STS_OK		= 7,
+            UPD_DUST_STS_TOOUSE		= 8,
+            UPD_DUST_STS_ALMOST_FULL = 8,
+            UPD_DUST_STS_GOOD = 7
         }
         /// <summary>
         /// Codes are sparse (0, 2, 7, 15); values in the gaps are not members.
@@ -129,6 +133,56 @@ namespace VELDEVAN.Services
             M2,             //Magenta   image for SPOT
             Y2,             //Yellow    image for SPOT
             PA,             //Clear for Pattern
+            UNKNOWN,
+            EVO_EXTBLACK,
+            EVO_EXTCYAN,
+            EVO_EXTMAGENTA,
+            EVO_EXTYELLOW,
+            MICR_TONER,
+            COPIDROLLER,
+            IMGUNITM1,
+            IMGUNITM2,
+            IMGUNITM3,
+            IMGUNITM4,
+            WASTETNR,
+            R,
+            G,
+            B,
+            T,
+            BK_SUB_COL_1 = 41,
+            BK_SUB_COL_2 = 42,
+            BK_SUB_COL_3 = 43,
+            BK_SUB_COL_4 = 51,
+            INVALID = 52,
+            IOT_COL_1 = 40,
+            IOT_COL_10 = 49,
+            IOT_COL_11 = 50,
+            IOT_COL_2 = 37,
+            IOT_COL_3 = 38,
+            IOT_COL_4 = 39,
+            IOT_COL_5 = 46,
+            IOT_COL_5_DICRUSH_TYPE = 47,
+            IOT_COL_6 = 48,
+            IOT_COL_7 = 44,
+            IOT_COL_8 = 45,
+            IOT_COL_9 = 36,
+            BLUE,
+            LIGHT_CYAN,
+            LIGHT_MAGENTA,
+            PRD_IOTC_CLEAR,
+            PRD_IOTC_GOLD,
+            PRD_IOTC_SILVER,
+            PRD_IOTC_WHITE,
+            RED,
+            UPD_IOT_COL_SIV1,
+            UPD_IOT_COL_SIV10,
+            UPD_IOT_COL_SIV11,
+            UPD_IOT_COL_SIV12,
+            UPD_IOT_COL_SIV14,
+            UPD_IOT_COL_SIV15,
+            UPD_IOT_COL_SIV5,
+            UPD_IOT_COL_SIV8,
+            W
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,
@@ -188,7 +242,9 @@ namespace VELDEVAN.Services
             STAPLER_NG,     //ABNORMAL
             FEED_FAIL,      //#N SHAPE IS NOT CLOSED WHEN THE STAPLE PUSH BECAME UNUSUAL OPERATION
             BROKEN,         //BROKEN
-            EMPTY,          //NO STAPLE
+            EMPTY,          //NO STAPLE,
+            UPD_STAPLE_STS_ALMOST_EMPTY = 8,
+            UPD_STAPLE_STS_GOOD = 7
         }
         /// <summary>
         /// All members are named with a UPD_BOOKLET_STS_ prefix and are numbered implicitly from 0
@@ -230,6 +286,11 @@ namespace VELDEVAN.Services
         {
             NPU_FINISHER_C,
             NPU_FINISHER_LK,
+        }
+
+        public enum UPD_IOT_QUANTITY_UNIT : uint
+        {
+            SQU_DRUM                = 0,
         }
     }
 }

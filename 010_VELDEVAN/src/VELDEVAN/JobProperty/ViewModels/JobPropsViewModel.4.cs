@@ -62,9 +62,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                     if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENG_DIGITAL)
                     {
                         string paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
-                        if (currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -133,41 +133,41 @@ namespace VELDEVAN.JobProperty.ViewModels
                         }
                         // Coating, drilled and preprinted lines appear only when tabs are off, and
                         // each is limited to the paper types listed in its switch.
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Drilled_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Drilled", Model.MediaTypeDrilled) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
@@ -206,9 +206,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                 break;
                             default:
@@ -217,9 +217,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
                                 break;
                             default:
@@ -230,12 +230,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";
@@ -249,10 +249,10 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // fields.
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
                         // Custom paper is recognised from PaperType when the job is not from the
                         // driver, and from PaperTypeD (201 and up) when it is.
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -316,7 +316,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
 
@@ -328,7 +328,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             // the custom-number key built in the next branch.
                             strkindPaperTypeNumber = ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)currPaperD).ToString().Replace('_', '?');
                         }
-                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // This builds the custom-paper key from the MEDIA_CUSTOM enum name, a
                             // '?' and the custom number, so custom number 3 gives
@@ -391,14 +391,14 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
 
 
                         List<MediaWeightItemModel> weightItems;
 
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -478,7 +478,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
                         if (IsDriver && currPaperD >= 201)
@@ -487,7 +487,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             // '?', which matches the custom-key form built in the next branch.
                             strkindPaperTypeNumber = ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)currPaperD).ToString().Replace('_', '?');
                         }
-                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // Custom paper is looked up as "MEDIA_CUSTOM?" followed by the custom
                             // number, for example "MEDIA_CUSTOM?3" for number 3.
@@ -544,9 +544,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         // Envelopes and custom paper show no preprinted line.
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";
@@ -557,12 +557,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                     {
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
 
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
                         List<MediaWeightItemModel> weightItems;
 
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             paperTypeName = SetCustomPaperTypeStr(this.Model.PaperTypeCustomNumber);
                         }
@@ -638,16 +638,16 @@ namespace VELDEVAN.JobProperty.ViewModels
 
                         bool IsDriver = Model.OptionKind == PrintOptionKind.Driver || Model.OptionKind == PrintOptionKind.DropUtility;
                         String paperTypeName = "";
-                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.MEDIA_CUSTOM;
+                        CommonInfoEnum.COMM_CONV_MEDIA_TYPE convPaperTypeNumber = CommonInfoEnum.COMM_CONV_MEDIA_TYPE.CUSTOM;
                         String strkindPaperTypeNumber = convPaperTypeNumber.ToString();
-                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        if (!IsDriver && currPaperType == (int)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // For custom paper the plain paper-type combo is used, with the tab
                             // part of the key fixed at "0" whatever the tab setting is.
                             paperTypeName = ComboBox.GetStringFromValue(
                                 "JobPropCombo_PaperType", currPaperType + "_0");
                         }
-                        else if (IsDriver && currPaperD == (uint)CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM)
+                        else if (IsDriver && currPaperD == (uint)CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM)
                         {
                             // Only InvalidOperationException is caught here. Any other exception
                             // from the lookup leaves the getter.
@@ -718,41 +718,41 @@ namespace VELDEVAN.JobProperty.ViewModels
                                 sRetVal += JobPropertyStrings.BasisWeightSpin_Title + COLON_STR + Model.MediaTypeWeightValue + "\n";
                                 break;
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Coat_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Coating", Model.MediaTypeCoatingMaterial) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_PLAIN:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_BOND:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_RECYCLED:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                                 case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                                case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                                case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                     sRetVal += JobPropertyStrings.Drilled_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Drilled", Model.MediaTypeDrilled) + "\n";
                                     break;
                                 default:
                                     break;
                             }
                         }
-                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.MEDIA_TABBED_OFF)
+                        if (currTabbed == (int)CommonInfoEnum.COMM_MEDIA_TABBED.OFF)
                         {
                             switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                             {
@@ -790,9 +790,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_LABEL:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.LABELS:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_LABEL:
                                 break;
                             default:
@@ -802,12 +802,12 @@ namespace VELDEVAN.JobProperty.ViewModels
                         switch ((CommonInfoEnum.COMM_MEDIA_TYPE)currPaperType)
                         {
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_JAPAN_POSTCARD_2S:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ENVELOPE:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.ENVELOPE:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_ENVELOPE:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_FILM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.FILM:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_USER_POST_CARD:
                             case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_ATTACH_LABEL:
-                            case CommonInfoEnum.COMM_MEDIA_TYPE.MEDIA_CUSTOM:
+                            case CommonInfoEnum.COMM_MEDIA_TYPE.CUSTOM:
                                 break;
                             default:
                                 sRetVal += JobPropertyStrings.Preprinted_Title + COLON_STR + ComboBox.GetStringFromValue("JobPropCombo_Preprinted", Model.MediaTypePreprinted) + "\n";

@@ -1,4 +1,3 @@
-using VELDEVAN.Controls.Progress.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Foundation.Resources.Messages;
@@ -48,6 +47,14 @@ namespace VELDEVAN.ResourceManager.Cms {
             // The model is built once here rather than in ShowDialog, so TicketId can reach it
             // before the dialog opens and repeated ShowDialog calls reuse the same model.
             _model = new DeviceLinkProfileProgressModel(this, iotId, profileName, type);
+        }
+
+        /// <summary>
+        /// Opens the dialog without a caller callback.
+        /// </summary>
+        public override void ShowDialog()
+        {
+            ShowDialog(null);
         }
 
         public override void ShowDialog(Action<string, object> callerback)

@@ -2,7 +2,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Services;
 using System;
 using System.Collections.Generic;
 
@@ -44,6 +43,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			// The caller's list is kept by reference, not copied.
 			_items = items;
 			_iotId = iotId;
+		}
+
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
 		}
 
 		public override void ShowDialog(Action<string, object> callback)

@@ -3,7 +3,6 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Services;
 using System;
 
 namespace VELDEVAN.ResourceManager.Cms
@@ -30,6 +29,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			Height = 315;
 			Buttons = DialogButtons.Back | DialogButtons.Close;
 		}
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
+		}
+
 		public override void ShowDialog(Action<string, object> callerback)
 		{
 			if (StartOpening())

@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.OutputProfile.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Views;
-using VELDEVAN.ResourceManager.Services;
 using System;
 
 namespace VELDEVAN.ResourceManager.Cms
@@ -83,6 +82,14 @@ namespace VELDEVAN.ResourceManager.Cms
 			// The Close button shows the "common_close_btn" resource text in place of the default
 			// label.
 			CustomizedButtonLabels(DialogButtons.Close, "common_close_btn");
+		}
+
+		/// <summary>
+		/// Opens the dialog without a caller callback.
+		/// </summary>
+		public override void ShowDialog()
+		{
+		    ShowDialog(null);
 		}
 
 		public override void ShowDialog(Action<string, object> callerback)

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources;
-using VELDEVAN.ResourceManager.Job.Models.COMMON;
 
 namespace VELDEVAN.ResourceManager.Job
 {/// <summary>
@@ -21,6 +20,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class NoteProps : DialogFactory <NotePropModel, NotePropVM, NotePropView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         #region メンバ
         /// <summary>
         /// One dialog per instance: every Init variant checks or overwrites this field, and
@@ -405,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     // The title and Show come after Init because dialogView exists only once
                     // loading has succeeded.
-                    this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_New_title;
+                    this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_New_title;
 
                     this.dialogView.Show(modal: false);
                 }
@@ -438,11 +444,11 @@ namespace VELDEVAN.ResourceManager.Job
 
                     if (SystemState.LogonState.HasAuthority("NoteView_Edit") == false)
                     {
-                        this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Reference_title;
+                        this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Reference_title;
                     }
                     else
                     {
-                        this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Edit_title;
+                        this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Edit_title;
                     }
                     this.dialogView.Show(modal: false);
                 }
@@ -515,7 +521,7 @@ namespace VELDEVAN.ResourceManager.Job
             // InitCopy does nothing when dialogView already exists, so a window that is already
             // set up is reused and given the copy title.
             this.InitCopy();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Copy_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Copy_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();
@@ -535,7 +541,7 @@ namespace VELDEVAN.ResourceManager.Job
             // InitExport and InitImport have no null check; each call replaces dialogView with a
             // new window.
             this.InitExport();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Export_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Export_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();
@@ -553,7 +559,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             this.InitImport();
-            this.dialogView.Title = Messages.ApplicationStrings.Note_Resource_Import_title;
+            this.dialogView.Title = Foundation.Resources.Messages.ApplicationStrings.Note_Resource_Import_title;
             this.dialogView.Show(modal: false);
 
             this.CancelOpening();

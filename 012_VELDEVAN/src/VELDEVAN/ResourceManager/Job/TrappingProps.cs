@@ -5,7 +5,7 @@ using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Foundation.Resources.Messages;
-using VELDEVAN.Foundation.SystemState;
+using static VELDEVAN.Foundation.SystemState;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System.Windows;
@@ -25,6 +25,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class TrappingProps : DialogFactory<TrappingPropModel, TrappingPropVM, TrappingPropView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         private DialogView dialogView;
 
         private TrappingItemModel _item;
@@ -89,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Job
                     {
                         vm = new TrappingPropVM(model);
                         view = new TrappingPropView();
-                        dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                        dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                         dialogView.DialogContent = view;
                         dialogView.DataContext = vm;
                         dialogView.Height = DIALOG_HEIGHT;
@@ -119,7 +126,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new TrappingCopyModel(_item, _trapModel);
                 vmCopy    = new TrappingCopyVM(modelCopy);
                 viewCopy  = new TrappingCopyView();
-                dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                 dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -135,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job
                 modelCopy = new TrappingCopyModel(_items, _trapModel);
                 vmCopy    = new TrappingCopyVM(modelCopy);
                 viewCopy  = new TrappingCopyView();
-                dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+                dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
                 dialogView.DialogContent = viewCopy;
                 dialogView.DataContext = vmCopy;
                 dialogView.Height = DIALOG_COPY_HEIGHT;
@@ -192,7 +199,7 @@ namespace VELDEVAN.ResourceManager.Job
             viewExport = new JobResExportCommonView();
             // Unlike Init and InitCopy, export and import build a new dialog each time and replace
             // any earlier one.
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
             dialogView.DialogContent = viewExport;
             dialogView.DataContext   = vmExport;
             dialogView.Height        = DIALOG_EXPIMP_HEIGHT;
@@ -231,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
 
             viewImport = new JobResImportCommonView();
-            dialogView = new DialogView(DialogViewButtons.Ok | DialogViewButtons.Cancel | DialogViewButtons.OkCancel);
+            dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel | DialogViewButtons.OKCancel);
             dialogView.DialogContent = viewImport;
             dialogView.DataContext   = vmImport;
             dialogView.Height        = DIALOG_EXPIMP_HEIGHT;

@@ -4,41 +4,13 @@ using System.Windows;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Models.MediaInformation;
-using VELDEVAN.Framework.Models.Sheetscan.System.sheet;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.ViewModels.MediaInformation;
-using VELDEVAN.Framework.ViewModels.Sheetscan.System.sheet;
-using VELDEVAN.Framework.Views.MediaInformation;
-using VELDEVAN.Framework.Views.Sheetscan.System.sheet;
 using VELDEVAN.Portability.Controls;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Job.ViewModels.MediaInformation;
-using VELDEVAN.ResourceManager.Job.Views.MediaInformation;
-using VELDEVAN.ResourceManager.Job.Models.MediaInformation;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.sheet;
-using VELDEVAN.ResourceManager.Job.Views.Sheetscan.System.sheet;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.sheet;
-using VELDEVAN.ResourceManager.Job.Views.Sheetscan.System.binding;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.binding;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.binding;
-using VELDEVAN.ResourceManager.Job.Views.Sheetscan.System.ImageQuality;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.ImageQuality;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.ImageQuality;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.color;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.color;
-using VELDEVAN.ResourceManager.Job.Views.Sheetscan.System.color;
-using VELDEVAN.ResourceManager.RscGui;
-using VELDEVAN.ResourceManager.ROS;
 using VELDEVAN.Services;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.imageProcess;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.imageProcess;
-using VELDEVAN.ResourceManager.Job.ViewModels.Sheetscan.System.processingFunction;
-using VELDEVAN.ResourceManager.Job.Models.Sheetscan.System.processingFunction;
-using VELDEVAN.ResourceManager.Job.Views.Sheetscan.System.imageProcess;
 
 namespace VELDEVAN.ResourceManager.Job
 {
@@ -49,6 +21,13 @@ namespace VELDEVAN.ResourceManager.Job
     /// </summary>
     public class UserRegistmarkProps : DialogFactory<UserRegistmarkModel, UserRegistmarkVM, UserRegistmarkView>
     {
+        /// <summary>
+        /// The dialogs open through the named Show methods; there is nothing to open without one.
+        /// </summary>
+        public override void ShowDialog()
+        {
+        }
+
         /// <summary>
         /// One dialog view per instance; Init, InitEdit and InitCopy build it only while this is
         /// null, so a second call on the same instance reuses the first dialog and its content.
@@ -118,7 +97,7 @@ namespace VELDEVAN.ResourceManager.Job
                 _editvm = new UserRegistmarkPropEditVM(_editmodel);
                 _addview = new UserRegistmarkPropAddView();
 
-                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                 this.dialogView.DialogContent = _addview;
                 this.dialogView.DataContext = _editvm;
                 // The desktop layout uses the fixed 830 x 710 size here, with no touch-screen
@@ -145,7 +124,7 @@ namespace VELDEVAN.ResourceManager.Job
                         _editvm = new UserRegistmarkPropEditVM(_editmodel);
                         _editview = new UserRegistmarkPropEditView();
 
-                        this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                        this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                         this.dialogView.DialogContent = _editview;
                         this.dialogView.DataContext = _editvm;
                         // Touch screens get 20 extra pixels of height (350 instead of 330),
@@ -167,7 +146,7 @@ namespace VELDEVAN.ResourceManager.Job
                 vmCopy = new UserRegistmarkCopyVM(modelCopy);
                 viewCopy = new UserRegistmarkCopyView();
 
-                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+                this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
                 this.dialogView.DialogContent = viewCopy;
                 this.dialogView.DataContext = vmCopy;
                 // Touch screens get 30 extra pixels of height, 550 instead of 520.
@@ -228,7 +207,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             // Unlike the other Init methods, export and import always replace dialogView without
             // the null check, so each call builds a fresh dialog.
-            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
             this.dialogView.DialogContent = viewExport;
             this.dialogView.DataContext = vmExport;
             this.dialogView.Height = SystemConfiguration.Current.PointingDevice != PointingDeviceType.TouchScreen ? DIALOG_EXPIMP_HEIGHT : 750;
@@ -269,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Job
             }
             viewImport = new JobResImportCommonView();
 
-            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.Ok | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.CloseButton);
+            this.dialogView = new Framework.Views.DialogView(VELDEVAN.Framework.Views.DialogViewButtons.OK | VELDEVAN.Framework.Views.DialogViewButtons.Cancel | VELDEVAN.Framework.Views.DialogViewButtons.Close);
             this.dialogView.DialogContent = viewImport;
             this.dialogView.DataContext = vmImport;
             // Touch height for import is 770, which is 20 more than the 750 used for export.

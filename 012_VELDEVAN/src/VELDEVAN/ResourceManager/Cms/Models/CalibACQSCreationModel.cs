@@ -6,11 +6,10 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Cms.ResEnums;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 using System;
 using System.Collections.Generic;
@@ -21,7 +20,7 @@ using System.Text;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    public class CalibACQSCreationModel : PropsDialogModel
+    public partial class CalibACQSCreationModel : PropsDialogModel
     {
         private const string OK = "OK";
 
@@ -739,11 +738,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             param.Add<uint>("IotId", IotId);
             ServiceLocator.Cms.GetCalTargetList(param, delegate (ResourceResult resultTarget, PropArray arry)
             {
-                if (resultTarget == ResourceResult.RES_SUCCESS)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, delegate (CmsResResult result, PropDict dict)
                     {
-                        if (result == CmsResResult.RES_SUCCESS)
+                        if (result == CmsResResult.OK)
                         {
                             if (dict.item != null)
                             {
@@ -996,7 +995,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this._modifiedDict = GetModifiedDict();
             ResourceProxy.CalcUICalibLutPreCheck(_modifiedDict, delegate (ResourceResult preChecktResult, PropDict dict)
             {
-                if (preChecktResult == ResourceResult.RES_SUCCESS)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     if (dict.Contains("WarnList") && dict.Get<PropArray>("WarnList").Length > 0)
                     {
@@ -1007,7 +1006,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             // On the matching warning, the cancel result continues to the
                             // calculation and the other choice goes back to the settings.
-                            if (f.result == AsyncMessageResult.RESULT_CANCEL)
+                            if (f.result == AsyncMessageResult.Cancel)
                             {
                                 callback(true);
 
@@ -1125,7 +1124,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.CalibStartCalc(this._modifiedDict, delegate (ResourceResult startResult, PropDict dict)
             {
-                if (startResult == ResourceResult.RES_SUCCESS)
+                if (startResult == ResourceResult.OK)
                 {
                     if (progressFactory != null)
                     {
@@ -1310,7 +1309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.GetUICalibLutInfo(props, delegate (ResourceResult result, PropDict dict)
             {
-                if (result.Equals(ResourceResult.RES_SUCCESS))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (dict != null)
                     {

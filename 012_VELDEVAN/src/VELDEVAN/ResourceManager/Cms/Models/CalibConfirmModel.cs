@@ -1,11 +1,10 @@
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.AsyncMessages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
-using VELDEVAN.Services.CEPCalibSeqStructures;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
@@ -87,7 +86,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 ResourceProxy.GetUICalibLutInfo(tmpValue, (ret, dict) =>
                 {
-                    if (ret == PrintService.ResourceResult.Success && dict != null)
+                    if (ret == PrintService.ResourceResult.OK && dict != null)
                     {
                         // TonerTarget is optional in the reply; when absent it stays 0, and print
                         // becomes false.

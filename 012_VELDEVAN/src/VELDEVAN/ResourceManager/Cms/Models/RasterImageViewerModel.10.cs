@@ -50,7 +50,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // the first change or error found.
             ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
             {
-                if (result == ServiceResult.RESULT_SUCCEEDED)
+                if (result == ServiceResult.OK)
                 {
                     this._buildMemberArray = array;
                     // Member id 0 is appended so the job-level options are checked after the
@@ -138,11 +138,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 return; // 检查出错
             }
 
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 ResourceProxy.GetBuildMemberListInfo(this._jobInfoDict, (PropArray array, ServiceResult result) =>
                 {
-                    if (result == ServiceResult.RESULT_SUCCEEDED)
+                    if (result == ServiceResult.OK)
                     {
                         this._buildMemberArray = array;
                         array.Add((ushort)0);
@@ -280,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             paraDic.Add<uint>("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(paraDic, (PropDict dict, ResourceResult ret) =>
             {
-                if (ret == ResourceResult.RESULT_SUCCEEDED)
+                if (ret == ResourceResult.OK)
                 {
                     // 链接变换
                     this._trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
@@ -375,7 +375,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             paraDic.Add<uint>("RivPageNo", (uint)pageNo);
             ResourceProxy.GetRivOutputPageNumber(paraDic, (PropDict dict, ResourceResult ret) =>
             {
-                if (ret == ResourceResult.RESULT_SUCCEEDED)
+                if (ret == ResourceResult.OK)
                 {
                     // 链接变换
                     this._trcInfoStruct.physicalNo = dict.Get<uint>("OutputPageNo");
@@ -506,7 +506,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             else
             {
                 Logger.Debug("SaveJointJobPropsStart all completed");
-                completeCallback.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                completeCallback.Invoke(JobPropServiceResult.OK);
             }
         }
 
@@ -517,7 +517,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// JobPropServiceResult 0：保存成功, 1：保存失败.</param>
         public void SaveJobProps(Action<JobPropServiceResult> saveResult)
         {
-            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOBTYPE_JOINT)
+            if (this.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
                 List<ushort> buildList = new List<ushort>();
                 // This relies on _buildMemberArray having been filled by AdjustChangeOption or
@@ -575,12 +575,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
-                            saveResult.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                            saveResult.Invoke(JobPropServiceResult.OK);
                         }, 12, "jobProps_setJobProps_DeleteRaster");
                     }
                     else
                     {
-                        saveResult.Invoke(JobPropServiceResult.RESULT_SUCCEEDED);
+                        saveResult.Invoke(JobPropServiceResult.OK);
                     }
                 }
                 else
@@ -598,7 +598,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         // Failure is reported to the caller only when no dialog view exists.
                         // Otherwise closing the dialog ends the flow.
-                        saveResult.Invoke(JobPropServiceResult.RESULT_FAILED);
+                        saveResult.Invoke(JobPropServiceResult.Error);
                     }
                 }
             }
@@ -656,7 +656,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // 从拷贝文件进行查看，先上传到服务器
                         this.UpLoadTrcFile(trcFilePath, (UpLoadResult, trcFileName) =>
                          {
-                             if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_NONE)
+                             if (UpLoadResult == CEP_FSTREAM_EXCEPTION.OK)
                              {
                                  this.SavePageTrcInfo(this._servicePath + "/" + trcFileName, (bool savePageTrcInfoResult) =>
                                  {
@@ -672,12 +672,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                      }
                                  });
                              }
-                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_ERROR_ACCESS)
+                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION)
                              {
                                  //// 无权限
                                  saveTrcInfoResult.Invoke(SaveTrcFileResult.SAVE_RESULT_UACCESSEXCEPTION, trcFileName.Replace("/", @"\"));
                              }
-                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.CEP_FSTREAM_EXCEPTION_ERROR)
+                             else if (UpLoadResult == CEP_FSTREAM_EXCEPTION.ERROR)
                              {
                                  saveTrcInfoResult.Invoke(SaveTrcFileResult.SAVE_RESULT_EXCEPTION, trcFileName.Replace("/", @"\"));
                              }
@@ -724,7 +724,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this.ProgressStatus = 5;
             ServiceLocator.Job.GetJobProps(this.JobId, this._memberId, (ServiceResult res, PropDict props1) =>
             {
-                if (res == ServiceResult.RESULT_SUCCEEDED)
+                if (res == ServiceResult.OK)
                 {
                     // 设置ResourceSet
                     if (props1 != null && props1.Contains("JobRscSetName"))
@@ -748,7 +748,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            if (beginPageInfoResult != CmsResResult.RESULT_SUCCEEDED)
+                            if (beginPageInfoResult != CmsResResult.OK)
                             {
                                 // page count error
                                 if (dict != null && dict.Contains(PAGECOUNT_KEY) && dict.Get<int>(PAGECOUNT_KEY) <= 0)

@@ -6,7 +6,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.PrintService;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 
 
 namespace VELDEVAN.ResourceManager.Cms.Models
@@ -299,7 +299,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             ResourceProxy.CreateScannerProfile(dict, (calcResult, resultDict) =>
             {
-                if (calcResult == ResourceResult.Success)
+                if (calcResult == ResourceResult.OK)
                 {
                     ScannerProfilePath = resultDict.Get<string>("ScannerProfilePath");
                     callback(calcResult);

@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     public class CmykPatternSelectionVM : FileSelectionExVM
     {
         #region Field
-        private CommonInfoEnum.COMM_PRFILE_TYPE _profileType = CommonInfoEnum.COMM_PRFILE_TYPE.Colorimetry; //プロファイルタイプ
+        private CommonInfoEnum.COMM_PRFILE_TYPE _profileType = CommonInfoEnum.COMM_PRFILE_TYPE.MEASUREMENT; //プロファイルタイプ
         private Visibility _isShowPatternData;  //測色値情報テンポラリ表示フラグ
         private ObservableCollection<string> _mesPatternList  = new ObservableCollection<string>(); //測色値情報テンポラリ リスト
         private bool _isMesPatternChecked; //測色値情報テンポラリ 選択
@@ -25,14 +25,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// <summary>
         /// コンストラクタ
         /// </summary>
-        public CmykPatternSelectionVM(string filter, CommonInfoEnum.COMM_PRFILE_TYPE cmykProfileType, bool multiSelect = false, SelectableSourceType selectableType = SelectableSourceType.SelectClientOrServer, bool isTextBoxReadOnly = false) : base(filter, multiSelect, selectableType, isTextBoxReadOnly){
+        public CmykPatternSelectionVM(string filter, CommonInfoEnum.COMM_PRFILE_TYPE cmykProfileType, bool multiSelect = false, SelectableSourceType selectableType = SelectableSourceType.Both, bool isTextBoxReadOnly = false) : base(filter, multiSelect, selectableType, isTextBoxReadOnly){
             ProfileType = cmykProfileType;
             PropDict prmDict = new PropDict();
             // The pattern list is requested for the first device only; this needs DeviceInfo.Items
             // to hold at least one entry.
             prmDict.Add("IotId", Framework.Printer.DeviceInfo.Items[0].Id);
             ResourceProxy.GetCMYKInputMesPatternList(prmDict, new System.Action<ResourceResult, PropDict>((ResourceResult result, PropDict resInfoDict) => {
-                if (ResourceResult.Success == result)
+                if (ResourceResult.OK == result)
                 {
                     MesPatternList.Clear();
                     if (resInfoDict != null && resInfoDict.item != null)
@@ -70,7 +70,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             get { return _profileType; }
             set { _profileType = value;
                 // Only ICC hides the pattern area; other types leave the visibility as it was.
-                if (Services.CommonInfoEnum.COMM_PRFILE_TYPE.ICCProfile == value) {
+                if (Services.CommonInfoEnum.COMM_PRFILE_TYPE.ICC == value) {
                     IsShowPatternData = Visibility.Collapsed;
                 }
             }

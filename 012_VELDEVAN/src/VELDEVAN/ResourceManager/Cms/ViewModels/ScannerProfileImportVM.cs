@@ -1,13 +1,10 @@
 using System;
 
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.DataAccess;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.Presentation;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Foundation.Logging;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Cms.Models;
 
@@ -57,10 +54,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             string filter = string.Empty;
             filter = ApplicationStrings.profileImport_filterType_scannerProfile + SPF;
 
-            this._fileSelection = new FileSelectionExVM(filter, true, FileSelectionViewModel.SelectableSourceType.ClientServer, true);
+            this._fileSelection = new FileSelectionExVM(filter, true, FileSelectionViewModel.SelectableSourceType.Both, true);
             // A saved source other than "Client" counts as the server, including an empty or
             // unknown value.
-            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.ClientServer)
+            if (FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 if ("Client" == AppSettings.Current.ScannerProfileSource)
                 {

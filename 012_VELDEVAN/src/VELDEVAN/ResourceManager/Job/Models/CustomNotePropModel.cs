@@ -3,7 +3,6 @@ using System.IO;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
-using VELDEVAN.ResourceManager.Job.Views.Job;
 using Framework = VELDEVAN.Framework;
 using PrintService = VELDEVAN.PrintService;
 using Services = VELDEVAN.Services;
@@ -203,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         (result_upload) =>
                                         {
                                             fs.Dispose();
-                                            if (result_upload == PrintService.ServiceResult.SUCCESS)
+                                            if (result_upload == PrintService.ServiceResult.OK)
                                             {
                                                 SaveResource(type, list, FileSelection.SourceType, fi.Name, (saveResult) =>
                                                 {

@@ -11,11 +11,10 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Foundation.Localizability;
-using VELDEVAN.Foundation.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.ResourceManager.Job.Views;
@@ -656,7 +655,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     reqProps,
                                     (PrintService.ResourceResult res, PropDict propDict) =>
                                     {
-                                        if (res == ResourceResult.Success)
+                                        if (res == ResourceResult.OK)
                                         {
                                             JobRecListName = JobRscListSelect.JobRecListName;
                                             JobRecListComment = JobRscListSelect.JobRecListComment;
@@ -685,7 +684,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (
                                     (sender, e) =>
                                     {
-                                        if (e.result == AsyncMessageResult.ok)
+                                        if (e.result == AsyncMessageResult.OK)
                                         {
                                             JobRecListName = string.Empty;
                                             JobRecListComment = string.Empty;

@@ -3,7 +3,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.Framework.Extensions;
 using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.ComponentModel;
@@ -446,7 +445,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // confirms the warning with Ok.
                                 AsyncMessage.ShowWarningMessage((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.Ok) {
+                                    if (e.result == AsyncMessageResult.OK) {
                                         JobRecListName = String.Empty;
                                         JobRecListComment = String.Empty;
                                         RecPropList = null;

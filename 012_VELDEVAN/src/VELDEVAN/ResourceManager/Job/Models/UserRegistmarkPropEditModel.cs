@@ -308,7 +308,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         }, result_upload =>
                                         {
                                             fs.Dispose();
-                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.SUCCESS)
+                                            if (result_upload == VELDEVAN.PrintService.ServiceResult.OK)
                                             {
                                                 //リソースの登録
                                                 this.SaveResource(type, list, FileSelection.SourceType, fi.Name, saveResult =>
@@ -391,7 +391,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 nameLabelNotChange = true;
                             }
-                            ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                            ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                             // The update is logged before the request is sent, so it is logged
                             // whether or not the request succeeds.
                             ServiceLocator.Job.EditJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, nameLabelNotChange, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -430,10 +430,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSC_USING_EDIT:
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.YES)
+                                                if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
-                                                    ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                                                    ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                                                     // The retry sends the same dictionaries with the
                                                     // flag set to true, which forces the edit even
                                                     // though the resource is in use.
@@ -510,10 +510,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // which overwrites that mark.
                                             AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                             {
-                                                if (e.result == AsyncMessageResult.YES)
+                                                if (e.result == AsyncMessageResult.Yes)
                                                 {
                                                     //強制的に編集する
-                                                    ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
+                                                    ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_UPDATE, this._regmarkItem.JobRecListName);
                                                     ServiceLocator.Job.EditJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list_src, list_dist, true, SystemConfiguration.Current.ClientUniqueID, force_result =>
                                                     {
                                                         bRet = force_result.Get<bool>("bResult");
@@ -702,7 +702,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             //ver.2 サーバーからインポートの可否
             if (filetype == FileSelectionSourceType.Client)
             {
-                ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, JobRecListNameProp);
+                ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, JobRecListNameProp);
                 // The first boolean is the force flag and is false on the first attempt. Conflicts
                 // come back as nDetail codes.
                 ServiceLocator.Job.JobResourceListImport(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListNameProp, JobRecListCommentProp, filename, "",false, false, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -747,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSCNEW_ALREADY_ADD:
                                 AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.YES)
+                                    if (e.result == AsyncMessageResult.Yes)
                                     {
                                         //強制的にリソースを登録する
                                         ServiceLocator.Job.JobResourceListImport(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, JobRecListNameProp, JobRecListCommentProp, filename, "", true, false, SystemConfiguration.Current.ClientUniqueID, force_result =>
@@ -822,7 +822,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     dicCancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                                                     {
-                                                        if (cancelRes == ResourceResult.SUCCESS)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                         }
@@ -885,7 +885,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             dicCancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                             {
-                                if (cancelRes == ResourceResult.SUCCESS)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }
@@ -909,7 +909,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             else
             {
                 //サーバー上のリソースを直接登録
-                ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
+                ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
                 // The server-file path sends the merged dictionary, including the file path, with
                 // the force flag false.
                 ServiceLocator.Job.SetJobResourceList(type, VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet, list,false, SystemConfiguration.Current.ClientUniqueID, result =>
@@ -956,9 +956,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             case (int)JobResourceManager.ServiceResult.ERROR_JOBRES_RSCNEW_ALREADY_ADD:
                                 AsyncMessage.ShowWarningMessageYN((sender, e) =>
                                 {
-                                    if (e.result == AsyncMessageResult.YES)
+                                    if (e.result == AsyncMessageResult.Yes)
                                     {
-                                        ConsoleLogGenerator.Current.AddLog(JobResourceManager.CONSODE_LOG_TYPE.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
+                                        ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURCE_IMPORT, list.Get<string>("JobRecListName"));
                                         // The retry reuses the dictionary shortened above, so the
                                         // forced registration uses the name without its last
                                         // dot-suffix.
@@ -1031,7 +1031,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                     dicCancel.Add("TicketId", (uint)nRet);
                                                     ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                                                     {
-                                                        if (cancelRes == ResourceResult.SUCCESS)
+                                                        if (cancelRes == ResourceResult.OK)
                                                         {
                                                             jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                         }
@@ -1096,7 +1096,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             dicCancel.Add("TicketId", (uint)nRet);
                             ServiceLocator.Job.CancelCreateJobResource(type, dicCancel, cancelRes =>
                             {
-                                if (cancelRes == ResourceResult.SUCCESS)
+                                if (cancelRes == ResourceResult.OK)
                                 {
                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                 }

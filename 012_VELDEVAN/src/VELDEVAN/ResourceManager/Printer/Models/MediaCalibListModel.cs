@@ -3,18 +3,13 @@ using System.Linq;
 using System.Windows;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Controls;
-using VELDEVAN.Framework.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Utils;
-using VELDEVAN.Framework.Views.ViewServices;
-using VELDEVAN.Framework.ViewServices;
 using VELDEVAN.PrintService;
-using VELDEVAN.Proxy;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 
@@ -46,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 ResourceProxy.GetCalibFileList(rootProp,
                     (ResourceResult result, PropArray arry) =>
                         {
-                            if (result == ResourceResult.RESULT_SUCCESS)
+                            if (result == ResourceResult.OK)
                             {
                                 int length = arry.Length;
                                 PropDict AutoProp = new PropDict();

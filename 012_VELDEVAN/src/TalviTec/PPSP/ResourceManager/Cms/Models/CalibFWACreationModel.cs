@@ -4,22 +4,22 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
+using CALTAVIA.ResourceManager.PPSP.Cms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class CalibFWACreationModel : PropsDialogModel
     {
@@ -1055,12 +1055,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // get init data
             ServiceLocator.Cms.GetCalTargetList(reqIotInfo, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Success)
+                if (resultTarget == ResourceResult.OK)
                 {
                 // get init scan data
                 ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                 {
-                    if (result == CmsResResult.Success)
+                    if (result == CmsResResult.OK)
                     {
                         // printer and scanner list
                         if (null != dict.item)
@@ -1255,7 +1255,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                         {
-                                            if (resultScan == ResourceResult.Success)
+                                            if (resultScan == ResourceResult.OK)
                                             {
                                                 Logger.Info("Get calib init data success.");
                                                 if (null != arryScan.item)
@@ -1342,7 +1342,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                                                 ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                                                 {
-                                                    if (resultScan == ResourceResult.Success)
+                                                    if (resultScan == ResourceResult.OK)
                                                     {
                                                         Logger.Info("Get calib init data success.");
                                                         if (null != arryScan.item)
@@ -1444,7 +1444,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             this._modifiedDict = this.GetModifiedDict();
             ResourceProxy.CalcUICalibLutPreCheck(this._modifiedDict, (preChecktResult, dict) =>
             {
-                if (preChecktResult == ResourceResult.Success)
+                if (preChecktResult == ResourceResult.OK)
                 {
                     if ((dict.Contains("WarnList")) && (dict.Get<PropArray>("WarnList").Length > 0))
                     {
@@ -1465,7 +1465,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                         AsyncMessage.ShowWarningMessage((send, e) =>
                         {
-                            if (e.result == AsyncMessageResult.Ok)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 // The user may accept the warnings and go on; any other answer
                                 // stops the calculation.
@@ -1554,7 +1554,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             this._modifiedDict.Set("ColorimetryFilePath", path);
             ResourceProxy.CalibStartCalc(this._modifiedDict, (startResult, dict) =>
             {
-                if (startResult == ResourceResult.Success)
+                if (startResult == ResourceResult.OK)
                 {
                     Logger.Info("Calib start calc success.");
 
@@ -1712,7 +1712,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             props.Set("StatMode", (uint)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.Success))
+                if (result.Equals(ResourceResult.OK))
                 {
                     // On success with no dict, no values are changed and the callback still gets
                     // true.
@@ -1827,7 +1827,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // MSI and auto-select trays are never offered for selection.
             foreach (var tray in this.FeederTray)
             {
-                if (COMM_TRAY.MSI != tray.SourceType && COMM_TRAY.AUTO_SELECT != tray.SourceType)
+                if (COMM_TRAY.TRAY_MSI != tray.SourceType && COMM_TRAY.AUTO_SELECT != tray.SourceType)
                 {
                     this.TrayCollection.Add(tray);
                 }

@@ -6,14 +6,14 @@ using System.Linq;
 using System.Text;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.PrintService; 
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.PrintService; 
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class CmykInputProfileModel : PropsDialogModel
     {
@@ -134,13 +134,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             if(IsLocalDataMode)
             {
                 //Export and Export-ALL
-                CmsCommonUtils.CMSResourceType = TalviTec.PPSP.Framework.ResourceType.CmsCollectionCMYKInputProfile;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.CmsCollectionCMYKInputProfile;
                 // Local mode ignores dict and the resource set name. It lists whatever
                 // CmsCommonUtils returns for the CMYK input profile type set on the line before,
                 // so that assignment must come first.
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.SUCCESSFUL)
+                    if (ret == ResourceResult.OK)
                     {
                         // Both lists are cleared only on success, so a failed reload leaves the
                         // previous entries visible.
@@ -188,7 +188,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetCmykInputProfileResourceList(dict, (result, array) =>
                 {
-                    if (result == ResourceResult.SUCCESSFUL)
+                    if (result == ResourceResult.OK)
                     {
                         this.CollectionColorimetry.Clear();
                         this.CollectionIcc.Clear();
@@ -519,7 +519,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 ResourceProxy.DeleteSingleCMYKInputProfile(paramDict, result =>
                 {
                     // Success
-                    if (result == ResourceResult.SUCCESSFUL)
+                    if (result == ResourceResult.OK)
                     {
                         names.RemoveAt(0);
                         types.RemoveAt(0);
@@ -534,7 +534,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         strNames.Append(paramDict.Get<string>("Name"));
 
                         // In use
-                        if (!force && result == ResourceResult.USING)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
                             if (unShowAskUsing)
                             {
@@ -565,7 +565,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     AsyncMessage.ShowWarningMessageWithOption((s, e) =>
                                     {
                                         Boolean sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             // Passing IsDelete true makes later in-use items
                                             // force-delete silently when sameway is set. Otherwise
@@ -573,7 +573,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                             // above.
                                             this.DeleteCmykInputProfileSelectedItems(names, types, true, sameway, unShowAskLock, unShowError, true);
                                         }
-                                        else if (e.result == AsyncMessageResult.NO)
+                                        else if (e.result == AsyncMessageResult.No)
                                         {
                                             names.RemoveAt(0);
                                             types.RemoveAt(0);
@@ -598,7 +598,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     AsyncMessage.ShowWarningMessage((s, e) =>
                                     {
                                         Boolean sameway = e.sameway;
-                                        if (e.result == AsyncMessageResult.YES)
+                                        if (e.result == AsyncMessageResult.Yes)
                                         {
                                             this.DeleteCmykInputProfileSelectedItems(names, types, true, sameway, unShowAskLock, unShowError, true);
                                         }
@@ -611,7 +611,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             }
                         }
                         // Locked
-                        else if (!force && result == ResourceResult.LOCKED)
+                        else if (!force && result == ResourceResult.RscLocked)
                         {
                             // Locked items are never forced. The only choices are skip or stop.
                             if (unShowAskLock)
@@ -724,7 +724,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     {
                         _errorNames.AppendLine(
                               string.Format(
-                              TalviTec.PPSP.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
+                              VELDEVAN.Foundation.Resources.Messages.MessageStrings.profile_deleteFiveOver_Comfirm, _errorList.Count - FIVEFILES));
                         break;
                     }
                     #endregion

@@ -1,17 +1,17 @@
 using System;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for saving a copy of a colour-replacement profile under a new name and comment.
     /// </summary>
-    public class ColorReplaceCopyModel : TalviTec.PPSP.Framework.Models.PropsDialogModel
+    public class ColorReplaceCopyModel : VELDEVAN.Framework.Models.PropsDialogModel
     {
         private ColorReplaceCopyFactory _factory;
         private string _originalName = string.Empty;
@@ -95,7 +95,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 AsyncMessage.ShowWarningMessage(
                         (sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 // bForce asks the service to overwrite instead of reporting
                                 // EXIST_NAME again.
@@ -175,7 +175,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.SUCCESS:
+                    case ResourceResult.OK:
                         PropDict propDit = new PropDict();
                         propDit.Add<string>("Name", ProfileName);
                         propDit.Add<string>("Comment", Comment);
@@ -189,7 +189,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         AsyncMessage.ShowWarningMessage(
                         (sender, e) =>
                         {
-                            if (e.result == AsyncMessageResult.YES)
+                            if (e.result == AsyncMessageResult.Yes)
                             {
                                 props.Set<bool>("bForce", true);
                                 // A forced retry that reports a conflict again would prompt again,
@@ -210,11 +210,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         , 12
                         , "colorReplaceProp_sameName_notify");
                         return;
-                    case ResourceResult.RENAME_USING:
+                    case ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.YES)
+                                if (e.result == AsyncMessageResult.Yes)
                                 {
                                     props.Set<bool>("bForce", true);
                                     UpdateColorReplaceProfileInfo(props, (updateRet) =>
@@ -241,7 +241,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         callback(false);
                         return;
 
-                    case ResourceResult.UPDATE_NG:
+                    case ResourceResult.RscModifyNG:
                         AsyncMessage.ShowErrorMessage(null, "colorReplaceProp_Update_error");
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         callback(false);
@@ -249,7 +249,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                     // In these three cases the callback runs only when the message is closed with
                     // OK. Any other dialog result leaves the caller waiting.
-                    case ResourceResult.MAX_ENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
@@ -265,7 +265,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             , ProfileName);
                         return;
 
-                    case ResourceResult.EDIT_NG:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>
@@ -281,7 +281,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             , ProfileName);
                         return;
 
-                    case ResourceResult.DISK_FULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("ColorReplace saveAs failed by Other from {0}", ProfileName);
                         AsyncMessage.ShowErrorMessage(
                             (sender, e) =>

@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
 	/// <summary>
 	/// Dialog model that exports the selected colour-replacement profiles one after another to a
@@ -311,7 +311,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 							//show messagebox: profile with the same name is exist, are you sure to overwrite?
 							AsyncMessage.ShowMessageQuestion(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									// delete the same profile
 									try
@@ -343,7 +343,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 							//show messagebox: profile with the same name is exist, are you sure to overwrite?
 							AsyncMessage.ShowQuestionMessageWithOption(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									// The existing file is not deleted first in this branch. The
 									// download opens it with FileMode.Create, which truncates it.
@@ -589,13 +589,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 					// for.
 					dict.Set("Overwrite", false);
 				}
-				if (result == ResourceResult.Success)
+				if (result == ResourceResult.OK)
 				{
 					finallyExportNameList.Add(name);
 					Logger.Info("Save ColorReplaceProf Succeeded.");
 					completed(PROGRESS_RESULT.OK);
 				}
-				else if (result == ResourceResult.FileAlreadyExist)
+				else if (result == ResourceResult.RscExist)
 				{
 					// A blanket choice was made earlier. With overwrite-all the request already
 					// carried Overwrite=true, so this is the skip-all case. It is reported as OK
@@ -611,7 +611,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 						{
 							AsyncMessage.ShowMessageQuestion(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									dict.Set("Overwrite", true);
 									// Retries the same item with Overwrite=true. The result of the
@@ -630,7 +630,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 							AsyncMessage.ShowQuestionMessageWithOption(delegate(object sender, AsyncMessageNotifyEventArgs e)
 							{
 								bool sameway = e.sameway;
-								if (e.result == AsyncMessageResult.Ok)
+								if (e.result == AsyncMessageResult.OK)
 								{
 									_bOverwriteAll = sameway;
 									dict.Set("Overwrite", true);
@@ -652,7 +652,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 						}
 					}
 				}
-				else if (result == ResourceResult.IFax_Crprof_Is_In_Use)
+				else if (result == ResourceResult.RscUsing)
 				{
 					AsyncMessage.ShowErrorMessage((s, ev) =>
 					{
@@ -694,7 +694,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 				{
 					ServiceLocator.File.Download(serverFilePath, (progress, curr, total) => {
 					}, (result, inStream) => {
-						if (result == ServiceResult.Success)
+						if (result == ServiceResult.OK)
 						{
 							try
 							{

@@ -2,16 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Framework.Models;
 using System.IO;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Export File Dialog ViewModel
@@ -536,7 +536,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            if (result == ServiceResult.PRINTER_DISKFULL)
+                            if (result == ServiceResult.DiskFull)
                             {
                                 //If there is not enough free memory on the MFP device (Disk Full),
                                 //the following message will be displayed.
@@ -623,7 +623,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     Logger.Info("Save DensityAdjust Succeeded.");
                     completed.Invoke(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.ErrorTargetAlreadyExist)//target file already exist
+                else if (result == ResourceResult.RscExist)//target file already exist
                 {
                     //Overwrite All or No To All case
                     if (_bOverwriteAll || _bNoOverwriteAll)
@@ -676,7 +676,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         }, "common_resource_export_already_exist", SelectedPath + name + DPD);
                     }
                 }
-                else if (result == ResourceResult.ErrorRscModifyNGEdit)
+                else if (result == ResourceResult.RscModifyNG)
                 {
                     AsyncMessage.ShowErrorMessage((s, ev) =>
                     {
@@ -684,7 +684,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         completed.Invoke(PROGRESS_RESULT.ERROR);
                     }, "jobRes_ResourceList_Modify_NG_Edit_Error", name);
                 }
-                else if (result == ResourceResult.ErrorNGDiskFull)
+                else if (result == ResourceResult.DiskFull)
                 {
                     AsyncMessage.ShowErrorMessage((s, ev) =>
                     {

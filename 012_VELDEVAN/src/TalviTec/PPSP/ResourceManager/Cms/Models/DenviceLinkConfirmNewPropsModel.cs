@@ -4,29 +4,22 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows;
 
-using TalviTec.PPSP.ApplicationProxy.CmsClientService;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Utils;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Models.PrintServiceProxy.Base;
-using TalviTec.PPSP.PrintService.Utils;
-using PropDict = TalviTec.PPSP.PrintService.PropDict;
-using TalviTec.PPSP.ERROR_CODE;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
+using PropDict = VELDEVAN.PrintService.PropDict;
 
-using TalviTec.PPSP.ResourceManager.Cms.Services.CmsCommon;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
-using TalviTec.PPSP.Message;
-using TalviTec.PPSP.Framework.Controls;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
+using VELDEVAN.Framework.Controls;
+using VELDEVAN.Framework.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Confirmation page model for a device-link profile. It builds ConfirmContent as name/content
@@ -1265,7 +1258,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
             ResourceProxy.GetFeedBackInfoData(param, (resultDict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     SetFeedBackInfoData(resultDict);
                     OnPropertyChanged("ConfirmContent");
@@ -1329,7 +1322,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.CREATEING_PROFILE_CONFIRM_FROM_SCANNER_LOG, _progressProfileName);
             ResourceProxy.CreateCMYKDeviceLinkProfile(inData, (resultDict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     _resourceName = resultDict.Get<string>("ResourceName");
                     // The ticket id is read from the "TickedId" key spelled as shown here, while
@@ -1339,7 +1332,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     return;
                 }
                 // override
-                else if (ResourceResult.RSC_RSC_ALREADY_EXIST == result)
+                else if (ResourceResult.RscExist == result)
                 {
                     // When the resource already exists, the first progress dialog is closed and
                     // the user is asked about overwriting. Yes resends the same request with
@@ -1358,7 +1351,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                             ResourceProxy.CreateCMYKDeviceLinkProfile(inData, (secondResultDict, secondresult) =>
                             {
-                                if (ResourceResult.RSC_SUCCESS == secondresult)
+                                if (ResourceResult.OK == secondresult)
                                 {
                                     _resourceName = secondResultDict.Get<string>("ResourceName");
                                     deviceLinkProfileProgressFactory.TicketId = secondResultDict.Get<uint>("TickedId");
@@ -1367,12 +1360,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 else
                                 {
                                     string msgKey = "deviceLinkProf_New_error";
-                                    if (ResourceResult.RSC_MODIFY_NG == secondresult)
+                                    if (ResourceResult.RscModifyNG == secondresult)
                                     {
                                         Logger.Error("DeviceLinkProfile New failed by RscModifyNG from {0}", inData.Get<String>("ProfileName"));
                                         msgKey = "jobRes_ResourceList_Modify_NG_Edit_Error";
                                     }
-                                    else if (ResourceResult.RSC_DISKFULL == secondresult)
+                                    else if (ResourceResult.DiskFull == secondresult)
                                     {
                                         Logger.Error("DeviceLinkProfile New failed by DiskFull from {0}", inData.Get<String>("ProfileName"));
                                         msgKey = "jobRes_ResourceList_DiskFull_Add_Error";
@@ -1427,12 +1420,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 else
                 {
                     string msgKey = "deviceLinkProf_New_error";
-                    if (ResourceResult.RSC_MODIFY_NG == result)
+                    if (ResourceResult.RscModifyNG == result)
                     {
                         Logger.Error("DeviceLinkProfile New failed by RscModifyNG from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "jobRes_ResourceList_Modify_NG_Edit_Error";
                     }
-                    else if (ResourceResult.RSC_DISKFULL == result)
+                    else if (ResourceResult.DiskFull == result)
                     {
                         Logger.Error("DeviceLinkProfile New failed by DiskFull from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "jobRes_ResourceList_DiskFull_Add_Error";
@@ -1447,7 +1440,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         Logger.Error("DeviceLinkProfile New failed by PrinterXYZError from {0}", inData.Get<String>("ProfileName"));
                         msgKey = "deviceLinkProf_PrinterXYZ_Error";
                     }
-                    else if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    else if (ResourceResult.RscMaxEntry == result)
                     {
                         // Unlike the other branches, this log line uses the progress title, which
                         // in the feedback-start case carries the FB00 suffix, rather than the
@@ -1517,7 +1510,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         inData.Add("ResourceName", _resourceName);
                         ResourceProxy.SaveCMYKDeviceLinkProfileAsTxtFile(inData, (saveResult) =>
                         {
-                            if (ResourceResult.RSC_SUCCESS == saveResult)
+                            if (ResourceResult.OK == saveResult)
                             {
                                 completed(string.Empty, true);
                                 return;
@@ -1674,14 +1667,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // be attached to it. Failures close the dialog and report failure.
             ResourceProxy.MakeCMYKDeviceLinkProfileFBEnd(paramDict, (dict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     deviceLinkProfileProgressFactory.TicketId = dict.Get<uint>("TicketId");
                     return;
                 }
                 else
                 {
-                    if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    if (ResourceResult.RscMaxEntry == result)
                     {
                         Logger.Error("Apply FeedBack Info Data End Failed by RscMaxEntry from {0}.", profileName);
                         AsyncMessage.ShowErrorMessage((s, e) =>
@@ -1784,14 +1777,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ConsoleLogGenerator.Current.AddLog(ConsoleLogType.DEVICE_LINK_PROFILE_FB_BUTTON, paramDict.Get<String>("NewFeedBackName"));
             ResourceProxy.MakeCMYKDeviceLinkProfileFB(paramDict, (dict, result) =>
             {
-                if (ResourceResult.RSC_SUCCESS == result)
+                if (ResourceResult.OK == result)
                 {
                     deviceLinkProfileProgressFactory.TicketId = dict.Get<uint>("TicketId");
                     return;
                 }
                 else
                 {
-                    if (ResourceResult.RSC_RSC_MAXENTRY == result)
+                    if (ResourceResult.RscMaxEntry == result)
                     {
                         Logger.Error("Apply FeedBack Info Data End Failed by RscMaxEntry from {0}.", paramDict.Get<String>("NewFeedBackName"));
                         AsyncMessage.ShowErrorMessage((s, e) =>

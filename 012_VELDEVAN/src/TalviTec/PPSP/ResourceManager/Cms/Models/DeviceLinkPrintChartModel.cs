@@ -1,19 +1,17 @@
 using System;
 using System.Linq;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ComponentModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.ResourceManager.PPSP.Cms;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.Files;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using CALTAVIA.ResourceManager.PPSP.Cms;
+using VELDEVAN.Framework.Views;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Device Link Print Chart View Model
@@ -196,7 +194,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.GetCMSChartFileName(new PropDict(), (res, dict) =>
             {
                 //Judge return result of the API
-                if (res == ResourceResult.SUCCESS)
+                if (res == ResourceResult.OK)
                 {
                     if (dict != null)
                     {
@@ -338,7 +336,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.PrintDeviceLinkChart(dict, (res, dic) =>
             {
                 //Judge return result of the API
-                if (res == ResourceResult.SUCCESS)
+                if (res == ResourceResult.OK)
                 {
                     //Judge the result of the API['ResourceProxy.PrintDeviceLinkChart']
                     if (dic != null)

@@ -2,17 +2,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Printer;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class DeviceLinkProfExportModel : PropsDialogModel
     {
@@ -435,7 +435,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     }
                                 });
                             }
-                            else if (e.result == AsyncMessageResult.NO)
+                            else if (e.result == AsyncMessageResult.No)
                             {
                                 this._bNoOverwriteAll = e.sameway;
                                 // A skipped file is dropped from the queue here, since no download
@@ -649,7 +649,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     Logger.Info("SaveDeviceLinkProf Succeeded.");
                     completed(PROGRESS_RESULT.OK);
                 }
-                else if (result == ResourceResult.EResResourceAlreadyExist)
+                else if (result == ResourceResult.RscExist)
                 {
                     // When the user has already chosen "overwrite all" or "skip all", an existing
                     // resource counts as success and nothing more is asked. The item stays out of
@@ -692,7 +692,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     dict.Set<bool>("Overwrite", true);
                                     this.SaveDeviceLinkProf(dict, completed);
                                 }
-                                else if (e.result == AsyncMessageResult.NO)
+                                else if (e.result == AsyncMessageResult.No)
                                 {
                                     this._bNoOverwriteAll = sameway;
                                     // Skipping counts as OK so the caller moves on to the next
@@ -715,7 +715,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         completed(PROGRESS_RESULT.ERROR);
                     }, "jobRes_ResourceList_Modify_NG_Edit_Error", dict.Get<string>("DeviceLinkProfName"));
                 }
-                else if (result == ResourceResult.EResDiskFull)
+                else if (result == ResourceResult.DiskFull)
                 {
                     AsyncMessage.ShowErrorMessage(delegate(object s, AsyncMessageNotifyEventArgs ev)
                     {
@@ -808,7 +808,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     inStream.Close();
                                 }
                             }
-                            else if (result == ServiceResult.EDiskFull)
+                            else if (result == ServiceResult.DiskFull)
                             {
                                 AsyncMessage.ShowErrorMessage(delegate(object s, AsyncMessageNotifyEventArgs ev)
                                 {

@@ -4,19 +4,18 @@ using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
 using System.Collections;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 using System.Windows;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class DeviceLinkProfileModel : PropsDialogModel
     {
@@ -285,7 +284,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                 ResourceProxy.DeleteSingleDeviceLinkProfile(paramDict, (result) =>
                 {
-                    if (result == ResourceResult.ResourceResultOk)
+                    if (result == ResourceResult.OK)
                     {
 
                         names.RemoveAt(0);
@@ -304,7 +303,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                         // The in-use prompt is only reached on an unforced attempt. A forced
                         // attempt that still fails goes on to the generic failure handling below.
-                        if (!force && result == ResourceResult.ResourceResultInUse)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
 
                             // The user has already ticked "same way" for in-use profiles. IsDelete
@@ -370,7 +369,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             }
                         }
                         else
-                            if (!force && result == ResourceResult.ResourceResultLocked)
+                            if (!force && result == ResourceResult.RscLocked)
                             {
                                 if (unShowAskLock)
                                 {
@@ -471,7 +470,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 CmsCommonUtils.CMSResourceType = ResourceType.OUTPUT_CMYK_PROFILE;
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.ResourceResultOk)
+                    if (ret == ResourceResult.OK)
                     {
                         _CmykFiles = _CmykFiles ?? (_CmykFiles = new ObservableCollection<DeviceLinkProfileItemModel>());
                         _CmykFiles.Clear();
@@ -500,7 +499,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     }
                     else
                     {
-                        CmsResultDetail = (int)TalviTec.PPSP.ResourceManager.Cms.CmsErrorDetail.LOCALDATA_MODE_LIST_ERR;
+                        CmsResultDetail = (int)VELDEVAN.ResourceManager.Cms.CmsErrorDetail.LOCALDATA_MODE_LIST_ERR;
                         completed(false);
                     }
                 });
@@ -509,7 +508,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
             ResourceProxy.GetDeviceLinkProfileResourceList(paramDict, (CmsResResult result, PropArray array) =>
             {
-                if (result == CmsResResult.Ok)
+                if (result == CmsResResult.OK)
                 {
                     _CmykFiles = _CmykFiles ?? (_CmykFiles = new ObservableCollection<DeviceLinkProfileItemModel>());
                     _CmykFiles.Clear();
@@ -611,7 +610,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 {
                     switch (result)
                     {
-                        case ResourceResult.ResourceResultOk:
+                        case ResourceResult.OK:
                             {
                                 Boolean feedBackStatus = resultDict.Get<Boolean>("FeedBackStatus");
                                 if (IsFromJobProps)
@@ -687,7 +686,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 }
                                 break;
                             }
-                        case ResourceResult.ResourceResultFileNotFound:
+                        case ResourceResult.RscNotExist:
                             {
                                 AsyncMessage.ShowErrorMessage(null, "deviceLinkProf_FeedBack_NotExist");
                                 Logger.Error("DeviceLinkProfile's GetFeedBackProfileList Error");
@@ -766,7 +765,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (getFormatResult)
                 {
-                    case ResourceResult.ResourceResultOk:
+                    case ResourceResult.OK:
                         DeviceLinkPropInfo.Name = _selectedItem.Name;
                         DeviceLinkPropInfo.Comment = _selectedItem.Comment;
                         DeviceLinkPropInfo.DataFormatKind = (int)format;

@@ -5,14 +5,14 @@ using System.Text;
 using System.Windows;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class DeviceLinkPropertyModel : PropsDialogModel
     {
@@ -228,14 +228,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             propertyDict.Add<string>("Name", ((DeviceLinkProfileItemModel)this.SelectedItem).Name);
             propertyDict.Add<int>("DataFormatKind", this.DataFormatKind); // (int)DeviceLinkProfileModel.CEP_CMYK_DLP_DATA_FORMAT
             propertyDict.Add<string>("RsName",
-                TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             // Kept so that lock, rename and disk-full messages name the profile as it was before
             // this edit.
             this.oldProfileName = ((DeviceLinkProfileItemModel)this.SelectedItem).Name;
 
             ResourceProxy.GetDeviceLinkProfileAttribute(propertyDict, (result, resinfo) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     string valueNameStr = String.Empty;
                     string valueCommentStr = String.Empty;
@@ -1005,7 +1005,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         Logger.Debug("DeviceLinkProfile edit succeeded from {0}", this.ProfileName);
                         callback.Invoke(true);
                         break;
@@ -1013,7 +1013,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     // On a name clash the user is asked whether to continue. Yes resends the same
                     // dictionary with ForceFlag set, and the result of that retry goes back to the
                     // caller.
-                    case ResourceResult.SameNameProfileExists:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.Yes)
@@ -1054,7 +1054,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         this.oldProfileName);
                         break;
 
-                    case ResourceResult.IsLocked:
+                    case ResourceResult.RscLocked:
                         Logger.Error("DeviceLinkProfile edit failed by Other from {0}", this.oldProfileName);
                         // The message is shown with no handler, and failure is reported straight
                         // away without waiting for the user.
@@ -1079,7 +1079,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                          this.oldProfileName);
                         break;
 
-                    case ResourceResult.FileFull:
+                    case ResourceResult.DiskFull:
                         Logger.Error("DeviceLinkProfProps's EditDeviceLinkProfileProperty Error");
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
@@ -1159,7 +1159,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // The resource set is read when the profile is saved, not when it was loaded, so it
             // follows the current selection.
             propertyDict.Add<string>("RsName",
-                   TalviTec.PPSP.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                   VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
 
             this.EditDeviceLinkProfilePropertyInfo(propertyDict, (updateRet) =>
             {

@@ -4,17 +4,16 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.ResourceManager.Cms.Common;
-using TalviTec.PPSP.PrintService;
-using TalviTec.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using CALTAVIA.ResourceManager.PPSP.Cms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class OutputPrintChartModel : PropsDialogModel
     {
@@ -170,7 +169,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.GetCMSChartFileName(new PropDict(),
             (ret, dict) =>
             {
-                if (ret == ResourceResult.Success)
+                if (ret == ResourceResult.OK)
                 {
                     if (dict != null)
                     {
@@ -235,7 +234,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             progressFactory.ShowDialog((result, prop) =>
             {
                 // Handle the result of the progress dialog
-                if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.SUCCESS)
+                if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.OK)
                 {
                     bool cmdSuccess = true;
                     // The chart choice is saved only after a successful print, so the next dialog
@@ -310,7 +309,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.PrintOutputProfileChart(dict,
                 (ret, dict1) =>
                 {
-                    if (ret == ResourceResult.Success)
+                    if (ret == ResourceResult.OK)
                     {
                         if (dict1 != null)
                         {

@@ -1,23 +1,22 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.FxCommon;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.Foundation.Resources.Messages;
 using System;
 using System.Linq;
-using TalviTec.PPSP.Framework.ResourceSet;
+using VELDEVAN.Framework.ResourceSet;
 using System.IO;
 using System.Text;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CommonInfoEnum;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CommonInfoEnum;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// OutputProfImportModelクラス
@@ -513,7 +512,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             dict.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetPrintProfileData(dict, (result, dict2) =>
             {
-                if (result == CmsResResult.Success)
+                if (result == CmsResResult.OK)
                 {
                     this.GetPrintProfileProperty(dict2);
                     // The config file settings are fetched only after the profile settings,
@@ -618,7 +617,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             dict.Set("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(dict, (result, dict1) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (dict1.Contains("TonerLimit"))
                     {
@@ -929,7 +928,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         //インポートに成功のファイル名を取得
                         finallyImportNameList.Add(cmpName);
                         completed.Invoke(true);
@@ -937,7 +936,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     // When the name already exists, "don't overwrite all" counts the file as
                     // handled. It reports true, so the caller drops it and moves on without adding
                     // it to the success list.
-                    case ResourceResult.SameName:
+                    case ResourceResult.RscExist:
                         if (this._bNoOverwriteAll)
                         {
                             completed.Invoke(true);
@@ -1002,7 +1001,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         }
 
                         break;
-                    case ResourceResult.Fail:
+                    case ResourceResult.Error:
                         AsyncMessage.ShowErrorMessage(
                             (s, ev) =>
                             {
@@ -1072,7 +1071,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     // do nothing
                 }, result =>
                 {
-                    if (result == TalviTec.PPSP.PrintService.ServiceResult.Success)
+                    if (result == VELDEVAN.PrintService.ServiceResult.OK)
                     {
                         Logger.Debug("template file upload completed.");
                         // The completion callback is counted per success, and uploadResult fires
@@ -1094,7 +1093,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             uploadResult.Invoke(_uploadProfileFullPath.ToString(), true);
                         }
                     }
-                    else if (result == TalviTec.PPSP.PrintService.ServiceResult.FileNotFound)
+                    else if (result == VELDEVAN.PrintService.ServiceResult.FileNotFound)
                     {
                         AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
@@ -1105,7 +1104,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         ServiceLocator.File.RemoveTempFolder(_uploadProfileFullPath.ToString(),
                         res => { });
                     }
-                    else if (result == TalviTec.PPSP.PrintService.ServiceResult.FileLockError)
+                    else if (result == VELDEVAN.PrintService.ServiceResult.FileLockError)
                     {
                         AsyncMessage.ShowErrorMessage(
                             (s, ev) =>
@@ -1163,7 +1162,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.CheckSelectedFileType(data,
                 (resultDict, result) =>
                 {
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // The server reports the file's profile type. A mismatch with ProfileType
                         // stops the import. ProfileType has no setter here, so its value is

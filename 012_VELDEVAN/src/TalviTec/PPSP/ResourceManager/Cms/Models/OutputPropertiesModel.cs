@@ -5,20 +5,18 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Services;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.ResourceManager.ResourceList.Base.ResourceProps.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     public class OutputPropertiesModel : PropsDialogModel
     {
@@ -245,7 +243,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.GetOutputProperties(props, (result, resinfo) =>
             {
                 // Get property done, and Set ok
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (resinfo.item != null)
                     {
@@ -395,7 +393,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 // The stream is disposed in the upload callback because the upload
                                 // runs asynchronously and still reads from it until completion.
                                 inputStream.Dispose();
-                                if (result == TalviTec.PPSP.PrintService.ServiceResult.Success)
+                                if (result == VELDEVAN.PrintService.ServiceResult.OK)
                                 {
                                     Logger.Debug("upload completed {0} into {1}", fi.FullName, dirPath);
                                     PropDict props = new PropDict();
@@ -416,7 +414,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 else
                                 {
                                     Logger.Debug("upload failed {0} into {1}", fi.FullName, dirPath);
-                                    AsyncMessage.ShowErrorMessage(null, "profile_import_upload_fail", TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.outputProfile_mgr_NoSpot_title, fi.FullName);
+                                    AsyncMessage.ShowErrorMessage(null, "profile_import_upload_fail", VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.outputProfile_mgr_NoSpot_title, fi.FullName);
                                     completed(false);
                                 }
                             }, 0, 0);
@@ -495,7 +493,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     switch (importResult)
                     {
                         // Aleady exists
-                        case ResourceResult.AlreadyExists:
+                        case ResourceResult.RscExist:
                             // On an existing profile the user is asked to overwrite; OK repeats
                             // the import with bForce true, and any other answer ends the import as
                             // failed.
@@ -506,7 +504,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     props.Set<bool>(BFORCE, true);
                                     ResourceProxy.ImportOutputICCProfile(props, (secondResult) =>
                                     {
-                                        if (secondResult == ResourceResult.Success)
+                                        if (secondResult == ResourceResult.OK)
                                         {
                                             Logger.Debug("Profile import succeeded from {0}", SelectedItem.Name);
                                             _factory.SetFactoryProps(null,SelectedItem.Name);
@@ -539,11 +537,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             }, "outputProfile_edit_same_override");
                             break;
                         // Import Completed
-                        case ResourceResult.Success:
+                        case ResourceResult.OK:
                             _factory.SetFactoryProps(null, SelectedItem.Name);
                             callback(true);
                             break;
-                        case ResourceResult.GeneralError:
+                        case ResourceResult.Error:
                             Logger.Error("Profile import failed by Other from {0}", SelectedItem.Name);
                             AsyncMessage.ShowWarningMessage(null, "profile_import_error", SelectedItem.Name);
                             callback(false);
@@ -595,7 +593,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 ResourceProxy.EditOutputProperties(props, (result, resultDict) =>
                 {
                     // Set Succeeded
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         callback(true);
                     }
@@ -623,7 +621,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 ResourceProxy.EditOutputProperties(props, (result, resultDict) =>
                 {
                     // Set Succeeded
-                    if (result == ResourceResult.Success)
+                    if (result == ResourceResult.OK)
                     {
                         // Only a successful edit supplies the TicketId; the progress dialog relies
                         // on it to follow regeneration of this non-ICC profile.
@@ -721,11 +719,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (result)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         Logger.Debug("OutputProfile edit succeeded from {0}", Name);
                         callback(true);
                         break;
-                    case ResourceResult.AlreadyExists:
+                    case ResourceResult.RscExist:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.OK)
@@ -741,7 +739,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             }
                         }, 12, "outputProfile_edit_same_override");
                         break;
-                    case ResourceResult.Using:
+                    case ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {
                             if (e.result == AsyncMessageResult.OK)
@@ -982,7 +980,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             props.Set<string>("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
             ResourceProxy.GetOutputProfilePCFPath(props, (result, dict) =>
             {
-                if (result == ResourceResult.Success)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("TonerLimit"))
                     {

@@ -1,11 +1,11 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.ViewModels;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.Services;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ using System.Text;
 using System.Windows;
 using System.Windows.Threading;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Rgb Input Profile
@@ -274,12 +274,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             }
             if (IsLocalDataMode)
             {
-                CmsCommonUtils.CMSResourceType = TalviTec.PPSP.Framework.ResourceType.RgbInputProfile;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.RgbInputProfile;
                 // Local mode passes an empty string and does not use requestDict, so the resource
                 // set chosen above has no effect here.
                 CmsCommonUtils.GetLocalDataModeList(string.Empty, (ret, arr) =>
                 {
-                    if (ret == ResourceResult.Sucess)
+                    if (ret == ResourceResult.OK)
                     {
                         // The list is cleared only on success, so a failed load leaves the
                         // previous entries shown.
@@ -319,7 +319,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 ResourceProxy.GetRgbInputProfileResourceList(requestDict, (result, array) =>
                 {
-                    if (result == ResourceResult.Sucess)
+                    if (result == ResourceResult.OK)
                     {
                         IccFiles.Clear();
                         if (array.Length != 0)
@@ -420,7 +420,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         /// </summary>
         public void DeleteRgbInputProfileSelectedItems(List<string> names, Boolean force, Boolean unShowAskUsing, Boolean unShowAskLock, Boolean unShowError, Boolean IsDelete = false)
         {
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result4)
                 {
@@ -445,7 +445,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingRetryHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskUsingRetryHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result4)
                 {
@@ -459,7 +459,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskLockYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskLockYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 // Result1 skips the locked profile and goes on. No answer forces the deletion of a
                 // locked profile.
@@ -476,7 +476,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     });
                 }
             };
-            TalviTec.PPSP.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskErrorYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
+            VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler notifyAskErrorYesNoHandler = delegate(object sender, AsyncMessageNotifyEventArgs e) {
                 bool sameway = e.sameway;
                 if (e.result == AsyncMessageResult.Result1)
                 {
@@ -502,7 +502,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 paramDict.Add<string>(PropDictKeys.RsName, ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
                 ResourceProxy.DeleteSingleRgbInputProfile(paramDict, result =>
                 {
-                    if (result == ResourceResult.Sucess)
+                    if (result == ResourceResult.OK)
                     {
                         names.RemoveAt(0);
                         DeleteRgbInputProfileSelectedItems(names, false, unShowAskUsing, unShowAskLock, unShowError, IsDelete);
@@ -518,7 +518,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         // The in-use and locked prompts need force to be false. A forced attempt
                         // that fails again falls into the generic error branch, so the same
                         // question is never asked twice for one profile.
-                        if (!force && result == ResourceResult.ErrorProfileInUse)
+                        if (!force && result == ResourceResult.RscUsing)
                         {
                             if (unShowAskUsing)
                             {
@@ -548,7 +548,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 }
                             }
                         }
-                        else if (!force && result == ResourceResult.ErrorProfileLocked)
+                        else if (!force && result == ResourceResult.RscLocked)
                         {
                             if (unShowAskLock)
                             {

@@ -1,22 +1,19 @@
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
-    using TalviTec.PPSP.Framework;
-    using TalviTec.PPSP.Framework.Models;
-    using TalviTec.PPSP.Framework.Printer;
-    using TalviTec.PPSP.Framework.Printer.Models;
-    using TalviTec.PPSP.Framework.Views;
-    using TalviTec.PPSP.ResourceManager.Cms.Controls.Models;
-    using TalviTec.PPSP.ResourceManager.Cms.Models.Outside;
-    using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-    using TalviTec.PPSP.ResourceManager.Common.Messages;
-    using TalviTec.PPSP.Services;
-    using TalviTec.PPSP.Services.CommonInfoEnum;
-    using TalviTec.PPSP.Foundation;
-    using TalviTec.PPSP.Foundation.Resources.Messages;
+    using VELDEVAN.Framework;
+    using VELDEVAN.Framework.Models;
+    using VELDEVAN.Framework.Printer;
+    using VELDEVAN.Framework.Printer.Models;
+    using VELDEVAN.Framework.Views;
+    using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+    using VELDEVAN.Services;
+    using static VELDEVAN.Services.CommonInfoEnum;
+    using VELDEVAN.Foundation;
+    using VELDEVAN.Foundation.Resources.Messages;
     using System;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using TalviTec.PPSP.PrintService;
+    using VELDEVAN.PrintService;
 
     /// <summary>
     /// SpotColorPalette Model
@@ -483,7 +480,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
             ResourceProxy.GetCmsSpotSingleData(cmsSpotInfo, (result, dict) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     SpotColorName = dict.Get<string>("SpotName");
                     // The name as loaded is kept so Apply can tell whether the user renamed the
@@ -621,7 +618,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 {
                     switch (resultUpdate)
                     {
-                        case CmsResResult.FAILURE:
+                        case CmsResResult.Error:
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
                                     {
@@ -630,7 +627,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     },
                                 "cmsSpot_Update_error");
                             break;
-                        case CmsResResult.NOT_EXIST_PREFERENCE:
+                        case CmsResResult.RscNotExist:
                             AsyncMessage.ShowErrorMessage(
                                 (s, ev) =>
                                 {
@@ -652,7 +649,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                 {
                                     switch (result)
                                     {
-                                        case CmsResResult.FAILURE:
+                                        case CmsResResult.Error:
                                             AsyncMessage.ShowErrorMessage(
                                                 (s, ev) =>
                                                     {
@@ -671,7 +668,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                                 },
                                                 "spotColor_preference_notExist_notContinue_error");
                                             break;
-                                        case CmsResResult.SUCCESS:
+                                        case CmsResResult.OK:
                                             Logger.Debug("CmsSpot Create succeeded from {0}", result);
                                             // On success completed(true) runs before the dialog
                                             // closes, and the factory is then told the new name so
@@ -692,7 +689,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     }
                                 });
                             break;
-                        case CmsResResult.SUCCESS:
+                        case CmsResResult.OK:
                             Logger.Debug("CmsSpot Update succeeded from {0}", resultUpdate);
                             completed(true);
                             ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
@@ -712,7 +709,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                         {
                                             switch (result)
                                             {
-                                                case CmsResResult.FAILURE:
+                                                case CmsResResult.Error:
                                                     AsyncMessage.ShowErrorMessage(
                                                         (s, ev) =>
                                                         {
@@ -722,7 +719,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                                     "cmsSpot_Update_error");
                                                     break;
 
-                                                case CmsResResult.NOT_EXIST_PREFERENCE:
+                                                case CmsResResult.RscNotExist:
                                                     AsyncMessage.ShowErrorMessage(
                                                         (s, ev) =>
                                                         {
@@ -733,7 +730,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                                     "spotColor_preference_notExist_notContinue_error");
                                                     break;
 
-                                                case CmsResResult.SUCCESS:
+                                                case CmsResResult.OK:
                                                     Logger.Debug("CmsSpot Update succeeded from {0}", result);
                                                     completed(true);
                                                     ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();

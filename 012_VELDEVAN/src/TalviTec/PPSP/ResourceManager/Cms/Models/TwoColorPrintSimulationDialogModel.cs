@@ -5,20 +5,20 @@ using System.Text.RegularExpressions;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// Dialog model for simulating a two-colour press. The incoming value is either a spot colour
     /// name (spot mode) or, when it starts with "=", a set of fixed plate values (press mode).
     /// Apply writes the same two forms back to the factory.
     /// </summary>
-    public class TwoColorPrintSimulationDialogModel : TalviTec.PPSP.Framework.Models.PropsDialogModel
+    public class TwoColorPrintSimulationDialogModel : VELDEVAN.Framework.Models.PropsDialogModel
     {
         private const int COLOR_VALUE_255 = 255;
         private const string EQUAL_MARK = "=";
@@ -255,7 +255,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             ResourceProxy.GetTwoColorPressSimulationSpot(info
                 , (result, aryOrigin) => {
                     //Success
-                    if (result == ResourceResult.SUCCESS)
+                    if (result == ResourceResult.OK)
                     {
                         if (aryOrigin.Length > (int)CmsConstant.ZERO)
                         {
@@ -311,7 +311,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     }
 
                     // profile not exist, print call this API
-                    if (ResourceResult.OTHER == result)
+                    if (ResourceResult.Error == result)
                     {
                         Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
                         AsyncMessage.ShowWarningMessage(
@@ -329,7 +329,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                     // and name differ from the first request.
                                     ResourceProxy.GetTwoColorPressSimulationSpot(info
                                         , (ret, dit) => {
-                                            if (ret == ResourceResult.SUCCESS)
+                                            if (ret == ResourceResult.OK)
                                             {
                                                 if (dit.Length > (int)CmsConstant.ZERO)
                                                 {

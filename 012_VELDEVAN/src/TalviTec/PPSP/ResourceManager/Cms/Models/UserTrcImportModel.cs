@@ -3,16 +3,16 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Foundation.Resources.Messages;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Foundation.Resources.Messages;
 using System.Collections.ObjectModel;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.Models
+namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
     /// UserTrcImportModel class.
@@ -228,7 +228,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // The console log entry lists the file names without extensions and is written before
             // importing, so it names every selected file, not only the ones imported.
             string UserTrcProfileName = CmsCommonUtils.SetConsoleLogNames(ColorProfileList);
-            TalviTec.PPSP.Framework.ConsoleLogGenerator.Current.AddLog(TalviTec.PPSP.Framework.ConsoleLogType.ColorReproduction_UserProfile_Import_System, UserTrcProfileName);
+            VELDEVAN.Framework.ConsoleLogGenerator.Current.AddLog(VELDEVAN.Framework.ConsoleLogType.ColorReproduction_UserProfile_Import_System, UserTrcProfileName);
             if (SourceType == FileSelectionSourceType.Client)
             {
                 ImportProfileFromClient(completed);
@@ -443,13 +443,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             {
                 switch (importResult)
                 {
-                    case ResourceResult.Success:
+                    case ResourceResult.OK:
                         // Only profiles the server accepted are collected; this list is handed to
                         // the factory when the run ends, whether it succeeded or failed.
                         finallyImportNameList.Add(propName);
                         completed(true);
                         break;
-                    case ResourceResult.AlreadyExist:
+                    case ResourceResult.RscExist:
                         // A "No" with apply-to-all skips every later duplicate silently; the skip
                         // still reports true so the queue moves on, and the skipped name is not
                         // added to finallyImportNameList.
@@ -512,7 +512,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             completed(false);
                         }, "profile_import_fail", ApplicationStrings.userTrc_mgr_title, propName);
                         break;
-                    case ResourceResult.MaxEntry:
+                    case ResourceResult.RscMaxEntry:
                         AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             Logger.Error("Profile import failed by Other from {0}", propName);
@@ -572,7 +572,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                     },
                     result =>
                     {
-                        if (result == ServiceResult.Success)
+                        if (result == ServiceResult.OK)
                         {
                             Logger.Debug("template file upload completed.");
                             if (fileItems.Count != 1)

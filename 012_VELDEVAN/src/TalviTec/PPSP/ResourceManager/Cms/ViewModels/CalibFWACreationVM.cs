@@ -1,20 +1,19 @@
 using System;
 using System.Windows;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.ResourceManager.Cms.Properties;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.ResourceManager.PPSP.Cms;
-using CEP_CALIB_CALIBMODE = TalviTec.PPSP.Services.CEPCalibSeqStructures.CEP_CALIB_CALIBMODE;
+using VELDEVAN.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.Views;
+using CALTAVIA.ResourceManager.PPSP.Cms;
+using CEP_CALIB_CALIBMODE = VELDEVAN.Services.CEPCalibSeqStructures.CEP_CALIB_CALIBMODE;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// CalibFWA Creation画面のviewModel
@@ -681,7 +680,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             ServiceLocator.Cms.GetCalTargetList(req, (resultTarget, arry) =>
             {
                 //取れた?
-                if (resultTarget == ResourceResult.RESOURCE_RESULT_SUCCESS)
+                if (resultTarget == ResourceResult.OK)
                 {
                     if (arry.item != null)
                     {
@@ -736,7 +735,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         ServiceLocator.Cms.GetCalScanAdjustList(reqScanInfo, (resultScan, arryScan) =>
                         {
                             //取れた?
-                            if (resultScan == ResourceResult.RESOURCE_RESULT_SUCCESS)
+                            if (resultScan == ResourceResult.OK)
                             {
                                 if (arryScan.item != null)
                                 {
@@ -985,7 +984,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     {
                         // A successful start only records the ILS task type. Later progress and
                         // results arrive through the progress dialog handler above.
-                        if (printResult == CmsResResult.CMS_RESRESULT_SUCCESS)
+                        if (printResult == CmsResResult.OK)
                         {
                             _model.progressFactory.ILSType = (uint) CS_TASKID.CEP_ILS_FINE_CALIB;
                         }
@@ -993,7 +992,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         {
                             // A start timeout gets its own message. Any other failure uses the
                             // generic print error, and both close the progress dialog.
-                            if (printResult == CmsResResult.CMS_RESRESULT_RESPONS_TIMEOUT)
+                            if (printResult == CmsResResult.TimeOut)
                             {
                                 Logger.Error("Calib FWA print chart timeout.");
 

@@ -4,22 +4,22 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Localizability;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.CommonInfoEnum;
-using TalviTec.ResourceManager.PPSP.Cms;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CommonInfoEnum;
+using CALTAVIA.ResourceManager.PPSP.Cms;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public class CalibPlatenCreationVM : PropsDialogViewModel<CalibPlatenCreationModel>
     {
@@ -513,7 +513,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     {
                         string message = "calibCreation_print_error";
 
-                        if (printResult == CmsResResult.CmsOk)
+                        if (printResult == CmsResResult.OK)
                         {
                             progressFactory.JobId = printDict.Get<uint>("JobId");
                         }
@@ -549,7 +549,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             Logger.Error("Calib print chart paper type invalid.");
                             message = "calib_notUse_selectOtherTray";
                         }
-                        else if (printResult == CmsResResult.CmsTimeout)
+                        else if (printResult == CmsResResult.TimeOut)
                         {
                             Logger.Error("Calib print chart timeout.");
                             message = "calib_printTimeOut_error";
@@ -962,11 +962,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                                         // ShowDialog callback above.
                                         ResourceProxy.CalibPlatenPrintChartStart(msgProps, (printResult, platenDict) =>
                                         {
-                                            if (printResult == CmsResResult.CmsOk)
+                                            if (printResult == CmsResResult.OK)
                                             {
                                                 startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
                                             }
-                                            else if (printResult == CmsResResult.CmsTimeout)
+                                            else if (printResult == CmsResResult.TimeOut)
                                             {
                                                 Logger.Error("Calib Platen print chart timeout.");
                                                 AsyncMessage.ShowErrorMessage((s, e) =>
@@ -1130,11 +1130,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 
                           ResourceProxy.CalibPlatenPrintChartStart(msgProps, (printResult, platenDict) =>
                           {
-                              if (printResult == CmsResResult.CmsOk)
+                              if (printResult == CmsResResult.OK)
                               {
                                   startProgressFactory.ILSType = (uint)IOT_3RD_EVENT.IOT_FWA_STATUS_EXECUTE_COMPLETE;
                               }
-                              else if (printResult == CmsResResult.CmsTimeout)
+                              else if (printResult == CmsResResult.TimeOut)
                               {
                                   Logger.Error("Calib Platen print chart timeout.");
                                   AsyncMessage.ShowErrorMessage((s, e) =>

@@ -1,17 +1,16 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Commands;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Portability.Controls;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Portability.Controls;
+using VELDEVAN.PrintService;
 using System;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Threading;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Views;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.ResourceManager.Cms.Views;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     public class DeviceLinkProfileAdjustProfVM : PropsDialogViewModel<DeviceLinkProfileAdjustModel>
     {
@@ -152,7 +151,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 // point, because the input fields are read-only in that mode.
                 Model.RequestCalcInputOutputCMYK(completed =>
                 {
-                    if (completed != PrintService.CmsResDlpAdjustResult.Success)
+                    if (completed != PrintService.CmsResDlpAdjustResult.OK)
                     {
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
                     }
@@ -162,7 +161,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             {
                 Model.RequestCalcOutputCMYK(completed =>
                 {
-                    if (completed != PrintService.CmsResDlpAdjustResult.Success)
+                    if (completed != PrintService.CmsResDlpAdjustResult.OK)
                     {
                         AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
                     }
@@ -910,7 +909,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     Model.RequestEndModifierDeviceLinkProfile(true, result =>
                     {
-                        if (result == CmsResDlpAdjustResult.Success)
+                        if (result == CmsResDlpAdjustResult.OK)
                         {
                             // IsInit is set only after the service reports success.
                             Model.IsInit = true;
@@ -946,11 +945,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     Model.RequestEndModifierDeviceLinkProfile(false, result =>
                     {
-                        if (result != CmsResDlpAdjustResult.Success)
+                        if (result != CmsResDlpAdjustResult.OK)
                         {
                             AsyncMessage.ShowErrorMessage((s, ev) =>
                             {
-                                if (ev.result == Framework.AsyncMessageResult.Ok)
+                                if (ev.result == Framework.AsyncMessageResult.OK)
                                 {
                                     completed(true);
                                 }
@@ -1117,11 +1116,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     if (vm.AdjustmentBy == DeviceLinkProfileAdjustmentBy.GridID)
                     {
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_grid_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_grid_outofrange");
                     }
                     else
                     {
-                        TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                        VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     }
                     return;
                 }
@@ -1131,7 +1130,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestCalcInputOutputCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             // IsDecided is set only when the calculation succeeds. On failure it
                             // keeps its previous value.
@@ -1139,7 +1138,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_inoutcmyk_error");
                         }
                     });
                 }
@@ -1147,13 +1146,13 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestCalcOutputCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
                             vm.IsDecided = true;
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_calc_outcmyk_error");
                         }
                     });
                 }
@@ -1208,7 +1207,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     // The cmyk out-of-range message is shown in both adjustment modes, because
                     // adjust values are always CMYK.
-                    TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Failure, 1, null, "deviceLinkAjst_cmyk_outofrange");
+                    VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Error, 1, null, "deviceLinkAjst_cmyk_outofrange");
                     return;
                 }
 
@@ -1217,17 +1216,17 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestAdjustDeviceLinkProfileByGrid(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
+                            VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
                         else if (completed == CmsResDlpAdjustResult.BadGridId)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_grid_outofrange");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_grid_outofrange");
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbygrid_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbygrid_error");
                         }
                     });
                 }
@@ -1235,23 +1234,23 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 {
                     vm.Model.RequestAdjustDeviceLinkProfileByCMYK(completed =>
                     {
-                        if (completed == PrintService.CmsResDlpAdjustResult.Success)
+                        if (completed == PrintService.CmsResDlpAdjustResult.OK)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
+                            VELDEVAN.Framework.AsyncMessage.ShowMessage(null, Framework.AsyncMessageType.Success, 1, null, "deviceLinkAjst_complete_process");
                         }
                         else if (completed == CmsResDlpAdjustResult.BadAreaSizeOrWeight)
                         {
                             // Each specific service result gets its own message. Any other failure
                             // falls through to the generic CMYK error.
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_range_or_weight_outofrange");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_range_or_weight_outofrange");
                         }
                         else if (completed == CmsResDlpAdjustResult.NearWhite)
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_cmyk_nearwhite");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_cmyk_nearwhite");
                         }
                         else
                         {
-                            TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbycmyk_error");
+                            VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_adjstbycmyk_error");
                         }
                     });
                 }
@@ -1300,7 +1299,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             /// <param name="parameter">パラメータ（this）</param>
             public void Execute(object parameter)
             {
-                TalviTec.PPSP.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
+                VELDEVAN.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
                 {
                     if (e.result == Framework.AsyncMessageResult.Yes)
                     {
@@ -1309,7 +1308,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         DeviceLinkProfileAdjustProfVM vm = (DeviceLinkProfileAdjustProfVM)parameter;
                         vm.Model.RequestEndModifierDeviceLinkProfile(true, result =>
                         {
-                            if (result == CmsResDlpAdjustResult.Success)
+                            if (result == CmsResDlpAdjustResult.OK)
                             {
                                 vm.Model.IsInit = true;
                                 // The service callback may not run on the UI thread, so the dialog
@@ -1321,7 +1320,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                             }
                             else
                             {
-                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_restore_profile_error");
+                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "deviceLinkAjst_restore_profile_error");
                             }
                         });
                     }
@@ -1371,7 +1370,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             /// <param name="parameter">パラメータ（this）</param>
             public void Execute(object parameter)
             {
-                TalviTec.PPSP.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
+                VELDEVAN.Framework.AsyncMessage.ShowMessageQuestion((sender, e) =>
                 {
                     if (e.result == Framework.AsyncMessageResult.Yes)
                     {
@@ -1380,11 +1379,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         {
                             // On a failed restore the dialog still closes, but only after the user
                             // confirms the error with Ok.
-                            if (result != CmsResDlpAdjustResult.Success)
+                            if (result != CmsResDlpAdjustResult.OK)
                             {
-                                TalviTec.PPSP.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
+                                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, ev) =>
                                 {
-                                    if (ev.result == Framework.AsyncMessageResult.Ok)
+                                    if (ev.result == Framework.AsyncMessageResult.OK)
                                     {
                                         vm.Factory.DialogView.Dispatcher.BeginInvoke(new Action(() =>
                                         {

@@ -1,12 +1,11 @@
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Common;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Models.FileSelection;
-using TalviTec.PPSP.Framework.ViewModels;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Models.FileSelection;
+using VELDEVAN.Framework.ViewModels;
 using System;
 using System.Windows;
 
-namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
+namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
     /// <summary>
     /// Export dialog state; the profile name and comment are read from and written to the model
@@ -46,18 +45,18 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         {
             // Both client and server locations are offered, so the saved source and both saved
             // folders are restored below.
-            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.SERVER_AND_CLIENT_WITH_BROWSING_BUTTON, false);
-            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.SERVER_AND_CLIENT_WITH_BROWSING_BUTTON)
+            FolderSelection = new FolderSelectionViewModel(FileSelectionViewModel.SelectableSourceType.Both, false);
+            if (FolderSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
             {
                 // Only the exact value "Client" picks the client side; any other saved value,
                 // including empty, falls back to the server.
                 if (AppSettings.Current.UserTrcSource == "Client")
                 {
-                    FolderSelection.SourceType = FileSelectionSourceType.CLIENT;
+                    FolderSelection.SourceType = FileSelectionSourceType.Client;
                 }
                 else
                 {
-                    FolderSelection.SourceType = FileSelectionSourceType.SERVER;
+                    FolderSelection.SourceType = FileSelectionSourceType.Server;
                 }
             }
 

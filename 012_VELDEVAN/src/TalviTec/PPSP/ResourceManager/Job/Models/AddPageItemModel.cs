@@ -1,4 +1,4 @@
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
     using System;
 	using System.Collections.Generic;
@@ -9,13 +9,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 	using Framework.Models;
 	using Framework.Printer;
 	using Foundation.Attrs;
-	using Framework.Data;
-	using Framework.Data.Service;
-	using Framework.Extensions;
-	using Framework.Properties;
 	using Services;
 	using System.Windows.Controls;
-	using TalviTec.PPSP.ResourceManager.Job.Properties;
 	
 	public class AddPageItemModel : DefaultDialogModel
 	{

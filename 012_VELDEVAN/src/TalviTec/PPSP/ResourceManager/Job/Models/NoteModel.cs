@@ -4,15 +4,14 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager.Job.Views;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.Interface;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Job.Views;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.Models
 {
 
     #region NoteModel Class
@@ -210,7 +209,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             object data;
             // A non-zero result from FileAccessor.Load means the load failed. It is reported as
             // false before the data is cast.
-            if (0 != FileAccessor.Load(Framework.ResourceType.Note_, out data))
+            if (0 != FileAccessor.Load(Framework.ResourceType.Note, out data))
             {
                 completed(false);
                 return;
@@ -284,7 +283,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             else
             {
                 // In local data mode, a missing note file reports false without reading anything.
-                if (FileAccessor.Exists(Framework.ResourceType.Note_))
+                if (FileAccessor.Exists(Framework.ResourceType.Note))
                 {
                     // Get resource list
                     GetLocalResourceList((result) =>
@@ -427,7 +426,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         });
                     }
                     // information button (-> local dataload)
-                    else if ((noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note_)))
+                    else if ((noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note)))
                     {
                         // Refresh resource list
                         GetLocalResourceList((result) =>
@@ -436,7 +435,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         });
                     }
                 }
-                else if (IsLocalDataMode && (noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note_)))
+                else if (IsLocalDataMode && (noteListModel == null) && (FileAccessor.Exists(Framework.ResourceType.Note)))
                 {
                     // Refresh resource list
                     GetLocalResourceList((result) =>

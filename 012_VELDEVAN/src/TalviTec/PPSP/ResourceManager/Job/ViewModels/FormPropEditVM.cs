@@ -1,18 +1,17 @@
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using TalviTec.PPSP.Controls.ColorInputControl.ViewModels;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Services;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Services;
 using System.Windows;
-using TalviTec.PPSP.Framework.ResourceSet.Models;
+using VELDEVAN.Framework.ResourceSet.Models;
 
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
     /// <summary>
     /// 精饰编辑对话框属性一览ViewModel
@@ -35,7 +34,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
             //获取要选择的文件
             string filterFilePs = ApplicationStrings.jobRes_fileSelect_type2 + "|*.ps;*.pdf;*.tif;*.tiff";
             FileSelection = new OpenFileSelectionViewModel(filterFilePs, false, 
-                    FileSelectionViewModel.SelectableSourceType.ClientAndServer);
+                    FileSelectionViewModel.SelectableSourceType.Both);
             //README: 指印以外(鼠标)的情况下客户端的时候，设定选择实体文件源为客户端
             if ("Client" == AppSettings.Current.FormSource && !ServiceBase.IsLoopback)
             {

@@ -2,18 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using Telerik.Windows.Controls;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Variable;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.Foundation.Collections;
-using TalviTec.PPSP.Foundation.Resources.Messages;
-using ModelsJobDefinition = TalviTec.PPSP.ResourceManager.Job.Models;
-using TalviTec.PPSP.Framework.ResourceSet;
-using TalviTec.PPSP.ResourceManager.Job.Imposition;
-using TalviTec.PPSP.ResourceManager.Job.Paper;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.Foundation.Collections;
+using VELDEVAN.Foundation.Resources.Messages;
+using ModelsJobDefinition = VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.Framework.ResourceSet;
+using VELDEVAN.ResourceManager.Job.Imposition;
 
-namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
+namespace VELDEVAN.ResourceManager.Job.ViewModels
 {
 	/// <summary>
 	/// Imposition tab ViewModel
@@ -141,7 +139,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 			// A new resource starts with an empty name and comment. The mouse dialog factory is
 			// built before the device check, but touch screens open the touch factory instead.
 			ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, tmpResourceSet, "", "");
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				//--- タッチ画面ダイアログの生成 ---
 				ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, tmpResourceSet, "", "");
@@ -175,7 +173,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 				// Edit always uses the globally selected resource set, even though New honours
 				// IsJobProp.
 				ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
-				if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+				if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 				{
 					//--- タッチ画面ダイアログの生成 ---
 					ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
@@ -323,7 +321,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
                 {
                     // OK deletes the captured names with type code 2. Any other result turns all
                     // six resource buttons back on.
-                    if (e.result == TalviTec.PPSP.Framework.AsyncMessageResult.OK)
+                    if (e.result == VELDEVAN.Framework.AsyncMessageResult.OK)
                     {
                         //--- 選択項目の削除処理 ---
                         _impModel.DeleteJobResourceList(2, names);
@@ -351,10 +349,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		private void ShowCopy()
 		{
             //--- ダイアログタイトルの備和化
-            string StrTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title;
+            string StrTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title;
 
 			//--- A3MH --- >>>
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
                 new ImpositionTouchCopyFactory(_impModel.JobRscListSelect, _impModel) { Title = StrTitle }.ShowDialog();
 			}
@@ -368,8 +366,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowMultiCopy()
 		{
             //--- ダイアログタイトルの備和化
-            string StrTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title +
-                              TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.jobRes_MultiCopy_title;
+            string StrTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Copy_title +
+                              VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_MultiCopy_title;
 
 			// Multi-copy always uses the mouse dialog, even on touch screens.
 			new ImpositionCopyFactory(JobRscListSelectedItems, _impModel) { Title = StrTitle }.ShowDialog();
@@ -381,7 +379,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowSave()
 		{
             //--- ダイアログタイトルの備和化
-		    string strTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Export_title;
+		    string strTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Export_title;
 
             //  A3FU
 		    var SelectionCount = _impModel.JobRscListSelectedItems.Count;
@@ -397,7 +395,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		    }
 
 			//--- A3MH ---
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				// Type code 2 is the same value used for import and delete on this tab.
 				new JobResTouchExportFactory(2, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, names, _impModel.JobRecListComment) { Title = strTitle }.ShowDialog();
@@ -416,10 +414,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 		public void ShowLoad()
 		{
 			//--- ダイアログタイトルの備和化
-			string strTitle = TalviTec.PPSP.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Import_title;
+			string strTitle = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.Imposition_Resource_Import_title;
 
 			//--- A3MH ---
-			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.TOUCH)
+			if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 			{
 				new JobResTouchImportFactory(2, ResourceSetInfo.Current.RscSetList.SelectedResourceSet) { Title = strTitle }.ShowDialog();
 			}

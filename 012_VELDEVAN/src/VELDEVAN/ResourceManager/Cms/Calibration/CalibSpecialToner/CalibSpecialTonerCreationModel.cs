@@ -12,7 +12,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 {
@@ -54,11 +54,11 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 
             ServiceLocator.Cms.GetCalTargetList(reqInfoTarget, (resultTarget, arry) =>
             {
-                if (resultTarget == ResourceResult.Success)
+                if (resultTarget == ResourceResult.OK)
                 {
                     ServiceLocator.Cms.GetCalibInitData(reqInfo, (result, dict) =>
                    {
-                       if (result == CmsResResult.Success)
+                       if (result == CmsResResult.OK)
                        {
                            if (dict.item != null)
                            {
@@ -410,7 +410,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
             props.Set("StatMode", (UInt32)AppSettings.Current.CurrentStatMode);
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.Success))
+                if (result.Equals(ResourceResult.OK))
                 {
                     if (dict != null)
                     {
@@ -522,7 +522,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
             foreach (FeederTrayItemModel item in this.FeederTray)
             {
                 // MSI and interposer trays are excluded from the selectable trays.
-                if (CommonInfoEnum.COMM_TRAY.COMM_TRAY_MSI != item.SourceType && CommonInfoEnum.COMM_TRAY.COMM_TRAY_INTERPOSER != item.SourceType)
+                if (CommonInfoEnum.COMM_TRAY.TRAY_MSI != item.SourceType && CommonInfoEnum.COMM_TRAY.TRAY_INTERPOSER != item.SourceType)
                 {
                     this.TrayCollection.Add(item);
                 }

@@ -5,7 +5,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
 using System;
 using System.Collections.ObjectModel;
 using System.Windows;
@@ -968,7 +968,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.Models
 
             ResourceProxy.GetUICalibLutInfo(props, (result, dict) =>
             {
-                if (result.Equals(ResourceResult.SUCCESS))
+                if (result.Equals(ResourceResult.OK))
                 {
                     // A success result with a null dictionary still reports success and leaves
                     // every field unchanged.

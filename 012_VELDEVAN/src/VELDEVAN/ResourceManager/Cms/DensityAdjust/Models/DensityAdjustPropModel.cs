@@ -2,19 +2,15 @@ using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.InfoProvider;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.States;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
-using VELDEVAN.ResourceManager.Cms.UserTRC.Constants;
 using static VELDEVAN.Framework.Views.AsyncMessageViewBase;
-using VELDEVAN.Framework.Models.JobProfile;
-using VELDEVAN.Framework.Controllers;
 using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
@@ -450,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                     {
                         // NOT_EXIST is flagged so the caller can tell a deleted resource apart
                         // from other failures. Every non-OK result still completes with false.
-                        if (result == ResourceResult.NOT_EXIST) 
+                        if (result == ResourceResult.RscNotExist) 
                         {
                             this.IsRscNotExistFlg = true;
                         }
@@ -731,7 +727,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 // The prompt treats CANCEL as confirming the overwrite. The
                                 // request is retried with the same dictionary and BFORCE set, and
                                 // further errors are handled by the same switch.
-                                if (e.result == AsyncMessageResult.CANCEL)
+                                if (e.result == AsyncMessageResult.Cancel)
                                 {
                                     props.Set(BFORCE, true);
                                     // name : exist replace
@@ -751,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                         AsyncMessage.ShowWarningMessageYN(
                             (o, e) =>
                             {
-                                if (e.result == AsyncMessageResult.CANCEL)
+                                if (e.result == AsyncMessageResult.Cancel)
                                 {
                                     props.Set(BFORCE, true);
                                     // name : exist replace
@@ -766,7 +762,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 }
                             }, "file_rename_using", _oldName);
                         break;
-                    case ResourceResult.LOCKED:
+                    case ResourceResult.RscLocked:
                         // The lock and file-in-use messages show the name from the last load,
                         // because that is the stored resource the conflict refers to.
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", _oldName);
@@ -777,7 +773,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                                 callback(false);
                             }, "file_edit_locked", _oldName);
                         break;
-                    case ResourceResult.MAXENTRY:
+                    case ResourceResult.RscMaxEntry:
                         Logger.Error("DensityAdjustProp edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
                             (o, e) =>
@@ -786,7 +782,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                             }, "file_MaxEntry_Add_Error", this.Name);
                         break;
 
-                    case ResourceResult.INUSE:
+                    case ResourceResult.RscUsing:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
                             (o, e) =>
@@ -800,7 +796,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                             }, "file_Modify_NG_Edit_Error", this.Name);
                         break;
 
-                    case ResourceResult.DISK_FULL:
+                    case ResourceResult.DiskFull:
                         Logger.Error("OutputProfile edit failed by Other from {0}", this.Name);
                         AsyncMessage.ShowWarningMessageOK(
 

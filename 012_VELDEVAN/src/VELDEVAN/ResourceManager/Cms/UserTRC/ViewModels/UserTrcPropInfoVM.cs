@@ -7,7 +7,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
 using VELDEVAN.Services;
-using VELDEVAN.Services.Convertor;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -706,16 +705,16 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
             }
             // Requires all four channels to be in InOutData. The indexer throws
             // KeyNotFoundException if any of them is missing.
-            PointDataC = pointItems[COMM_COLOR_TYPE.COLOR_CYAN].ControlPointCollection;
-            PointDataM = pointItems[COMM_COLOR_TYPE.COLOR_MAGENTA].ControlPointCollection;
-            PointDataY = pointItems[COMM_COLOR_TYPE.COLOR_YELLOW].ControlPointCollection;
-            PointDataK = pointItems[COMM_COLOR_TYPE.COLOR_BLACK].ControlPointCollection;
+            PointDataC = pointItems[COMM_COLOR_TYPE.C].ControlPointCollection;
+            PointDataM = pointItems[COMM_COLOR_TYPE.M].ControlPointCollection;
+            PointDataY = pointItems[COMM_COLOR_TYPE.Y].ControlPointCollection;
+            PointDataK = pointItems[COMM_COLOR_TYPE.K].ControlPointCollection;
 
             if (CmsCommonUtils.EngineTypeJudgeVisible())
             {
                 // PointData is reassigned only for this engine type. Otherwise it keeps whatever
                 // collection it already held.
-                PointData = pointItems[COMM_COLOR_TYPE.COLOR_BLACK].ControlPointCollection;
+                PointData = pointItems[COMM_COLOR_TYPE.K].ControlPointCollection;
             }
         }
 
@@ -738,7 +737,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
             // running after the user has picked another item.
             ResourceProxy.GetUserTrcProfile(requestDict, (result, dict) =>
             {
-                if (result == ResourceResult.RSP_SUCCESS)
+                if (result == ResourceResult.OK)
                 {
                     if (dict.Contains("Name"))
                     {
@@ -765,10 +764,10 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                                 // Each entry's EditColor holds the channel's enum value as text,
                                 // which GetPointData() later parses back.
                                 PropArray prop = new PropArray();
-                                GetPointData(inPutData, prop, (int)COMM_COLOR_TYPE.COLOR_CYAN);
-                                GetPointData(outPutData, prop, (int)COMM_COLOR_TYPE.COLOR_MAGENTA);
-                                GetPointData(scanInPutData, prop, (int)COMM_COLOR_TYPE.COLOR_YELLOW);
-                                GetPointData(scanOutPutData, prop, (int)COMM_COLOR_TYPE.COLOR_BLACK);
+                                GetPointData(inPutData, prop, (int)COMM_COLOR_TYPE.C);
+                                GetPointData(outPutData, prop, (int)COMM_COLOR_TYPE.M);
+                                GetPointData(scanInPutData, prop, (int)COMM_COLOR_TYPE.Y);
+                                GetPointData(scanOutPutData, prop, (int)COMM_COLOR_TYPE.K);
 
                                 UserTrcPropPropertyInformation = prop;
                                 var colorAry = prop.item.Select(x => new UserTrcPropItemModel((PropDict)x));
@@ -800,11 +799,11 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                         Logger.Error("UserTrcPropInfo failed:{0}.", result);
                     }
                 }
-                else if (result == ResourceResult.RSP_RESOURCE_NOT_EXIST)
+                else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("UserTrcPropInfo RscNotExist.");
                 }
-                else if (result == ResourceResult.RSP_RESOURCE_SET_NOT_EXIST)
+                else if (result == ResourceResult.RscSetNotExist)
                 {
                     Logger.Error("UserTrcPropInfo RscSetNotExist.");
                 }
@@ -816,7 +815,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                 // Any non-success result clears the name, comment and curves, then shows a
                 // warning. A success whose dictionary lacks a matching Name does not reach this
                 // reset.
-                if (result != ResourceResult.RSP_SUCCESS)
+                if (result != ResourceResult.OK)
                 {
                     Name = string.Empty;
                     Comment = string.Empty;
@@ -825,7 +824,7 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels
                     {
                         // Only a YES answer asks the resource list to refresh. Any other answer
                         // just dismisses the warning.
-                        if (e.result == AsyncMessageResult.YES)
+                        if (e.result == AsyncMessageResult.Yes)
                         {
                             ServerEvent evt = new ServerEvent();
                             evt.type = "ColorResourceListRefresh";

@@ -16,35 +16,16 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Controls;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
-using VELDEVAN.Services.CommonData;
-using CALTAVIA.SPC.ViewModel.Mediator;
 
 using VELDEVAN.ResourceManager.Job.Models;
-using VELDEVAN.ResourceManager.Job.CustomImposer.Enums;
 using VELDEVAN.ResourceManager.Job.Imposition;
-using VELDEVAN.ResourceManager.Job.Imposition.CalendarImposition.Models;
-using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Models;
 using VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels;
-using VELDEVAN.ResourceManager.Job.CalendarFoldSettings.ViewModels;
-using VELDEVAN.ResourceManager.Job.CalendarFoldSettings.Models;
 
 using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models;
-using VELDEVAN.ResourceManager.ViewModels.Printer;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models.Commands;
-using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Extension;
-using VELDEVAN.ResourceManager.ViewModels;
-using VELDEVAN.Models;
-using VELDEVAN.Framework.ClientSettings;
 using VELDEVAN.Framework.ResourceSet;
-using VELDEVAN.Framework.Diagnostics;
-using VELDEVAN.ResourceManager.ViewModels.Job;
 
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.CalendarImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.Simplex.ViewModels;
-using CALTAVIA.SPC.TemplateCardEditor.DataProvider;
 using System.Linq;
 using VELDEVAN.ResourceManager.Compare;
 
@@ -2033,7 +2014,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
         {
             PropDict pDict = new PropDict();
             pDict.Add<uint>("JobId", this.SelectedId);
-            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT)
+            if (customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT)
             {
                 pDict.Add<double>("Width", customImposerNewPageModel.SheetSizeWidth);
                 pDict.Add<double>("Height", customImposerNewPageModel.SheetSizeHeight);
@@ -2045,11 +2026,11 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             }
 
             CommonInfoEnum.COMM_MEDIA_SIZE pageSize = customImposerNewPageModel.SelectedOutputPaperSize.PaperSizeValue;
-            if (pageSize != CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_PT_OTHER)
+            if (pageSize != CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_OTHER)
             {
                 MediaSizeInfo info = MediaSizeInfo.GetInfo(pageSize);
-                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_PORTRAIT
-                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE)
+                if (info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.PORTRAIT && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.PORTRAIT
+                || info.Direction == XYZ_RSC_PAPERSIZE_DIRECTION.LANDSCAPE && customImposerNewPageModel.SheetDirection == CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE)
                 {
                     CommonInfoEnum.COMM_MEDIA_SIZE pairingSize = MediaSizeInfo.GetPairingSize(pageSize);
                     if (pairingSize != 0)
@@ -2153,7 +2134,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             {
                 validator.AddErrorString("LogicalPage_not_deploy");
             }
-            result(validator.ShowResult() == VELDEVAN.Framework.ValidationResult.Success);
+            result(validator.ShowResult() == VELDEVAN.Framework.ValidationResult.OK);
         }
 
         public void SetCustomImposerData(PropDict customImposerData)
@@ -2302,7 +2283,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             CustomImposerData.Add<uint>("SizeWidth", (uint)29700);
             CustomImposerData.Add<uint>("SizeHeight", (uint)42000);
             CustomImposerData.Add<uint>("BindOrientation", (uint)CommonInfoEnum.COMM_BOOK_ORIENTATION.CENTERBINDING);
-            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.COMM_LANDSCAPE);
+            CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE);
             CustomImposerData.Add<uint>("PageNumber", (uint)0x10);
 
             // 20分追加 -Start

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
-using FFCoreImposition;
 
 namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
 {
@@ -13,6 +12,19 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
     /// </summary>
     public class CustomImposerBookPreviewModel : PropsDialogModel
     {
+        /// <summary>
+        /// Holds its values from construction on; there is nothing more to load or to apply.
+        /// </summary>
+        public override void Load(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
+        public override void Apply(System.Action<bool> completed)
+        {
+            completed(true);
+        }
+
 
         #region variable
 

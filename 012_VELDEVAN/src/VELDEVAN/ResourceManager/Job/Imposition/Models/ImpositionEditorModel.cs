@@ -272,7 +272,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             SelectJobId = jobId;
             ServiceLocator.Job.GetHaveSheetBreakPage(SelectJobId, (ServiceResult res, PropDict dict) =>
             {
-                if (res != ServiceResult.Success)
+                if (res != ServiceResult.OK)
                 {
                     Logger.Error("GetHaveSheetBreakPage is failed. id:{0}", jobId);
                     completed(false);
@@ -484,8 +484,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         private static void SetDefaultOfCustomLayout(PropDict res)
         {
             res.Set<string>("BookBind", BookBindingEnumExtension.GetNumber(BookBindingEnum.Method.Custom).ToString());
-            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
-            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM));
+            res.Set<string>("FixedForm", EnumExtentions.GetValue(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
+            res.Set<string>("SheetSizeName", EnumExtentions.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM));
             res.Set<uint>("SheetSizeWidth", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutWidth);
             res.Set<uint>("SheetSizeHeight", (uint)Framework.Printer.DeviceInfo.DefaultOfCustomLayoutHeight);
         }
@@ -637,7 +637,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         {
             ResourceProxy.GetImpositionTemplateJobId((ServiceResult result, PropDict resp) =>
             {
-                if (result == ServiceResult.Success)
+                if (result == ServiceResult.OK)
                 {
                     JobId = resp.Get<uint>("ImpositionTemplateJobId");
                     completed(true);
@@ -712,7 +712,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             request.Add<uint>("BleedSize", BleedSize);
             GetImpositionLayout(JobId, request, (result, resp) =>
             {
-                if (result != ServiceResult.Success)
+                if (result != ServiceResult.OK)
                 {
                     completed(false);
                     return;
@@ -801,7 +801,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 // A timeout shows a message whose OK asks for the dialog to close. The response is
                 // still processed and the callback still runs.
-                if (result != ServiceResult.Success && isTimeout)
+                if (result != ServiceResult.OK && isTimeout)
                 {
                     AsyncMessage.ShowErrorMessage((object s, AsyncMessageNotifyEventArgs e) =>
                     {
@@ -1036,7 +1036,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             if (IsCategoryOfCustom)
             {
                 Set<bool>("Fitting", false);
-                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM).ToString());
+                Set<string>("FixedForm", ((uint)CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString());
             }
             // A missing manager or a new template is added. Otherwise the entry is edited against
             // the original dict so that renames can be detected.
@@ -1608,7 +1608,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             // Only a Success result with ErrorCode 0 clears the message; any other result falls
             // through and shows an error. resp is never null here, because the caller replaces a
             // null response with an empty PropDict.
-            if (result == ServiceResult.Success && resp.Get<int>("ErrorCode") == 0)
+            if (result == ServiceResult.OK && resp.Get<int>("ErrorCode") == 0)
             {
                 MsgType = MessageType.None;
                 InfoOrWarning = "";
@@ -1685,9 +1685,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             CommonInfoEnum.COMM_MEDIA_SIZE mediaSize = (CommonInfoEnum.COMM_MEDIA_SIZE)(int)fixedForm;
             switch (mediaSize)
             {
-                case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     width = dict.Get<uint>("FinishedSizeWidth");
                     break;
@@ -1706,9 +1706,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             CommonInfoEnum.COMM_MEDIA_SIZE mediaSize = (CommonInfoEnum.COMM_MEDIA_SIZE)(int)fixedForm;
             switch (mediaSize)
             {
-                case CommonInfoEnum.COMM_MEDIA_SIZE.NONE:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE:
                     break;
-                case CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM:
+                case CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM:
                 case CommonInfoEnum.COMM_MEDIA_SIZE.FREE:
                     height = dict.Get<uint>("FinishedSizeHeight");
                     break;
@@ -1758,7 +1758,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                     request.Add<bool>("HaveSheetBreakPage", false);
                     ServiceLocator.Job.RemoveSheetBreakPage(SystemConfiguration.Current.ClientUniqueID, request, (ServiceResult res) =>
                     {
-                        if (res != ServiceResult.Success)
+                        if (res != ServiceResult.OK)
                         {
                             Logger.Error("RemoveSheetBreakPage failed.");
                         }
@@ -1832,7 +1832,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             }
             ServiceLocator.General.GetJobSettingInfo((ServiceResult ret, PropDict props) =>
             {
-                if (ret == ServiceResult.Success && props.Contains("AutoCalcImposition"))
+                if (ret == ServiceResult.OK && props.Contains("AutoCalcImposition"))
                 {
                     AutoCalcImposition = props.Get<bool>("AutoCalcImposition");
                 }
@@ -1929,10 +1929,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
 
         private static bool IsPageMapping(string mapping)
         {
-            return mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.ODD).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.EVEN).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ODD).ToString()
-                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_EVEN).ToString();
+            return mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_ODD).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_EVEN).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_ODD).ToString()
+                || mapping == ((uint)CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_EVEN).ToString();
         }
 
         public void ShowFormMappingAlert(Action callback)
@@ -1994,19 +1994,19 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 return "";
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.EVEN)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_EVEN)
             {
                 return JobPropertyStrings.FormJobMappingOptions_Even;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.ODD)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ALL_TO_FORM_ODD)
             {
                 return JobPropertyStrings.FormJobMappingOptions_Odd;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_ODD)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_ODD)
             {
                 return JobPropertyStrings.FormJobMappingOptions_JobOdd;
             }
-            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.JOB_EVEN)
+            if (mapping == CommonInfoEnum.COMM_FORM_JOB_MAPPING.FORM_ALL_TO_JOB_EVEN)
             {
                 return JobPropertyStrings.FormJobMappingOptions_JobEven;
             }
@@ -2024,7 +2024,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             }
             ServiceLocator.Job.GetJobProps(JobId, 0u, (ServiceResult res, PropDict props) =>
             {
-                if (res != ServiceResult.Success)
+                if (res != ServiceResult.OK)
                 {
                     callback(false);
                     return;

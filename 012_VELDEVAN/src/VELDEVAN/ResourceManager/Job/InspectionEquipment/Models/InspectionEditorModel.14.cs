@@ -11,10 +11,8 @@ using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CepJobInformationEnum;
+using static VELDEVAN.Services.CepJobInformationEnum;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Dialog;
-using VELDEVAN.Framework.SR;
 using VELDEVAN.Foundation;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms;
@@ -99,7 +97,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         AsyncMessage.ShowErrorMessage(
                             (confirmBoxResult) =>
                             {
-                                completeCallback(JobPropServiceResult.Failed);
+                                completeCallback(JobPropServiceResult.Error);
                             },
                             "InspectionEquipment_ImageData_Error");
                     }
@@ -108,7 +106,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             else
             {
                 Logger.Debug("SaveJointJobPropsStart all completed");
-                completeCallback(JobPropServiceResult.Success);
+                completeCallback(JobPropServiceResult.OK);
                 return;
             }
         }
@@ -169,13 +167,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         0,
                         (pcResult) =>
                         {
-                            saveResult(JobPropServiceResult.Success);
+                            saveResult(JobPropServiceResult.OK);
                         }
                     );
                 }
                 else
                 {
-                    saveResult(JobPropServiceResult.Success);
+                    saveResult(JobPropServiceResult.OK);
                 }
             }
             else
@@ -242,7 +240,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     completed(false);
                     return;
                 }
-                if (beginPageInfoResult != CmsResResult.Success)
+                if (beginPageInfoResult != CmsResResult.OK)
                 {
                     if (dict != null)
                     {

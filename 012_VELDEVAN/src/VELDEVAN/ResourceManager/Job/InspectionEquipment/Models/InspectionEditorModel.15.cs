@@ -7,25 +7,16 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Commands;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.Framework.Parameters;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
-using VELDEVAN.Framework.Printer.Services;
-using VELDEVAN.Framework.Printer.Services.AC.Media;
-using VELDEVAN.Framework.Properties;
 using VELDEVAN.Framework.Views;
-using VELDEVAN.Job.InspectionEquipment;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Cms.Services;
-using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views.Dialog;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CepJobInformationEnum;
-using VELDEVAN.Services.UPRTStructuresSABAEnum;
+using static VELDEVAN.Services.CepJobInformationEnum;
+using static VELDEVAN.Services.UPRTStructuresSABAEnum;
 using System.Windows.Controls;
-using VELDEVAN.Framework.Printer.Services.AC.Usage;
 using System.Windows.Interop;
 using Telerik.Windows.Data;
 using System.Reflection.Emit;
@@ -33,14 +24,8 @@ using Telerik.Windows.Diagrams.Core;
 using Telerik.Windows.Controls;
 using System.Windows.Media.Effects;
 using Telerik.Windows.Controls.Diagrams;
-using VELDEVAN.Framework.Printer.Models.CMY;
 using System.Diagnostics;
 using Microsoft.Win32;
-using VELDEVAN.ResourceManager.Job.Common.Views.Dialog;
-using VELDEVAN.Framework.Util;
-using VELDEVAN.Framework.Cms;
-using VELDEVAN.ResourceManager.Job.Common.Models;
-using VELDEVAN.Framework.Models.JobReceive;
 using System.Xml.Serialization;
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
@@ -500,7 +485,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         if (DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.R
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.G
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.B
-                            || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.W
+                            || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.Wh
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.T
                             || DeviceInfo.Items[0].InkUsages[colorInkCnt].Color == UPRTStructuresSABAEnum.UPD_IOT_COL.P)
                         {
@@ -594,7 +579,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 AsyncMessage.ShowMessageQuestion((s, ex) =>
                 {
-                    if (ex.result == AsyncMessageResult.YES)
+                    if (ex.result == AsyncMessageResult.Yes)
                     {
                         // On YES, each flagged side whose colour is not 6 is set to 6. The
                         // question is then marked as shown, so it is not asked again.

@@ -9,22 +9,14 @@ using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using VELDEVAN.Common.FFDataEntity;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Xps;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Cms.Models;
-using VELDEVAN.ResourceManager.Info;
-using VELDEVAN.ResourceManager.Info.Models;
-using VELDEVAN.ResourceManager.Info.Models.IE;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views;
-using VELDEVAN.ResourceManager.Properties;
-using VELDEVAN.ResourceManager.ViewModels;
-using VELDEVAN.UI.Elements;
 using VELDEVAN.Framework.Views;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
@@ -215,7 +207,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                                 // The three overwrite flags are read only for check-proof jobs.
                                 // For other job types they keep whatever they held before.
-                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                 {
                                     IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                     IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -551,7 +543,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                                     }
 
-                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                     {
                                         IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                         IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -987,7 +979,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                                     }
 
-                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                                    if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                                     {
                                         IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                         IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);
@@ -1391,7 +1383,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 SpTonerOverlayModeFront = props.Get<uint>(KEY.SpTonerOverlayModeFront);
                             }
 
-                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CHECK_PROOF)
+                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.PROOF)
                             {
                                 IsImageUserAdjustOverwrite = props.Get<bool>(KEY.ImageUserAdjustOverwrite);
                                 IsTextUserAdjustOverwrite = props.Get<bool>(KEY.TextUserAdjustOverwrite);

@@ -2,7 +2,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using System;
 using System.Collections.Generic;
-using VELDEVAN.Foundation.Logging;
 using System.Linq;
 using System.Net.NetworkInformation;
 using System.Text;
@@ -12,7 +11,6 @@ using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
-using VELDEVAN.Foundation.Resources.Localization;
 using System.Drawing;
 using Telerik.Windows.Controls.Diagrams;
 using VELDEVAN.Framework.Views;
@@ -250,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", Name);
                         break;
-                    case ResourceResult.ExistsProcessing:
+                    case ResourceResult.RscExist:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", Name);
                         // The lock message names OldName, the entry held by another process.
                         // completed runs at once without waiting for the dialog.
@@ -258,7 +256,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         completed.Invoke(false);
                         break;
 
-                    case ResourceResult.ExistsOver:
+                    case ResourceResult.RscExist:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", Name);
                         AsyncMessage.ShowWarningMessageOK(delegate (object sender, AsyncMessageNotifyEventArgs e)
                         {
@@ -365,7 +363,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                             foreach (var paperItem in PaperSizeCollection)
                             {
-                                if (paperItem.PaperSizeName == EnumUtility.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.CUSTOM))
+                                if (paperItem.PaperSizeName == EnumUtility.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SIZE_CUSTOM))
                                 {
                                     taget = paperItem;
                                     break;

@@ -1,13 +1,11 @@
-using VELDEVAN.Base.Resources;
 using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Resources.Logger;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CepJobInformationEnum;
+using static VELDEVAN.Services.CepJobInformationEnum;
 using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Job;
@@ -15,7 +13,6 @@ using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views;
 using VELDEVAN.ResourceManager.Job.Views;
-using VELDEVAN.ResourceManager.Resources;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -248,11 +245,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     //  file stream close
                     fileStrem.Dispose();
 
-                    if (result == PrintService.ServiceResult._OK) {
-                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_OK, fileInfo.Name);
+                    if (result == PrintService.ServiceResult.OK) {
+                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.OK, fileInfo.Name);
                     } else {
                         Logger.Error("ServiceLocator.File.Upload : Error");
-                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_NG, string.Empty);
+                        upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.ERROR, string.Empty);
                     }
                 });
             }
@@ -260,12 +257,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 // When the file cannot be opened for reading, the result carries the local path
                 // and not the file name.
-                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_NOACCESS, trcFilePath);
+                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.UACCESSEXCEPTION, trcFilePath);
             }
             catch (Exception e)
             {
                 Logger.Error(e.StackTrace);
-                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.E_CEP_FSTREAM_ERROR, trcFilePath);
+                upLoadResult.Invoke(CEP_FSTREAM_EXCEPTION.ERROR, trcFilePath);
             }
         }
 
@@ -278,7 +275,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             this._jobInfoDict.Set<string>(TRCFILEPATH_KEY, trcFilePath);
             ResourceProxy.SavePageTrcInfo(_jobInfoDict, (CmsResResult saveResult) =>
             {
-                if (saveResult == PrintService.CmsResResult._OK)
+                if (saveResult == PrintService.CmsResResult.OK)
                 {
                     savePageTrcInfoResult.Invoke(true);
                 }

@@ -7,11 +7,9 @@ using VELDEVAN.Foundation.Resources.Messages;
 using System.Windows.Input;
 using System.Windows;
 using System.Windows.Media;
-using VELDEVAN.Foundation.Resources.Settings;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 using VELDEVAN.Services;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Views;
-using VELDEVAN.Foundation.Resources.Messages.Modules;
 using VELDEVAN.ResourceManager.Common.ViewModels;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework;
@@ -112,13 +110,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                         default:
                             break;
                         // For all pages nothing is marked here; the flags stay cleared.
-                        case CommonInfoEnum.COMM_PAGE_RANGE.ALL_PAGES:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.ALL:
                             break;
-                        case CommonInfoEnum.COMM_PAGE_RANGE.ODD_PAGE:
-                        case CommonInfoEnum.COMM_PAGE_RANGE.EVEN_PAGE:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.ODD:
+                        case CommonInfoEnum.COMM_PAGE_RANGE.EVEN:
                             // Odd marks positions 1, 3, 5 and so on; even marks 2, 4, 6 and so on,
                             // counted among non-blank sheets.
-                            int startIdx = pageRangeEnum == CommonInfoEnum.COMM_PAGE_RANGE.ODD_PAGE ? 1 : 2;
+                            int startIdx = pageRangeEnum == CommonInfoEnum.COMM_PAGE_RANGE.ODD ? 1 : 2;
                             for (int j = startIdx; j <= tmpPages.Count; j += 2)
                             {
                                 SetOutputPage(tmpPages.ElementAt(j - 1));
@@ -308,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
                 {
                     // In duplex, sheet n maps to pages 2n-1 for the front and 2n for the back.
                     // Example: sheet 3 back gives page 6.
-                    if (item.Side == PhysicalPageSide.Front)
+                    if (item.Side == PhysicalPageSide.FRONT)
                     {
                         result.Add(item.PageNumber * 2 - 1);
                     }
