@@ -45,6 +45,9 @@ namespace VELDEVAN.Controls
             Black,
             LightGray,
             DarkGray_Alt,
+            // Members the job property screens name (PS.JobProperty).
+            Dark = 6,
+            Light = 7,
         }
 
         #endregion

@@ -27,6 +27,8 @@ namespace VELDEVAN.Framework
 			NUMBER,
 			NUMERIC,
 			TYPE_1,
+			// Members the job property screens name (PS.JobProperty).
+			AlphaNumeric = ALPHANUMERIC,
 		}
 
 		public AlphaNumericFilter(TYPE type, object maxValue = null)

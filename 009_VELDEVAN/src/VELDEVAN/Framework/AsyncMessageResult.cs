@@ -55,5 +55,11 @@ namespace VELDEVAN.Framework
         allNegation,
         bottonCenter,
         bottonLeft,
+        // Members the job property screens name (PS.JobProperty).
+        Ok = OK,
+        OkCancel = 37,
+        SkipAll = 38,
+        YES = Yes,
+        YES_OR_OK = YesOrOk,
     }
 }

@@ -18,5 +18,10 @@ namespace VELDEVAN.Framework
         JAPAN,
         Japan,
         None,
+        // Members the job property screens name (PS.JobProperty).
+        CHINA = 9,
+        NA = 10,
+        REGION_US = US,
+        RegionUS = US,
     }
 }

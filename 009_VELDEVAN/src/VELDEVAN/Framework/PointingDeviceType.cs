@@ -39,5 +39,9 @@ namespace VELDEVAN.Framework
         TouchScreen,
         Unknown,
         Wheel,
+        // Members the job property screens name (PS.JobProperty).
+        AltabexTouch = 23,
+        Rollerball = 24,
+        TouchPanel = TouchScreen,
     }
 }

@@ -67,5 +67,7 @@ namespace VELDEVAN.Framework
         UserColor,
         User_Media,
         WatermarkResource,
+        // Members the job property screens name (PS.JobProperty).
+        CalibrationSetting = Calib,
     }
 }

@@ -37,5 +37,12 @@ namespace VELDEVAN.Framework
         Theme7075,
         TouchPanel,
         TouchUI,
+        // Members the job property screens name (PS.JobProperty).
+        Aero = 32,
+        Classic = 33,
+        Office2013 = 34,
+        TabletMobile = 35,
+        Touch = 36,
+        TouchMonitor = 37,
     }
 }

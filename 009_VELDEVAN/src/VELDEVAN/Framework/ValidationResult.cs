@@ -9,5 +9,9 @@ namespace VELDEVAN.Framework
         Error = 1,
         Invalid,
         None,
+        // Members the job property screens name (PS.JobProperty).
+        EMPTY = None,
+        Failed = Error,
+        pass = OK,
     }
 }

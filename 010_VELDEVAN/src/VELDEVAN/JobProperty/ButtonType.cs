@@ -15,10 +15,11 @@ namespace VELDEVAN.JobProperty
 		/// </summary>
 		Additional,
 
-		// The dialog buttons the factories combine: OK and Cancel are the frame's own buttons;
-		// Details has no place in the frame and takes a bit above the frame's buttons.
+		// The dialog buttons the factories combine: OK, Cancel and Revert (reset) are the frame's
+		// own buttons; Details has no place in the frame and takes a bit above them.
 		OK = Framework.Views.DialogViewButton.OK_BTN,
 		Cancel = Framework.Views.DialogViewButton.CANCEL_BTN,
+		Revert = Framework.Views.DialogViewButton.RESET_BTN,
 		Details = 0x80000,
 	}
 }

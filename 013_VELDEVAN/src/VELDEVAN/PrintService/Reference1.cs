@@ -142,6 +142,33 @@ namespace VELDEVAN.PrintService {
         /// <remarks/>
         PDF,
         Common,
+        // Members the job property screens name (PS.JobProperty).
+        ALL = 9,
+        CustomLongTermTemplate = 10,
+        CustomShortTermTemplate = 11,
+        FFPrintTemplate = 12,
+        FMTSJOBSETTING = 13,
+        FavScan = 14,
+        FavScanPull = 15,
+        FirstPrint_Favorite = 16,
+        GoProPrintTemplate = 17,
+        HotFolder = 18,
+        JobHold = 19,
+        ManipulationSetting = 20,
+        PDFJOBSETTING = 21,
+        PDFWebFavorite = 22,
+        PDF_common = 23,
+        PS_common = 24,
+        Print_Favorite = 25,
+        PsWebFavorite = 26,
+        QUICK_COPY = 27,
+        RESOURCE_SET = 28,
+        Reprint = 29,
+        SAVED_PRESS_SETTINGS = 30,
+        Scheduled = 31,
+        TYPE_PS_USER_DEF = 32,
+        ULTIMATE_COPY = 33,
+        USER = 34,
     }
     
     /// <remarks/>

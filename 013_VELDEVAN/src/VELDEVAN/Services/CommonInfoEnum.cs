@@ -384,7 +384,9 @@ namespace VELDEVAN.Services
             COMM_COLOR_MODE_MONOCHROME2
                                     = 0x00000016u,
             COLOR,
-            COMM_COLOR_MODE_BLACK_WHITE
+            COMM_COLOR_MODE_BLACK_WHITE,
+            // Members the job property screens name (PS.JobProperty).
+            COM_COLOR_MODE_BW = COMM_COLOR_MODE_BLACK_WHITE,
         };
 
         public enum COMM_COLOR_SPACE : uint
@@ -852,7 +854,30 @@ namespace VELDEVAN.Services
             COMM_CONV_MEDIA_TYPE_SVS4,
             COMM_CONV_MEDIA_TYPE_THICK,
             COMM_CONV_MEDIA_TYPE_THIN,
-            COMM_CONV_MEDIA_TYPE_WATER_MARK
+            COMM_CONV_MEDIA_TYPE_WATER_MARK,
+            // Members the job property screens name (PS.JobProperty).
+            Bond_Customer = 65605,
+            Bond_Superheavyweight = 65606,
+            Bond_Superheavyweight_Single = 65607,
+            Book = 65608,
+            COMM_CONV_CUSTOM_MAX = 65609,
+            Glossy_L_Plus = 65610,
+            Glossy_Roll = 65611,
+            Glossy_Wristband = 65612,
+            Humid = 65613,
+            Matte = 65614,
+            Matte_Roll = 65615,
+            Photobook_NoGloss = 65616,
+            Plain = 65617,
+            Planning = 65618,
+            SBL_G_Direct = 65619,
+            SBL_SG_Direct = 65620,
+            Semigloss = 65621,
+            Soluble = 65622,
+            ZearoSolvent_Glossy = 65623,
+            e_CONV_CUSTOM_1 = 65624,
+            e_CONV_UNSPECIFIED = 65625,
+            e_CONV_USER_CUSTOM_PAPER_TYPE_START = 65626,
         };
 
         /// <summary>
@@ -1142,7 +1167,10 @@ namespace VELDEVAN.Services
         public enum COMM_FINISH_SHEET_DIRECTION : uint
         {
             PORTRAIT                = 0x00000000u,
-            LANDSCAPE               = 0x00000001u
+            LANDSCAPE               = 0x00000001u,
+            // Members the job property screens name (PS.JobProperty).
+            COMM_FINISH_LANDSCAPE = LANDSCAPE,
+            COMM_FINISH_PORTRAIT = PORTRAIT,
         };
 
         /// <summary>
@@ -1495,6 +1523,19 @@ namespace VELDEVAN.Services
             JAWS_ICC_PROFILE        = 0x0000002Fu,
             JAWS_SPOT_COLOR_PROFILE = 0x00000030u,
             JAWS_USER_TRC           = 0x00000031u,
+            // Members the job property screens name (PS.JobProperty).
+            AUAF_COM_ADOT_ONE_BIT_TIFF_FILE_ENABLE = COMM_INPUT_ONEBIT_TIFF,
+            AUAF_COM_ALPC_INPUT_FILE_ENABLE = AFPDS,
+            AUAF_COM_IPAC_INPUT_FILE_ENABLE = IPDS,
+            AUAF_COM_LAPC_INPUT_FILE_ENABLE = LCDS,
+            AUAF_COM_NORMAL_FILE_DEVICE = 0x00000032u,
+            COMM_INPUT_AFPDS = AFPDS,
+            COMM_INPUT_FILE_IPDS = IPDS,
+            COMM_INPUT_FILE_LCDS = LCDS,
+            COMM_INPUT_FILE_OIP = 0x00000033u,
+            COMM_INPUT_IPDS = IPDS,
+            COMM_INPUT_LCDS = LCDS,
+            UNKNOWN = 0x00000034u,
         };
 
         public enum COMM_INSPECTION_BLANK_PAGE_MODE : uint
@@ -1889,7 +1930,9 @@ namespace VELDEVAN.Services
             LIGHT_BLUE              = 0x00000014u,
             BUFF                    = 0x00000065u,
             GOLDENROD               = 0x00000066u,
-            CUSTOM
+            CUSTOM,
+            // Members the job property screens name (PS.JobProperty).
+            Custom = CUSTOM,
         };
 
         /// <summary>
@@ -2675,7 +2718,12 @@ namespace VELDEVAN.Services
             ExtendA3,
             NONE,
             UNDEFINED,
-            USER_SETTED
+            USER_SETTED,
+            // Members the job property screens name (PS.JobProperty).
+            CM_UNDEFINE = 1242,
+            COMM_MEDIA_INDEFINITE = 1243,
+            COMM_MEDIA_SIZE_USERDEFPAPSIZE = SIZE_CUSTOM,
+            OTHER_SIZE = 1244,
         };
 
         public enum COMM_MEDIA_TABBED : uint
@@ -2736,13 +2784,19 @@ namespace VELDEVAN.Services
             THICK = 19,
             THINNED = 20,
             UNSET_PAPER_TYPE = 25,
-            ORIGINAL
+            ORIGINAL,
+            // Members the job property screens name (PS.JobProperty).
+            COM_MEDIA_PT_SATIN = 27,
+            e_CUSTOM_1 = 28,
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
         {
             OFF                     = 0x00000000u,
-            ON                      = 0x00000001u
+            ON                      = 0x00000001u,
+            // Members the job property screens name (PS.JobProperty).
+            DontUseDevice = OFF,
+            UseDevice = ON,
         };
 
         /// <summary>
@@ -2781,7 +2835,13 @@ namespace VELDEVAN.Services
             WEIGHT_BASIS128         = 0x00000080u,
             UNSPECIFIED             = 0x000000FFu,
             WEIGHT_UNKNOWN = 269,
-            ctUNKNOW_WEIGHT = 268
+            ctUNKNOW_WEIGHT = 268,
+            // Members the job property screens name (PS.JobProperty).
+            GSM_UNSPECIFIED = UNSPECIFIED,
+            HeavyWeight3_ReadWithTray = 270,
+            Normal = 271,
+            NormalMatU = 272,
+            Unknown = WEIGHT_UNKNOWN,
         };
 
         /// <summary>
@@ -3471,7 +3531,10 @@ namespace VELDEVAN.Services
             ROTATE_270              = 0x0000010Eu,
             COMM_ROTATE_LEFT,
             COMM_ROTATE_NONE,
-            COMM_ROTATE_RIGHT
+            COMM_ROTATE_RIGHT,
+            // Members the job property screens name (PS.JobProperty).
+            COMM_ROTATE_0 = ROTATE_0,
+            COMM_ROTATE_90 = ROTATE_90,
         };
 
         /// <summary>
@@ -3644,7 +3707,10 @@ namespace VELDEVAN.Services
             COMM_SHEET_LEFTEDGE     = 0x00000003u,
             NORMAL                  = 0x00000004u,
             Horizontal,
-            Vertical
+            Vertical,
+            // Members the job property screens name (PS.JobProperty).
+            COMM_SHEET_LANDSCAPE = LANDSCAPE,
+            COMM_SHEET_PORTRAIT = PORTRAIT,
         };
 
         public enum COMM_SKIN_IMPROVEMENT_AREA : uint
@@ -4112,7 +4178,9 @@ namespace VELDEVAN.Services
             TRAY12,
             TRAY_FIXED_BYPASS,
             TrayType_Interpose,
-            TrayType_ManualInsert
+            TrayType_ManualInsert,
+            // Members the job property screens name (PS.JobProperty).
+            COMM_TRAY_CST3 = TRAY_3,
         };
 
         public enum COMM_TRIMMER : uint

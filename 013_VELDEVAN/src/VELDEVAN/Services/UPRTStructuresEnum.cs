@@ -607,7 +607,25 @@ namespace VELDEVAN.Services
             _ENGINE_THIRTYFIVE_COLOR,
             _ENGINE_THIRTYFIVE_MONO,
             _ENGINE_TWOHUNDREDSIXTY_COLOR,
-            _ENGINE_TWOHUNDRED_COLOR
+            _ENGINE_TWOHUNDRED_COLOR,
+            // Members the job property screens name (PS.JobProperty).
+            BOREALIS = 257,
+            BsRs_PRDA_00 = 258,
+            CENTAURUS_L = 259,
+            CENTAURUS_L_EU = 260,
+            CIVOLI = 261,
+            GEMINI = 262,
+            PABLO_Horizontal = 263,
+            PABLO_Vertical = 264,
+            PICASSO = 265,
+            RELANZ = 266,
+            UPD_ENGINE_FS_C791X = 267,
+            UPD_KYOCERA = 268,
+            UPR_CONTINUOUS = 269,
+            UPR_EWS_AURORA = 270,
+            UPR_EWS_FALCON_HIGH_END = 271,
+            UPR_EWS_INDIGO_DIA = 272,
+            x2_40ppm_from_Mayer = 273,
         }
 
         public enum UPD_ERR : uint {

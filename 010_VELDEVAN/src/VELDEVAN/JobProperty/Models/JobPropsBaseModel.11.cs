@@ -457,7 +457,7 @@ namespace VELDEVAN.JobProperty.Models
                     inparam.Add<uint>("InHistoryId", this.HistoryId);
                     Services.ServiceLocator.Job.GetHistorySpecialPages(inparam, (result, array) =>
                     {
-                        if (result == ServiceResult.SUCCEED)
+                        if (result == ServiceResult.OK)
                         {
                             this.CreateSpecialPageItems(array);
                         }
@@ -474,7 +474,7 @@ namespace VELDEVAN.JobProperty.Models
                 {
                     Services.ServiceLocator.Job.GetSpecialPagesProps(this.Id, this.MemberId, (result, array) =>
                     {
-                        if (result == ServiceResult.SUCCEED)
+                        if (result == ServiceResult.OK)
                         {
                             this.CreateSpecialPageItems(array);
                         }

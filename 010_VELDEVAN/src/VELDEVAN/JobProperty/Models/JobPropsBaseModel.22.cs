@@ -289,7 +289,7 @@ namespace VELDEVAN.JobProperty.Models {
                        completed( false, true );
                        return;
                      }
-                   }, 12, 8, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo ) );
+                   }, 12, 8, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo ) );
                  }
       );
     }
@@ -336,7 +336,7 @@ namespace VELDEVAN.JobProperty.Models {
                          completed( false, true, false, unShowAsk );
                          return;
                        }
-                     }, 12, 8, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), jobId );
+                     }, 12, 8, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), jobId );
                    } else {
                      AsyncMessage.ShowWarningMessageWithCustomOptionLong( ( sender, e ) => {
                        bool sameway = e.sameway;
@@ -351,7 +351,7 @@ namespace VELDEVAN.JobProperty.Models {
                            completed( false, true, false, unShowAsk );
                            return;
                        }
-                     }, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), nameof( JobPropertyStrings.jobProps_setJobProps_DeleteRun_multi_check ), jobId );
+                     }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), nameof( Foundation.Resources.Messages.ApplicationStrings.jobProps_setJobProps_DeleteRun_multi_check ), jobId );
 
                    }
                  }
@@ -415,11 +415,11 @@ namespace VELDEVAN.JobProperty.Models {
                      if( memId != 0 ) {
                        AsyncMessage.ShowErrorMessage( ( sender, e ) => {
                          completed( false );
-                       }, nameof( JobPropertyStrings.jobProps_setMemberJobProps_failed ), id, memId );
+                       }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setMemberJobProps_failed ), id, memId );
                      } else {
                        AsyncMessage.ShowErrorMessage( ( sender, e ) => {
                          completed( false );
-                       }, nameof( JobPropertyStrings.jobProps_setJobProps_failed ), id );
+                       }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_failed ), id );
                      }
                    }
                  }

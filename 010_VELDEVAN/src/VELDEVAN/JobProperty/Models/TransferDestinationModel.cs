@@ -88,7 +88,6 @@ namespace VELDEVAN.JobProperty.Models
                     {
                         completed(false);
                     },
-                    AsyncMessage.DisplayStyle.Dialog,
                     "autoJobExportView_NoTransfer_msg");
             }
             else

@@ -20,7 +20,7 @@ namespace VELDEVAN.JobProperty.Models
             // An empty or null path shows a warning and reports failure at once.
             if (string.IsNullOrEmpty(FolderPath))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessage.DisplayStyle.Dialog, "systemSettings_workFolderSelection_notSelect");
+                AsyncMessage.ShowWarningMessage(null, "systemSettings_workFolderSelection_notSelect");
                 completed(false);
             }
             else

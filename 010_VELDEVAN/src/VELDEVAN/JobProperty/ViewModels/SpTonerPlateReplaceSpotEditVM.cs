@@ -486,7 +486,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 			if (Replacements.Where(e => e.InValue == item.InValue).FirstOrDefault() != null)
 			{
 				// 重複しているため登録できません。
-				AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK, "spTonerPlateReplaceSpot_notAdd_msg", new object[] { });
+				AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK_BTN, "spTonerPlateReplaceSpot_notAdd_msg", new object[] { });
 				return;
 			}
 
@@ -518,7 +518,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 					case CHECK_RESULT.OK:
 						return true;
 					case CHECK_RESULT.MAXBYTELENGTH_ERR:
-						AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK, "spTonerPlateReplace_maxbyte_warning", new object[] { });
+						AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK_BTN, "spTonerPlateReplace_maxbyte_warning", new object[] { });
 						return false;
 					default:
 						break;

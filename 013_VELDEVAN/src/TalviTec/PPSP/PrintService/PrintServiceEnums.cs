@@ -259,7 +259,9 @@ namespace VELDEVAN.PrintService
     UCM_RES_CMS_UNKNOWN_ERROR,
     UCM_RES_CMS_UNSUPPORTED,
     UCR_RES_CMS_PROFILE_FEEDBACK_ON,
-    download_server_NG
+    download_server_NG,
+    // Members the job property screens name (PS.JobProperty).
+    E_PPSP_RSCMGR_GET_ICC_PATH = 69,
   }
 
   [Serializable]

@@ -61,7 +61,9 @@ namespace VELDEVAN.Framework.ViewModels
             JPLocal = 1,	//Ｓｈｉｆｔ-JIS 
             APLocal = 2,	//ＡＳＣＩＩ 
             OnlyUTF8 = 3,   //Ｕｎｉｃｏｄｅ（	ＢＯＭが付いたUTF-8）
-            ALL = 4		    //ALL（４項目出力）
+            ALL = 4,		    //ALL（４項目出力）
+            // Members the job property screens name (PS.JobProperty).
+            Unknown = 5,
         }
         /// <summary>
         /// Whether the selection offers the delimiter of the file it writes.

@@ -411,7 +411,7 @@ namespace VELDEVAN.JobProperty.Models
                     }
                     callback.Invoke(true);
                 }
-                else if (result == ResourceResult.ERR_OTHER)
+                else if (result == ResourceResult.Error)
                 {
                     Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
 

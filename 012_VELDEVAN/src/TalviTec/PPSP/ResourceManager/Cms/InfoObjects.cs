@@ -32,6 +32,8 @@ namespace VELDEVAN.ResourceManager.Cms
     {
         CMYK = 0,
         PRINTTARGET = 1,
+        // Members the job property screens name (PS.JobProperty).
+        FRONT = 2,
     }
 
     /// <summary>
@@ -42,6 +44,10 @@ namespace VELDEVAN.ResourceManager.Cms
         OUTPUT = 0,
         PRINTER = 1,
         JOBPROPS = 2,
+        // Members the job property screens name (PS.JobProperty).
+        FROM_PROFILE_JOB = 3,
+        PAGE = 4,
+        SOP = 5,
     }
 
     /// <summary>
@@ -144,7 +150,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Blue
         /// </summary>
-        b = 6
+        b = 6,
+        // Members the job property screens name (PS.JobProperty).
+        CMY_COLOR_B = b,
+        CMY_COLOR_G = g,
+        CMY_COLOR_R = r,
+        DESNRGBB = b,
+        DESNRGBG = g,
+        DESNRGBR = r,
+        SPOTC = c,
+        SPOTK = k,
+        SPOTM = m,
+        SPOTY = y,
     };
 
 
@@ -253,6 +270,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         RGB = 1,
         CMYK = 2,
         Spot = 3,
+        // Members the job property screens name (PS.JobProperty).
+        SPOT = Spot,
     }
 
     /// <summary>

@@ -520,6 +520,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 		DEF,
 		NONE,
 		RESOURCEMANAGER,
+		// Members the job property screens name (PS.JobProperty).
+		FROM_JOB_PROPS = JOBPROPERTY,
+		JOB_PROPERTY = JOBPROPERTY,
+		JobProps = JOBPROPERTY,
+		PART = 13,
 	};
 
 	public enum WHICH_BUTTON_CLICK : uint

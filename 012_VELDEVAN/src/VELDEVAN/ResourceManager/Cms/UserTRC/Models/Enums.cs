@@ -20,6 +20,9 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
 		CREATE,
 		REGIST,
 		RESET,
+		// Members the job property screens name (PS.JobProperty).
+		InsertTemp = 5,
+		OnlyTRC = 6,
 	}
 
 	/// <summary>
@@ -40,5 +43,8 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
 		RASTERIMAGEVIEW,
 		JOBPROPERTY,
 		DENSITYADJUST,
+		// Members the job property screens name (PS.JobProperty).
+		JOB_PROPERTY = JOBPROPERTY,
+		Job = JOBPROPERTY,
 	}
 }
