@@ -108,6 +108,16 @@ namespace Telerik.Windows.Controls
     /// <summary>A slider that also reports the drags of its thumb.</summary>
     public class RadSlider : Slider
     {
+        public static readonly DependencyProperty TickTemplateProperty = DependencyProperty.Register(
+            "TickTemplate", typeof(DataTemplate), typeof(RadSlider), new PropertyMetadata(null));
+
+        /// <summary>The template of the tick marks; the stand-in keeps it without drawing ticks.</summary>
+        public DataTemplate TickTemplate
+        {
+            get { return (DataTemplate)GetValue(TickTemplateProperty); }
+            set { SetValue(TickTemplateProperty, value); }
+        }
+
         public event EventHandler<RadDragDeltaEventArgs> DragDelta;
 
         public event EventHandler<RadDragCompletedEventArgs> DragCompleted;

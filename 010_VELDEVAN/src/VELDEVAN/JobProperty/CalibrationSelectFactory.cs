@@ -6,6 +6,7 @@ using VELDEVAN.JobProperty.Views;
 using VELDEVAN.ResourceManager.Cms.Models;
 using System;
 using System.Windows;
+using CalibrationSelectModel = VELDEVAN.JobProperty.Models.CalibrationSelectModel;
 
 namespace VELDEVAN.JobProperty
 {

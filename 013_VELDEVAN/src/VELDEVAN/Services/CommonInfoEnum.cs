@@ -4377,9 +4377,13 @@ namespace VELDEVAN.Services
             PaperSizeTypeBasic      = 0x00000000u
         };
 
+        /// <summary>
+        /// SAVE_PROP saves the edited layout under another name: the imposition editor's operate
+        /// mode 1, as the save-at-other-name commands pass it.
+        /// </summary>
         public enum COMM_IMPOSITION_EDIT_MODE : uint
         {
-            SAVE_PROP               = 0x00000000u
+            SAVE_PROP               = 0x00000001u
         };
 
         public enum COMM_FORM_ORIGIN : uint

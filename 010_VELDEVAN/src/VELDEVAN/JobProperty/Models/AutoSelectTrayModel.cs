@@ -294,7 +294,7 @@ namespace VELDEVAN.JobProperty.Models
                         // Client values map device index n to the enum member (n - 1) places after
                         // USER_CUSTOM_PAPER_TYPE_START. For example, index 1 gives START itself
                         // and index 3 gives START + 2.
-                        model.Value = (COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START + pti.Index - 1).ToString();
+                        model.Value = (COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START + (uint)(pti.Index - 1)).ToString();
                         // If that member's name equals the one after COMM_CONV_CUSTOM_MAX, the
                         // "e_CONV_CUSTOM_1_<index>" form is used instead. The constructor makes
                         // the same substitution.
@@ -311,7 +311,7 @@ namespace VELDEVAN.JobProperty.Models
                 {
                     if (isClient)
                     {
-                        model.Value = (COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START + pti.Index - 1).ToString();
+                        model.Value = (COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START + (uint)(pti.Index - 1)).ToString();
                     }
                     else
                     {

@@ -61,7 +61,7 @@ namespace VELDEVAN.JobProperty.Models
         private string _topAndTailTrimFrontCutSizeMaxRange        = "";
         #endregion
 
-        public CreaseTopTailTrimModel(JobPropsBaseModel model, CreaseTopTailTrimDialogFactory factory)
+        public CreaseTopTailTrimModel(JobPropsBaseModel model, CreaseTopTailTrimDialogFactory factory = null)
             : base()
         {
             _parentModel = model;

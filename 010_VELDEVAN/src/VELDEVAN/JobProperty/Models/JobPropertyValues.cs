@@ -305,4 +305,10 @@ namespace VELDEVAN.JobProperty.Models
         public const uint CEP_DECIMAL_PLACE_2 = 2;
         public const uint CEP_DECIMAL_PLACE_3 = 3;
     }
+
+    /// <summary>
+    /// Kinds held in PaperSizeItemModel.nPaperSizeType: 0 a size of the device's list (the lists
+    /// filter on 0 for the plain sizes), 1 a size the user defined.
+    /// </summary>
+    public enum PaperSizeType : uint { Basic = 0, UserDefined = 1 }
 }

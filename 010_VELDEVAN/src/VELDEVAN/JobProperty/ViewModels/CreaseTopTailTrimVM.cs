@@ -12,6 +12,7 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.Services;
+using static VELDEVAN.Services.CommonInfoEnum;
 namespace VELDEVAN.JobProperty.ViewModels
 {
     public class CreaseTopTailTrimVM : PropsDialogViewModel<CreaseTopTailTrimModel>
@@ -1413,9 +1414,9 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                // Any size other than COMM_MEDIA_SIZE_USER takes its dimension from the selected
-                // list item; only the user size reads the custom length field.
-                if (Model.SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USER) return Model.SelectedPaperSizeItem.nPaperSizeHeight;
+                // Any size other than the custom size (SIZE_CUSTOM) takes its dimension from the
+                // selected list item; only the user size reads the custom length field.
+                if (Model.SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.SIZE_CUSTOM) return Model.SelectedPaperSizeItem.nPaperSizeHeight;
                 return Model.ChgPrintPaperSizeLength;
             }
         }
@@ -1438,8 +1439,8 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 // Same rule as _paperSizeWidth: the custom width is used only for
-                // COMM_MEDIA_SIZE_USER.
-                if (Model.SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USER) return Model.SelectedPaperSizeItem.nPaperSizeWidth;
+                // the custom size (SIZE_CUSTOM).
+                if (Model.SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.SIZE_CUSTOM) return Model.SelectedPaperSizeItem.nPaperSizeWidth;
                 return Model.ChgPrintPaperSizeWidth;
             }
         }

@@ -316,7 +316,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                 // The || stops at the first true test, so the mixed-size and cover page values are
                 // read only when the imposition type is 0.
                 if (int.Parse(Model.ImpositionTypeUI) != 0 || Model.MixSizePrint ||
-                    Model.CoverPagePrint == (uint)Framework.TriState.STATE_TRUE)
+                    Model.CoverPagePrint == (uint)CP_MODE_UI.CP_NEXT)
                 {
                     return false;
                 }
@@ -574,7 +574,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                if ((int.Parse(ImpositionTypeUI) != (int)Framework.Printer.UiCommand.PrintImpositionType.MODE_BOOKLET))
+                if ((int.Parse(ImpositionTypeUI) != (int)ImpositionTypeEnum.Booklet))
                 {
                     return false;
                 }
@@ -592,7 +592,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 //未設定
-                if (int.Parse(ImpositionTypeUI) == (int)Framework.Printer.UiCommand.PrintImpositionType.MODE_NONE)
+                if (int.Parse(ImpositionTypeUI) == (int)ImpositionTypeEnum.None)
                 {
                     return false;
                 }
@@ -609,7 +609,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 //未設定
-                if (int.Parse(ImpositionTypeUI) == (int)Framework.Printer.UiCommand.PrintImpositionType.MODE_NONE)
+                if (int.Parse(ImpositionTypeUI) == (int)ImpositionTypeEnum.None)
                 {
                     return false;
                 }
@@ -626,7 +626,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 //未設定
-                if (int.Parse(ImpositionTypeUI) == (int)Framework.Printer.UiCommand.PrintImpositionType.MODE_NONE)
+                if (int.Parse(ImpositionTypeUI) == (int)ImpositionTypeEnum.None)
                 {
                     return false;
                 }
@@ -747,7 +747,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 if (int.Parse(Model.ColorMode) == (int)JobPropsBaseModel.ColorConversionType.COLOR_MODE_COLOR || int.Parse(Model.BackSideColorMode) == (int)JobPropsBaseModel.ColorConversionType.COLOR_MODE_COLOR)
                 {
-                    if (Model.ShadowTonePriority == (uint)Framework.PrintModeShadowTone.Valid)
+                    if (Model.ShadowTonePriority == (uint)TE_SPECIAL_PRINT_SETTING.TE_SPCL_OMIT)
                     {
                         return false;
                     }
@@ -757,9 +757,9 @@ namespace VELDEVAN.JobProperty.ViewModels
         }
 
         /// <summary>
-        /// The icon is hidden when the PDF/X intent is Invalid, the profile is not the unknown
+        /// The icon is hidden when the PDF/X intent is Input, the profile is not the sample-list
         /// type, and either make-up priority is off or priority is on with the PDL intent in use.
-        /// The unknown profile mode always defers to the model flag. The profile type string is
+        /// The sample-list profile always defers to the model flag. The profile type string is
         /// parsed only when CMYKColorCorrection is true.
         /// </summary>
         [DependentProperty("CMYKColorCorrection")]
@@ -772,12 +772,12 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 //不明確プロファイル使用モードの場合
-                var isCmykUnknownMode = CMYKColorCorrection && int.Parse(CmykColorCorrectionProfileType) == (int)Framework.Printer.SystemInfo.COLOR_CORRECTION_PROFILE_TYPE.MODE_UNKNOWN;
-                if (!Model.CmykMakeUpPriority && Model.PdfXIntent == (uint)Framework.PrintModeCmykRenderIntent.Invalid && !isCmykUnknownMode)
+                var isCmykUnknownMode = CMYKColorCorrection && int.Parse(CmykColorCorrectionProfileType) == (int)TE_CMYK_CORRECTION_PROFILE.SAMPLE_LIST;
+                if (!Model.CmykMakeUpPriority && Model.PdfXIntent == (uint)TE_PDF_XINTENT.Input && !isCmykUnknownMode)
                 {
                     return false;
                 }
-                if (Model.CmykMakeUpPriority && UsePdlCmykRenderingIntent && Model.PdfXIntent == (uint)Framework.PrintModeCmykRenderIntent.Invalid && !isCmykUnknownMode)
+                if (Model.CmykMakeUpPriority && UsePdlCmykRenderingIntent && Model.PdfXIntent == (uint)TE_PDF_XINTENT.Input && !isCmykUnknownMode)
                 {
                     return false;
                 }
@@ -787,8 +787,8 @@ namespace VELDEVAN.JobProperty.ViewModels
 
         /// <summary>
         /// Pattern 1 applies to member jobs where the correction, make-up priority and PDF/X intent
-        /// icons are all off. Otherwise the icon is false when no unknown profile is in use,
-        /// make-up priority is off and the PDF/X intent is Invalid. In every other case the model
+        /// icons are all off. Otherwise the icon is false when no sample-list profile is in use,
+        /// make-up priority is off and the PDF/X intent is Input. In every other case the model
         /// flag decides.
         /// </summary>
         [DependentProperty("CMYKColorCorrection")]
@@ -803,7 +803,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             (Model.OptionKind == PrintOptionKind.MemberJob && !Model.IsCMYKColorCorrectionPreIconEnabled && !Model.IsCmykMakeUpPriorityPreIconEnabled && !Model.IsPdfXIntentPreIconEnabled)
                 ? Model.IsCmykBlackPointCompensationPreIconEnabled
             ://パターン2:不明確プロファイルが選択されていない場合
-             ((!Model.CMYKColorCorrection || (int.Parse(Model.CmykColorCorrectionProfileType) != (int)Framework.Printer.SystemInfo.COLOR_CORRECTION_PROFILE_TYPE.MODE_UNKNOWN)) && (!Model.CmykMakeUpPriority && Model.PdfXIntent == (uint)Framework.PrintModeCmykRenderIntent.Invalid))
+             ((!Model.CMYKColorCorrection || (int.Parse(Model.CmykColorCorrectionProfileType) != (int)TE_CMYK_CORRECTION_PROFILE.SAMPLE_LIST)) && (!Model.CmykMakeUpPriority && Model.PdfXIntent == (uint)TE_PDF_XINTENT.Input))
                 ? false
             :Model.IsCmykBlackPointCompensationPreIconEnabled;
 

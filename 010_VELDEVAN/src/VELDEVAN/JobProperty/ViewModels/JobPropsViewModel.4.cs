@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using VELDEVAN.Controls;
-using VELDEVAN.Framework.EventArgs;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Services;

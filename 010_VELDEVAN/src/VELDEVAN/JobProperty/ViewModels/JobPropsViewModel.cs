@@ -440,7 +440,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
         #region Public Property
 
-        public override string SelectedStartValue
+        public string SelectedStartValue
         {
             get
             {

@@ -6,6 +6,7 @@ using System.Windows.Media.Imaging;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
 
 namespace VELDEVAN.JobProperty.Models
 {
@@ -14,8 +15,12 @@ namespace VELDEVAN.JobProperty.Models
         /// <summary>
         /// Builds the punch choices from the "JobPropCombo_Punch" item group. When historyId is 0,
         /// it drops choices the first device cannot perform. A nonzero historyId keeps every item.
+        /// The data type and IsFIMP are taken in the same shape as the staple and fold choices
+        /// take them; the punch choices do not depend on them.
         /// </summary>
-        public PunchCollection(uint historyId = 0)
+        public PunchCollection(uint historyId = 0
+                               , CommonInfoEnum.COMM_INPUT_FILE dataType = default(CommonInfoEnum.COMM_INPUT_FILE)
+                               , bool isFIMP = false)
         {
             var xmlItemsReader = new VELDEVAN.Controls.Helper.DependencyInjection.ItemsReader();
             var devRoot = xmlItemsReader.GetItemsSettingsRoot("ComboBoxItems");

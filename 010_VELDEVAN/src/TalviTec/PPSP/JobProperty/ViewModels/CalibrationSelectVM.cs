@@ -11,6 +11,7 @@ using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 using System.Windows.Controls;
 using VELDEVAN.Foundation.Collections;
 using System.Collections.ObjectModel;
+using CalibrationSelectModel = VELDEVAN.JobProperty.Models.CalibrationSelectModel;
 namespace VELDEVAN.JobProperty.ViewModels
 {
     /// <summary>

@@ -19,7 +19,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
             {
                 // Enabled only when CMYK correction is on, the profile type is device link, and
                 // the front-side device link is not also used for the back side.
-                if (_viewModel.Model.CmykColorCorrectionProfileType == ((uint)DeviceCmykColorCorrectionProfile.DeviceLinkProfile).ToString() && !_viewModel.CmykDeviceLinkProfileToBackSide)
+                if (_viewModel.Model.CmykColorCorrectionProfileType == ((uint)VELDEVAN.Services.CommonInfoEnum.COMM_COLOR_CORRECTION_PROFILE_TYPE.DEVICE_LINK).ToString() && !_viewModel.CmykDeviceLinkProfileToBackSide)
                 { return true; }
             }
             return false;

@@ -110,7 +110,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 if (!vm.Model.ValidateProperty())
                     return;
 
-                vm.Model.SetOperateMode(CommonInfoEnum.COMM_IMPOSITION_EDIT_MODE.SAVE_PROP);
+                vm.Model.SetOperateMode((int)CommonInfoEnum.COMM_IMPOSITION_EDIT_MODE.SAVE_PROP);
 
                 var lpcf = new LayoutPropsConfigFactory(vm.Model);
                 lpcf.Title = ApplicationStrings.impEditLayout_SaveAtOtherName;
