@@ -270,6 +270,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         RGB = 1,
         CMYK = 2,
         Spot = 3,
+        GRAY = 4,
         // Members the job property screens name (PS.JobProperty).
         SPOT = Spot,
     }
