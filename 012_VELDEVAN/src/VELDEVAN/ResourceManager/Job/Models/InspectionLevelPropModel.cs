@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         public void getDefaultDetectLevel(Action<bool> completed)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bRet = true;
             int nRet = (int)PrintErr.PrintSucceed;
             ServiceLocator.Job.GetDefaultJobResourceList(type, res =>
@@ -135,7 +135,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void GetJobResource(string name, Action<bool> props)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bResult = true;
 
             ServiceLocator.Job.GetSelectJobResourcList(type, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, name, result =>
@@ -169,7 +169,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         public override void Apply(Action<bool> completed)
         {
-            int type = (int)JobResourceType.JobResourceTypeInspectionLevel;
+            int type = (int)SettingCommonModel.JOB_RESOURCE_ID.INSPECTION_LEVEL;
             bool bRet = true;
             int nRet = 0;
 
@@ -365,7 +365,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                                     completed(bRet);
                                                                                 }
                                                                             },
-                                                                            CommandBar.DialogOK,
+                                                                            AsyncMessageButton.OK_BTN,
                                                                             "jobRes_ResourceList_Locked_Edit_Error",
                                                                             list_src.Get<string>("DisplayName"));
                                                                         break;
@@ -398,8 +398,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                         completed(bRet);
                                                     }
                                                 },
-                                                CommandBar.DialogOKCancel,
-                                                CommandBar.DialogCancel,
+                                                AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN,
+                                                AsyncMessageButton.CANCEL_BTN,
                                                 "jobRes_ResourceList_RscUsing_Force_Edit",
                                                 list_src.Get<string>("DisplayName"));
                                             break;
@@ -919,6 +919,21 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     InspectionLevel = RowId + 1;
                 }
             }
+        }
+
+        /// <summary>
+        /// Detail codes ("nDetail") the job resource service answers with.
+        /// </summary>
+        private enum PrintErr
+        {
+            PrintSucceed = 0,
+            PrintErrJobRscEntryOver = -13,
+            PrintErrJobRscNotFound = -15,
+            PrintErrJobRscAlreadyExisted = -16,
+            PrintErrJobRscSetNotSame = -19,
+            PrintErrJobRscBeingUsed = -29,
+            PrintErrDiskFull = -36,
+            PrintErrJobRscLocked = -42,
         }
     }
 }
