@@ -9,6 +9,9 @@ using System.ComponentModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
+using PasswordBox = System.Windows.Controls.PasswordBox;
+using StackPanel = System.Windows.Controls.StackPanel;
+using TextBlock = System.Windows.Controls.TextBlock;
 
 namespace VELDEVAN.JobProperty.Controls
 {

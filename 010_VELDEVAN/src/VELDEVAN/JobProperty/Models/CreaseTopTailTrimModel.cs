@@ -1,6 +1,6 @@
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
-using VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
@@ -61,7 +61,7 @@ namespace VELDEVAN.JobProperty.Models
         private string _topAndTailTrimFrontCutSizeMaxRange        = "";
         #endregion
 
-        public CreaseTopTailTrimModel(JobPropsBaseModel model, CreaseTopTailTrimDialogFactory factory)
+        public CreaseTopTailTrimModel(JobPropsBaseModel model, CreaseTopTailTrimDialogFactory factory = null)
             : base()
         {
             _parentModel = model;

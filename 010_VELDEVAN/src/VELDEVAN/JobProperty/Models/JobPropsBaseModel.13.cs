@@ -1,4 +1,3 @@
-using VELDEVAN.JobProperty.VM;
 using VELDEVAN.JobProperty.Views;
 using VELDEVAN.PrintService;
 using System;
@@ -13,10 +12,8 @@ using VELDEVAN.Controls;
 using Telerik.Windows.Controls;
 using System.Xml.Linq;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using VELDEVAN.JobProperty.Util;
 using TextBlock = System.Windows.Controls.TextBlock;
 using CheckBox = System.Windows.Controls.CheckBox;
-using VELDEVAN.JobProperty.Common;
 using VELDEVAN.JobProperty.Controls;
 using VELDEVAN.Foundation;
 
@@ -141,7 +138,7 @@ namespace VELDEVAN.JobProperty.Models
                     if (is_alwaysselect_item)
                         _overwriteModifiedDict.Set<bool>(key, value);
                     else
-                        AsyncMessage.ShowWarningMessage(null, errorCode: PrintControlWarningCode.ContinueOrCancel, msgCode: "JointJobImposition_check_msg");
+                        AsyncMessage.ShowWarningMessage(null, "JointJobImposition_check_msg");
                 }
                 else
                     _overwriteModifiedDict.Set<bool>(key, value);

@@ -3,7 +3,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
 using VELDEVAN.Controls;
-using VELDEVAN.Controls.Theme;
+using static VELDEVAN.Controls.Theme;
 using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages.JobProperty;
@@ -289,7 +289,7 @@ namespace VELDEVAN.JobProperty.Models {
                        completed( false, true );
                        return;
                      }
-                   }, 12, 8, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo ) );
+                   }, 12, 8, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo ) );
                  }
       );
     }
@@ -336,7 +336,7 @@ namespace VELDEVAN.JobProperty.Models {
                          completed( false, true, false, unShowAsk );
                          return;
                        }
-                     }, 12, 8, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), jobId );
+                     }, 12, 8, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), jobId );
                    } else {
                      AsyncMessage.ShowWarningMessageWithCustomOptionLong( ( sender, e ) => {
                        bool sameway = e.sameway;
@@ -351,7 +351,7 @@ namespace VELDEVAN.JobProperty.Models {
                            completed( false, true, false, unShowAsk );
                            return;
                        }
-                     }, nameof( JobPropertyStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), nameof( JobPropertyStrings.jobProps_setJobProps_DeleteRun_multi_check ), jobId );
+                     }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_DeleteThumnailInfo_multi ), nameof( Foundation.Resources.Messages.ApplicationStrings.jobProps_setJobProps_DeleteRun_multi_check ), jobId );
 
                    }
                  }
@@ -415,11 +415,11 @@ namespace VELDEVAN.JobProperty.Models {
                      if( memId != 0 ) {
                        AsyncMessage.ShowErrorMessage( ( sender, e ) => {
                          completed( false );
-                       }, nameof( JobPropertyStrings.jobProps_setMemberJobProps_failed ), id, memId );
+                       }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setMemberJobProps_failed ), id, memId );
                      } else {
                        AsyncMessage.ShowErrorMessage( ( sender, e ) => {
                          completed( false );
-                       }, nameof( JobPropertyStrings.jobProps_setJobProps_failed ), id );
+                       }, nameof( Foundation.Resources.Messages.MessageStrings.jobProps_setJobProps_failed ), id );
                      }
                    }
                  }
@@ -644,7 +644,7 @@ namespace VELDEVAN.JobProperty.Models {
       }
     }
 
-    public string ReplaceDOT( string str, bool isGet ) {
+    public string ReplaceDOT( string str, bool isGet = true ) {
       string replaceString = str;
       // Values are stored with "." and shown with the current UI culture's decimal separator; for
       // example, "1.5" is shown as "1,5" where the separator is a comma.

@@ -4,8 +4,6 @@ using VELDEVAN.Framework.Platform;
 using VELDEVAN.Framework.Platform.Models;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.Kernel;
-using VELDEVAN.Kernel.Job;
 using System;
 
 namespace VELDEVAN.JobProperty.Models
@@ -421,7 +419,7 @@ namespace VELDEVAN.JobProperty.Models
 
                 // Only a joint job gets the extra joint-job warning. Every other option kind goes
                 // straight to the special-page check.
-                if(this.OptionKind != VELDEVAN.Kernel.PrintOptionKind.JointJob ){
+                if(this.OptionKind != PrintOptionKind.JointJob ){
                     CheckConflictImpositionType(oldVal, newVal, currentSetting, value);
                 }else{
 
@@ -457,9 +455,9 @@ namespace VELDEVAN.JobProperty.Models
                         OnPropertyChanged("ImpositionTypeUI");
                     }
                 },
-                messageId: 12,
-                msecCode: "JointJobImposition_msg",
-                insertStrings: currentSetting);
+                DialogButtons.OkCancel,
+                "JointJobImposition_msg",
+                currentSetting);
             }
             else
             {
@@ -502,9 +500,9 @@ namespace VELDEVAN.JobProperty.Models
                         OnPropertyChanged("ImpositionTypeUI");
                     }
                 },
-                messageId: 12,
-                msecCode: "jobProps_conflict_change_specialpage3",
-                insertStrings: currentSetting);
+                DialogButtons.OkCancel,
+                "jobProps_conflict_change_specialpage3",
+                currentSetting);
             }
             else
             {

@@ -12,18 +12,10 @@ using System.Windows.Controls;
 using System.Windows.Media.Imaging;
 using System.Xml.Linq;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Extensions;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Messaging;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer;
-using VELDEVAN.Framework.Services;
-using VELDEVAN.Framework.Utility;
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.JobProperty.Login.ViewModels;
-using VELDEVAN.JobProperty.ViewModels.Controls;
-using VELDEVAN.JobProperty.ViewModels.Controls.Property;
-using VELDEVAN.Framework.Models.Parser;
 using System.Windows.Input;
 using VELDEVAN.JobProperty.ViewModels.Commands;
 using VELDEVAN.Controls.Helper.DependencyInjection;
@@ -31,7 +23,6 @@ using VELDEVAN.Framework.Controls;
 using Telerik.Windows.Controls.GridView;
 using Telerik.Windows.Controls;
 using System.Collections.ObjectModel;
-using VELDEVAN.Framework.MessageTypes;
 using System.Windows.Interactivity;
 using VELDEVAN.Framework.Printer.Models;
 
@@ -449,7 +440,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
         #region Public Property
 
-        public override string SelectedStartValue
+        public string SelectedStartValue
         {
             get
             {

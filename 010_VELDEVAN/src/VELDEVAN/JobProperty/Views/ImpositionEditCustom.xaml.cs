@@ -1,4 +1,3 @@
-using VELDEVAN.Framework.Defines;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.ViewModels;
@@ -13,7 +12,7 @@ using System.Windows.Media.Animation;
 
 namespace VELDEVAN.JobProperty.Views
 {
-    public partial class ImpositionEditCustom : Controls.UserControl, IJobProperty
+    public partial class ImpositionEditCustom : VELDEVAN.Controls.UserControl, IJobProperty
     {
         public ImpositionEditCustom()
         {

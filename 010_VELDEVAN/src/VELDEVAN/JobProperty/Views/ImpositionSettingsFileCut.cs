@@ -1,12 +1,11 @@
 using VELDEVAN.Framework;
-using VELDEVAN.JobProperty.Config;
 
 namespace VELDEVAN.JobProperty.Views
 {
     /// <summary>
     /// ImpositionSettingsFileCut.xaml 的交互逻辑
     /// </summary>
-    public partial class ImpositionSettingsFileCut : PPSP.Controls.UserControl, IJobProperty
+    public partial class ImpositionSettingsFileCut : VELDEVAN.Controls.UserControl, IJobProperty
     {
         /// <summary>
         /// Builds the imposition template name field with the same length cap and character filter

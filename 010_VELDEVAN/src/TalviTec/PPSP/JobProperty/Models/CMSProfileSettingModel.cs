@@ -1,14 +1,13 @@
-using TalviTec.PPSP.Framework;
+using VELDEVAN.Framework;
 using System;
-using TalviTec.PPSP.Framework.Interfaces;
-using TalviTec.PPSP.Framework.ViewModels;
-using TalviTec.PPSP.Framework.Views;
-using TalviTec.PPSP.JobProperty.ViewModels;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.ViewModels;
+using VELDEVAN.Framework.Views;
+using VELDEVAN.JobProperty.ViewModels;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
 
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     public class CMSProfileSettingModel : PropsDialogModel
     {
@@ -292,7 +291,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                 // photo correction is on with a photo type other than 5 or 6. RgbImageCcMode and
                 // ImagePhotoType are parsed, so null or non-numeric values throw.
                 isImagePhotoTypeConflict = RgbColorCorrection && int.Parse(RgbImageCcMode) != 1 &&
-                    _parentModel.ImagePhotoAutoCorrection && (int.Parse(_parentModel.ImagePhotoType) != 5 &&
+                    _parentModel.ImagePhotoAutoCorrection != 0 && (int.Parse(_parentModel.ImagePhotoType) != 5 &&
                     int.Parse(_parentModel.ImagePhotoType) != 6);
             }
 
@@ -318,7 +317,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                 if (isImagePhotoTypeConflict)
                 {
                     current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("RgbImageCcMode"), _parentModel.GetKeyValueString<string>("RgbImageCcMode", RgbImageCcMode));
-                    current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoAutoCorrection"), _parentModel.GetKeyValueString<bool>("ImagePhotoAutoCorrection", _parentModel.ImagePhotoAutoCorrection));
+                    current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoAutoCorrection"), _parentModel.GetKeyValueString<uint>("ImagePhotoAutoCorrection", _parentModel.ImagePhotoAutoCorrection));
                     current = current + string.Format("[{0}] : [{1}]\n", _parentModel.GetKeyString("ImagePhotoType"), _parentModel.GetKeyValueString<string>("ImagePhotoType", _parentModel.ImagePhotoType));
                 }
 
@@ -355,7 +354,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                             }
                             if (isImagePhotoTypeConflict)
                             {
-                                _parentModel.ImagePhotoAutoCorrection = false;
+                                _parentModel.ImagePhotoAutoCorrection = 0;
                             }
                             completed(true);
                         }

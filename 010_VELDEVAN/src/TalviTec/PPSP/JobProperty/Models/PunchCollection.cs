@@ -3,21 +3,26 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using System.Windows.Media.Imaging;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.Framework.Printer;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Services;
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     public class PunchCollection : ObservableCollection<FinishingItemModel>
     {
         /// <summary>
         /// Builds the punch choices from the "JobPropCombo_Punch" item group. When historyId is 0,
         /// it drops choices the first device cannot perform. A nonzero historyId keeps every item.
+        /// The data type and IsFIMP are taken in the same shape as the staple and fold choices
+        /// take them; the punch choices do not depend on them.
         /// </summary>
-        public PunchCollection(uint historyId = 0)
+        public PunchCollection(uint historyId = 0
+                               , CommonInfoEnum.COMM_INPUT_FILE dataType = default(CommonInfoEnum.COMM_INPUT_FILE)
+                               , bool isFIMP = false)
         {
-            var xmlItemsReader = new Controls.Helper.DependencyInjection.ItemsReader();
+            var xmlItemsReader = new VELDEVAN.Controls.Helper.DependencyInjection.ItemsReader();
             var devRoot = xmlItemsReader.GetItemsSettingsRoot("ComboBoxItems");
             var comboBoxItems = from el in devRoot.Elements("ItemGroup")
                                 where el.Attribute("KeyName").Value == "JobPropCombo_Punch"

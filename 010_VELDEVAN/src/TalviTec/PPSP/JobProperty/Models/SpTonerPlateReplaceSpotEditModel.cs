@@ -2,20 +2,18 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Framework;
-using TalviTec.PPSP.Framework.Models;
-using TalviTec.PPSP.JobProperty.Utils;
-using TalviTec.PPSP.Models;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.ResourceManager;
-using TalviTec.PPSP.Framework.Views;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework;
+using VELDEVAN.Framework.Models;
+using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager;
+using VELDEVAN.Framework.Views;
 using System.Windows.Media;
-using TalviTec.PPSP.ResourceManager.Cms.SpotColor.Models;
-using TalviTec.PPSP.ResourceManager.Cms.Models;
-using TalviTec.PPSP.Foundation.Resources.Messages.JobProperty;
+using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
+using VELDEVAN.ResourceManager.Cms.Models;
+using VELDEVAN.Foundation.Resources.Messages.JobProperty;
 
-namespace TalviTec.PPSP.JobProperty.Models
+namespace VELDEVAN.JobProperty.Models
 {
     /// <summary>
     /// Dialog model that maps spot colors to replacements. The constructor splits the
@@ -245,6 +243,28 @@ namespace TalviTec.PPSP.JobProperty.Models
             IsLocalDataMode = isLocalDataMode;
         }
         /// <summary>
+        /// Constructor for a spot of a colour replacement profile: the profile's resource set,
+        /// name, type and intent are kept for the spot selection dialog and the service calls.
+        /// </summary>
+        public SpTonerPlateReplaceSpotEditModel(SpTonerPlateReplaceSpotEditFactory factory, string spotName, bool isLocalDataMode,
+            string resourceSetName, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, spotName, isLocalDataMode)
+        {
+            ResourceSetName = resourceSetName;
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        public string ResourceSetName { get; }
+
+        public string ProfileName { get; }
+
+        public string ProfileType { get; }
+
+        public int SpotColorCorrectionIntent { get; }
+
+        /// <summary>
         /// initialize properties
         /// </summary>
         private void InitProps(string spotName)
@@ -391,7 +411,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                     }
                     callback.Invoke(true);
                 }
-                else if (result == ResourceResult.ERR_OTHER)
+                else if (result == ResourceResult.Error)
                 {
                     Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Foundation;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;
@@ -8,8 +9,6 @@ using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels;
-using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
-using VELDEVAN.JobProperty.ViewModels.Controllers;
 using VELDEVAN.Portability;
 
 namespace VELDEVAN.JobProperty.ViewModels.Commands

@@ -1,20 +1,20 @@
-using TalviTec.PPSP.Framework.Printer.Models;
-using TalviTec.PPSP.JobProperty.Models;
-using TalviTec.PPSP.PrintService;
+using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.PrintService;
 using System;
 
-namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
+namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
 {
     /// <summary>
     /// Edit model for the repeating exception page, the entry that recurs every set number of
     /// sheets. It always lives at index 0 of the special-page list.
     /// </summary>
-    public class RepeatExceptionPageModel : SpecialPagesCommonModel, ICustomStockModel
+    public class RepeatExceptionPageModel : SpecialPagesCommonModel, ICustomMediaModel
     {
         /// <summary>
         /// 用紙情報リスト
         /// </summary>
-        private TalviTec.PPSP.Framework.Printer.Models.PaperSizeListModel _paperSizeList = null;
+        private VELDEVAN.Framework.Printer.Models.PaperSizeListModel _paperSizeList = null;
 
         /// <summary>
         /// 画面入り口で選択した情報
@@ -101,7 +101,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
             newItem.RepeatExceptionPageNum = RepeatExceptionPageNum;
             // The repeat entry always reports page index 0.
             newItem.IndexPage = 0;
-            ApplyStockAttrs(newItem);
+            ApplyMediaAttrs(newItem);
 
             this.Expansion(newItem, completed); // 結果を適用する 
         }
