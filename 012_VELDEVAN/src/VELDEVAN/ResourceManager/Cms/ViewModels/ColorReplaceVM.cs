@@ -1322,20 +1322,5 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 });
             });
         }
-
-        private bool _isBusyState;
-
-        /// <summary>
-        /// Set while a delete runs; the list's Load callback clears it.
-        /// </summary>
-        public bool IsBusyState
-        {
-            get { return _isBusyState; }
-            set
-            {
-                _isBusyState = value;
-                OnPropertyChanged("IsBusyState");
-            }
-        }
     }
 }

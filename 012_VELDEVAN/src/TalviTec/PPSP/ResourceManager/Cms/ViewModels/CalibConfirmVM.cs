@@ -70,20 +70,5 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             return;
         }
-
-        private bool _isBusyState;
-
-        /// <summary>
-        /// Busy display of the dialog; cleared before the commit.
-        /// </summary>
-        public bool IsBusyState
-        {
-            get { return _isBusyState; }
-            set
-            {
-                _isBusyState = value;
-                OnPropertyChanged("IsBusyState");
-            }
-        }
     }
 }
