@@ -795,5 +795,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
             });
         }
+
+        /// <summary>
+        /// A list opened without a factory (the touch views build their own).
+        /// </summary>
+        public DeviceLinkProfileModel(bool isFromJobProps, bool isFromPrintChart, bool isFromFeedBack)
+            : this(isFromJobProps, isFromPrintChart, isFromFeedBack, (DeviceLinkProfileFactory)null)
+        {
+        }
     }
 }

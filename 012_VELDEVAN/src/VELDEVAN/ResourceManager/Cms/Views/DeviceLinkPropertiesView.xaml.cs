@@ -1,0 +1,16 @@
+using VELDEVAN.Controls;
+
+namespace VELDEVAN.ResourceManager.Cms.Views
+{
+    /// <summary>
+    /// The property pane that the colour resource lists name in their XAML: the name and content
+    /// of each entry of its property information's ConfirmContent.
+    /// </summary>
+    public partial class DeviceLinkPropertiesView : UserControl
+    {
+        public DeviceLinkPropertiesView()
+        {
+            InitializeComponent();
+        }
+    }
+}
