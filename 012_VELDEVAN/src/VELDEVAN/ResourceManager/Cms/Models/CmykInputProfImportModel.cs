@@ -576,7 +576,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             completed(false);
                                         }
 
-                                    }, nameof(ARS.common_resource_import_already_exist), name);
+                                    }, nameof(Foundation.Resources.Messages.MessageStrings.common_resource_import_already_exist), name);
                             }
                             else
                             {
@@ -607,7 +607,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         {
                                             completed(false);
                                         }
-                                    }, nameof(ARS.common_resource_import_already_exist), name);
+                                    }, nameof(Foundation.Resources.Messages.MessageStrings.common_resource_import_already_exist), name);
                             }
                             break;
 
@@ -616,7 +616,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by RscModifyNG from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_pattern_notSelect));
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_pattern_notSelect));
                             break;
 
                         case ResourceResult.RscModifyNG:
@@ -624,7 +624,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by RscModifyNG from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_Modify_NG_Edit_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_Modify_NG_Edit_Error), name);
                             break;
 
                         case ResourceResult.DiskFull:
@@ -632,7 +632,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by DiskFull from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_DiskFull_Add_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_DiskFull_Add_Error), name);
                             break;
 
                         case ResourceResult.Error:
@@ -640,7 +640,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
 
                         case ResourceResult.RscMaxEntry:
@@ -648,7 +648,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by RscMaxEntry from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_MaxEntry_Import_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_MaxEntry_Import_Error), name);
                             break;
 
                         default:
@@ -656,7 +656,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
                     }
                 });
@@ -700,7 +700,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         completed(false);
                                     }
 
-                                }, nameof(ARS.common_resource_import_already_exist), name);
+                                }, nameof(Foundation.Resources.Messages.MessageStrings.common_resource_import_already_exist), name);
                         }
                         else
                         {
@@ -727,7 +727,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     {
                                         completed(false);
                                     }
-                                }, nameof(ARS.common_resource_import_already_exist), name);
+                                }, nameof(Foundation.Resources.Messages.MessageStrings.common_resource_import_already_exist), name);
                         }
                         break;
 
@@ -736,7 +736,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import pattern not select", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_pattern_notSelect));
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_pattern_notSelect));
                             break;
 
                         case ResourceResult.PROFILE_UNMATCH_PATTERN:
@@ -744,7 +744,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     Logger.Error("Profile import unmatch patch", name);
                                     completed(false);
-                                }, nameof(ARS.profile_import_unmatchPatch));
+                                }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_unmatchPatch));
                             break;
 
                         case ResourceResult.RscModifyNG:
@@ -752,7 +752,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by RscModifyNG from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_Modify_NG_Edit_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_Modify_NG_Edit_Error), name);
                             break;
 
                         case ResourceResult.DiskFull:
@@ -760,7 +760,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by DiskFull from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_DiskFull_Add_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_DiskFull_Add_Error), name);
                             break;
 
                         case ResourceResult.Error:
@@ -768,7 +768,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
 
                         case ResourceResult.RscMaxEntry:
@@ -776,7 +776,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by RscMaxEntry from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_MaxEntry_Import_Error), name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_MaxEntry_Import_Error), name);
                             break;
 
                         default:
@@ -784,7 +784,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Profile import failed by Other from {0}", name);
                                 completed(false);
-                            }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_fail), ARS.cmykInputProfile_mgr_title, name);
                             break;
                     }
                 });
@@ -849,7 +849,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("FileNotFound.");
                                 uploadResult(string.Empty, false);
-                            }, nameof(ARS.common_import_upload_fail), ARS.cmykInputProfile_mgr_title, FolderPath + fileItems[counter].Name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.common_import_upload_fail), ARS.cmykInputProfile_mgr_title, FolderPath + fileItems[counter].Name);
 
                             //remove working folder
                             ServiceLocator.File.RemoveTempFolder(_uploadProfileFullPath.ToString(), res => { });
@@ -860,7 +860,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("FileLockError from {0}", fileItems[counter].Name);
                                 uploadResult(string.Empty, false);
-                            }, nameof(ARS.common_file_unauthorizedAccess), fileItems[counter].Name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.common_file_unauthorizedAccess), fileItems[counter].Name);
 
                             //remove working folder
                             ServiceLocator.File.RemoveTempFolder(_uploadProfileFullPath.ToString(), res => { });
@@ -871,7 +871,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 Logger.Error("Other failed to import");
                                 uploadResult(string.Empty, false);
-                            }, nameof(ARS.common_file_generalException), fileItems[counter].Name);
+                            }, nameof(Foundation.Resources.Messages.MessageStrings.common_file_generalException), fileItems[counter].Name);
 
                             //remove working folder
                             ServiceLocator.File.RemoveTempFolder(_uploadProfileFullPath.ToString(), res => { });
@@ -884,7 +884,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     Logger.Error("UnauthorizedAccessException");
                     uploadResult(string.Empty, false);
-                }, nameof(ARS.common_file_unauthorizedAccess), fileItems[counter].Name);
+                }, nameof(Foundation.Resources.Messages.MessageStrings.common_file_unauthorizedAccess), fileItems[counter].Name);
             }
             catch (Exception ex)
             {
@@ -892,7 +892,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     Logger.Error(ex.StackTrace);
                     uploadResult(string.Empty, false);
-                }, nameof(ARS.common_file_generalException), fileItems[counter].Name);
+                }, nameof(Foundation.Resources.Messages.MessageStrings.common_file_generalException), fileItems[counter].Name);
             }
         }
 
@@ -925,7 +925,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         //error:selectedFile is not the same as readed profiles
                         AsyncMessage.ShowErrorMessage(
                         null,
-                        nameof(ARS.profile_import_type_error),
+                        nameof(Foundation.Resources.Messages.MessageStrings.profile_import_type_error),
                         selectedFileFullName);
 
                         checkResult(false);
@@ -944,7 +944,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         Logger.Error("selected file type is not right {0}", selectedFileFullName);
                         checkResult(false);
-                    }, nameof(ARS.profile_import_fail), ARS.cmykInputProfile_mgr_title, selectedFileFullName);
+                    }, nameof(Foundation.Resources.Messages.MessageStrings.profile_import_fail), ARS.cmykInputProfile_mgr_title, selectedFileFullName);
 
                     return;
                 }
