@@ -22,5 +22,23 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public const string TonerRegulateSelected = "TonerRegulateSelected";
         public const string UnDefaultValueShow = "UnDefaultValueShow";
         public const string bForce = "bForce";
+        public const string CalibAlgoId = "CalibAlgoId";
+        public const string CalibType = "CalibType";
+        public const string ColorimetryFilePath = "ColorimetryFilePath";
+        public const string DensityType = "DensityType";
+        public const string IsEyeOneReaderUse = "IsEyeOneReaderUse";
+        public const string IsPRPM = "IsPRPM";
+        public const string Lut1Di1Pro2PrintDef = "Lut1Di1Pro2PrintDef";
+        public const string Lut1Di1Pro2PrintUser = "Lut1Di1Pro2PrintUser";
+        public const string Lut3Di1Pro2PrintDef = "Lut3Di1Pro2PrintDef";
+        public const string Lut3Di1Pro2PrintUser = "Lut3Di1Pro2PrintUser";
+        public const string MesDeviceId = "MesDeviceId";
+        public const string OutputTypeId = "OutputTypeId";
+        public const string ScanAdjustName = "ScanAdjustName";
+        public const string ScreenId = "ScreenId";
+        public const string SpTonerColor = "SpTonerColor";
+        public const string TargetName = "TargetName";
+        public const string TonerTarget = "TonerTarget";
+        public const string TrayId = "TrayId";
     }
 }

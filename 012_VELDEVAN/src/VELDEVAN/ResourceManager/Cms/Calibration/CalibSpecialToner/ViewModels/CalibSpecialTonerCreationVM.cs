@@ -91,29 +91,29 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
             PropDict dict = new PropDict();
             // uint.Parse throws on an empty or non-numeric selection, so Algorithm, TonerTarget,
             // MesDevice and ScreenType must hold numeric ids before this is called.
-            dict.Set<uint>(PropDict.PropName.CalibAlgoId, uint.Parse(Algorithm));
-            dict.Set<uint>(PropDict.PropName.TonerTarget, uint.Parse(TonerTarget));
-            dict.Set<uint>(PropDict.PropName.MesDeviceId, uint.Parse(MesDevice));
-            dict.Set<uint>(PropDict.PropName.ScreenId, uint.Parse(ScreenType));
-            dict.Set<uint>(PropDict.PropName.TrayId, SelectedTrayNum);
-            dict.Set<uint>(PropDict.PropName.OutputTypeId, (uint)SelectedOutputTrayValue);
-            dict.Set<string>(PropDict.PropName.ScanAdjustName, this.ScanAdjustFile);
-            dict.Set<string>(PropDict.PropName.TargetName, this.OrgTargetFileName);
-            dict.Set<uint>(PropDict.PropName.DensityType, (uint)AppSettings.Current.CurrentStatMode);
+            dict.Set<uint>(PropDictKeys.CalibAlgoId, uint.Parse(Algorithm));
+            dict.Set<uint>(PropDictKeys.TonerTarget, uint.Parse(TonerTarget));
+            dict.Set<uint>(PropDictKeys.MesDeviceId, uint.Parse(MesDevice));
+            dict.Set<uint>(PropDictKeys.ScreenId, uint.Parse(ScreenType));
+            dict.Set<uint>(PropDictKeys.TrayId, SelectedTrayNum);
+            dict.Set<uint>(PropDictKeys.OutputTypeId, (uint)SelectedOutputTrayValue);
+            dict.Set<string>(PropDictKeys.ScanAdjustName, this.ScanAdjustFile);
+            dict.Set<string>(PropDictKeys.TargetName, this.OrgTargetFileName);
+            dict.Set<uint>(PropDictKeys.DensityType, (uint)AppSettings.Current.CurrentStatMode);
             // The reader device is used only when no measurement file was selected.
-            dict.Set<bool>(PropDict.PropName.IsEyeOneReaderUse, !IsFileSelected);
-            dict.Set<uint>(PropDict.PropName.CalibType, 0);
+            dict.Set<bool>(PropDictKeys.IsEyeOneReaderUse, !IsFileSelected);
+            dict.Set<uint>(PropDictKeys.CalibType, 0);
             // Algorithm "3" stores the copy count under the 3D LUT keys; any other algorithm uses
             // the 1D LUT keys.
             if (Algorithm.Equals("3"))
             {
-                dict.Set<uint>(PropDict.PropName.Lut3Di1Pro2PrintDef, (uint)CopyCount);
-                dict.Set<uint>(PropDict.PropName.Lut3Di1Pro2PrintUser, (uint)CopyCount);
+                dict.Set<uint>(PropDictKeys.Lut3Di1Pro2PrintDef, (uint)CopyCount);
+                dict.Set<uint>(PropDictKeys.Lut3Di1Pro2PrintUser, (uint)CopyCount);
             }
             else
             {
-                dict.Set<uint>(PropDict.PropName.Lut1Di1Pro2PrintDef, (uint)CopyCount);
-                dict.Set<uint>(PropDict.PropName.Lut1Di1Pro2PrintUser, (uint)CopyCount);
+                dict.Set<uint>(PropDictKeys.Lut1Di1Pro2PrintDef, (uint)CopyCount);
+                dict.Set<uint>(PropDictKeys.Lut1Di1Pro2PrintUser, (uint)CopyCount);
             }
             // Set Sp Toner Color
             if (CmsCommonUtils.IsSpTonerAndNotDIA(SPTONERSUPPORT_TYPE.SPTONER))
@@ -124,7 +124,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
             {
                 this.SpTonerColor = 0;
             }
-            dict.Set<uint>(PropDict.PropName.SpTonerColor, this.SpTonerColor);
+            dict.Set<uint>(PropDictKeys.SpTonerColor, this.SpTonerColor);
             return dict;
         }
 
@@ -142,12 +142,12 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
             var _modifiedDict = new PropDict();
 
             _modifiedDict = _model.GetModifiedDict();
-            _modifiedDict.Set(PropDict.PropName.ColorimetryFilePath, path);
+            _modifiedDict.Set(PropDictKeys.ColorimetryFilePath, path);
             // The PRPM flag is only added, never set to false, so its absence means a non-PRPM
             // platen.
             if (CalibrationUtils.CheckPlatenIsPRPM(_model.IotId))
             {
-                _modifiedDict.Set(PropDict.PropName.IsPRPM, true);
+                _modifiedDict.Set(PropDictKeys.IsPRPM, true);
             }
             ResourceProxy.CalibStartCalc(_modifiedDict, (startResult, dict) =>
             {
@@ -163,8 +163,8 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
                     // The calculation result is merged with the sent settings, then colour and
                     // target are overwritten so the results dialog sees the values of this run.
                     dict.Merge(_modifiedDict);
-                    dict.Set(PropDict.PropName.SpTonerColor, SpTonerColor);
-                    dict.Set(PropDict.PropName.TonerTarget, uint.Parse(TonerTarget));
+                    dict.Set(PropDictKeys.SpTonerColor, SpTonerColor);
+                    dict.Set(PropDictKeys.TonerTarget, uint.Parse(TonerTarget));
                     new CalibViewSpecialTonerResultsFactory(IotId, dict, FBNum, CalibModeId).ShowDialog((resultRet, RepeatFbNum) =>
                     {
                         // Cancel ends the flow with callback(true, null); Close does the same
@@ -214,9 +214,9 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
                                 // 33 is the fallback device id used when the result dict has no
                                 // MesDeviceId.
                                 uint deviceid = 33;//45032 add
-                                if (dict.Contains(PropDict.PropName.MesDeviceId))
+                                if (dict.Contains(PropDictKeys.MesDeviceId))
                                 {
-                                    deviceid = dict.Get<uint>(PropDict.PropName.MesDeviceId);
+                                    deviceid = dict.Get<uint>(PropDictKeys.MesDeviceId);
                                 }
                                 // Ids are cast to enums only to get display strings for the
                                 // save/assign dialog.
