@@ -97,10 +97,15 @@ namespace VELDEVAN.Framework.ViewModels
         public Visibility ThirdExtraButtonVisibility { get { return ThirdExtraButtonCommand == null ? Visibility.Collapsed : Visibility.Visible; } }
 
         /// <summary>
-        /// Places of the Reset and Cancel buttons in the dialog's button row; a dialog may swap them.
+        /// Places of the Reset, Cancel and OK buttons in the dialog's button row; a dialog may move them.
         /// </summary>
         public int ResetButtonColumn { get; set; } = 5;
         public int CancelButtonColumn { get; set; } = 6;
+        public int OkButtonColumn { get; set; } = 4;
+        /// <summary>
+        /// Width of the dialog's standard buttons.
+        /// </summary>
+        public int StandardWidth { get; set; }
 
         public void setFirstExtraButton(string text, ICommand command)
         {

@@ -307,7 +307,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 case FeedBackLoadResult.UploadDataNotExist:
                     AsyncMessage.ShowWarningMessage(
                         (NotifyEvent, NotifyEventArgs) => { model.ColorDataFileName = string.Empty; },
-                        (int)(AsyncMessage.WarningMessageStyle.OK), "deviceLinkProf_FeedBack_ColorDataNotExist");
+                        AsyncMessageButton.OK_BTN, "deviceLinkProf_FeedBack_ColorDataNotExist");
                     break;
                 
                 case FeedBackLoadResult.UploadExceptionUnauthorizedAccess:
