@@ -1,7 +1,7 @@
 namespace VELDEVAN.Framework
 {
     /// <summary>カラー（色）測定の戻り値</summary>
-    public enum ColorReaderReturnValue
+    public enum ColorReaderResult
     {
         Finished = 1,
 

@@ -626,6 +626,8 @@ namespace VELDEVAN.Services
             UPR_EWS_FALCON_HIGH_END = 271,
             UPR_EWS_INDIGO_DIA = 272,
             x2_40ppm_from_Mayer = 273,
+            UPD_EEX = 274,
+            UPD_UXIT = 275,
         }
 
         public enum UPD_ERR : uint {

@@ -212,7 +212,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         /// <param name="value">戻り値</param>
         /// <param name="completed">完了処理</param>
-        public static void SetColorReaderReturnMessage(ColorReaderReturnValue value, Action<string, bool> completed)
+        public static void SetColorReaderReturnMessage(ColorReaderResult value, Action<string, bool> completed)
         {
             // completed gets a message key and a success flag. An empty key with false means
             // failure with no message shown. Only Success reports true. completed must not be
@@ -220,44 +220,44 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             switch (value)
             {
                 // 下記戻り値は、通知がなく成功が返る
-                case ColorReaderReturnValue.ColorReaderReturnValueSuccess:
+                case ColorReaderResult.Finished:
                     completed.Invoke(string.Empty, true);
                     break;
                 // 下記戻り値は、そのままMainWindowに戻る
-                case ColorReaderReturnValue.ColorReaderReturnValueCanceled:
+                case ColorReaderResult.Cancel:
                     Logger.Error("The color measurement has canceled.");
                     completed.Invoke(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueInterrupted:
+                case ColorReaderResult.Interrupted:
                     Logger.Error("Interrupted.");
                     completed.Invoke(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedMeasurement:
+                case ColorReaderResult.BadUserSetting:
                     Logger.Error("Parameter setting is incorrect.");
                     completed.Invoke("eyeOneReturnValue_unexpected_error", false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedMeasurementCauseNoDevice:
+                case ColorReaderResult.DeviceRemoved:
                     Logger.Error("i1 device has been removed.");
                     completed.Invoke(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedMeasurementNoExternalConnect:
+                case ColorReaderResult.DeviceNotFound:
                     Logger.Error("i1 device not found. Or conneting failed.");
                     completed.Invoke(string.Empty, false);
                     break;
                 // 下記戻り値は、一時停止画面へ遷移する
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedColorimetric:
+                case ColorReaderResult.Failure:
                     Logger.Error("Failed to Colorimetric.");
                     completed.Invoke("colorReaderReturnValue_failure_error", false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedWriteResultFile:
+                case ColorReaderResult.RfileWritingF:
                     Logger.Error("Failed to write the result file.");
                     completed.Invoke(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueFailedStartMeasurement:
+                case ColorReaderResult.StartError:
                     Logger.Error("Device Start error.");
                     completed.Invoke("eyeOneReturnValue_start_error", false);
                     break;
-                case ColorReaderReturnValue.ColorReaderReturnValueUnexpectedError:
+                case ColorReaderResult.UnknownError:
                     Logger.Error("Unexpected problems occurred.");
                     completed.Invoke("eyeOneReturnValue_unexpected_error", false);
                     break;

@@ -1001,51 +1001,51 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         /// <param name="value"></param>
         /// <returns></returns>
-        public static void SetColorReaderReturnMessage(ColorReaderReturnValue value, Action<string, bool> completed)
+        public static void SetColorReaderReturnMessage(ColorReaderResult value, Action<string, bool> completed)
         {
             switch (value)
             {
-                case ColorReaderReturnValue.SUCCEED:
+                case ColorReaderResult.Finished:
                     // Success passes an empty message ID and true. Every other outcome passes
                     // false.
                     completed(string.Empty, true);
                     break;
-                case ColorReaderReturnValue.USER_CANCEL:
+                case ColorReaderResult.Cancel:
                     Logger.Error("The color measurement has canceled.");
                     // Cancel, interrupt, write failure, device not found and device removal are
                     // logged but pass an empty message ID. Only the measurement, parameter, start
                     // and other failures pass a message ID.
                     completed(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.INTERRUPT:
+                case ColorReaderResult.Interrupted:
                     Logger.Error("Interrupted.");
                     completed(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.COLORIMETRIC_ERROR:
+                case ColorReaderResult.Failure:
                     Logger.Error("Failed to Colorimetric.");
                     completed("colorReaderReturnValue_failure_error", false);
                     break;
-                case ColorReaderReturnValue.WRITE_RESULT_ERROR:
+                case ColorReaderResult.RfileWritingF:
                     Logger.Error("Failed to write the result file.");
                     completed(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.PARAM_ERROR:
+                case ColorReaderResult.BadUserSetting:
                     Logger.Error("Parameter setting is incorrect.");
                     completed("eyeOneReturnValue_unexpected_error", false);
                     break;
-                case ColorReaderReturnValue.NOT_FOUND_OR_CONNECT_ERROR:
+                case ColorReaderResult.DeviceNotFound:
                     Logger.Error("i1 device not found. Or conneting failed.");
                     completed(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.REMOVED:
+                case ColorReaderResult.DeviceRemoved:
                     Logger.Error("i1 device has been removed.");
                     completed(string.Empty, false);
                     break;
-                case ColorReaderReturnValue.START_ERROR:
+                case ColorReaderResult.StartError:
                     Logger.Error("Device Start error.");
                     completed("eyeOneReturnValue_start_error", false);
                     break;
-                case ColorReaderReturnValue.OTHER_ERROR:
+                case ColorReaderResult.UnknownError:
                     Logger.Error("Unexpected problems occurred.");
                     completed("eyeOneReturnValue_unexpected_error", false);
                     break;

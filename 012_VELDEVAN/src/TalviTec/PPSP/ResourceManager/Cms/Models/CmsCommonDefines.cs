@@ -90,5 +90,47 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             /// </summary>
             CMS = 9,
         }
+
+        /// <summary>
+        /// System resource kinds named in the message when a job's RIP data needs a resource that
+        /// is missing; 0 means none.
+        /// </summary>
+        public enum RSC_SYS_TYPE : uint
+        {
+            IMPOSITION_TEMPLATE = 1,
+            WATERMARK,
+            SP_TONER_PATTERN,
+            PRINTMARK,
+            FORM,
+            PAGENO,
+            CUSTOM_MEMO,
+            OPTION_MEMO,
+            COLOR_PATCH,
+            MEDIA,
+        }
+
+        /// <summary>
+        /// Colour resource kinds of the same message; 0 means none.
+        /// </summary>
+        public enum RSC_COLOR_TYPE : uint
+        {
+            COLOR_SUBST = 1,
+            TRAPPING,
+            CMYK_DLP,
+            CMYK_TARGET_ICC,
+            CMYK_TARGET_MES,
+            RGB_TARGET_ICC,
+            RGB_TARGET_MES,
+            PRINTER_ICC,
+            PRINTER_MES,
+        }
+
+        /// <summary>
+        /// Other resource kinds of the same message; 0 means none.
+        /// </summary>
+        public enum RSC_EXT_TYPE : uint
+        {
+            SYSTEM_SETTING = 1,
+        }
     }
 }
