@@ -106,6 +106,11 @@ namespace VELDEVAN.Framework.ViewModels
         /// Width of the dialog's standard buttons.
         /// </summary>
         public int StandardWidth { get; set; }
+        /// <summary>
+        /// Whether the dialog prints (its OK button prints), and the style of that button.
+        /// </summary>
+        public bool IsPrintDialog { get; set; }
+        public Style OKButtonStyle { get; set; }
 
         public void setFirstExtraButton(string text, ICommand command)
         {

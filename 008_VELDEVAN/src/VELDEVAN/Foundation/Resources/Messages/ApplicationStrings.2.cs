@@ -1280,5 +1280,47 @@ namespace VELDEVAN.Foundation.Resources.Messages {
                 return ResourceManager.GetString("path_length", resourceCulture);
             }
         }
+
+        public static string calibFWACreation_scanAdjustFile_lbl {
+            get {
+                return ResourceManager.GetString("calibFWACreation_scanAdjustFile_lbl", resourceCulture);
+            }
+        }
+
+        public static string calibFWACreation_newCalib_title {
+            get {
+                return ResourceManager.GetString("calibFWACreation_newCalib_title", resourceCulture);
+            }
+        }
+
+        public static string calibration_properties_conditionFWA {
+            get {
+                return ResourceManager.GetString("calibration_properties_conditionFWA", resourceCulture);
+            }
+        }
+
+        public static string calibSaveAssign_conditionFWA {
+            get {
+                return ResourceManager.GetString("calibSaveAssign_conditionFWA", resourceCulture);
+            }
+        }
+
+        public static string calibFWACreation_outputNum_lbl {
+            get {
+                return ResourceManager.GetString("calibFWACreation_outputNum_lbl", resourceCulture);
+            }
+        }
+
+        public static string calibFWACreation_explain_lbl {
+            get {
+                return ResourceManager.GetString("calibFWACreation_explain_lbl", resourceCulture);
+            }
+        }
+
+        public static string RasterImageViewer_Color_PixlInformation_BlackText {
+            get {
+                return ResourceManager.GetString("RasterImageViewer_Color_PixlInformation_BlackText", resourceCulture);
+            }
+        }
     }
 }

@@ -289,5 +289,41 @@ namespace VELDEVAN.ResourceManager.Cms.Models {
           /// <summary> ICC profileのバージョンチェックでアプリとの差があった場合 </summary>
             CEP_RSC_ERR_CMS_ICCVERSION_ERROR = -1075,
         }
+
+        /// <summary>
+        /// Shows the message of a ResourceResult, naming the resource, when one exists: a warning
+        /// or an error as GetErrCodeMessage classifies it. Returns whether a message was shown.
+        /// </summary>
+        public static bool GetErrCodeMessage(VELDEVAN.PrintService.ResourceResult errCode, string name) {
+            string errMsg = string.Empty;
+            bool isWarningMsg = false;
+            if (!GetErrCodeMessage(errCode, name, ref errMsg, ref isWarningMsg)) {
+                return false;
+            }
+            ShowMessage(errMsg, isWarningMsg, name);
+            return true;
+        }
+
+        /// <summary>
+        /// Shows the message of a colour processing status, naming the resource, when one exists.
+        /// Returns whether a message was shown.
+        /// </summary>
+        public static bool GetProcessErrCodeMessage(int processStatus, string name) {
+            string errMsg = string.Empty;
+            bool isWarningMsg = false;
+            if (!GetProcessErrCodeMessage(processStatus, name, ref errMsg, ref isWarningMsg)) {
+                return false;
+            }
+            ShowMessage(errMsg, isWarningMsg, name);
+            return true;
+        }
+
+        private static void ShowMessage(string errMsg, bool isWarningMsg, string name) {
+            if (isWarningMsg) {
+                VELDEVAN.Framework.AsyncMessage.ShowWarningMessageOK(null, errMsg, name);
+            } else {
+                VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, errMsg, name);
+            }
+        }
     }
 }

@@ -1,6 +1,7 @@
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models.FileSelection;
 using VELDEVAN.Framework.Printer;
+using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Foundation.Resources.Messages;
@@ -1080,5 +1081,42 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
         }
 
+
+        /// <summary>
+        /// Trays a chart can be printed from, and the tray chosen at first.
+        /// </summary>
+        public class TrayListInfo
+        {
+            public ObservableCollection<FeederTrayItemModel> TrayList { get; set; } = new ObservableCollection<FeederTrayItemModel>();
+
+            public uint SelectedTray { get; set; }
+        }
+
+        /// <summary>
+        /// The feeder trays of the printer iotId, less the single sheet feeder and the dual roll,
+        /// with its first tray chosen (tray 1 when the printer has none).
+        /// </summary>
+        public static TrayListInfo CreateTrayList(uint iotId)
+        {
+            var info = new TrayListInfo { SelectedTray = 0x01 };
+            var device = DeviceInfo.Items.FirstOrDefault(d => d.Id == iotId);
+            if (device == null || device.FeederTrays == null)
+            {
+                return info;
+            }
+            foreach (FeederTrayItemModel item in device.FeederTrays)
+            {
+                if (CommonInfoEnum.COMM_TRAY.COMM_TRAY_SINGLEPAPERFEEDERTRAY != item.SourceType &&
+                    CommonInfoEnum.COMM_TRAY.COMM_TRAY_ROLLDUALROLL != item.SourceType)
+                {
+                    info.TrayList.Add(item);
+                }
+            }
+            if (device.FeederTrays.Count() > 0)
+            {
+                info.SelectedTray = device.FeederTrays[0].Number;
+            }
+            return info;
+        }
     }
 }

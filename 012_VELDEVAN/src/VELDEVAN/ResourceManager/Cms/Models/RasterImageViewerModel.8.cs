@@ -238,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         callerback(false);
                     }
 
-                }, AsyncMessageButton.YesNo, warningMsg, currentResolution.ToString(), dpi.ToString());
+                }, (int)ASyncMessageButtons.YesNo, warningMsg, currentResolution.ToString(), dpi.ToString());
             }
             else
             {

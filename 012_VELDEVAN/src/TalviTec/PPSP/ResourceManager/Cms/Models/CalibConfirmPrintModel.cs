@@ -998,18 +998,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     // A tray with an empty stock name shows the no-stock string instead of a
                     // blank.
-                    if (item.StockName.Length == 0)
+                    if (item.MediaName.Length == 0)
                     {
-                        return ApplicationStrings.calib_assign_no_stock;
+                        return ApplicationStrings.calib_assign_no_media;
                     }
                     else
                     {
-                        return item.StockName;
+                        return item.MediaName;
                     }
                 }
             }
 
-            return ApplicationStrings.calib_assign_no_stock;
+            return ApplicationStrings.calib_assign_no_media;
         }
         #endregion
     }

@@ -261,7 +261,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         FileName = InternationalPreference.Current.getCurrentDatedString();
                     }
                 }
-                , AsyncMessageButton.YES_NO
+                , (int)ASyncMessageButtons.YesNo
                 , "calibViewResults_fileNamenone_error");
                 completed(false);
                 return;
@@ -400,7 +400,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 completed(false);
                             }
                         }
-                        , AsyncMessageButton.YES_NO
+                        , (int)ASyncMessageButtons.YesNo
                         , "clibSaveAssign_save_same_override");
                         break;
                     //Ok
@@ -503,13 +503,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         if (feederTray.Number == this._selectedTrayNum)
                         {
-                            _stockName = feederTray.StockName;
+                            _stockName = feederTray.MediaName;
 
                             // An empty stock name is replaced by a placeholder text, which
                             // AssignCalib later treats as meaning no stock.
-                            if (feederTray.StockName.Length == 0)
+                            if (feederTray.MediaName.Length == 0)
                             {
-                                _stockName = ApplicationStrings.calib_assign_no_stock;
+                                _stockName = ApplicationStrings.calib_assign_no_media;
                             }
                             _shortDisplayName = feederTray.ShortDisplayName;
                             break;
@@ -536,11 +536,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             
             // Stock assignment is tried only for a real stock name, and it must succeed before the
             // tray is assigned; if it fails, the tray is left untouched.
-            if (!string.IsNullOrEmpty(_stockName) && !_stockName.Equals(ApplicationStrings.calib_assign_no_stock))
+            if (!string.IsNullOrEmpty(_stockName) && !_stockName.Equals(ApplicationStrings.calib_assign_no_media))
             {
                 args.Set(Define.CalibPropKey.StockName, _stockName);
 
-                ResourceProxy.AssignCalibToStock(args, stockResult =>
+                ResourceProxy.AssignCalibToMedia(args, stockResult =>
                 {
                     if (stockResult == CmsResResult.OK)
                     {

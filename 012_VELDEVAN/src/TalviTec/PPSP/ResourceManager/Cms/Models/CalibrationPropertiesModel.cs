@@ -1679,16 +1679,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     // A tray with an empty stock name reports the no-stock label, which is also
                     // returned when no tray number matches.
-                    if (item.StockName.Length == 0)
+                    if (item.MediaName.Length == 0)
                     {
-                        return ApplicationStrings.calib_assign_no_stock;
+                        return ApplicationStrings.calib_assign_no_media;
                     }
 
-                    return item.StockName;
+                    return item.MediaName;
                 }
             }
 
-            return ApplicationStrings.calib_assign_no_stock;
+            return ApplicationStrings.calib_assign_no_media;
         }
     }
 }

@@ -815,7 +815,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
                 else
                 {
-                    CmykInputPropInfo.LoadCmykInputPropInfo(selectedItem);
+                    CmykInputPropInfo.LoadCmykInputPropInfo(selectedItem, JobPropResourceSet);
                 }
             }
 

@@ -78,7 +78,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     strBuilder.AppendLine(txtSpTonerFront);
                     strBuilder.AppendLine(txtSpTonerBack);
 
-                    AsyncMessage.ShowWarningMessage(null, AsyncMessage.MESSAGE_TYPE.INFORMATION_SMALL, "bothColorPrint_equalComma_warning", strBuilder);
+                    AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "bothColorPrint_equalComma_warning", strBuilder);
 
                     // Every exit path detaches the SColor_LogIn_Refresh handler before completing,
                     // so the list view model stops receiving refresh events after the dialog

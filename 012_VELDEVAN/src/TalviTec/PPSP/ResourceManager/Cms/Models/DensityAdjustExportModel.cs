@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             set { _selectedFolderName = value; OnPropertyChanged("SelectedFolderName"); }
         }
 
-        public FileSelection.FileSelectionSourceType SourceType
+        public FileSelectionSourceType SourceType
         {
             get { return _sourceType; }
             set { _sourceType = value; OnPropertyChanged("SourceType"); }
@@ -75,7 +75,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private string _comment = String.Empty;
         private string _selectedPath = String.Empty;
         private string _selectedFolderName = string.Empty;
-        private FileSelection.FileSelectionSourceType _sourceType;
+        private FileSelectionSourceType _sourceType;
         private string _busyStateText = ApplicationStrings.dialogView_busyIndicator_wait_lbl;
         private bool _isIndeterminate = true;
         private int _busyStateProgressValue = 0;
@@ -173,7 +173,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // Server exports write into a printer folder, so only the printer reports name
             // clashes; client exports check the local file first.
-            if (this.SourceType == FileSelection.FileSelectionSourceType.Server)
+            if (this.SourceType == FileSelectionSourceType.Server)
             {
                 this.ExportProfileOnServer(exportInfo, completed);
             }
@@ -280,7 +280,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             propDict.Add("IotId", _iotId);
             propDict.Add("FullPath", this.SelectedPath);
             propDict.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
-            propDict.Add("IsServer", this.SourceType == FileSelection.FileSelectionSourceType.Server);
+            propDict.Add("IsServer", this.SourceType == FileSelectionSourceType.Server);
 
             if (_bOverwriteAll)
                 propDict.Add("Overwrite", true);
@@ -586,7 +586,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             // Each source type keeps its own folder, so switching sources later brings back the
             // folder last used with that source.
-            if (SourceType == FileSelection.FileSelectionSourceType.Client)
+            if (SourceType == FileSelectionSourceType.Client)
             {
                 AppSettings.Current.DensityAdjustSource = "Client";
                 AppSettings.Current.DensityAdjustClientFolder = SelectedPath;

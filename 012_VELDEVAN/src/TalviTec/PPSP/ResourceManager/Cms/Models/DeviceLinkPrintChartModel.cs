@@ -260,7 +260,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
 
             //Notify Progress View
-            var progressFactory = new CMSProgressFactory(this.IotId, PROGRESS_TYPE.CREATION_PRINT, 0, (int)Chart_CMYK.TOTAL_COUNTS);
+            var progressFactory = new CMSProgressFactory(this.IotId, PROGRESS_TYPE.CREATION_PRINT, 0, DialogButtons.Cancel);
             // The progress dialog opens before the print request. It calls completed when it
             // finishes, so completed may run twice if the print call also fails.
             progressFactory.ShowDialog((result, prop) =>

@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     {
         #region Type
 
-        private enum PROFILE_TYPE
+        public enum PROFILE_TYPE
         {
             COLORIMETRIC = 0,        // 測色データ
             ICC = 1,                 // ICCプロファイル測色データ

@@ -11,6 +11,8 @@ using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows;
+using FrameworkElement = System.Windows.FrameworkElement;
+using Grid = System.Windows.Controls.Grid;
 using System.Windows.Controls;
 using System.Windows.Media;
 

@@ -651,7 +651,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (null == SelectedItem)
                 {
                     //message box : Please selected a cmyk input profile.
-                    AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK, "cmykInputProfile_notSelect");
+                    AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "cmykInputProfile_notSelect");
                     completed(false);
                     return;
                 }
@@ -720,7 +720,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 OutputPropInfo.OutputPropInfoClear();
                 return;
             }
-            OutputPropInfo.LoadOutputPropInfo(selectedItem);
+            OutputPropInfo.LoadOutputPropInfo(selectedItem, JobPropResourceSet);
 
         }
         #region event
@@ -892,7 +892,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         {
                                             Load((completed) => { IsBusyState = false; });
                                         }
-                                    }, AsyncMessageButton.YesNo, "profile_delete_using", notifyMessage.ToString());                                                                     
+                                    }, (int)ASyncMessageButtons.YesNo, "profile_delete_using", notifyMessage.ToString());                                                                     
                                 }
                             }
                         }

@@ -1837,7 +1837,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 Logger.Warn("Calculation LUT settings again.");
                                 callback(false);
                             }                          
-                        }, AsyncMessageButton.CONTINUE_CANCEL, "calibCreation_TargetFile_Matching_warning", new object[] { messageList.ToString() }); 
+                        }, (int)ASyncMessageButtons.OKCancel, "calibCreation_TargetFile_Matching_warning", new object[] { messageList.ToString() }); 
                         
                     }
                     else 

@@ -739,13 +739,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // Operation2
                     list.Add(item);
 
-                    if (!string.IsNullOrEmpty(item.StockName))
+                    if (!string.IsNullOrEmpty(item.MediaName))
                     {
-                        stockName = item.StockName;
+                        stockName = item.MediaName;
                     }
                     else
                     {
-                        stockName = ApplicationStrings.calib_assign_no_stock;
+                        stockName = ApplicationStrings.calib_assign_no_media;
                     }
                     showName = item.ShortDisplayName;
                     message2.AppendLine(string.Format(ApplicationStrings.deviceLink_Progress_StepView, showName, stockName));
@@ -1224,13 +1224,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // Operation2
                     list.Add(item);
 
-                    if (!string.IsNullOrEmpty(item.StockName))
+                    if (!string.IsNullOrEmpty(item.MediaName))
                     {
-                        stockName = item.StockName;
+                        stockName = item.MediaName;
                     }
                     else
                     {
-                        stockName = ApplicationStrings.calib_assign_no_stock;
+                        stockName = ApplicationStrings.calib_assign_no_media;
                     }
                     showName = item.ShortDisplayName;
                     message.AppendLine(string.Format(ApplicationStrings.deviceLink_Progress_StepView, showName, stockName));
@@ -1331,14 +1331,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 }
                 args.Set("TrayId", item.Number);
 
-                string stockName = item.StockName;
+                string stockName = item.MediaName;
                 string shortDisplayName = item.ShortDisplayName;
                 // The "None" display string counts as no stock, so the stock step is skipped and
                 // only the tray is assigned.
-                if (!string.IsNullOrEmpty(stockName) && !stockName.Equals(DataGridStrings.resource_Stock_None))
+                if (!string.IsNullOrEmpty(stockName) && !stockName.Equals(DataGridStrings.resource_Media_None))
                 {
                     args.Set("StockName", stockName);
-                    ResourceProxy.AssignCalibToStock(args, (stockResult) =>
+                    ResourceProxy.AssignCalibToMedia(args, (stockResult) =>
                     {
                         if (stockResult == CmsResResult.OK)
                         {
@@ -1346,8 +1346,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         }
                         else
                         {
-                            Logger.Error("Assign Calibration failed by {0}", item.StockName);
-                            AsyncMessage.ShowErrorMessage(null, "calibration_assignStockError", item.StockName);
+                            Logger.Error("Assign Calibration failed by {0}", item.MediaName);
+                            AsyncMessage.ShowErrorMessage(null, "calibration_assignStockError", item.MediaName);
                         }
                     });
                 }
