@@ -852,7 +852,8 @@ namespace VELDEVAN.Services
             COMM_CONV_MEDIA_TYPE_SVS4,
             COMM_CONV_MEDIA_TYPE_THICK,
             COMM_CONV_MEDIA_TYPE_THIN,
-            COMM_CONV_MEDIA_TYPE_WATER_MARK
+            COMM_CONV_MEDIA_TYPE_WATER_MARK,
+            NORMAL
         };
 
         /// <summary>
@@ -1889,7 +1890,8 @@ namespace VELDEVAN.Services
             LIGHT_BLUE              = 0x00000014u,
             BUFF                    = 0x00000065u,
             GOLDENROD               = 0x00000066u,
-            CUSTOM
+            CUSTOM,
+            CLEAR
         };
 
         /// <summary>
@@ -2691,7 +2693,10 @@ namespace VELDEVAN.Services
             NONE = OFF,
             RIGHT_TABBED = 6,
             TOP_TABBED = 4,
-            COMM_MEDIA_TABBED_NONE
+            COMM_MEDIA_TABBED_NONE,
+            YES,
+            SUPER,
+            TRANSPARENCY
         };
 
         /// <summary>
@@ -2736,7 +2741,11 @@ namespace VELDEVAN.Services
             THICK = 19,
             THINNED = 20,
             UNSET_PAPER_TYPE = 25,
-            ORIGINAL
+            ORIGINAL,
+            NORMAL,
+            SUPERIOR,
+            TRANSPARENCY,
+            USER4_TRANS_FILM
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint

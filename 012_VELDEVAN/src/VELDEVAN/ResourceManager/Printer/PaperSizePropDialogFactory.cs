@@ -122,7 +122,7 @@ namespace VELDEVAN.ResourceManager.Printer
                 {
                     PaperSizeExportVM viewModel = new PaperSizeExportVM(model);
                     PaperSizeExportTouchView_Fenviro v = new PaperSizeExportTouchView_Fenviro();
-                    this.CreateDialogView(viewModel, v, null);
+                    this.CreateDialogView(viewModel, v);
 
                 }
                 else
@@ -167,7 +167,7 @@ namespace VELDEVAN.ResourceManager.Printer
                 {
                     PaperSizeImportVM viewModel = new PaperSizeImportVM(model);
                     PaperSizeImportTouchView_Fenviro v = new PaperSizeImportTouchView_Fenviro();
-                    this.CreateDialogView(viewModel, v, null);
+                    this.CreateDialogView(viewModel, v);
 
                 }
                 else

@@ -24,7 +24,7 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
 
             MinHeight = 300;
             Width = 950;
-            Buttons = DialogButtons.OK_CANCEL;
+            Buttons = DialogButtons.OkCancel;
         }
 
         public override void ShowDialog()

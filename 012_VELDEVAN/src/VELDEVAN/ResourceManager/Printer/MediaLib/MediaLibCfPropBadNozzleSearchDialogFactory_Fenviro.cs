@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
             _model = model;
             MinHeight = 800;
             Width = 1000;
-            Buttons = DialogButtons.OK_CANCEL  ;
+            Buttons = DialogButtons.OkCancel  ;
         }
 
         public override void ShowDialog()

@@ -3,7 +3,7 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
     /// <summary>
     /// Opens the media library backup dialog at a fixed size of 800x600.
     /// </summary>
-    public class MediaLibraryBackupFactory : VELDEVAN.Framework.DialogFactory<VELDEVAN.ResourceManager.Printer.Models.MediaLibCfExportModel, VELDEVAN.ResourceManager.Printer.ViewModels.MediaLibBackupVM, VELDEVAN.ResourceManager.Printer.Views.MediaLibBackupView>
+    public class MediaLibraryBackupFactory : VELDEVAN.Framework.DialogFactory<VELDEVAN.ResourceManager.Printer.Models.MediaLibBackupModel, VELDEVAN.ResourceManager.Printer.ViewModels.MediaLibBackupVM, VELDEVAN.ResourceManager.Printer.Views.MediaLibBackupView>
     {
         public MediaLibraryBackupFactory()
         {

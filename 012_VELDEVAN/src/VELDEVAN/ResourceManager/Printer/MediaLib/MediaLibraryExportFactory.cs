@@ -34,7 +34,7 @@ using VELDEVAN.ResourceManager.Printer.Views;
             }
             // The selection is copied when the factory is constructed. Later selection changes do
             // not reach this dialog, and entries of other types are dropped.
-            this._items = model.MediaListSelectedItems.OfType<MediaResourceListItemModel>().ToList();
+            this._items = model.StockListSelectedItems.OfType<MediaResourceListItemModel>().ToList();
         }
 
         public override void ShowDialog()
@@ -42,7 +42,7 @@ using VELDEVAN.ResourceManager.Printer.Views;
             if (this.StartOpening()) return;
             // The name and comment come from the manager's current MediaListSelect at the time
             // ShowDialog runs, not at construction.
-            var model = new MediaLibCfExportModel(1U, this._model.MediaListSelect.MediaName, this._model.MediaListSelect.MediaComment, this._items);
+            var model = new MediaLibCfExportModel(1U, this._model.StockListSelect.MediaName, this._model.StockListSelect.MediaComment, this._items);
             model.Load(result =>
             {
                 if (result)

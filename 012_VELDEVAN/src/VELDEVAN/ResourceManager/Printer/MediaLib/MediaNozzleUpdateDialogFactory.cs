@@ -38,7 +38,7 @@ using VELDEVAN.ResourceManager.Printer.Views;
                 {
                     var viewModel = new MediaNozzleUpdateVM(model);
 
-                    this.CreateDialogView(viewModel, new MediaNozzleUpdateView(), null);
+                    this.CreateDialogView(viewModel, new MediaNozzleUpdateView());
                     // The Closed handler can be attached only here, because DialogView exists only
                     // after CreateDialogView. It is attached on each successful opening.
                     this.DialogView.Closed += model.AddDialog_Closed;

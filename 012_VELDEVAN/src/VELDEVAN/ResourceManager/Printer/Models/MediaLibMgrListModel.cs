@@ -8,6 +8,8 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
+using VELDEVAN.Framework;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using static VELDEVAN.Services.CommonInfoEnum;

@@ -111,7 +111,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                     if (pDlg == null) {
                         pDlg = new ProgressDialogFactory();
                     }
-                    pDlg.SetMessage(MessageStrings.restore_upload_progressing);
+                    pDlg.SetMessagePre(MessageStrings.restore_upload_progressing);
                     pDlg.OKButtonsVisibility(false);
                     pDlg.CancelButtonsVisibility(true);
                     pDlg.IsIndeterminate(false);

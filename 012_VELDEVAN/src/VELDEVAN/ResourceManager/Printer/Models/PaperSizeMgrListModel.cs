@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         PrinterResourceCommonModel common;
 
         public PaperSizeMgrListModel(uint iotId) :
-            base(iotId, inclMedia: true, inclOthers: true, inclInputDevice: false, inclOutputDevice: false, inclCapacity: false,inclOffsetWidth: false, inclOffsetHeight: false, inclPrintRegion: false,inclResourceManager: false)
+            base(iotId, bListAll: true)
         {
             common = new PrinterResourceCommonModel();
         }

@@ -48,11 +48,11 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             if(SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 // Touch devices can pick files only on the client.
-                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.Client, true, FileSelectionViewModel.CharCodeType.Guess);
+                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.Client, true, FileSelectionViewModel.CharCodeType.None);
             }
             else
             {
-                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.Both, true, FileSelectionViewModel.CharCodeType.Guess);
+                FileSelection = new OpenFileSelectionViewModel(filter, false, FileSelectionViewModel.SelectableSourceType.Both, true, FileSelectionViewModel.CharCodeType.None);
                 // Only a selection that offers both sources honours the saved source; any value
                 // but "Client" selects the server.
                 if(FileSelection.SelectableType == FileSelectionViewModel.SelectableSourceType.Both)
@@ -222,7 +222,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 
             // The list is cleared before copying so repeated Apply calls do not pile up items.
             Model.FileItems.Clear();
-            foreach(var fileItem in FileSelection.SelectedFileItems)
+            foreach(FileItem fileItem in FileSelection.SelectedFileItems)
             {
                 Model.FileItems.Add(fileItem);
             }

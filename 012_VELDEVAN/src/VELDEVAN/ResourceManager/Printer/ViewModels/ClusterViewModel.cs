@@ -93,7 +93,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 					OnPropertyChanged("listCount");
 				}
 
-				pcv = new System.Windows.Data.PagedCollectionView(FilteredList);
+				pcv = new System.Windows.Data.ListCollectionView(FilteredList);
 
 				completed(true);
 			});
@@ -107,7 +107,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 		private string _selectName = string.Empty;
 		private string select_name = string.Empty;
 
-		public System.Windows.Data.PagedCollectionView pcv;
+		public System.Windows.Data.ListCollectionView pcv;
 
 		/// <summary>
 		/// Selects the first cluster whose name equals the constructor's selectName and records its
@@ -720,7 +720,9 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 				{
 					if (Result.result == AsyncMessageResult.YesOk)
 					{
-						_model.AssignClusterToTray(cluster_list, tray_list);
+						var dict = new PropDict();
+						dict.Add("IotId", this._iotid);
+						_model.AssignClusterToTray(cluster_list, tray_list, dict);
 					}
 				}, "cluster_allocate_Comfirm", strTrayName, strClustey);
 			}

@@ -25,8 +25,9 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         public const int XYZFILERCU_ATTR_ERR_DISKFULL = 0x11000000;
         protected ProgressDialogFactory _pDlg;
         protected abstract void WaitBackupProgress(ServerEventArgs e);
-        protected abstract void WaitBackupEnd(ServerEventArgs e);
-        protected abstract void WaitBackupCancel(ServerEventArgs e);
+        // End and cancel notices; a backup that does not wait for them ignores them.
+        protected virtual void WaitBackupEnd(ServerEventArgs e) { }
+        protected virtual void WaitBackupCancel(ServerEventArgs e) { }
         protected bool isCompleted;
         protected bool isCanceled;
         protected string rscSetName = "";

@@ -163,7 +163,10 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         /// </summary>
         protected abstract void WaitRestoreEnd(ServerEventArgs e);
 
-        protected abstract void WaitRestoreCancel(ServerEventArgs e);
+        /// <summary>
+        /// Cancel notice; a restore that does not wait for it ignores it.
+        /// </summary>
+        protected virtual void WaitRestoreCancel(ServerEventArgs e) { }
 
         /// <summary>
         /// The version file of a resource set archive, sent before its resource files.

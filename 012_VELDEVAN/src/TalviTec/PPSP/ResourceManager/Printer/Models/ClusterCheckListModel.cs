@@ -40,7 +40,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         /// IsCheckItem is read only from the props.
         /// </summary>
         public ClusterCheckItemModel(PropDict props, UPRTStructuresEnum.UPD_ENGINE engine = default(UPRTStructuresEnum.UPD_ENGINE), bool IsA1Exist = false, bool IsA2Exist = false)
-            : base(props, default(UPRTStructuresEnum.UPD_ENGINE), false, false)
+            : base(props, default(UPRTStructuresEnum.UPD_ENGINE), default(VELDEVAN.Framework.MarketRegionType), false, false)
         {
             // With no items, IsCheckItem stays false.
             if (props.item == null) return;

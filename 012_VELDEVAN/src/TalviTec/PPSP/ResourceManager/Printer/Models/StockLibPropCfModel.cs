@@ -1140,7 +1140,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 					// A wide paper in head mode 2 is refused only when the product hides the
 					// print-mode settings. The width passes through
 					// MediaCfPaperSizeConverter.CepToUI before it is compared with 10.
-					if ((Framework.ViewModels.ProductDepend.Current.SpecificSettingsPrintModeVisibility == Framework.Printer.ProductDepend.VisibleMode.Hide)
+					if ((Framework.ViewModels.ProductDepend.Current.SpecificSettingsPrintModeVisibility == System.Windows.Visibility.Collapsed)
 						&& (MediaCfPaperSizeConverter.CepToUI(PaperWidthValue, 10) > 10)
 						&& (PrintHeadMode == 2)) {
 						Framework.AsyncMessage.ShowWarningMessage((sender, e) => {
@@ -1152,7 +1152,7 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 					// Job processing is paused before the stock is edited and assigned to a tray.
 					// Resume is called on both the success and failure paths of the edit.
 					Services.ServiceLocator.Iot.stopIotJobProcessing(result_check => {
-						if (result_check == PrintService.ServiceResult.Ok) {
+						if (result_check == PrintService.ServiceResult.OK) {
 							EditStockResource(_iotid, _originalDict, list, false, editResult => {
 								if (editResult) {
 									var trayList = new PrintService.PropArray();
@@ -1519,13 +1519,28 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 
 		var args1 = new PrintService.PropDict();
 		args1.Add<string>("SelResName", SelResName);
-		var evt1 = new PrintService.ServerEvent() { type = "StockLib_Refresh", args = args1 };
+		var evt1 = new PrintService.ServerEvent() { type = "MediaLib_Refresh", args = args1 };
 		Services.ServiceLocator.Event.DispatchEvent(evt1);
 	}
 
 	void StockNameRefresh() {
 		var evt1 = new PrintService.ServerEvent() { type = "PaperNameRefresh" };
 		Services.ServiceLocator.Event.DispatchEvent(evt1);
+	}
+
+	/// <summary>
+	/// An existing stock is edited; a new one is registered.
+	/// </summary>
+	public bool IsEdit {
+		get { return !_bNewFlag; }
+	}
+
+	public bool ActiveRegi_Hor {
+		get { return base.Get<bool>("ActiveRegi_Hor"); }
+	}
+
+	public bool ActiveRegi_Vert {
+		get { return base.Get<bool>("ActiveRegi_Vert"); }
 	}
 }
 }

@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             }
 
             // Only the paper sizes enabled for stocks are offered.
-            _PaperSizeList = PaperSizeInfo.Current.EnabledPaperSizesStock;
+            _PaperSizeList = PaperSizeInfo.Current.EnabledPaperSizesMedia;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                     // "none" combo entry.
                                                     if (_trayitem.CalibName == string.Empty)
                                                     {
-                                                        _distItem.CalibName = ComboStrings.Stock_Calib_None;
+                                                        _distItem.CalibName = ComboStrings.Media_Calib_None;
                                                     }
                                                     else
                                                     {
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                         _distItem.PaperGrain = result.Get<uint>("PaperGrain");
                                                         _distItem.PaperGloss = result.Get<uint>("PaperGloss");
                                                         _distItem.CalibType = 0;
-                                                        _distItem.CalibName = ComboStrings.Stock_Calib_None;
+                                                        _distItem.CalibName = ComboStrings.Media_Calib_None;
                                                         _StockCalibIndex = 0;
                                                     }
                                                 }
@@ -418,7 +418,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                 _distItem.PaperGrain = 0;
                                                 _distItem.PaperGloss = 0;
                                                 _distItem.CalibType = 0; // Default
-                                                _distItem.CalibName = ComboStrings.Stock_Calib_None;
+                                                _distItem.CalibName = ComboStrings.Media_Calib_None;
                                                 _StockCalibIndex = 0;
                                             }
                                             // PaperTypeに対応する用紙種類名
@@ -668,15 +668,15 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         /// changes. It has 29 entries, so a PaperType of 29 or more throws.
         /// </summary>
         uint[] ChangeTabbedType = {
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, 
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, 
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO,
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.YES, (uint)COMM_MEDIA_TABBED.YES,
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, 
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, 
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF,
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.YES, (uint)COMM_MEDIA_TABBED.YES,
             (uint)COMM_MEDIA_TABBED.SUPER, (uint)COMM_MEDIA_TABBED.SUPER, (uint)COMM_MEDIA_TABBED.TRANSPARENCY,
-            (uint)COMM_MEDIA_TABBED.TRANSPARENCY, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO,
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO,
+            (uint)COMM_MEDIA_TABBED.TRANSPARENCY, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF,
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF,
             (uint)COMM_MEDIA_TABBED.YES,(uint)COMM_MEDIA_TABBED.YES,
-            (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, (uint)COMM_MEDIA_TABBED.NO, 
+            (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, (uint)COMM_MEDIA_TABBED.OFF, 
             (uint)COMM_MEDIA_TABBED.SUPER, (uint)COMM_MEDIA_TABBED.TRANSPARENCY, (uint)COMM_MEDIA_TABBED.YES
         };
         #region WeightValue
@@ -713,7 +713,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                 {
                     //PaperSizeが「カスタムの場合」に「定型サイズテーブルに定義なし」
                     //単にテキストで表示（PDLレベルを検索しての値）
-                    if ((_SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.CUSTOM) &&
+                    if ((_SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM) &&
                         (_SelectedPaperSizeItem.bPaperSizeVisible == false))
                     {
                         _IsStockPaperSizeCustom = true;
@@ -780,7 +780,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         bFind = true;
                         break;
                     }
-                    else if (item.PaperSizeValue == COMM_MEDIA_SIZE.CUSTOM)
+                    else if (item.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM)
                     {
                         // found (invisible) -> selected item
                         _SelectedPaperSizeItem = item;
@@ -796,7 +796,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                foreach (var item in _PaperSizeList)
                 {
                     // custom -> selected custom
-                    if (item.PaperSizeValue == COMM_MEDIA_SIZE.CUSTOM &&item.nPaperSizeType == 0)
+                    if (item.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM &&item.nPaperSizeType == 0)
                     {
                         _SelectedPaperSizeItem = item;
                         _IsStockPaperSizeCustom = true;
@@ -1321,12 +1321,12 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             get
             {
                 _CalibTypeAll = new ObservableCollection<string>();
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_150dot);
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_200dot);
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_200line);
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_300dot);
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_600dot);
-                _CalibTypeAll.Add(ApplicationStrings.stock_calib_200_300dot);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_150dot);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_200dot);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_200line);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_300dot);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_600dot);
+                _CalibTypeAll.Add(ApplicationStrings.media_calib_200_300dot);
 
                 return _CalibTypeAll;
             }
@@ -1368,10 +1368,10 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 					// _originalDict must already be set by Load. Choosing the original calibration
 					// again removes the key from _modifiedDict, so an unchanged choice does not
 					// count as an edit.
-					if(_SelectedCalibItem.CalibName != _originalDict.Get<string>("CalibName"))
+					if(_SelectedCalibItem.FileName != _originalDict.Get<string>("CalibName"))
 					{
-                        _modifiedDict.Set<string>("CalibName", _SelectedCalibItem.CalibName);
-                        _distItem.CalibName = _SelectedCalibItem.CalibName;
+                        _modifiedDict.Set<string>("CalibName", _SelectedCalibItem.FileName);
+                        _distItem.CalibName = _SelectedCalibItem.FileName;
 					}
 					else
 					{
@@ -1575,7 +1575,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
                 if (_distItem.CalibName == "")
                 {
-                    _distItem.CalibName = ComboStrings.Stock_Calib_None;
+                    _distItem.CalibName = ComboStrings.Media_Calib_None;
                     _StockCalibIndex = 0;
                 }
                 else
@@ -1635,7 +1635,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 				    // The "none" entry shown in the calibration combo is sent as an empty name on
 				    // non-E4500 engines, so the printer never receives the display string as a
 				    // calibration name.
-				    if(_distItem.CalibName.Equals(Foundation.Resources.Messages.DataGridStrings.resource_Stock_Calib_None))
+				    if(_distItem.CalibName.Equals(Foundation.Resources.Messages.DataGridStrings.resource_Media_Calib_None))
 				    {
                         Set<string>("CalibName", string.Empty);
 				    }
@@ -2341,7 +2341,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         }
 
         /// <summary>
-        /// Raises "StockLib_Refresh" so the library list reloads, with SelResName naming the entry
+        /// Raises "MediaLib_Refresh" so the library list reloads, with SelResName naming the entry
         /// to select afterwards. It is sent only after a successful save.
         /// </summary>
         private void StockListRefresh(string SelResName =null)
@@ -2351,7 +2351,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
             ServerEvent ev = new ServerEvent
             {
-                type = "StockLib_Refresh",
+                type = "MediaLib_Refresh",
                 args = dict,
             };
             ServiceLocator.Event.DispatchEvent(ev);

@@ -458,6 +458,25 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         /// <summary>
         /// コンストラクタ
         /// </summary>
+        /// <summary>
+        /// The media name and comment under the names the media library of the built version
+        /// uses; they are the stock name and comment.
+        /// </summary>
+        public string MediaName { get { return StockName; } set { StockName = value; } }
+
+        public string MediaComment { get { return StockComment; } set { StockComment = value; } }
+
+        /// <summary>
+        /// The calibrations of the special colours on the front and back.
+        /// </summary>
+        public string SpFCalibName { get; set; }
+
+        public string SpBCalibName { get; set; }
+
+        public uint useDevicePaperWeight { get; set; }
+
+        public uint paperTypeCustomNumber { get; set; }
+
         public MediaResourceListItemModel(PropDict props)
         {
             // If the key/value list is missing, construction stops here. PropsDict then stays as
@@ -492,6 +511,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         this.PrtRecVersion = (string)item.val;
                         break;
                     case "StockName":
+                    case "MediaName":
                         this.StockName = (string)item.val;
                         break;
                     case "PaperFileName":
@@ -518,6 +538,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         this.LastUpdate = (DateTime)item.val;
                         break;
                     case "StockComment":
+                    case "MediaComment":
                         this.StockComment = (string)item.val;
                         break;
                     case "CalibType":
@@ -525,6 +546,18 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         break;
                     case "CalibName":
                         this.CalibName = (string)item.val;
+                        break;
+                    case "SpFCalibName":
+                        this.SpFCalibName = (string)item.val;
+                        break;
+                    case "SpBCalibName":
+                        this.SpBCalibName = (string)item.val;
+                        break;
+                    case "useDevicePaperWeight":
+                        this.useDevicePaperWeight = (uint)item.val;
+                        break;
+                    case "paperTypeCustomNumber":
+                        this.paperTypeCustomNumber = (uint)item.val;
                         break;
                     case "TrayNumber":
                         // This replaces the default eight-slot array with the stored array itself,

@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         {
             string filter = string.Empty;
             // Create the File Selection
-            filter = ApplicationStrings.Stock_Import_FileSelect + STK;
+            filter = ApplicationStrings.Media_Import_FileSelect + STK;
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Tablet)
             {
                 FileSelection = new OpenFileSelectionViewModel(filter, true,
@@ -141,8 +141,8 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         /// </summary>
         public string StockName
         {
-            get { return _importModel.StockName; }
-            set { _importModel.StockName = value; }
+            get { return _importModel.MediaName; }
+            set { _importModel.MediaName = value; }
         }
 
         /// <summary>
@@ -150,8 +150,8 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         /// </summary>
         public string StockComment
         {
-            get { return _importModel.StockComment; }
-            set { _importModel.StockComment = value; }
+            get { return _importModel.MediaComment; }
+            set { _importModel.MediaComment = value; }
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             {
                 // Several files cannot share one stock name, so the name is cleared and each file
                 // keeps its own.
-                Model.StockName = string.Empty;
+                Model.MediaName = string.Empty;
             }
             
             //! Set the Value to Model

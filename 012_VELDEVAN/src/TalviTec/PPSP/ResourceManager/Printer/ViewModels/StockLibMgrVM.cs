@@ -49,7 +49,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         private int _StockListCall;
 
         
-        public PagedCollectionView pcv;
+        public System.Windows.Data.ListCollectionView pcv;
         public MediaLibMgrVM(MediaLibMgrModel model, bool showButtons, string selectName = null)
             : base(model)
         {
@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 this.OnPropertyChanged("IsStockLibMgr");
             }
             // These handlers are registered on every construction and never removed in this class.
-            ServiceLocator.Event.AddEventHandler("StockLib_Refresh", StockLibListRefresh);
+            ServiceLocator.Event.AddEventHandler("MediaLib_Refresh", StockLibListRefresh);
             ServiceLocator.Event.AddEventHandler("RscPropExpand", RscPropExpand);
 
             if (selectName != null)
@@ -203,7 +203,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                             OnPropertyChanged("listCount");
                         }
 
-                        pcv = new PagedCollectionView(FilteredList);
+                        pcv = new System.Windows.Data.ListCollectionView(FilteredList);
                         completed(true);
                     });
             }
@@ -640,7 +640,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                                         GetStockLibListReload();
                                     }
                                     return;
-                                }, AsyncMessageButtonType.OK, "common_resource_property_failed");
+                                }, (int)ASyncMessageButtons.OK, "common_resource_property_failed");
 
                                 // These run straight away, before the warning is answered, so the
                                 // buttons are off while the dialog is open.
@@ -2030,8 +2030,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 
                                                     return;
                                                 },
-                                               AsyncMessageCategory.Warning,
-                                               AsyncMessageButtonType.YesNo,
+                                               (int)ASyncMessageButtons.YesNo,
                                                this.stock_delete_using_error,
                                                sbErrorText.ToString());
                                         }
@@ -2349,7 +2348,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                             this.StockListRefresh(strRes);
                         }
                     };
-                    factory.ShowDialog(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_Copy_Title, resourceData);
+                    factory.ShowDialog(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.MediaLib_Resource_Copy_Title, resourceData);
                 }
             });
         }
@@ -2387,7 +2386,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             validator.ValidateStringLength(comment, 80, "stockRscComment_length_invalid"); //Fixed By BugHunt11355
             // ShowResult is called even when there are no errors, and it decides the outcome, so
             // the callback runs synchronously.
-            result(validator.ShowResult() == ValidationResult.Success);
+            result(validator.ShowResult() == VELDEVAN.Framework.ValidationResult.OK);
         }
 
         #endregion
@@ -2525,7 +2524,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                         VELDEVAN.PrintService.PropDict dict = new VELDEVAN.PrintService.PropDict();
                         // The dictionary carries the single selected stock's name.
                         // AllocateCanExecute keeps this to one selected stock.
-                        dict.Add("StockName", this.StockListSelect.StockName);
+                        dict.Add("MediaName", this.StockListSelect.StockName);
                         _model.AssignStockToTray(dict, trays);
                     }
                 }, "stock_allocate_Comfirm", StockListSelect.StockName, trayNames);
@@ -2590,7 +2589,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                         dialogView.DataContext = _propVM;
                         dialogView.Height = DIALOG_HEIGHT;
                         dialogView.Width = DIALOG_WIDTH;
-                        dialogView.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.StockLib_Resource_New_Title;
+                        dialogView.Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.MediaLib_Resource_New_Title;
                         dialogView.Show(false, null, true);
                         // The Closed handler is attached after Show. The handler builds its event
                         // arguments but never sends them.
@@ -2855,5 +2854,14 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
         }
         #endregion
+
+        /// <summary>
+        /// The media's nozzle information changed on the printer: the list is read again with the
+        /// media selected.
+        /// </summary>
+        public void updateIlsInfo(MediaResourceListItemModel item)
+        {
+            StockListRefresh(item.StockName);
+        }
     }
 }

@@ -115,30 +115,30 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                     // The product limits are held in inches and converted at 25.4 mm per inch,
                     // rounded to two places to match the "f2" range text. Example: 14.33 inches
                     // gives 363.98 mm.
-                    _StockLibPaperLengthMax2 = Math.Round(ProductDepend.Current.StockLibPaperLengthMax * 25.4, 2);
-                    _StockLibPaperLengthMin2 = Math.Round(ProductDepend.Current.StockLibPaperLengthMin * 25.4, 2);
-                    _StockLibPaperWidthMax2 = Math.Round(ProductDepend.Current.StockLibPaperWidthMax * 25.4, 2);
-                    _StockLibPaperWidthMin2 = Math.Round(ProductDepend.Current.StockLibPaperWidthMin * 25.4, 2);
+                    _StockLibPaperLengthMax2 = Math.Round(ProductDepend.Current.MediaLibPaperLengthMax * 25.4, 2);
+                    _StockLibPaperLengthMin2 = Math.Round(ProductDepend.Current.MediaLibPaperLengthMin * 25.4, 2);
+                    _StockLibPaperWidthMax2 = Math.Round(ProductDepend.Current.MediaLibPaperWidthMax * 25.4, 2);
+                    _StockLibPaperWidthMin2 = Math.Round(ProductDepend.Current.MediaLibPaperWidthMin * 25.4, 2);
                     break;
                 case "inch":
-                    _StockLibPaperLengthMax2 = ProductDepend.Current.StockLibPaperLengthMax;
-                    _StockLibPaperLengthMin2 = ProductDepend.Current.StockLibPaperLengthMin;
-                    _StockLibPaperWidthMax2 = ProductDepend.Current.StockLibPaperWidthMax;
-                    _StockLibPaperWidthMin2 = ProductDepend.Current.StockLibPaperWidthMin;
+                    _StockLibPaperLengthMax2 = ProductDepend.Current.MediaLibPaperLengthMax;
+                    _StockLibPaperLengthMin2 = ProductDepend.Current.MediaLibPaperLengthMin;
+                    _StockLibPaperWidthMax2 = ProductDepend.Current.MediaLibPaperWidthMax;
+                    _StockLibPaperWidthMin2 = ProductDepend.Current.MediaLibPaperWidthMin;
                     break;
                 case "pt":
                     // 72 points per inch. Example: 8.5 inches gives 612.00 pt.
-                    _StockLibPaperLengthMax2 = Math.Round(ProductDepend.Current.StockLibPaperLengthMax * 72.00, 2);
-                    _StockLibPaperLengthMin2 = Math.Round(ProductDepend.Current.StockLibPaperLengthMin * 72.00, 2);
-                    _StockLibPaperWidthMax2 = Math.Round(ProductDepend.Current.StockLibPaperWidthMax * 72.00, 2);
-                    _StockLibPaperWidthMin2 = Math.Round(ProductDepend.Current.StockLibPaperWidthMin * 72.00, 2);
+                    _StockLibPaperLengthMax2 = Math.Round(ProductDepend.Current.MediaLibPaperLengthMax * 72.00, 2);
+                    _StockLibPaperLengthMin2 = Math.Round(ProductDepend.Current.MediaLibPaperLengthMin * 72.00, 2);
+                    _StockLibPaperWidthMax2 = Math.Round(ProductDepend.Current.MediaLibPaperWidthMax * 72.00, 2);
+                    _StockLibPaperWidthMin2 = Math.Round(ProductDepend.Current.MediaLibPaperWidthMin * 72.00, 2);
                     break;
                 default:
                     // Any unit other than mm, inch and pt keeps the inch limits unconverted.
-                    _StockLibPaperLengthMax2 = ProductDepend.Current.StockLibPaperLengthMax;
-                    _StockLibPaperLengthMin2 = ProductDepend.Current.StockLibPaperLengthMin;
-                    _StockLibPaperWidthMax2 = ProductDepend.Current.StockLibPaperWidthMax;
-                    _StockLibPaperWidthMin2 = ProductDepend.Current.StockLibPaperWidthMin;
+                    _StockLibPaperLengthMax2 = ProductDepend.Current.MediaLibPaperLengthMax;
+                    _StockLibPaperLengthMin2 = ProductDepend.Current.MediaLibPaperLengthMin;
+                    _StockLibPaperWidthMax2 = ProductDepend.Current.MediaLibPaperWidthMax;
+                    _StockLibPaperWidthMin2 = ProductDepend.Current.MediaLibPaperWidthMin;
                     break;
             }
 
@@ -249,8 +249,8 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             {
                 // In tred mode, the range text shows the inch limits with one decimal. The upper
                 // bound comes from the Show variant, not from the value cached in Init.
-                string maxLength = ProductDepend.Current.ShowStockLibPaperLengthMax.ToString("f1");
-                string minLength = ProductDepend.Current.StockLibPaperLengthMin.ToString("f1");
+                string maxLength = ProductDepend.Current.ShowMediaLibPaperLengthMax.ToString("f1");
+                string minLength = ProductDepend.Current.MediaLibPaperLengthMin.ToString("f1");
                 if (IsChkUnitMode == STOCKR_PAPERSIZE_UNIT_SYSTEM)
                 {
                     // In system mode, the range text shows the values cached by Init with two
@@ -277,8 +277,8 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         {
             get
             {
-                string maxWidth = ProductDepend.Current.StockLibPaperWidthMax.ToString("f1");
-                string minWidth = ProductDepend.Current.StockLibPaperWidthMin.ToString("f1");
+                string maxWidth = ProductDepend.Current.MediaLibPaperWidthMax.ToString("f1");
+                string minWidth = ProductDepend.Current.MediaLibPaperWidthMin.ToString("f1");
                 if (IsChkUnitMode == STOCKR_PAPERSIZE_UNIT_SYSTEM)
                 {
                     maxWidth = _StockLibPaperWidthMax2.ToString("f2");
@@ -2096,5 +2096,10 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         }
 
         #endregion
+
+        public bool IsEdit
+        {
+            get { return _model.IsEdit; }
+        }
     }
 }
