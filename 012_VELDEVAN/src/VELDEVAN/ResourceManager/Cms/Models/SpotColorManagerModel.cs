@@ -412,7 +412,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         // Element 0 of the reply only carries the tint curve name shared by every
                         // entry. The colours themselves start at index 1.
-                        string tintCurveName = aryOrigin[0].Get<string>("TintCurveName");
+                        string tintCurveName = ((PropDict)aryOrigin[0]).Get<string>("TintCurveName");
                         this.SpotColorOriginCollection.Clear();
                         this.SpotColorCurrentCollection.Clear();
                         SpotColorListItemModel preSelectedItem = null;
@@ -421,7 +421,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             // The same instance goes into the origin and current collections, so
                             // an edit through one is seen through the other.
-                            SpotColorListItemModel info2 = new SpotColorListItemModel(aryOrigin[i], tintCurveName);
+                            SpotColorListItemModel info2 = new SpotColorListItemModel((PropDict)aryOrigin[i], tintCurveName);
                             // Entries with an empty spot colour name are left out of both
                             // collections. They are still checked against PreSelectedName below.
                             if (!string.Empty.Equals(info2.SpotColorName))
@@ -498,7 +498,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     {
                                         if (ret == ServiceResult.OK)
                                         {
-                                            string tintCurveName = array[0].Get<string>("TintCurveName");
+                                            string tintCurveName = ((PropDict)array[0]).Get<string>("TintCurveName");
                                             this.SpotColorOriginCollection.Clear();
                                             this.SpotColorCurrentCollection.Clear();
                                             SpotColorListItemModel preSelectedItem = null;
@@ -506,7 +506,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             // header, colours start at 1.
                                             for (int i = 1; i < array.Length; i++)
                                             {
-                                                SpotColorListItemModel info2 = new SpotColorListItemModel(array[i], tintCurveName);
+                                                SpotColorListItemModel info2 = new SpotColorListItemModel((PropDict)array[i], tintCurveName);
                                                 if (!string.Empty.Equals(info2.SpotColorName))
                                                 {
                                                     this.SpotColorOriginCollection.Add(info2);

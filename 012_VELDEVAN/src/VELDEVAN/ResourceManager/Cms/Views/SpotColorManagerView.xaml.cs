@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             InitializeComponent();
 
             Loaded += SpotColorManagerView_Loaded;
-            DataList.Items.CollectionChanged += Items_CollectionChanged;
+            ((System.Collections.Specialized.INotifyCollectionChanged)DataList.Items).CollectionChanged += Items_CollectionChanged;
             Category.SelectionChanged += Category_SelectionChanged;
         }
 

@@ -1,6 +1,7 @@
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows;
 using System.Windows.Controls;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {

@@ -18,7 +18,7 @@ using VELDEVAN.PrintService;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
-    public class SpotColorManagerVM : ListViewModel<SpotColorManagerModel, SpotColorListItemModel>
+    public partial class SpotColorManagerVM : ListViewModel<SpotColorManagerModel, SpotColorListItemModel>
     {
 
         private SpotColorManagerModel model;
