@@ -110,6 +110,27 @@ namespace VELDEVAN.Framework.Views
         }
 
         /// <summary>
+        /// Closes the frame and runs closed once it has closed (at once when it is closed
+        /// already).
+        /// </summary>
+        public void CloseDialog(Action closed)
+        {
+            if (_isClosed)
+            {
+                closed?.Invoke();
+                return;
+            }
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                Closed -= handler;
+                closed?.Invoke();
+            };
+            Closed += handler;
+            Close();
+        }
+
+        /// <summary>
         /// The factory's callback runs once this frame has closed.
         /// </summary>
         public void SetFactoryProps(Action<string, object> callback, string result, object dict)

@@ -343,7 +343,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                     completed(true);
                                                     // The saved name goes to the factory only after
                                                     // completion has been reported as success.
-                                                    _factory.SetFactoryProps(null,FileName);
+                                                    SetResult(FileName);
                                                 }
                                                 else
                                                 {
@@ -356,7 +356,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         {
                                             _boolClose = true;
                                             completed(true);
-                                            _factory.SetFactoryProps(null, FileName);
+                                            SetResult(FileName);
                                         }
                                     }
                                     else if (secondResult == CmsResResult.RscModifyNG)
@@ -414,7 +414,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     _boolClose = true;
                                     completed(true);
-                                    _factory.SetFactoryProps(null, FileName);
+                                    SetResult(FileName);
                                 }
                                 else
                                 {
@@ -429,7 +429,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             _boolClose = true;
                             completed(true);
-                            _factory.SetFactoryProps(null, FileName);
+                            SetResult(FileName);
                         }
                         break;
                     //resource list modify NG
@@ -584,5 +584,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         }
 
         #endregion
+
+        /// <summary>
+        /// Hands the saved calibration's file name to the dialog's caller.
+        /// </summary>
+        protected virtual void SetResult(string fileName)
+        {
+            _factory.SetFactoryProps(null, fileName);
+        }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
