@@ -860,11 +860,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // colours are hidden. In all other cases the factory height is left as it is.
                 if (IsEntireAverageCollapsed())
                 {
-                    _factory.Height = 876;
+                    SetViewHeight(876);
                 }
                 else if (ShowSecondaryColor == Visibility.Collapsed)
                 {
-                    _factory.Height = 580;
+                    SetViewHeight(580);
                 }
 
                 // viewType picks the channel for each curve view: 1 for C, 2 for M, 3 for Y, 0 for
@@ -945,7 +945,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // hidden and at least one of the two chrominance blocks is hidden. SetChrominance
             // always makes exactly one of them visible, so after Load the inner check always
             // holds.
-            if (AppSettings.Current.IsShowStatMode == System.Windows.Visibility.Collapsed &&
+            if (!AppSettings.Current.IsShowStatMode &&
                 IsShowDensityValue == System.Windows.Visibility.Collapsed &&
                 ShowSecondaryColor == System.Windows.Visibility.Collapsed)
             {
@@ -1234,7 +1234,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (isSecondaryColor)
                 {
                     ShowSecondaryColor = Visibility.Collapsed;
-                    _factory.Height = 580;
+                    SetViewHeight(580);
                 }
             }
             else
@@ -1311,11 +1311,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // instead of SAVE.
             if (SystemConfiguration.Current.MarketRegion != MarketRegionType.JAPAN && _fbNum > 0)
             {
-                _factory.SetFactoryProps(BUTTON_TYPE.PREVSAVE.ToString(), null);
+                btnType = BUTTON_TYPE.PREVSAVE;
+                SetResult(BUTTON_TYPE.PREVSAVE.ToString(), null);
             }
             else
             {
-                _factory.SetFactoryProps(BUTTON_TYPE.SAVE.ToString(), null);
+                btnType = BUTTON_TYPE.SAVE;
+                SetResult(BUTTON_TYPE.SAVE.ToString(), null);
             }
         }
 
@@ -1337,10 +1339,55 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // number of the new round; for example, 0 becomes 1 on the first repeat.
             _fbNum++;
 
-            ((Window)_factory.DialogView).Close();
+            btnType = BUTTON_TYPE.REPEAT;
+            CloseView();
             // The dialog view is closed before REPEAT is sent, so the next round starts without
             // this window.
-            _factory.SetFactoryProps(BUTTON_TYPE.REPEAT.ToString(), this._fbNum);
+            SetResult(BUTTON_TYPE.REPEAT.ToString(), this._fbNum);
+        }
+
+        /// <summary>
+        /// For a results dialog of another factory (the special toner results), which keeps the
+        /// dialog's height, result and close through the hooks below.
+        /// </summary>
+        protected CalibViewResultsModel(uint iotId, uint calibMode, PropDict props, uint fbNum)
+        {
+            this._iotId = iotId;
+            this._props = props;
+            this.FBNum = fbNum;
+            CalibMode = calibMode;
+            SetIBGSimplifyCalibration();
+        }
+
+        /// <summary>
+        /// The button the dialog was ended with; none when it was closed otherwise.
+        /// </summary>
+        public BUTTON_TYPE? btnType;
+
+        /// <summary>
+        /// Reports CLOSE to the caller when the dialog closed without one of its buttons.
+        /// </summary>
+        public void returnSaveStatus()
+        {
+            if (btnType == null)
+            {
+                SetResult(BUTTON_TYPE.CLOSE.ToString(), null);
+            }
+        }
+
+        protected virtual void SetViewHeight(double height)
+        {
+            _factory.Height = height;
+        }
+
+        protected virtual void SetResult(string result, object dict)
+        {
+            _factory.SetFactoryProps(result, dict);
+        }
+
+        protected virtual void CloseView()
+        {
+            ((Window)_factory.DialogView).Close();
         }
     }
 }

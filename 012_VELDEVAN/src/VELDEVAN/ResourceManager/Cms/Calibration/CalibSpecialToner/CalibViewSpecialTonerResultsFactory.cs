@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Calibration.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
@@ -135,7 +136,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                     // reports its save state.
                     DialogView.Closed += (sender, e) =>
                     {
-                        model.ReturnSaveStatus();
+                        model.returnSaveStatus();
                     };
                     // The title-bar close button is hidden, so the dialog can only be left through
                     // its own buttons.
