@@ -389,12 +389,22 @@ namespace VELDEVAN.ResourceManager.Cms
                         //TRC編集後にJOB属性の閉じる時に、保存データがResourceManagerで保存データを利用しないため、
                         //ここで保存したデータはResourceManagerデータを再取得
                         userTrcPropFactory.SetFactoryProps(null,
-                                       new PropDict { { "Name", ((PropDict)dict).Get<string>("Name") } });
+                                       CreateNameDict(((PropDict)dict).Get<string>("Name")));
                     }
 
                 });
             }
         }
 
+
+        /// <summary>
+        /// The properties handed back to the caller after a save under another name: the new name.
+        /// </summary>
+        private static PropDict CreateNameDict(string name)
+        {
+            PropDict props = new PropDict();
+            props.Add<string>("Name", name);
+            return props;
+        }
 	}
 }

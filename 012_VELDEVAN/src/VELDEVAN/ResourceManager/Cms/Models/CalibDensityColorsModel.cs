@@ -267,5 +267,54 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             set { _isToggleButtonVisible = value; }
         }
         #endregion
+
+        /// <summary>
+        /// The curve a density window opens on. The four inks follow the view type of the
+        /// density data (1 = C, 2 = M, 3 = Y, 0 = K); the last two take their title from the data.
+        /// </summary>
+        public enum DensityColortType : uint
+        {
+            BLACK = 0,
+            CYAN = 1,
+            MAGENTA = 2,
+            YELLOW = 3,
+            LINEARIZATION_PATCH = 4,
+            CORRECTION_POINT = 5,
+        }
+
+        private uint _iotId;
+        private CalibDensityColorsFactory _factory;
+
+        /// <summary>
+        /// Takes over the curves, colours and graph data of the given density data; Load then
+        /// shows the curve of its view type.
+        /// </summary>
+        public CalibDensityColorsModel(uint iotId, CalibDensityColorsFactory factory, CMYK_DENSITYCLOR_T cmykDensityColor)
+            : this()
+        {
+            _iotId = iotId;
+            _factory = factory;
+
+            ViewType = cmykDensityColor.viewType;
+            SpColorType = cmykDensityColor.spColorType;
+            CBackground = cmykDensityColor.cBackground;
+            MBackground = cmykDensityColor.mBackground;
+            YBackground = cmykDensityColor.yBackground;
+            KBackground = cmykDensityColor.kBackground;
+            SpBackground = cmykDensityColor.spBackground;
+            CPointsList = cmykDensityColor.cPointsList ?? new List<PointCollection>();
+            MPointsList = cmykDensityColor.mPointsList ?? new List<PointCollection>();
+            YPointsList = cmykDensityColor.yPointsList ?? new List<PointCollection>();
+            KPointsList = cmykDensityColor.kPointsList ?? new List<PointCollection>();
+            SpPointsList = cmykDensityColor.spPointsList ?? new List<PointCollection>();
+            StrokeList = cmykDensityColor.strokeList ?? new List<Color>();
+            CurrentGraphData = cmykDensityColor.currentGraphData;
+            TargetGraphData = cmykDensityColor.targetGraphData;
+            if (cmykDensityColor.predictGraphData != null)
+            {
+                PredictGraphData = cmykDensityColor.predictGraphData;
+            }
+            CMYKDensityColor = cmykDensityColor;
+        }
     }
 }

@@ -287,5 +287,73 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             set { _isGRAYBVisible = value; }
         }
         #endregion
+
+        /// <summary>
+        /// The graph a G7 density window opens on, in the view type of the density data: the C
+        /// button shows CMY (1), M shows K (2), Y shows a* (3) and K shows b* (0).
+        /// </summary>
+        public enum DensityColortType : uint
+        {
+            B = 0,
+            CMY = 1,
+            K = 2,
+            A = 3,
+        }
+
+        private uint _iotId;
+        private CalibDensityG7ColorsFactory _factory;
+
+        /// <summary>
+        /// Takes over the curves, colours and graph data of the given density data and selects
+        /// the graph of its view type. The second axis starts on NPDC, as the view's buttons never
+        /// ask for GRAY.
+        /// </summary>
+        public CalibDensityG7ColorsModel(uint iotId, CalibDensityG7ColorsFactory factory, CMYK_DENSITYCLOR_T cmykDensityColor)
+            : this()
+        {
+            _iotId = iotId;
+            _factory = factory;
+
+            ViewType = cmykDensityColor.viewType;
+            SpColorType = cmykDensityColor.spColorType;
+            CBackground = cmykDensityColor.cBackground;
+            MBackground = cmykDensityColor.mBackground;
+            YBackground = cmykDensityColor.yBackground;
+            KBackground = cmykDensityColor.kBackground;
+            CPointsList = cmykDensityColor.cPointsList ?? new List<PointCollection>();
+            MPointsList = cmykDensityColor.mPointsList ?? new List<PointCollection>();
+            YPointsList = cmykDensityColor.yPointsList ?? new List<PointCollection>();
+            KPointsList = cmykDensityColor.kPointsList ?? new List<PointCollection>();
+            StrokeList = cmykDensityColor.strokeList ?? new List<Color>();
+            CurrentGraphData = cmykDensityColor.currentGraphData;
+            TargetGraphData = cmykDensityColor.targetGraphData;
+            CMYKDensityColor = cmykDensityColor;
+
+            switch (ViewType)
+            {
+                case (uint)DensityColortType.CMY:
+                    CMYKBackground = CBackground;
+                    CMYKPointsList = CPointsList;
+                    CIsChecked = true;
+                    break;
+                case (uint)DensityColortType.K:
+                    CMYKBackground = MBackground;
+                    CMYKPointsList = MPointsList;
+                    MIsChecked = true;
+                    break;
+                case (uint)DensityColortType.A:
+                    CMYKBackground = YBackground;
+                    CMYKPointsList = YPointsList;
+                    YIsChecked = true;
+                    break;
+                case (uint)DensityColortType.B:
+                    CMYKBackground = KBackground;
+                    CMYKPointsList = KPointsList;
+                    KIsChecked = true;
+                    break;
+            }
+            IsNPDCVisible = Visibility.Visible;
+            IsGRAYBVisible = Visibility.Collapsed;
+        }
     }
 }

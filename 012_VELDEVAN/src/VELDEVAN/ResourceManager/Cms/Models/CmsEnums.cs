@@ -159,10 +159,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     /// </summary>
     public enum CALIB_COLOR
     {
-        CYAN = 0,
-        MAGENTA,
-        YELLOW,
-        BLACK,
+        // The density graphs take these as their view type, as 1 = C, 2 = M, 3 = Y and 0 = K.
+        BLACK = 0,
+        CYAN = 1,
+        MAGENTA = 2,
+        YELLOW = 3,
     }
 
     /// <summary>

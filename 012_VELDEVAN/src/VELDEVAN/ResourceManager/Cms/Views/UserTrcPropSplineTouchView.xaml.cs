@@ -11,7 +11,7 @@ using VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels;
 using VELDEVAN.Services;
 using System.Windows.Input;
 using COMM_COLOR_TYPE = VELDEVAN.Services.CommonInfoEnum.COMM_COLOR_TYPE;
-using COMM_EDIT_TYPE = VELDEVAN.Services.CommonInfoEnum.COMM_EDIT_TYPE;
+using EDIT_TYPE = VELDEVAN.ResourceManager.Cms.UserTRC.Models.EDIT_TYPE;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {
@@ -233,9 +233,9 @@ namespace VELDEVAN.ResourceManager.Cms.Views
 
                     }
 
-                    // In add mode the highlight and number are cleared again, so new rows show
+                    // With the edit type ALLSINGLE (0) the highlight and number are cleared again, so new rows show
                     // plain black on white.
-                    if (vm.EditType == ((uint)COMM_EDIT_TYPE.TYPE_ADD).ToString())
+                    if (vm.EditType == ((uint)EDIT_TYPE.ALLSINGLE).ToString())
                     {
                         e.Row.Background = new SolidColorBrush(Colors.White);
                         e.Row.Foreground = new SolidColorBrush(Colors.Black);
