@@ -20,6 +20,7 @@ namespace VELDEVAN.ResourceManager.Cms
         private readonly string _profileName;
         private readonly string _profileType;
         private readonly int _spotColorCorrectionIntent;
+        private string _preSelectedName = string.Empty;
 
         public ColorReplaceSelectSpotFactory(bool isLocalDataMode, WHERE_FROM_ENUM isFromPage, bool isFromJobProperty = false, string resourceSetName = "SYSTEM_DEFAULT", string profileName = "", string profileType = "", int spotColorCorrectionIntent = 0)
         {
@@ -41,6 +42,15 @@ namespace VELDEVAN.ResourceManager.Cms
             ShowDialog(null);
         }
 
+        /// <summary>
+        /// Opens the list with the given spot colour selected (the one the caller has now).
+        /// </summary>
+        public void ShowDialog(Action<string, object> callerback, string preSelectedName)
+        {
+            _preSelectedName = preSelectedName ?? string.Empty;
+            ShowDialog(callerback);
+        }
+
         public override void ShowDialog(Action<string, object> callerback)
         {
             if (StartOpening())
@@ -53,6 +63,7 @@ namespace VELDEVAN.ResourceManager.Cms
             model.ProfileName = _profileName;
             model.ProfileType = _profileType;
             model.SpotColorCorrectionIntent = _spotColorCorrectionIntent;
+            model.PreSelectedName = _preSelectedName;
             model.Load(result =>
             {
                 if (result)

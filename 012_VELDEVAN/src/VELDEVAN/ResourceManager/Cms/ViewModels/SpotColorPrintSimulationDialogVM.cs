@@ -140,7 +140,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             set
             {
-                Model.OutC = value;
+                Model.OutC = (int)Math.Round(value);
             }
         }
 
@@ -152,7 +152,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             set
             {
-                Model.OutM = value;
+                Model.OutM = (int)Math.Round(value);
             }
         }
 
@@ -164,7 +164,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             set
             {
-                Model.OutY = value;
+                Model.OutY = (int)Math.Round(value);
             }
         }
 
@@ -176,7 +176,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             set
             {
-                Model.OutK = value;
+                Model.OutK = (int)Math.Round(value);
             }
         }
 

@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Enabled only when OutType holds the Cmyk enum value written as its integer string,
             // not the enum name; OutType must not be null here or Equals throws.
-            get { return OutType.Equals(((int)VELDEVAN.PrintService.ColorType.Cmyk).ToString()); }
+            get { return OutType.Equals(((int)UtOutType.PRESS_MODE).ToString()); }
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         [DependentProperty("OutType")]
         public bool OutSpotEnability
         {
-            get { return OutType.Equals(((int)VELDEVAN.PrintService.ColorType.SpotIndex).ToString()); }
+            get { return OutType.Equals(((int)UtOutType.SPOT_MODE).ToString()); }
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public double OutC
         {
             get { return Model.OutC; }
-            set { Model.OutC = value; }
+            set { Model.OutC = (int)Math.Round(value); }
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public double OutM
         {
             get { return Model.OutM; }
-            set { Model.OutM = value; }
+            set { Model.OutM = (int)Math.Round(value); }
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public double OutY
         {
             get { return Model.OutY; }
-            set { Model.OutY = value; }
+            set { Model.OutY = (int)Math.Round(value); }
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public double OutK
         {
             get { return Model.OutK; }
-            set { Model.OutK = value; }
+            set { Model.OutK = (int)Math.Round(value); }
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // Spot output previews from the CMYK list stored by the spot selection dialog, not
                 // from OutC..OutK, so editing those fields does not change a spot preview.
-                if (OutType.Equals(((int)VELDEVAN.PrintService.ColorType.SpotIndex).ToString()))
+                if (OutType.Equals(((int)UtOutType.SPOT_MODE).ToString()))
                 {
                     // In local data mode no spot lookup is available, so the preview falls back to
                     // white.
@@ -220,7 +220,7 @@ Model._colorCMYKList[(int)ColorTypeIndex.c]
             {
                 // The spot name is editable only for spot output in local data mode; online, the
                 // name comes from the selection dialog instead.
-                return !OutType.Equals(((int)VELDEVAN.PrintService.ColorType.SpotIndex).ToString()) || !_model.IsLocalDataMode;
+                return !OutType.Equals(((int)UtOutType.SPOT_MODE).ToString()) || !_model.IsLocalDataMode;
             }
         }
 
@@ -337,7 +337,7 @@ Model._colorCMYKList[(int)ColorTypeIndex.c]
         public bool SelectCanExecute(object parameter)
         {
             // Spot色の場合
-            if (OutType.Equals(((int)VELDEVAN.PrintService.ColorType.SpotIndex).ToString()))
+            if (OutType.Equals(((int)UtOutType.SPOT_MODE).ToString()))
             {
                 // The [...] selection is only meaningful for spot output.
                 return true;

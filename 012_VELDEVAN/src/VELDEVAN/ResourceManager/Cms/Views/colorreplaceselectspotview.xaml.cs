@@ -27,7 +27,11 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             string profileName = ((ColorReplaceSelectSpotVM)this.DataContext).Model.ProfileName;
             string profileType = ((ColorReplaceSelectSpotVM)this.DataContext).Model.ProfileType;
             int intent = ((ColorReplaceSelectSpotVM)this.DataContext).Model.SpotColorCorrectionIntent;
-            SpotColorManagerVM vm = new SpotColorManagerVM(new Models.SpotColorManagerModel(STARTUP_TYPE.COLORREPLACESELECTSPOT, isLocalDataMode, IsFromJobPorperty, resourceSetName, profileName, profileType, intent), true, oldVm.Model.factory);
+            var listModel = new Models.SpotColorManagerModel(STARTUP_TYPE.COLORREPLACESELECTSPOT, isLocalDataMode, IsFromJobPorperty, resourceSetName, profileName, profileType, intent);
+            // The list loads after the view model is built, so the spot colour the caller has
+            // now is selected once it arrives.
+            listModel.PreSelectedName = oldVm.Model.PreSelectedName;
+            SpotColorManagerVM vm = new SpotColorManagerVM(listModel, true, oldVm.Model.factory);
             // Copied from the old context before it is overwritten on the next line.
             vm.IsFromPage = ((ColorReplaceSelectSpotVM)this.DataContext).IsFromPage;
             this.DataContext = vm;

@@ -211,5 +211,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public string ProfileType { get; set; }
 
         public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// Name of the spot colour the list opens with selected, the one the caller has now;
+        /// empty for none.
+        /// </summary>
+        public string PreSelectedName { get; set; }
     }
 }

@@ -245,7 +245,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <param name="result">Execution result</param>
         private void GetDefaultSpotColor(Action<bool> result)
         {
-            GetSpotColors(
+            GetSpotColors(_originalList, _destinationList, _markList, true,
                             (bool callback) =>
                             {
                                 // Default replacements are built only after a successful service
@@ -253,7 +253,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // forwarded either way.
                                 if (callback && _originalList.Count != 0)
                                 {
-                                    SetDefaultReplacement(_spotColorOriginCollection);
+                                    // Seeds the result text with the caller's value. Apply
+                                    // refuses to finish while this is empty.
+                                    OutputResultChars = _value;
+                                    SetDefaultReplacement(_spotColorOriginCollection, _originalList, _destinationList, _markList);
                                 }
                                 result(callback);
                             });
@@ -263,12 +266,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// set the default value of Replacement
         /// </summary>
         /// <param name="spotColorList">spot color list</param>
-        private void SetDefaultReplacement(ObservableCollection<SpotColorListItemModel> spotColorList)
+        private void SetDefaultReplacement(ObservableCollection<SpotColorListItemModel> spotColorList, List<string> originals, List<string> destinations, List<string> marks)
         {
-            // Seeds the result text with the caller's value. Apply refuses to finish while this is
-            // empty.
-            OutputResultChars = _value;
-            for (int i = 0; i < _originalList.Count; i++)
+            for (int i = 0; i < originals.Count; i++)
             {
                 ColorReplacementListItemModel item = new ColorReplacementListItemModel();
                 SpotColorListItemModel spotClor = null;
@@ -278,60 +278,60 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // that name wins.
                 foreach (SpotColorListItemModel sipotColorItem in spotColorList)
                 {
-                    if (sipotColorItem.Name.Equals(_originalList[i]))
+                    if (sipotColorItem.Name.Equals(originals[i]))
                     {
                         isSpot = true;
                         spotClor = sipotColorItem;
                         //set InType and Invalues
-                        SetColorReplacement(_originalList[i], ref item, SET_COLOR_REPLACEMENT.IN, sipotColorItem);
+                        SetColorReplacement(originals[i], ref item, SET_COLOR_REPLACEMENT.IN, sipotColorItem);
                         break;
                     }
                 }
                 if (!isSpot)
                 {
                     //set InType and Invalues
-                    SetColorReplacement(_originalList[i], ref item, SET_COLOR_REPLACEMENT.IN);
+                    SetColorReplacement(originals[i], ref item, SET_COLOR_REPLACEMENT.IN);
                 }
 
                 // The mark selects the output. An empty mark reuses the input colour. "=" looks up
                 // the destination as a spot name and falls back to zeros. Any other mark reads the
                 // destination text as CMYK percentages.
-                if (string.IsNullOrEmpty(_markList[i]))
+                if (string.IsNullOrEmpty(marks[i]))
                 {
                     //set OutType and OutValues
                     if (isSpot)
                     {
-                        SetColorReplacement(_originalList[i], ref item, SET_COLOR_REPLACEMENT.OUT, spotClor);
+                        SetColorReplacement(originals[i], ref item, SET_COLOR_REPLACEMENT.OUT, spotClor);
                     }
                     else
                     {
-                        SetColorReplacement(_originalList[i], ref item, SET_COLOR_REPLACEMENT.OUT);
+                        SetColorReplacement(originals[i], ref item, SET_COLOR_REPLACEMENT.OUT);
                     }
                 }
-                else if (EQUAL_MARK.Equals(_markList[i]))
+                else if (EQUAL_MARK.Equals(marks[i]))
                 {
                     // The spot found for the input must not leak into the output lookup, so the
                     // flag is reset.
                     isSpot = false;
                     foreach (SpotColorListItemModel sipotColorItem in spotColorList)
                     {
-                        if (sipotColorItem.Name.Equals(_destinationList[i]))
+                        if (sipotColorItem.Name.Equals(destinations[i]))
                         {
                             isSpot = true;
-                            SetColorReplacement(_destinationList[i], ref item, SET_COLOR_REPLACEMENT.OUT, sipotColorItem);
+                            SetColorReplacement(destinations[i], ref item, SET_COLOR_REPLACEMENT.OUT, sipotColorItem);
                             break;
                         }
                     }
                     if (!isSpot)
                     {
-                        SetColorReplacement(_destinationList[i], ref item, SET_COLOR_REPLACEMENT.OUT);
+                        SetColorReplacement(destinations[i], ref item, SET_COLOR_REPLACEMENT.OUT);
                     }
                 }
                 else
                 {
                     isSpot = false;
                     //set CMYK Value
-                    SetCMYKValue(_destinationList[i], ref item);
+                    SetCMYKValue(destinations[i], ref item);
                 }
 
                 // One replacement is added per original colour, in list order, so rows line up
@@ -567,7 +567,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             return string.Empty;
         }
 
-        private void GetSpotColors(Action<bool> callback)
+        private void GetSpotColors(List<string> originals, List<string> destinations, List<string> marks, bool takeDefault, Action<bool> callback)
         {
             PropDict info = new PropDict();
             info.Add("Print", AppSettings.Current.PreferencesPrinter);
@@ -596,31 +596,32 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             PropDict originalProps = new PropDict();
             PropDict destinationProps = new PropDict();
 
-            // _originalList, _destinationList and _markList are read by the same index, so the
-            // other two must be at least as long as _originalList. The service echoes indexed keys
+            // originals, destinations and marks are read by the same index, so the
+            // other two must be at least as long as originals. The service echoes indexed keys
             // back, such as "OriginalName0" and "DestinationName0".
-            for (int i = 0; i < _originalList.Count; i++)
+            for (int i = 0; i < originals.Count; i++)
             {
-                originalProps.Add("OriginalName" + i, _originalList[i]);
+                originalProps.Add("OriginalName" + i, originals[i]);
                 // An empty destination, or a "==" mark, sends the original name as the
                 // destination, so the colour is simulated as mapping to itself.
-                if (_destinationList[i].Equals(string.Empty))
+                if (destinations[i].Equals(string.Empty))
                 {
-                    destinationProps.Add("DestinationName" + i, _originalList[i]);
+                    destinationProps.Add("DestinationName" + i, originals[i]);
                 }
-                else if (_markList[i].Equals(DOUBLE_EQUAL_MARK))
+                else if (marks[i].Equals(DOUBLE_EQUAL_MARK))
                 {
-                    destinationProps.Add("DestinationName" + i, _originalList[i]);
+                    destinationProps.Add("DestinationName" + i, originals[i]);
                 }
                 else
                 {
-                    destinationProps.Add("DestinationName" + i, _destinationList[i]);
+                    destinationProps.Add("DestinationName" + i, destinations[i]);
                 }
             }
             
             info.Add("OriginalNames", originalProps);
             info.Add("DestinationNames", destinationProps);
             info.Add("IsSpotColor", true);
+            AddOutputSettings(info);
 
             // Completion is reported only on these paths: success, the generic error path, or a
             // retry that succeeds. If the retry fails, or the warning is closed without OK, the
@@ -631,15 +632,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     // This is called once for each reply section present, so destination colours
                     // join the same lookup set as the original colours.
-                    SetDefultSpotColor(dict);
+                    if (takeDefault)
+                    {
+                        SetDefultSpotColor(dict);
+                    }
                     if (dict.Contains("OriginalColors"))
                     {
-                        CreateSpotColorOriginCollection(dict.Get<PropDict>("OriginalColors"));
+                        CreateSpotColorOriginCollection(dict.Get<PropDict>("OriginalColors"), originals.Count);
                     }
                     
                     if (dict.Contains("DestinationColors"))
                     {
-                        CreateSpotColorOriginCollection(dict.Get<PropDict>("DestinationColors"));
+                        CreateSpotColorOriginCollection(dict.Get<PropDict>("DestinationColors"), originals.Count);
                     }
                     callback(true);
                 }
@@ -663,15 +667,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 if (ret == ResourceResult.OK)
                                 {
-                                    SetDefultSpotColor(dit);
+                                    if (takeDefault)
+                                    {
+                                        SetDefultSpotColor(dit);
+                                    }
                                     if (dit.Contains("OriginalColors"))
                                     {
-                                        CreateSpotColorOriginCollection(dit.Get<PropDict>("OriginalColors"));
+                                        CreateSpotColorOriginCollection(dit.Get<PropDict>("OriginalColors"), originals.Count);
                                     }
 
                                     if (dit.Contains("DestinationColors"))
                                     {
-                                        CreateSpotColorOriginCollection(dit.Get<PropDict>("DestinationColors"));
+                                        CreateSpotColorOriginCollection(dit.Get<PropDict>("DestinationColors"), originals.Count);
                                     }
                                     callback(true);
                                 }
@@ -728,11 +735,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             OutType = ((int)ColorType.Spot).ToString();
         }
-        private void CreateSpotColorOriginCollection(PropDict colors)
+        private void CreateSpotColorOriginCollection(PropDict colors, int count)
         {
             // Reply keys carry the row index as a suffix, such as "Name0" or "SpotColorC0". Keys
             // that are absent are simply left out of the item's dictionary.
-            for (int i = 0; i < _originalList.Count; i++)
+            for (int i = 0; i < count; i++)
             {
                 PropDict dict = new PropDict();
                 if (colors.Contains("Name" + i))
@@ -835,9 +842,166 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // caller also sees it emptied. Clearing it after the replacements exist means
                     // later index loops over it run zero times.
                     _originalList.Clear();
-                    completed(result);
+                    if (!result)
+                    {
+                        completed(false);
+                        return;
+                    }
+                    // Opened for a job, the spot colours the job uses are taken as well, for
+                    // the button that adds them all.
+                    ExtractJobSpotColors(() => completed(true));
                 }
             );
+        }
+
+        /// <summary>
+        /// Opened from a job's properties: the job (its id, member and option kind), and the
+        /// resource set, output profile and spot colour intent it prints with.
+        /// </summary>
+        public SpotColorPrintSimulationDialogModel(SpotColorPrintSimulationDialogFactory factory, string value, List<string> originalList, List<string> destinationList, List<string> markList, bool isLocalDataMode,
+            string resourceSetName, uint jobId, uint memberId, uint optionKind, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, value, originalList, destinationList, markList, isLocalDataMode)
+        {
+            ResourceSetName = resourceSetName;
+            JobId = jobId;
+            MemberId = memberId;
+            OptionKind = optionKind;
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        /// <summary>
+        /// Resource set the spot colours are looked up in; empty for the service's own choice.
+        /// </summary>
+        public string ResourceSetName { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Output profile and spot colour intent of the job; with no profile name, the
+        /// preferences' profile and intent are used.
+        /// </summary>
+        public string ProfileName { get; set; } = string.Empty;
+
+        public string ProfileType { get; set; } = string.Empty;
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// The job whose spot colours can be added all at once; 0 when not opened for a job.
+        /// </summary>
+        public uint JobId { get; private set; }
+
+        public uint MemberId { get; private set; }
+
+        public uint OptionKind { get; private set; }
+
+        /// <summary>
+        /// The spot colours the job uses, one dictionary with its OriginalName each; empty until
+        /// they have been taken from the job.
+        /// </summary>
+        public PropArray AllOriginData { get; private set; } = new PropArray();
+
+        /// <summary>
+        /// Whether the job's spot colours can be added to the replacements: there is a job and
+        /// it uses spot colours.
+        /// </summary>
+        public bool Edit
+        {
+            get { return JobId != 0 && AllOriginData != null && AllOriginData.Length > 0; }
+        }
+
+        /// <summary>
+        /// The button that adds the job's spot colours shows only for a job.
+        /// </summary>
+        public System.Windows.Visibility IsAddExtractVisible
+        {
+            get { return JobId != 0 ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed; }
+        }
+
+        /// <summary>
+        /// Takes the spot colours the job uses into AllOriginData. A failure leaves it empty and
+        /// is only logged, as the dialog works without them.
+        /// </summary>
+        private void ExtractJobSpotColors(Action done)
+        {
+            if (JobId == 0)
+            {
+                done();
+                return;
+            }
+
+            PropDict info = new PropDict();
+            info.Add<uint>("jobId", JobId);
+            info.Add<uint>("memberId", MemberId);
+            info.Add<uint>("optionKind", OptionKind);
+            if (!string.IsNullOrEmpty(ResourceSetName))
+            {
+                info.Add<string>("RsName", ResourceSetName);
+            }
+
+            ResourceProxy.ExtractSpotColorAll(info, (result, array) =>
+            {
+                if (result == CmsResResult.OK && array != null)
+                {
+                    AllOriginData = array;
+                }
+                else
+                {
+                    Logger.Error("ExtractSpotColorAll failed by Other from {0}", result);
+                    AllOriginData = new PropArray();
+                }
+                OnPropertyChanged("Edit");
+                done();
+            });
+        }
+
+        /// <summary>
+        /// Adds one replacement row for each given original colour, replaced by the spot colour of
+        /// the same index in spotNames, with the colour values the service has for them. The
+        /// callback is told whether rows were added; the colour being edited stays as it is.
+        /// </summary>
+        public void GetSpotColorsList(List<string> originalNames, List<string> spotNames, Action<bool> callback)
+        {
+            if (originalNames == null || spotNames == null || originalNames.Count == 0 || originalNames.Count != spotNames.Count)
+            {
+                callback(false);
+                return;
+            }
+
+            var originals = new List<string>(originalNames);
+            var destinations = new List<string>(spotNames);
+            var marks = new List<string>();
+            foreach (var name in originals)
+            {
+                marks.Add(EQUAL_MARK);
+            }
+
+            GetSpotColors(originals, destinations, marks, false, result =>
+            {
+                if (result)
+                {
+                    SetDefaultReplacement(_spotColorOriginCollection, originals, destinations, marks);
+                }
+                callback(result);
+            });
+        }
+
+        /// <summary>
+        /// Puts the job's resource set, profile and intent into a spot colour request, over the
+        /// preferences' ones.
+        /// </summary>
+        private void AddOutputSettings(PropDict info)
+        {
+            if (!string.IsNullOrEmpty(ResourceSetName))
+            {
+                info.Set<string>("RsName", ResourceSetName);
+            }
+            if (!string.IsNullOrEmpty(ProfileName))
+            {
+                info.Set<string>("ProfileType", ProfileType ?? string.Empty);
+                info.Set<string>("ProfileName", ProfileName);
+                info.Set<int>("Intent", SpotColorCorrectionIntent);
+            }
         }
 
         public override void Apply(Action<bool> completed)

@@ -169,6 +169,53 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// Seeds four zero entries so the CMYK list has C, M, Y and K slots before any service
         /// result arrives.
         /// </summary>
+        /// <summary>
+        /// Opened from a job's properties: the spot colour is looked up in the job's resource
+        /// set, with the job's output profile and spot colour intent when a profile is given.
+        /// </summary>
+        public TwoColorPrintSimulationDialogModel(TwoColorPrintSimulationDialogFactory factory, string value, bool isLocalDataMode,
+            string resourceSetName, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, value, isLocalDataMode)
+        {
+            ResourceSetName = resourceSetName;
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        /// <summary>
+        /// Resource set the spot colours are looked up in; empty for the service's own choice.
+        /// </summary>
+        public string ResourceSetName { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Output profile and spot colour intent of the job; with no profile name, the
+        /// preferences' profile and intent are used.
+        /// </summary>
+        public string ProfileName { get; set; } = string.Empty;
+
+        public string ProfileType { get; set; } = string.Empty;
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// Puts the job's resource set, profile and intent into a spot colour request, over the
+        /// preferences' ones.
+        /// </summary>
+        private void AddOutputSettings(PropDict info)
+        {
+            if (!string.IsNullOrEmpty(ResourceSetName))
+            {
+                info.Set<string>("RsName", ResourceSetName);
+            }
+            if (!string.IsNullOrEmpty(ProfileName))
+            {
+                info.Set<string>("ProfileType", ProfileType ?? string.Empty);
+                info.Set<string>("ProfileName", ProfileName);
+                info.Set<int>("Intent", SpotColorCorrectionIntent);
+            }
+        }
+
         public TwoColorPrintSimulationDialogModel(TwoColorPrintSimulationDialogFactory factory, string value, bool isLocalDataMode)
         {
             this._factory = factory;
@@ -251,6 +298,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Uses Set rather than Add for this key, unlike the other entries.
             info.Set<string>("Name", _value);
             info.Add<bool>("IsSpotColor", false);
+            AddOutputSettings(info);
 
             ResourceProxy.GetTwoColorPressSimulationSpot(info
                 , (result, aryOrigin) => {
