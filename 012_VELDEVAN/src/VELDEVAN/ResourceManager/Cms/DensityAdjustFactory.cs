@@ -33,12 +33,12 @@ namespace VELDEVAN.ResourceManager.Cms
             if (PageFrom == WHERE_FROM_ENUM.CMS_MAIN_PAGE)
             {
                 this.Title = ApplicationStrings.densityAdjust_mgr_title;
-                this.Buttons = DialogFactory.ButtonDisplay.Close | DialogFactory.ButtonDisplay.Export;
+                this.Buttons = DialogButtons.Close | DialogButtons.GroupExport;
             }
             else
             {
                 this.Title = ApplicationStrings.densityAdjust_select_title;
-                this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+                this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
         }
 
@@ -79,12 +79,12 @@ namespace VELDEVAN.ResourceManager.Cms
             if (PageFrom == WHERE_FROM_ENUM.CMS_MAIN_PAGE)
             {
                 this.Title = ApplicationStrings.densityAdjust_mgr_title;
-                this.Buttons = DialogFactory.ButtonDisplay.Close | DialogFactory.ButtonDisplay.Export;
+                this.Buttons = DialogButtons.Close | DialogButtons.GroupExport;
             }
             else
             {
                 this.Title = ApplicationStrings.densityAdjust_select_title;
-                this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+                this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
             // The local data flag is only passed to the model when opened from job properties.
             _isLocalDataMode = isLocalDataMode;
@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 else
                 {
-                    AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     this.CancelOpening();
                 }
             });
@@ -182,12 +182,12 @@ namespace VELDEVAN.ResourceManager.Cms
                     switch (model.JobPropResourceResult)
                     {
                         case PrintService.ResourceResult.RscNotExist:
-                            AsyncMessage.ShowWarningMessage(MessageID: "file_Recset_NotExist_Error", messageFormatInfo: new object[] { _strRecSetName });
+                            AsyncMessage.ShowWarningMessage(null, "file_Recset_NotExist_Error", new object[] { _strRecSetName });
                             break;
                         case PrintService.ResourceResult.COLOR_IN_Processing:
                             break;
                         default:
-                            AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                            AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                             break;
                     }
                     // Every failure path cancels so the pending open is released.

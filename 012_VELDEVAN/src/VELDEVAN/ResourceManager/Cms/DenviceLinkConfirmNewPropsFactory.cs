@@ -48,8 +48,8 @@ namespace VELDEVAN.ResourceManager.Cms
                     Height = HEIGHT;
                 }
             }
-            this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
-            this.CustomizedButtonLabels(DialogFactory.ButtonDisplay.OK, "deviceLink_ConfirmNewProps_Run_btn");
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
+            this.CustomizedButtonLabels(DialogButtons.OK, "deviceLink_ConfirmNewProps_Run_btn");
             this.Title = Foundation.Resources.Messages.ApplicationStrings.deviceLink_ConfirmNewProps_title;
         }
 
@@ -85,7 +85,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 else
                 {
-                    AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     this.CancelOpening();
                 }
             });

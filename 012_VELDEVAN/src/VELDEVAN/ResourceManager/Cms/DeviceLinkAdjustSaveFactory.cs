@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 {
                     // Load failure reports a save-specific message rather than the general service
                     // error, then cancels.
-                    AsyncMessage.ShowErrorMessage(MessageID: "deviceLink_saveAdjust_failed");
+                    AsyncMessage.ShowErrorMessage(null, "deviceLink_saveAdjust_failed");
                     this.CancelOpening();
                 }
             });

@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = 810;
                 Height = 700;
             }
-            this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
             
             _iotId = iotId;
             
@@ -58,7 +58,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 else
                 {
-                    AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     this.CancelOpening();
                 }
             });

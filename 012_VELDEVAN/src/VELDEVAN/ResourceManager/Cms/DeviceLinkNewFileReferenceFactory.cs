@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = WIDTH;
                 Height = HEIGHT;
             }
-            this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
             _dialogType = dialogType;
         }
 
@@ -56,7 +56,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 else
                 {
-                    AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     this.CancelOpening();
                 }
             });

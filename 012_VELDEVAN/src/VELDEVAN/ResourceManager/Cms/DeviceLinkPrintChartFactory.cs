@@ -33,7 +33,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 Width = 700;
             }
-            this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
         }
 
         public override void ShowDialog(Action<string, object> callerback)

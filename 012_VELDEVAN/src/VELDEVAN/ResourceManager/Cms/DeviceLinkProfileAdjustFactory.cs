@@ -207,7 +207,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 {
                     // The open guard is released after the error so the dialog can be opened
                     // again.
-                    AsyncMessage.ShowErrorMessage(NotifyAction: null, MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     CancelOpening();
                 }
             });

@@ -396,4 +396,21 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public const uint COMM_ADJUST_TYPE_AUTO = 0;
         public const uint COMM_ADJUST_TYPE_MANUAL = 1;
     }
+
+    /// <summary>
+    /// Values the calibration messages show: the largest paper size, in CEP units (the same
+    /// value the other calibration screens show with calib_maxPaperSizeInval_error).
+    /// </summary>
+    public static class CommonMsgId
+    {
+        public const int ERRMSGPAPERSIZE = 276662;
+    }
+
+    /// <summary>
+    /// Paper sizes of the calibration charts, in CEP units.
+    /// </summary>
+    public enum CEP_PAPERSIZE
+    {
+        CEP_PAPERSIZE_MAX_PAPERSIZE = CommonMsgId.ERRMSGPAPERSIZE,
+    }
 }

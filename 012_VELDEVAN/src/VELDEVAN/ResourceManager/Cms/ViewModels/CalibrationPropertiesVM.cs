@@ -489,7 +489,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                return AppSettings.Current.IsShowStatMode;
+                return AppSettings.Current.IsShowStatMode ? Visibility.Visible : Visibility.Collapsed;
             }
         }
         /// <summary>

@@ -944,23 +944,23 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             if (InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_mm)
             {
                 // The uint size is cast to int for the converter.
-                width = InternationalPreference.Current.ConvertCepToMm((int)this.Width, colorSpaceConvertAccuracyDigits: 2);
-                height = InternationalPreference.Current.ConvertCepToMm((int)this.Height, colorSpaceConvertAccuracyDigits: 2);
+                width = InternationalPreference.Current.ConvertCepToMm((int)this.Width, decimalDigits: 2);
+                height = InternationalPreference.Current.ConvertCepToMm((int)this.Height, decimalDigits: 2);
             }
             else if (InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_inch)
             {
-                width = InternationalPreference.Current.ConvertCepToInch((int)this.Width, colorSpaceConvertAccuracyDigits: 2);
-                height = InternationalPreference.Current.ConvertCepToInch((int)this.Height, colorSpaceConvertAccuracyDigits: 2);
+                width = InternationalPreference.Current.ConvertCepToInch((int)this.Width, decimalDigits: 2);
+                height = InternationalPreference.Current.ConvertCepToInch((int)this.Height, decimalDigits: 2);
             }
             else if (InternationalPreference.Current.CurrentUnit == ComboStrings.international_Unit_pt)
             {
-                width = InternationalPreference.Current.ConvertCepToPt((int)this.Width, colorSpaceConvertAccuracyDigits: 2);
-                height = InternationalPreference.Current.ConvertCepToPt((int)this.Height, colorSpaceConvertAccuracyDigits: 2);
+                width = InternationalPreference.Current.ConvertCepToPt((int)this.Width, decimalDigits: 2);
+                height = InternationalPreference.Current.ConvertCepToPt((int)this.Height, decimalDigits: 2);
             }
             else
             {
-                width = InternationalPreference.Current.ConvertCepToMm((int)this.Width, colorSpaceConvertAccuracyDigits: 2);
-                height = InternationalPreference.Current.ConvertCepToMm((int)this.Height, colorSpaceConvertAccuracyDigits: 2);
+                width = InternationalPreference.Current.ConvertCepToMm((int)this.Width, decimalDigits: 2);
+                height = InternationalPreference.Current.ConvertCepToMm((int)this.Height, decimalDigits: 2);
             }
 
             AsyncMessage.ShowErrorMessage(

@@ -103,6 +103,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     case "Value":
                         this.Value = (string)propKeyValue.val;
                         break;
+                    case "TonerTarget":
+                        this.TonerTarget = (uint)propKeyValue.val;
+                        break;
+                    case "CalibAlgoId":
+                        this.CalibAlgoId = (uint)propKeyValue.val;
+                        break;
                     case "Create":
                         this.Create = (string)propKeyValue.val;
                         break;
@@ -132,6 +138,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             get { return _iotId; }
         }
+
+        /// <summary>
+        /// Toner the calibration is for: 0 for CMYK, otherwise the special toner (front or back).
+        /// </summary>
+        public uint TonerTarget { get; set; }
+
+        /// <summary>
+        /// Calibration algorithm the file was made with, as the service numbers it.
+        /// </summary>
+        public uint CalibAlgoId { get; set; }
 
         public string FileName
         {

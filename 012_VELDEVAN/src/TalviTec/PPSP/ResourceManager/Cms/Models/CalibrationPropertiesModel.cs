@@ -924,6 +924,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             this.SetPrinterStatus(dict);
                             SetChrominance(dict, false);
                         }
+                        this.SetSpecialToner(dict);
                     }
                     completed(true);
                 }
@@ -1690,5 +1691,116 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             return ApplicationStrings.calib_assign_no_media;
         }
+
+        #region Special toner
+
+        private string _spType = string.Empty;
+        private uint _spColorType;
+        private uint _spExpandViewType = (uint)DENSITY_VIEWTYPE.SHRINK;
+        private string _spAverageChrominance = string.Empty;
+        private List<PointCollection> _spPointsList = new List<PointCollection>();
+        private CMYK_DENSITYCLOR_T _spDensityColor;
+
+        /// <summary>
+        /// Background of the special toner's graph: a pale grey, as no process ink stands for a
+        /// special toner.
+        /// </summary>
+        public Color SpBackground { get; } = Color.FromArgb(230, 230, 230, 230);
+
+        /// <summary>
+        /// Target and current curve of the special toner. A special toner LUT holds one toner,
+        /// in the first block of the graph data, so these are the curves read for cyan.
+        /// </summary>
+        public List<PointCollection> SpPointsList
+        {
+            get { return _spPointsList; }
+        }
+
+        /// <summary>
+        /// Name of the special toner the LUT is for; empty for a CMYK LUT.
+        /// </summary>
+        public string SpType
+        {
+            get { return _spType; }
+        }
+
+        /// <summary>
+        /// The special toner's colour (COMM_SP_TONER_COLOR), as the graph draws it.
+        /// </summary>
+        public uint SpColorType
+        {
+            get { return _spColorType; }
+            set
+            {
+                _spColorType = value;
+                this.OnPropertyChanged("SpColorType");
+            }
+        }
+
+        /// <summary>
+        /// Whether the special toner's graph is shown shrunk or expanded (DENSITY_VIEWTYPE).
+        /// </summary>
+        public uint SpExpandViewType
+        {
+            get { return _spExpandViewType; }
+            set
+            {
+                _spExpandViewType = value;
+                this.OnPropertyChanged("SpExpandViewType");
+            }
+        }
+
+        /// <summary>
+        /// Average colour difference of the special toner: the first single-toner value, where
+        /// a special toner LUT keeps its one toner.
+        /// </summary>
+        public string SpAverageChrominance
+        {
+            get { return _spAverageChrominance; }
+            set { _spAverageChrominance = value; }
+        }
+
+        /// <summary>
+        /// Density data the special toner's graph window opens with.
+        /// </summary>
+        public CMYK_DENSITYCLOR_T SpDensityColor
+        {
+            get { return _spDensityColor; }
+            set
+            {
+                _spDensityColor = value;
+                this.OnPropertyChanged("SpDensityColor");
+            }
+        }
+
+        /// <summary>
+        /// For a special toner LUT (TonerTarget not 0): the toner's name and colour from the LUT
+        /// information ("SpTonerColor"), and its curve, colour difference and density data
+        /// taken from the first block, once the graph and chrominance have been read.
+        /// </summary>
+        private void SetSpecialToner(PropDict dict)
+        {
+            if (SelectedItem == null || SelectedItem.TonerTarget == 0)
+            {
+                return;
+            }
+
+            if (dict.Contains("SpTonerColor"))
+            {
+                _spColorType = dict.Get<uint>("SpTonerColor");
+                _spType = CalibrationUtils.GetCalibSpTonerColor(_spColorType);
+            }
+
+            _spPointsList = new List<PointCollection>(CPointsList);
+            _spAverageChrominance = CAverageChrominance;
+
+            _spDensityColor = _cDensityColor;
+            _spDensityColor.spBackground = SpBackground;
+            _spDensityColor.spPointsList = _spPointsList;
+            _spDensityColor.spColorType = _spColorType;
+            _spDensityColor.expandViewType = _spExpandViewType;
+        }
+
+        #endregion
     }
 }

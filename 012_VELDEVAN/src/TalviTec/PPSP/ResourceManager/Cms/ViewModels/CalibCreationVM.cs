@@ -1191,7 +1191,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         }
                         else if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.CANCELOK)
                         {
-                            VELDEVAN.Framework.AsyncMessage.ShowInformationMessage("calib_printCancel_success");
+                            VELDEVAN.Framework.AsyncMessage.ShowInformationMessage(null, "calib_printCancel_success");
                             Logger.Info("Calib print cancel success.");
                         }
                         else if ((PROGRESS_RESULT)prop == PROGRESS_RESULT.CANCELNG)
@@ -1241,7 +1241,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             {
                                 progress.IsAutoWindowClose = true;
                                 ((Window)progress.DialogView).Close();
-                            }, "calib_maxPaperSizeInval_error", new object[] { CmsCommonUtils.GetCurrentUnitCepValue((int)(CALTAVIA.ResourceManager.PPSP.Cms.CaliPanResolution.CAL_PAN_RES_UI)), VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit });
+                            }, "calib_maxPaperSizeInval_error", new object[] { CmsCommonUtils.GetCurrentUnitCepValue(CommonMsgId.ERRMSGPAPERSIZE), VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit });
                             return;
                         }
                         else if (printResult == CmsResResult.RESULT_MEDIAINFO_NG)//10
@@ -1556,7 +1556,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // pick another, and the run stops.
                         TargetEnabled = true;
                         _targetSelectCommand.RaiseCanExecuteChanged();
-                        VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("calib_oneInfoNotExist_run_error",new object[] { ApplicationStrings.targetFile, ApplicationStrings.create });
+                        VELDEVAN.Framework.AsyncMessage.ShowErrorMessage(null, "calib_oneInfoNotExist_run_error", new object[] { ApplicationStrings.targetFile, ApplicationStrings.create });
                         _isOpening = false;
                         return;
                     }

@@ -542,7 +542,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                 progressFactory.IsAutoWindowClose = true;
                                 ((Window)progressFactory.DialogView).Close();
-                            }, "calib_maxPaperSizeInval_error", CmsCommonUtils.GetCurrentUnitCepValue((uint)CEP_PAPERSIZE.CEP_PAPERSIZE_MAX_PAPERSIZE), InternationalPreference.Current.CurrentUnit);
+                            }, "calib_maxPaperSizeInval_error", CmsCommonUtils.GetCurrentUnitCepValue((int)CEP_PAPERSIZE.CEP_PAPERSIZE_MAX_PAPERSIZE), InternationalPreference.Current.CurrentUnit);
                             return;
                         }
                         else if (printResult == CmsResResult.CmsPaperTypeNotSupport)
