@@ -160,6 +160,20 @@ namespace Telerik.Windows.Controls
         protected virtual void OnIsBusyChanged(DependencyPropertyChangedEventArgs e)
         {
         }
+
+        public static readonly DependencyProperty DisplayAfterProperty = DependencyProperty.Register(
+            "DisplayAfter", typeof(TimeSpan), typeof(RadBusyIndicator),
+            new PropertyMetadata(TimeSpan.FromMilliseconds(100)));
+
+        /// <summary>
+        /// How long IsBusy has to last before the busy message shows (Telerik's default, 100 ms).
+        /// This stand-in keeps the value for its callers; it shows the message at once.
+        /// </summary>
+        public TimeSpan DisplayAfter
+        {
+            get { return (TimeSpan)GetValue(DisplayAfterProperty); }
+            set { SetValue(DisplayAfterProperty, value); }
+        }
     }
 
     /// <summary>

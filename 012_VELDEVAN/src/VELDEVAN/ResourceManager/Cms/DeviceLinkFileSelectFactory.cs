@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Defaults to the first device's id, but the constructor always replaces it; this
         /// initializer throws if the device list is empty.
         /// </summary>
-        private int _iotId = (int)Printer.DeviceInfo.Items[0].Id;
+        private int _iotId = (int)Framework.Printer.DeviceInfo.Items[0].Id;
         private string _feedBackName = string.Empty;
         private string _feedBackPatch = string.Empty;
         public DeviceLinkFileSelectFactory(int iotId,string feedBackName,string feedBackPatch)

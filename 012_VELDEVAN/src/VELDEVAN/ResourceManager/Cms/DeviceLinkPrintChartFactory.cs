@@ -19,7 +19,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Defaults to the first device's id, but the constructor always overwrites it; the
         /// initializer still throws on an empty device list.
         /// </summary>
-        private uint _iotId = Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
         public DeviceLinkPrintChartFactory(uint iotId)
         {
             _iotId = iotId;

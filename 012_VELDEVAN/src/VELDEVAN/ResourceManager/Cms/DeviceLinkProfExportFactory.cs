@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Evaluated at construction before the constructor body runs, so Items must hold at least
         /// one entry even though the constructor argument then overwrites it.
         /// </summary>
-        private uint _iotId = Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
         /// <summary>
         /// [c#]DeviceLinkProfExportFactoryのコンストラクタ
         /// </summary>

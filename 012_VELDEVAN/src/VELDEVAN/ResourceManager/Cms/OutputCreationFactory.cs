@@ -35,8 +35,8 @@ namespace VELDEVAN.ResourceManager.Cms
 
         public OutputCreationFactory()
         {
-            // Needs at least one entry in Printer.DeviceInfo.Items, or the constructor throws.
-            if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+            // Needs at least one entry in Framework.Printer.DeviceInfo.Items, or the constructor throws.
+            if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
             {
                 Title = ApplicationStrings.outputProfile_creation_NoSpot_title;
             }

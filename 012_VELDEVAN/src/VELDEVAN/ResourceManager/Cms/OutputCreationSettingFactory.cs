@@ -20,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Field initializers run before the constructor body, so Items[0] is read and must exist
         /// even though the constructor always overwrites this value.
         /// </summary>
-        private uint _iotId = Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
         private string _printerFileStr = string.Empty;
 
         public OutputCreationSettingFactory(uint iotId, uint rgbType, uint clutGridType, string printerFileStr)

@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Cms
 		/// Initializer reads the first device entry before the constructor runs, so Items must hold
 		/// at least one entry even though iotId then replaces it.
 		/// </summary>
-		uint _iotId = Printer.DeviceInfo.Items[0].Id;
+		uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
 		public OutputExportFactory(List<ProFileItemModel> items,uint iotId)
 		{
 			if (SystemConfiguration.Current.IsFenviroTouch)
@@ -31,7 +31,7 @@ namespace VELDEVAN.ResourceManager.Cms
 				Width = 800.0;
 				Height = 700.0;
 			}
-            if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+            if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
             {
 				Title = Foundation.Resources.Messages.ApplicationStrings.outputProfile_ASKS_export_tilte;
 			}

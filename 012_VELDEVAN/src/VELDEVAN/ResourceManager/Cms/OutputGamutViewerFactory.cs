@@ -25,7 +25,7 @@ namespace VELDEVAN.ResourceManager.Cms
 			// Direct cast: a selected item that is not a ProFileItemModel throws here rather than
 			// at load time.
 			_selectedItem = (ProFileItemModel)selectedItem;
-			Title = Printer.DeviceInfo.Items[0].IsContinuousSheet ? Foundation.Resources.Messages.ApplicationStrings.outputGamutViewer_NoSpot_title : Foundation.Resources.Messages.ApplicationStrings.outputGamutViewer_title;
+			Title = Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet ? Foundation.Resources.Messages.ApplicationStrings.outputGamutViewer_NoSpot_title : Foundation.Resources.Messages.ApplicationStrings.outputGamutViewer_title;
 			Height = 315;
 			Buttons = DialogButtons.Back | DialogButtons.Close;
 		}

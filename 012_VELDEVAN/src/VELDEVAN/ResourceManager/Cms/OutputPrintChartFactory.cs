@@ -16,7 +16,7 @@ namespace VELDEVAN.ResourceManager.Cms
 		/// Reads the first device entry at construction, so Items must not be empty, although the
 		/// constructor argument then overrides it.
 		/// </summary>
-		uint _iotId = Printer.DeviceInfo.Items[0].Id;
+		uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
 		WHERE_FROM_ENUM _whereFrom = WHERE_FROM_ENUM.CMSTAB_OUTPUT;
 		public WHERE_FROM_ENUM WhereFrom
 		{

@@ -19,7 +19,7 @@ namespace VELDEVAN.ResourceManager.Cms
 		public OutputProfileStepFactory(uint iotId)
 		{
 			_iotId = iotId;
-			if (Printer.DeviceInfo.Items[0].IsContinuousSheet)
+			if (Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet)
 			{
 				Title = ApplicationStrings.outputProfile_mgr_NoSpot_title;
 			}

@@ -28,7 +28,7 @@ namespace VELDEVAN.ResourceManager.Cms
             _scannerProfilePath = scannerProfilePath;
             Buttons = (int)(DialogButtons.OK | DialogButtons.Cancel);
             // Only the OK button is relabelled; Cancel keeps its default label.
-            CustomizedButtonLabels((uint)DialogButtons.OK, "scannerProfile_save_btn");
+            CustomizedButtonLabels(DialogButtons.OK, "scannerProfile_save_btn");
         }
 
         public override void ShowDialog(Action<string, object> callerback)

@@ -92,7 +92,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Title = ApplicationStrings.spotColorNew_title;
             }
 
-            CustomizedButtonLabels((uint)DialogButtons.OK, "spotColorEdit_register_btn");
+            CustomizedButtonLabels(DialogButtons.OK, "spotColorEdit_register_btn");
         }
 
         public override void ShowDialog(Action<string, object> callerback)

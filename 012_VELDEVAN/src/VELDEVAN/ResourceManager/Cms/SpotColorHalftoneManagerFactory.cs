@@ -29,7 +29,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     Buttons = (int)DialogButtons.Cancel;
                     Width = 805;
                     Height = 600;
-                    CustomizedButtonLabels((uint)DialogButtons.Cancel, "spotColorHalftoneManager_cancel_btn");
+                    CustomizedButtonLabels(DialogButtons.Cancel, "spotColorHalftoneManager_cancel_btn");
                     break;
                 case SpotColorHalftoneManagerModel.HalftoneManagerFrom.QUOTA:
                     Title = ApplicationStrings.spotColorHalftoneQuota_title;
@@ -39,7 +39,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // The curve text is kept only in QUOTA mode; in MANAGER mode the model gets an
                     // empty string.
                     this.dotGainCurveTextValue = dotGainCurveTextValue;
-                    CustomizedButtonLabels((uint)DialogButtons.OK, "spotColorHalftoneQuota_register_btn");
+                    CustomizedButtonLabels(DialogButtons.OK, "spotColorHalftoneQuota_register_btn");
                     break;
             }
 

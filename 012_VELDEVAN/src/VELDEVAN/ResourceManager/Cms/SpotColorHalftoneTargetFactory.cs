@@ -27,7 +27,7 @@ namespace VELDEVAN.ResourceManager.Cms
             // The spot colour name is stored but never passed on to the model.
             _spotColorName = spotColorName;
             _tintTargetInfo = tintTargetinfo;
-            CustomizedButtonLabels((uint)DialogButtons.OK, "spotColorHalftoneTarget_ok_btn");
+            CustomizedButtonLabels(DialogButtons.OK, "spotColorHalftoneTarget_ok_btn");
         }
 
         public override void ShowDialog(Action<string, object> callerback)

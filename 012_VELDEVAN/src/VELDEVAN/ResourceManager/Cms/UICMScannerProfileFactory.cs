@@ -18,8 +18,8 @@ namespace VELDEVAN.ResourceManager.Cms
       Width = WIDTH;
       Height = HEIGHT;
       Title = Foundation.Resources.Messages.ApplicationStrings.uicm_scannerProfile_lbl;
-      Buttons = DialogFactory<UICMScannerProfileModel, UICMScannerProfileVM, UICMScannerProfileView>.DialogButtons.OK |
-                DialogFactory<UICMScannerProfileModel, UICMScannerProfileVM, UICMScannerProfileView>.DialogButtons.Cancel;
+      Buttons = DialogButtons.OK |
+                DialogButtons.Cancel;
     }
 
     public override void ShowDialog()

@@ -24,7 +24,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
         /// With the defaults the dialog starts as CREATION_START with device type 0 and an OK
         /// button only.
         /// </summary>
-        public CalibProgressFactory(uint iotId, PROGRESS_TYPE startSource = PROGRESS_TYPE.CREATION_START, uint deviceType = 0, int buttons = DialogView.Button_OK)
+        public CalibProgressFactory(uint iotId, PROGRESS_TYPE startSource = PROGRESS_TYPE.CREATION_START, uint deviceType = 0, int buttons = DialogButtons.OK)
             : base()
         {
             this.Title = ApplicationStrings.calibProcessing_title;
@@ -181,7 +181,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
         {
             if (this.DialogView != null)
             {
-                this.DialogView.EnableButton((int)DialogView.Button_OK, isEnable);
+                this.DialogView.EnableButton((int)DialogButtons.OK, isEnable);
             }
         }
 

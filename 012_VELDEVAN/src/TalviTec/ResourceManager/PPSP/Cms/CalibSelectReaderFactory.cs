@@ -25,7 +25,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
             this.Title = ApplicationStrings.calibSelectReader_title;
             this._iotId = iotId;
             this._printer = printer;
-            this.Buttons = DialogView.Button_OK;
+            this.Buttons = DialogButtons.OK;
         }
 
         # endregion

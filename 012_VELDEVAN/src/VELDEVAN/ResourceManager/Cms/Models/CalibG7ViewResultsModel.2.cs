@@ -133,10 +133,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// CMYKのView
         /// </summary>
-        private CMYK_DENSITYCLOR_T _cDensityColor = null;
-        private CMYK_DENSITYCLOR_T _mDensityColor = null;
-        private CMYK_DENSITYCLOR_T _yDensityColor = null;
-        private CMYK_DENSITYCLOR_T _kDensityColor = null;
+        private CMYK_DENSITYCLOR_T _cDensityColor;
+        private CMYK_DENSITYCLOR_T _mDensityColor;
+        private CMYK_DENSITYCLOR_T _yDensityColor;
+        private CMYK_DENSITYCLOR_T _kDensityColor;
 
         /// <summary>
         /// フィードバック番号
@@ -345,7 +345,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Calib mode
         /// </summary>
-        private uint _calibMode = (uint)PrintService.CALIB_MODE.CMY_IBG_USERG;
+        private uint _calibMode = (uint)CALIB_MODE.CMY_IBG_USERG;
 
         private Visibility _isDenCovVisibility = Visibility.Collapsed;
         private Visibility _isAvgGridVisibility = Visibility.Collapsed;
@@ -394,7 +394,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // in the two IBG modes. Any non-zero FBNum overrides it below.
             if (SystemConfiguration.Current.MarketRegion != MarketRegionType.None)
             {
-                if (CalibMode == (uint)PrintService.CALIB_MODE.CMY_IBG || CalibMode == (uint)PrintService.CALIB_MODE.CMY_IBG_USERG)
+                if (CalibMode == (uint)CALIB_MODE.CMY_IBG || CalibMode == (uint)CALIB_MODE.CMY_IBG_USERG)
                 {
                     if (FBNum == 0)
                     {
@@ -984,7 +984,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
 
                 //２値化処理では非表示
-                if (CalibMode == (uint)PrintService.CALIB_MODE.TRI_LIGHTNESS)
+                if (CalibMode == (uint)CALIB_MODE.TRI_LIGHTNESS)
                 {
                     IsDenCovVisibility = System.Windows.Visibility.Collapsed;
                 }

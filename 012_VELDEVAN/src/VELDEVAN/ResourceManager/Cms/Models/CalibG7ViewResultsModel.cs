@@ -81,7 +81,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         public Visibility IsShowStatMode
         {
-            get { return AppSettings.Current.IsShowStatMode; }
+            get { return AppSettings.Current.IsShowStatMode ? Visibility.Visible : Visibility.Collapsed; }
         }
         
         #endregion

@@ -413,4 +413,25 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     {
         CEP_PAPERSIZE_MAX_PAPERSIZE = CommonMsgId.ERRMSGPAPERSIZE,
     }
+
+    /// <summary>
+    /// Calibration modes the G7 results tell apart: the two IBG modes (4 and 6, the modes the
+    /// calibration results show predicted values for) and the binarised (tri-lightness) mode,
+    /// numbered on from them.
+    /// </summary>
+    public enum CALIB_MODE : uint
+    {
+        CMY_IBG = 4,
+        CMY_IBG_USERG = 6,
+        TRI_LIGHTNESS = 7,
+    }
+
+    /// <summary>
+    /// Devices a scanner profile is made with. The scanner profile creation keeps the device
+    /// it starts with (EplSp, numbered from 0) and sends only the measuring tool.
+    /// </summary>
+    public enum CmsDeviceType
+    {
+        EplSp = 0,
+    }
 }

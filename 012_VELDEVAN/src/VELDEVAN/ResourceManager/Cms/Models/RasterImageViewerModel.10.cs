@@ -571,7 +571,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             saveResult.Invoke(result);
                         });
                     }
-                    else if (isPerPageChanged && Printer.DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.UPDENGINE_EPRINT)
+                    else if (isPerPageChanged && Framework.Printer.DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.UPDENGINE_EPRINT)
                     {
                         AsyncMessage.ShowWarningMessage((sender, e) =>
                         {

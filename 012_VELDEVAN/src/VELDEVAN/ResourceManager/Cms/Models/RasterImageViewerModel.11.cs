@@ -189,7 +189,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     Record = jobPropatyInfo.Get<int>(RECORD_KEY);
                                     // Only the first device entry is checked for special-toner
                                     // support.
-                                    if (Printer.DeviceInfo.Items[0].SpTonerSupported)
+                                    if (Framework.Printer.DeviceInfo.Items[0].SpTonerSupported)
                                     {
                                         SetCMYKSTTonerCheckedStatus();
                                     }
@@ -794,7 +794,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     PageRangeMode = jobPropatyInfo.Get<int>(PAGERANGEMODE_KEY);
                                     RecordSpecified = jobPropatyInfo.Get<bool>(RECORDSPECIFIEDE_KEY);
                                     Record = jobPropatyInfo.Get<int>(RECORD_KEY);
-                                    if (Printer.DeviceInfo.Items[0].SpTonerSupported)
+                                    if (Framework.Printer.DeviceInfo.Items[0].SpTonerSupported)
                                     {
                                         SetCMYKSTTonerCheckedStatus();
                                     }

@@ -365,7 +365,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // Monochrome engines get only the K row; every other engine gets C, M, Y and K. Only
             // the first device entry decides this.
-            if (Printer.DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_MONO)
+            if (Framework.Printer.DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_MONO)
             {
                 // These rows show the pixel density against the original, not a density corrected
                 // through the anchor points.

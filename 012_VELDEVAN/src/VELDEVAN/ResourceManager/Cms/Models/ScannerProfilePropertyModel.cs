@@ -220,7 +220,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }), 12, "profile_rename_using", this.orgFileName);
                         break;
-                    case ResourceResult.RscExist:
+                    case ResourceResult.RscModifyNG:
                         Logger.Error("ScannerProfile create failed by Other from {0}", this.FileName);
                         // Failed to update settings
                         AsyncMessage.ShowWarningMessageOK(new AsyncMessageViewBase.NotifyEventHandler((sender, e) =>

@@ -296,7 +296,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// </summary>
         public Visibility IsShowStatMode
         {
-            get { return AppSettings.Current.IsShowStatMode; }
+            get { return AppSettings.Current.IsShowStatMode ? Visibility.Visible : Visibility.Collapsed; }
         }
 
         #endregion

@@ -1133,8 +1133,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public void ExportExecute(Object parameter)
         {   
             // Exports every item in the multi-selection, using the first device in
-            // Printer.DeviceInfo.Items. That collection must not be empty.
-            ColorReplaceProfExportFactory factory = new ColorReplaceProfExportFactory(SelectedListItems.OfType<ProFileItemModel>().ToList(), Printer.DeviceInfo.Items[0].Id);
+            // Framework.Printer.DeviceInfo.Items. That collection must not be empty.
+            ColorReplaceProfExportFactory factory = new ColorReplaceProfExportFactory(SelectedListItems.OfType<ProFileItemModel>().ToList(), Framework.Printer.DeviceInfo.Items[0].Id);
 
             factory.ShowDialog(delegate (string result, object dict)
             {

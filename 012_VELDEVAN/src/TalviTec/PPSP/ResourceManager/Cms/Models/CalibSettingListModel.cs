@@ -101,6 +101,65 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             _listType = listType;
         }
 
+        /// <summary>
+        /// The lists a calibration chooses its files from (the list type numbers).
+        /// </summary>
+        public enum ListType : uint
+        {
+            Target = 0,
+            Scan = 1,
+            Scanner = 2,
+        }
+
+        private bool _isSpToner;
+        private uint _tonerTarget;
+        private string _algorithm = string.Empty;
+        private bool _isISMCalib;
+        private bool _isScannerCalib;
+
+        /// <summary>
+        /// A list for one calibration: whether it is for a special toner and which (its targets
+        /// are asked for with that toner target), its algorithm, and whether it is an ISM or a
+        /// scanner calibration.
+        /// </summary>
+        public CalibSettingListModel(CalibSettingListFactory factory, uint iotId, uint listType, bool isSpToner, uint tonerTarget, string algorithm, bool isISMCalib, bool isScannerCalib)
+            : this(factory, iotId, listType)
+        {
+            _isSpToner = isSpToner;
+            _tonerTarget = tonerTarget;
+            _algorithm = algorithm ?? string.Empty;
+            _isISMCalib = isISMCalib;
+            _isScannerCalib = isScannerCalib;
+        }
+
+        /// <summary>
+        /// Whether the list is of special toner targets.
+        /// </summary>
+        public bool IsSpToner
+        {
+            get { return _isSpToner; }
+        }
+
+        public uint TonerTarget
+        {
+            get { return _tonerTarget; }
+        }
+
+        public string Algorithm
+        {
+            get { return _algorithm; }
+        }
+
+        public bool IsISMCalib
+        {
+            get { return _isISMCalib; }
+        }
+
+        public bool IsScannerCalib
+        {
+            get { return _isScannerCalib; }
+        }
+
         #endregion
 
         #region イベント・デリゲート
@@ -114,6 +173,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             PropDict reqInfo = new PropDict();
             // Every list request is scoped to the device passed to the constructor.
             reqInfo.Add("IotId",_iotId);
+            // Special toner targets are asked for with their toner target, as the calibration
+            // requests send it.
+            if (_isSpToner)
+            {
+                reqInfo.Add<uint>("TonerTarget", _tonerTarget);
+            }
 
             // Each branch forwards the service result unchanged to the caller's callback.
             switch(_listType)

@@ -488,7 +488,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private string _exportFilePath = string.Empty;
 
         // IOT ID
-        private uint _iotId = Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
 
         // MesDevice Collection
         private ObservableCollection<CalibComboboxItemModel> _mesDeviceItems = new ObservableCollection<CalibComboboxItemModel>();

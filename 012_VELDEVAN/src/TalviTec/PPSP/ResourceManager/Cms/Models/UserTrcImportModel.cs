@@ -422,7 +422,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 props.Set(BFORCE, false);
             }
             // The import always targets the first device in the printer's device list.
-            props.Add(IOTID, Printer.DeviceInfo.Items[0].Id);
+            props.Add(IOTID, Framework.Printer.DeviceInfo.Items[0].Id);
             props.Add(SOURCETYPE, (uint)SourceType);
             props.Add(FULLPATH, path);
             // The profile is imported into whichever resource set is currently selected.
