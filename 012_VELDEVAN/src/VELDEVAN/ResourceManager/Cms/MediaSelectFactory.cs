@@ -22,9 +22,9 @@ namespace VELDEVAN.ResourceManager.Cms
       Width = 800;
       Height = 500;
       Title = Foundation.Resources.Messages.ApplicationStrings.printerResource_lbl;
-      Buttons = DialogFactory<MediaSelectModel, MediaSelectVM, MediaSelectView>.DialogButtons.OK |
+      Buttons = DialogButtons.OK |
 
-          DialogFactory<MediaSelectModel, MediaSelectVM, MediaSelectView>.DialogButtons.Cancel;
+          DialogButtons.Cancel;
 
     }
     public override void ShowDialog(Action<string, object> callerback)

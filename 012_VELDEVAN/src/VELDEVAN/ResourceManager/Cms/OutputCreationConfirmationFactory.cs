@@ -42,7 +42,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = this.WIDTH;
             }
 
-            this.Buttons = DialogView.ButtonType.No | DialogView.ButtonType.Yes;
+            this.Buttons = DialogButtons.Cancel | DialogButtons.OK;
             // Relabels button index 1 as the Run action. Index 1 is the same button other
             // factories enable and disable as OK.
             this.CustomizedButtonLabels(1, "deviceLink_ConfirmNewProps_Run_btn");

@@ -73,7 +73,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = this.WIDTH;
             }
 
-            this.Buttons = DialogView.ButtonType.No | DialogView.ButtonType.Yes;
+            this.Buttons = DialogButtons.Cancel | DialogButtons.OK;
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 Height = 768;
             }
-            this.Buttons = DialogView.ButtonType.No | DialogView.ButtonType.Yes;
+            this.Buttons = DialogButtons.Cancel | DialogButtons.OK;
         }
 
         /// <summary>

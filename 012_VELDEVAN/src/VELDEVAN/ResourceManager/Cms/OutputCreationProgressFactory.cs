@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 this.Width = OutputCreationProgressFactory.WIDTH;
             }
 
-            this.Buttons = DialogView.ButtonType.Canel;
+            this.Buttons = DialogButtons.Cancel;
 
             this._model = new OutputCreationProgressModel(this, iotId, profileName);
         }

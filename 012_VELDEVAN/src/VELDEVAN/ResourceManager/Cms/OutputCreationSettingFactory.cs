@@ -35,7 +35,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 Width = 400;
             }
-            this.Buttons = DialogView.ButtonType.No | DialogView.ButtonType.Yes;
+            this.Buttons = DialogButtons.Cancel | DialogButtons.OK;
 
             this._iotId = iotId;
             _rgbType = rgbType;

@@ -21,8 +21,8 @@ namespace VELDEVAN.ResourceManager.Cms
       Width = WIDTH;
       Height = HEIGHT;
       Title = Foundation.Resources.Messages.ApplicationStrings.uicm_save_title;
-      Buttons = DialogFactory<UICMSaveModel, UICMSaveVM, UICMSaveView>.DialogButtons.OK |
-                DialogFactory<UICMSaveModel, UICMSaveVM, UICMSaveView>.DialogButtons.Cancel;
+      Buttons = DialogButtons.OK |
+                DialogButtons.Cancel;
     }
 
     public override void ShowDialog()

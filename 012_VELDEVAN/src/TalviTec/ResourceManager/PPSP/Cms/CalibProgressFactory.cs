@@ -93,6 +93,12 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
         }
         private bool _isAutoWindowClose;
 
+        /// <summary>
+        /// Set when the user cancels a step that has no device job to stop, so that the step's
+        /// own result, arriving after the close, is dropped; the caller clears it again.
+        /// </summary>
+        public bool IsCanceled { get; set; }
+
         public string ProgressMes
         {
             set

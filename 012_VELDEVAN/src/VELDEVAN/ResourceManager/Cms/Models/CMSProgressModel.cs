@@ -179,7 +179,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         ProgressMes = string.Format(ApplicationStrings.calibProgress_processing_lbl, ApplicationStrings.calibProgress_colorimetric_txt);
                         _factory.Buttons = 0;
-                        _factory.SetFactoryProps();
+                        _factory.SetFactoryProps(null, null);
                         break;
                     }
                 case PROGRESS_TYPE.CREATION_PRINT:
@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 case PROGRESS_TYPE.SPOTREADCOLORIMETRYINFO:
                     {
                         ProgressMes = ApplicationStrings.spotColorEdit_i1Reader_txt;
-                        _factory.SetFactoryProps();
+                        _factory.SetFactoryProps(null, null);
                         break;
                     }
                 case PROGRESS_TYPE.SCANNERPROFILE_PRINT:
@@ -238,11 +238,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // no start props before the close wait starts.
                         if (deviceType.Equals(1))
                         {
-                            _factory.SetFactoryProps(CALLBACK_RESULT.UPLOAD.ToString());
+                            _factory.SetFactoryProps(CALLBACK_RESULT.UPLOAD.ToString(), null);
                         }
                         else if (deviceType.Equals(0))
                         {
-                            _factory.SetFactoryProps(CALLBACK_RESULT.CMU.ToString());
+                            _factory.SetFactoryProps(CALLBACK_RESULT.CMU.ToString(), null);
                         }
 
 
@@ -250,7 +250,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // IsUicmClose and IsOpened both being set.
                         CloseDialog((bool ret) =>
                         {
-                            _factory.SetFactoryProps(CALLBACK_RESULT.SAVE.ToString());
+                            _factory.SetFactoryProps(CALLBACK_RESULT.SAVE.ToString(), null);
                         });
 
                         break;

@@ -134,7 +134,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // would throw at the comparison below.
             if (string.Empty.Equals(Name))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageType.YN, "rgbInputProfile_edit_none_error");
+                AsyncMessage.ShowWarningMessageOK(null, "rgbInputProfile_edit_none_error");
                 completed(false);
                 return;
             }

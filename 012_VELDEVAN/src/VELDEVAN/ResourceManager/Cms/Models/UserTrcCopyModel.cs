@@ -181,12 +181,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (this.ProfileName == this.PropModel.OldName)
                 {
                     // Lock noneed
-                    AsyncMessage.ShowWarningMessage(
+                    AsyncMessage.ShowMessage(
                         (sender, e) =>
                         {
-                            // Any answer other than OverWrite ends the apply as failed, leaving
+                            // Any answer other than OK (overwrite) ends the apply as failed, leaving
                             // the dialog open without saving.
-                            if (e.result == AsyncMessageResult.OverWrite)
+                            if (e.result == AsyncMessageResult.OK)
                             {
                                 // save
                                 this.UpdateUserTrcProfile(dict, (updateRet) =>
@@ -209,8 +209,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 completed(false);
                             }
                         },
-                        AsyncMessageType.Warning,
-                        AsyncMessageButton.OverWriteCancel,
+                        AsyncMessageType.Warn,
+                        AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, AsyncMessageButton.CANCEL_BTN,
                         "userTrc_sameName_notify",
                         this.ParentModelessDialogType);
                 }
@@ -329,10 +329,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         break;
                     //// Same file name
                     case ResourceResult.RscExist:
-                        AsyncMessage.ShowWarningMessage(
+                        AsyncMessage.ShowMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.OverWrite)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     // Retrying with bForce true asks the server to overwrite; the
                                     // same props object is reused, so everything else sent on the
@@ -349,18 +349,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     callback(false);
                                 }
                             },
-                            AsyncMessageType.Warning,
-                            AsyncMessageButton.OverWriteCancel,
+                            AsyncMessageType.Warn,
+                            AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, AsyncMessageButton.CANCEL_BTN,
                             "userTrc_sameName_notify",
                             this.ParentModelessDialogType);
                         break;
                     // The profile is in use elsewhere; confirming forces the save, and the message
                     // names the old profile.
                     case ResourceResult.S_AlreadyReferred:
-                        AsyncMessage.ShowWarningMessage(
+                        AsyncMessage.ShowMessage(
                             (sender, e) =>
                             {
-                                if (e.result == AsyncMessageResult.OverWrite)
+                                if (e.result == AsyncMessageResult.OK)
                                 {
                                     props.Set<bool>(BFORCE, true);
                                     this.UpdateUserTrcProfileInfo(props, (updateRet) => callback(updateRet));
@@ -370,8 +370,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     callback(false);
                                 }
                             },
-                            AsyncMessageType.Warning,
-                            AsyncMessageButton.OverWriteCancel,
+                            AsyncMessageType.Warn,
+                            AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, AsyncMessageButton.CANCEL_BTN,
                             "file_rename_using",
                             this.ParentModelessDialogType,
                             this.PropModel.OldName);
@@ -380,10 +380,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // The server could not tell whether the profile is in use; the user decides in
                     // the same way as for a definite use.
                     case ResourceResult.S_MaybeAlreadyReferred:
-                        AsyncMessage.ShowWarningMessage(
+                        AsyncMessage.ShowMessage(
                                               (sender, e) =>
                                               {
-                                                  if (e.result == AsyncMessageResult.OverWrite)
+                                                  if (e.result == AsyncMessageResult.OK)
                                                   {
                                                       props.Set<bool>(BFORCE, true);
                                                       this.UpdateUserTrcProfileInfo(props, (updateRet) => callback(updateRet));
@@ -393,8 +393,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                       callback(false);
                                                   }
                                               },
-                                              AsyncMessageType.Warning,
-                                              AsyncMessageButton.OverWriteCancel,
+                                              AsyncMessageType.Warn,
+                                              AsyncMessageButton.OK_BTN | AsyncMessageButton.CANCEL_BTN, AsyncMessageButton.CANCEL_BTN,
                                               "userTrc_maybeusing_rename",
                                               this.ParentModelessDialogType,
                                               this.PropModel.OldName);

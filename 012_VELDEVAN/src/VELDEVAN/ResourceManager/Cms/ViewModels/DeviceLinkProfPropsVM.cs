@@ -514,7 +514,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 //K保護スイッチの値をもとの「OFF」に戻します
                                 this.OnPropertyChanged("KKeepRadio");
                                 return;
-                            }, AsyncMessageType.Warning_OK, "deviceLinkProf_kKeepRadio_warn");
+                            }, AsyncMessageButton.OK_BTN, "deviceLinkProf_kKeepRadio_warn");
                             return;
                         }
                     }
@@ -595,7 +595,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 //K保護スイッチの値をもとの「OFF」に戻します
                                 this.OnPropertyChanged("TonerCtrlRadio");
                                 return;
-                            }, AsyncMessageType.Warning_OK, "cpmp_ultraLowSetting_warning");
+                            }, AsyncMessageButton.OK_BTN, "cpmp_ultraLowSetting_warning");
                             return;
                         }
                     }
@@ -1714,7 +1714,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // ソフトウェアカラー調整 Panel16542
             if (String.IsNullOrEmpty(this.InputFileName))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageType.Warning_OK, "devicelinkNew_InPutFile_none");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "devicelinkNew_InPutFile_none");
                 return;
             }
 

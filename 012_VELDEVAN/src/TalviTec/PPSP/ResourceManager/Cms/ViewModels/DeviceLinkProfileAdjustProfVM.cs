@@ -1315,7 +1315,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // is destroyed through its Dispatcher.
                                 vm.Factory.DialogView.Dispatcher.BeginInvoke(new Action(() =>
                                 {
-                                    vm.Factory.DialogView.Destroy();
+                                    vm.Factory.DialogView.CloseDialog();
                                 }));
                             }
                             else
@@ -1387,7 +1387,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     {
                                         vm.Factory.DialogView.Dispatcher.BeginInvoke(new Action(() =>
                                         {
-                                            vm.Factory.DialogView.Destroy();
+                                            vm.Factory.DialogView.CloseDialog();
                                         }));
                                     }
                                 }, "deviceLinkAjst_restore_profile_error");
@@ -1397,7 +1397,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // Successful discard: the dialog closes on the UI thread.
                                 vm.Factory.DialogView.Dispatcher.BeginInvoke(new Action(() =>
                                 {
-                                    vm.Factory.DialogView.Destroy();
+                                    vm.Factory.DialogView.CloseDialog();
                                 }));
                             }
                         });
