@@ -628,6 +628,7 @@ namespace VELDEVAN.Services
             x2_40ppm_from_Mayer = 273,
             UPD_EEX = 274,
             UPD_UXIT = 275,
+            SIHL = 276,
         }
 
         public enum UPD_ERR : uint {

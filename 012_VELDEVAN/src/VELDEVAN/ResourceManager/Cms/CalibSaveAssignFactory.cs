@@ -1,5 +1,6 @@
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
+using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;

@@ -81,7 +81,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 if (result)
                 {
                     EnvironmentSettingVM vm = new EnvironmentSettingVM(model);
-                    CreateDialogView(vm, callback, drawWindow: false);
+                    CreateDialogView(vm, callback);
                 }
                 else
                 {

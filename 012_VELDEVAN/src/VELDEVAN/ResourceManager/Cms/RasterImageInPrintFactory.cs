@@ -45,7 +45,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // The close handler is set before the view is created, so closing the window
                     // reaches the view model.
                     this.CloseHandler = new EventHandler(vm.RasterImageInPrintWindowClose);
-                    CreateDialogView(vm, callerback, drawWindow: false);
+                    CreateDialogView(vm, callerback);
                 }
                 else
                 {

@@ -40,7 +40,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // Clearing the factory properties on close means this factory does not keep
                     // the last selection once the dialog shuts.
                     this.CloseHandler = new EventHandler(PrintDialogClose);
-                    CreateDialogView(vm, callerback, drawWindow: false);
+                    CreateDialogView(vm, callerback);
                 }
                 else
                 {

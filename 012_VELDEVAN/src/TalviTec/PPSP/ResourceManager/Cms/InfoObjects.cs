@@ -67,6 +67,9 @@ namespace VELDEVAN.ResourceManager.Cms
         public bool Gloss;
         public Int32 SavedSTColorFront;
         public Int32 SavedSTColorBack;
+        public UInt32 SpTonerOverlayModeFront;
+        public bool PinkForMagentaFront;
+        public bool PinkForMagentaBack;
     }
 
     /// <summary>

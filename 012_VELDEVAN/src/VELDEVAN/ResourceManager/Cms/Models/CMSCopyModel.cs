@@ -105,7 +105,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // before reaching it; only an empty name gets this message.
             if (String.IsNullOrEmpty(CopyName))
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageResult.OK, "RasterImageViewer_ProfileName_Non");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "RasterImageViewer_ProfileName_Non");
                 completed(false);
                 return;
             }
@@ -114,7 +114,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // service, for example a 49-character name.
             if (CopyName.Length > 48)
             {
-                AsyncMessage.ShowWarningMessage(null, AsyncMessageResult.OK, "file_FileName_LengthOver_Copy_Error");
+                AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "file_FileName_LengthOver_Copy_Error");
                 completed(false);
                 return;
             }
@@ -205,7 +205,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 completed(false);
                             }
 
-                        }), AsyncMessageResult.YesNo, "file_Already_Copy", CopyName);
+                        }), (int)ASyncMessageButtons.YesNo, "file_Already_Copy", CopyName);
                         break;
                     case ResourceResult.RscModifyNG:
                         Logger.Error("{0} copy failed by RscModifyNG from {1}", ProfileName, result);

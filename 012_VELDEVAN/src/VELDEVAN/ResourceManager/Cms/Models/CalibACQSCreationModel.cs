@@ -1016,7 +1016,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 Logger.Warn("Calculation LUT settings again.");
                                 callback(false);
                             }
-                        }, AsyncMessage.CALIB_MODEL, "calibCreation_TargetFile_Matching_warning", new object[1] { msg.ToString() });
+                        }, (int)ASyncMessageButtons.OKCancel, "calibCreation_TargetFile_Matching_warning", new object[1] { msg.ToString() });
                     }
                     else
                     {

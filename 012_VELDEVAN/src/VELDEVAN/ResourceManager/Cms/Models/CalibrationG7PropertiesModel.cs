@@ -928,7 +928,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         completed(true);
                         break;
                     // Already Exists、強制上書き注意メッセージ
-                    case ResourceResult.RscExist:
+                    case ResourceResult.RscUsing:
                         // The user confirms overwriting an existing file of the new name.
                         // Declining reports failure and leaves the file unchanged.
                         AsyncMessage.ShowWarningMessageYN((sender, ex) =>
@@ -978,7 +978,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "calibration_rename_using_comfirm", nameBefore);
                         break;
                     // ロックファイル中
-                    case ResourceResult.SERVICE_LOCK_EXIST:
+                    case ResourceResult.RscLocked:
                         AsyncMessage.ShowWarningMessageOK(null, "calib_update_locked_error", nameBefore);
                         Logger.Error("Failed to change ui calib lut file.");
                         completed(false);

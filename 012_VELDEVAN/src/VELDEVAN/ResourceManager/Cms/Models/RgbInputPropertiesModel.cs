@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "rgbInputProfile_edit_same_override");
                         break;
 
-                    case ResourceResult.RscExist:
+                    case ResourceResult.RscUsing:
                         AsyncMessage.ShowWarningMessageYN((sender, e) =>
                         {
                             // Select Yes
@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }, "profile_rename_using", _oldName);
                         break;
 
-                    case ResourceResult.RscUsing:
+                    case ResourceResult.RscLocked:
                         Logger.Error("RGBInputProfile edit failed by Other from {0}", _oldName);
                         AsyncMessage.ShowWarningMessageOK(null, "profile_edit_locked", _oldName);
                         callback(false);

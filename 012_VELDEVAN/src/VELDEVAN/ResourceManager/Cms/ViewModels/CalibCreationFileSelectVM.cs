@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 //  _戻り値のフルパスの拡張子、マルチバイト許可フラグ
                 true,
                 // _戻り値のフルパスの文字コード種別
-                FileSelectionViewModel.CharCodeType.SJIS,
+                FileSelectionViewModel.CharCodeType.JPLocal,
                 //  _BOM出力オプション
                 UtfBomOption.WithBOM,
                 // 追加パス除外条件デリゲート

@@ -70,7 +70,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             // Folder selection only, with client or server source, UTF8 character code and a
             // message for the BOM option.
-            FolderSelection = new FolderSelectionViewModel(VELDEVAN.Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both, false, VELDEVAN.Framework.ViewModels.FileSelectionViewModel.CharCodeType.UTF8, Framework.UtfBomOption.WithMessage, false);
+            FolderSelection = new FolderSelectionViewModel(VELDEVAN.Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both, false, VELDEVAN.Framework.ViewModels.FileSelectionViewModel.CharCodeType.OnlyUTF8, Framework.UtfBomOption.WithMessage, false);
 
             if (FolderSelection.SelectableType == Framework.ViewModels.FileSelectionViewModel.SelectableSourceType.Both)
             {

@@ -44,7 +44,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             var view = (ColorReplaceSelectSpotView)model.factory.DialogView.DialogContent;
             if (view != null)
             {
-                ServiceLocator.Event.RemoveEventHandler(GlobalServerEventType.SColor_LogIn_Refresh.ToString(), ((SpotColorManagerVM)view.DataContext).SColorListRefresh);
+                ServiceLocator.Event.RemoveEventHandler("SColor_LogIn_Refresh", ((SpotColorManagerVM)view.DataContext).SColorListRefresh);
             }
             // Cancel always reports true, whether or not a handler was removed.
             completed(true);

@@ -163,5 +163,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 UTRCListRefreshed?.Invoke(this, EventArgs.Empty);
             });
         }
+
+        /// <summary>
+        /// Takes the grid's selection.
+        /// </summary>
+        public void SetSelectedItems(IList selectedItems)
+        {
+            SelectedItems = selectedItems;
+        }
     }
 }

@@ -68,5 +68,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             var factory = new RgbInputPropertiesFactory(item);
             factory.ShowDialog((result, dict) => Model.Load(completed => { }));
         }
+
+        /// <summary>
+        /// Takes the grid's selection.
+        /// </summary>
+        public void SetSelectedItems(System.Collections.IList selectedItems)
+        {
+            Model.SelectedItems = selectedItems;
+        }
     }
 }

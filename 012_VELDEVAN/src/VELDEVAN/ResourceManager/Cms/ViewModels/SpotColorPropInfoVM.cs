@@ -410,11 +410,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             SetContent(DataGridStrings.spotColor_type,
                         selectedItem.SpotColorCategory);
 
-            if (!selectedItem.Type.Equals((int)Cms.CmsTypeValue.PROCESSCOLOR))
+            if (!selectedItem.Type.Equals((int)SpotColor.Models.SPOTCOLORTYPE.PROCESSCOLOR))
             {
                 // A private-delete item shows the delete label even when IsSpotColorChanged is
                 // set.
-                if (selectedItem.Type.Equals((int)Cms.CmsTypeValue.PRIVATE_DELETE))
+                if (selectedItem.Type.Equals((int)SpotColor.Models.SPOTCOLORTYPE.PRIVATE_DELETE))
                 {
                     SetContent(DataGridStrings.spotColor_changed,
                                 ApplicationStrings.common_delete_btn);
@@ -448,7 +448,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             SpotColorIntentName();
 
-            if (selectedItem.BaseDataType.Equals((int)Cms.BaseDataTypeValue.LAB))
+            if (selectedItem.BaseDataType.Equals(LAB_BASE))
             {
                 SetContent(ApplicationStrings.spotColor_BaseData_title,
                             DataGridStrings.spotColor_lab);

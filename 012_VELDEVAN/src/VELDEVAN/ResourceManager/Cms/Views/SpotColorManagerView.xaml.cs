@@ -57,7 +57,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             if (viewModel != null && viewModel.SelectedListItem != null)
             {
                 // Palette entries and dialog use never open the editor on double-click.
-                if (!viewModel.ForDialog && viewModel.SelectedListItem.Type != (int)VELDEVAN.ResourceManager.Cms.SpotColor.Models.SPOTCOLORTYPE.PALETTE )
+                if (!viewModel.ForDialog && ((SpotColor.Models.SpotColorListItemModel)viewModel.SelectedListItem).Type != (int)VELDEVAN.ResourceManager.Cms.SpotColor.Models.SPOTCOLORTYPE.PALETTE )
                 {
                     viewModel.EditCommand.Execute(viewModel);
                 }               

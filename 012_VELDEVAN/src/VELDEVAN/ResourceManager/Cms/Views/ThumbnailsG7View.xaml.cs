@@ -13,7 +13,7 @@ using VELDEVAN.PrintService;
 
 namespace VELDEVAN.ResourceManager.Cms.Views
 {
-    public partial class ThumbnailsG7View : UserControl
+    public partial class ThumbnailsG7View : System.Windows.Controls.UserControl
     {
         public Dictionary<CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<ControlPointItem>> AllItemsSource
         {

@@ -1268,5 +1268,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 		#endregion
 
+
+        /// <summary>
+        /// Front overlay mode of the special toner and whether pink stands in for magenta on
+        /// each side, as the raster image viewer hands them over with its other special toner
+        /// settings. This window shows no control for them and keeps them as they are.
+        /// </summary>
+        public uint SpTonerOverlayModeFront { get; set; }
+
+        public bool IsPinkForMagentaFront { get; set; }
+
+        public bool IsPinkForMagentaBack { get; set; }
     }
 }

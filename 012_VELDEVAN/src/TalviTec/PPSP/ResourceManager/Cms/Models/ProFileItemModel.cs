@@ -129,6 +129,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 
         /// <summary>
+        /// Whether the profile may be changed (the list's "ModifyFlag"); sent back with an edit.
+        /// </summary>
+        public bool ModifyFlag { get; set; }
+
+        /// <summary>
         /// A null item list leaves every field at its default, and the display texts stay empty.
         /// </summary>
         public ProFileItemModel(PropDict props)
@@ -166,6 +171,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     case "UpdatedDateTime":
                         this.UpdatedDateTime = (DateTime)item.val;
+                        break;
+
+                    case "ModifyFlag":
+                        this.ModifyFlag = (bool)item.val;
                         break;
 
                     default:

@@ -49,9 +49,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         public void Cancel()
         {
-            // The button state is handed to the factory with null props, and the factory acts on
-            // it.
-            _factory.SetFactoryProps(null, ProgressViewModel.ProgressButtonState.Cancel);
+            // The cancel is handed to the caller as RIV_START_CANCEL, which the page moves check
+            // for.
+            _factory.SetFactoryProps(null, RIV_STATUS.RIV_START_CANCEL);
         }
 
         /// <summary>

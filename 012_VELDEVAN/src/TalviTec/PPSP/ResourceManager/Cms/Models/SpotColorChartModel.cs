@@ -691,5 +691,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
         }
         
+
+        /// <summary>
+        /// Switches the chart's category (and so loads its colours), as choosing it in the list
+        /// does.
+        /// </summary>
+        public void ChangeSelectedCategory(string category)
+        {
+            SelectedCategory = category;
+        }
     }
 }

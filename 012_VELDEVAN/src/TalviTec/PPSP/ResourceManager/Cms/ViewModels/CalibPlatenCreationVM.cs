@@ -1430,5 +1430,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         }
 
         #endregion
+
+        /// <summary>
+        /// Whether the calibration is for the special toner (the view then skips its warnings
+        /// about missing data).
+        /// </summary>
+        public bool IsSpToner
+        {
+            get { return this._model.IsSpToner; }
+        }
     }
 }

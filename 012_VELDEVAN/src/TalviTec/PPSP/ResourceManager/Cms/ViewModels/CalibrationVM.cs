@@ -1406,5 +1406,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         #endregion
         #endregion //command
+
+        /// <summary>
+        /// Takes the grid's selection.
+        /// </summary>
+        public void SetSelectedItems(IList selectedItems)
+        {
+            SelectedItems = selectedItems;
+        }
     }
 }

@@ -1,6 +1,5 @@
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework;
-using static VELDEVAN.PrintService.ImageStructDef;
 
 namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 {

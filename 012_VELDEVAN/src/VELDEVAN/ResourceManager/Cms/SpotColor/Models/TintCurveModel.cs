@@ -9,7 +9,6 @@ using System.Collections.ObjectModel;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using System.Windows.Media;
-using static VELDEVAN.PrintService.ImageStructDef;
 using VELDEVAN.Framework.ViewModels; 
 using VELDEVAN.Services; 
 using VELDEVAN.Foundation;

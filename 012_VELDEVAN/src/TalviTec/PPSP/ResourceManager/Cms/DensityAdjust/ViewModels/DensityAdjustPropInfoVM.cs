@@ -1080,14 +1080,15 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                     InitDensityAdjustInformation();
                     AsyncMessage.ShowWarningMessage((sender, e) =>
                     {
-                        // The resource list is refreshed only when the warning is closed.
-                        // ColorResourceListRefresh carries the colour resource type as its id.
-                        if (e.result == AsyncMessageResult.Close)
+                        // The resource list is refreshed once the warning is acknowledged (its
+                        // one button is OK). ColorResourceListRefresh carries the colour
+                        // resource list's id, 9, as the other colour resource screens send it.
+                        if (e.result == AsyncMessageResult.OK)
                         {
                             ServerEvent eventObj = new ServerEvent
                             {
                                 type = "ColorResourceListRefresh",
-                                id = (int)CommonInfoEnum.COMM_RESOURCE_TYPE.COLOR_RESOURCE
+                                id = 9
                             };
                             ServiceLocator.Event.DispatchEvent(eventObj);
                         }

@@ -19,9 +19,16 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
         private const string NAME = "Name";
         private const string VALUE = "Value";
         private const string FULL_PATH = "FullPath";
+        private const string IS_CHART_PRINT = "IsChartPrint";
         private uint _spotType;       
         private uint _selectedCategoryType; 
         #region プロパティ
+        /// <summary>
+        /// Whether the category's colours can be printed on a spot colour chart; a category the
+        /// service sends without "IsChartPrint" can.
+        /// </summary>
+        public bool IsChartPrint { get; set; } = true;
+
         /// <summary>
         /// Spot Type
         /// </summary>
@@ -116,6 +123,9 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
                         break;
                     case FULL_PATH:
                         this.FullPath = (string)prop.val;
+                        break;
+                    case IS_CHART_PRINT:
+                        this.IsChartPrint = (bool)prop.val;
                         break;
                 }
             }
