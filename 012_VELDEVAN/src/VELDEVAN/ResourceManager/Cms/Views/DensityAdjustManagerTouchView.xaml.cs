@@ -3,7 +3,6 @@ using VELDEVAN.Controls;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Framework;
 using VELDEVAN.ResourceManager;
-using IOP = VELDEVAN.ResourceManager.Initialized;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.ResourceManager.Job;
