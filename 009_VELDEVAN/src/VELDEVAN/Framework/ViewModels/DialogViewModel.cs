@@ -118,5 +118,10 @@ namespace VELDEVAN.Framework.ViewModels
         }
 
         #endregion
+
+        /// <summary>
+        /// Marks a dialog whose OK runs a print rather than keeping a setting.
+        /// </summary>
+        public bool IsPrintDialog { get; set; }
     }
 }

@@ -18,6 +18,8 @@ namespace VELDEVAN.ResourceManager.Job
     public class ColorPatchFactory : DialogFactory<ColorPatchModel, ColorPatchVM, ColorPatchFactoryView>
     {
         private const int MESSAGE_BUTTON_OK = 1;
+        private const int LOGIN_VIEW_WIDTH = 1024;
+        private const int LOGIN_VIEW_HEIGHT = 768;
         private bool _IsLocalDataMode;
         private string _strRecSetName = "SYSTEM_DEFAULT";
         private ColorPatchModel model;

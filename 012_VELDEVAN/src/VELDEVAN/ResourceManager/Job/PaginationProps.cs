@@ -455,7 +455,7 @@ namespace VELDEVAN.ResourceManager.Job
 				{
 					if (e.result == AsyncMessageResult.Yes)
 					{
-						this._pageModel.DeleteJobResourceList(nResourceSetType, names);
+						this._pageModel.DeleteJobResourceList((int)nResourceSetType, names);
 					}
 					else
 					{

@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 
             this.Width = AppSettings.Current.RIVWindowWidth;
             this.Height = AppSettings.Current.RIVWindowHeight;
-            this.Buttons = (uint)(DialogButtons.OK | DialogButtons.Cancle | DialogButtons.Apply);
+            this.Buttons = (DialogButtons.OK | DialogButtons.Cancle | DialogButtons.Apply);
             this.WindowState = System.Windows.WindowState.Maximized;
 
             // Saved settings (not a job): an empty or missing "Name" means a new setting.
@@ -88,7 +88,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                     this.Title = ApplicationStrings.inspectionEditor_reference_title;
                     this._mode = InspectionMode.Reference;
                     // Reference mode drops Apply, so only OK and Cancel are offered.
-                    this.Buttons = (uint)(DialogButtons.Cancle | DialogButtons.OK);
+                    this.Buttons = (DialogButtons.Cancle | DialogButtons.OK);
                 }
                 else
                 {
@@ -107,12 +107,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                     if (_dict.Get<uint>("InspectionSettingMode") == 2)
                     {
                         this._mode = InspectionMode.FullInspection;
-                        this.Buttons = (uint)(DialogButtons.FullInspection);
+                        this.Buttons = (DialogButtons.FullInspection);
                     }
                     else
                     {
                         this._mode = InspectionMode.Reference;
-                        this.Buttons = (uint)(DialogButtons.Cancle | DialogButtons.OK);
+                        this.Buttons = (DialogButtons.Cancle | DialogButtons.OK);
                     }
                 }
                 else if (_dict.Get<uint>("InspectionSettingMode") == 0)
@@ -123,7 +123,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                 else if (_dict.Get<uint>("InspectionSettingMode") == 2)
                 {
                     this._mode = InspectionMode.FullInspection;
-                    this.Buttons = (uint)(DialogButtons.FullInspection);
+                    this.Buttons = (DialogButtons.FullInspection);
                 }
                 else if (_dict.Get<uint>("InspectionSettingMode") == 1)
                 {

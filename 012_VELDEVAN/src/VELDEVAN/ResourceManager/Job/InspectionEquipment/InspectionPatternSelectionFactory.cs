@@ -85,7 +85,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
             this.Height = 520;
             this.Title = ApplicationStrings.pattern_title;
             // The size is fixed at 600 by 520 and does not use the app settings.
-            this.Buttons = (uint)DialogButtons.Cancle | (uint)DialogButtons.OK;
+            this.Buttons = DialogButtons.Cancle | DialogButtons.OK;
         }
         #endregion
 

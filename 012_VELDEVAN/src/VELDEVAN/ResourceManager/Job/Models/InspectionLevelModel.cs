@@ -247,7 +247,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 // Matching is by name only, so the first entry with that name wins
                                 // when names repeat.
-                                foreach (PropModel item in this._inspectionLevelModel)
+                                foreach (InspectionLevelItemModel item in this._inspectionLevelModel)
                                 {
                                     InspectionLevelItemModel pageRescouceItem = (InspectionLevelItemModel)item;
                                     if (pageRescouceItem.JobRecListName.Equals(strSelPaperSizeName))
@@ -474,5 +474,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
         }
         #endregion
+
+        /// <summary>
+        /// The level chosen in the job property's level choice, shown beside the list.
+        /// </summary>
+        public InspectionLevelPropVM InspectionLevelChoose { get; set; }
     }
 }

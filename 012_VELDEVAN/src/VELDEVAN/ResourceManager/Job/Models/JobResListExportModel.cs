@@ -29,7 +29,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         private RadGridView _contentGrid { get; set; }
         public string FolderPath { get; set; }
         public string FileName { get; set; }
-        public FileSelection.FileSelectionSourceType SourceType { get; set; }
+        public Framework.Models.FileSelection.FileSelectionSourceType SourceType { get; set; }
         /// <summary>
         /// Each read builds a new stream from the current grid, so every access exports again.
         /// </summary>
@@ -128,7 +128,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             string path = System.IO.Path.Combine(FolderPath, FileName);
 
             // The folder is remembered per source so each source reopens its own last folder.
-            if (SourceType == FileSelection.FileSelectionSourceType.Client)
+            if (SourceType == Framework.Models.FileSelection.FileSelectionSourceType.Client)
             {
                 AppSettings.Current.ConsumptionGridExportSource = "Client";
                 AppSettings.Current.ConsumptionGridExportClientFolder = FolderPath;
@@ -139,7 +139,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 AppSettings.Current.ConsumptionGridExportServerFolder = FolderPath;
             }
 
-            if (SourceType == FileSelection.FileSelectionSourceType.Client)
+            if (SourceType == Framework.Models.FileSelection.FileSelectionSourceType.Client)
                 SaveToClient(completed, path);
             else
                 SaveToServer(completed, path);

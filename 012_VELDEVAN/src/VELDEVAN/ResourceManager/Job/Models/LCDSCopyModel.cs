@@ -175,7 +175,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 nameSetNew.Add(_CopyJobRecListName_Dist);
                 // Validation of the destination name must pass before any progress dialog opens.
                 // On failure, completed(false) is reported and nothing is sent.
-                _lcdsModel.ValidateJobResource(type, nameSetNew[0], result_data =>
+                _lcdsModel.ValidateJobResource(nameSetNew[0], result_data =>
                 {
                     if (result_data)
                     {

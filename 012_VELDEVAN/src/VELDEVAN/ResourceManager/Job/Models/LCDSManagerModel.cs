@@ -350,7 +350,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.DeleteResource, new string[] { names });
 
                 // 削除処理
-                DeleteJobResource(recType, ResourceSetInfo.Current.RscSetList.SelectedLcdsResourceSet, lists);
+                DeleteJobResource(recType, ResourceSetInfo.Current.RscSetList.SelectedLcdsResourceSet, lists, false, false, false, false);
             }
 
         }

@@ -57,7 +57,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 SetDefault("ItemRscName", "");
 
             if (!Contains("Type"))
-                SetDefault("Type", CommonPartsEnum.COMM_PARTS_TYPE.COMM_PARTS_IMAGE_REGISTER);
+                SetDefault("Type", CommonPartsEnum.COMM_PARTS_TYPE.USER_CUSTOM_MARK);
 
             if (!Contains("IndexZ"))
                 SetDefault("IndexZ", (uint)0);

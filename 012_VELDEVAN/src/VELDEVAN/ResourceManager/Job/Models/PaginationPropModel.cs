@@ -1517,5 +1517,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
             return true;
         }
         #endregion
+
+        /// <summary>
+        /// Print position of the page number on a side (PrintPos_Side1/2, sent as
+        /// "PaginationFrontPosition"), numbered as the service's COMM_PAGINATION_POS.
+        /// </summary>
+        public enum GlyphType
+        {
+            BOTTOMLEFT = 0,
+            BOTTOMCENTER = 1,
+            BOTTOMRIGHT = 2,
+            TOPLEFT = 3,
+            TOPCENTER = 4,
+            TOPRIGHT = 5,
+        }
     }
 }

@@ -20,7 +20,6 @@ using tel = Telerik.Windows.Controls;
 
 
 using System.Collections;
-using Color = VELDEVAN.SpColorViewerRIV.SpColor;
 using System.Linq;
 
 

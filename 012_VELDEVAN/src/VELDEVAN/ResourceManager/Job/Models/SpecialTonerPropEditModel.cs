@@ -107,17 +107,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 };
                 // The 7 matches the resource type that Apply passes to every service call.
                 _SpecialToner_ThumbNail = new VELDEVAN.ResourceManager.Job.ViewModels.ResThumbImageViewModel(
-                    7, _resSetName, _iotId);
+                    7, _resSetName, (int)_iotId);
 
                 // The file and template keys start empty. On the create path, DataCheck compares
                 // them against "" to detect a missing selection.
-                var originalDict = new VELDEVAN.PrintService.PropDict
-                {
-                    { "JobRecListName", _SpTonerItem.JobRecListName },
-                    { "JobRecListComment", _SpTonerItem.JobRecListComment },
-                    { "SpecialTonerFileName", "" },
-                    { "PrtOptTemplateName", "" }
-                };
+                var originalDict = new VELDEVAN.PrintService.PropDict();
+                originalDict.Add("JobRecListName", _SpTonerItem.JobRecListName);
+                originalDict.Add("JobRecListComment", _SpTonerItem.JobRecListComment);
+                originalDict.Add("SpecialTonerFileName", "");
+                originalDict.Add("PrtOptTemplateName", "");
                 _originalDict = originalDict;
                 _modifiedDict = new VELDEVAN.PrintService.PropDict();
             }
@@ -186,13 +184,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public override void Load(Action<bool> completed)
         {
-            var originalDict = new VELDEVAN.PrintService.PropDict
-            {
-                { "JobRecListName", _SpTonerItem.JobRecListName },
-                { "JobRecListComment", _SpTonerItem.JobRecListComment },
-                { "WatermarkFileName", "" },
-                { "PrtOptTemplateName", "" }
-            };
+            var originalDict = new VELDEVAN.PrintService.PropDict();
+            originalDict.Add("JobRecListName", _SpTonerItem.JobRecListName);
+            originalDict.Add("JobRecListComment", _SpTonerItem.JobRecListComment);
+            originalDict.Add("WatermarkFileName", "");
+            originalDict.Add("PrtOptTemplateName", "");
             _originalDict = originalDict;
             _modifiedDict = new VELDEVAN.PrintService.PropDict();
 

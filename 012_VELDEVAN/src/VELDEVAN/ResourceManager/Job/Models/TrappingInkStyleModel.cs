@@ -253,7 +253,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     }
                                 });
                             }
-                        }, MessageType.DESIGNATED_OUTPUTPROFILE_NOT_EXIST, "spotColor_preference_notExist_error");
+                        }, "spotColor_preference_notExist_error");
 
                     }
                     else

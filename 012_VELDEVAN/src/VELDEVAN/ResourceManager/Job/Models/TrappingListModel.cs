@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
-            if (Printer.DeviceInfo.Items[0].IsCutSheet && completed != null)
+            if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsCutSheet && completed != null)
             {
                 string str = "";
                 if (_model != null)

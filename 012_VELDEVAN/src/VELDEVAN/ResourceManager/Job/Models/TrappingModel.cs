@@ -198,7 +198,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             if (_trapItem != null) {
                 ResList.Add(_trapItem.JobRecListName);
             } else {
-                AsyncMessage.ShowWarningMessage(null, StatusMessageType.E_APPLCTLDAEMON_FAILURE, "cmykInputProfile_notSelect");
+                AsyncMessage.ShowWarningMessage(null, "cmykInputProfile_notSelect");
                 completed(false);
                 return;
             }
@@ -454,7 +454,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         OnPropertyChanged("RecPropList");
                                         JobResourceListRefresh();
                                     }
-                                }, StatusMessageType.E_APPLCTLDAEMON_FAILURE, "common_resource_property_failed");
+                                }, "common_resource_property_failed");
                             }
                         });
                     }
@@ -494,10 +494,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 case 0:
                     // Widths are stored in device units. They are converted to the current user
                     // unit at the 1200 by 1200 mode, then the unit name is added.
-                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Default, (uint)PdlMode.PM_1200A1200, "N") + InternationalPreference.Current.CurrentUnit;
+                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Default, 3, "N") + InternationalPreference.Current.CurrentUnit;
                     break;
                 case 1:
-                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Black, (uint)PdlMode.PM_1200A1200, "N") + InternationalPreference.Current.CurrentUnit;
+                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Black, 3, "N") + InternationalPreference.Current.CurrentUnit;
                     break;
                 case 2:
                     // Codes 0 to 3 map to the four distribution texts.

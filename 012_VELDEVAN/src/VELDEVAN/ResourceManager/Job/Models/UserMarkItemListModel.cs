@@ -51,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 // On any failure completed is never called, so callers waiting for it get no
                 // answer.
-                if (bRes && (nDetail == (int)PrinterResult.SUCCESS))
+                if (bRes && (nDetail == 0))
                 {
                     if ((result == null) || (result.Length == 0))
                     {

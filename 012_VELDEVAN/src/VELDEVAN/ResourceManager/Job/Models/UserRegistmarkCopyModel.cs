@@ -59,7 +59,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // The suffix counter starts at 1 for each source name and is reset after each one in
             // the multi-copy branch.
             int newIdNum = 1;
-            int type = (int)JOB_TYPE.REGISTERMARK;
+            int type = (int)JOB_RESOURCE_ID.USER_REGISTMARK;
             List<String> nameSet = new List<String>();
             List<String> nameSet_Dist = new List<String>();
             foreach (UserRegistmarkItemModel item in _regmarkModel.JobRscListSelectedItems)

@@ -620,7 +620,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 SetThumbNailModel();
                                 Watermark_ThumbNail.ResName = JobRecListName;
                                 _waterItem.WatermarkThumbNailBitMapImage = Watermark_ThumbNail;
-                                Watermark_ThumbNail.IsSecurityJob = _waterItem.WatermarkSecurePrint;
+                                Watermark_ThumbNail.IsSecurityJob = _waterItem.WatermarkSecurityPrint;
                                 //하드카피에 적용 되는 레시피 정보도 갱신
                                 _JobResource_ThumbNail = Watermark_ThumbNail;
                                 OnPropertyChanged("JobResource_ThumbNail");

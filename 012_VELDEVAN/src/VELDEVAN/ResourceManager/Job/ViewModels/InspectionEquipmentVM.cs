@@ -389,7 +389,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         /// </summary>
         public void ShowDelete()
         {
-            ObservableCollection<object> selectedItems = this.JobRscListSelectedItems;
+            System.Collections.IList selectedItems = this.JobRscListSelectedItems;
             int nlistSecCount = selectedItems.Count;
             if (nlistSecCount > 0)
             {

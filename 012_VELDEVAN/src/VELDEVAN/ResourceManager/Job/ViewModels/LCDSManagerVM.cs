@@ -394,7 +394,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 		/// </summary>
 		public override void ListSaveCommandExecute(object parameter)
 		{
-			var CSVexportDialog = new JobResListExportDialogFactory(_model.JobRecType, ResourceSetInfo.Current.RscSetList.SelectedLcdsResourceSet);
+			var CSVexportDialog = new JobResListExportDialogFactory(_model.JobRecType);
 			if (view != null)
 			{
                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.SYSD00402, new string[]{}); 

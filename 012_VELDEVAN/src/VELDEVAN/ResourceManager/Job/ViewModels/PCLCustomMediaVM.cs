@@ -1,5 +1,5 @@
 using VELDEVAN.Framework.ViewModels;
-using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.PCL.Models;
 
 namespace VELDEVAN.ResourceManager.Job.ViewModels
 {

@@ -15,7 +15,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
         /// <summary>
         /// Shows the given view model.
         /// </summary>
-        public ColorPatchFactoryView(ColorPatchVM viewModel) : this()
+        public ColorPatchFactoryView(ViewModels.ColorPatchVM viewModel) : this()
         {
             DataContext = viewModel;
         }

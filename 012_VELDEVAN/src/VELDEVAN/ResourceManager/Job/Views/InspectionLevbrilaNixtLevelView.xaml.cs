@@ -31,7 +31,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
             this.Loaded += (s, e) =>
             {
                 if ((this.DataContext is InspectionLevelPropVM) &&
-                    (((InspectionLevelPropVM)this.DataContext).editMode == ResourceEditMode.New))
+                    (((InspectionLevelPropVM)this.DataContext).editMode == Visibility.Visible))
                 {
                     var model = ((InspectionLevelPropVM)this.DataContext).InspectionLevelCheckInit(this);
                     this.DetectLevelList.ItemsSource = model;

@@ -4,7 +4,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using VELDEVAN.Controls;
-using StringConstants = VELDEVAN.Framework.Constants.StringConstants;
 
 namespace VELDEVAN.ResourceManager.Job.Views
 {

@@ -8,7 +8,6 @@ using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.ViewModels;
 using Microsoft.Win32;
-using StringConstants = VELDEVAN.Framework.Constants.StringConstants;
 
 namespace VELDEVAN.ResourceManager.Job.Views
 {

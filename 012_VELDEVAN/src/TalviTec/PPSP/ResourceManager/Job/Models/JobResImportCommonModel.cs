@@ -1867,5 +1867,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     break;
             }
         }
+
+        /// <summary>
+        /// The factory that opened the import dialog, when it was opened with a caller callback.
+        /// </summary>
+        public JobResImportFactory _factory;
     }
 }

@@ -2182,5 +2182,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 this.OnPropertyChanged("VisibleTouchResourceSet");
             }
         }
+
+        private Visibility _isVisibleChartPrint = Visibility.Collapsed;
+        /// <summary>
+        /// Visibility of the chart print button; lists of resources that print a chart show it.
+        /// </summary>
+        public Visibility IsVisibleChartPrint
+        {
+            get { return _isVisibleChartPrint; }
+            set
+            {
+                _isVisibleChartPrint = value;
+                this.OnPropertyChanged("IsVisibleChartPrint");
+            }
+        }
     }
 }

@@ -458,6 +458,28 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// ユーザレジストマークビューシートアイテムリスト
         /// </summary>
         private List<JobThumbImageViewModel.ThumbImageItem> UserRegistmarkThumbItems {get; set;}
+
+        /// <summary>
+        /// Reads the mark list from the local file (local data mode) and numbers the items from 1
+        /// in file order; completed gets false when the file cannot be read.
+        /// </summary>
+        public void GetLocalResourceList(Action<bool> completed)
+        {
+            object loaded;
+            if (FileAccessor.Load(ResourceType.UserColor, out loaded) != 0)
+            {
+                completed(false);
+                return;
+            }
+            regmarkListModel = new UserRegistmarkListModel(this);
+            int rscId = 1;
+            foreach (var item in (((PropArray)loaded).item ?? new object[0]).Select(x => new UserRegistmarkItemModel((PropDict)x)))
+            {
+                item.JobRecListId = rscId++;
+                regmarkListModel.Add(item);
+            }
+            completed(true);
+        }
     }
 }
 

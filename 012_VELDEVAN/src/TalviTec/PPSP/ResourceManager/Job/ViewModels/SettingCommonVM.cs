@@ -249,6 +249,25 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 		}
 
 		/// <summary>
+		/// Runs when the chart print button, which lists that show IsVisibleChartPrint offer, is pressed.
+		/// </summary>
+		public virtual void ChartPrintCommandExecute(object parameter)
+		{
+			VELDEVAN.Foundation.Logger.Debug("ChartPrintCommandExecute is called.");
+		}
+
+		private ICommand _chartPrintCmd;
+		public ICommand ChartPrintCommand
+		{
+			get { return _chartPrintCmd ?? (_chartPrintCmd = new DelegateCommand<object>(ChartPrintCommandExecute)); }
+		}
+
+		public Visibility IsVisibleChartPrint
+		{
+			get { return _model.IsVisibleChartPrint; }
+		}
+
+		/// <summary>
 		/// ’リファレンス機能’　ボタンが押されたとき、処理する。
 		/// </summary>
 		public virtual void LCDSReferenceCommandExecute(object parameter)

@@ -158,7 +158,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         completed(false);
                     }
-                }, MessageBoxButton.YesNo, "inspectionProp_sameName_notify");
+                }, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, "inspectionProp_sameName_notify");
             }
             else
             {
@@ -239,7 +239,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed(false);
                             }
 
-                        }, MessageBoxButton.YesNo, "inspection_sameName_notify");
+                        }, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, "inspection_sameName_notify");
                         break;
 
                     // A file with that name is in use. After confirmation the request is resent
@@ -269,7 +269,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 completed(false);
                             }
 
-                        }, MessageBoxButton.YesNo, "file_rename_using", ProfileName);
+                        }, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, "file_rename_using", ProfileName);
                         break;
 
                     case ResourceResult.NG_Lock:

@@ -11,7 +11,6 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.Services;
-using ApplicationPages = VELDEVAN.Foundation.Resources.Messages.ApplicationPages;
 using System.Collections;
 using System.Windows.Interactivity;
 using System.Collections.ObjectModel;

@@ -511,7 +511,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
                     }
                 }
-            ,"pattern_delete_msg", "", replace);
+            ,"pattern_delete_msg", "", replace, replace.Count, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN, AsyncMessageButton.NO_BTN);
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
             this.ProfileName.MaxByteLength = 48;
 
             // prohibit characters to be input
-            InputFilter inputFilterJobName = new ByteInputFilter();
+            ByteInputFilter inputFilterJobName = new ByteInputFilter();
             ((ByteInputFilter)inputFilterJobName).ProhibitWinDefaultChars();
             inputFilterJobName.AddTextChangedEventHander(this.ProfileName);
 

@@ -1,8 +1,6 @@
 using System;
 using VELDEVAN.Framework.Models;
-using VELDEVAN.ResourceManager.Job.PCL.Models;
-
-namespace VELDEVAN.ResourceManager.Job.Models
+namespace VELDEVAN.ResourceManager.Job.PCL.Models
 {
     /// <summary>
     /// Model of the dialog over the custom media of one PCL tray.
