@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job
                     // server mode reports a failed service call.
                     if (model.IsLocalDataMode)
                     {
-                        AsyncMessage.ShowWarningMessage(null, WarningLevel.Error, "printerDriverApplication_file_notFound_msg");
+                        AsyncMessage.ShowWarningMessage(null, "printerDriverApplication_file_notFound_msg");
                     }
                     else
                     {

@@ -42,6 +42,36 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             SafetySaddle,
         }
 
+        /// <summary>
+        /// Two-sided printing of an imposition ("nDuplex").
+        /// </summary>
+        public enum Duplex
+        {
+            COMM_DUPLEX_OFF = 0,
+            COMM_DUPLEX_ON = 1,
+            CUSTOM_SPECIALBOTHSIDEPRINT = 2,
+        }
+
+        /// <summary>
+        /// Rotation of the page images of an imposition ("nRotateImage").
+        /// </summary>
+        public enum ImageRotationAngle
+        {
+            ROTATE_IMAGE_OFF = 0,
+            ROTATE_IMAGE_90 = 1,
+            ROTATE_IMAGE_180 = 2,
+            ROTATE_IMAGE_270 = 3,
+        }
+
+        /// <summary>
+        /// Direction of a gang-up ("nImpositionGangUpMethod").
+        /// </summary>
+        public enum ImpositionGangUpMethod
+        {
+            COMM_IMPOSITION_GANG_UP_METHOD_X = 0,
+            COMM_IMPOSITION_GANG_UP_METHOD_Y = 1,
+        }
+
         #endregion
     }
 

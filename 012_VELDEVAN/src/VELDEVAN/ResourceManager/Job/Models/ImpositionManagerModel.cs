@@ -17,27 +17,14 @@ using System.Windows;
 using static VELDEVAN.ResourceManager.Job.Models.ImpositionManagerModel;
 using static VELDEVAN.Services.CommonInfoEnum;
 using System.Windows.Controls;
-using static VELDEVAN.Framework.UIUtility;
-using static VELDEVAN.Services.JobInfoEnum;
 using static VELDEVAN.Framework.Printer.DeviceInfo;
 using System.Windows.Automation.Peers;
 using System.Windows.Automation.Provider;
 using System.Windows.Automation;
 using static VELDEVAN.Framework.FileAccessor;
 using static VELDEVAN.Framework.InternationalPreference;
-using static VELDEVAN.Services.ConvertInfo;
-using static VELDEVAN.Services.ResourceID;
-using static VELDEVAN.ResourceManager.Job.Imposition.CustomLayoutEnum;
 using VELDEVAN.ResourceManager.Job.Imposition.ViewModels;
-using static VELDEVAN.ResourceManager.ResourceListManager;
 using static VELDEVAN.ResourceManager.Job.Imposition.BookBindingEnum;
-using static VELDEVAN.ResourceManager.Job.Imposition.BookBindingEnum.SaddleStitchLeftBind;
-using static VELDEVAN.ResourceManager.Job.Imposition.BookBindingEnum.GangUpY;
-using static VELDEVAN.ResourceManager.Job.Imposition.BookBindingEnum.NupLayout;
-using static VELDEVAN.ResourceManager.Job.Imposition.BookBindingEnum.ImpositionGangUpMethod;
-using static VELDEVAN.ResourceManager.Job.Imposition.TomboMarkSetting;
-using static VELDEVAN.ResourceManager.Job.Imposition.TomboMarkSetting.TomboMarkPositionMode;
-using static VELDEVAN.ResourceManager.Job.Imposition.BarcodeCutMark;
 
 namespace VELDEVAN.ResourceManager.Job.Models
 {
@@ -158,7 +145,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // Set before the server reply arrives, so a list refresh that happens in the
                     // meantime can still reselect this layout by name.
                     orgSelItem = _impItem;
-                    int rscType = (int)jobResourceIf.ResourceType.RESOURCE_IMPOSITION;
+                    int rscType = (int)JOB_RESOURCE_ID.IMPOSITION;
                     JobRecListName = _impItem.JobRecListName;
                     JobRecListComment = _impItem.JobRecListComment;
                     impListModel.JobRecImpositionItem.JobRecListName = _impItem.JobRecListName;
@@ -339,7 +326,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     // Custom layouts use a fixed, shorter row set
                                     // (SetRecPropList2). Every other binding type goes through the
                                     // index-driven diff list.
-                                    if (orgSelItem.nBookBind != (int)ImpositionBookBindType.CustomLayout)
+                                    if (orgSelItem.nBookBind != (int)BookBindingEnum.Method.Custom)
                                     {
                                         SetRecPropList(orgSelItem,result2);
                                     }
@@ -371,7 +358,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         this.OnPropertyChanged("RecPropList");
                                         JobResourceListRefresh();
                                     }
-                                }, AsyncMessageArea.Default, "common_resource_property_failed");
+                                }, "common_resource_property_failed");
                             }
                         });
                     }
@@ -418,7 +405,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         item.ItemName = SetRecPropItem(i);
                         // For saddle stitch, rows 45 and 46 get titles that replace the spine
                         // wording with the binding-margin wording.
-                        if (recitem.nBookBind == (int)ImpositionBookBindType.Booklet_SaddleStitch)
+                        if (recitem.nBookBind == (int)BookBindingEnum.Method.SaddleStitch)
                         {
                             if (i == 45)
                             {
@@ -443,7 +430,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // not reached in the same pass.
                 if (i == 12)
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Nup || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_CutStack)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Nup || recitem.nBookBind == (int)BookBindingEnum.Method.CutStack)
                     {
                         i = i + 2;
                     }
@@ -452,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     // For every other binding type, 13 and 14 are shown and then 15 and 16 are
                     // skipped, so the next index visited is 17.
-                    if (recitem.nBookBind != (int)ImpositionBookBindType.GangUp_Nup && recitem.nBookBind != (int)ImpositionBookBindType.GangUp_CutStack)
+                    if (recitem.nBookBind != (int)BookBindingEnum.Method.Nup && recitem.nBookBind != (int)BookBindingEnum.Method.CutStack)
                     {
                         i = i + 2;
                     }
@@ -510,8 +497,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // gang-up rows 69–76 are all skipped and the next index visited is 77.
                 if (i == 68)
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Nup || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat
-                      || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_CutStack)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Nup || recitem.nBookBind == (int)BookBindingEnum.Method.Repeat
+                      || recitem.nBookBind == (int)BookBindingEnum.Method.CutStack)
                     {
                     }
                     else
@@ -533,8 +520,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // portrait repeat of at least 2.
                 if ((i == 69 && recitem.nOutputPageOrigin == 0) || (i == 71))
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Nup || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat
-                      || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_CutStack)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Nup || recitem.nBookBind == (int)BookBindingEnum.Method.Repeat
+                      || recitem.nBookBind == (int)BookBindingEnum.Method.CutStack)
                     {
                         // Landscape repeat below 2 makes the X exception gaps meaningless. Row 72
                         // is skipped and the next index visited is 73. When portrait is also below
@@ -550,7 +537,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 i = i + 2;
                                 // The Repeat type also drops the gang-up method rows. For example,
                                 // 71 + 2 + 3 = 76, so the next index visited is 77.
-                                if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat)
+                                if (recitem.nBookBind == (int)BookBindingEnum.Method.Repeat)
                                 {
                                     i = i + 3;
                                 }
@@ -572,7 +559,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     if (recitem.nImpositionRepeatPortrait < 2)
                     {
                         i = i + 1;
-                        if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat)
+                        if (recitem.nBookBind == (int)BookBindingEnum.Method.Repeat)
                         {
                             i = i + 3;
                         }
@@ -581,7 +568,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // After row 73, the Repeat type skips the gang-up method rows 74–76.
                 if (i == 73)
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Repeat)
                     {
                         i = i + 3;
                     }
@@ -590,7 +577,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // other method the next index visited is 77.
                 if (i == 74)
                 {
-                    if (recitem.nImpositionGangUpMethod != (uint)ImpositionGangUpMethod.COMM_IMPOSITION_GANG_UP_METHOD_X)
+                    if (recitem.nImpositionGangUpMethod != (uint)BookBindingEnum.ImpositionGangUpMethod.COMM_IMPOSITION_GANG_UP_METHOD_X)
                     {
                         i = i + 2;
                     }
@@ -599,7 +586,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // print-side setting) is skipped.
                 if (i == 21)
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.Normal || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Nup || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_Repeat || recitem.nBookBind == (int)ImpositionBookBindType.GangUp_CutStack)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Normal || recitem.nBookBind == (int)BookBindingEnum.Method.Nup || recitem.nBookBind == (int)BookBindingEnum.Method.Repeat || recitem.nBookBind == (int)BookBindingEnum.Method.CutStack)
                     {
                         if (recitem.nDuplex == (int)BookBindingEnum.Duplex.COMM_DUPLEX_OFF)
                         {
@@ -611,7 +598,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // visited is 50.
                 if (i == 47)
                 {
-                    if (recitem.nBookBind == (int)ImpositionBookBindType.Normal)
+                    if (recitem.nBookBind == (int)BookBindingEnum.Method.Normal)
                     {
                         i = i + 2;
                     }
@@ -757,19 +744,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
             // value.
             switch (recitem.nLayoutOrientation)
             {
-                case (int)CENTER_LAYOUT.COMM_LAYOUT_CENTER:
+                case (int)COMM_LAYOUT_ORIENTATION.CENTER:
                     item6.ItemValue = ComboStrings.LayoutOrientation_Center;
                     break;
-                case (int)CENTER_LAYOUT.COMM_LAYOUT_TOP_LEFT:
+                case (int)COMM_LAYOUT_ORIENTATION.LEFT_TOP:
                     item6.ItemValue = ComboStrings.LayoutOrientation_TopLeft;
                     break;
-                case (int)CENTER_LAYOUT.COMM_LAYOUT_TOP_RIGHT:
+                case (int)COMM_LAYOUT_ORIENTATION.RIGHT_TOP:
                     item6.ItemValue = ComboStrings.LayoutOrientation_TopRight;
                     break;
-                case (int)CENTER_LAYOUT.COMM_LAYOUT_BOTTOM_LEFT:
+                case (int)COMM_LAYOUT_ORIENTATION.LEFT_BOTTOM:
                     item6.ItemValue = ComboStrings.LayoutOrientation_BottomLeft;
                     break;
-                case (int)CENTER_LAYOUT.COMM_LAYOUT_BOTTOM_RIGHT:
+                case (int)COMM_LAYOUT_ORIENTATION.RIGHT_BOTTOM:
                     item6.ItemValue = ComboStrings.LayoutOrientation_BottomRight;
                     break;
                 default:
@@ -2194,20 +2181,20 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         Dictionary<int, string> BookBindType = new Dictionary<int, string>()
         {
-            {(int)ImpositionBookBindType.Normal, ApplicationStrings.BookBind_Normal_Title },
-            {(int)ImpositionBookBindType.Booklet_SaddleStitch, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_SaddleStitch_Title + ")"},
-            {(int)ImpositionBookBindType.Booklet_SideStitch, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_SideStitch_Title + ")"},
-            {(int)ImpositionBookBindType.Booklet_Catalog, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_Catalog_Title + ")"},
-            {(int)ImpositionBookBindType.GangUp_Nup, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_Nup_Title + ")" },
-            {(int)ImpositionBookBindType.GangUp_Repeat, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_Repeat_Title + ")" },
-            {(int)ImpositionBookBindType.GangUp_CutStack, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_CutStack_Title + ")"},
-            {(int)ImpositionBookBindType.Special_DoubleGateFold_Patch, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_DoubleGateFold_Title + ")" },
-            {(int)ImpositionBookBindType.Special_CFold_Patch, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_CFold_Title + ")"},
-            {(int)ImpositionBookBindType.Special_DoubleParallelFold_Patch, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_DoubleParallelFold_Title + ")" },
-            {(int)ImpositionBookBindType.Special_ZFold_Patch, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_ZFold_Title + ")" },
-            {(int)ImpositionBookBindType.Special_AccordionFold_Patch, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_AccordionFold_Title + ")" },
-            {(int)ImpositionBookBindType.CustomLayout, ApplicationStrings.BookBind_CutomLayout_Title},
-            {(int)ImpositionBookBindType.CustomLayout_NoSet, ApplicationStrings.BookBind_DefaultLayout_Title}
+            {(int)BookBindingEnum.Method.Normal, ApplicationStrings.BookBind_Normal_Title },
+            {(int)BookBindingEnum.Method.SaddleStitch, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_SaddleStitch_Title + ")"},
+            {(int)BookBindingEnum.Method.SideStitch, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_SideStitch_Title + ")"},
+            {(int)BookBindingEnum.Method.Catalog, ApplicationStrings.BookBind_Booklet_Title + "(" + ApplicationStrings.BookBind_Catalog_Title + ")"},
+            {(int)BookBindingEnum.Method.Nup, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_Nup_Title + ")" },
+            {(int)BookBindingEnum.Method.Repeat, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_Repeat_Title + ")" },
+            {(int)BookBindingEnum.Method.CutStack, ApplicationStrings.BookBind_GangUp_New_Title + "(" + ApplicationStrings.BookBind_CutStack_Title + ")"},
+            {(int)BookBindingEnum.Method.DoubleGateFold, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_DoubleGateFold_Title + ")" },
+            {(int)BookBindingEnum.Method.CFold, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_CFold_Title + ")"},
+            {(int)BookBindingEnum.Method.DoubleParallelFold, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_DoubleParallelFold_Title + ")" },
+            {(int)BookBindingEnum.Method.ZFold, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_ZFold_Title + ")" },
+            {(int)BookBindingEnum.Method.AccordionFold, ApplicationStrings.BookBind_Special_Title + "(" + ApplicationStrings.BookBind_AccordionFold_Title + ")" },
+            {(int)BookBindingEnum.Method.Custom, ApplicationStrings.BookBind_CutomLayout_Title},
+            {(int)BookBindingEnum.Method.Default, ApplicationStrings.BookBind_DefaultLayout_Title}
         };
         #endregion
         #region Constracter
@@ -2387,7 +2374,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 }
                 if (_impItem == null)
                 {
-                    AsyncMessage.ShowWarningMessage(null, AsyncMessageArea.Default, "imposition_paper_notSelect");
+                    AsyncMessage.ShowWarningMessage(null, "imposition_paper_notSelect");
                     completed.Invoke(false);
                     return;
                 }
@@ -2425,7 +2412,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         completed.Invoke(false);
                     }
-                }, AsyncMessageArea.Modal, "Imposer_Delete_SpecialPages_Confirm_Tmp");
+                }, "Imposer_Delete_SpecialPages_Confirm_Tmp");
             }
             else
             {
@@ -2526,7 +2513,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         // the file exists.
                         if (impListModel == null)
                         {
-                            if (FileAccessor.Exists(PPSP.Framework.ResourceType.Imposition))
+                            if (FileAccessor.Exists(Framework.ResourceType.Imposition))
                             {
                                 GetLocalResourceList(result =>
                                 {
@@ -2542,7 +2529,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         if (impListModel == null)
                         {
-                            if (FileAccessor.Exists(PPSP.Framework.ResourceType.Imposition))
+                            if (FileAccessor.Exists(Framework.ResourceType.Imposition))
                             {
                                 GetLocalResourceList(result =>
                                 {

@@ -15,7 +15,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
         /// <summary>
         /// Shows the given view model.
         /// </summary>
-        public CustomNoteFactoryView(CustomNoteVM viewModel) : this()
+        public CustomNoteFactoryView(ViewModels.CustomNoteVM viewModel) : this()
         {
             DataContext = viewModel;
         }
