@@ -125,6 +125,14 @@ namespace Telerik.Windows.Controls
             };
         }
 
+        /// <summary>
+        /// The selected shapes, as the diagram hands them out: a sequence, not the list box's list.
+        /// </summary>
+        public new IEnumerable<object> SelectedItems
+        {
+            get { return base.SelectedItems.Cast<object>(); }
+        }
+
         public double Zoom
         {
             get { return (double)GetValue(ZoomProperty); }
@@ -224,6 +232,15 @@ namespace Telerik.Windows.Controls
         }
 
         /// <summary>Adds the shape, at the position when one is given; ItemsChanging may cancel it.</summary>
+        /// <summary>
+        /// Adds the shape where it stands; the stand-in never pans to a shape, so autoPan changes
+        /// nothing.
+        /// </summary>
+        public IShape AddShape(IShape shape, bool autoPan)
+        {
+            return AddShape(shape, null, true);
+        }
+
         public IShape AddShape(IShape shape, Point? position = null, bool addToUndoRedoStack = true)
         {
             var args = new DiagramItemsChangingEventArgs(NotifyCollectionChangedAction.Add, new[] { shape }, null);
@@ -247,11 +264,11 @@ namespace Telerik.Windows.Controls
         /// <summary>Selects the shapes that lie inside the rectangle.</summary>
         public void UpdateRectSelection(Rect selectionRect)
         {
-            SelectedItems.Clear();
+            base.SelectedItems.Clear();
             foreach (RadDiagramShape shape in Items.OfType<RadDiagramShape>())
             {
                 if (selectionRect.Contains(shape.Bounds))
-                    SelectedItems.Add(shape);
+                    base.SelectedItems.Add(shape);
             }
         }
 

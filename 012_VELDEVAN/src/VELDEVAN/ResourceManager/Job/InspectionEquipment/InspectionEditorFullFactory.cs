@@ -85,14 +85,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 
                 // The progress dialog is shown before the lock request so the user can cancel
                 // while the server call is pending; its time limit is the app-call timeout.
-                ShowIEProgsessBar(IPCC_STATUS.SERVICERESULT_APPCALL_TIMEOUT);
+                ShowIEProgsessBar(InspectionEditorModel.STEPS_COUNT);
 
-                _model.ProgressStatus = IE_STATUS.IE_LOCK_JOB;
+                _model.ProgressStatus = (int)IE_STATUS.IE_LOCK_JOB;
                 ServiceLocator.Job.LockJob(SystemConfiguration.Current.ClientUniqueID, this.JobId, lockJobResult =>
                 {
                     // The lock reply can arrive after the user pressed cancel in the progress
                     // dialog; the job is then released at once and nothing more is loaded.
-                    if (_model.ProgressStatus == IE_STATUS.IE_START_CANCEL)
+                    if (_model.ProgressStatus == (int)IE_STATUS.IE_START_CANCEL)
                     {
                         this.UnlockJob();
                         return;
@@ -103,14 +103,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                         // Unlock on close is only hooked once the lock is held, so a failed lock
                         // never sends an unlock for a job this client does not own.
                         this.CloseHandler += (_dialogView_Closed);
-                        _model.ProgressStatus = IE_STATUS.IE_LOAD_JOBINFO_WIZARDS;
+                        _model.ProgressStatus = (int)IE_STATUS.IE_LOAD_JOBINFO_WIZARDS;
                         LoadModelData(callerback);
                     }
                     else
                     {
                         // Marks the progress as closed before its window is shut, so the cancel
                         // handler does not treat the close as a user cancel.
-                        _model.ProgressStatus = IE_STATUS.IE_CLOSE;
+                        _model.ProgressStatus = (int)IE_STATUS.IE_CLOSE;
                         if (_model.ieProgressFactory.DialogView != null)
                             _model.ieProgressFactory.DialogView.Close();
 
@@ -173,10 +173,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
             else
             {
                 //Show ProgressBar
-                ShowIEProgsessBar(IPCC_STATUS.SERVICERESULT_APPCALL_TIMEOUT);
+                ShowIEProgsessBar(InspectionEditorModel.STEPS_COUNT);
 
                 //Get Job Info
-                _model.ProgressStatus = IE_STATUS.IE_LOAD_JOBINFO_WIZARDS;
+                _model.ProgressStatus = (int)IE_STATUS.IE_LOAD_JOBINFO_WIZARDS;
                 LoadModelData(callerback);
             }
         }
@@ -192,7 +192,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                     Logger.Debug("*****ProgsessBar is {0}", _model.ieProgressFactory.Model.PercentValue);
 
                     // if collectpage is called is before cancel, the IE_STATUS message need be recived
-                    if (_model.ProgressStatus == IE_STATUS.IE_COLLECTPAGE || _model.ProgressStatus == IE_STATUS.IE_RELEASEPAGE)
+                    if (_model.ProgressStatus == (int)IE_STATUS.IE_COLLECTPAGE || _model.ProgressStatus == (int)IE_STATUS.IE_RELEASEPAGE)
                     {
                         Logger.Info("*****add event IE_STATUS");
                         // The handler stays registered until EndRasterImageEvent removes it, so
@@ -219,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                     }
                     // Set after the handler branches above, so a lock or load reply that arrives
                     // later sees IE_START_CANCEL and releases the job itself.
-                    _model.ProgressStatus = IE_STATUS.IE_START_CANCEL;
+                    _model.ProgressStatus = (int)IE_STATUS.IE_START_CANCEL;
                 }
             });
         }
@@ -316,14 +316,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 
                     // The branches are checked in this order, and the first match decides the
                     // message; every branch ends by unlocking the job.
-                    if (_model.ProgressStatus == IE_STATUS.IE_START_CANCEL)
+                    if (_model.ProgressStatus == (int)IE_STATUS.IE_START_CANCEL)
                     {
                         callerback.Invoke("StartOK", null);
 
                         // we will use this unlock job, so we should clear all opened page in fiery.
                         this.UnlockJob();
                     }
-                    else if (_model.ProgressStatus == IE_STATUS.IE_LOADJOB_CONTAINDUPLEXPG && _model.IsMsgNoButtonCheckedResult)
+                    else if (_model.ProgressStatus == (int)IE_STATUS.IE_LOADJOB_CONTAINDUPLEXPG && _model.IsMsgNoButtonCheckedResult)
                     {
                         callerback.Invoke("StartOK", null);
                         // we will use this unlock job, so we should clear all opened page in fiery.
@@ -409,7 +409,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                         // we will use this unlock job, so we should clear all opened page in fiery.
                         this.UnlockJob();
                     }
-                    else if (_model.ProgressStatus == IE_STATUS.IE_GETORIGIIMAGE_ERROR)
+                    else if (_model.ProgressStatus == (int)IE_STATUS.IE_GETORIGIIMAGE_ERROR)
                     {
                         AsyncMessage.ShowErrorMessage((sender, ex) =>
                         {
@@ -418,7 +418,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                             this.UnlockJob();
                         }, "InspectionEquipment_ImageData_Error");
                     }
-                    else if (_model.ProgressStatus == IE_STATUS.IE_START_PRETIFF_ERROR)
+                    else if (_model.ProgressStatus == (int)IE_STATUS.IE_START_PRETIFF_ERROR)
                     {
                         AsyncMessage.ShowErrorMessage((sender, ex) =>
                         {

@@ -102,7 +102,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 			}
 		}
 
-		public InspectionEditorModel.IE_STATUS MemoryMsgErrorResult
+		public IE_STATUS MemoryMsgErrorResult
 		{
 			get
 			{

@@ -98,8 +98,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             }
                             // 以降の処理中止
                             IsCancelExecuteFlg = true;
-                            PageMoveProgressStatus = IE_STATUS.IE_CANCELING;
-                            ProgressStatus = IE_STATUS.IE_CANCELING;
+                            PageMoveProgressStatus = (int)IE_STATUS.IE_CANCELING;
+                            ProgressStatus = (int)IE_STATUS.IE_CANCELING;
 
                             // UNCHANGE tells the caller that the settings were rolled back, not
                             // applied.
@@ -149,8 +149,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         }
                         // 以降の処理中止
                         IsCancelExecuteFlg = true;
-                        PageMoveProgressStatus = IE_STATUS.IE_CANCELING;
-                        ProgressStatus = IE_STATUS.IE_CANCELING;
+                        PageMoveProgressStatus = (int)IE_STATUS.IE_CANCELING;
+                        ProgressStatus = (int)IE_STATUS.IE_CANCELING;
 
                         completed(IE_STATUS.IE_END_UNCHANGE);
                     }
@@ -183,13 +183,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // reports FINALIZE_NO_NEED.
                 if (isload)
                 {
-                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                     {
                         completed(IEParamLevel);
                         return;
                     }
                 }
-                else if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING)
+                else if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING)
                 {
                     completed(EndInspectionEquipmentParam.FINALIZE_NO_NEED);
                     return;
@@ -198,7 +198,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // which value is reported.
                 if (downLoadFileResult == ServiceResult.OK)
                 {
-                    ProgressStatus = IE_STATUS.IE_22_UNCOMPRESSION;
+                    ProgressStatus = (int)IE_STATUS.IE_22_UNCOMPRESSION;
                     // The download is a packed archive, and nothing is usable until it has been
                     // unpacked.
                     if (UnZipFile(fileName))
@@ -226,13 +226,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         AddProgressStep();
                         if (isload)
                         {
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
                             }
                         }
-                        else if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING)
+                        else if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING)
                         {
                             completed(EndInspectionEquipmentParam.FINALIZE_NO_NEED);
                             return;
@@ -318,7 +318,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // A cancel from either flow stops image-data creation before any work starts.
             // doInitMinifinisher selects which result is reported, as in GetAllFileWithService.
-            if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING || ProgressStatus == IE_STATUS.IE_CANCELING)
+            if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING || ProgressStatus == (int)IE_STATUS.IE_CANCELING)
             {
                 if (doInitMinifinisher)
                 {
@@ -335,7 +335,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 // The mini-finisher must initialise before anchor points can be multiplied; if it
                 // fails, the level reached so far is reported.
-                ProgressStatus = IE_STATUS.IE_ANCHORPOINT;
+                ProgressStatus = (int)IE_STATUS.IE_ANCHORPOINT;
                 if (!InitMiniFinisher())
                 {
                     Logger.Error("InitMiniFinisher failed: id={0}", JobId);
@@ -346,12 +346,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // value of 2 becomes 3. The caller reads the reached stage from it.
                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                 AddProgressStep();
-                ProgressStatus = IE_STATUS.IE_ANCHORPOINT_MULTIPLYING;
+                ProgressStatus = (int)IE_STATUS.IE_ANCHORPOINT_MULTIPLYING;
                 string StrSTColorMsg = string.Empty;
                 GetSTColor(PageNo, (uint)JobType);
 
                 AddProgressStep();
-                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                 {
                     completed(IEParamLevel);
                     return;
@@ -387,7 +387,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             {
                                 return;
                             }
-                            ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                            ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                             // Only job, copy and scan jobs store the mini-finisher total
                             // adjustment and move on to the special-colour stage. Any other job
                             // type calls nothing further from this point.
@@ -396,7 +396,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 StoreMiniFinisherTotalAdjInfo();
                                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                                 AddProgressStep();
-                                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                 {
                                     completed(IEParamLevel);
                                     return;
@@ -408,7 +408,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 {
                                     if (continueFlag)
                                     {
-                                        ProgressStatus = IE_STATUS.IE_STCOLOR;
+                                        ProgressStatus = (int)IE_STATUS.IE_STCOLOR;
 
                                         if ((e.result == AsyncMessageResult.Yes)
                                             && (IsUseSpTonerChecked) || IsSpColorFrontOverLay || IsSpColorBackOverLay)
@@ -439,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         {
                                             GetSTColor(PageNo, (uint)JobType);
                                             AddProgressStep();
-                                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                             {
                                                 completed(IEParamLevel);
                                                 return;
@@ -447,7 +447,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             ServiceLocator.Job.GetJobProps(JobId, _memberId, (result3, jobInfoTemp) =>
                                             {
                                                 AddProgressStep();
-                                                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                 {
                                                     completed(IEParamLevel);
                                                     return;
@@ -494,7 +494,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 {
                                                     return;
                                                 }
-                                                ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                                                ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                                                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                                                 // Only job and copy jobs write the TRC settings back
                                                 // and refetch job props. Scan jobs just move the
@@ -502,7 +502,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
                                                 {
                                                     SetTrcProperty();
-                                                    ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                    ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                     // The shared job dictionary is reset before the
                                                     // refetch so that keys set by earlier steps are not
                                                     // carried into it.
@@ -510,7 +510,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     ServiceLocator.Job.GetJobProps(JobId, _memberId, (result4, jobInfoTemp2) =>
                                                     {
                                                         AddProgressStep();
-                                                        if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                        if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                         {
                                                             completed(IEParamLevel);
                                                             return;
@@ -519,7 +519,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 }
                                                 else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
                                                 {
-                                                    ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                    ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                 }
                                                 completed(IEParamLevel);
                                             });
@@ -561,13 +561,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                             return;
                         }
-                        ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                        ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                         if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY || JobType == CommandInfoEnum.COMM_JOB_SCAN)
                         {
                             StoreMiniFinisherTotalAdjInfo();
                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                             AddProgressStep();
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
@@ -577,7 +577,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             {
                                 if (stColorFlag)
                                 {
-                                    ProgressStatus = IE_STATUS.IE_STCOLOR;
+                                    ProgressStatus = (int)IE_STATUS.IE_STCOLOR;
                                     if (!IEParamLevel.HasFlag(EndInspectionEquipmentParam.STCOLOR_RELOAD))
                                     {
                                         completed(IEParamLevel);
@@ -587,7 +587,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                     {
                                         GetSTColor(PageNo, (uint)JobType);
                                         AddProgressStep();
-                                        if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                        if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                         {
                                             completed(IEParamLevel);
                                             return;
@@ -595,7 +595,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         ServiceLocator.Job.GetJobProps(JobId, _memberId, (result3, jobInfoTemp) =>
                                         {
                                             AddProgressStep();
-                                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                             {
                                                 completed(IEParamLevel);
                                                 return;
@@ -644,17 +644,17 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             {
                                                 return;
                                             }
-                                            ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                                            ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                                             if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
                                             {
                                                 SetTrcProperty();
-                                                ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                 ResetJobInfoDict();
                                                 ServiceLocator.Job.GetJobProps(JobId, _memberId, (result4, jobInfoTemp2) =>
                                                 {
                                                     AddProgressStep();
-                                                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                     {
                                                         completed(IEParamLevel);
                                                         return;
@@ -682,7 +682,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             }
                                             else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
                                             {
-                                                ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                             }
                                             completed(IEParamLevel);
                                         });
@@ -706,7 +706,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (GetTrcInfoData(pageNum))
                 {
                     AddProgressStep();
-                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                     {
                         completed(IEParamLevel);
                         return;
@@ -714,12 +714,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     if (doInitMinifinisher)
                     {
                         SetTrcProperty();
-                        ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                        ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                         ResetJobInfoDict();
                         ServiceLocator.Job.GetJobProps(JobId, _memberId, (result, jobInfoTemp2) =>
                         {
                             AddProgressStep();
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
@@ -747,7 +747,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 Logger.Error("GetTrcInfoData failed: id={0}", JobId);
                 // The status is set to ERROR before reporting, so that the progress display
                 // reflects the failure.
-                ProgressStatus = IE_STATUS.IE_ERROR;
+                ProgressStatus = (int)IE_STATUS.IE_ERROR;
                 if (doInitMinifinisher)
                 {
                     completed(IEParamLevel);

@@ -154,6 +154,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
         // steps' count
         public const int STEPS_COUNT = 14;
+        // The load was ended elsewhere (cancelled): the same status as IE_STATUS.IE_START_CANCEL.
+        public const int STEPS_FINISHED = (int)IE_STATUS.IE_START_CANCEL;
+        // Progress stages set before the page's data is read and while the job's properties are
+        // awaited.
+        public const int STEPS_START_PROCESS = 4;
+        public const int STEPS_WAIT_MOMENT = 7;
 
         // keep jobInfoDict as a member of InspectionEditorModel.cs
         private PropDict _jobInfoDict;

@@ -68,11 +68,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 // For rotations of 90 and 270, the minimum width and length are exchanged while
                 // the decode format's minimum size is computed.
-                if (SelectedItem.Rotation == ((int)Constants.ROTATE.ROTATE_90).ToString() ||
-                    SelectedItem.Rotation == ((int)Constants.ROTATE.ROTATE_270).ToString())
+                if (SelectedItem.Rotation == ((int)RotationType.TopToBottom).ToString() ||
+                    SelectedItem.Rotation == ((int)RotationType.BottomToTop).ToString())
                 {
-                    if (SelectedItem.CodeFormat != ((int)Constants.CODE_FORMAT.PDF417).ToString() ||
-                        SelectedItem.CodeFormat != ((int)Constants.CODE_FORMAT.QR).ToString())                      
+                    if (SelectedItem.CodeFormat != ((int)InspectionCommon.InspectionAreaCodeFormat.DataMatrix).ToString() ||
+                        SelectedItem.CodeFormat != ((int)InspectionCommon.InspectionAreaCodeFormat.QRCode).ToString())                      
                     {
                         InspectionCommon.Current.isMiniWidthLengthSwap = true;
                     }
@@ -145,11 +145,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 InspectionCommon.Current.isMiniWidthLengthSwap = false;
                 InspectionCommon.Current.SHAPE_CURRENT_MIN_WIDTH = SystemConfiguration.Current.InspectionAreaMinimumCode39Width;
                 InspectionCommon.Current.SHAPE_CURRENT_MIN_LENGTH = SystemConfiguration.Current.InspectionAreaMinimumCode39Length;
-                CodeFormat = ((int)Constants.CODE_FORMAT.CODE39).ToString();
-                CodeInspectionMethod = ((int)Constants.DECODE_METHOD.RECONSTRUCTION).ToString();
-                Rotation = ((int)Constants.ROTATE.NO_ROTATE).ToString();
+                CodeFormat = ((int)InspectionCommon.InspectionAreaCodeFormat.Code39).ToString();
+                CodeInspectionMethod = ((int)CodeInspectionMethodType.Readability).ToString();
+                Rotation = ((int)RotationType.LeftToRight).ToString();
                 InspectionCommon.Current.isMenuListDecodeFlg = false;
-                InspectionCommon.Current.SetDefaultCustomSize(false, (int)ShapeDefaultSizeFlag.DEFAULT);
+                InspectionCommon.Current.SetDefaultCustomSize(false, (int)InspectionCommon.InspectionAreaCodeFormat.Code39);
             });
         }
 
@@ -349,7 +349,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
                     // A failed preview allocation closes the whole editor window once the error
                     // message is dismissed, not just the progress dialog.
-                    if (Model.CreateImageResult == (int)CreateImageResult.SET_IMAGE_DLP_ALLOC_FAILED)
+                    if (Model.CreateImageResult == -2001)
                     {
                         Logger.Error("Memory Alloc IE error");
                         AsyncMessage.ShowErrorMessage((sendr, ex) =>
@@ -359,7 +359,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                                 Logger.Error("IE Close");
                                 ((Window)factory.DialogView).Close();
                             }
-                        }, Model.GetErrorMessage((int)CreateImageResult.SET_IMAGE_DLP_ALLOC_FAILED));
+                        }, Model.GetErrorMessage(-2001));
                     }
                 }
             });
@@ -367,7 +367,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public void ChangPageInfo(Action<bool> completed)
         {
-            _model._trcInfoStruct = new XYZ_PAGETRC_INFO_T();
+            _model._trcInfoStruct = new Models.XYZ_PAGETRC_INFO_T();
             // The curve-name buffers are fresh 50-element arrays for each page, so names from the
             // previous page cannot carry over when the structure is read back.
             _model._trcInfoStruct.imgUacRscName = new sbyte[50];
@@ -456,7 +456,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     Model._registerPointDict.Remove(registerItem.PointNum);
                     Model._registerPointDict.Add(registerItem.PointNum, pt);
                 }
-                if ((PointState)registerItem.PointNumVisibility == PointState.VISIBLE)
+                if (registerItem.PointNumVisibility == Visibility.Visible)
                 {
                     // Only points for the current page that are not collapsed in the image are
                     // returned for display.

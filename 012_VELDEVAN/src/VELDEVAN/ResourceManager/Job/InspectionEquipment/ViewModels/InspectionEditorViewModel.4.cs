@@ -10,7 +10,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
     {
         #region ComonDefine
         // 矩形の追加
-        public PPSP.Controls.RadDiagramShape AddingShape(PPSP.Controls.RadDiagramShape shape)
+        public VELDEVAN.Controls.RadDiagramShape AddingShape(VELDEVAN.Controls.RadDiagramShape shape)
         {
             // When the change flag is off, the shape is handed back untouched and neither the
             // shape list nor the area list is updated.
@@ -20,11 +20,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 // An empty list is replaced by a new instance, not reused. Page entries that held
                 // the old list are reassigned from these fields further down.
-                InspectionShapeList = new List<PPSP.Controls.RadDiagramShape>();
+                InspectionShapeList = new List<VELDEVAN.Controls.RadDiagramShape>();
             }
             if (InspectionAreaList == null || 0 == InspectionAreaList.Count)
             {
-                InspectionAreaList = new System.Collections.ObjectModel.ObservableCollection<PPSP.ResourceManager.Job.Models.InspectionAreaModel>();
+                InspectionAreaList = new System.Collections.ObjectModel.ObservableCollection<VELDEVAN.ResourceManager.Job.Models.InspectionAreaModel>();
             }
 
             InspectionShapeList.Add(shape);

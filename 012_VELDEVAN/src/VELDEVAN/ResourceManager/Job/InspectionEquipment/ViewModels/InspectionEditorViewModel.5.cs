@@ -192,9 +192,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 {
                     if (shape.IsEnabled)
                     {
-                        if (shape.Content is TextBlock)
+                        if (shape.Content is VELDEVAN.Controls.TextBlock)
                         {
-                            TextBlock textBlock = (TextBlock)shape.Content;
+                            VELDEVAN.Controls.TextBlock textBlock = (VELDEVAN.Controls.TextBlock)shape.Content;
                             SolidColorBrush color = new SolidColorBrush() { Color = InspectionCommon.Current.GetShapeColor(this.InspectionAreaList[cp].VariableInspection) };
                             
                             bool decodeChange = false;
@@ -780,7 +780,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
         /// </summary>
         public void EnvironmentSettingExecute(object parameter)
         {
-            EnvironmentSetting(parameter, null);
+            EnvironmentSetting(parameter, default);
         }
 
         /// <summary>
@@ -791,7 +791,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             return true;
         }
 
-        public void EnvironmentSetting(object parameter, EnvironmentSettingSaved environmentSettingSaved)
+        public void EnvironmentSetting(object parameter, Models.EnvironmentSettingSaved environmentSettingSaved)
         {
             ResetOutputIndex();
             InspectionEditorViewModel vm = (InspectionEditorViewModel)parameter;

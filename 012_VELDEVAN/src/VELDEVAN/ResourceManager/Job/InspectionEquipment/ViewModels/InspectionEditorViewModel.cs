@@ -628,5 +628,447 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             set => this.Model.PatternSelectedItem = value;
         }
 
+        #region Model values the editor's pieces and views read and write through the view model
+
+        public VELDEVAN.Controls.RadDiagram Diagram
+        {
+            get => this.Model.Diagram;
+            set => this.Model.Diagram = value;
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<InspectionAreaModel> InspectionAreaList
+        {
+            get => this.Model.InspectionAreaList;
+            set => this.Model.InspectionAreaList = value;
+        }
+
+        public System.Windows.Input.Cursor IEPageCursor
+        {
+            get => this.Model.IEPageCursor;
+            set => this.Model.IEPageCursor = value;
+        }
+
+        public List<VELDEVAN.Controls.RadDiagramShape> InspectionShapeList
+        {
+            get => this.Model.InspectionShapeList;
+            set => this.Model.InspectionShapeList = value;
+        }
+
+        public int PageMoveProgressStatus
+        {
+            get => this.Model.PageMoveProgressStatus;
+            set => this.Model.PageMoveProgressStatus = value;
+        }
+
+        public double PageViewWidth
+        {
+            get => this.Model.PageViewWidth;
+            set => this.Model.PageViewWidth = value;
+        }
+
+        public double PageViewHeight
+        {
+            get => this.Model.PageViewHeight;
+            set => this.Model.PageViewHeight = value;
+        }
+
+        public double PaperSizeWidth
+        {
+            get => this.Model.PaperSizeWidth;
+            set => this.Model.PaperSizeWidth = value;
+        }
+
+        public double PaperSizeLength
+        {
+            get => this.Model.PaperSizeLength;
+            set => this.Model.PaperSizeLength = value;
+        }
+
+        public bool IsCancelExecuteFlg
+        {
+            get => this.Model.IsCancelExecuteFlg;
+            set => this.Model.IsCancelExecuteFlg = value;
+        }
+
+        public int SelectedOutputIndex
+        {
+            get => this.Model.SelectedOutputIndex;
+            set => this.Model.SelectedOutputIndex = value;
+        }
+
+        public int Layout
+        {
+            get => this.Model.Layout;
+            set => this.Model.Layout = value;
+        }
+
+        public VELDEVAN.Framework.Printer.Models.PaperSizeItemModel SelectedOutputPaperSize
+        {
+            get => this.Model.SelectedOutputPaperSize;
+            set => this.Model.SelectedOutputPaperSize = value;
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<InspectionNewButtonBoxModel> NewButtonList
+        {
+            get => this.Model.NewButtonList;
+            set => this.Model.NewButtonList = value;
+        }
+
+        public int AreaNum
+        {
+            get => this.Model.AreaNum;
+            set => this.Model.AreaNum = value;
+        }
+
+        public VELDEVAN.Framework.Printer.Models.PaperSizeItemModel SelectedOutputPaperSizeOld
+        {
+            get => this.Model.SelectedOutputPaperSizeOld;
+            set => this.Model.SelectedOutputPaperSizeOld = value;
+        }
+
+        public double PaperSizeWidthOld
+        {
+            get => this.Model.PaperSizeWidthOld;
+            set => this.Model.PaperSizeWidthOld = value;
+        }
+
+        public double PaperSizeLengthOld
+        {
+            get => this.Model.PaperSizeLengthOld;
+            set => this.Model.PaperSizeLengthOld = value;
+        }
+
+        public int LayoutOld
+        {
+            get => this.Model.LayoutOld;
+            set => this.Model.LayoutOld = value;
+        }
+
+        public uint BuildMemberId
+        {
+            get => this.Model.BuildMemberId;
+            set => this.Model.BuildMemberId = value;
+        }
+
+        public InspectionEditorFactory factory
+        {
+            get => this.Model.factory;
+            set => this.Model.factory = value;
+        }
+
+        public int OldIEImageResolution
+        {
+            get => this.Model.OldIEImageResolution;
+            set => this.Model.OldIEImageResolution = value;
+        }
+
+        public string Name
+        {
+            get => this.Model.Name;
+            set => this.Model.Name = value;
+        }
+
+        public string InspectionLevelName
+        {
+            get => this.Model.InspectionLevelName;
+            set => this.Model.InspectionLevelName = value;
+        }
+
+        public int CreateImageResult
+        {
+            get => this.Model.CreateImageResult;
+            set => this.Model.CreateImageResult = value;
+        }
+
+        public string UserAdjustmentTextCurveName
+        {
+            get => this.Model.UserAdjustmentTextCurveName;
+            set => this.Model.UserAdjustmentTextCurveName = value;
+        }
+
+        public string UserAdjustmentPhotoCurveName
+        {
+            get => this.Model.UserAdjustmentPhotoCurveName;
+            set => this.Model.UserAdjustmentPhotoCurveName = value;
+        }
+
+        public int ProgressStatus
+        {
+            get => this.Model.ProgressStatus;
+            set => this.Model.ProgressStatus = value;
+        }
+
+        public int PreviousPatternSelectedIndex
+        {
+            get => this.Model.PreviousPatternSelectedIndex;
+            set => this.Model.PreviousPatternSelectedIndex = value;
+        }
+
+        public string PaperSizeunit
+        {
+            get => this.Model.PaperSizeunit;
+            set => this.Model.PaperSizeunit = value;
+        }
+
+        public bool IsReportPageNoEnabled
+        {
+            get => this.Model.IsReportPageNoEnabled;
+            set => this.Model.IsReportPageNoEnabled = value;
+        }
+
+        public bool IsPageNoEnabled
+        {
+            get => this.Model.IsPageNoEnabled;
+            set => this.Model.IsPageNoEnabled = value;
+        }
+
+        public bool IsPageMoveShowMsg
+        {
+            get => this.Model.IsPageMoveShowMsg;
+            set => this.Model.IsPageMoveShowMsg = value;
+        }
+
+        public bool IsCurrentReportEnabled
+        {
+            get => this.Model.IsCurrentReportEnabled;
+            set => this.Model.IsCurrentReportEnabled = value;
+        }
+
+        public System.Collections.ObjectModel.ObservableCollection<VELDEVAN.ResourceManager.Cms.Models.ColorAdjustmentItemModel> ColorAdjustmentData
+        {
+            get => this.Model.ColorAdjustmentData;
+            set => this.Model.ColorAdjustmentData = value;
+        }
+        #endregion
+
+        public List<InspectionAreaModel> CtrlCSelectAreaItems
+        {
+            get => _ctrlCSelectAreaItems;
+            set => _ctrlCSelectAreaItems = value;
+        }
+
+        public List<VELDEVAN.Controls.RadDiagramShape> CtrlCSelectShapeItems
+        {
+            get => _ctrlCSelectShapeItems;
+            set => _ctrlCSelectShapeItems = value;
+        }
+
+        public List<int> SelectItemsIndex
+        {
+            get => _selectItemsIndex;
+            set => _selectItemsIndex = value;
+        }
+
+        public InspectionAreaModel SelectedItem
+        {
+            get => _selectedItem;
+            set
+            {
+                _selectedItem = value;
+                OnPropertyChanged("SelectedItem");
+            }
+        }
+
+        public int SelectedIndex
+        {
+            get => _selectedIndex;
+            set
+            {
+                _selectedIndex = value;
+                OnPropertyChanged("SelectedIndex");
+            }
+        }
+
+        public MeasurementUnit RulerUnit
+        {
+            get => _rulerUnit;
+            set
+            {
+                _rulerUnit = value;
+                OnPropertyChanged("RulerUnit");
+            }
+        }
+
+        public bool IsReference
+        {
+            get => _isReference;
+            set => _isReference = value;
+        }
+
+        public Visibility HeaderVisibility
+        {
+            get => _headerVisibility;
+            set
+            {
+                _headerVisibility = value;
+                OnPropertyChanged("HeaderVisibility");
+            }
+        }
+
+        public string RectangleXY_title
+        {
+            get => _rectangleXY_title;
+            set
+            {
+                _rectangleXY_title = value;
+                OnPropertyChanged("RectangleXY_title");
+            }
+        }
+
+        public string RectangleWH_title
+        {
+            get => _rectangleWH_title;
+            set
+            {
+                _rectangleWH_title = value;
+                OnPropertyChanged("RectangleWH_title");
+            }
+        }
+
+        public bool CellVisible
+        {
+            get => cellVisible;
+            set
+            {
+                cellVisible = value;
+                OnPropertyChanged("CellVisible");
+            }
+        }
+
+        /// <summary>
+        /// The area type a new area is drawn with: the type chosen when the drawing began.
+        /// </summary>
+        public int SelectedOutputIndexNewMode { get; set; }
+
+        /// <summary>
+        /// The ruler of the unit the shapes are measured in is the one shown.
+        /// </summary>
+        public Visibility MMRullerVisibility => InspectionCommon.Current._shapeUnit == "mm" ? Visibility.Visible : Visibility.Collapsed;
+        public Visibility InchRullerVisibility => InspectionCommon.Current._shapeUnit == "inch" ? Visibility.Visible : Visibility.Collapsed;
+        public Visibility PTRullerVisibility => InspectionCommon.Current._shapeUnit == "pt" ? Visibility.Visible : Visibility.Collapsed;
+
+        public DelegateCommand<InspectionEditorViewModel> NewCommand => _newCommand;
+        public DelegateCommand<InspectionEditorViewModel> NewDecodeCommand => _newDecodeCommand;
+        public DelegateCommand<InspectionEditorViewModel> EditCommand => _editCommand;
+        public DelegateCommand<InspectionEditorViewModel> PatternSettingCommand => _patternSettingCommand;
+        public DelegateCommand<InspectionEditorViewModel> LevelSelectCommand => _levelSelectCommand;
+
+        /// <summary>
+        /// Whether the page holds as many inspection (or exclusion) areas as it may.
+        /// </summary>
+        public bool IsNormalInspectionAreaListMax(bool isCopy)
+        {
+            return InspectionAreaList != null && InspectionAreaList.Count(a => !InspectionCommon.Current.IsDecodeType(a.VariableInspection)) >= InspectionCommon.AREA_MAX_COUNT;
+        }
+
+        /// <summary>
+        /// Whether the page holds as many code reading areas as it may.
+        /// </summary>
+        public bool IsDecodeInspectionAreaListMax(bool isCopy)
+        {
+            return InspectionAreaList != null && InspectionAreaList.Count(a => InspectionCommon.Current.IsDecodeType(a.VariableInspection)) >= InspectionCommon.AREA_READ_CODE_MAX_COUNT;
+        }
+
+        /// <summary>
+        /// A new area: the next drag on the page draws it (the cross cursor starts the rectangle
+        /// tool), with the area type of the chosen new button.
+        /// </summary>
+        public void NewExecute(object parameter)
+        {
+            InspectionCommon.Current.isMenuListDecodeFlg = false;
+            SelectedOutputIndexNewMode = SelectedOutputIndex;
+            Diagram.Cursor = System.Windows.Input.Cursors.Cross;
+        }
+
+        public bool NewCanExecute(object parameter)
+        {
+            return !IsReference && Diagram != null && !IsNormalInspectionAreaListMax(false);
+        }
+
+        /// <summary>
+        /// A new code reading area, drawn as a new area is.
+        /// </summary>
+        public void NewDecodeExecute(object parameter)
+        {
+            InspectionCommon.Current.isMenuListDecodeFlg = true;
+            SelectedOutputIndexNewMode = SelectedOutputIndex;
+            Diagram.Cursor = System.Windows.Input.Cursors.Cross;
+        }
+
+        public bool NewDecodeCanExecute(object parameter)
+        {
+            return !IsReference && Diagram != null && !IsDecodeInspectionAreaListMax(false);
+        }
+
+        public void EditExecute(object parameter)
+        {
+            EditCommonExec();
+        }
+
+        public bool EditCanExecute(object parameter)
+        {
+            return !IsReference && SelectedItem != null;
+        }
+
+        /// <summary>
+        /// The page patterns: the chosen pattern, repetition and per-report use come back from the
+        /// pattern selection and the editor shows the chosen pattern's page.
+        /// </summary>
+        public void PatternSettingExecute(object parameter)
+        {
+            new InspectionPatternSelectionFactory(Model.PatternList, Model.PatternSelectedIndex, Model.InspectionRepeat, Model.InspectionApplyPerReport,
+                Model.IsJobProp, Model.PageCount, Model.InspectionMode, Model.IsLcdsJob).ShowDialog((result, dict) =>
+            {
+                VELDEVAN.PrintService.PropDict props = dict as VELDEVAN.PrintService.PropDict;
+                if (props != null)
+                {
+                    Model.PatternSelectedIndex = props.Get<int>("SelectedIndex");
+                    Model.InspectionRepeat = props.Get<bool>("InspectionRepeat");
+                    Model.InspectionApplyPerReport = props.Get<bool>("InspectionApplyPerReport");
+                    Model.UpdatePatternPage();
+                }
+            });
+        }
+
+        public bool PatternSettingCanExecute(object parameter)
+        {
+            return !IsReference;
+        }
+
+        /// <summary>
+        /// The inspection level: the chosen level's name comes back after its resource set's.
+        /// </summary>
+        public void LevelSelectExecute(object parameter)
+        {
+            new InspectionLevelFactory(true).ShowDialog((result, data) =>
+            {
+                List<string> names = data as List<string>;
+                if (names != null && names.Count > 1)
+                {
+                    InspectionLevelName = names[1];
+                }
+            }, InspectionLevelName);
+        }
+
+        public bool LevelSelectCanExecute(object parameter)
+        {
+            return !IsReference;
+        }
+
+        /// <summary>
+        /// The page's collected data is read: its curves follow, then its properties and preview.
+        /// </summary>
+        private void post_Click_when_IS_SET_CMYK_PROFILE_Success(Action<bool> completed, int pageNum)
+        {
+            GetTrcFile(completed);
+        }
+
+        /// <summary>
+        /// The page is read again: its curves follow, then its properties and preview.
+        /// </summary>
+        private void post_PageReload_Success(Action<bool> completed, int pageNo)
+        {
+            GetTrcFile(completed);
+        }
     }
 }

@@ -626,7 +626,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                 // A status of 2 marks a user cancel from the progress dialog. The save callback
                 // checks it first and restores the old page numbers.
                 vm.PageMoveProgressStatus = 0;
-                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, (int)MODEL_TYPE.IE);
+                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
                 vm.Model.ieProgressFactory.ShowDialog((res, prop) =>
                 {
                     if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
@@ -773,7 +773,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                 }
 
                 vm.PageMoveProgressStatus = 0;
-                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, (int)MODEL_TYPE.IE);
+                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
                 vm.Model.ieProgressFactory.ShowDialog((res, prop) =>
                 {
                     if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
@@ -986,7 +986,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                 }
 
                 vm.PageMoveProgressStatus = 0;
-                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, (int)MODEL_TYPE.IE);
+                vm.Model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
                 vm.Model.ieProgressFactory.ShowDialog((res, prop) =>
                 {
                     if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)

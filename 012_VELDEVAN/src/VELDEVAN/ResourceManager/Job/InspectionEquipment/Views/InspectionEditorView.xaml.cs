@@ -15,11 +15,12 @@ using System.Windows.Input;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Controls;
+using Telerik.Windows.Controls.Diagrams.Extensions;
 
 
 using System.Windows.Shell;
 using System.Runtime.CompilerServices;
-using static VELDEVAN.ResourceManager.Common.InspectionCommon;
+using static VELDEVAN.ResourceManager.Job.InspectionEquipment.InspectionCommon;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 {
