@@ -358,5 +358,38 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
     #endregion Public Struct
 
+    /// <summary>
+    /// Stages and failures of the editor's opening, as its progress lists and status name them.
+    /// </summary>
+    public enum IEProgressMode
+    {
+        STATE_READ_DATA = 0,
+        STATE_READ_DLPDATA,
+        STATE_READ_IMAGEDATA,
+        STATE_ERROR_INITIALIZE_FAILD,
+        STATE_READ_DLPDATA_FAILD,
+    }
 
+    /// <summary>
+    /// Colour codes of the image engine's colour list ("XyzRivminifinisherColor"): one bit a
+    /// colour, the special toners following as 16 (front) and 32 (back).
+    /// </summary>
+    public enum RIVMiniFinisherColor : uint
+    {
+        Cyan = 0x01,
+        Magenta = 0x02,
+        Yellow = 0x04,
+        Black = 0x08,
+    }
+
+    /// <summary>
+    /// Use of the special toner ("SpTonerUseMode"): both sides with CMYK, the front only, the back
+    /// only.
+    /// </summary>
+    public enum SpTonerMode
+    {
+        CyanMagentaBlackSpecial = 0,
+        CyanMagentaBlackFront = 1,
+        CyanMagentaBlackBack = 2,
+    }
 }

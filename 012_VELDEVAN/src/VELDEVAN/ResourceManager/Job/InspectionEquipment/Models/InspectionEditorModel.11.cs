@@ -20,10 +20,8 @@ using System.Windows.Media;
 using System.Windows.Threading;
 using Telerik.Windows.Controls;
 using static VELDEVAN.Foundation.Resources.Messages.ApplicationStrings;
-using static VELDEVAN.ResourceManager.MachineInformation.Interfaces.IFileRegistrationService;
 using VELDEVAN.Framework.Views;
 using System.Security.Cryptography.X509Certificates;
-using ParagraphSetting = VELDEVAN.ResourceManager.Job.PageSetup.Models.ParagraphSetting;
 using Telerik.Windows.Controls.Extensions;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
@@ -46,7 +44,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // A cancelled progress bar makes every later report, including the final result, count
             // as a failure. No error is shown and no image is applied.
-            if (ProgressStatus == ProgressState.Cancel)
+            if (ProgressStatus == (int)IE_STATUS.IE_START_CANCEL)
             {
                 MiniFinisherAsyncResult = false;
                 return;
@@ -420,7 +418,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         /// </summary>
         public void GetMiniFinisherDataAsync_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (ProgressStatus == ProgressState.Cancel)
+            if (ProgressStatus == (int)IE_STATUS.IE_START_CANCEL)
             {
                 MiniFinisherAsyncResult = false;
                 return;

@@ -15,7 +15,7 @@ using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.Services;
 using Microsoft.Win32;
 using static VELDEVAN.Services.CepJobInformationEnum;
-using static VELDEVAN.ResourceManager.Job.InspectionEquipment.Models.InspectionEditorFactory;
+using static VELDEVAN.ResourceManager.Job.InspectionEquipment.InspectionEditorFactory;
 using VELDEVAN.Framework.Views;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Views;
 using System.Runtime.CompilerServices;
@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (this.factory.DialogView != null)
                         {
-                            ((InspectionEditorView)this.factory.DialogView).Close();
+                            this.factory.DialogView.Close();
                         }
                     }, GetErrorMessage(CreateImageResult));
                 }
@@ -82,7 +82,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                 AsyncMessage.ShowErrorMessage(delegate (object sendr, AsyncMessageNotifyEventArgs ex)
                 {
-                    ((InspectionEditorView)this.factory.DialogView).Close();
+                    this.factory.DialogView.Close();
                 }, GetErrorMessage(retCode));
             }
 
@@ -168,7 +168,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     if (this.factory.DialogView != null)
                     {
-                        ((InspectionEditorView)this.factory.DialogView).Close();
+                        this.factory.DialogView.Close();
                     }
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
@@ -214,7 +214,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     if (this.factory.DialogView != null)
                     {
-                        ((InspectionEditorView)this.factory.DialogView).Close();
+                        this.factory.DialogView.Close();
                     }
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
@@ -328,7 +328,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (this.factory.DialogView != null)
                         {
-                            ((InspectionEditorView)this.factory.DialogView).Close();
+                            this.factory.DialogView.Close();
                         }
                     }, "InspectionEquipment_ImageData_Error");
                     return false;
@@ -396,7 +396,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (this.factory.DialogView != null)
                         {
-                            ((InspectionEditorView)this.factory.DialogView).Close();
+                            this.factory.DialogView.Close();
                         }
                     }, "InspectionEquipment_ImageData_Error");
 
@@ -540,7 +540,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     AsyncMessage.ShowErrorMessage(delegate (object sendr, AsyncMessageNotifyEventArgs ex)
                     {
-                        ((InspectionEditorView)this.factory.DialogView).Close();
+                        this.factory.DialogView.Close();
                     }, "InspectionEquipment_ImageData_Error");
                     return false;
                 }
@@ -591,7 +591,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     AsyncMessage.ShowErrorMessage(delegate (object sendr, AsyncMessageNotifyEventArgs ex)
                     {
-                        ((InspectionEditorView)this.factory.DialogView).Close();
+                        this.factory.DialogView.Close();
                     }, "InspectionEquipment_ImageData_Error");
                     return false;
                 }

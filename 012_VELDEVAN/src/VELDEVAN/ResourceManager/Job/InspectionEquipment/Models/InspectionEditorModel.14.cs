@@ -95,7 +95,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     if (factory.DialogView != null)
                     {
                         AsyncMessage.ShowErrorMessage(
-                            (confirmBoxResult) =>
+                            (sender, e) =>
                             {
                                 completeCallback(JobPropServiceResult.Error);
                             },
@@ -183,7 +183,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage(
-                        (confirmBoxResult) =>
+                        (sender, e) =>
                         {
                             saveResult(JobPropServiceResult.IllegalState);
                         },

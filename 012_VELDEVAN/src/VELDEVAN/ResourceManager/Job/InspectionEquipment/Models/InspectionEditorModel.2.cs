@@ -424,6 +424,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
         public bool IsJobProp { get; set; }
 
+        /// <summary>
+        /// Set once a job property's inspection pages have come back from the job service and the
+        /// view sizes have been taken from them.
+        /// </summary>
+        public bool IsDataAcquired { get; set; }
+
         public string JobName { get; set; }
 
         public Dictionary<int, string> PageZoomInfoDict { get; set; }

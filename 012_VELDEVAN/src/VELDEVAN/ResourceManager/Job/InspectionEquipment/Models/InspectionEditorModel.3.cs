@@ -108,7 +108,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             InspectionEquipmentModel model = new InspectionEquipmentModel();
             
             // A failed check completes with false and sends nothing to the job service.
-            model.ValidateJobResource(22, Name, result =>
+            model.ValidateJobResource(Name, result =>
             {
                 if (result)
                 {
@@ -248,7 +248,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                         }, "jobRes_ResourceList_Modify_NG_Edit_Error", Name);
                         break;
-                    case ResourceResult.RscExist:
+                    case ResourceResult.RscLocked:
                         Logger.Error("InspectionEditor edit failed by Other from {0}", Name);
                         // The lock message names OldName, the entry held by another process.
                         // completed runs at once without waiting for the dialog.
@@ -615,7 +615,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             foreach (var item in InspectionShapeList)
                             {
                                 Diagram.AddShape(item);
-                                TextBlock content = (TextBlock)item.Content;
+                                VELDEVAN.Controls.TextBlock content = (VELDEVAN.Controls.TextBlock)item.Content;
                                 // Font size is divided by zoom so the label looks 11 units high on
                                 // screen. At zoom 2 it becomes 5.5.
                                 content.FontSize = 11 / Diagram.Zoom;

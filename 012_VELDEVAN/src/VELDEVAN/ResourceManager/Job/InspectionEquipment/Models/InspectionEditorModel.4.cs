@@ -552,7 +552,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     foreach (var shape in this.InspectionShapeList)
                     {
                         this.Diagram.AddShape(shape);
-                        var tb = (TextBlock)shape.Content;
+                        var tb = (VELDEVAN.Controls.TextBlock)shape.Content;
                         if (tb != null)
                         {
                             // The label font is divided by the zoom, so that the text keeps the
@@ -631,7 +631,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     foreach (var shape in this.InspectionShapeList)
                     {
                         this.Diagram.AddShape(shape);
-                        var tb = (TextBlock)shape.Content;
+                        var tb = (VELDEVAN.Controls.TextBlock)shape.Content;
 
                         // Unlike the branch above, this branch does not check Content for null.
                         tb.FontSize = 11.0 / Diagram.Zoom;

@@ -42,11 +42,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // then builds the confirmation text from that reloaded state.
             GetSTColor(PageNo, (uint)JobType);
             string txt = string.Empty;
-            var result = GetQuestionMsg(ref txt);
+            var result = GetQuestionMsg(ref txt, false);
             // Only in PinkMode is the operator asked a Yes/No question first. Answering No passes
             // true as the first argument of checkpinkForMagenta; the non-question branch always
             // passes true.
-            if (result == YamatoResult.PinkMode)
+            if (result == QuestionMsg_RESULT.QuestionMsg_SHOW)
             {
 
                 AsyncMessage.ShowMessageQuestion((s, e) =>
@@ -108,7 +108,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     });
 
                 },
-                AsyncMessageButton.YesNo, txt);
+                (int)ASyncMessageButtons.YesNo, txt);
             }
             else
             {
@@ -359,7 +359,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // The second argument true asks for the message used during initialisation, as
                 // opposed to the plain confirmation in QuestionSetSTColor.
                 var result = GetQuestionMsg(ref StrSTColorMsg, true);
-                if (result == YamatoResult.PinkMode)
+                if (result == QuestionMsg_RESULT.QuestionMsg_SHOW)
                 {
                     AsyncMessage.ShowMessageQuestion((s, e) =>
                     {
@@ -533,7 +533,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             }
                         });
                     },
-                    AsyncMessageButton.YesNo, StrSTColorMsg);
+                    (int)ASyncMessageButtons.YesNo, StrSTColorMsg);
                     return;
                 }
                 else

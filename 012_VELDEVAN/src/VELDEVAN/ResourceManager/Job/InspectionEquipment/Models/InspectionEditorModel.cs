@@ -401,7 +401,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         /// A value of -1 means no page-move progress has been reported yet.
         /// </summary>
         private int _pageMoveProgressStatus = -1;
-        private EndInspectionEquipmentParam _iEParamLevel = null;
+        private EndInspectionEquipmentParam _iEParamLevel = EndInspectionEquipmentParam.FINALIZE_NO_NEED;
         private DateTime _toneCurvebeginTime;
         private DateTime _toneCurveENDTime;
 

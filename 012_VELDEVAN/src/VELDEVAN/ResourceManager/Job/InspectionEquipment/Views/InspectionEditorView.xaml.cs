@@ -243,7 +243,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 
             AreaRegistrationView.DataList.SelectedItems.Clear();
 
-            foreach (int item in args.MovedItemd)
+            foreach (int item in (System.Collections.IEnumerable)args.MovedItemd)
             {
                 if (item > -1)
                     AreaRegistrationView.DataList.SelectedItems.Add(vm.InspectionAreaList[item]);
