@@ -15,11 +15,12 @@ using System.Windows.Input;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment.Models;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Controls;
+using Telerik.Windows.Controls.Diagrams.Extensions;
 
 
 using System.Windows.Shell;
 using System.Runtime.CompilerServices;
-using static VELDEVAN.ResourceManager.Common.InspectionCommon;
+using static VELDEVAN.ResourceManager.Job.InspectionEquipment.InspectionCommon;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 {
@@ -242,7 +243,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 
             AreaRegistrationView.DataList.SelectedItems.Clear();
 
-            foreach (int item in args.MovedItemd)
+            foreach (int item in (System.Collections.IEnumerable)args.MovedItemd)
             {
                 if (item > -1)
                     AreaRegistrationView.DataList.SelectedItems.Add(vm.InspectionAreaList[item]);
