@@ -236,8 +236,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             DateTime beginTime = DateTime.Now;
             int pageNum = PageNo;
-            // Leaving per-page mode reloads the page's TRC info and rebuilds the hopper and
-            // preview; entering it only saves the TRC info to a temp location.
+            // Leaving per-page mode reloads the page's TRC info and its preview; entering it
+            // only saves the TRC info to a temp location.
             if (!IsPageAdjustmentChecked)
             {
                 ShowIEProgressFactory(0, false);
@@ -252,6 +252,15 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                     SetTrcProperty();
 
+                    // The page-adjustment callbacks below finish the reload and close the progress dialog.
+                    PageAdjustmentContext adjustment = new PageAdjustmentContext();
+                    adjustment.owner = this;
+                    adjustment.pageNum = pageNum;
+                    adjustment.beginTime = beginTime;
+                    adjustment.orgPhotoCurveName = orgPhotoCurveName;
+                    adjustment.orgTextCurveName = orgTextCurveName;
+                    adjustment.TRCInfoDict = TRCInfoDict;
+
                     TRCInfoDict.Set(JOBID_KEY, JobId);
                     TRCInfoDict.Set(PAGENO_KEY, pageNum);
                     TRCInfoDict.Set(BASEDIR_KEY, BASEDIR_PATH + SystemConfiguration.Current.ClientUniqueID.ToString());
@@ -262,9 +271,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     (AdjudgementCollectPageDataExist(ConvertSbyteToString(_trcInfoStruct.imgUacRscName)) && AdjudgementCollectPageDataExist(ConvertSbyteToString(_trcInfoStruct.textUacRscName))))
                     {
                         //IETrcInfo have no collect data, if go to acc click picture to guide or IE started in loading preview1。 
-                        GetMiniFinisherDataAsync(new MiniFinisherAsyncDelegate((object sender, RunWorkerCompletedEventArgs ex) =>
-                        {
-                        }), true, false, false);
+                        GetMiniFinisherDataAsync(new MiniFinisherAsyncDelegate(adjustment.OnPageDataCompleted), true, false, false);
                     }
                     else
                     {
@@ -280,57 +287,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             TRCInfoDict.Set("ServerType", true);
                         }
 
-                        ResourceProxy.GetTrcFile(TRCInfoDict, (retResult, retTRCInfoDict) =>
-                        {
-                            ResourceResult resourceResult = retResult;
-                            //Update Hopper
-                            if (!string.Empty.Equals(ConvertSbyteToString(_trcInfoStruct.imgUacRscName)) || !string.Empty.Equals(ConvertSbyteToString(_trcInfoStruct.textUacRscName)))
-                            {
-                                lock (hopperLock)
-                                {
-                                    // A non-negative first byte is treated as a set name here, and
-                                    // the text name is checked before the image name, so the
-                                    // hopper is refreshed with at most one UAC curve.
-                                    if (_trcInfoStruct.textUacRscName[0] >= 0)
-                                    {
-                                        PrintingTaskHelper.RefreshHopper(false, suId, previewingTrcTempLocation, pageNum, MiniFinisher.StagedDirectory, (int)JobId, ConvertSbyteToString(_trcInfoStruct.textUacRscName), suJobVersion, String.Empty, ConvertSbyteToString(_trcInfoStruct.default_trc_denominator_id), false);
-                                    }
-                                    else if (_trcInfoStruct.imgUacRscName[0] >= 0)
-                                    {
-                                        PrintingTaskHelper.RefreshHopper(false, suId, previewingTrcTempLocation, pageNum, MiniFinisher.StagedDirectory, (int)JobId, String.Empty, suJobVersion, ConvertSbyteToString(_trcInfoStruct.imgUacRscName), ConvertSbyteToString(_trcInfoStruct.default_trc_denominator_id), false);
-                                    }
-                                    else
-                                    {
-                                        PrintingTaskHelper.RefreshHopper(false, suId, previewingTrcTempLocation, pageNum, MiniFinisher.StagedDirectory, (int)JobId, String.Empty, suJobVersion, String.Empty, ConvertSbyteToString(_trcInfoStruct.default_trc_denominator_id), false);
-                                    }
-                                }
-                            }
-
-                            // The preview render and TRC apply run only after the progress dialog
-                            // is hidden, so the render starts its own progress display.
-                            HideIEProgressFactory(true, () =>
-                            {
-                                this.CreateMiniFinisherImageAsync(pageNum, new MiniFinisherAsyncDelegate(UrlImageAsyncCompleted), true, false, true);
-                                System.Text.StringBuilder UserTracking = new System.Text.StringBuilder();
-                                loggerInfo("Textadjust", "");
-                                UserTracking.Append("Page : " + pageNum + "  No1: " + _trcInfoStruct.adjustPerPage);
-                                loggerInfo("UserTracking", UserTracking.ToString());
-
-                                HashSet<string> output = (HashSet<string>)resourceResult.Get(CepJobInformationEnum.USER_ADJ_COMBINED_SET);
-
-                                SetJobAccServiceInfo(output);
-
-                                //Apply TRC only when any AC service are available
-                                if (output.Count > 0)
-                                {
-                                    SetTrcResult(resourceResult);
-                                }
-                                else
-                                {
-                                    InitTrcInfoStuct();
-                                }
-                            });
-                        });
+                        ResourceProxy.GetTrcFile(TRCInfoDict, adjustment.OnGetTrcFileCompleted);
                     }
                 }
                 else
@@ -726,6 +683,121 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             VELDEVAN.PrintService.ServerEvent evt = new ServerEvent { type = "IE_STATUS" };
             ServiceLocator.Event.DispatchEvent(evt);
             return outputImageData;
+        }
+
+        private sealed class PageAdjustmentContext
+        {
+            public InspectionEditorModel owner;
+            public int pageNum;
+            public DateTime beginTime;
+            public string orgPhotoCurveName;
+            public string orgTextCurveName;
+            public PropDict TRCInfoDict;
+            public MiniFinisherAsyncDelegate miniFinisherDataCallback;
+
+            internal void OnPageDataCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                FinishPageAdjustment();
+            }
+
+            internal void OnGetTrcFileCompleted(VELDEVAN.PrintService.ResourceResult getTrcFileResult, PropDict TrcFileInfo)
+            {
+                if (getTrcFileResult != VELDEVAN.PrintService.ResourceResult.OK)
+                {
+                    owner.CancelIEProgressFactory();
+                    Logger.Error("ChangPageInfo ResourceProxy.GetTrcFile: Error");
+                    return;
+                }
+
+                ProfileDownloadContext download = new ProfileDownloadContext();
+                download.adjustment = this;
+                download.TrcFileInfo = TrcFileInfo;
+                download.startTime = DateTime.Now;
+
+                // Server sourcing reads page data directly. Local sourcing must first download and
+                // unzip the profile, which ProfileDownloadContext continues.
+                if (owner.SourceType == IESourceType.Server)
+                {
+                    owner.GetMiniFinisherDataAsync(new MiniFinisherAsyncDelegate(OnServerPageDataCompleted), true, false, false);
+                    return;
+                }
+
+                // The temp folder is added only when absent, so a value already in TRCInfoDict is
+                // kept.
+                if (!TRCInfoDict.Contains("TempFolderName"))
+                {
+                    TRCInfoDict.Set<string>("TempFolderName", LOCAL_IE_PATH);
+                }
+                ServiceLocator.File.GetProfile(TRCInfoDict, (Action<int, long, long>)null, new Action<ServiceResult, string>(download.OnProfileDownloaded));
+            }
+
+            internal void OnServerPageDataCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                FinishPageAdjustment();
+            }
+
+            internal void OnLocalPageDataCompleted(object sender, RunWorkerCompletedEventArgs e)
+            {
+                FinishPageAdjustment();
+            }
+
+            /// <summary>
+            /// This is the shared end of every page-adjustment path. The progress dialog is
+            /// cancelled whether the data load succeeded or not.
+            /// </summary>
+            private void FinishPageAdjustment()
+            {
+                if (owner.MiniFinisherAsyncResult)
+                {
+                    owner.UpdatePointListWithImage(orgPhotoCurveName, orgTextCurveName);
+                    Logger.Debug("InspectionEquipment When [PageAdustment Check off And PageNo Is {0} Spend Time: {1}", pageNum, (DateTime.Now - beginTime).TotalMilliseconds.ToString() + "ms");
+                }
+                else
+                {
+                    Logger.Error("GetMiniFinisherData failed: ID={0}", owner.JobId.ToString());
+                }
+                owner.CancelIEProgressFactory();
+            }
+        }
+
+        private sealed class ProfileDownloadContext
+        {
+            public PropDict TrcFileInfo;
+            public DateTime startTime;
+            public PageAdjustmentContext adjustment;
+
+            internal void OnProfileDownloaded(ServiceResult downLoadProFileResult, string proFileName)
+            {
+                InspectionEditorModel model = adjustment.owner;
+                model.TimeSpend(startTime, "GetProfile(UpdatePageAdustmentInfo>GetTrc)");
+                if (downLoadProFileResult != ServiceResult.OK)
+                {
+                    model.CancelIEProgressFactory();
+                    Logger.Error("ChangPageInfo ServiceLocator.File.GetProfile: Error");
+                    return;
+                }
+
+                if (!model.UnZipFile(proFileName))
+                {
+                    model.CancelIEProgressFactory();
+                    Logger.Error("UnZipFile failed: ID={0}", model.JobId.ToString());
+                    return;
+                }
+
+                // The temp names are read from TrcFileInfo first, then reverted against the
+                // current photo and text curve names. On any failure the progress dialog is
+                // cancelled and page data is not requested.
+                model.GetUserTrcTempName(TrcFileInfo);
+                if (!model.RevertImgTxtUserTrcTempName(model.ConvertSbyteToString(model._trcInfoStruct.imgUacRscName), model.ConvertSbyteToString(model._trcInfoStruct.textUacRscName)))
+                {
+                    Logger.Error("RevertUserAdjustTempName failed in the UpdatePageAdustmentInfo");
+                    model.CancelIEProgressFactory();
+                    return;
+                }
+
+                MiniFinisherAsyncDelegate callback = adjustment.miniFinisherDataCallback ?? (adjustment.miniFinisherDataCallback = new MiniFinisherAsyncDelegate(adjustment.OnLocalPageDataCompleted));
+                model.GetMiniFinisherDataAsync(callback, true, false, false);
+            }
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
 using System.Windows;
 using System.IO;
 using System.Text;
@@ -13,6 +16,7 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
@@ -391,7 +395,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             // Only job, copy and scan jobs store the mini-finisher total
                             // adjustment and move on to the special-colour stage. Any other job
                             // type calls nothing further from this point.
-                            if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY || JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                             {
                                 StoreMiniFinisherTotalAdjInfo();
                                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
@@ -413,20 +417,26 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         if ((e.result == AsyncMessageResult.Yes)
                                             && (IsUseSpTonerChecked) || IsSpColorFrontOverLay || IsSpColorBackOverLay)
                                         {
-                                            // The job-type and device-info arrays are allocated
-                                            // with OPT_NUMMAX + 1 entries and are not filled in.
-                                            // Only the curve option data for the page carries
-                                            // content, and any non-zero return is treated as a
+                                            // Only the curve option data for the page is written
+                                            // to the job, and any result but OK is treated as a
                                             // write failure.
-                                            UInt32 result2 = (UInt32)ServiceLocator.Job.SetProperty(true, JobId, new CommInfo.JobType[CommInfo.ComConst.OPT_NUMMAX + 1], new CommInfo.ComDeviceInfo[CommInfo.ComConst.OPT_NUMMAX + 1], GetCurveOptInfoData(PageNo));
-                            if (result2 != 0)
-                            {
-                                AsyncMessage.ShowErrorMessage(null, "common_WriteError");
-                                Logger.Error("Call IMagellan SetProperty Failed ID = {0},ret = {1}", JobId, result2);
-                                completed(IEParamLevel);
-                                return;
-                            }
+                                            ServiceLocator.Job.SetJobProps(SystemConfiguration.Current.ClientUniqueID, JobId, MEM_ID_DUMMY, GetCurveOptInfoData(PageNo), 0, result2 =>
+                                            {
+                                                if (result2 != JobPropServiceResult.OK)
+                                                {
+                                                    AsyncMessage.ShowErrorMessage(null, "common_WriteError");
+                                                    Logger.Error("Call IMagellan SetProperty Failed ID = {0},ret = {1}", JobId, result2);
+                                                    completed(IEParamLevel);
+                                                    return;
+                                                }
+                                                ReloadSTColor();
+                                            });
+                                            return;
                                         }
+                                        ReloadSTColor();
+                                        // The reload runs after the job write has answered, or at once when nothing is written.
+                                        void ReloadSTColor()
+                                        {
                                         // The special colour is reloaded from the job only when
                                         // the level carries the STCOLOR_RELOAD flag; otherwise the
                                         // stage ends with the level as it stands.
@@ -459,25 +469,25 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 if (result3 == ServiceResult.OK)
                                                 {
                                                     if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
-                                                        IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_FRONT");
+                                                        IeSTColorFront = jobInfoTemp.Get<int>("ST_COLOR_FRONT");
 
                                                     // The overlay key is read after the plain key, so
                                                     // when overlay is on and both keys exist, the
                                                     // SPO_TONER value wins for that side.
                                                     if (IsSpColorFrontOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_FRONT"))
-                                                        IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
+                                                        IeSTColorFront = jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
 
                                                     if (jobInfoTemp.Contains("ST_COLOR_BACK"))
-                                                        IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_BACK");
+                                                        IeSTColorBack = jobInfoTemp.Get<int>("ST_COLOR_BACK");
 
                                                     if (IsSpColorBackOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_BACK"))
-                                                        IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
+                                                        IeSTColorBack = jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
                                                 }
                                                 else if (result3 == ServiceResult.IotOff)
                                                 {
                                                     // The printer is marked offline when the service
                                                     // reports IotOff.
-                                                    SystemParam.GetInstance().PrinterIsOnline = false;
+                                                    DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                     return;
                                                 }
                                                 else
@@ -499,7 +509,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 // Only job and copy jobs write the TRC settings back
                                                 // and refetch job props. Scan jobs just move the
                                                 // status to SAVEINFO.
-                                                if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
+                                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY)
                                                 {
                                                     SetTrcProperty();
                                                     ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
@@ -517,12 +527,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                         }
                                                     });
                                                 }
-                                                else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                                                else if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                                                 {
                                                     ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                 }
                                                 completed(IEParamLevel);
                                             });
+                                        }
                                         }
                                     }
                                     else
@@ -562,7 +573,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             return;
                         }
                         ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
-                        if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY || JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                        if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                         {
                             StoreMiniFinisherTotalAdjInfo();
                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
@@ -607,27 +618,27 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             {
                                                 if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
                                                 {
-                                                    IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_FRONT");
+                                                    IeSTColorFront = jobInfoTemp.Get<int>("ST_COLOR_FRONT");
                                                 }
 
                                                 if (IsSpColorFrontOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_FRONT"))
                                                 {
-                                                    IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
+                                                    IeSTColorFront = jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
                                                 }
 
                                                 if (jobInfoTemp.Contains("ST_COLOR_BACK"))
                                                 {
-                                                    IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_BACK");
+                                                    IeSTColorBack = jobInfoTemp.Get<int>("ST_COLOR_BACK");
                                                 }
 
                                                 if (IsSpColorBackOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_BACK"))
                                                 {
-                                                    IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
+                                                    IeSTColorBack = jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
                                                 }
                                             }
                                             else if (result3 == ServiceResult.IotOff)
                                             {
-                                                SystemParam.GetInstance().PrinterIsOnline = false;
+                                                DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                 return;
                                             }
                                             else
@@ -646,7 +657,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             }
                                             ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
-                                            if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
+                                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY)
                                             {
                                                 SetTrcProperty();
                                                 ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
@@ -667,7 +678,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     }
                                                     else if (result4 == ServiceResult.IotOff)
                                                     {
-                                                        SystemParam.GetInstance().PrinterIsOnline = false;
+                                                        DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                         return;
                                                     }
                                                     else
@@ -680,7 +691,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     completed(IEParamLevel);
                                                 });
                                             }
-                                            else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                                            else if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                                             {
                                                 ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                             }
@@ -1099,26 +1110,19 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     // raised by hand.
                     OnPropertyChanged("CmykDeviceLinkProfile");
                     IsInputProfileShow = Visibility.Collapsed;
-                    // The device-link list for the combo box is fetched only when a profile name
-                    // is present. In that case completion comes from the asynchronous callback,
-                    // not from this method.
+                    // The device-link list is fetched only when a profile name is present, to
+                    // check that the profile still exists. In that case completion comes from the
+                    // asynchronous callback, not from this method.
                     if (!string.IsNullOrEmpty(_cmykDeviceLinkProfile))
                     {
                         PropDict propDictionary = new PropDict();
                         propDictionary.Add("IotId", (int)DeviceInfo.Items[0].Id);
                         propDictionary.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
-                        ResourceProxy.GetDeviceLinkProfileResourceList(propDictionary, delegate (CmsResResult result, PropArray proArray)
-                        {
-                            if (CmsResResult.OK == result)
-                            {
-                                getDLPComboxData(proArray);
-                                completed(true);
-                                return;
-                            }
-                            Logger.Error("Call IMagellan GetDeviceLinkProfileResourceList failed ret = {0}", result);
-                            completed(false);
-                            return;
-                        });
+                        CmykCorrectionContext deviceLinkCheck = new CmykCorrectionContext();
+                        deviceLinkCheck.owner = this;
+                        deviceLinkCheck.pageNum = pageNum;
+                        deviceLinkCheck.completed = completed;
+                        ResourceProxy.GetDeviceLinkProfileResourceList(propDictionary, deviceLinkCheck.OnDeviceLinkListReceived);
                         return;
                     }
                     completed(true);
@@ -1168,6 +1172,186 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // The stored brightness is offset by 5, so a stored 5 shows as 0, 0 shows as -5, and 8
             // shows as 3.
             OnPropertyChanged(BRIGHTNESSADJUSTMENT_KEY);
+        }
+
+        /// <summary>
+        /// Special-toner warning of the editor. The special-colour question on opening clears it
+        /// once the operator has answered.
+        /// </summary>
+        public bool IsIeSTWarning
+        {
+            get { return _isIeSTWarning; }
+            set
+            {
+                _isIeSTWarning = value;
+                OnPropertyChanged("IsIeSTWarning");
+            }
+        }
+        private bool _isIeSTWarning;
+
+        /// <summary>
+        /// Second warning of the editor, cleared together with IsIeSTWarning.
+        /// </summary>
+        public bool IsMSWarning
+        {
+            get { return _isMSWarning; }
+            set
+            {
+                _isMSWarning = value;
+                OnPropertyChanged("IsMSWarning");
+            }
+        }
+        private bool _isMSWarning;
+
+        /// <summary>
+        /// Sets the model property that the expression names through its setter, so that the
+        /// change is told as any other assignment is.
+        /// </summary>
+        private void SetProperty<T>(Expression<Func<InspectionEditorModel, T>> property, T value)
+        {
+            ((PropertyInfo)((MemberExpression)property.Body).Member).SetValue(this, value, null);
+        }
+
+        /// <summary>
+        /// Whether opening goes on past the module question. No module question stands in this
+        /// version (no message asks one), so nothing is asked and opening goes on; stopped is what
+        /// the caller does when an answer stops it.
+        /// </summary>
+        private bool ModuleDspQuestionTrue(Action stopped)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the mini finisher's job-wide (total) adjustment of the current page and stores it
+        /// in the adjustment properties, as the page-adjustment update does.
+        /// </summary>
+        private void StoreMiniFinisherTotalAdjInfo()
+        {
+            if (GetJobTrcInfoData(PageNo))
+            {
+                SetTrcProperty();
+            }
+        }
+
+        /// <summary>
+        /// The special-toner options of the page that are written to the job: the colours of both
+        /// sides, under the keys that the reload after the write reads back (the overlay keys only
+        /// where that side's overlay is on). The values are those GetSTColor read for pageNo.
+        /// </summary>
+        private PropDict GetCurveOptInfoData(int pageNo)
+        {
+            PropDict curveOptInfo = new PropDict();
+            curveOptInfo.Set<int>("ST_COLOR_FRONT", IeSTColorFront);
+            curveOptInfo.Set<int>("ST_COLOR_BACK", IeSTColorBack);
+            if (IsSpColorFrontOverLay)
+            {
+                curveOptInfo.Set<int>("SPO_TONER_COLOR_FRONT", IeSTColorFront);
+            }
+            if (IsSpColorBackOverLay)
+            {
+                curveOptInfo.Set<int>("SPO_TONER_COLOR_BACK", IeSTColorBack);
+            }
+            return curveOptInfo;
+        }
+
+        private sealed class CmykCorrectionContext
+        {
+            public InspectionEditorModel owner;
+            public int pageNum;
+            public Action<bool> completed;
+            public Action<bool> profileInfoCallback;
+
+            /// <summary>
+            /// Checks whether the job's CMYK device-link profile is in the list returned for the
+            /// device. A failed query counts as not found. A successful but empty list leaves
+            /// IsDeviceLinkFileNotFound at its current value.
+            /// </summary>
+            internal void OnDeviceLinkListReceived(CmsResResult resultInfo, PropArray array)
+            {
+                if (resultInfo == CmsResResult.OK)
+                {
+                    if (array.Length != 0)
+                    {
+                        IEnumerable<DeviceLinkProfileItemModel> profiles = ((object[])array.item).Select(x => new DeviceLinkProfileItemModel((PropDict)x, false));
+                        foreach (DeviceLinkProfileItemModel profile in profiles)
+                        {
+                            // The flag is set true for each profile in turn and cleared only on a
+                            // name match. After the loop it is false only if some listed profile
+                            // matches CmykDeviceLinkProfile.
+                            owner.IsDeviceLinkFileNotFound = true;
+                            if (profile.Name == owner.CmykDeviceLinkProfile)
+                            {
+                                owner.IsDeviceLinkFileNotFound = false;
+                                break;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    owner.IsDeviceLinkFileNotFound = true;
+                }
+
+                if (owner.IsDeviceLinkFileNotFound)
+                {
+                    AsyncMessage.ShowMessageQuestion(new AsyncMessageViewBase.NotifyEventHandler(OnDeviceLinkNotFoundAnswered), "riv_devicelink_not_found_question", new object[] { owner.CmykDeviceLinkProfile });
+                    return;
+                }
+
+                PropDict requestDict = new PropDict();
+                requestDict.Add<int>("IotId", (int)DeviceInfo.Items[0].Id);
+                requestDict.Add<string>("Name", owner._cmykDeviceLinkProfile);
+                requestDict.Add<string>("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                ResourceProxy.GetFeedBackProfileList(requestDict, new Action<PropDict, VELDEVAN.PrintService.ResourceResult>(OnFeedBackProfileListReceived));
+            }
+
+            internal void OnDeviceLinkNotFoundAnswered(object sender, AsyncMessageNotifyEventArgs evt)
+            {
+                if (evt.result == AsyncMessageResult.Yes)
+                {
+                    // Clearing the profile name before SetCmykCorrection applies the correction
+                    // without a device link. Answering No cancels opening and reports failure.
+                    owner.CmykDeviceLinkProfile = string.Empty;
+                    if (!owner.SetCmykCorrection(pageNum))
+                    {
+                        Logger.Error("miniFinisherSetCmykCorrection failed: ID={0}", owner.JobId.ToString());
+                        completed(false);
+                        return;
+                    }
+                    completed(true);
+                    return;
+                }
+                owner.factory.CancelOpening();
+                completed(false);
+            }
+
+            internal void OnFeedBackProfileListReceived(PropDict resultDict, VELDEVAN.PrintService.ResourceResult getFeedBackProfileResult)
+            {
+                if (getFeedBackProfileResult == VELDEVAN.PrintService.ResourceResult.OK)
+                {
+                    // If the feedback query fails, feedback status defaults to true.
+                    owner._dviceLinkFeedBackStatus = resultDict.Get<bool>("FeedBackStatus");
+                }
+                else
+                {
+                    owner._dviceLinkFeedBackStatus = true;
+                }
+
+                // If the profile name is empty, no profile info is requested and completed is
+                // never invoked from this handler.
+                if (!string.IsNullOrEmpty(owner.CmykDeviceLinkProfile))
+                {
+                    // The delegate is created on first use and cached, so repeated calls pass the
+                    // same instance.
+                    owner.GetProfileInfo(owner.CmykDeviceLinkProfile, "DLP", profileInfoCallback ?? (profileInfoCallback = new Action<bool>(OnProfileInfoReceived)));
+                }
+            }
+
+            internal void OnProfileInfoReceived(bool getProfileInfoResult)
+            {
+                completed(getProfileInfoResult);
+            }
         }
     }
 }
