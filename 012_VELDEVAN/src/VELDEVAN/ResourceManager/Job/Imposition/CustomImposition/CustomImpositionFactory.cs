@@ -41,12 +41,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition
             if (isProp)
             {
                 Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.customImpositionManager_select_title;
-                Buttons = WindowButtonType.OK | WindowButtonType.Cancel;
+                Buttons = DialogButtons.OK | DialogButtons.Cancel;
             }
             else
             {
                 Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.customImpositionManager_title;
-                Buttons = WindowButtonType.Close;
+                Buttons = DialogButtons.Close;
             }
 
             if (SystemConfiguration.Current.IsFenviroTouch)
@@ -121,7 +121,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition
                 {
                     CustomImpositionManagerVM context = new CustomImpositionManagerVM(_mgrModel, null);
                     CustomImpositionManagerFactoryView view = new CustomImpositionManagerFactoryView();
-                    CreateDialogView(context, view, null);
+                    CreateDialogView(context, view);
                 }
                 else
                 {

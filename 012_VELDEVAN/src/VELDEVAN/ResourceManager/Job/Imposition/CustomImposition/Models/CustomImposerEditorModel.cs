@@ -310,7 +310,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
 
                 // The size list depends on the first device only, cut-sheet or continuous.
                 // DeviceInfo.Items must hold at least one entry.
-                _paperSizeCollection = DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputCustomImposerPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
+                _paperSizeCollection = DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
                 _fixedCustomSizePaperSizeCollection = new List<PaperSizeItemModel>();
                 // SingleOrDefault throws if more than one fixed-custom size exists, and adds null
                 // if there is none.
@@ -557,7 +557,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                     Set<uint>("RepeatPageRange", customImposerData.Get<uint>("RepeatPageRange"));
                 }
 
-                _paperSizeCollection = DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputCustomImposerPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
+                _paperSizeCollection = DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
                 OnPropertyChanged("PaperSizeCollection");
                 _fixedCustomSizePaperSizeCollection = new List<PaperSizeItemModel>();
                 _fixedCustomSizePaperSizeCollection.Add(_paperSizeCollection.SingleOrDefault(f => { return PaperSizeInfoHelper.IsFixedCustomSize(f); }));

@@ -4,6 +4,7 @@ using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Views;
 using VELDEVAN.Services;
 using System;
 using System.Collections;

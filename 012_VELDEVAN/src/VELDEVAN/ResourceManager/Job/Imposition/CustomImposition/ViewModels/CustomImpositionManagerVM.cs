@@ -199,7 +199,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels
             // nothing.
             if (this.view != null)
             {
-                this.view.Print(title: title);
+                this.view.Print(null, title);
             }
         }
 
@@ -338,7 +338,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels
                 // The names are copied into a list now, so the delete acts on the selection as it
                 // was when the prompt appeared.
                 var names = new List<string>();
-                foreach (var cs in this._impModel.JobRscListSelectedItems)
+                foreach (CustomImpositionListItemModel cs in this._impModel.JobRscListSelectedItems)
                 {
                     names.Add(cs.JobRecListName);
                 }
@@ -387,7 +387,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels
             // With no selection, the export dialog opens with an empty name list.
             if (selCount > 0)
             {
-                foreach (var cs in this._impModel.JobRscListSelectedItems)
+                foreach (CustomImpositionListItemModel cs in this._impModel.JobRscListSelectedItems)
                 {
                     names.Add(cs.JobRecListName);
                 }
