@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
 
                 // Cut-sheet devices get the custom-imposer paper list; others get the
                 // continuous-sheet list.
-                _paperSizeCollection = VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputCustomImposerPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
+                _paperSizeCollection = VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsCutSheet ? PaperSizeInfoHelper.GetOutputPaperSizeList() : PaperSizeInfoHelper.GetOutputPaperSizeListForContSheet();
 
                 _fixedCustomSizePaperSizeCollection = new List<PaperSizeItemModel>();
 
