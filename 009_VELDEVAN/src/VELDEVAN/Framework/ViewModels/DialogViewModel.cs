@@ -96,6 +96,12 @@ namespace VELDEVAN.Framework.ViewModels
         public ICommand ThirdExtraButtonCommand { get; private set; }
         public Visibility ThirdExtraButtonVisibility { get { return ThirdExtraButtonCommand == null ? Visibility.Collapsed : Visibility.Visible; } }
 
+        /// <summary>
+        /// Places of the Reset and Cancel buttons in the dialog's button row; a dialog may swap them.
+        /// </summary>
+        public int ResetButtonColumn { get; set; } = 5;
+        public int CancelButtonColumn { get; set; } = 6;
+
         public void setFirstExtraButton(string text, ICommand command)
         {
             FirstExtraButtonText = text;
@@ -119,18 +125,18 @@ namespace VELDEVAN.Framework.ViewModels
 
         #endregion
 
-        /// <summary>
-        /// Called once the dialog showing this view model has closed.
-        /// </summary>
-        public virtual void OnClosed()
-        {
-        }
-
         private bool _isBusyState;
 
         /// <summary>
         /// While set, the dialog shows its busy indicator over its content.
         /// </summary>
         public bool IsBusyState { get { return _isBusyState; } set { _isBusyState = value; OnPropertyChanged("IsBusyState"); } }
+
+        /// <summary>
+        /// Called once the dialog showing this view model has closed.
+        /// </summary>
+        public virtual void OnClosed()
+        {
+        }
     }
 }
