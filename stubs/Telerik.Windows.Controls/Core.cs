@@ -160,6 +160,16 @@ namespace Telerik.Windows.Controls
         protected virtual void OnIsBusyChanged(DependencyPropertyChangedEventArgs e)
         {
         }
+
+        public static readonly DependencyProperty DisplayAfterProperty = DependencyProperty.Register(
+            "DisplayAfter", typeof(TimeSpan), typeof(RadBusyIndicator), new PropertyMetadata(TimeSpan.FromMilliseconds(100)));
+
+        /// <summary>How long IsBusy must hold before the busy message shows; the stand-in keeps it only.</summary>
+        public TimeSpan DisplayAfter
+        {
+            get { return (TimeSpan)GetValue(DisplayAfterProperty); }
+            set { SetValue(DisplayAfterProperty, value); }
+        }
     }
 
     /// <summary>
@@ -383,5 +393,110 @@ namespace Telerik.Windows.Controls
 
     public class RadWindow : System.Windows.Window
     {
+    }
+
+    /// <summary>Which pages of a RadBook turn as hard (stiff) pages.</summary>
+    public enum HardPages
+    {
+        None,
+        First,
+        Last,
+        FirstAndLast,
+        All,
+    }
+
+    public class PageFlipEventArgs : RadRoutedEventArgs
+    {
+        public PageFlipEventArgs() { }
+
+        public PageFlipEventArgs(RoutedEvent routedEvent, object source) : base(routedEvent, source) { }
+    }
+
+    /// <summary>
+    /// A book over its items: two facing pages, item RightPageIndex on the right and the one
+    /// before it on the left. The stand-in turns pages by RightPageIndex only, without the flip
+    /// animation: each change raises PageFlipStarted, then PageChanged.
+    /// </summary>
+    public class RadBook : ItemsControl
+    {
+        public static readonly DependencyProperty RightPageIndexProperty = DependencyProperty.Register(
+            "RightPageIndex", typeof(int), typeof(RadBook),
+            new PropertyMetadata(0, (d, e) => ((RadBook)d).OnRightPageIndexChanged((int)e.OldValue, (int)e.NewValue)));
+
+        public static readonly DependencyProperty FirstPagePositionProperty = DependencyProperty.Register(
+            "FirstPagePosition", typeof(PagePosition), typeof(RadBook), new PropertyMetadata(PagePosition.Left));
+
+        public static readonly DependencyProperty HardPagesProperty = DependencyProperty.Register(
+            "HardPages", typeof(HardPages), typeof(RadBook), new PropertyMetadata(HardPages.None));
+
+        public static readonly DependencyProperty PageFlipModeProperty = DependencyProperty.Register(
+            "PageFlipMode", typeof(PageFlipMode), typeof(RadBook), new PropertyMetadata(PageFlipMode.DoubleClick));
+
+        public static readonly DependencyProperty LeftPageTemplateProperty = DependencyProperty.Register(
+            "LeftPageTemplate", typeof(DataTemplate), typeof(RadBook));
+
+        public static readonly DependencyProperty RightPageTemplateProperty = DependencyProperty.Register(
+            "RightPageTemplate", typeof(DataTemplate), typeof(RadBook));
+
+        public int RightPageIndex
+        {
+            get { return (int)GetValue(RightPageIndexProperty); }
+            set { SetValue(RightPageIndexProperty, value); }
+        }
+
+        public PagePosition FirstPagePosition
+        {
+            get { return (PagePosition)GetValue(FirstPagePositionProperty); }
+            set { SetValue(FirstPagePositionProperty, value); }
+        }
+
+        public HardPages HardPages
+        {
+            get { return (HardPages)GetValue(HardPagesProperty); }
+            set { SetValue(HardPagesProperty, value); }
+        }
+
+        public PageFlipMode PageFlipMode
+        {
+            get { return (PageFlipMode)GetValue(PageFlipModeProperty); }
+            set { SetValue(PageFlipModeProperty, value); }
+        }
+
+        public DataTemplate LeftPageTemplate
+        {
+            get { return (DataTemplate)GetValue(LeftPageTemplateProperty); }
+            set { SetValue(LeftPageTemplateProperty, value); }
+        }
+
+        public DataTemplate RightPageTemplate
+        {
+            get { return (DataTemplate)GetValue(RightPageTemplateProperty); }
+            set { SetValue(RightPageTemplateProperty, value); }
+        }
+
+        public event EventHandler<PageFlipEventArgs> PageFlipStarted;
+
+        public event EventHandler<RadRoutedEventArgs> PageChanged;
+
+        private bool _changing;
+
+        private void OnRightPageIndexChanged(int oldValue, int newValue)
+        {
+            if (_changing)
+                return;
+            _changing = true;
+            try
+            {
+                // The flip starts from the old page, so handlers still read the old index.
+                SetCurrentValue(RightPageIndexProperty, oldValue);
+                PageFlipStarted?.Invoke(this, new PageFlipEventArgs(null, this));
+                SetCurrentValue(RightPageIndexProperty, newValue);
+            }
+            finally
+            {
+                _changing = false;
+            }
+            PageChanged?.Invoke(this, new RadRoutedEventArgs(null, this));
+        }
     }
 }

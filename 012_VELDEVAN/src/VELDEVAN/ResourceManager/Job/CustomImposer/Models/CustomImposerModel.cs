@@ -1,4 +1,4 @@
-using System.Windows.Controls;
+﻿using System.Windows.Controls;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -1813,9 +1813,18 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
         public double OriginCanvasSizeHeight { get; set; }
 
         #region Apply Impl.
+        /// <summary>
+        /// Saving goes through the window's view model, which holds the placements; without one
+        /// there is nothing to save.
+        /// </summary>
         public override void Apply(Action<bool> completed)
-        {           
-            return;
+        {
+            if (vm == null)
+            {
+                completed(true);
+                return;
+            }
+            vm.Save(completed);
         }
         #endregion
 

@@ -177,7 +177,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                 },
                 "CustomImposerCanvasThumb_Delete", "CustomImposerCanvasThumb_Delete_Multi",
                 showPageList, deleteCount,
-                AsyncMessageDialogButton.YesNo
+                AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN
             );
         }
 

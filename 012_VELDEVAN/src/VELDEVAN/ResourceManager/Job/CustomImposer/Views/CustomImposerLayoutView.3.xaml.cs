@@ -12,10 +12,7 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Media;
 using Telerik.Windows.Controls;
-using static VELDEVAN.ResourceManager.Job.GlobalConstants;
-using static VELDEVAN.ResourceManager.Job.ImageHelper;
 using System.Windows.Media.Imaging;
-using static VELDEVAN.ResourceManager.Job.Base.Models.BaseActivityModel;
 using System.Windows.Media.TextFormatting;
 using System.Windows.Interactivity;
 

@@ -288,6 +288,11 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
         private void AddEventHandler()
         {
             var vm = DataContext as CustomImposerViewModel;
+            if (vm == null)
+            {
+                return;
+            }
+            AttachNormalCanvas(vm);
             vm.BookBindChangedEventHandler += (s, e) =>
             {
                 UpdateMagnification();
@@ -793,6 +798,14 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
         private void SetTemplateCanvasThumbData(int pageNo = 0, int thumbNo = 0, Action<bool> callback = null)
         {
             var vm = (DataContext as CustomImposerViewModel);
+
+            // A page dropped from the list is drawn through TemplateCanvasThumbDataProcess alone:
+            // the walk over the template ends after it.
+            if (_placingDroppedPage)
+            {
+                if (callback != null) callback(true);
+                return;
+            }
 
             var templateCanvasThumbDataCollection = vm.TemplateCanvasThumbDataCollection;
 

@@ -14,6 +14,7 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using TextBox = System.Windows.Controls.TextBox;
 
 namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
 {
