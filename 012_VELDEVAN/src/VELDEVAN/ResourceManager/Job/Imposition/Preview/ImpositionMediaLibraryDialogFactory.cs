@@ -61,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview
         /// </summary>
         public MediaResourceListItemModel SelectedItem
         {
-            get { return model.MediaListSelect; }
+            get { return model.StockListSelect; }
         }
     }
 }
