@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// Defaults to the first device's id, but the constructor always replaces it; this
         /// initializer throws if the device list is empty.
         /// </summary>
-        private int _iotId = (int)Printer.DeviceInfo.Items[0].Id;
+        private int _iotId = (int)Framework.Printer.DeviceInfo.Items[0].Id;
         private string _feedBackName = string.Empty;
         private string _feedBackPatch = string.Empty;
         public DeviceLinkFileSelectFactory(int iotId,string feedBackName,string feedBackPatch)
@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = 810;
                 Height = 700;
             }
-            this.Buttons = DialogFactory.ButtonDisplay.OK | DialogFactory.ButtonDisplay.Cancel;
+            this.Buttons = DialogButtons.OK | DialogButtons.Cancel;
             
             _iotId = iotId;
             
@@ -58,7 +58,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
                 else
                 {
-                    AsyncMessage.ShowErrorMessage(MessageID: "serviceCall_error");
+                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     this.CancelOpening();
                 }
             });

@@ -193,6 +193,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         ///  customred 
         /// </summary>
         CUSTOMRED = 5,
+        PINK = 6,
     }
 
     /// <summary>

@@ -159,10 +159,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     /// </summary>
     public enum CALIB_COLOR
     {
-        CYAN = 0,
-        MAGENTA,
-        YELLOW,
-        BLACK,
+        // The density graphs take these as their view type, as 1 = C, 2 = M, 3 = Y and 0 = K.
+        BLACK = 0,
+        CYAN = 1,
+        MAGENTA = 2,
+        YELLOW = 3,
     }
 
     /// <summary>
@@ -182,18 +183,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         UPLOAD,
         CMU,
         SAVE,
-    }
-
-    /// <summary>
-    /// Calibration sequences the calibration progress dialog follows.
-    /// </summary>
-    public enum ComMethodList
-    {
-        HS_ILS_CREATION = 0,
-        HS_PLATEN_CREATION,
-        HS_PLATEN_READ,
-        HS_ACQS_CREATION,
-        HS_ACQS_UI,
     }
 
     /// <summary>
@@ -279,5 +268,170 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             public const string jobRes_ResourceList_Modify_NG_Edit_Error = "jobRes_ResourceList_Modify_NG_Edit_Error";
             public const string userTrc_export_fail = "userTrc_export_fail";
         }
+    }
+
+    /// <summary>
+    /// Whether a spot colour picks its special toner by itself.
+    /// </summary>
+    public enum AutoSelectSpecialTonerValue
+    {
+        OFF = 0,
+        ON = 1,
+    }
+
+    /// <summary>
+    /// Toner control radio of the device link properties: the split value (Optimal) or the
+    /// regulate selection (UltraLow).
+    /// </summary>
+    public enum TonerCtrlRaidoOption
+    {
+        NotDisplay = 0,
+        Optimal = 1,
+        UltraLow = 2,
+    }
+
+    /// <summary>
+    /// K keep radio of the device link properties.
+    /// </summary>
+    public enum KKeepRaidoOption
+    {
+        OFF = 0,
+        Other = 1,
+    }
+
+    /// <summary>
+    /// Black point radio of the device link properties.
+    /// </summary>
+    public enum BKPT_CONTROL
+    {
+        Normal = 0,
+    }
+
+    /// <summary>
+    /// Unit of the CMYK values of a device link adjustment: percent (Float) or 8 bit.
+    /// </summary>
+    public enum DeviceLinkProfileCmykMode
+    {
+        Float = 0,
+        Integer = 1,
+    }
+
+    /// <summary>
+    /// Duotone spot colours of the tint curve.
+    /// </summary>
+    public enum SpotTypes
+    {
+        User_Duotone_Spot_ProSilver_blue = 0,
+        User_Duotone_Spot_Pro1Blue,
+        User_Duotone_Spot_Pro1Black,
+        User_Duotone_Spot_ProSilver_black,
+        User_Duotone_Spot_White,
+        User_Duotone_Spot_Nickel_Gold_01,
+        User_Duotone_Spot_Nickel_Gold_02,
+    }
+
+    /// <summary>
+    /// Registered colour measuring device of the special toner calibration.
+    /// </summary>
+    public enum DEVICE_TYPE
+    {
+        ES5000 = 0,
+        SERIAL_INLINE,
+        EYEONEPRO,
+        I1IO,
+        I1IO2,
+    }
+
+    /// <summary>
+    /// Inline density sensor of the special toner calibration.
+    /// </summary>
+    public enum CAL_DENSI_SENSOR_TYPE
+    {
+        CAL_SENSOR_INLINE = 0,
+        CAL_SENSOR_INLINE2 = 1,
+    }
+
+    /// <summary>
+    /// Toner target of a special toner calibration target file.
+    /// </summary>
+    public enum TonerTargetType
+    {
+        None = 0,
+        Black = 1,
+    }
+
+    /// <summary>
+    /// Input values of the special toner calibration.
+    /// </summary>
+    public static class CalibConstants
+    {
+        public enum InputValue
+        {
+            Para3 = 3,
+        }
+    }
+
+    /// <summary>
+    /// Chart of a platen calibration.
+    /// </summary>
+    public enum CEP_CHATTYPE
+    {
+        CEP_CHATTYPE_1D_PLATEN = 0,
+        CEP_CHATTYPE_3D_PLATEN = 1,
+    }
+
+    /// <summary>
+    /// Output tray of a calibration chart.
+    /// </summary>
+    public enum COMM_OUTTRAY
+    {
+        COMM_OUTTRAY_JRSHIFTER = 0,
+    }
+
+    /// <summary>
+    /// Density adjustment kinds, compared with the edit type the view holds as text.
+    /// </summary>
+    public static class COMM_DENSITY_ADJUST_TYPE
+    {
+        public const uint COMM_ADJUST_TYPE_AUTO = 0;
+        public const uint COMM_ADJUST_TYPE_MANUAL = 1;
+    }
+
+    /// <summary>
+    /// Values the calibration messages show: the largest paper size, in CEP units (the same
+    /// value the other calibration screens show with calib_maxPaperSizeInval_error).
+    /// </summary>
+    public static class CommonMsgId
+    {
+        public const int ERRMSGPAPERSIZE = 276662;
+    }
+
+    /// <summary>
+    /// Paper sizes of the calibration charts, in CEP units.
+    /// </summary>
+    public enum CEP_PAPERSIZE
+    {
+        CEP_PAPERSIZE_MAX_PAPERSIZE = CommonMsgId.ERRMSGPAPERSIZE,
+    }
+
+    /// <summary>
+    /// Calibration modes the G7 results tell apart: the two IBG modes (4 and 6, the modes the
+    /// calibration results show predicted values for) and the binarised (tri-lightness) mode,
+    /// numbered on from them.
+    /// </summary>
+    public enum CALIB_MODE : uint
+    {
+        CMY_IBG = 4,
+        CMY_IBG_USERG = 6,
+        TRI_LIGHTNESS = 7,
+    }
+
+    /// <summary>
+    /// Devices a scanner profile is made with. The scanner profile creation keeps the device
+    /// it starts with (EplSp, numbered from 0) and sends only the measuring tool.
+    /// </summary>
+    public enum CmsDeviceType
+    {
+        EplSp = 0,
     }
 }

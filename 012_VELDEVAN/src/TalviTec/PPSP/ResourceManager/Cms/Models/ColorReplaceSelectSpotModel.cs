@@ -78,7 +78,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     strBuilder.AppendLine(txtSpTonerFront);
                     strBuilder.AppendLine(txtSpTonerBack);
 
-                    AsyncMessage.ShowWarningMessage(null, AsyncMessage.MESSAGE_TYPE.INFORMATION_SMALL, "bothColorPrint_equalComma_warning", strBuilder);
+                    AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "bothColorPrint_equalComma_warning", strBuilder);
 
                     // Every exit path detaches the SColor_LogIn_Refresh handler before completing,
                     // so the list view model stops receiving refresh events after the dialog
@@ -199,5 +199,23 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             get { return _factory; }
             set { _factory = value; }
         }
+
+        /// <summary>
+        /// Resource set, profile, profile type and intent that the spot colour list it opens
+        /// works in.
+        /// </summary>
+        public string ResourceSetName { get; set; }
+
+        public string ProfileName { get; set; }
+
+        public string ProfileType { get; set; }
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// Name of the spot colour the list opens with selected, the one the caller has now;
+        /// empty for none.
+        /// </summary>
+        public string PreSelectedName { get; set; }
     }
 }

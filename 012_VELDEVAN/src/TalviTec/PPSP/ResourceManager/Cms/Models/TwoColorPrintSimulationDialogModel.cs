@@ -169,6 +169,53 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// Seeds four zero entries so the CMYK list has C, M, Y and K slots before any service
         /// result arrives.
         /// </summary>
+        /// <summary>
+        /// Opened from a job's properties: the spot colour is looked up in the job's resource
+        /// set, with the job's output profile and spot colour intent when a profile is given.
+        /// </summary>
+        public TwoColorPrintSimulationDialogModel(TwoColorPrintSimulationDialogFactory factory, string value, bool isLocalDataMode,
+            string resourceSetName, string profileName, string profileType, int spotColorCorrectionIntent)
+            : this(factory, value, isLocalDataMode)
+        {
+            ResourceSetName = resourceSetName;
+            ProfileName = profileName;
+            ProfileType = profileType;
+            SpotColorCorrectionIntent = spotColorCorrectionIntent;
+        }
+
+        /// <summary>
+        /// Resource set the spot colours are looked up in; empty for the service's own choice.
+        /// </summary>
+        public string ResourceSetName { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Output profile and spot colour intent of the job; with no profile name, the
+        /// preferences' profile and intent are used.
+        /// </summary>
+        public string ProfileName { get; set; } = string.Empty;
+
+        public string ProfileType { get; set; } = string.Empty;
+
+        public int SpotColorCorrectionIntent { get; set; }
+
+        /// <summary>
+        /// Puts the job's resource set, profile and intent into a spot colour request, over the
+        /// preferences' ones.
+        /// </summary>
+        private void AddOutputSettings(PropDict info)
+        {
+            if (!string.IsNullOrEmpty(ResourceSetName))
+            {
+                info.Set<string>("RsName", ResourceSetName);
+            }
+            if (!string.IsNullOrEmpty(ProfileName))
+            {
+                info.Set<string>("ProfileType", ProfileType ?? string.Empty);
+                info.Set<string>("ProfileName", ProfileName);
+                info.Set<int>("Intent", SpotColorCorrectionIntent);
+            }
+        }
+
         public TwoColorPrintSimulationDialogModel(TwoColorPrintSimulationDialogFactory factory, string value, bool isLocalDataMode)
         {
             this._factory = factory;
@@ -188,7 +235,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             Regex myRegex = new Regex(EQUAL_MARK_RULE);
             MatchCollection mc = myRegex.Matches(_value);
-            if (mc.Count != (int) CmsConstant.ZERO)
+            if (mc.Count != (int) NumericsConstants.Zero)
             {
                 this.OutType = ((int)UtOutType.PRESS_MODE).ToString();
                 // Removes every "=", not only the leading one, before the plate parts are parsed.
@@ -251,13 +298,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Uses Set rather than Add for this key, unlike the other entries.
             info.Set<string>("Name", _value);
             info.Add<bool>("IsSpotColor", false);
+            AddOutputSettings(info);
 
             ResourceProxy.GetTwoColorPressSimulationSpot(info
                 , (result, aryOrigin) => {
                     //Success
                     if (result == ResourceResult.OK)
                     {
-                        if (aryOrigin.Length > (int)CmsConstant.ZERO)
+                        if (aryOrigin.Length > (int)NumericsConstants.Zero)
                         {
                             // A component missing from the result is skipped, not zero-filled, so
                             // the list can end up with fewer than four entries.
@@ -331,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         , (ret, dit) => {
                                             if (ret == ResourceResult.OK)
                                             {
-                                                if (dit.Length > (int)CmsConstant.ZERO)
+                                                if (dit.Length > (int)NumericsConstants.Zero)
                                                 {
                                                     _colorCMYKList.Clear();
                                                     if (dit.Contains("SpotColorC"))
@@ -411,21 +459,21 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             string[] values = _value.Split(CUT_OFF);
             foreach (string value in values)
             {
-                if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C))
+                if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C))
                 {
-                    OutC = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C, string.Empty));
+                    OutC = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M))
                 {
-                    OutM = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M, string.Empty));
+                    OutM = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y))
                 {
-                    OutY = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y, string.Empty));
+                    OutY = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y, string.Empty));
                 }
-                else if (value.ToUpper().Contains(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K))
+                else if (value.ToUpper().Contains(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K))
                 {
-                    OutK = int.Parse(value.ToUpper().Replace(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K, string.Empty));
+                    OutK = int.Parse(value.ToUpper().Replace(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K, string.Empty));
                 }
             }
         }
@@ -474,13 +522,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 StringBuilder sb = new StringBuilder();
                 sb.Append(EQUAL_MARK);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_C);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_C);
                 sb.Append(this.OutC);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_M);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_M);
                 sb.Append(this.OutM);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_Y);
                 sb.Append(this.OutY);
-                sb.Append(JobProperty.JobPropertyStrings.WithSpecifiedPlates_K);
+                sb.Append(Foundation.Resources.Messages.JobProperty.JobPropertyStrings.WithSpecifiedPlates_K);
                 sb.Append(this.OutK);
 
                 _factory.SetFactoryProps(string.Empty, sb.ToString());
