@@ -148,10 +148,5 @@ namespace VELDEVAN.Framework.ViewModels
         public virtual void OnClosed()
         {
         }
-
-        /// <summary>
-        /// Marks a dialog whose OK runs a print rather than keeping a setting.
-        /// </summary>
-        public bool IsPrintDialog { get; set; }
     }
 }
