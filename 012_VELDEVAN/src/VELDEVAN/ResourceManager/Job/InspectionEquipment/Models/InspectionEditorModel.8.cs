@@ -1,6 +1,9 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Collections.Generic;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
 using System.Windows;
 using System.IO;
 using System.Text;
@@ -13,6 +16,7 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.Foundation;
 using VELDEVAN.Services;
 using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager.Cms.Models;
 
 namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
@@ -42,11 +46,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // then builds the confirmation text from that reloaded state.
             GetSTColor(PageNo, (uint)JobType);
             string txt = string.Empty;
-            var result = GetQuestionMsg(ref txt);
+            var result = GetQuestionMsg(ref txt, false);
             // Only in PinkMode is the operator asked a Yes/No question first. Answering No passes
             // true as the first argument of checkpinkForMagenta; the non-question branch always
             // passes true.
-            if (result == YamatoResult.PinkMode)
+            if (result == QuestionMsg_RESULT.QuestionMsg_SHOW)
             {
 
                 AsyncMessage.ShowMessageQuestion((s, e) =>
@@ -98,8 +102,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             }
                             // 以降の処理中止
                             IsCancelExecuteFlg = true;
-                            PageMoveProgressStatus = IE_STATUS.IE_CANCELING;
-                            ProgressStatus = IE_STATUS.IE_CANCELING;
+                            PageMoveProgressStatus = (int)IE_STATUS.IE_CANCELING;
+                            ProgressStatus = (int)IE_STATUS.IE_CANCELING;
 
                             // UNCHANGE tells the caller that the settings were rolled back, not
                             // applied.
@@ -108,7 +112,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     });
 
                 },
-                AsyncMessageButton.YesNo, txt);
+                (int)ASyncMessageButtons.YesNo, txt);
             }
             else
             {
@@ -149,8 +153,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         }
                         // 以降の処理中止
                         IsCancelExecuteFlg = true;
-                        PageMoveProgressStatus = IE_STATUS.IE_CANCELING;
-                        ProgressStatus = IE_STATUS.IE_CANCELING;
+                        PageMoveProgressStatus = (int)IE_STATUS.IE_CANCELING;
+                        ProgressStatus = (int)IE_STATUS.IE_CANCELING;
 
                         completed(IE_STATUS.IE_END_UNCHANGE);
                     }
@@ -183,13 +187,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // reports FINALIZE_NO_NEED.
                 if (isload)
                 {
-                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                     {
                         completed(IEParamLevel);
                         return;
                     }
                 }
-                else if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING)
+                else if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING)
                 {
                     completed(EndInspectionEquipmentParam.FINALIZE_NO_NEED);
                     return;
@@ -198,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // which value is reported.
                 if (downLoadFileResult == ServiceResult.OK)
                 {
-                    ProgressStatus = IE_STATUS.IE_22_UNCOMPRESSION;
+                    ProgressStatus = (int)IE_STATUS.IE_22_UNCOMPRESSION;
                     // The download is a packed archive, and nothing is usable until it has been
                     // unpacked.
                     if (UnZipFile(fileName))
@@ -226,13 +230,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         AddProgressStep();
                         if (isload)
                         {
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
                             }
                         }
-                        else if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING)
+                        else if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING)
                         {
                             completed(EndInspectionEquipmentParam.FINALIZE_NO_NEED);
                             return;
@@ -318,7 +322,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // A cancel from either flow stops image-data creation before any work starts.
             // doInitMinifinisher selects which result is reported, as in GetAllFileWithService.
-            if (PageMoveProgressStatus == IE_STATUS.IE_CANCELING || ProgressStatus == IE_STATUS.IE_CANCELING)
+            if (PageMoveProgressStatus == (int)IE_STATUS.IE_CANCELING || ProgressStatus == (int)IE_STATUS.IE_CANCELING)
             {
                 if (doInitMinifinisher)
                 {
@@ -335,7 +339,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 // The mini-finisher must initialise before anchor points can be multiplied; if it
                 // fails, the level reached so far is reported.
-                ProgressStatus = IE_STATUS.IE_ANCHORPOINT;
+                ProgressStatus = (int)IE_STATUS.IE_ANCHORPOINT;
                 if (!InitMiniFinisher())
                 {
                     Logger.Error("InitMiniFinisher failed: id={0}", JobId);
@@ -346,12 +350,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // value of 2 becomes 3. The caller reads the reached stage from it.
                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                 AddProgressStep();
-                ProgressStatus = IE_STATUS.IE_ANCHORPOINT_MULTIPLYING;
+                ProgressStatus = (int)IE_STATUS.IE_ANCHORPOINT_MULTIPLYING;
                 string StrSTColorMsg = string.Empty;
                 GetSTColor(PageNo, (uint)JobType);
 
                 AddProgressStep();
-                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                 {
                     completed(IEParamLevel);
                     return;
@@ -359,7 +363,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // The second argument true asks for the message used during initialisation, as
                 // opposed to the plain confirmation in QuestionSetSTColor.
                 var result = GetQuestionMsg(ref StrSTColorMsg, true);
-                if (result == YamatoResult.PinkMode)
+                if (result == QuestionMsg_RESULT.QuestionMsg_SHOW)
                 {
                     AsyncMessage.ShowMessageQuestion((s, e) =>
                     {
@@ -387,16 +391,16 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             {
                                 return;
                             }
-                            ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                            ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                             // Only job, copy and scan jobs store the mini-finisher total
                             // adjustment and move on to the special-colour stage. Any other job
                             // type calls nothing further from this point.
-                            if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY || JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                             {
                                 StoreMiniFinisherTotalAdjInfo();
                                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                                 AddProgressStep();
-                                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                 {
                                     completed(IEParamLevel);
                                     return;
@@ -408,25 +412,31 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                 {
                                     if (continueFlag)
                                     {
-                                        ProgressStatus = IE_STATUS.IE_STCOLOR;
+                                        ProgressStatus = (int)IE_STATUS.IE_STCOLOR;
 
                                         if ((e.result == AsyncMessageResult.Yes)
                                             && (IsUseSpTonerChecked) || IsSpColorFrontOverLay || IsSpColorBackOverLay)
                                         {
-                                            // The job-type and device-info arrays are allocated
-                                            // with OPT_NUMMAX + 1 entries and are not filled in.
-                                            // Only the curve option data for the page carries
-                                            // content, and any non-zero return is treated as a
+                                            // Only the curve option data for the page is written
+                                            // to the job, and any result but OK is treated as a
                                             // write failure.
-                                            UInt32 result2 = (UInt32)ServiceLocator.Job.SetProperty(true, JobId, new CommInfo.JobType[CommInfo.ComConst.OPT_NUMMAX + 1], new CommInfo.ComDeviceInfo[CommInfo.ComConst.OPT_NUMMAX + 1], GetCurveOptInfoData(PageNo));
-                            if (result2 != 0)
-                            {
-                                AsyncMessage.ShowErrorMessage(null, "common_WriteError");
-                                Logger.Error("Call IMagellan SetProperty Failed ID = {0},ret = {1}", JobId, result2);
-                                completed(IEParamLevel);
-                                return;
-                            }
+                                            ServiceLocator.Job.SetJobProps(SystemConfiguration.Current.ClientUniqueID, JobId, MEM_ID_DUMMY, GetCurveOptInfoData(PageNo), 0, result2 =>
+                                            {
+                                                if (result2 != JobPropServiceResult.OK)
+                                                {
+                                                    AsyncMessage.ShowErrorMessage(null, "common_WriteError");
+                                                    Logger.Error("Call IMagellan SetProperty Failed ID = {0},ret = {1}", JobId, result2);
+                                                    completed(IEParamLevel);
+                                                    return;
+                                                }
+                                                ReloadSTColor();
+                                            });
+                                            return;
                                         }
+                                        ReloadSTColor();
+                                        // The reload runs after the job write has answered, or at once when nothing is written.
+                                        void ReloadSTColor()
+                                        {
                                         // The special colour is reloaded from the job only when
                                         // the level carries the STCOLOR_RELOAD flag; otherwise the
                                         // stage ends with the level as it stands.
@@ -439,7 +449,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         {
                                             GetSTColor(PageNo, (uint)JobType);
                                             AddProgressStep();
-                                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                             {
                                                 completed(IEParamLevel);
                                                 return;
@@ -447,7 +457,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             ServiceLocator.Job.GetJobProps(JobId, _memberId, (result3, jobInfoTemp) =>
                                             {
                                                 AddProgressStep();
-                                                if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                 {
                                                     completed(IEParamLevel);
                                                     return;
@@ -459,25 +469,25 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 if (result3 == ServiceResult.OK)
                                                 {
                                                     if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
-                                                        IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_FRONT");
+                                                        IeSTColorFront = jobInfoTemp.Get<int>("ST_COLOR_FRONT");
 
                                                     // The overlay key is read after the plain key, so
                                                     // when overlay is on and both keys exist, the
                                                     // SPO_TONER value wins for that side.
                                                     if (IsSpColorFrontOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_FRONT"))
-                                                        IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
+                                                        IeSTColorFront = jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
 
                                                     if (jobInfoTemp.Contains("ST_COLOR_BACK"))
-                                                        IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_BACK");
+                                                        IeSTColorBack = jobInfoTemp.Get<int>("ST_COLOR_BACK");
 
                                                     if (IsSpColorBackOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_BACK"))
-                                                        IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
+                                                        IeSTColorBack = jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
                                                 }
                                                 else if (result3 == ServiceResult.IotOff)
                                                 {
                                                     // The printer is marked offline when the service
                                                     // reports IotOff.
-                                                    SystemParam.GetInstance().PrinterIsOnline = false;
+                                                    DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                     return;
                                                 }
                                                 else
@@ -494,15 +504,15 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                 {
                                                     return;
                                                 }
-                                                ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                                                ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                                                 IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                                                 // Only job and copy jobs write the TRC settings back
                                                 // and refetch job props. Scan jobs just move the
                                                 // status to SAVEINFO.
-                                                if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
+                                                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY)
                                                 {
                                                     SetTrcProperty();
-                                                    ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                    ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                     // The shared job dictionary is reset before the
                                                     // refetch so that keys set by earlier steps are not
                                                     // carried into it.
@@ -510,19 +520,20 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     ServiceLocator.Job.GetJobProps(JobId, _memberId, (result4, jobInfoTemp2) =>
                                                     {
                                                         AddProgressStep();
-                                                        if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                        if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                         {
                                                             completed(IEParamLevel);
                                                             return;
                                                         }
                                                     });
                                                 }
-                                                else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                                                else if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                                                 {
-                                                    ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                    ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                 }
                                                 completed(IEParamLevel);
                                             });
+                                        }
                                         }
                                     }
                                     else
@@ -533,7 +544,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             }
                         });
                     },
-                    AsyncMessageButton.YesNo, StrSTColorMsg);
+                    (int)ASyncMessageButtons.YesNo, StrSTColorMsg);
                     return;
                 }
                 else
@@ -561,13 +572,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                             return;
                         }
-                        ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
-                        if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY || JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                        ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
+                        if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                         {
                             StoreMiniFinisherTotalAdjInfo();
                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
                             AddProgressStep();
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
@@ -577,7 +588,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             {
                                 if (stColorFlag)
                                 {
-                                    ProgressStatus = IE_STATUS.IE_STCOLOR;
+                                    ProgressStatus = (int)IE_STATUS.IE_STCOLOR;
                                     if (!IEParamLevel.HasFlag(EndInspectionEquipmentParam.STCOLOR_RELOAD))
                                     {
                                         completed(IEParamLevel);
@@ -587,7 +598,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                     {
                                         GetSTColor(PageNo, (uint)JobType);
                                         AddProgressStep();
-                                        if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                        if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                         {
                                             completed(IEParamLevel);
                                             return;
@@ -595,7 +606,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         ServiceLocator.Job.GetJobProps(JobId, _memberId, (result3, jobInfoTemp) =>
                                         {
                                             AddProgressStep();
-                                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                             {
                                                 completed(IEParamLevel);
                                                 return;
@@ -607,27 +618,27 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             {
                                                 if (jobInfoTemp.Contains("ST_COLOR_FRONT"))
                                                 {
-                                                    IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_FRONT");
+                                                    IeSTColorFront = jobInfoTemp.Get<int>("ST_COLOR_FRONT");
                                                 }
 
                                                 if (IsSpColorFrontOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_FRONT"))
                                                 {
-                                                    IeSTColorFront = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
+                                                    IeSTColorFront = jobInfoTemp.Get<int>("SPO_TONER_COLOR_FRONT");
                                                 }
 
                                                 if (jobInfoTemp.Contains("ST_COLOR_BACK"))
                                                 {
-                                                    IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("ST_COLOR_BACK");
+                                                    IeSTColorBack = jobInfoTemp.Get<int>("ST_COLOR_BACK");
                                                 }
 
                                                 if (IsSpColorBackOverLay && jobInfoTemp.Contains("SPO_TONER_COLOR_BACK"))
                                                 {
-                                                    IeSTColorBack = (CommonInfoEnum.COMM_SPECIFY_COLOR_TONER)jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
+                                                    IeSTColorBack = jobInfoTemp.Get<int>("SPO_TONER_COLOR_BACK");
                                                 }
                                             }
                                             else if (result3 == ServiceResult.IotOff)
                                             {
-                                                SystemParam.GetInstance().PrinterIsOnline = false;
+                                                DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                 return;
                                             }
                                             else
@@ -644,17 +655,17 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                             {
                                                 return;
                                             }
-                                            ProgressStatus = IE_STATUS.IE_GETCORPATTERN;
+                                            ProgressStatus = (int)IE_STATUS.IE_GETCORPATTERN;
                                             IEParamLevel = (EndInspectionEquipmentParam)((int)IEParamLevel + 1);
-                                            if (JobType == CommandInfoEnum.COMM_JOB_JOB || JobType == CommandInfoEnum.COMM_JOB_COPY)
+                                            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT || JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_COPY)
                                             {
                                                 SetTrcProperty();
-                                                ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                                 ResetJobInfoDict();
                                                 ServiceLocator.Job.GetJobProps(JobId, _memberId, (result4, jobInfoTemp2) =>
                                                 {
                                                     AddProgressStep();
-                                                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                                                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                                                     {
                                                         completed(IEParamLevel);
                                                         return;
@@ -667,7 +678,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     }
                                                     else if (result4 == ServiceResult.IotOff)
                                                     {
-                                                        SystemParam.GetInstance().PrinterIsOnline = false;
+                                                        DeviceInfo.Items[0].Status.Status = PrinterStatus.PowerOff;
                                                         return;
                                                     }
                                                     else
@@ -680,9 +691,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     completed(IEParamLevel);
                                                 });
                                             }
-                                            else if (JobType == CommandInfoEnum.COMM_JOB_SCAN)
+                                            else if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_SCAN_JOB)
                                             {
-                                                ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                                                ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                                             }
                                             completed(IEParamLevel);
                                         });
@@ -706,7 +717,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (GetTrcInfoData(pageNum))
                 {
                     AddProgressStep();
-                    if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                    if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                     {
                         completed(IEParamLevel);
                         return;
@@ -714,12 +725,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     if (doInitMinifinisher)
                     {
                         SetTrcProperty();
-                        ProgressStatus = IE_STATUS.IE_SAVEINFO;
+                        ProgressStatus = (int)IE_STATUS.IE_SAVEINFO;
                         ResetJobInfoDict();
                         ServiceLocator.Job.GetJobProps(JobId, _memberId, (result, jobInfoTemp2) =>
                         {
                             AddProgressStep();
-                            if (ProgressStatus == IE_STATUS.IE_CANCELING)
+                            if (ProgressStatus == (int)IE_STATUS.IE_CANCELING)
                             {
                                 completed(IEParamLevel);
                                 return;
@@ -747,7 +758,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 Logger.Error("GetTrcInfoData failed: id={0}", JobId);
                 // The status is set to ERROR before reporting, so that the progress display
                 // reflects the failure.
-                ProgressStatus = IE_STATUS.IE_ERROR;
+                ProgressStatus = (int)IE_STATUS.IE_ERROR;
                 if (doInitMinifinisher)
                 {
                     completed(IEParamLevel);
@@ -1099,26 +1110,19 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     // raised by hand.
                     OnPropertyChanged("CmykDeviceLinkProfile");
                     IsInputProfileShow = Visibility.Collapsed;
-                    // The device-link list for the combo box is fetched only when a profile name
-                    // is present. In that case completion comes from the asynchronous callback,
-                    // not from this method.
+                    // The device-link list is fetched only when a profile name is present, to
+                    // check that the profile still exists. In that case completion comes from the
+                    // asynchronous callback, not from this method.
                     if (!string.IsNullOrEmpty(_cmykDeviceLinkProfile))
                     {
                         PropDict propDictionary = new PropDict();
                         propDictionary.Add("IotId", (int)DeviceInfo.Items[0].Id);
                         propDictionary.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
-                        ResourceProxy.GetDeviceLinkProfileResourceList(propDictionary, delegate (CmsResResult result, PropArray proArray)
-                        {
-                            if (CmsResResult.OK == result)
-                            {
-                                getDLPComboxData(proArray);
-                                completed(true);
-                                return;
-                            }
-                            Logger.Error("Call IMagellan GetDeviceLinkProfileResourceList failed ret = {0}", result);
-                            completed(false);
-                            return;
-                        });
+                        CmykCorrectionContext deviceLinkCheck = new CmykCorrectionContext();
+                        deviceLinkCheck.owner = this;
+                        deviceLinkCheck.pageNum = pageNum;
+                        deviceLinkCheck.completed = completed;
+                        ResourceProxy.GetDeviceLinkProfileResourceList(propDictionary, deviceLinkCheck.OnDeviceLinkListReceived);
                         return;
                     }
                     completed(true);
@@ -1168,6 +1172,186 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // The stored brightness is offset by 5, so a stored 5 shows as 0, 0 shows as -5, and 8
             // shows as 3.
             OnPropertyChanged(BRIGHTNESSADJUSTMENT_KEY);
+        }
+
+        /// <summary>
+        /// Special-toner warning of the editor. The special-colour question on opening clears it
+        /// once the operator has answered.
+        /// </summary>
+        public bool IsIeSTWarning
+        {
+            get { return _isIeSTWarning; }
+            set
+            {
+                _isIeSTWarning = value;
+                OnPropertyChanged("IsIeSTWarning");
+            }
+        }
+        private bool _isIeSTWarning;
+
+        /// <summary>
+        /// Second warning of the editor, cleared together with IsIeSTWarning.
+        /// </summary>
+        public bool IsMSWarning
+        {
+            get { return _isMSWarning; }
+            set
+            {
+                _isMSWarning = value;
+                OnPropertyChanged("IsMSWarning");
+            }
+        }
+        private bool _isMSWarning;
+
+        /// <summary>
+        /// Sets the model property that the expression names through its setter, so that the
+        /// change is told as any other assignment is.
+        /// </summary>
+        private void SetProperty<T>(Expression<Func<InspectionEditorModel, T>> property, T value)
+        {
+            ((PropertyInfo)((MemberExpression)property.Body).Member).SetValue(this, value, null);
+        }
+
+        /// <summary>
+        /// Whether opening goes on past the module question. No module question stands in this
+        /// version (no message asks one), so nothing is asked and opening goes on; stopped is what
+        /// the caller does when an answer stops it.
+        /// </summary>
+        private bool ModuleDspQuestionTrue(Action stopped)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the mini finisher's job-wide (total) adjustment of the current page and stores it
+        /// in the adjustment properties, as the page-adjustment update does.
+        /// </summary>
+        private void StoreMiniFinisherTotalAdjInfo()
+        {
+            if (GetJobTrcInfoData(PageNo))
+            {
+                SetTrcProperty();
+            }
+        }
+
+        /// <summary>
+        /// The special-toner options of the page that are written to the job: the colours of both
+        /// sides, under the keys that the reload after the write reads back (the overlay keys only
+        /// where that side's overlay is on). The values are those GetSTColor read for pageNo.
+        /// </summary>
+        private PropDict GetCurveOptInfoData(int pageNo)
+        {
+            PropDict curveOptInfo = new PropDict();
+            curveOptInfo.Set<int>("ST_COLOR_FRONT", IeSTColorFront);
+            curveOptInfo.Set<int>("ST_COLOR_BACK", IeSTColorBack);
+            if (IsSpColorFrontOverLay)
+            {
+                curveOptInfo.Set<int>("SPO_TONER_COLOR_FRONT", IeSTColorFront);
+            }
+            if (IsSpColorBackOverLay)
+            {
+                curveOptInfo.Set<int>("SPO_TONER_COLOR_BACK", IeSTColorBack);
+            }
+            return curveOptInfo;
+        }
+
+        private sealed class CmykCorrectionContext
+        {
+            public InspectionEditorModel owner;
+            public int pageNum;
+            public Action<bool> completed;
+            public Action<bool> profileInfoCallback;
+
+            /// <summary>
+            /// Checks whether the job's CMYK device-link profile is in the list returned for the
+            /// device. A failed query counts as not found. A successful but empty list leaves
+            /// IsDeviceLinkFileNotFound at its current value.
+            /// </summary>
+            internal void OnDeviceLinkListReceived(CmsResResult resultInfo, PropArray array)
+            {
+                if (resultInfo == CmsResResult.OK)
+                {
+                    if (array.Length != 0)
+                    {
+                        IEnumerable<DeviceLinkProfileItemModel> profiles = ((object[])array.item).Select(x => new DeviceLinkProfileItemModel((PropDict)x, false));
+                        foreach (DeviceLinkProfileItemModel profile in profiles)
+                        {
+                            // The flag is set true for each profile in turn and cleared only on a
+                            // name match. After the loop it is false only if some listed profile
+                            // matches CmykDeviceLinkProfile.
+                            owner.IsDeviceLinkFileNotFound = true;
+                            if (profile.Name == owner.CmykDeviceLinkProfile)
+                            {
+                                owner.IsDeviceLinkFileNotFound = false;
+                                break;
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    owner.IsDeviceLinkFileNotFound = true;
+                }
+
+                if (owner.IsDeviceLinkFileNotFound)
+                {
+                    AsyncMessage.ShowMessageQuestion(new AsyncMessageViewBase.NotifyEventHandler(OnDeviceLinkNotFoundAnswered), "riv_devicelink_not_found_question", new object[] { owner.CmykDeviceLinkProfile });
+                    return;
+                }
+
+                PropDict requestDict = new PropDict();
+                requestDict.Add<int>("IotId", (int)DeviceInfo.Items[0].Id);
+                requestDict.Add<string>("Name", owner._cmykDeviceLinkProfile);
+                requestDict.Add<string>("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                ResourceProxy.GetFeedBackProfileList(requestDict, new Action<PropDict, VELDEVAN.PrintService.ResourceResult>(OnFeedBackProfileListReceived));
+            }
+
+            internal void OnDeviceLinkNotFoundAnswered(object sender, AsyncMessageNotifyEventArgs evt)
+            {
+                if (evt.result == AsyncMessageResult.Yes)
+                {
+                    // Clearing the profile name before SetCmykCorrection applies the correction
+                    // without a device link. Answering No cancels opening and reports failure.
+                    owner.CmykDeviceLinkProfile = string.Empty;
+                    if (!owner.SetCmykCorrection(pageNum))
+                    {
+                        Logger.Error("miniFinisherSetCmykCorrection failed: ID={0}", owner.JobId.ToString());
+                        completed(false);
+                        return;
+                    }
+                    completed(true);
+                    return;
+                }
+                owner.factory.CancelOpening();
+                completed(false);
+            }
+
+            internal void OnFeedBackProfileListReceived(PropDict resultDict, VELDEVAN.PrintService.ResourceResult getFeedBackProfileResult)
+            {
+                if (getFeedBackProfileResult == VELDEVAN.PrintService.ResourceResult.OK)
+                {
+                    // If the feedback query fails, feedback status defaults to true.
+                    owner._dviceLinkFeedBackStatus = resultDict.Get<bool>("FeedBackStatus");
+                }
+                else
+                {
+                    owner._dviceLinkFeedBackStatus = true;
+                }
+
+                // If the profile name is empty, no profile info is requested and completed is
+                // never invoked from this handler.
+                if (!string.IsNullOrEmpty(owner.CmykDeviceLinkProfile))
+                {
+                    // The delegate is created on first use and cached, so repeated calls pass the
+                    // same instance.
+                    owner.GetProfileInfo(owner.CmykDeviceLinkProfile, "DLP", profileInfoCallback ?? (profileInfoCallback = new Action<bool>(OnProfileInfoReceived)));
+                }
+            }
+
+            internal void OnProfileInfoReceived(bool getProfileInfoResult)
+            {
+                completed(getProfileInfoResult);
+            }
         }
     }
 }
