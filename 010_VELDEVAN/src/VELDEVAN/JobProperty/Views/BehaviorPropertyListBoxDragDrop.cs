@@ -30,6 +30,9 @@ namespace VELDEVAN.JobProperty.Views
 	{
 		public Grid Boundary { private get; set; }
 
+		/// <summary>The type the list's items are named as; the items are moved by index whatever it is.</summary>
+		public Type ItemsType { get; set; }
+
 		public event ItemDroppedEventHandler OnItemDropped;
 		public delegate void ItemDroppedEventHandler(object sender, ItemDroppedEventArgs e);
 

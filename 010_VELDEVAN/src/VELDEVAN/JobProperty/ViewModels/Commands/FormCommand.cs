@@ -29,7 +29,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
         {
             try
             {
-                FormFactory formFactory = new FormFactory(isJobPropMode: true);
+                FormFactory formFactory = new FormFactory(isProp: true);
                 formFactory.SetJobPropRecSetName(this._viewModel.Model.JobRscSetName);
                 formFactory.SetJobPropIsLocalDataMode(this._viewModel.Model.IsLocalDataMode);
                 formFactory.ShowDialog(delegate (string result, object list)

@@ -55,7 +55,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                     case 1:
                         // Template mode: the result list must have exactly two items, and the
                         // template name is at index 1.
-                        PaginationFactory paginationFactory = new PaginationFactory(isJobPropMode: true);
+                        PaginationFactory paginationFactory = new PaginationFactory(isProp: true);
                         paginationFactory.SetJobPropRecSetName(this._viewModel.Model.JobRscSetName);
                         paginationFactory.SetJobPropIsLocalDataMode(this._viewModel.Model.IsLocalDataMode);
                         paginationFactory.ShowDialog(delegate (string result, object list)

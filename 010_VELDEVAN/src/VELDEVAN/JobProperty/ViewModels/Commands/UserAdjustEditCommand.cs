@@ -54,7 +54,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
         {
             string selectedValue = null;
             selectedValue = _viewModel.Model.ImageUserAdjustName;
-            var dlg = new UserTrcPropFactory(ShowPageKind.OnlyTRC, PageFrom.Job, selectedValue);
+            var dlg = new UserTrcPropFactory(ShowPageKind.OnlyTRC, PageFrom.Job, selectedValue, null, null);
             dlg.SetJobPropRecSetName(_viewModel.Model.JobRscSetName);
             dlg.ShowDialog((result, newName) =>
             {

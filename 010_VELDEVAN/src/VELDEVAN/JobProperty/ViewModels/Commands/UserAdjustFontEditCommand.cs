@@ -60,7 +60,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
             string selectedValue = null;
             selectedValue = _viewModel.Model.TextUserAdjustName;
             var dlg = new UserTrcPropFactory(
-                ShowPageKind.OnlyTRC, PageFrom.Job, selectedValue);
+                ShowPageKind.OnlyTRC, PageFrom.Job, selectedValue, null, null);
             dlg.SetJobPropRecSetName(_viewModel.Model.JobRscSetName);
             dlg.ShowDialog((result, newName) =>
             {
