@@ -124,5 +124,19 @@ namespace VELDEVAN.Framework.ViewModels
         }
 
         #endregion
+
+        private bool _isBusyState;
+
+        /// <summary>
+        /// While set, the dialog shows its busy indicator over its content.
+        /// </summary>
+        public bool IsBusyState { get { return _isBusyState; } set { _isBusyState = value; OnPropertyChanged("IsBusyState"); } }
+
+        /// <summary>
+        /// Called once the dialog showing this view model has closed.
+        /// </summary>
+        public virtual void OnClosed()
+        {
+        }
     }
 }
