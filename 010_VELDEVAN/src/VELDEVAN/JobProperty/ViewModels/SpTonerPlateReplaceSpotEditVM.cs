@@ -381,9 +381,9 @@ namespace VELDEVAN.JobProperty.ViewModels
 			{
 				PropDict dic = (PropDict)dict;
 
-				// The dialog is closed for the spot-close result, but a non-null dict is still
+				// The dialog is closed for the "Close" result, but a non-null dict is still
 				// applied below.
-				if (result == ServiceResult.PPSP_SERVICE_RESULT_SPOTCLOSE.ToString())
+				if (result == ServiceResult.Close.ToString())
 				{
 					factory.DialogView.Close();
 				}

@@ -44,7 +44,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 originalDict.Set<string>("BookBind", jobModel.BookBind);
                 originalDict.Set<string>("JobRecListName", "");
                 originalDict.Set<string>("JobRecListComment", "");
-                originalDict.Set<string>("ImpositionMode", CommonInfoEnum.COMM_SETTING_TEMPLATE_MODE.NOT_EXPLANATION.GetValue().ToString());
+                originalDict.Set<string>("ImpositionMode", VELDEVAN.Services.EnumExtentions.GetValue(CommonInfoEnum.COMM_SETTING_TEMPLATE_MODE.NOT_EXPLANATION).ToString());
 
                 Action<string, object> createHandler = (result, dict) =>
                 {

@@ -163,5 +163,21 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 UTRCListRefreshed?.Invoke(this, EventArgs.Empty);
             });
         }
+
+        private System.Windows.Visibility _newVisibility = System.Windows.Visibility.Visible;
+
+        /// <summary>
+        /// Whether the list shows its New button; a caller that opens the list to choose an item
+        /// may hide it (the job property commands do for the driver, drop utility and template).
+        /// </summary>
+        public System.Windows.Visibility NewVisibility
+        {
+            get { return _newVisibility; }
+            set
+            {
+                _newVisibility = value;
+                OnPropertyChanged("NewVisibility");
+            }
+        }
     }
 }
