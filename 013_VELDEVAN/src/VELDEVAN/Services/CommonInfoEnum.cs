@@ -878,6 +878,7 @@ namespace VELDEVAN.Services
             e_CONV_CUSTOM_1 = 65624,
             e_CONV_UNSPECIFIED = 65625,
             e_CONV_USER_CUSTOM_PAPER_TYPE_START = 65626,
+            NORMAL
         };
 
         /// <summary>
@@ -1933,6 +1934,7 @@ namespace VELDEVAN.Services
             CUSTOM,
             // Members the job property screens name (PS.JobProperty).
             Custom = CUSTOM,
+            CLEAR
         };
 
         /// <summary>
@@ -2739,7 +2741,10 @@ namespace VELDEVAN.Services
             NONE = OFF,
             RIGHT_TABBED = 6,
             TOP_TABBED = 4,
-            COMM_MEDIA_TABBED_NONE
+            COMM_MEDIA_TABBED_NONE,
+            YES,
+            SUPER,
+            TRANSPARENCY
         };
 
         /// <summary>
@@ -2788,6 +2793,10 @@ namespace VELDEVAN.Services
             // Members the job property screens name (PS.JobProperty).
             COM_MEDIA_PT_SATIN = 27,
             e_CUSTOM_1 = 28,
+            NORMAL,
+            SUPERIOR,
+            TRANSPARENCY,
+            USER4_TRANS_FILM
         };
 
         public enum COMM_MEDIA_USE_DEVICE : uint
