@@ -225,7 +225,12 @@ namespace VELDEVAN.JobProperty.Models
         /// <summary>
         /// Setting value summary item list
         /// </summary>
-        public ListCollectionView SummaryItems { get; set; } = null;
+        public ListCollectionView SummaryItems
+        {
+            get { return (ListCollectionView)_summaryItems; }
+            set { _summaryItems = value; }
+        }
+        private object _summaryItems = null;
 
         /// <summary>
         /// All setting value summary item lists

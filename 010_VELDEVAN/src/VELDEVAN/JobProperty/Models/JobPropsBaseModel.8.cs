@@ -174,11 +174,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isDIACalibrationVisible;
+				return (Visibility)_isDIACalibrationVisible;
 			}
 			set
 			{
-				_isDIACalibrationVisible = value;
+				_isDIACalibrationVisible = (int)value;
 				OnPropertyChanged("IsDIACalibrationVisible");
 			}
 		}
@@ -200,11 +200,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isFPGACalibrationVisible;
+				return (Visibility)_isFPGACalibrationVisible;
 			}
 			set
 			{
-				_isFPGACalibrationVisible = value;
+				_isFPGACalibrationVisible = (int)value;
 				OnPropertyChanged("IsFPGACalibrationVisible");
 			}
 		}
@@ -224,11 +224,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isImagePhotoCalibrationVisible;
+				return (Visibility)_isImagePhotoCalibrationVisible;
 			}
 			set
 			{
-				_isImagePhotoCalibrationVisible = value;
+				_isImagePhotoCalibrationVisible = (int)value;
 				OnPropertyChanged("IsImagePhotoCalibrationVisible");
 			}
 		}
@@ -286,11 +286,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isImageTextCalibrationVisible;
+				return (Visibility)_isImageTextCalibrationVisible;
 			}
 			set
 			{
-				_isImageTextCalibrationVisible = value;
+				_isImageTextCalibrationVisible = (int)value;
 				OnPropertyChanged("IsImageTextCalibrationVisible");
 			}
 		}
@@ -344,11 +344,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isSpTonerCalibrationFrontVisible;
+				return (Visibility)_isSpTonerCalibrationFrontVisible;
 			}
 			set
 			{
-				_isSpTonerCalibrationFrontVisible = value;
+				_isSpTonerCalibrationFrontVisible = (int)value;
 				OnPropertyChanged("IsSpTonerCalibrationFrontVisible");
 			}
 		}
@@ -388,11 +388,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return _isSpTonerCalibrationBackVisible;
+				return (Visibility)_isSpTonerCalibrationBackVisible;
 			}
 			set
 			{
-				_isSpTonerCalibrationBackVisible = value;
+				_isSpTonerCalibrationBackVisible = (int)value;
 				OnPropertyChanged("IsSpTonerCalibrationBackVisible");
 			}
 		}
