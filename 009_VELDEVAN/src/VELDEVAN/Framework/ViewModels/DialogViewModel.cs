@@ -149,9 +149,5 @@ namespace VELDEVAN.Framework.ViewModels
         {
         }
 
-        /// <summary>
-        /// Marks a dialog whose OK runs a print rather than keeping a setting.
-        /// </summary>
-        public bool IsPrintDialog { get; set; }
     }
 }

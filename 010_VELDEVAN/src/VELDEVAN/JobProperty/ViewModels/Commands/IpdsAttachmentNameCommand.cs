@@ -44,7 +44,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
         {
             try
             {
-                var factory = new IPDSFactory(true);
+                var factory = new AFPDSFactory(true);
                 factory.SetJobPropRecSetName(this._viewModel.Model.JobRscSetName);
                 factory.SetJobPropIsLocalDataMode(this._viewModel.Model.IsLocalDataMode);
 
