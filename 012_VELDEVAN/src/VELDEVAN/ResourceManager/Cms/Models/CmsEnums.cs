@@ -159,10 +159,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     /// </summary>
     public enum CALIB_COLOR
     {
-        CYAN = 0,
-        MAGENTA,
-        YELLOW,
-        BLACK,
+        // The density graphs take these as their view type, as 1 = C, 2 = M, 3 = Y and 0 = K.
+        BLACK = 0,
+        CYAN = 1,
+        MAGENTA = 2,
+        YELLOW = 3,
     }
 
     /// <summary>
@@ -394,5 +395,43 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     {
         public const uint COMM_ADJUST_TYPE_AUTO = 0;
         public const uint COMM_ADJUST_TYPE_MANUAL = 1;
+    }
+
+    /// <summary>
+    /// Values the calibration messages show: the largest paper size, in CEP units (the same
+    /// value the other calibration screens show with calib_maxPaperSizeInval_error).
+    /// </summary>
+    public static class CommonMsgId
+    {
+        public const int ERRMSGPAPERSIZE = 276662;
+    }
+
+    /// <summary>
+    /// Paper sizes of the calibration charts, in CEP units.
+    /// </summary>
+    public enum CEP_PAPERSIZE
+    {
+        CEP_PAPERSIZE_MAX_PAPERSIZE = CommonMsgId.ERRMSGPAPERSIZE,
+    }
+
+    /// <summary>
+    /// Calibration modes the G7 results tell apart: the two IBG modes (4 and 6, the modes the
+    /// calibration results show predicted values for) and the binarised (tri-lightness) mode,
+    /// numbered on from them.
+    /// </summary>
+    public enum CALIB_MODE : uint
+    {
+        CMY_IBG = 4,
+        CMY_IBG_USERG = 6,
+        TRI_LIGHTNESS = 7,
+    }
+
+    /// <summary>
+    /// Devices a scanner profile is made with. The scanner profile creation keeps the device
+    /// it starts with (EplSp, numbered from 0) and sends only the measuring tool.
+    /// </summary>
+    public enum CmsDeviceType
+    {
+        EplSp = 0,
     }
 }
