@@ -162,13 +162,9 @@ namespace Telerik.Windows.Controls
         }
 
         public static readonly DependencyProperty DisplayAfterProperty = DependencyProperty.Register(
-            "DisplayAfter", typeof(TimeSpan), typeof(RadBusyIndicator),
-            new PropertyMetadata(TimeSpan.FromMilliseconds(100)));
+            "DisplayAfter", typeof(TimeSpan), typeof(RadBusyIndicator), new PropertyMetadata(TimeSpan.FromMilliseconds(100)));
 
-        /// <summary>
-        /// How long IsBusy has to last before the busy message shows (Telerik's default, 100 ms).
-        /// This stand-in keeps the value for its callers; it shows the message at once.
-        /// </summary>
+        /// <summary>How long IsBusy must hold before the busy message shows; the stand-in keeps it only.</summary>
         public TimeSpan DisplayAfter
         {
             get { return (TimeSpan)GetValue(DisplayAfterProperty); }

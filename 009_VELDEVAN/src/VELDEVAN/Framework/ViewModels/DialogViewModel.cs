@@ -148,6 +148,5 @@ namespace VELDEVAN.Framework.ViewModels
         public virtual void OnClosed()
         {
         }
-
     }
 }
