@@ -164,6 +164,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             });
         }
 
+        /// <summary>
+        /// Takes the grid's selection.
+        /// </summary>
+        public void SetSelectedItems(IList selectedItems)
+        {
+            SelectedItems = selectedItems;
+        }
+
         private System.Windows.Visibility _newVisibility = System.Windows.Visibility.Visible;
 
         /// <summary>
