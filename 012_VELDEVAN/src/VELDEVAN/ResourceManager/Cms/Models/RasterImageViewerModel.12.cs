@@ -276,7 +276,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             };
 
             // Retrieve the properties of a job from Resource Manager
-            ResourceProxy.GetJobProps(this._jobInfoDict, getJobPropsCallback);
+            ServiceLocator.Job.GetJobProps(this.JobId, this._memberId, getJobPropsCallback);
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             };
 
             // Get JobId
-            ResourceProxy.GetJobProps(this._jobInfoDict, getJobPropsCallback);
+            ServiceLocator.Job.GetJobProps(this.JobId, this._memberId, getJobPropsCallback);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                             _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                             _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                            _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_FRONT);
+                            _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STFRONT);
                             _colorConcentrationItemData.Add<PropDict>(_itemDict);
                         }
 
@@ -60,7 +60,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.CYAN);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -70,7 +70,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.MAGENTA);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -80,7 +80,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.YELLOW);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.BLACK);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         // The back special-toner entry is appended last, so it always follows
@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                             _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                             _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                            _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_BACK);
+                            _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STBACK);
                             _colorConcentrationItemData.Add<PropDict>(_itemDict);
                         }
                     }
@@ -119,7 +119,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_FRONT);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STFRONT);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
                     }
                     else if (this.SpTonerUseMode == 2)//裏面専色
@@ -131,7 +131,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_BACK);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STBACK);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
                     }
                     else//未設定
@@ -146,7 +146,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_FRONT);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STFRONT);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);                            
                         
                         _itemDict = new PropDict();
@@ -156,7 +156,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.CYAN);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -166,7 +166,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.MAGENTA);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -176,7 +176,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.YELLOW);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -186,7 +186,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.BLACK);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                         _itemDict = new PropDict();
@@ -196,7 +196,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                         _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                         _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.ST_BACK);
+                        _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.STBACK);
                         _colorConcentrationItemData.Add<PropDict>(_itemDict);
                     }
                 }
@@ -208,7 +208,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                     _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                     _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.CYAN);
+                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C);
                     _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                     _itemDict = new PropDict();
@@ -218,7 +218,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                     _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                     _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.MAGENTA);
+                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M);
                     _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                     _itemDict = new PropDict();
@@ -228,7 +228,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                     _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                     _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.YELLOW);
+                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y);
                     _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                     _itemDict = new PropDict();
@@ -238,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                     _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                     _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.BLACK);
+                    _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K);
                     _colorConcentrationItemData.Add<PropDict>(_itemDict);
                 }
             }
@@ -251,7 +251,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                 _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                 _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.BLACK);
+                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K);
                 _colorConcentrationItemData.Add<PropDict>(_itemDict);
             }
             else
@@ -263,7 +263,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                 _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                 _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.CYAN);
+                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.C);
                 _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                 _itemDict = new PropDict();
@@ -273,7 +273,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                 _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                 _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.MAGENTA);
+                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.M);
                 _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                 _itemDict = new PropDict();
@@ -283,7 +283,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                 _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                 _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.YELLOW);
+                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.Y);
                 _colorConcentrationItemData.Add<PropDict>(_itemDict);
 
                 _itemDict = new PropDict();
@@ -293,7 +293,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 _itemDict.Add<string>("ColorConcentrationBeforeApplyViewText", string.Empty);
                 _itemDict.Add<double>("ColorConcentrationAfterApply", 0);
                 _itemDict.Add<string>("ColorConcentrationAfterApplyViewText", string.Empty);
-                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)VELDEVAN.Common.UPRTStructures.RivProgramConstValue.XyzRivminifinisherColor.BLACK);
+                _itemDict.Add<uint>("XyzRivminifinisherColor", (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_COLOR.K);
                 _colorConcentrationItemData.Add<PropDict>(_itemDict);
             }
 

@@ -47,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			string strMSG = string.Empty;
 			// When a question message applies, the user's YES/NO answer is passed on as the first
 			// argument. Otherwise the check runs as if YES had been answered.
-			if (GetQuestionMsg(ref strMSG, false) == RIVQuestionMsgId.QUESTION)
+			if (GetQuestionMsg(ref strMSG, false) == QuestionMsg_RESULT.QuestionMsg_SHOW)
 			{
 				AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 				{
@@ -104,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
      );
 
 
-				}, AsyncMessageButton.OK_NO, strMSG);
+				}, AsyncMessageButton.NO_BTN, strMSG);
 			}
 			else
 			{
@@ -347,7 +347,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 						completed(RIVParamLevel);
 						return;
 					}
-					if (GetQuestionMsg(ref strMSG, true) == RIVQuestionMsgId.QUESTION)
+					if (GetQuestionMsg(ref strMSG, true) == QuestionMsg_RESULT.QuestionMsg_SHOW)
 					{
 						AsyncMessage.ShowMessageQuestion(delegate (object s, AsyncMessageNotifyEventArgs ex)
 						{
@@ -382,7 +382,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 								}
 							}
      );
-						}, AsyncMessageButton.OK_NO, strMSG);
+						}, AsyncMessageButton.NO_BTN, strMSG);
 						// The question callback calls completed itself. Without this return, the
 						// no-question path below would also run and report a second time.
 						return;

@@ -272,7 +272,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // This controller type has no device-link or input-profile settings, so both panels
             // are hidden and nothing is read.
-            if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == (UPRTStructuresEnum.UPD_ENGINE)UpConstantDefineTable.CONTROLLER_TYPE_O1)
+            if (VELDEVAN.Framework.Printer.DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_MONO)
             {
                 IsCmykDeviceLinkShow = System.Windows.Visibility.Collapsed;
                 IsInputProfileShow = System.Windows.Visibility.Collapsed;
@@ -326,9 +326,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (!string.IsNullOrEmpty(_cmykDeviceLinkProfile))
                     {
                         PropDict reqArgs = new PropDict();
-                        reqArgs.Add(FW_PropKey.IotId, (int)VELDEVAN.Framework.Printer.DeviceInfo.Items[0].Id);
-                        reqArgs.Add(FW_PropKey.RsName, this.ResourceSet);
-                        this.ResourceProxy.GetDeviceLinkProfileResourceList(reqArgs, (rslt, data) =>
+                        reqArgs.Add(PropDictKeys.IotId, (int)VELDEVAN.Framework.Printer.DeviceInfo.Items[0].Id);
+                        reqArgs.Add(PropDictKeys.RsName, this.ResourceSet);
+                        ResourceProxy.GetDeviceLinkProfileResourceList(reqArgs, (rslt, data) =>
                         {
                             // エラーは無視して処理は継続
                             completed(true); // TRCパラメータ取得完了
@@ -546,7 +546,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// Returns a zero-filled buffer of exactly sbyteLenth bytes; null or empty input gives all
         /// zeros, which the reader side turns back into an empty string.
         /// </summary>
-        private sbyte[] ConvertStringToSbyte(string target, int sbyteLenth)
+        private static sbyte[] ConvertStringToSbyte(string target, int sbyteLenth)
         {
             if (string.IsNullOrEmpty(target))
             {
@@ -651,7 +651,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private void SavePageTrcInfo(string trcFilePath, Action<bool> savePageTrcInfoResult)
         {
             this._jobInfoDict.Set(TRCFILEPATH_KEY, trcFilePath);
-            this.ResourceProxy.SavePageTrcInfo(this._jobInfoDict, (saveResult) =>
+            ResourceProxy.SavePageTrcInfo(this._jobInfoDict, (saveResult) =>
             {
                 if(saveResult == CmsResResult.OK)
                 {

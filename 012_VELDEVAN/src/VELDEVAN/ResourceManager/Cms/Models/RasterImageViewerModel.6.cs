@@ -546,23 +546,23 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // The checks are in priority order, because a pixel may carry several tag bits. K100
             // comes before spot colour, then graphic, photo and text, and only the first match is
             // reported.
-            if ((outTag & (UInt32)MINIFINISHERTAGINFO_E.kIsK100IfON) != 0)
+            if ((outTag & (UInt32)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.K100) != 0)
             {
                 attribute = ApplicationStrings.RasterImageViewer_Color_PixlInformation_K100;
             }
-            else if ((outTag & (UInt32)MINIFINISHERTAGINFO_E.kSpot1IfON) != 0)
+            else if ((outTag & (UInt32)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.SPOT) != 0)
             {
                 attribute = ApplicationStrings.RasterImageViewer_Color_PixlInformation_SpotColor;
             }
-            else if ((outTag & (UInt32)MINIFINISHERTAGINFO_E.kGrpIfON) != 0)
+            else if ((outTag & (UInt32)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.GRAPHIC) != 0)
             {
                 attribute = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic;
             }
-            else if ((outTag & (UInt32)MINIFINISHERTAGINFO_E.kImgIfON) != 0)
+            else if ((outTag & (UInt32)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.IMAGE) != 0)
             {
                 attribute = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo;
             }
-            else if ((outTag & (UInt32)MINIFINISHERTAGINFO_E.kTxtkIfON) != 0)
+            else if ((outTag & (UInt32)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.TEXT) != 0)
             {
                 attribute = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text;
             }
@@ -671,11 +671,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             if (this.IsImageUserAdjustOverwrite)
                             {
                                 //写真属性　上書き：指定行、（指定ページ、指定属性）の位置補正する
-                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Page.Equals(this.PageNo.ToString()) && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
+                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Page.Equals(this.PageNo.ToString()) && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
                                 if (editPointDataList.Count == 0)
                                 {
                                     //他ページの写真属性補正したものを補正しない
-                                    editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
+                                    editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
                                     // The fallback match from another page is dropped unless that
                                     // page had photo-and-text checked.
                                     if (editPointDataList.Count > 0 && !string.IsNullOrEmpty(editPointDataList[0].Page) && !GetColorImgSettingToTextFlg(editPointDataList[0].Page))
@@ -687,12 +687,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             else
                             {
                                 //写真属性　保持：指定行、（同じ点、写真属性）の位置補正する 
-                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
+                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo)).ToList<ColorAdjustmentItemModel>();
                                 if (editPointDataList.Count == 0 && this.IsUserAdjustmentPhotoAndTextChecked)
                                 {
                                     //同じ点、写真・文字属性の場合、写真属性補正設定の一番上にあるものを右クリックメニューからの写真属性の色補正は同じ点、写真・文字属性の上に表記している。
                                     //写真属性で編集ボタンをクリックで、同じ点、写真・文字属性の補正データが存在時に、写真と文字の属性ポイント選気用点が一致する場合フィルム上の位置点補正を行わない
-                                    editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo_Text)).ToList<ColorAdjustmentItemModel>();
+                                    editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo_Text)).ToList<ColorAdjustmentItemModel>();
                                 }
                             }
                         }
@@ -701,12 +701,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             if (this.IsTextUserAdjustOverwrite)
                             {
                                 //文字属性　上書き：指定行、（指定ページ、指定属性）の位置補正する
-                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.Page.Equals(this.PageNo.ToString()) && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
+                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.Page.Equals(this.PageNo.ToString()) && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
                             }
                             else
                             {
                                 //文字属性　保持：指定行、（同じ点、文字属性）の位置補正する 
-                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
+                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
                             }
                         }
                     }
@@ -715,12 +715,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         //blt要件
                         if (this.IsUserAdjustmentPhotoAndTextChecked)
                         {
-                            editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo_Text)).ToList<ColorAdjustmentItemModel>();
+                            editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo_Text)).ToList<ColorAdjustmentItemModel>();
                         }
                         else
                         {
                             //常用ファイル
-                            editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.TrcType.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic)).ToList<ColorAdjustmentItemModel>();
+                            editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic)).ToList<ColorAdjustmentItemModel>();
                         }
                     }
                 }
@@ -776,7 +776,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public string GetProfileName(int cType = 0)
         {
             var profileName = string.Empty;
-            if (cType == (int)ColorAdjustType.ImageAttribute || cType == (int)ColorAdjustType.ImageTextAttribute)
+            if (cType == (int)CheckType.Photo || cType == (int)CheckType.PhotoAndText)
             {
                 profileName = CheckPhotoProfileName();
                 if (!string.IsNullOrEmpty(profileName))

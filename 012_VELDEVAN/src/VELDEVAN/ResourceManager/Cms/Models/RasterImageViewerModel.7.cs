@@ -57,7 +57,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     TRCInfoDict.Set<string>("RsName", this.ResourceSet);
 
-                    this.ResourceProxy.GetTrcFile(TRCInfoDict, (res, dict) =>
+                    ResourceProxy.GetTrcFile(TRCInfoDict, (res, dict) =>
                     {
                         Logger.Info("********GetTrcFile: Result is= {0},TRC Name= {1}[{2}]", res.Result.ToString(), ConvertSbyteToString(_trcInfoStruct.imgTrcName), ConvertSbyteToString(_trcInfoStruct.textTrcName));
                         switch (res.Result)

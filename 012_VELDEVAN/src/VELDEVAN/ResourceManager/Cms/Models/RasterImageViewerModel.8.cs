@@ -80,7 +80,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Once the progress dialog is cancelled, every report is ignored, including the final
             // one that carries the result, so a late native result is dropped and the outcome
             // stays false.
-            if (ProgressStatus == (int)(ControlRIVProgressFactory.ProgressStatus.CancelAsync))
+            if (ProgressStatus == (int)(RIVProgressStatus.Canceled))
             {
                 MiniFinisherAsyncResult = false;
                 return;
@@ -585,7 +585,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         public void GetMiniFinisherOrgDataAsync_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            if (ProgressStatus == (int)(ControlRIVProgressFactory.ProgressStatus.CancelAsync))
+            if (ProgressStatus == (int)(RIVProgressStatus.Canceled))
             {
                 MiniFinisherAsyncResult = false;
                 return;
@@ -809,23 +809,23 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // Tags are checked in priority order, so a pixel with several bits set reports only
             // the first match: K100, spot colour, graphic, photo, then text.
-            if ((tagInfo & (uint)XYZ_RIVMINIFINISHER_TAG_T.XYZ_RIVMINIFINISHER_TAG_K100) != 0)
+            if ((tagInfo & (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.K100) != 0)
             {
                 returnValue = ApplicationStrings.RasterImageViewer_Color_PixlInformation_K100;
             }
-            else if ((tagInfo & (uint)XYZ_RIVMINIFINISHER_TAG_T.XYZ_RIVMINIFINISHER_TAG_SPOTCOLOR) != 0)
+            else if ((tagInfo & (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.SPOT) != 0)
             {
                 returnValue = ApplicationStrings.RasterImageViewer_Color_PixlInformation_SpotColor;
             }
-            else if ((tagInfo & (uint)XYZ_RIVMINIFINISHER_TAG_T.XYZ_RIVMINIFINISHER_TAG_GRAPHIC) != 0)
+            else if ((tagInfo & (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.GRAPHIC) != 0)
             {
                 returnValue = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic;
             }
-            else if ((tagInfo & (uint)XYZ_RIVMINIFINISHER_PHOTO_TEXT_TAG_T.XYZ_RIVMINIFINISHER_TAG_PHOTO) != 0)
+            else if ((tagInfo & (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.IMAGE) != 0)
             {
                 returnValue = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo;
             }
-            else if ((tagInfo & (uint)XYZ_RIVMINIFINISHER_PHOTO_TEXT_TAG_T.XYZ_RIVMINIFINISHER_TAG_TEXT) != 0)
+            else if ((tagInfo & (uint)XYZRivMiniFinisherEnum.XYZ_RIVMINIFINISHER_TAG.TEXT) != 0)
             {
                 returnValue = ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text;
             }

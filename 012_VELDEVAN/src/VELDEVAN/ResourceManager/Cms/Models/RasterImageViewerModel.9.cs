@@ -558,7 +558,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 // A graphic pixel follows the photo or text edit flag, depending on how graphics
                 // are treated.
-                if (GraphicsTreatmentMode == GraphicSetting.PHOTO)
+                if (GraphicsTreatmentMode == (int)GRAPHICS_TREATMENT_MODE.Photo)
                 {
                     addData.Applied = this.IsNotPhotoEdit ? string.Empty : GetDensityToPercent(applied, true);
                 }

@@ -582,7 +582,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // If the image could not be created, the DPI warning runs. When the user
                     // accepts, the progress is reset to step 0 and the whole rebuild is tried
                     // again through a recursive call.
-                    if (vm.Model.CreateImageResult.Equals(ProgressDialogModel.Result.StopProcessError))
+                    if (vm.Model.CreateImageResult == Const_RESULT.RESULT_RUN_CREATE_IMAGE_WARNING_ERROR_DPI)
                     {
                         vm.Model.CheckDPIShowWarning(RIV_STATUS.RIV_CHANGED_ENVIRONMENTSETTING_ERROR, checkRet=>
                         {

@@ -67,14 +67,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     else
                     {
                         if (scai.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic)
-                            && viewModel.Model.GraphicsTreatmentMode == (long)SPColorViewerShared.GraphicsTreatmentMode.NORMAL)
+                            && viewModel.Model.GraphicsTreatmentMode == (long)GRAPHICS_TREATMENT_MODE.Text)
                         {
                             scai.UserTrcName = viewModel.UserAdjustmentTextCurveName;
                         }
 
                         // カラー属性は印刷物の場合、指標写真の画素はユーザー調整(印刷物)に指定したトーンカーァにより変換する。
                         if (scai.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic)
-                            && viewModel.Model.GraphicsTreatmentMode == (long)SPColorViewerShared.GraphicsTreatmentMode.GRAPHICS)
+                            && viewModel.Model.GraphicsTreatmentMode == (long)GRAPHICS_TREATMENT_MODE.Photo)
                         {
                             scai.UserTrcName = viewModel.UserAdjustmentPhotoCurveName;
                             return;

@@ -14,7 +14,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Point image
         /// </summary>
-        private BitmapImage _pointNumTreeUrl = (BitmapImage)Application.Current.Resources["Icon_Item_Open"];
+        private string _pointNumTreeUrl = "downarrowhead";
 
         /// <summary>
         /// Point number image
@@ -128,7 +128,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Gets or sets Point image
         /// </summary>
-        public BitmapImage PointNumTreeUrl
+        public string PointNumTreeUrl
         {
             get
             {
@@ -665,7 +665,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 switch (item.key)
                 {
                     case "PointNumTreeUrl":
-                        this.PointNumTreeUrl = (BitmapImage)item.val;
+                        this.PointNumTreeUrl = (string)item.val;
                         break;
                     
                     case "PointNumTreeVisibility":

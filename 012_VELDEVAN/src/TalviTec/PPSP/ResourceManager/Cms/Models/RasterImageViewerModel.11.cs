@@ -124,7 +124,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         // The build member lookup is asynchronous for CEP jobs, so
                                         // BuildMemberId may still be unset when
                                         // _loadCompleted(true) runs.
-                                        GetBuildJobMember();
+                                        GetJointJobMember();
 
                                         //It is completed treating of RasterImageViewer start.
                                         _loadCompleted(true);
@@ -192,7 +192,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                             NavigatorBorderColor = AppSettings.Current.RIVNavigatorBorderColor;
                                                             RIVPageCursor = Cursors.Arrow;
 
-                                                            GetBuildJobMember();
+                                                            GetJointJobMember();
 
                                                             //It is completed treating of RasterImageViewer start.
                                                             _loadCompleted(true);
@@ -344,7 +344,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 // For CEP jobs without overwrite, only entries of the current build member are
                 // reset. With overwrite, or for other job types, any member's entry can match.
-                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CEP)
+                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                 {
                     if (IsImageUserAdjustOverwrite)
                     {
@@ -393,20 +393,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Get Build Jon Member
         /// </summary>
-        public void GetBuildJobMember()
+        public void GetJointJobMember()
         {
             // Only CEP jobs have build members. For other job types nothing is fetched and
             // BuildMemberId is left as it is.
-            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CEP)
+            if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
             {
-                ServiceLocator.Job.GetBuildJob(JobId,
+                ServiceLocator.Job.GetJointJob(JobId,
                 (ServiceResult result, PropArray ary) =>
                 {
                     // On failure the earlier member array and BuildMemberId are kept.
-                    if (result == ServiceResult.SUCCESS)
+                    if (result == ServiceResult.OK)
                     {
                         _buildJobMemberInfoArray = ary;
-                        SetCurrentBuildJobMemberId();
+                        SetCurrentJointJobMemberId();
                     }
                 });
             }
@@ -417,9 +417,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// members of 3 and 5 pages, pages 1 to 3 map to the first member and pages 4 to 8 to the
         /// second.
         /// </summary>
-        public void SetCurrentBuildJobMemberId()
+        public void SetCurrentJointJobMemberId()
         {
-            if  (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CEP &&
+            if  (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT &&
                 _buildJobMemberInfoArray != null && _buildJobMemberInfoArray.item != null)
             {
                 // If PageNo is beyond the total page count, BuildMemberId stays 0.
@@ -725,7 +725,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // the original values used for comparison.
                 ORG_PAGETRC_INFO_T originalAdjust = new ORG_PAGETRC_INFO_T();
                 originalAdjust.pageTrcInfo = _trcInfoStruct;
-                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CEP)
+                if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOINT)
                 {
                     // memberID is set only for CEP jobs. Otherwise it keeps the struct default.
                     originalAdjust.memberID = BuildMemberId;
@@ -783,7 +783,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <param name="isSetPreView">isSetPreView</param>
         /// <param name="isOrginal">isOrginal</param>
         /// <returns></returns>
-        private bool CheckImageMemorySetPreView(int imageDataSize,
+        private bool CheckImageMemorySetPreView(uint imageDataSize,
             DateTime time,
             IntPtr image,
             int width,
@@ -798,7 +798,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // and the bitmap build.
             time = DateTime.Now;
             // A multiple of 1 is used here, so only the raw image size has to fit in free memory.
-            if (IsMemoryOver(imageDataSize, 1))
+            if (IsMemoryOver((int)imageDataSize, 1))
             {
                 return false;
             }
@@ -836,7 +836,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             PixelFormats.Bgr24,
                             null,
                             image,
-                            imageDataSize,
+                            (int)imageDataSize,
                             stride);
                     }
                     catch (Exception ex)
@@ -858,7 +858,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             PixelFormats.Bgr24,
                             null,
                             image,
-                            imageDataSize,
+                            (int)imageDataSize,
                             stride);
                     }
                     catch (Exception ex)
@@ -929,7 +929,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // ST colour applies only to the UCP engine type. Other engines succeed without calling
             // the MiniFinisher.
-            if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.TYPE_UCP)
+            if (DeviceInfo.Items[0].SpTonerSupported)
             {
                 //Measure the conversion time of the MiniFinisher
                 DateTime startTime = DateTime.Now;
@@ -998,7 +998,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             int result = (int)MINIFINISHER_RESULT_CODE.MINIFINISHER_RESULT_CODE_SUCCESS;
 
-            if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.TYPE_UCP)
+            if (DeviceInfo.Items[0].SpTonerSupported)
             {
                 //Measure the conversion time of the MiniFinisher
                 DateTime startTime = DateTime.Now;

@@ -58,6 +58,67 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             Y,
         }
 
+        /// <summary>
+        /// Signature for running one mini finisher pass off the UI thread: it takes the input image
+        /// settings and returns the preview buffer.
+        /// </summary>
+        private delegate OutputImageData Delegate_MiniFinisher_DoWork(InputImageInfo inputImageInfo);
+
+        /// <summary>
+        /// MiniFinisherAsyncDelegate
+        /// </summary>
+        /// <param name="sender">sender</param>
+        /// <param name="e">MiniFinisherAsyncDelegate</param>
+        public delegate void MiniFinisherAsyncDelegate(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e);
+
+        /// <summary>
+        /// XYZ_CMYKCORRECT_INFO_T
+        /// </summary>
+        public struct XYZ_CMYKCORRECT_INFO_T
+        {
+            /// <summary>
+            /// cmykImageCorrect
+            /// </summary>
+            public byte cmykImageCorrect;
+
+            /// <summary>
+            /// cmykProfileType
+            /// </summary>
+            public byte cmykProfileType;
+
+            /// <summary>
+            /// deviceLinkProfileName
+            /// </summary>
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 193)]
+            public SByte[] deviceLinkProfileName;
+
+            /// <summary>
+            /// inputProfileName
+            /// </summary>
+            [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.ByValArray, SizeConst = 193)]
+            public SByte[] inputProfileName;
+
+            /// <summary>
+            /// usePdfXProfile
+            /// </summary>
+            public byte usePdfXProfile;
+
+            /// <summary>
+            /// grayMode
+            /// </summary>
+            public byte grayMode;
+
+            /// <summary>
+            /// cmykColorCorrectionSystem
+            /// </summary>
+            public byte cmykColorCorrectionSystem;
+
+            /// <summary>
+            /// exceptionColorMode
+            /// </summary>
+            public byte exceptionColorMode;
+        };
+
 
 
 

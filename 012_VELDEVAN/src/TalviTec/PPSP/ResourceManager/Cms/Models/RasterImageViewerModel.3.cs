@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private int _oldRIVImageResolution = AppSettings.Current.RIVImageResolution;
 
 
-        private BitmapImage DOWN_ARROW = (BitmapImage)Application.Current.Resources["Icon_Item_Open"];
+        private string DOWN_ARROW = "downarrowhead";
 
         private DateTime _initStartTime = DateTime.MinValue;
     
@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         private ColorConcentrationItemModel _selectedColorItem = new ColorConcentrationItemModel(new PropDict());
 
-        private ServiceResult _downLoadProFileResult = ServiceResult.unknown;
+        private ServiceResult _downLoadProFileResult = ServiceResult.Unknown;
 
         private PropDict _pagePhotoAndTextCheckedInfoDict = new PropDict();
 
@@ -172,8 +172,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             if (this.OpeningType == OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING)
             {
                 var percentList = new ObservableCollection<int>();
-                percentList.Add((int)PercentType.TransfarAdjustmentData);
-                percentList.Add((int)PercentType.InitMiniFinisher);
+                percentList.Add((int)RIV_API_NAME.MINIFINISHERGETIMAGEFROMDLP);
+                percentList.Add((int)RIV_API_NAME.MINIFINISHERGETORIGINALIMAGE);
                 ShowRIVProgressFactory(percentList);
 
                 // Records the start of initialization before the asynchronous work begins, so
@@ -197,8 +197,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                // Normal path: same two-stage sequence, but the first stage fetches adjustment data
                // rather than transferring it.
                var percentList = new ObservableCollection<int>();
-                percentList.Add((int)PercentType.GetAdjustmentData);
-                percentList.Add((int)PercentType.InitMiniFinisher);
+                percentList.Add((int)RIV_API_NAME.MINIFINISHERGETIMAGE);
+                percentList.Add((int)RIV_API_NAME.MINIFINISHERGETORIGINALIMAGE);
                 ShowRIVProgressFactory(percentList);
 
                 this._initStartTime = DateTime.Now;
@@ -221,13 +221,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             if (jobId == this.JobId)
             {
                 var jobStat = e.args.Get<JobStatus>("Status");
-                if (jobStat == JobStatus.aborted || jobStat == JobStatus.cancelled || jobStat == JobStatus.cancelRequestAccepted || jobStat == JobStatus.deleted)
+                if (jobStat == JobStatus.Aborted || jobStat == JobStatus.Canceled || jobStat == JobStatus.Canceling || jobStat == JobStatus.Deleted)
                 {
                     // A terminal status alone does not close the viewer. The job list is fetched
                     // again and checked before any error is shown.
                     ServiceLocator.Job.GetJobList((result, ary) =>
                     {
-                        if (result == ServiceResult.success)
+                        if (result == ServiceResult.OK)
                         {
                             if ((ary.item as object[]) != null)
                             {
@@ -294,7 +294,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // from the job list entirely.
                     ServiceLocator.Job.GetJobList((result, ary) =>
                     {
-                        if (result == ServiceResult.success)
+                        if (result == ServiceResult.OK)
                         {
                             if ((ary.item as object[]) != null)
                             {
@@ -439,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherCreate failed:{0}", e.ToString());
       
-                ProgressStatus = (int)RivProgressStatus.miniFinisherCreateFailed;
+                ProgressStatus = (int)RIVProgressStatus.Error;
                 return false;
             }
             TimeSpend(beginBasicTime, "miniFinisherCreate");
@@ -457,7 +457,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherSetLogPath failed: result={0}", ret.ToString());
              
-                ProgressStatus = (int)RivProgressStatus.ProfilePathisNull;
+                ProgressStatus = (int)RIVProgressStatus.Error;
                 return false;
             }
             beginBasicTime = DateTime.Now;
@@ -470,7 +470,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             if (ret != 0)
             {
                 Logger.Error("miniFinisherInitialize failed: result={0}", ret.ToString());
-                ProgressStatus = (int)RivProgressStatus.ProfilePathisNull;
+                ProgressStatus = (int)RIVProgressStatus.Error;
                 return false;
             }
 
@@ -510,7 +510,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             if (result != 0)
             {
                 Logger.Error("miniFinisherGetAdjustPerPage failed: Result={0}", result.ToString());
-                ProgressStatus = (int)RivProgressStatus.ProfilePathisNull;
+                ProgressStatus = (int)RIVProgressStatus.Error;
                 return false;
             }
             return true;

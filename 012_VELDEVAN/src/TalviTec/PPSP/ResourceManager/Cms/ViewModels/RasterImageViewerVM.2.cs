@@ -10,7 +10,6 @@ using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
 using VELDEVAN.ResourceManager.Cms.UserTRC.ViewModels;
 using System.Drawing;
 using System.Windows.Media.Effects;
-using GrayWidth = VELDEVAN.ResourceManager.Cms.Models.RasterImageViewerModel.GrayWidth;
 using ColorKind = VELDEVAN.ResourceManager.Cms.Models.RasterImageViewerModel.ColorKind;
 using Visibility = System.Windows.Visibility;
 using VELDEVAN.Framework;
@@ -23,7 +22,6 @@ using VELDEVAN.PrintService;
 using VELDEVAN.Services;
 using Telerik.Windows.Controls;
 using TelerikCoreData = Telerik.Windows.Data;
-using PropKindConstants = VELDEVAN.ResourceManager.Common.Constants.PropKindConstants;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {

@@ -356,7 +356,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     if (OpeningType != OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING)
                     {
-                        _model.ShowRIVProgressFactory(RasterImageViewerModel.PROGRESS_KIND.PAGE, false);
+                        _model.ShowRIVProgressFactory((int)RIV_PROGRESS_TYPE.RIV_START, false);
                         _model.GetMiniFinisherDataAsync(
                             (sender, e)=>
                         {
@@ -368,7 +368,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     }
                     else
                     {
-                        _model.ShowRIVProgressFactory(RasterImageViewerModel.PROGRESS_KIND.IMAGE, false);
+                        _model.ShowRIVProgressFactory((int)RIV_PROGRESS_TYPE.RIV_GET_MINIFINISHER_DATA_DL, false);
                         _model.GetMiniFinisherImageFromDLPDataAsync(
                             (sender, e)=> 
                         {
@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 }
                 else
                 {
-                    _model.ShowRIVProgressFactory(RasterImageViewerModel.PROGRESS_KIND.CORRECTED, false);
+                    _model.ShowRIVProgressFactory((int)RIV_PROGRESS_TYPE.RIV_CHANGE_ORINGINAL_IMAGE, false);
                     _model.GetMiniFinisherOrgDataAsync(
                         (sender, e) => 
                         {

@@ -254,7 +254,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // FitWindow is matched as its enum number in text, the same form
                 // SelectedMagnification stores. In that mode both scrollbars stay hidden, so no
                 // space is reserved for them.
-                if(SelectedMagnification.Equals(((int)MagnificationEnum.FitWindow).ToString()))
+                if(SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                 {
                     return ScrollBarVisibility.Hidden;
                 }
@@ -268,7 +268,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (SelectedMagnification.Equals(((int)MagnificationEnum.FitWindow).ToString()))
+                if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                 {
                     return ScrollBarVisibility.Hidden;
                 }
@@ -306,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (SelectedMagnification.Equals(((int)MagnificationEnum.FitWindow).ToString()))
+                if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                 {
                     return PreViewWindowViewWidth;
                 }
@@ -330,7 +330,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             get
             {
-                if (SelectedMagnification.Equals(((int)MagnificationEnum.FitWindow).ToString()))
+                if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                 {
                     return PreViewWindowViewHeight;
                 }
