@@ -18,7 +18,6 @@ using System.Windows.Media.Imaging;
 using VELDEVAN.Foundation;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Services;
-using PRF = VELDEVAN.Portability.Helper.FileHelper;
 using MSG = VELDEVAN.Foundation.Resources.Messages;
 using System.Windows.Media.Effects;
 

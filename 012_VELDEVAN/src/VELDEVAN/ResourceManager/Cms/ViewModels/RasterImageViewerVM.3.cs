@@ -15,7 +15,6 @@ using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.PrintService;
-using static VELDEVAN.Portability.NativeMethods;
 using System.Windows.Media;
 using VELDEVAN.Framework;
 

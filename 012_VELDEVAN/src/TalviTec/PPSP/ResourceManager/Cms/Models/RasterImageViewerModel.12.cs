@@ -12,7 +12,6 @@ using VELDEVAN.Services;
 using VELDEVAN.ResourceManager;
 using System.IO;
 using Telerik.Windows.Controls;
-using WPFResources = VELDEVAN.ResourceManager.Properties.Resources;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {

@@ -19,6 +19,7 @@ using VELDEVAN.Services;
 using VELDEVAN.Framework.Views;
 using System.Windows.Threading;
 using System.Runtime.InteropServices;
+using BitmapImage = System.Windows.Media.Imaging.BitmapImage;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
