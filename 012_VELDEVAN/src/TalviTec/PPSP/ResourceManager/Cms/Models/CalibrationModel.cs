@@ -25,6 +25,31 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             this.Printer = SystemConfiguration.Current.PrinterBrandName;
         }
 
+        /// <summary>
+        /// The calibration list opened to assign a calibration to the given media.
+        /// </summary>
+        /// <param name="mediaList">media the calibration is assigned to</param>
+        /// <param name="mediaNames">their names, joined for the message</param>
+        /// <param name="targetType">calibration target (CMYK or a special toner)</param>
+        public CalibrationModel(System.Collections.Generic.List<VELDEVAN.ResourceManager.Printer.Models.MediaResourceListItemModel> mediaList, string mediaNames, string targetType)
+            : this()
+        {
+            this.MediaList = mediaList;
+            this.MediaNames = mediaNames;
+            this.TargetType = targetType;
+        }
+
+        /// <summary>
+        /// The factory that opened the list for a media assignment.
+        /// </summary>
+        public VELDEVAN.ResourceManager.Printer.MediaLib.MediaLibraryCalibAssignDialogFactory mediaLibraryCalibAssignDialogFactory;
+
+        public System.Collections.Generic.List<VELDEVAN.ResourceManager.Printer.Models.MediaResourceListItemModel> MediaList { get; private set; }
+
+        public string MediaNames { get; private set; }
+
+        public string TargetType { get; private set; }
+
         public uint IotId { get; set; }
 
         public string Printer { get; set; }

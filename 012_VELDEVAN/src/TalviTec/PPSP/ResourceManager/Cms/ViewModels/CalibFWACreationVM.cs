@@ -831,7 +831,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // closes this same dialog through _model.progressFactory.
                     _model.progressFactory = new CalibProgressFactory(this._model.IotId, PROGRESS_TYPE.FWACREATION_PRINT, 0, 8);
 
-                    // The result handler is attached before CalibFWAPrintChartStart is called.
+                    // The result handler is attached before CalibILSPrintChartStart is called.
                     // Every outcome of the print, from OK to ILS failures, is reported through the
                     // prop value passed to this handler.
                     _model.progressFactory.ShowDialog(
@@ -980,7 +980,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         msgCep);
                         });
 
-                    ResourceProxy.CalibFWAPrintChartStart(modDict, (printResult, printDict) =>
+                    ResourceProxy.CalibILSPrintChartStart(modDict, (printResult, printDict) =>
                     {
                         // A successful start only records the ILS task type. Later progress and
                         // results arrive through the progress dialog handler above.

@@ -15,5 +15,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Re-enables the preview after the dialog disabled its content.
+        /// </summary>
+        public void NegateDisableContent()
+        {
+            IsEnabled = true;
+        }
     }
 }
