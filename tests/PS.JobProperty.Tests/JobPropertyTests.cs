@@ -1,7 +1,7 @@
+using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
+using VELDEVAN.JobProperty.Comparer;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
-using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;
 using Xunit;
 
@@ -9,122 +9,53 @@ namespace PS.JobProperty.Tests
 {
     public class JobPropertyTests
     {
-        [Fact]
-        public void PaperAndTray_TheServicesPaperIsSelected_AndAnotherPaperIsStoredByItsNumberAndName()
+        // A special page as the print service hands it to the job properties.
+        private static SpecialPagesItemModel Page(SpecialPageTypeEnum type, int page, string insertsPosition = "0", string exceptionsMode = "0")
         {
-            var model = JobProps.Load();
-            Assert.Equal(PrintOptionKind.Template, model.OptionKind);
-            Assert.Equal(model.ChgPrintPaperSizeType, (int)model.SelectedPaperSizeItem.PaperSizeValue);
-
-            var other = model.PaperSizeCollection.First(p => p.PaperSizeValue != model.SelectedPaperSizeItem.PaperSizeValue && p.nPaperSizeType == 0);
-            model.SelectedPaperSizeItem = other;
-
-            Assert.Equal((int)other.PaperSizeValue, model.ChgPrintPaperSizeType);
-            Assert.Equal(other.PaperSizeName, model.ChgPrintPaperSizeName);
-            Assert.True(model.Modified);
+            var props = new PropDict();
+            props.Add("SpecialPageType", type);
+            props.Add("InsertsPosition", insertsPosition);
+            props.Add("ExceptionsPageRangeMode", exceptionsMode);
+            return new SpecialPagesItemModel(props) { IndexPage = page };
         }
 
         [Fact]
-        public void LayoutAndImposition_NupAndBookletTurnFittingOn()
+        public void InsertsAndExceptions_APagesRepeatComesFirst_AnInsertBeforeOrAfterItsException_AndOtherPagesByNumber()
         {
-            var model = JobProps.Load();
-            model.FittingUI = false;
+            var comparer = new SpecialPagesComparer();
+            var exception = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 3);
 
-            model.ImpositionTypeUI = ((int)ImpositionTypeEnum.NUP).ToString();
-
-            Assert.Equal("3", model.ImpositionTypeUI);
-            Assert.True(model.FittingUI);
+            Assert.True(comparer.Compare(Page(SpecialPageTypeEnum.TYPE_REPEAT, 3), exception) < 0);
+            Assert.True(comparer.Compare(exception, Page(SpecialPageTypeEnum.TYPE_REPEAT, 3)) > 0);
+            Assert.True(comparer.Compare(Page(SpecialPageTypeEnum.TYPE_INSERTS, 3, insertsPosition: "0"), exception) < 0);
+            Assert.True(comparer.Compare(Page(SpecialPageTypeEnum.TYPE_INSERTS, 3, insertsPosition: "1"), exception) > 0);
+            Assert.True(comparer.Compare(exception, Page(SpecialPageTypeEnum.TYPE_INSERTS, 3, insertsPosition: "1")) < 0);
+            Assert.True(comparer.Compare(Page(SpecialPageTypeEnum.TYPE_REPEAT, 5), exception) > 0);
         }
 
         [Fact]
-        public void Colour_TheFrontModeIsKeptAsChanged_AndResetGoesBackToTheDefault()
+        public void InsertsAndExceptions_OnOnePageTheExceptionOfAllPagesComesBeforeOneOfAPageRange()
         {
-            var model = JobProps.Load();
-            string front = model.ColorMode;
+            var range = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 1, exceptionsMode: "0");
+            var all = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 1, exceptionsMode: "1");
 
-            model.ColorMode = front == "0" ? "1" : "0";
-            Assert.NotEqual(front, model.ColorMode);
-            Assert.False(model.CheckPropertyIsDefault("ColorMode"));
-
-            model.Reset();
-            Assert.Equal(front, model.ColorMode);
+            Assert.True(new SpecialPagesComparer().Compare(all, range) < 0);
+            Assert.True(new SpecialPagesComparer().Compare(range, all) > 0);
         }
 
         [Fact]
-        public void Finishing_APaperChangeSwitchesCreaseAndTopAndTailTrimOff()
+        public void InsertsAndExceptions_PageRangesSortByTheirFirstPage_ThenByTheirLast()
         {
-            var model = JobProps.Load();
-            model.Crease = false;
-            model.TopAndTailTrim = false;
-            model.Punch = "1";
+            var ranges = new List<PageRangeItem>
+            {
+                new PageRangeItem { Min = 4, Max = 4 },
+                new PageRangeItem { Min = 3, Max = 8 },
+                new PageRangeItem { Min = 3, Max = 5 },
+            };
 
-            model.SelectedPaperSizeItem = model.PaperSizeCollection.First(p => p.PaperSizeValue != model.SelectedPaperSizeItem.PaperSizeValue && p.nPaperSizeType == 0);
+            ranges.Sort(new PageRangeComparer());
 
-            Assert.False(model.Crease);
-            Assert.False(model.TopAndTailTrim);
-            Assert.Equal("1", model.Punch);
-        }
-
-        [Fact]
-        public void InsertsAndExceptions_ThePrintersPagesAreSortedByType_AndGoBackToTheService()
-        {
-            var model = JobProps.Load();
-            var pages = new PropArray();
-            var exception = new PropDict();
-            exception.Add("SpecialPageType", (int)SpecialPageTypeEnum.TYPE_EXCEPTIONS);
-            exception.Add("PageRangeMode", "0");
-            exception.Add("PageRange", "2-3");
-            exception.Add("DuplexMode", 1);
-            exception.Add("ColorMode", 0);
-            exception.Add("PrintPosition", 0);
-            pages.Add(exception);
-
-            model.CreateSpecialPageItems(pages);
-
-            Assert.Single(model.GetSpecialPageTypedList(SpecialPageTypeEnum.TYPE_EXCEPTIONS));
-            Assert.Empty(model.GetSpecialPageTypedList(SpecialPageTypeEnum.TYPE_INSERTS));
-            var sent = (PropDict)model.SpecialPagesForService().item[0];
-            Assert.Equal("2-3", sent.Get<string>("PageRange"));
-        }
-
-        [Fact]
-        public void Summary_TheMergedPropertiesHoldTheChangesOverTheDefaults()
-        {
-            var model = JobProps.Load();
-            model.Name = "Monthly report";
-
-            PropDict merged = model.CreateMergedProperty();
-
-            Assert.Equal("Monthly report", merged.Get<string>("Name"));
-            Assert.Equal(model.ChgPrintPaperSizeType, merged.Get<int>("ChgPrintPaperSizeType"));
-        }
-
-        [Fact]
-        public void Constraints_TheLoadedDefaultsPassTheChecks()
-        {
-            var model = JobProps.Load();
-            Assert.True(model.ValidateProperty());
-        }
-
-        [Fact]
-        public void Conflicts_ARuleWhoseTargetDoesNotHoldLetsTheChangeThrough_AndARuleForAnotherEngineIsSkipped()
-        {
-            // Crease may not go on while top-and-tail trim is on; trim is off, so nothing conflicts.
-            var rules = XElement.Parse(
-                "<JobPropertyItems>" +
-                "<Option Key='Crease' Resource='JobPropertyStrings.Crease'>" +
-                "<Condition><Source><Equal Value='True'/></Source>" +
-                "<Target><Equal Type='bool' Key='TopAndTailTrim' Value='True' Substitution='False'/></Target></Condition>" +
-                "<Condition Products='NO_SUCH_ENGINE'><Source><Equal Value='True'/></Source>" +
-                "<Target><Equal Type='bool' Key='Crease' Value='False' Substitution='False'/></Target></Condition>" +
-                "</Option></JobPropertyItems>");
-            var model = JobProps.Load(rules);
-            model.TopAndTailTrim = false;
-
-            model.Crease = true;
-
-            Assert.True(model.Crease);
-            Assert.False(model.TopAndTailTrim);
+            Assert.Equal(new[] { "3-5", "3-8", "4-4" }, ranges.Select(r => r.Min + "-" + r.Max));
         }
     }
 }

@@ -225,12 +225,7 @@ namespace VELDEVAN.JobProperty.Models
         /// <summary>
         /// Setting value summary item list
         /// </summary>
-        public ListCollectionView SummaryItems
-        {
-            get { return (ListCollectionView)_summaryItems; }
-            set { _summaryItems = value; }
-        }
-        private object _summaryItems = null;
+        public ListCollectionView SummaryItems { get; set; } = null;
 
         /// <summary>
         /// All setting value summary item lists

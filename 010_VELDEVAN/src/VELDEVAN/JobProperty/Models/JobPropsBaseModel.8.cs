@@ -174,11 +174,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isDIACalibrationVisible;
+				return _isDIACalibrationVisible;
 			}
 			set
 			{
-				_isDIACalibrationVisible = (int)value;
+				_isDIACalibrationVisible = value;
 				OnPropertyChanged("IsDIACalibrationVisible");
 			}
 		}
@@ -200,11 +200,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isFPGACalibrationVisible;
+				return _isFPGACalibrationVisible;
 			}
 			set
 			{
-				_isFPGACalibrationVisible = (int)value;
+				_isFPGACalibrationVisible = value;
 				OnPropertyChanged("IsFPGACalibrationVisible");
 			}
 		}
@@ -224,11 +224,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isImagePhotoCalibrationVisible;
+				return _isImagePhotoCalibrationVisible;
 			}
 			set
 			{
-				_isImagePhotoCalibrationVisible = (int)value;
+				_isImagePhotoCalibrationVisible = value;
 				OnPropertyChanged("IsImagePhotoCalibrationVisible");
 			}
 		}
@@ -286,11 +286,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isImageTextCalibrationVisible;
+				return _isImageTextCalibrationVisible;
 			}
 			set
 			{
-				_isImageTextCalibrationVisible = (int)value;
+				_isImageTextCalibrationVisible = value;
 				OnPropertyChanged("IsImageTextCalibrationVisible");
 			}
 		}
@@ -344,11 +344,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isSpTonerCalibrationFrontVisible;
+				return _isSpTonerCalibrationFrontVisible;
 			}
 			set
 			{
-				_isSpTonerCalibrationFrontVisible = (int)value;
+				_isSpTonerCalibrationFrontVisible = value;
 				OnPropertyChanged("IsSpTonerCalibrationFrontVisible");
 			}
 		}
@@ -388,11 +388,11 @@ namespace VELDEVAN.JobProperty.Models
 		{
 			get
 			{
-				return (Visibility)_isSpTonerCalibrationBackVisible;
+				return _isSpTonerCalibrationBackVisible;
 			}
 			set
 			{
-				_isSpTonerCalibrationBackVisible = (int)value;
+				_isSpTonerCalibrationBackVisible = value;
 				OnPropertyChanged("IsSpTonerCalibrationBackVisible");
 			}
 		}

@@ -206,20 +206,9 @@ namespace VELDEVAN.JobProperty.Models
             set { _optionKind = value; }
         }
 
-        private static object _viewContents;
-        private static object _viewContentsReadOnly;
-
-        public static ObservableCollection<FrameworkElement> ViewContents
-        {
-            get { return (ObservableCollection<FrameworkElement>)_viewContents; }
-            set { _viewContents = value; }
-        }
+        public static ObservableCollection<FrameworkElement> ViewContents { get; set; }
         public static ObservableCollection<PropertyListItem> ViewTitles { get; set; }
-        public static ObservableCollection<FrameworkElement> ViewContentsReadOnly
-        {
-            get { return (ObservableCollection<FrameworkElement>)_viewContentsReadOnly; }
-            set { _viewContentsReadOnly = value; }
-        }
+        public static ObservableCollection<FrameworkElement> ViewContentsReadOnly { get; set; }
 
         public static string DefaultSettings
         {
@@ -800,15 +789,12 @@ namespace VELDEVAN.JobProperty.Models
         private string _spTonerCalibrationFrontDate = string.Empty;
         private string _spTonerCalibrationBackDate = string.Empty;
 
-        // The visibilities are kept as their numbers, and the static view lists and the summary
-        // view as plain references, so that no field of the model has a type of the WPF
-        // assemblies: the model then loads where they are missing (the tests run under Mono).
-        private int _isDIACalibrationVisible = (int)Visibility.Collapsed;
-        private int _isFPGACalibrationVisible = (int)Visibility.Collapsed;
-        private int _isImagePhotoCalibrationVisible = (int)Visibility.Collapsed;
-        private int _isImageTextCalibrationVisible = (int)Visibility.Collapsed;
-        private int _isSpTonerCalibrationFrontVisible = (int)Visibility.Collapsed;
-        private int _isSpTonerCalibrationBackVisible = (int)Visibility.Collapsed;
+        private Visibility _isDIACalibrationVisible = Visibility.Collapsed;
+        private Visibility _isFPGACalibrationVisible = Visibility.Collapsed;
+        private Visibility _isImagePhotoCalibrationVisible = Visibility.Collapsed;
+        private Visibility _isImageTextCalibrationVisible = Visibility.Collapsed;
+        private Visibility _isSpTonerCalibrationFrontVisible = Visibility.Collapsed;
+        private Visibility _isSpTonerCalibrationBackVisible = Visibility.Collapsed;
 
         #endregion
 
