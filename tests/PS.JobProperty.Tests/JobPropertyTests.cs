@@ -57,5 +57,21 @@ namespace PS.JobProperty.Tests
 
             Assert.Equal(new[] { "3-5", "3-8", "4-4" }, ranges.Select(r => r.Min + "-" + r.Max));
         }
+
+        [Fact]
+        public void InsertsAndExceptions_AnExceptionsPageRangeIsReadAsAPage_ARange_OrARangeFromTheFirstPage_AndAPageThatIsNoNumberIsRefused()
+        {
+            var exception = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 0, exceptionsMode: "3");
+
+            var page = exception.CreatePageRangeItem("7");
+            var range = exception.CreatePageRangeItem("3-5");
+            var fromFirst = exception.CreatePageRangeItem("-12");
+
+            Assert.Equal(new[] { 7, 7 }, new[] { page.Min, page.Max });
+            Assert.Equal(new[] { 3, 5 }, new[] { range.Min, range.Max });
+            Assert.Equal("1-12", fromFirst.Value);
+            Assert.Null(exception.CreatePageRangeItem("x"));
+            Assert.Null(exception.CreatePageRangeItem("3-x"));
+        }
     }
 }
