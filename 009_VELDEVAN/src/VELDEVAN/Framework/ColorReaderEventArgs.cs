@@ -20,5 +20,19 @@ namespace VELDEVAN.Framework
             get { return _colorReaderReturnValue; }
             set { _colorReaderReturnValue = value; }
         }
+
+        /// <summary>
+        /// 分光測色計ツールの終了コード
+        /// </summary>
+        private ColorReaderResult _colorReaderResult;
+
+        /// <summary>
+        /// 分光測色計ツールの終了コード
+        /// </summary>
+        public ColorReaderResult ColorReaderResult
+        {
+            get { return _colorReaderResult; }
+            set { _colorReaderResult = value; }
+        }
     }
 }

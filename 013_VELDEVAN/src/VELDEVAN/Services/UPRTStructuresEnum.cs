@@ -629,6 +629,8 @@ namespace VELDEVAN.Services
             UPD_EEX = 274,
             UPD_UXIT = 275,
             SIHL = 276,
+            // Members the colour reader adapter names (PS.Framework).
+            ITALY = 277,
         }
 
         public enum UPD_ERR : uint {

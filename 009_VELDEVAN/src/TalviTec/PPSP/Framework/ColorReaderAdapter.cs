@@ -1,11 +1,10 @@
-using TalviTec.PPSP.Foundation;
-using TalviTec.PPSP.Foundation.Utility;
-using TalviTec.PPSP.Framework.Printer;
-using TalviTec.PPSP.Portability.Helper;
-using TalviTec.PPSP.PrintService;
-using TalviTec.PPSP.Services;
-using TalviTec.PPSP.Services.CEPCalibSeqStructures;
-using TalviTec.PPSP.Services.UPRTStructuresEnum;
+using VELDEVAN.Foundation;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.Portability.Helper;
+using VELDEVAN.PrintService;
+using VELDEVAN.Services;
+using static VELDEVAN.Services.CEPCalibSeqStructures;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using System;
 using System.Diagnostics;
 using System.IO;
@@ -13,8 +12,8 @@ using System.Text;
 using System.Windows;
 using System.Windows.Threading;
 using System.Xml.Linq;
-using ServicesAsyncMessage = TalviTec.PPSP.Framework.Views.AsyncMessageViewBase;
-namespace TalviTec.PPSP.Framework
+using ServicesAsyncMessage = VELDEVAN.Framework.Views.AsyncMessageViewBase;
+namespace VELDEVAN.Framework
 {
     /// <summary>
     /// Writes the measurement settings for the chosen meter and chart to an XML file, runs the
@@ -272,17 +271,17 @@ namespace TalviTec.PPSP.Framework
             {
                 process = (Process)source;
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                if (Enum.IsDefined(typeof(ColorReaderReturnValue), process.ExitCode))
+                if (Enum.IsDefined(typeof(ColorReaderResult), process.ExitCode))
                 {
-                    c.ColorReaderReturnValue = (ColorReaderReturnValue)Enum.ToObject(typeof(ColorReaderReturnValue), process.ExitCode);
-                    if (c.ColorReaderReturnValue != ColorReaderReturnValue.Finished)
+                    c.ColorReaderResult = (ColorReaderResult)Enum.ToObject(typeof(ColorReaderResult), process.ExitCode);
+                    if (c.ColorReaderResult != ColorReaderResult.Finished)
                     {
                         DeleteDirectory(_clientFolderPath);
                     }
                 }
                 else
                 {
-                    c.ColorReaderReturnValue = ColorReaderReturnValue.UnknownError;
+                    c.ColorReaderResult = ColorReaderResult.UnknownError;
                     DeleteDirectory(_clientFolderPath);
                 }
                 OnColorReaderExited(c);
@@ -290,7 +289,7 @@ namespace TalviTec.PPSP.Framework
             catch (Exception)
             {
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                c.ColorReaderReturnValue = ColorReaderReturnValue.UnknownError;
+                c.ColorReaderResult = ColorReaderResult.UnknownError;
                 DeleteDirectory(_clientFolderPath);
                 OnColorReaderExited(c);
             }
@@ -316,7 +315,7 @@ namespace TalviTec.PPSP.Framework
             if (!File.Exists(_colorReaderPath))
             {
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                c.ColorReaderReturnValue = ColorReaderReturnValue.Failure;
+                c.ColorReaderResult = ColorReaderResult.Failure;
                 OnColorReaderExited(c);
                 colorProcess.Close();
                 Logger.Error("This exe file path isn't exist. " + Environment.CurrentDirectory + "\\" + _colorReaderPath);
@@ -325,7 +324,7 @@ namespace TalviTec.PPSP.Framework
             if (!File.Exists(_userSettingPath))
             {
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                c.ColorReaderReturnValue = ColorReaderReturnValue.BadUserSetting;
+                c.ColorReaderResult = ColorReaderResult.BadUserSetting;
                 OnColorReaderExited(c);
                 colorProcess.Close();
                 Logger.Error("This xml file path isn't exist. " + Environment.CurrentDirectory + "\\" + _userSettingPath);
@@ -341,7 +340,7 @@ namespace TalviTec.PPSP.Framework
                 AsyncMessage.ShowErrorMessage((s, e) =>
                 {
                     ColorReaderEventArgs c = new ColorReaderEventArgs();
-                    c.ColorReaderReturnValue = ColorReaderReturnValue.RfileWritingF;
+                    c.ColorReaderResult = ColorReaderResult.RfileWritingF;
                     OnColorReaderExited(c);
                     colorProcess.Close();
                 }, "common_file_unauthorizedAccess_read",USERSETTINGXML);
@@ -360,7 +359,7 @@ namespace TalviTec.PPSP.Framework
             {
                 AsyncMessage.ShowErrorMessage(null, "calibEyeOne_Folder_CreateError");
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                c.ColorReaderReturnValue = ColorReaderReturnValue.Interrupted;
+                c.ColorReaderResult = ColorReaderResult.Interrupted;
                 OnColorReaderExited(c);
                 colorProcess.Close();
                 Logger.Error("Create folder failure. " + _clientFolderPath);
@@ -371,7 +370,7 @@ namespace TalviTec.PPSP.Framework
                 if (!File.Exists(_colorReaderPath))
                 {
                     ColorReaderEventArgs c = new ColorReaderEventArgs();
-                    c.ColorReaderReturnValue = ColorReaderReturnValue.Failure;
+                    c.ColorReaderResult = ColorReaderResult.Failure;
                     OnColorReaderExited(c);
                     colorProcess.Close();
                     Logger.Error("This default color Reader.exe path isn't exist. " + Environment.CurrentDirectory + "\\" + _colorReaderPath);
@@ -387,7 +386,7 @@ namespace TalviTec.PPSP.Framework
             catch (Exception ex)
             {
                 ColorReaderEventArgs c = new ColorReaderEventArgs();
-                c.ColorReaderReturnValue = ColorReaderReturnValue.UnknownError;
+                c.ColorReaderResult = ColorReaderResult.UnknownError;
                 OnColorReaderExited(c);
                 colorProcess.Close();
                 Logger.Error("An unexpected exception occurred. " + ex.StackTrace.ToString());

@@ -515,14 +515,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             ColorReaderAdapter cra = (ColorReaderAdapter)sender;
             // Every non-normal result triggers this early callback and then its own case below, so
             // the completion callback runs twice for those results.
-            if (e.ColorReaderReturnValue != ColorReaderReturnValue.RETURN_NORM)
+            if (e.ColorReaderResult != ColorReaderResult.Finished)
             {
                 _applyCompleted(false);
             }
 
-            switch (e.ColorReaderReturnValue)
+            switch (e.ColorReaderResult)
             {
-                case ColorReaderReturnValue.RETURN_NORM:
+                case ColorReaderResult.Finished:
 
                     // Check no file exit.
                     if (!System.IO.File.Exists(cra.ClientColorimetryFile))
@@ -579,39 +579,39 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     }, "");
                     break;
 
-                case ColorReaderReturnValue.RETURN_BREAK:
+                case ColorReaderResult.Interrupted:
                     Logger.Error("Interrupted.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_INVALID_ARGUMENT:
+                case ColorReaderResult.BadUserSetting:
                     AsyncMessage.ShowErrorMessage(null, "eyeOneReturnValue_unexpected_error");
                     Logger.Error("Parameter setting is incorrect.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_OUTPUT_FAILED:
+                case ColorReaderResult.RfileWritingF:
                     Logger.Error("Failed to write the result file.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_DEVICE_REMOVED:
+                case ColorReaderResult.DeviceRemoved:
                     Logger.Error("i1 device has been removed.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_MEASURE_FAILED:
+                case ColorReaderResult.Failure:
                     AsyncMessage.ShowErrorMessage(null, "colorReaderReturnValue_failure_error");
                     Logger.Error("Failed to Colorimetric.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_OPEN_FAILED:
+                case ColorReaderResult.DeviceNotFound:
                     Logger.Error("i1 device not found. Or conneting failed.");
                     _applyCompleted(false);
                     break;
 
-                case ColorReaderReturnValue.RETURN_OTHER_ERROR:
+                case ColorReaderResult.UnknownError:
                     AsyncMessage.ShowErrorMessage(null, "eyeOneReturnValue_unexpected_error");
                     Logger.Error("Unexpected problems occurred.");
                     _applyCompleted(false);

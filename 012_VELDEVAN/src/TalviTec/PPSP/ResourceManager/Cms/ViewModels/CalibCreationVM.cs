@@ -2098,18 +2098,18 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             VELDEVAN.Framework.ColorReaderAdapter colorReaderAdapter = (VELDEVAN.Framework.ColorReaderAdapter)sender;
 
-            // Every result other than OPERATION_DONE closes the progress dialog and clears the
+            // Every result other than Finished closes the progress dialog and clears the
             // busy flag before the per-case logging. The cases below therefore only log or add a
             // message.
-            if (e.ColorReaderReturnValue != VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_DONE)
+            if (e.ColorReaderResult != VELDEVAN.Framework.ColorReaderResult.Finished)
             {
                 progressFactory.IsAutoWindowClose = true;
                 ((Window)progressFactory.DialogView).Close();
                 _isOpening = false;
             }
-            switch (e.ColorReaderReturnValue)
+            switch (e.ColorReaderResult)
             {
-                case VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_DONE:
+                case VELDEVAN.Framework.ColorReaderResult.Finished:
                     // The measurement file written on the client is uploaded. After that, the
                     // server copy is used for the calculation.
                     colorReaderAdapter.UploadFile(colorReaderAdapter.ClientColorimetryFile, (path, result, FullName) =>
@@ -2148,27 +2148,27 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     });
                     break;
                 // These results only log, because the dialog was already closed above.
-                case VELDEVAN.Framework.ColorReaderReturnValue.INTERRUPTED:
+                case VELDEVAN.Framework.ColorReaderResult.Interrupted:
                     Logger.Error("Interrupted.");
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.PARAMETER_SETTING_ERROR:
+                case VELDEVAN.Framework.ColorReaderResult.BadUserSetting:
                     VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
                     Logger.Error("Parameter setting is incorrect.");
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.WRITE_FILE_ERROR:
+                case VELDEVAN.Framework.ColorReaderResult.RfileWritingF:
                     Logger.Error("Failed to write the result file.");
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.DEVICE_REMOVED:
+                case VELDEVAN.Framework.ColorReaderResult.DeviceRemoved:
                     Logger.Error("i1 device has been removed.");
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.OPERATION_FAILURE:
+                case VELDEVAN.Framework.ColorReaderResult.Failure:
                     VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("colorReaderReturnValue_failure_error");
                     Logger.Error("Failed to Colorimetric."); 
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.DEVICE_CONNECT_ERROR:
+                case VELDEVAN.Framework.ColorReaderResult.DeviceNotFound:
                     Logger.Error("i1 device not found. Or conneting failed.");
                     break;
-                case VELDEVAN.Framework.ColorReaderReturnValue.UNEXPECTED:
+                case VELDEVAN.Framework.ColorReaderResult.UnknownError:
                     VELDEVAN.Framework.AsyncMessage.ShowErrorMessage("eyeOneReturnValue_unexpected_error");
                     Logger.Error("Unexpected problems occurred.");
                     break;
