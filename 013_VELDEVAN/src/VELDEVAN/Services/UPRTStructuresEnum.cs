@@ -629,6 +629,9 @@ namespace VELDEVAN.Services
             UPD_EEX = 274,
             UPD_UXIT = 275,
             SIHL = 276,
+            // Members the raster image viewer names (PS.ResourceManager).
+            UPD_ENGINE_2 = 277,
+            UPD_PHASER = 278,
         }
 
         public enum UPD_ERR : uint {

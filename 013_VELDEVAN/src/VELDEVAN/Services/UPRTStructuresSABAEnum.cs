@@ -182,7 +182,15 @@ namespace VELDEVAN.Services
             UPD_IOT_COL_SIV15,
             UPD_IOT_COL_SIV5,
             UPD_IOT_COL_SIV8,
-            W
+            W,
+            // Members the raster image viewer names (PS.ResourceManager).
+            UPD_IOT_COL_CLEAR_INK1,
+            UPD_IOT_COL_CLEAR_INK2,
+            UPD_IOT_COL_CLEAR_INK3,
+            UPD_IOT_COL_CLEAR_INK999,
+            UPD_IOT_COL_UVTONER,
+            UPD_IOT_COL_VTONER,
+            UPD_IOT_COL_WTONER
         }
         public enum UPD_IOT_FAULT : uint {
             SYSTEM	= 0x1,

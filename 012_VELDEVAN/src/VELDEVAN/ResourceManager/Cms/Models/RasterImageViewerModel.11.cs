@@ -25,7 +25,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public void PreprocessData(Action<EndRasterImageViewerParam> completed, bool doInitMinifinisher)
         {
             // JOBのMagenta印刷可能チェック
-            checkpinkForMagenta(AsyncMessage.Result == AsyncMessageResult.CustomAnswer1, true, JobType, IsPageMoveShowMsg, (ContioueFlag) =>
+            checkpinkForMagenta(true, true, JobType, IsPageMoveShowMsg, (ContioueFlag) =>
             {
                 // The continuation is taken only when the special-toner check says the job may go
                 // on. On a stop, the progress dialog is closed and the caller gets RIVParamLevel
@@ -143,31 +143,31 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             Logger.Info("GetJobProps succeeded: id={0}", JobId);
 
-                            CmykAdjustmentSpotColor = props.Get<bool>(PRINTER_CMYK_ADJUST_SPOT_COLOR);
-                            PrinterMode = props.Get<string>(PRINTER_MODE);
-                            ImageEnhance = props.Get<bool>(PRINTER_IMAGEENHANCE);
-                            if (props.Contains(PRINTER_SPTONER_OVERLAY_MODE_FRONT))
+                            CmykAdjustmentSpotColor = props.Get<bool>(JobAttribute.CmykAdjustmentSpotColor);
+                            PrinterMode = props.Get<string>(JobAttribute.PrinterMode);
+                            ImageEnhance = props.Get<bool>(JobAttribute.ImageEnhance);
+                            if (props.Contains(JobAttribute.SpTonerOverlayModeFront))
                             {
-                                this.SpTonerOverlayModeFront = props.Get<uint>(PRINTER_SPTONER_OVERLAY_MODE_FRONT);
+                                this.SpTonerOverlayModeFront = props.Get<uint>(JobAttribute.SpTonerOverlayModeFront);
                             }
 
                             // The three overwrite flags are read only for CUSTOM jobs. For other
                             // job types they keep whatever values they already had.
                             if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CUSTOM)
                             {
-                                IsImageUserAdjustOverwrite = props.Get<bool>(JOBATTRUTE_IMAGEUAC_OVERWRITE);
-                                IsTextUserAdjustOverwrite = props.Get<bool>(JOBATTRUTE_TEXTUAC_OVERWRITE);
-                                IsBrightnessOverwrite = props.Get<bool>(JOBATTRUTE_BRIGHTNESS_OVERWRITE);
+                                IsImageUserAdjustOverwrite = props.Get<bool>(JobAttribute.ImageUserAdjustOverwrite);
+                                IsTextUserAdjustOverwrite = props.Get<bool>(JobAttribute.TextUserAdjustOverwrite);
+                                IsBrightnessOverwrite = props.Get<bool>(JobAttribute.BrightnessOverwrite);
                             }
-                            if (props != null && props.Contains(JOBATTRUTE_MEMORYCHECK))
+                            if (props != null && props.Contains(JobAttribute.MemoryCheck))
                             {
-                                memoryCheck = props.Get<bool>(JOBATTRUTE_MEMORYCHECK);
+                                memoryCheck = props.Get<bool>(JobAttribute.MemoryCheck);
                             }
 
                             ProgressStatus = PROGRESS_STEP_CACHCE_INIT;
 
                             // Cache チェック開始。
-                            _jobInfoDict.Set(RsName, ResourceSet);
+                            _jobInfoDict.Set(JobAttribute.RsName, ResourceSet);
                             // Cached job info decides the branch. OK loads the preview normally.
                             // NOT_FOUND means the user adjustment curve is missing, so the user is
                             // asked about defaults. Any other result ends the load.
@@ -226,7 +226,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                                     ProgressStatus = PROGRESS_STEP_TRANSPORT_TRC_FILE;
 
-                                                    _jobInfoDict.Set(RsName, ResourceSet);
+                                                    _jobInfoDict.Set(JobAttribute.RsName, ResourceSet);
                                                     // The job info dictionary is passed again with the
                                                     // resource set re-applied, because it is reused from
                                                     // the cache check.
@@ -404,7 +404,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                                         // and a retry. When the user accepts, the progress
                                                                         // counter resets to 0 and the whole image build
                                                                         // starts again with the same completed callback.
-                                                                        if (CreateImageResult == RIV_STATUS.RIV_START_OPENED_ERROR)
+                                                                        if (CreateImageResult == (int)RIV_STATUS.RIV_START_OPENED_ERROR)
                                                                         {
                                                                             CheckDPIShowWarning(RIV_STATUS.RIV_START_OPENED_ERROR, retDPI =>
                                                                             {
@@ -538,7 +538,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         fileInfo.Set<string>("TempFolderName", LOCAL_RIV_PATH);
                                     }
 
-                                    fileInfo.Set(RsName, ResourceSet);
+                                    fileInfo.Set(JobAttribute.RsName, ResourceSet);
                                     ResourceProxy.GetTrcFile(fileInfo, (getTrcFileResult, TrcFileInfo) =>
                                     {
                                         if (ResourceResult.OK == getTrcFileResult)
@@ -582,7 +582,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                             }
                                                             else
                                                             {
-                                                                if (CreateImageResult == RIV_STATUS.RIV_START_OPENED_ERROR)
+                                                                if (CreateImageResult == (int)RIV_STATUS.RIV_START_OPENED_ERROR)
                                                                 {
                                                                     CheckDPIShowWarning(RIV_STATUS.RIV_START_OPENED_ERROR, retDPI =>
                                                                     {
@@ -669,7 +669,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public void MoveToNextPageData(Action<EndRasterImageViewerParam> completed, bool doInitMinifinisher)
         {
             // JOBのMagenta印刷可能チェック
-            checkpinkForMagenta(AsyncMessage.Result == AsyncMessageResult.CustomAnswer1, true, this.JobType, IsPageMoveShowMsg, (ContioueFlag) =>
+            checkpinkForMagenta(true, true, this.JobType, IsPageMoveShowMsg, (ContioueFlag) =>
             {
                 if (!ContioueFlag)
                 {
@@ -755,29 +755,29 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             Logger.Info("GetJobProps succeeded: id={0}", JobId);
 
-                            CmykAdjustmentSpotColor = props.Get<bool>(PRINTER_CMYK_ADJUST_SPOT_COLOR);
-                            PrinterMode = props.Get<string>(PRINTER_MODE);
-                            ImageEnhance = props.Get<bool>(PRINTER_IMAGEENHANCE);
-                            if (props.Contains(PRINTER_SPTONER_OVERLAY_MODE_FRONT))
+                            CmykAdjustmentSpotColor = props.Get<bool>(JobAttribute.CmykAdjustmentSpotColor);
+                            PrinterMode = props.Get<string>(JobAttribute.PrinterMode);
+                            ImageEnhance = props.Get<bool>(JobAttribute.ImageEnhance);
+                            if (props.Contains(JobAttribute.SpTonerOverlayModeFront))
                             {
-                                this.SpTonerOverlayModeFront = props.Get<uint>(PRINTER_SPTONER_OVERLAY_MODE_FRONT);
+                                this.SpTonerOverlayModeFront = props.Get<uint>(JobAttribute.SpTonerOverlayModeFront);
                             }
 
                             if (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.CUSTOM)
                             {
-                                IsImageUserAdjustOverwrite = props.Get<bool>(JOBATTRUTE_IMAGEUAC_OVERWRITE);
-                                IsTextUserAdjustOverwrite = props.Get<bool>(JOBATTRUTE_TEXTUAC_OVERWRITE);
-                                IsBrightnessOverwrite = props.Get<bool>(JOBATTRUTE_BRIGHTNESS_OVERWRITE);
+                                IsImageUserAdjustOverwrite = props.Get<bool>(JobAttribute.ImageUserAdjustOverwrite);
+                                IsTextUserAdjustOverwrite = props.Get<bool>(JobAttribute.TextUserAdjustOverwrite);
+                                IsBrightnessOverwrite = props.Get<bool>(JobAttribute.BrightnessOverwrite);
                             }
-                            if (props != null && props.Contains(JOBATTRUTE_MEMORYCHECK))
+                            if (props != null && props.Contains(JobAttribute.MemoryCheck))
                             {
-                                memoryCheck = props.Get<bool>(JOBATTRUTE_MEMORYCHECK);
+                                memoryCheck = props.Get<bool>(JobAttribute.MemoryCheck);
                             }
 
                             ProgressStatus = PROGRESS_STEP_CACHCE_INIT;
 
                             // Cache チェック開始。
-                            _jobInfoDict.Set(RsName, ResourceSet);
+                            _jobInfoDict.Set(JobAttribute.RsName, ResourceSet);
                             ResourceProxy.GetJobPropatyInfo(_jobInfoDict, (getJobPropatyInfoResult, jobPropatyInfo) =>
                             {
                                 AddProgressStep();
@@ -912,7 +912,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                                     }
                                                                     else
                                                                     {
-                                                                        if (CreateImageResult == RIV_STATUS.RIV_START_OPENED_ERROR)
+                                                                        if (CreateImageResult == (int)RIV_STATUS.RIV_START_OPENED_ERROR)
                                                                         {
                                                                             CheckDPIShowWarning(RIV_STATUS.RIV_START_OPENED_ERROR, retDPI =>
                                                                             {

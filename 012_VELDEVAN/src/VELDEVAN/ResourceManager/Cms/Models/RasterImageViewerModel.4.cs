@@ -460,13 +460,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 									// Only the JobsPath entry is read from the job properties.
 									// ReplaceResultPath keeps its previous value when the key is
 									// absent.
-									_dic.Switch((PropDict propDict) =>
+									if (_dic is PropDict propDict)
 									{
 										if (propDict.Contains("JobsPath"))
 										{
 											this.ReplaceResultPath = propDict.Get<string>("JobsPath");
 										}
-									});
+									}
 
 								}
 								this.AddProgressStep();

@@ -59,25 +59,24 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     ResourceProxy.GetTrcFile(TRCInfoDict, (res, dict) =>
                     {
-                        Logger.Info("********GetTrcFile: Result is= {0},TRC Name= {1}[{2}]", res.Result.ToString(), ConvertSbyteToString(_trcInfoStruct.imgTrcName), ConvertSbyteToString(_trcInfoStruct.textTrcName));
-                        switch (res.Result)
+                        Logger.Info("********GetTrcFile: Result is= {0},TRC Name= {1}[{2}]", res.ToString(), ConvertSbyteToString(_trcInfoStruct.imgUacRscName), ConvertSbyteToString(_trcInfoStruct.textUacRscName));
+                        switch (res)
                         {
                             // A missing TRC file is treated like success: both temp curve files
                             // are still truncated so a stale curve from an earlier page is not
                             // reused.
-                            case ResultCode.TrcFileNotFound:
-                            case ResultCode.Success:
+                            case ResourceResult.RscNotExist:
+                            case ResourceResult.OK:
                                 using (var file = File.Open(TEMP_MF_PHOTO_CURVE_PATH, FileMode.OpenOrCreate))
                                 {
                                     // OpenOrCreate keeps old contents, so SetLength(0) is what
                                     // clears the previous curve before writing.
                                     file.SetLength(0);
-                                    if (res.Result == ResultCode.TrcFileNotFound)
+                                    if (res == ResourceResult.RscNotExist)
                                     {
-                                        if (string.Empty.Equals(ConvertSbyteToString(_trcInfoStruct.imgTrcName)) || AdjudgementCollectTrcDataExist(ConvertSbyteToString(_trcInfoStruct.imgTrcName)))
+                                        if (string.Empty.Equals(ConvertSbyteToString(_trcInfoStruct.imgUacRscName)) || AdjudgementCollectPageDataExist(ConvertSbyteToString(_trcInfoStruct.imgUacRscName)))
                                         {
-                                            var msg = new ShowMessageInfo(Resources.Raster_Image_Viewer_Mamage_TrcFileNotFound, VELDEVAN.Framework.Messages.Title.Information);
-                                            AsyncMessage.ShowInformationMessage((a, b) => { });
+                                            AsyncMessage.ShowInformationMessage((a, b) => { }, "Raster_Image_Viewer_Mamage_TrcFileNotFound");
                                         }
                                     }
                                     else
@@ -90,7 +89,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 using (var file = File.Open(TEMP_MF_TEXT_CURVE_PATH, FileMode.OpenOrCreate))
                                 {
                                     file.SetLength(0);
-                                    if (res.Result == ResultCode.TrcFileNotFound)
+                                    if (res == ResourceResult.RscNotExist)
                                     {
                                     }
                                     else
@@ -102,10 +101,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                 // The result is forced to Success after both files are written so
                                 // later code sees this path as completed.
-                                res.Result = ResultCode.Success;
+                                res = ResourceResult.OK;
                                 break;
                             default:
-                                Logger.Error("Failed to load TRC Files, res=[" + res.Result + "]");
+                                Logger.Error("Failed to load TRC Files, res=[" + res + "]");
                                 break;
                         }
 

@@ -248,5 +248,67 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 this.rivProgressFactory.setProgressStep(step);
             }
         }
+
+        /// <summary>
+        /// Progress steps of the page load (PreprocessData, MoveToNextPageData), in RIV_STATUS values
+        /// as the other pieces and the factory set ProgressStatus: a failed step goes back to the
+        /// starting status, and a cancel is RIV_START_CANCEL.
+        /// </summary>
+        private const int PROGRESS_STEP_INIT = (int)RIV_STATUS.RIV_START_OPENED;
+        private const int PROGRESS_STEP_CANCELED = (int)RIV_STATUS.RIV_START_CANCEL;
+        private const int PROGRESS_STEP_STEPS_COUNT = (int)RIV_STATUS.RIV_START_RIVMODELLOAD;
+        private const int PROGRESS_STEP_GET_TRC_INFO = (int)RIV_STATUS.RIV_START_GETTRCINFO;
+        private const int PROGRESS_STEP_CHECK_GRAPHICSTREATMENTEXIST = (int)RIV_STATUS.RIV_START_GETJOBPROPS;
+        private const int PROGRESS_STEP_CACHCE_INIT = (int)RIV_STATUS.RIV_START_GETJOBPROPERTY;
+        private const int PROGRESS_STEP_CREATE_MINI_FINISHER_IMAGE = (int)RIV_STATUS.RIV_START_CREATIMAGE;
+        private const int PROGRESS_STEP_TRANSPORT_TRC_FILE = (int)RIV_STATUS.RIV_START_GETTRCFILE;
+        private const int PROGRESS_STEP_GET_MINIFINISHER_PREVIEW = (int)RIV_STATUS.RIV_START_GETIMAGE;
+
+        /// <summary>
+        /// Key of the text curve's bytes in the GetTrcFile result; the photo curve's are under "File".
+        /// </summary>
+        private const string TRC_TEXT_CURVE_RES = "TextFile";
+
+        /// <summary>
+        /// Local files the page's photo and text curves from GetTrcFile are written to.
+        /// </summary>
+        private static string TEMP_MF_PHOTO_CURVE_PATH
+        {
+            get { return LOCAL_RIV_PATH + "TempPhotoCurve.dat"; }
+        }
+
+        private static string TEMP_MF_TEXT_CURVE_PATH
+        {
+            get { return LOCAL_RIV_PATH + "TempTextCurve.dat"; }
+        }
+
+        /// <summary>
+        /// The job's files path (JobsPath) as its job properties give it; a DTP text job's path
+        /// starts with "\\".
+        /// </summary>
+        public string ReplaceResultPath { get; set; }
+
+        /// <summary>
+        /// Sets the special toner colours of the page: with a question to show, the front colour
+        /// is reset and the page-move message marked shown; otherwise the front colour is the
+        /// specified one. The back colour is the specified one in either case.
+        /// </summary>
+        public void SetSpTonerVaule(bool isShowQuestionMsg)
+        {
+            if (isShowQuestionMsg)
+            {
+                this.RivSTColorFront = 0;
+                this.IsPageMoveShowMsg = true;
+            }
+            else if (this.IsUseSpTonerChecked && (this.SpTonerUseMode == 0 || this.SpTonerUseMode == 1) && this.IsSpTonerSpecifyColorFront)
+            {
+                this.RivSTColorFront = (int)this.SpTonerColorFront;
+            }
+
+            if (this.IsUseSpTonerChecked && (this.SpTonerUseMode == 0 || this.SpTonerUseMode == 2) && this.IsSpTonerSpecifyColorBack)
+            {
+                this.RivSTColorBack = (int)this.SpTonerColorBack;
+            }
+        }
     }
 }

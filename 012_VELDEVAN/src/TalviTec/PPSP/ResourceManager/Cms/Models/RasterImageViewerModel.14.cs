@@ -104,9 +104,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             public byte usePdfXProfile;
 
             /// <summary>
-            /// grayMode
+            /// colorMode (CommonInfoEnum.COMM_COLOR_MODE)
             /// </summary>
-            public byte grayMode;
+            public byte colorMode;
 
             /// <summary>
             /// cmykColorCorrectionSystem
@@ -114,9 +114,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             public byte cmykColorCorrectionSystem;
 
             /// <summary>
-            /// exceptionColorMode
+            /// spotColorOverlapPriority
             /// </summary>
-            public byte exceptionColorMode;
+            public byte spotColorOverlapPriority;
         };
 
 
