@@ -80,51 +80,52 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
         public ObservableCollection<LcdsStructInfoCheckItemModel> LcdsStructInfoList { get; set; }
 
         /// <summary>
-        /// An edit starts from the set's record; a new set starts from the defaults a record takes
-        /// when the service leaves a flag out.
+        /// An edit starts from the set's record; a new set starts from each field's default.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
-            ResourceSetItemModel item = _item ?? new ResourceSetItemModel(new PropDict());
+            // A record read for a new set would throw on every key, so its fields start from their
+            // types' defaults.
+            T Of<T>(Func<ResourceSetItemModel, T> read) => _item != null ? read(_item) : default(T);
             PropDict props = new PropDict();
-            props.Add("ResourceSetName", _isEdit ? item.ResourceSetName : string.Empty);
-            props.Add("ResourceSetComment", _isEdit ? item.Comment : string.Empty);
-            props.Add("PaperSize", item.PaperSize);
-            props.Add("IBM_CharCode", item.IBM_CharCode);
-            props.Add("JEF_CharCode", item.JEF_CharCode);
-            props.Add("KEIS_CharCode", item.KEIS_CharCode);
-            props.Add("JISEUC_CharCode", item.JISEUC_CharCode);
-            props.Add("SJIS_CharCode", item.SJIS_CharCode);
-            props.Add("bInhibitDataExcPageWarn", item.bInhibitDataExcPageWarn);
-            props.Add("b1200dpiMode", item.b1200dpiMode);
-            props.Add("bFXA4", item.bFXA4);
-            props.Add("bA4", !item.bFXA4);
-            props.Add("bNEC_Ignore_BackSkip", item.bNEC_Ignore_BackSkip);
-            props.Add("bCharSizeFunc_KEL", item.bCharSizeFunc_KEL);
-            props.Add("bSIN_SOUT_Func_KEL", item.bSIN_SOUT_Func_KEL);
-            props.Add("bHorSkipFunc_KEL", item.bHorSkipFunc_KEL);
-            props.Add("bInhibitURW382PCH", item.bInhibitURW382PCH);
-            props.Add("bRemoveAsciiFont", item.bRemoveAsciiFont);
-            props.Add("bRemoveCharSpace", item.bRemoveCharSpace);
-            props.Add("bRemoveCharEnlarge", item.bRemoveCharEnlarge);
-            props.Add("bDpsComp", item.bDpsComp);
-            props.Add("bSupportJ11_FeedSystemOpeCmd", item.bSupportJ11_FeedSystemOpeCmd);
-            props.Add("bInhibitFileDownloadMsg", item.bInhibitFileDownloadMsg);
-            props.Add("bStdoutFormFeedCR", item.bStdoutFormFeedCR);
-            props.Add("bAdjustEan128Font", item.bAdjustEan128Font);
-            props.Add("bHitachiStyleFunc", item.bHitachiStyleFunc);
-            props.Add("bFXEWTR_J11Comp", item.bFXEWTR_J11Comp);
-            props.Add("bNecLF_J11Comp", item.bNecLF_J11Comp);
-            props.Add("bInhibitUnisysCoverPage", item.bInhibitUnisysCoverPage);
-            props.Add("bCheckPageEdge", item.bCheckPageEdge);
-            props.Add("bFullBitmapMode", item.bFullBitmapMode);
-            props.Add("substituteChar", item.substituteChar);
-            props.Add("kbMapSys", item.kbMapSys);
-            props.Add("paperSizeClipMode", item.paperSizeClipMode);
-            props.Add("bFujitsuGothicFunc", item.bFujitsuGothicFunc);
-            props.Add("bFujitsuVerticalFunc", item.bFujitsuVerticalFunc);
-            props.Add("bKeis78Table", item.bKeis78Table);
-            props.Add("bFxewtrCpiCtrl", item.bFxewtrCpiCtrl);
+            props.Add("ResourceSetName", _isEdit ? _item.ResourceSetName : string.Empty);
+            props.Add("ResourceSetComment", _isEdit ? _item.Comment : string.Empty);
+            props.Add("PaperSize", Of(i => i.PaperSize));
+            props.Add("IBM_CharCode", Of(i => i.IBM_CharCode));
+            props.Add("JEF_CharCode", Of(i => i.JEF_CharCode));
+            props.Add("KEIS_CharCode", Of(i => i.KEIS_CharCode));
+            props.Add("JISEUC_CharCode", Of(i => i.JISEUC_CharCode));
+            props.Add("SJIS_CharCode", Of(i => i.SJIS_CharCode));
+            props.Add("bInhibitDataExcPageWarn", Of(i => i.bInhibitDataExcPageWarn));
+            props.Add("b1200dpiMode", Of(i => i.b1200dpiMode));
+            props.Add("bFXA4", Of(i => i.bFXA4));
+            props.Add("bA4", !Of(i => i.bFXA4));
+            props.Add("bNEC_Ignore_BackSkip", Of(i => i.bNEC_Ignore_BackSkip));
+            props.Add("bCharSizeFunc_KEL", Of(i => i.bCharSizeFunc_KEL));
+            props.Add("bSIN_SOUT_Func_KEL", Of(i => i.bSIN_SOUT_Func_KEL));
+            props.Add("bHorSkipFunc_KEL", Of(i => i.bHorSkipFunc_KEL));
+            props.Add("bInhibitURW382PCH", Of(i => i.bInhibitURW382PCH));
+            props.Add("bRemoveAsciiFont", Of(i => i.bRemoveAsciiFont));
+            props.Add("bRemoveCharSpace", Of(i => i.bRemoveCharSpace));
+            props.Add("bRemoveCharEnlarge", Of(i => i.bRemoveCharEnlarge));
+            props.Add("bDpsComp", Of(i => i.bDpsComp));
+            props.Add("bSupportJ11_FeedSystemOpeCmd", Of(i => i.bSupportJ11_FeedSystemOpeCmd));
+            props.Add("bInhibitFileDownloadMsg", Of(i => i.bInhibitFileDownloadMsg));
+            props.Add("bStdoutFormFeedCR", Of(i => i.bStdoutFormFeedCR));
+            props.Add("bAdjustEan128Font", Of(i => i.bAdjustEan128Font));
+            props.Add("bHitachiStyleFunc", Of(i => i.bHitachiStyleFunc));
+            props.Add("bFXEWTR_J11Comp", Of(i => i.bFXEWTR_J11Comp));
+            props.Add("bNecLF_J11Comp", Of(i => i.bNecLF_J11Comp));
+            props.Add("bInhibitUnisysCoverPage", Of(i => i.bInhibitUnisysCoverPage));
+            props.Add("bCheckPageEdge", Of(i => i.bCheckPageEdge));
+            props.Add("bFullBitmapMode", Of(i => i.bFullBitmapMode));
+            props.Add("substituteChar", Of(i => i.substituteChar));
+            props.Add("kbMapSys", Of(i => i.kbMapSys));
+            props.Add("paperSizeClipMode", Of(i => i.paperSizeClipMode));
+            props.Add("bFujitsuGothicFunc", Of(i => i.bFujitsuGothicFunc));
+            props.Add("bFujitsuVerticalFunc", Of(i => i.bFujitsuVerticalFunc));
+            props.Add("bKeis78Table", Of(i => i.bKeis78Table));
+            props.Add("bFxewtrCpiCtrl", Of(i => i.bFxewtrCpiCtrl));
             SetOriginalDict(props);
             completed(true);
         }

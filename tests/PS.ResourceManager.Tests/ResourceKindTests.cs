@@ -1,0 +1,62 @@
+using System.Linq;
+using VELDEVAN.Framework.Printer;
+using VELDEVAN.PrintService;
+using VELDEVAN.Framework.ResourceSet.Models;
+using VELDEVAN.ResourceManager.Printer.Models;
+using VELDEVAN.ResourceManager.ResourceSet.Models;
+using VELDEVAN.Services;
+using Xunit;
+
+namespace PS.ResourceManager.Tests
+{
+    /// <summary>
+    /// One resource kind a test, loaded through ResourceProxy and ServiceLocator in Standalone mode,
+    /// as the factories load them.
+    /// </summary>
+    public class ResourceKindTests
+    {
+        public ResourceKindTests()
+        {
+            ServiceLocator.Standalone = true;
+            // The devices as the application's start reads them.
+            if (DeviceInfo.Items == null || DeviceInfo.Items.Count == 0)
+                ServiceLocator.Printer.GetDeviceInfo((result, ary) => DeviceInfo.Initialize(ary, true));
+        }
+
+        [Fact]
+        public void ClusterListLoadsTheClustersOfThePrinter()
+        {
+            var list = new ClusterListModel();
+            bool? loaded = null;
+            list.LoadAsync(ok => loaded = ok);
+            Assert.True(loaded);
+            PropArray expected = null;
+            ServiceLocator.Printer.GetClusterList(new PropDict(), (ary, ok) => expected = ary);
+            Assert.Equal(expected.Length, list.Count);
+            Assert.NotEmpty(list);
+        }
+
+        [Fact]
+        public void ResourceSetSettingStartsAnEditFromItsRecordAndANewSetFromDefaults()
+        {
+            PropArray sets = null;
+            ServiceLocator.ResourceSet.GetResourceSetList((dict, ok) => sets = dict.Get<PropArray>("ResourceSetList"));
+            var record = new ResourceSetItemModel((PropDict)sets.item[1]);
+
+            var edit = new ResourceSetSettingModel(true, record);
+            bool? loaded = null;
+            edit.Load(ok => loaded = ok);
+            Assert.True(loaded);
+            Assert.Equal("RESOURCESET_MEMBER1", edit.SettingResourceSetName);
+            Assert.True(edit.bFXA4);
+            Assert.False(edit.bA4);
+
+            var added = new ResourceSetSettingModel(false, null);
+            loaded = null;
+            added.Load(ok => loaded = ok);
+            Assert.True(loaded);
+            Assert.Equal(string.Empty, added.SettingResourceSetName);
+            Assert.True(added.bA4);
+        }
+    }
+}
