@@ -12,6 +12,7 @@ using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Views;
 using CALTAVIA.ResourceManager.PPSP.Cms;
 using CEP_CALIB_CALIBMODE = VELDEVAN.Services.CEPCalibSeqStructures.CEP_CALIB_CALIBMODE;
+using static VELDEVAN.Services.CEPCalibCntStructures;
 
 namespace VELDEVAN.ResourceManager.Cms.ViewModels
 {
