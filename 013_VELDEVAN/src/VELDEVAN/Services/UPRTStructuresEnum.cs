@@ -629,6 +629,11 @@ namespace VELDEVAN.Services
             UPD_EEX = 274,
             UPD_UXIT = 275,
             SIHL = 276,
+            // Members the raster image viewer names (PS.ResourceManager).
+            UPD_ENGINE_2 = 277,
+            UPD_PHASER = 278,
+            // Members the colour reader adapter names (PS.Framework).
+            ITALY = 279,
         }
 
         public enum UPD_ERR : uint {
