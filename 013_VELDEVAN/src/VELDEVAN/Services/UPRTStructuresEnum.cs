@@ -629,6 +629,10 @@ namespace VELDEVAN.Services
             UPD_EEX = 274,
             UPD_UXIT = 275,
             SIHL = 276,
+            HYPERION_LITE = 277,
+            ORION = 278,
+            UPD_ColorPortrait = 279,
+            UPD_LITHOX206 = 280,
         }
 
         public enum UPD_ERR : uint {

@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Cms
 
             this.SizeChanged += (s, e) =>
             {
-                var rivView = (RasterImageViewerView)this.DialogView;
+                var rivView = this.DialogView;
                 // Size is stored only in the normal state, so a maximized size never overwrites
                 // the restore size.
                 if (rivView.WindowState == WindowState.Normal)
@@ -51,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Cms
             // A minimized window leaves the stored maximized flag unchanged.
             this.WindowStateChanged += (s, e) =>
             {
-                var rivView = (RasterImageViewerView)this.DialogView;
+                var rivView = this.DialogView;
                 if (rivView.WindowState == WindowState.Maximized)
                 {
                     AppSettings.Current.IsRIVWindowMaximized = true;
@@ -99,12 +99,12 @@ namespace VELDEVAN.ResourceManager.Cms
                 // With locking, the progress dialog is shown before the asynchronous lock call, so
                 // the user can cancel while waiting.
                 ShowRIVProgsessBar(14);
-                _model.ProgressStatus = RIV_STATUS.RIV_LOADING;
+                _model.ProgressStatus = (int)RIV_STATUS.RIV_LOADING;
                 ServiceLocator.Job.LockJob(SystemConfiguration.Current.ClientUniqueID, JobId, (result) =>
                 {
                     // The user may cancel while the lock request is still pending. The lock may
                     // still have been taken, so it is released here and nothing is loaded.
-                    if (_model.ProgressStatus == RIV_STATUS.RIV_START_CANCEL)
+                    if (_model.ProgressStatus == (int)RIV_STATUS.RIV_START_CANCEL)
                     {
                         UnlockJob();
                         return;
@@ -114,12 +114,12 @@ namespace VELDEVAN.ResourceManager.Cms
                         // The close handler is attached only after a successful lock, so closing
                         // the viewer unlocks only a job this factory locked.
                         this.CloseHandler += _dialogView_Closed;
-                        _model.ProgressStatus = RIV_STATUS.RIV_LOADING_IMAGE_DATA;
+                        _model.ProgressStatus = (int)RIV_STATUS.RIV_LOADING_IMAGE_DATA;
                         LoadModelData(callerback);
                     }
                     else
                     {
-                        _model.ProgressStatus = RIV_STATUS.RIV_START_LOADING_ERROR;
+                        _model.ProgressStatus = (int)RIV_STATUS.RIV_START_LOADING_ERROR;
                         if (_model.rivProgressFactory.DialogView != null)
                         {
                             _model.rivProgressFactory.DialogView.Close();
@@ -157,7 +157,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 // Without locking, loading starts at once and no lock is taken. UnlockJob also
                 // does nothing in this mode.
                 ShowRIVProgsessBar(14);
-                _model.ProgressStatus = RIV_STATUS.RIV_LOADING_IMAGE_DATA;
+                _model.ProgressStatus = (int)RIV_STATUS.RIV_LOADING_IMAGE_DATA;
                 LoadModelData(callerback);
             }
         }
@@ -175,7 +175,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // If cancel arrives while objects are loading or after a timeout, the server
                     // is still working. Ending is deferred until the server raises RIV_STATUS; in
                     // any other state the viewer is ended at once.
-                    if (_model.ProgressStatus == RIV_STATUS.RIV_LOADING_OBJECT || _model.ProgressStatus == RIV_STATUS.RIV_START_TIMEOUT)
+                    if (_model.ProgressStatus == (int)RIV_STATUS.RIV_LOADING_OBJECT || _model.ProgressStatus == (int)RIV_STATUS.RIV_START_TIMEOUT)
                     {
                         Logger.Info("*****add event RIV_STATUS");
                         ServiceLocator.Event.AddEventHandler("RIV_STATUS", EndRasterImageEvent);
@@ -200,7 +200,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // This is set after the branch above, so the branch still sees the state
                     // before cancel. The lock callback and the load-failure path read this value
                     // to detect the cancel.
-                    _model.ProgressStatus = RIV_STATUS.RIV_START_CANCEL;
+                    _model.ProgressStatus = (int)RIV_STATUS.RIV_START_CANCEL;
                 }
             });
         }
@@ -310,13 +310,13 @@ namespace VELDEVAN.ResourceManager.Cms
                         this._model.rivProgressFactory.AutoClose = false;
                     }
 
-                    if (this._model.ProgressStatus == RIV_STATUS.RIV_START_CANCEL)
+                    if (this._model.ProgressStatus == (int)RIV_STATUS.RIV_START_CANCEL)
                     {
                         callerback("StartOK", null);
                         this.UnlockJob();
                         return;
                     }
-                    else if (this._model.ProgressStatus == RIV_STATUS.RIV_LOADING_PROPETY_MESSAGE_CANCEL && this._model.IsMsgNoButtonCheckedResult)
+                    else if (this._model.ProgressStatus == (int)RIV_STATUS.RIV_LOADING_PROPETY_MESSAGE_CANCEL && this._model.IsMsgNoButtonCheckedResult)
                     {
                         callerback("StartOK", null);
                         this.UnlockJob();
@@ -344,39 +344,39 @@ namespace VELDEVAN.ResourceManager.Cms
                         this.UnlockJob();
                         return;
                     }
-                    else if (this._model.CreateImageResult == RIV_STATUS.RIV_LOADING_IMAGE_ERROR)
+                    else if (this._model.CreateImageResult == (int)RIV_STATUS.RIV_LOADING_IMAGE_ERROR)
                     {
                         AsyncMessage.ShowErrorMessage((sender, e) => {
                             callerback("StartOK", null);
                             this.UnlockJob();
-                        }, this._model.GetErrorMessage(RIV_STATUS.RIV_LOADING_IMAGE_ERROR));                        
+                        }, this._model.GetErrorMessage((int)RIV_STATUS.RIV_LOADING_IMAGE_ERROR));                        
                         return;
                     }
-                    else if (this._model.CreateImageResult == RIV_STATUS.RIV_LOADING_NO_IMAGEDATA)
+                    else if (this._model.CreateImageResult == (int)RIV_STATUS.RIV_LOADING_NO_IMAGEDATA)
                     {
                         AsyncMessage.ShowErrorMessage((sender, e) => {
                             callerback("StartOK", null);
                             this.UnlockJob();
-                        }, this._model.GetErrorMessage(RIV_STATUS.RIV_LOADING_NO_IMAGEDATA));                        
+                        }, this._model.GetErrorMessage((int)RIV_STATUS.RIV_LOADING_NO_IMAGEDATA));                        
                         return;
                     }
-                    else if (this._model.CollectPageResult == RIV_STATUS.RIV_COLLECT_FILE_NOT_EXIST)
+                    else if (this._model.CollectPageResult == (int)RIV_STATUS.RIV_COLLECT_FILE_NOT_EXIST)
                     {
                         AsyncMessage.ShowErrorMessage((sendr, ex) => {
                             callerback("StartOK", null);
                             this.UnlockJob();
-                        }, this._model.GetErrorMessage(RIV_STATUS.RIV_COLLECT_FILE_NOT_EXIST));
+                        }, this._model.GetErrorMessage((int)RIV_STATUS.RIV_COLLECT_FILE_NOT_EXIST));
                         return;
                     }
-                    else if (this._model.CreateImageResult == RIV_STATUS.RIV_LOADING_OBJECT_NO_OBJECT)
+                    else if (this._model.CreateImageResult == (int)RIV_STATUS.RIV_LOADING_OBJECT_NO_OBJECT)
                     {
                         AsyncMessage.ShowErrorMessage((sender, e) => {
                             callerback("StartOK", null);
                             this.UnlockJob();
-                        }, this._model.GetErrorMessage(RIV_STATUS.RIV_LOADING_OBJECT_NO_OBJECT));                        
+                        }, this._model.GetErrorMessage((int)RIV_STATUS.RIV_LOADING_OBJECT_NO_OBJECT));                        
                         return;
                     }
-                    else if (this._model.CreateImageResult == RIV_STATUS.RIV_START_NOT_FIND_PAGE)
+                    else if (this._model.CreateImageResult == (int)RIV_STATUS.RIV_START_NOT_FIND_PAGE)
                     {
                         AsyncMessage.ShowErrorMessage((sendr, evt) => {
                             callerback("StartOK", null);
@@ -390,7 +390,7 @@ namespace VELDEVAN.ResourceManager.Cms
                         this.UnlockJob();
                         return;
                     }
-                    else if (this._model.ProgressStatus == RIV_STATUS.RIV_DELETE_IMAGEDATA_ERROR)
+                    else if (this._model.ProgressStatus == (int)RIV_STATUS.RIV_DELETE_IMAGEDATA_ERROR)
                     {
                         AsyncMessage.ShowErrorMessage((sendr, evt) => {
                             callerback("StartOK", null);
@@ -398,7 +398,7 @@ namespace VELDEVAN.ResourceManager.Cms
                         }, "RasterImageViewer_ImageData_Error");                    
                         return;
                     }
-                    else if (this._model.CreateImageResult == RIV_STATUS.RIV_LOADING_IMAGEDATA_IS_NULL)
+                    else if (this._model.CreateImageResult == (int)RIV_STATUS.RIV_LOADING_IMAGEDATA_IS_NULL)
                     {
                         callerback("StartOK", null);
                         this.UnlockJob();
@@ -591,7 +591,7 @@ namespace VELDEVAN.ResourceManager.Cms
                             completed(false, default(RasterImagePrintInfo));
                             return;
                         }
-                    else if (changedResult == RasterImageViewerModel.ChangeOptionResult.SERVICE_NORMAL)
+                    else if (changedResult == RasterImageViewerModel.ChangeOptionResult.OPTION_UNCHANGED)
                         {
                             completed(true, SetPrintInfo());
                             return;

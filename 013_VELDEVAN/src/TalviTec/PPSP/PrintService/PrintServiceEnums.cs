@@ -316,6 +316,7 @@ namespace VELDEVAN.PrintService
     LowProtaviSpectrumDataInvalid,
     LowProtaviSpectrumDataIsNull,
     LowProtaviXRiteNotAvailable,
+    PROFILE_UNKNOWN_1070 = 1070,
   }
 
   [Serializable]

@@ -19,5 +19,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             public const string StockName = "StockName";
             public const string TrayId = "TrayId";
         }
+
+        /// <summary>
+        /// Rotation angles of the raster image viewer's preview, in degrees.
+        /// </summary>
+        public const int NUM_ROTATION_ANGLE_0 = 0;
+        public const int NUM_ROTATION_ANGLE_90 = 90;
+        public const int NUM_ROTATION_ANGLE_180 = 180;
+        public const int NUM_ROTATION_ANGLE_270 = 270;
     }
 }

@@ -248,5 +248,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 this.rivProgressFactory.setProgressStep(step);
             }
         }
+
+        /// <summary>
+        /// Model of the viewer that the factory opens for the job in the dictionary.
+        /// </summary>
+        public RasterImageViewerModel(PropDict dict, RasterImageViewerFactory factory, bool lockJob)
+        {
+            this.factory = factory;
+            this.LockJob = lockJob;
+            this.JobId = dict.Get<uint>(JOBID_KEY);
+            if (dict.Contains(JOBTYPE_KEY))
+            {
+                this.JobType = dict.Get<CepJobInformationEnum.JOB_INFO_JOB_TYPE>(JOBTYPE_KEY);
+            }
+            this._clientUniqueID = SystemConfiguration.Current.ClientUniqueID;
+        }
     }
 }

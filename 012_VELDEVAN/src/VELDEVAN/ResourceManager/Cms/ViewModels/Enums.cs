@@ -107,4 +107,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 		SP_I1IO_SERIES_M0	= 8,
 		SP_I1IO_SERIES_M2	= 9,
 	};
+
+	/// <summary>
+	/// Warning feature info of a page: any value but OFF means a colour detection warning.
+	/// </summary>
+	public enum ColorDetectionEnum
+	{
+		COLOR_DETECTING_OFF = 0,
+	};
 }

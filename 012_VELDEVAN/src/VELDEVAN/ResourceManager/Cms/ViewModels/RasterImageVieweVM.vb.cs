@@ -677,13 +677,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                     return;
                                                 }
 
-                                                // Only CmykProfId is copied into a new item, which
+                                                // Only the profile name is copied into a new item, which
                                                 // is enough to fetch the edited profile information.
-                                                DeviceLinkProfileItemModel abc = new DeviceLinkProfileItemModel();
-                                                abc.CmykProfId = ((DeviceLinkProfileItemModel)registerSelectedItem).CmykProfId;
-                                                vm.Model.ShowRIVProgressFactory();
+                                                DeviceLinkProfileItemModel abc = new DeviceLinkProfileItemModel(new PropDict());
+                                                abc.Name = ((DeviceLinkProfileItemModel)registerSelectedItem).Name;
+                                                vm.Model.ShowRIVProgressFactory(0);
                                                 vm.Model.InitStartTime = System.DateTime.Now;
-                                                vm.Model.GetProfileInfoFromService(abc, (getProfileInfoResult) =>
+                                                vm.Model.GetProfileInfo(abc.Name, "DLP", (getProfileInfoResult) =>
                                                 {
                                                     if (getProfileInfoResult)
                                                     {
@@ -713,7 +713,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                         // the viewer is not left blocked.
                                                         vm.Model.CancelRIVProgressFactory();
                                                     }
-                                                }, true);
+                                                });
                                             });
                                         }
                                         else
@@ -769,11 +769,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             return;
                                         }
 
-                                        DeviceLinkProfileItemModel abc = new DeviceLinkProfileItemModel();
-                                        abc.CmykProfId = ((DeviceLinkProfileItemModel)registerSelectedItem).CmykProfId;
-                                        vm.Model.ShowRIVProgressFactory();
+                                        DeviceLinkProfileItemModel abc = new DeviceLinkProfileItemModel(new PropDict());
+                                        abc.Name = ((DeviceLinkProfileItemModel)registerSelectedItem).Name;
+                                        vm.Model.ShowRIVProgressFactory(0);
                                         vm.Model.InitStartTime = System.DateTime.Now;
-                                        vm.Model.GetProfileInfoFromService(abc, (getProfileInfoResult) =>
+                                        vm.Model.GetProfileInfo(abc.Name, "DLP", (getProfileInfoResult) =>
                                         {
                                             if (getProfileInfoResult)
                                             {
@@ -796,7 +796,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 Foundation.Logger.Error("Get ProfileInfo Is Failed.");
                                                 vm.Model.CancelRIVProgressFactory();
                                             }
-                                        }, true);
+                                        });
                                     });
                                 }
                                 else

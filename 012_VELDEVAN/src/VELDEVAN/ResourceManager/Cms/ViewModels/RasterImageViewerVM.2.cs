@@ -391,7 +391,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // page. The "1" resolution setting is then reapplied.
             this._model.Reload(this._model.ButtonName, this._model.ButtonBeginTime, this.PageNo, 20, delegate (bool result)
             {
-                Logger.GMSLoggerDebug("RasterImageViewerVM.PageReload", "PageReload Time end");
+                Logger.Debug("RasterImageViewerVM.PageReload: {0}", "PageReload Time end");
                 if (!result)
                 {
                     completed(false);

@@ -871,7 +871,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // This step is skipped when there is no user TRC model.
                 if (vm.UserTrcPropModel != null)
                 {
-                    vm.UserTrcPropModel.SetUserTrcPropWithModelessDeleteDataUse((int)TrcPropModel.MODELESS_DATA_USE.DEL);
+                    vm.UserTrcPropModel.SetUserTrcPropWithModelessDeleteDataUse(0);
                 }
 
                 // The visible-point map is rebuilt from what remains after all the deletes.

@@ -66,6 +66,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ENTIRE_DISPLAY_INIT,
             EXPAN_X18,
             PERCENT_1000,
+            CUSTOM,
         }
         /// <summary>
         /// Rotation Angle type

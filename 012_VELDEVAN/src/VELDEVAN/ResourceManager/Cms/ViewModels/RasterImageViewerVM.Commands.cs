@@ -93,12 +93,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     }
 
                     //for all color show error message
-                    if (((int)ColorLoops.ALL_COLOR).ToString().Equals(viewModel.Model.UserTrcPropModel.SelectedColorValue))
+                    if (((int)VELDEVAN.Services.CommonInfoEnum.COMM_COLOR_TYPE.ALL).ToString().Equals(viewModel.Model.UserTrcPropModel.SelectedColorValue))
                     {
                         AsyncMessage.ShowWarningMessage((sender, e) => { }, 1, "RasterImageViewer_RegisterPoint_AllColor");
                         return;
                     }
-                    if (viewModel.Model.UserTrcPropModel.EditType == (int)EditType.EDIT_ALL_COLOR)
+                    if (viewModel.Model.UserTrcPropModel.EditType == (uint)EDIT_TYPE.ALLSINGLE)
                     {
                         AsyncMessage.ShowWarningMessage((sender, e) => { }, 1, "RasterImageViewer_AllColor_NotRegister");
                         return;
@@ -266,7 +266,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                 if (vm.IsModeless)
                 {
-                    vm.UserTrcPropModel.SetUserTrcPropWithModeless((int)EditType.EDIT_ALL);
+                    vm.UserTrcPropModel.SetUserTrcPropWithModeless(0);
                 }
             }
         }

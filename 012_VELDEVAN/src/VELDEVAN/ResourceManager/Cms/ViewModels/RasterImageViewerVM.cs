@@ -26,6 +26,19 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     public partial class RasterImageViewerVM : PropsDialogViewModel<RasterImageViewerModel>
     {
         /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public RasterImageViewerVM(RasterImageViewerModel model)
+            : base(model)
+        {
+            this.InitVariable(model);
+            this.InitButtonCommand();
+            this.InitMagnificationDict();
+            this.InitMagnificationSelectionDict();
+            this.InitPreViewImageRotationAngleDict();
+        }
+
+        /// <summary>
         /// 適用
         /// </summary>
         public override void Apply(Action<bool> completed)

@@ -1124,7 +1124,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 _movedMousePosY                                         = _endOffset.Y - _startOffset.Y;
 
                 //縦横スクロール
-                ScrollViewer previewScrollView                          = PreViewWindowViewScrollViewer;
+                System.Windows.Controls.ScrollViewer previewScrollView                          = PreViewWindowViewScrollViewer;
                 double magniWidth                                       = 0d;
                 double magniHeight                                      = 0d;
                 // These ratios convert a preview offset into navigator units, so the scroll target
@@ -1444,7 +1444,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 // Registration points cannot be added when the dialog was opened for a device link
                 // profile.
                 if(vm.OpeningType == OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING) {
-                    AsyncMessage.ShowInformationMessage((se,ee) =>{bool result = ee.result;},
+                    AsyncMessage.ShowInformationMessage((se,ee) =>{AsyncMessageResult result = ee.result;},
                             "rasterImageViewer_RegisterPoint_CanNotRegister");
                     return;
                 }
@@ -1453,7 +1453,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 // At most 10 registration points may be visible. A tenth visible point blocks any
                 // further additions.
                 if(vm.ColorAdjustmentData.Where(acad=>acad.PointNumTreeVisibility == Visibility.Visible).ToList().Count >= 10) {
-                    AsyncMessage.ShowInformationMessage((se,ee) =>{bool result = ee.result;},
+                    AsyncMessage.ShowInformationMessage((se,ee) =>{AsyncMessageResult result = ee.result;},
                             "RasterImageViewer_RegisterPoint_IsFull");
                     return;
                 }
@@ -1506,14 +1506,14 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 _clickTime = 0;
 
                 if(vm.OpeningType == OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING) {
-                    AsyncMessage.ShowInformationMessage((se,ee) =>{bool result = ee.result;},
+                    AsyncMessage.ShowInformationMessage((se,ee) =>{AsyncMessageResult result = ee.result;},
                             "rasterImageViewer_RegisterPoint_CanNotRegister");
                     return;
                 }
 
                 Point point                                             = e.GetPosition(PreViewOriginalView.OriginalImageCanvas);
                 if(vm.ColorAdjustmentData.Where(acad=>acad.PointNumTreeVisibility == Visibility.Visible).ToList().Count >= 10) {
-                    AsyncMessage.ShowInformationMessage((se,ee) =>{bool result = ee.result;},
+                    AsyncMessage.ShowInformationMessage((se,ee) =>{AsyncMessageResult result = ee.result;},
                             "RasterImageViewer_RegisterPoint_IsFull");
                     return;
                 }

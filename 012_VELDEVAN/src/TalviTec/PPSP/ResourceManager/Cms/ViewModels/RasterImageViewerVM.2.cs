@@ -518,13 +518,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 		/// </summary>
 		public void SetPreviewTextFieldInfo(EDITVIEW_TYPE currentViewType)
 		{
-			if (EDITVIEW_TYPE.ORIGINAL == currentViewType)
+			if (EDITVIEW_TYPE.ORIGINAL_PREVIEW == currentViewType)
 			{
 				Int32 colorSelectedValue = 0;
 				// In the original view, CurrentPreView is cleared only for a colour other than
 				// BLACK. For BLACK, or for a value that does not parse, the text it already has is
 				// kept.
-				if (Int32.TryParse(this.SelectedColorSettingValue, out colorSelectedValue) && (Int32)ColorKind.BLACK != colorSelectedValue)
+				if (Int32.TryParse(this.SelectedColorSettingValue, out colorSelectedValue) && (Int32)ColorKind.K != colorSelectedValue)
 				{
 					this.CurrentPreView = string.Empty;
 				}

@@ -93,7 +93,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 case Define.NUM_ROTATION_ANGLE_0:
                 case Define.NUM_ROTATION_ANGLE_180:
                     {
-                        if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+                        if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                         {
                             SetPagePreViewMagnification(PagePreViewImageWidth, PagePreViewImageHeight);
                         }
@@ -106,7 +106,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 case Define.NUM_ROTATION_ANGLE_90:
                 case Define.NUM_ROTATION_ANGLE_270:
                     {
-                        if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+                        if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
                         {
                             SetPagePreViewMagnification(PagePreViewImageHeight, PagePreViewImageWidth);
                         }
@@ -145,7 +145,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // label uses the rounded value.
             _magnificationDict[MagnificationEnum.FIT_TO_WINDOW] = _viewMagnificationValue;
 
-            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
             {
                 _selectedMagnificationChanged = true;
                 SetMagnificationValue(dblTmpMagnification * 100);
@@ -763,7 +763,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // custom it goes to actual pixels. From an empty selection it takes the first preset
             // strictly above. Otherwise it moves to the next enum value. Presets are visited in
             // the dictionary's key order.
-            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
             {
                 foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
                 {
@@ -777,9 +777,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             else
             {
-                if (SelectedMagnification.Equals(CUSTOM.ToString()))
+                if (SelectedMagnification.Equals(((int)MagnificationEnum.CUSTOM).ToString()))
                 {
-                    int type = (int)ACTUAL_PIXEL;
+                    int type = (int)MagnificationEnum.ACTUAL_PIXEL;
                     SelectedMagnification = type.ToString();
                 }
                 else
@@ -820,7 +820,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // The old and new magnifications are both captured, so the point under the cursor can
             // be kept in place after the step.
             double currentMagnification = ShowMagnification;
-            if (SelectedMagnification.Equals(FIT_TO_WINDOW.ToString()))
+            if (SelectedMagnification.Equals(((int)MagnificationEnum.FIT_TO_WINDOW).ToString()))
             {
                 foreach (MagnificationEnum magnificationType in _magnificationDict.Keys)
                 {
@@ -834,9 +834,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
             else
             {
-                if (SelectedMagnification.Equals(CUSTOM.ToString()))
+                if (SelectedMagnification.Equals(((int)MagnificationEnum.CUSTOM).ToString()))
                 {
-                    int type = (int)ACTUAL_PIXEL;
+                    int type = (int)MagnificationEnum.ACTUAL_PIXEL;
                     SelectedMagnification = type.ToString();
                 }
                 else

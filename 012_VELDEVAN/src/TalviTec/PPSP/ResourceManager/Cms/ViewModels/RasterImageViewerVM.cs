@@ -402,19 +402,19 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 if (ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo.Equals(PixelInformation))
                 {
-                    return (BitmapImage)Application.Current.Resources["RIV_ImageDecomposition_Image"];
+                    return (BitmapImage)System.Windows.Application.Current.Resources["RIV_ImageDecomposition_Image"];
                 }
                 if (ApplicationStrings.RasterImageViewer_Color_PixlInformation_BlackText.Equals(PixelInformation))
                 {
-                    return (BitmapImage)Application.Current.Resources["RIV_ImageDecomposition_KText"];
+                    return (BitmapImage)System.Windows.Application.Current.Resources["RIV_ImageDecomposition_KText"];
                 }
                 if (ApplicationStrings.RasterImageViewer_Color_PixlInformation_SpotColor.Equals(PixelInformation))
                 {
-                    return (BitmapImage)Application.Current.Resources["RIV_ImageDecomposition_SpotColor"];
+                    return (BitmapImage)System.Windows.Application.Current.Resources["RIV_ImageDecomposition_SpotColor"];
                 }
                 if (ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text.Equals(PixelInformation))
                 {
-                    return (BitmapImage)Application.Current.Resources["RIV_ImageDecomposition_Text"];
+                    return (BitmapImage)System.Windows.Application.Current.Resources["RIV_ImageDecomposition_Text"];
                 }
                 return new BitmapImage();
             }
@@ -639,7 +639,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             get
             {
                 //if the printer is UPD printer then BrightnessAdjustment don't visiable.
-                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE)
+                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.EUPD)
                 {
                     return Visibility.Collapsed;
                 }
@@ -652,7 +652,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             get
             {
                 //if the printer is UPD printer then CMYKColorCorrection don't visiable.
-                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE)
+                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.EUPD)
                 {
                     return Visibility.Collapsed;
                 }
@@ -668,7 +668,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 //If hide the [Brightness adjustment] the position [User Adjustment] will changed, 
                 //need set a Margin for let User Adjustment still in pervious locate.
-                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE)
+                if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.EUPD)
                 {
                     return new Thickness(0,-24,0,0);
                 }
