@@ -629,10 +629,13 @@ namespace VELDEVAN.Services
             UPD_EEX = 274,
             UPD_UXIT = 275,
             SIHL = 276,
-            HYPERION_LITE = 277,
-            ORION = 278,
-            UPD_ColorPortrait = 279,
-            UPD_LITHOX206 = 280,
+            // Members the raster image viewer names (PS.ResourceManager).
+            UPD_ENGINE_2 = 277,
+            UPD_PHASER = 278,
+            HYPERION_LITE = 279,
+            ORION = 280,
+            UPD_ColorPortrait = 281,
+            UPD_LITHOX206 = 282,
         }
 
         public enum UPD_ERR : uint {
