@@ -323,6 +323,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 this.JobType = dict.Get<CepJobInformationEnum.JOB_INFO_JOB_TYPE>(JOBTYPE_KEY);
             }
+            if (dict.Contains(MEMBERID_KEY))
+            {
+                this._memberId = dict.Get<uint>(MEMBERID_KEY);
+            }
             this._clientUniqueID = SystemConfiguration.Current.ClientUniqueID;
         }
     }

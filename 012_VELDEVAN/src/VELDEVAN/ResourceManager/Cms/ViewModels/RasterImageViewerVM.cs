@@ -31,8 +31,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public RasterImageViewerVM(RasterImageViewerModel model)
             : base(model)
         {
-            this.InitVariable(model);
+            // The commands come first: InitVariable checks the colour setting, whose setter
+            // refreshes the switch command.
             this.InitButtonCommand();
+            this.InitVariable(model);
+            this.SetPointColorDict();
+            this.SetPointNumColorDict();
             this.InitMagnificationDict();
             this.InitMagnificationSelectionDict();
             this.InitPreViewImageRotationAngleDict();
