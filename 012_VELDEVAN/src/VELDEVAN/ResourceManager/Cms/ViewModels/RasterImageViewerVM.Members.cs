@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Input;
 using VELDEVAN.Framework.ViewModels;
@@ -56,11 +57,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         }
 
         /// <summary>
-        /// Ends the image of the page left: its visible register points are dropped.
+        /// Ends the image of the page left: its visible register points are dropped until the new
+        /// page sets its own.
         /// </summary>
         private void EndImageLoad()
         {
-            this._visiblePointDict = null;
+            this._visiblePointDict = new Dictionary<int, Point>();
         }
 
         /// <summary>
