@@ -329,5 +329,24 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             this._clientUniqueID = SystemConfiguration.Current.ClientUniqueID;
         }
-    }
+
+        /// <summary>
+        /// Shows the page preview in the special colour viewer, turned as the viewer shows it.
+        /// Stand-in: the special colour viewer is a renderer of its own that the first commit does not
+        /// hold; this opens a plain window with the preview instead.
+        /// </summary>
+        public void LaunchSpColorViewer(int rotationAngle)
+        {
+            var image = new System.Windows.Controls.Image
+            {
+                Source = this.PagePreViewImage,
+                LayoutTransform = new RotateTransform(rotationAngle),
+            };
+            new System.Windows.Window
+            {
+                Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.SpColorViewer_Title,
+                Content = image,
+            }.Show();
+        }
+}
 }
