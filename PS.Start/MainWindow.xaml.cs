@@ -20,6 +20,15 @@ using VELDEVAN.ResourceManager.Printer.MediaLib;
 using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
 using VELDEVAN.ResourceManager.ResourceSet;
+using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
+using VELDEVAN.ResourceManager.Job.AFPDS;
+using VELDEVAN.ResourceManager.Job.CustomImposer;
+using VELDEVAN.ResourceManager.Job.InspectionEquipment;
+using VELDEVAN.ResourceManager.Job.IPDS;
+using VELDEVAN.ResourceManager.Job.LCDS;
+using VELDEVAN.ResourceManager.Job.Models;
+using VELDEVAN.ResourceManager.Job.Pagination;
+using VELDEVAN.Services;
 
 namespace VELDEVAN.Start
 {
@@ -37,12 +46,8 @@ namespace VELDEVAN.Start
         {
             InitializeComponent();
             this.AddEntries();
-            this.AddResourceManagerPendingEntries();
             this.AddJobPropertyEntries();
         }
-
-        /// <summary>Entries whose factories stand in PS.ResourceManager files that don't build yet.</summary>
-        partial void AddResourceManagerPendingEntries();
 
         /// <summary>Entries whose factories stand in PS.JobProperty, which doesn't build yet.</summary>
         partial void AddJobPropertyEntries();
@@ -128,6 +133,26 @@ namespace VELDEVAN.Start
             // ResourceSet
             this.Add(() => new ResourceSetTouchFactory_Fenviro());
             this.Add(() => new ResourceSetTouchImportFactory_Fenviro());
+
+            // Cms
+            this.Add(() => new CalibG7ViewResultsFactory(IOT_ID, new PropDict(), 0, 0));
+            this.Add(() => new CalibSpecialTonerCreationFactory(false, CEPCalibSeqStructures.CEP_CALIB_CALIBMODE.CEP_CALIB_NEW_CALIB, IOT_ID, string.Empty));
+            this.Add(() => new ColorResourcePropFactory());
+            this.Add(() => new DeviceLinkProfHighDefinitionFactory((int)IOT_ID));
+            this.Add(() => new OutputProfileStepFactory(IOT_ID));
+            this.Add(() => new RasterImageViewerFactory(new PropDict()));
+
+            // Job
+            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
+            this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()));
+            this.Add(() => new InspectionEditorFullFactory(new PropDict()));
+            this.Add(() => new PaginationTouchSettingFactory_Fenviro(new PropDict()));
+
+            // Printer
+            this.Add(() => new MediaLibraryCalibAssignDialogFactory());
         }
     }
 }

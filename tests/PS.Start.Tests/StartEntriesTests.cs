@@ -9,7 +9,7 @@ using Xunit;
 namespace PS.Start.Tests
 {
     /// <summary>
-    /// The start's entries, read from its sources, against the dialog factories that the files PS.Framework,
+    /// The start's entries, read from its sources, against the public dialog factories that the files PS.Framework,
     /// PS.ResourceManager and PS.JobProperty compile declare and that no other of those files creates.
     /// </summary>
     public class StartEntriesTests
@@ -30,13 +30,14 @@ namespace PS.Start.Tests
                 .ToDictionary(f => f, f => WithoutComments(File.ReadAllText(f)));
 
             // Classes deriving from DialogFactory<...>, directly or through another factory.
-            var declarations = sources.SelectMany(s => Regex.Matches(s.Value, @"\b(abstract\s+)?(?:partial\s+)?class\s+(\w+)\s*(?:<[^>{]*>)?\s*:\s*([\w\.]+)\s*(<)?")
-                .Cast<Match>().Select(m => new { File = s.Key, Abstract = m.Groups[1].Success, Name = m.Groups[2].Value, Base = m.Groups[3].Value.Split('.').Last() + (m.Groups[4].Success ? "<>" : "") })).ToList();
+            var declarations = sources.SelectMany(s => Regex.Matches(s.Value, @"\b(public\s+)?(?:(?:internal|sealed)\s+)?(abstract\s+)?(?:partial\s+)?class\s+(\w+)\s*(?:<[^>{]*>)?\s*:\s*([\w\.]+)\s*(<)?")
+                .Cast<Match>().Select(m => new { File = s.Key, Public = m.Groups[1].Success, Abstract = m.Groups[2].Success, Name = m.Groups[3].Value, Base = m.Groups[4].Value.Split('.').Last() + (m.Groups[5].Success ? "<>" : "") })).ToList();
             var factories = new HashSet<string>();
             while (declarations.Where(d => !factories.Contains(d.Name) && (d.Base == "DialogFactory<>" || factories.Contains(d.Base))).Select(d => factories.Add(d.Name)).ToList().Any()) { }
 
             var created = sources.ToDictionary(s => s.Key, s => Created(s.Value));
-            var unopened = factories.Where(name => !declarations.Any(d => d.Name == name && d.Abstract))
+            // A main frame outside the library reaches only its public factories.
+            var unopened = factories.Where(name => declarations.Any(d => d.Name == name && d.Public) && !declarations.Any(d => d.Name == name && d.Abstract))
                 .Where(name => !created.Any(c => c.Value.Contains(name) && !declarations.Any(d => d.Name == name && d.File == c.Key)))
                 .OrderBy(n => n).ToList();
 
