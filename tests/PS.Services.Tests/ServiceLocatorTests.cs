@@ -44,13 +44,6 @@ namespace PS.Services.Tests
         }
 
         [Fact]
-        public void Standalone_ServiceWithoutMockAttribute_IsRefused()
-        {
-            ServiceLocator.Standalone = true;
-            Assert.Throws<NotImplementedException>(() => ServiceLocator.General);
-        }
-
-        [Fact]
         public void ErrorServiceImpl_AsksThePrintServiceOverTheClient()
         {
             _service.Errors[3] = new List<string> { "E200" };

@@ -1,11 +1,13 @@
 using System;
 using VELDEVAN.Services.Attrs;
 using VELDEVAN.Services.Impls;
+using VELDEVAN.Services.Mocks;
 using VELDEVAN.PrintService;
 
 namespace VELDEVAN.Services
 {
     [ServiceImpl(typeof(GeneralServiceImpl))]
+    [ServiceMock(typeof(GeneralServiceMock))]
     public interface IGeneralService
     {
         void GetVersionInfo(PropDict propDict, Action<ServiceResult, PropDict> callback);
