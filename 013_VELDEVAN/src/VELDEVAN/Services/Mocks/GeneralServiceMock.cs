@@ -35,16 +35,15 @@ namespace VELDEVAN.Services.Mocks
         }
 
         /// <summary>
-        /// The platform info with the device, tray, font, paper size, tag and job property data
-        /// of the other mocks, as the product drop utility reads it.
+        /// The platform info with the device, tray, finisher, font, paper size, tag, job property
+        /// and context help data of the other mocks, as the product drop utility reads it, and
+        /// an empty list of each resource that it saves.
         /// </summary>
         public void GetAllPlatformInfo(PropDict paramDict, Action<ServiceResult, PropDict> callback)
         {
             Logger.Debug("returning mock all platform info");
             var props = new PropDict();
             props.Add("Platform", CreatePlatformInfo());
-            props.Add("Finisher", new PropDict());
-            props.Add("ContextHelpAvailable", true);
             foreach (var name in ResourceListNames)
             {
                 props.Add(name, new PropArray());
@@ -55,6 +54,7 @@ namespace VELDEVAN.Services.Mocks
                 props.Add("Device", devices);
                 ServiceLocator.Printer.GetFeederInfoList(1, (feeders, res2) => props.Add("Feeder", feeders));
                 ServiceLocator.Printer.GetStackerInfoList(1, (stackers, res2) => props.Add("Stacker", stackers));
+                ServiceLocator.Printer.GetPrePostDeviceList(1, (finisher, res2) => props.Add("Finisher", finisher));
                 ServiceLocator.Printer.GetPaperSizeInfoList(1, paperSizes => props.Add("PaperSize", paperSizes));
                 ServiceLocator.SystemSetting.GetFontList(paramDict.Get<string>("CurrentLocale"), (res2, standardFonts, optionFonts) =>
                 {
@@ -63,6 +63,7 @@ namespace VELDEVAN.Services.Mocks
                 });
                 ServiceLocator.Job.GetTagList((res2, tags) => props.Add("Tags", tags));
                 ServiceLocator.Job.GetDefaultMySettings((res2, mySettings) => props.Add("DefaultMySettings", mySettings));
+                ServiceLocator.Job.GetContextHelpAvailable((res2, available) => props.Add("ContextHelpAvailable", available));
                 ServiceLocator.Queue.GetTemplateJobProps(paramDict.Get<PropDict>("TemplateInfo"), (res2, jobProps) => props.Add("TemplatejobProps", jobProps));
                 callback(res, props);
             });
