@@ -634,6 +634,11 @@ namespace VELDEVAN.Services
             UPD_PHASER = 278,
             // Members the colour reader adapter names (PS.Framework).
             ITALY = 279,
+            // Members the raster image viewer's view model names (PS.ResourceManager).
+            HYPERION_LITE = 280,
+            ORION = 281,
+            UPD_ColorPortrait = 282,
+            UPD_LITHOX206 = 283,
         }
 
         public enum UPD_ERR : uint {

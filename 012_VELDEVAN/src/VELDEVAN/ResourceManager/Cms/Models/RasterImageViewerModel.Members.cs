@@ -310,5 +310,43 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 this.RivSTColorBack = (int)this.SpTonerColorBack;
             }
         }
-    }
+
+        /// <summary>
+        /// Model of the viewer that the factory opens for the job in the dictionary.
+        /// </summary>
+        public RasterImageViewerModel(PropDict dict, RasterImageViewerFactory factory, bool lockJob)
+        {
+            this.factory = factory;
+            this.LockJob = lockJob;
+            this.JobId = dict.Get<uint>(JOBID_KEY);
+            if (dict.Contains(JOBTYPE_KEY))
+            {
+                this.JobType = dict.Get<CepJobInformationEnum.JOB_INFO_JOB_TYPE>(JOBTYPE_KEY);
+            }
+            if (dict.Contains(MEMBERID_KEY))
+            {
+                this._memberId = dict.Get<uint>(MEMBERID_KEY);
+            }
+            this._clientUniqueID = SystemConfiguration.Current.ClientUniqueID;
+        }
+
+        /// <summary>
+        /// Shows the page preview in the special colour viewer, turned as the viewer shows it.
+        /// Stand-in: the special colour viewer is a renderer of its own that the first commit does not
+        /// hold; this opens a plain window with the preview instead.
+        /// </summary>
+        public void LaunchSpColorViewer(int rotationAngle)
+        {
+            var image = new System.Windows.Controls.Image
+            {
+                Source = this.PagePreViewImage,
+                LayoutTransform = new RotateTransform(rotationAngle),
+            };
+            new System.Windows.Window
+            {
+                Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.SpColorViewer_Title,
+                Content = image,
+            }.Show();
+        }
+}
 }
