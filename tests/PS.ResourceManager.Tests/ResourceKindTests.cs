@@ -1,5 +1,4 @@
 using System.Linq;
-using VELDEVAN.Framework.Printer;
 using VELDEVAN.PrintService;
 using VELDEVAN.Framework.ResourceSet.Models;
 using VELDEVAN.ResourceManager.Printer.Models;
@@ -18,9 +17,6 @@ namespace PS.ResourceManager.Tests
         public ResourceKindTests()
         {
             ServiceLocator.Standalone = true;
-            // The devices as the application's start reads them.
-            if (DeviceInfo.Items == null || DeviceInfo.Items.Count == 0)
-                ServiceLocator.Printer.GetDeviceInfo((result, ary) => DeviceInfo.Initialize(ary, true));
         }
 
         [Fact]
