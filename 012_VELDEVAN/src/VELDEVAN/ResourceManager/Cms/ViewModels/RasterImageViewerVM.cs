@@ -26,6 +26,23 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
     public partial class RasterImageViewerVM : PropsDialogViewModel<RasterImageViewerModel>
     {
         /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public RasterImageViewerVM(RasterImageViewerModel model)
+            : base(model)
+        {
+            // The commands come first: InitVariable checks the colour setting, whose setter
+            // refreshes the switch command.
+            this.InitButtonCommand();
+            this.InitVariable(model);
+            this.SetPointColorDict();
+            this.SetPointNumColorDict();
+            this.InitMagnificationDict();
+            this.InitMagnificationSelectionDict();
+            this.InitPreViewImageRotationAngleDict();
+        }
+
+        /// <summary>
         /// 適用
         /// </summary>
         public override void Apply(Action<bool> completed)
