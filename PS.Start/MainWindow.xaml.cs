@@ -29,6 +29,10 @@ using VELDEVAN.ResourceManager.Job.LCDS;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Pagination;
 using VELDEVAN.Services;
+using VELDEVAN.JobProperty;
+using VELDEVAN.JobProperty.Models;
+using VELDEVAN.JobProperty.MySettings;
+using VELDEVAN.JobProperty.ViewModels;
 
 namespace VELDEVAN.Start
 {
@@ -46,11 +50,7 @@ namespace VELDEVAN.Start
         {
             InitializeComponent();
             this.AddEntries();
-            this.AddJobPropertyEntries();
         }
-
-        /// <summary>Entries whose factories stand in PS.JobProperty, which doesn't build yet.</summary>
-        partial void AddJobPropertyEntries();
 
         private void Add<TDialogModel, TDialogViewModel, TView>(Func<DialogFactory<TDialogModel, TDialogViewModel, TView>> create)
             where TDialogModel : DialogModel
@@ -153,6 +153,10 @@ namespace VELDEVAN.Start
 
             // Printer
             this.Add(() => new MediaLibraryCalibAssignDialogFactory());
+
+            // JobProperty
+            this.Add(() => new CopyPrintFactory(new JobPropsViewModel(new DefaultJobPropsModel())));
+            this.Add(() => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(new DefaultJobPropsModel())));
         }
     }
 }
