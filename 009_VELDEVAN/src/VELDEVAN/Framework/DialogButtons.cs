@@ -33,6 +33,15 @@ namespace VELDEVAN.Framework
         public const int PrevSave = Back | Save;
         public const int PrevSaveCancel = Back | Save | Cancel;
         public const int NewSaveCancel = New | Save | Cancel;
+        public const int PRINT_CANCEL_HELP = OK | Cancel | DialogViewButton.HELP_BTN;
+    }
+
+    /// <summary>
+    /// The buttons the product drop utility's job property dialog relabels: it prints with its OK button.
+    /// </summary>
+    public static class DialogTypes
+    {
+        public const int Print = DialogButtons.OK;
     }
 
     public static class DialogButton

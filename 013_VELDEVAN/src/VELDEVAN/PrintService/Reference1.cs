@@ -513,5 +513,8 @@ namespace VELDEVAN.PrintService {
         
         /// <remarks/>
         Other,
+        
+        /// <remarks/>
+        IOT,
     }
 }

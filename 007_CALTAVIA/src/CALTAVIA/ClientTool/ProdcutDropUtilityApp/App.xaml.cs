@@ -15,7 +15,6 @@ using System.Windows.Threading;
 using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.Job;
-using VELDEVAN.Framework.Job.Translation;
 using VELDEVAN.Framework.ResourceSet;
 
 using VELDEVAN.Services;
@@ -29,7 +28,6 @@ using VELDEVAN.JobProperty;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.JobProperty.Summary.ViewModels;
 using VELDEVAN.Controls.Helper.DependencyInjection;
-using CALTAVIA.ClientTool.DataType;
 
 namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
 {

@@ -12,8 +12,8 @@ using VELDEVAN.Framework.Views;
 using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
-using VELDEVAN.Services.CommonInfoEnum;
-using VELDEVAN.Services.UPRTStructuresEnum;
+using static VELDEVAN.Services.CommonInfoEnum;
+using static VELDEVAN.Services.UPRTStructuresEnum;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
@@ -213,10 +213,10 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 paperSize.Add("テスト", 1);
                 paperSize.Add("テスト2", 2);
                 paperSize.Add("テスト3", 3);
-                // The custom size entry takes the COMM_MEDIA_SIZE.SIZE_CSTM value, so the
+                // The custom size entry takes the COMM_MEDIA_SIZE.SIZE_CUSTOM value, so the
                 // custom-size branches in SetNupProperties and SetBookletProperties can also be
                 // reached in standalone mode.
-                paperSize.Add("*カスタムサイズ", (uint)COMM_MEDIA_SIZE.SIZE_CSTM);
+                paperSize.Add("*カスタムサイズ", (uint)COMM_MEDIA_SIZE.SIZE_CUSTOM);
                 itemsSourceDict.Set<Dictionary<string, uint>>("PaperSize", paperSize);
 
                 Dictionary<string, uint> insertTray = new Dictionary<string, uint>();
@@ -856,7 +856,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                         {
                             // The OutputTray values are cast directly to COMM_OUTPUTTYPE, and
                             // every destination is marked available.
-                            paperDestinations.Add(new PaperDestinationItemModel((COMM_OUTPUTTYPE)keyValuePair.Value, UPD_DSTSTS.DEST_AVAIL));
+                            paperDestinations.Add(new PaperDestinationItemModel((COMM_OUTPUTTYPE)keyValuePair.Value, UPD_DSTSTS.Ready));
                         }
                     }
                     completed.Invoke(true);
@@ -909,7 +909,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             ImpositionAutoDuplex = false;
 
             // 出力物サイズが給紙トレイに挿入し得るサイズに満たない場合にORG_PAPER指定になってしまうのがイヤ
-            FinishFixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+            FinishFixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
             FinishedSizeName = "";
             uint fw, fl;
             #region 印刷後用紙サイズ
@@ -924,11 +924,11 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             // When the selected size means the original paper, the original type is looked up
             // among the enabled sizes. With no match, the original width and length are used as a
             // custom size.
-            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_ORG1_PAPER)
+            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_INDEFINITE)
             {
-                if (OrgPaperSizeType == (int)COMM_MEDIA_SIZE.SIZE_CSTM)
+                if (OrgPaperSizeType == (int)COMM_MEDIA_SIZE.SIZE_CUSTOM)
                 {
-                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
                     fw = (uint)OrgPaperSizeWidth; fl = (uint)OrgPaperSizeLength;
                 }
                 else
@@ -949,7 +949,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     }
                     if (!isMatched)
                     {
-                        FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+                        FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
                         fw = (uint)OrgPaperSizeWidth; fl = (uint)OrgPaperSizeLength;
                     }
                 }
@@ -959,10 +959,10 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             {
                 fw = this.SelectedPaperSizeItem.nPaperSizeWidth; fl = SelectedPaperSizeItem.nPaperSizeHeight;
 
-                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CSTM)
+                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM)
                 {
-                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
-                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.SIZE_CSTM))
+                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
+                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.SIZE_CUSTOM))
                     {
                         SheetSizeName = "";
                         fw = (uint)ChgPrintPaperSizeWidth; fl = (uint)ChgPrintPaperSizeLength;
@@ -980,9 +980,9 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             }
             // A changed print size of custom type, whose name is empty or the custom value,
             // overrides any width and length chosen above.
-            if (ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString() || ChgPrintPaperSizeName == "")//【2013/12/20】"" 
+            if (ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString() || ChgPrintPaperSizeName == "")//【2013/12/20】"" 
             {
-                if (ChgPrintPaperSizeType == ((int)COMM_MEDIA_SIZE.SIZE_CSTM))
+                if (ChgPrintPaperSizeType == ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM))
                 {
                     fw = (uint)ChgPrintPaperSizeWidth; fl = (uint)ChgPrintPaperSizeLength;
                 }
@@ -1000,7 +1000,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             }
             #endregion
             // MergeType が無くなったので NupType で判定する
-            if (this.FinishSheetDirection == COMM_FINISH_SHEET_DIRECTION.HEIGHT)
+            if (this.FinishSheetDirection == COMM_FINISH_SHEET_DIRECTION.PORTRAIT)
             {
                 // フィニッシュシートサイズは用紙の長さ指定
                 switch (NupTypeUI)
@@ -1008,39 +1008,39 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     case "2":
                         // x
                         LayoutRepeatX = 2; LayoutRepeatY = 1;
-                        //  COMM_SHEET_DIRECTION, X_DIRECTION = 0, Y_DIRECTION = 1,
-                        SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION;
+                        //  COMM_SHEET_DIRECTION, PORTRAIT = 0, LANDSCAPE = 1,
+                        SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE;
                         FinishedSizeHeight = fw; FinishedSizeWidth = fl / 2;
                         break;
                     case "4":
                         // xy
                         LayoutRepeatX = 2; LayoutRepeatY = 2;
-                        // X_DIRECTION = 0, Y_DIRECTION = 1
-                        SheetDirection = COMM_SHEET_DIRECTION.X_DIRECTION;
+                        // PORTRAIT = 0, LANDSCAPE = 1
+                        SheetDirection = COMM_SHEET_DIRECTION.PORTRAIT;
                         FinishedSizeHeight = fl / 2; FinishedSizeWidth = fw / 2;
                         break;
                     case "8":
                         // yyx
                         LayoutRepeatX = 4; LayoutRepeatY = 2;
-                        SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE;
                         FinishedSizeHeight = fw / 2; FinishedSizeWidth = fl / 4;
                         break;
                     case "16":
                         // yxyx
                         LayoutRepeatX = 4; LayoutRepeatY = 4;
-                        //COMM_SHEET_DIRECTION,X_DIRECTION = 0, Y_DIRECTION = 1
-                        SheetDirection = COMM_SHEET_DIRECTION.X_DIRECTION;
+                        //COMM_SHEET_DIRECTION,PORTRAIT = 0, LANDSCAPE = 1
+                        SheetDirection = COMM_SHEET_DIRECTION.PORTRAIT;
                         FinishedSizeHeight = fl / 4; FinishedSizeWidth = fw / 4;
                         break;
                     case "32":
                         // yyxyyx
                         LayoutRepeatX = 8; LayoutRepeatY = 4;
-                        SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE;
                         FinishedSizeHeight = fw / 4; FinishedSizeWidth = fl / 8;
                         break;
                 }
             }
-            else if (this.FinishSheetDirection == COMM_FINISH_SHEET_DIRECTION.WIDTH)
+            else if (this.FinishSheetDirection == COMM_FINISH_SHEET_DIRECTION.LANDSCAPE)
             {
                 // フィニッシュシートサイズは用紙の幅指定
                 switch (NupTypeUI)
@@ -1048,32 +1048,32 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     case "2":
                         // x
                         LayoutRepeatX = 1; LayoutRepeatY = 2;
-                        //COMM_SHEET_DIRECTION, X_DIRECTION = 0, Y_DIRECTION = 1,
-                        SheetDirection = COMM_SHEET_DIRECTION.X_DIRECTION;
+                        //COMM_SHEET_DIRECTION, PORTRAIT = 0, LANDSCAPE = 1,
+                        SheetDirection = COMM_SHEET_DIRECTION.PORTRAIT;
                         FinishedSizeHeight = fw; FinishedSizeWidth = fl / 2;
                         break;
                     case "4":
                         // xy
                         LayoutRepeatX = 2; LayoutRepeatY = 2;
-                        SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE;
                         FinishedSizeHeight = fl / 2; FinishedSizeWidth = fw / 2;
                         break;
                     case "8":
                         // xyx
                         LayoutRepeatX = 2; LayoutRepeatY = 4;
-                        SheetDirection = COMM_SHEET_DIRECTION.X_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.PORTRAIT;
                         FinishedSizeHeight = fw / 2; FinishedSizeWidth = fl / 4;
                         break;
                     case "16":
                         // xyxy
                         LayoutRepeatX = 4; LayoutRepeatY = 4;
-                        SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE;
                         FinishedSizeHeight = fl / 4; FinishedSizeWidth = fw / 4;
                         break;
                     case "32":
                         // xyxyyx               
                         LayoutRepeatX = 4; LayoutRepeatY = 8;
-                        SheetDirection = COMM_SHEET_DIRECTION.X_DIRECTION;
+                        SheetDirection = COMM_SHEET_DIRECTION.PORTRAIT;
                         FinishedSizeHeight = fw / 4; FinishedSizeWidth = fl / 8;
                         break;
                 }
@@ -1124,7 +1124,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             this.NumberOfFascicle = numberOfFascicle;
             this.BackMargin = this.MarginUI;
             // 出力物サイズが給紙トレイに挿入し得るサイズに満たない場合にORG_PAPER指定になってしまうのがイヤ
-            this.FinishFixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+            this.FinishFixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
             this.FinishedSizeName = "";
             #region 印刷後用紙サイズ
             if (this.SelectedPaperSizeItem == null)
@@ -1135,12 +1135,12 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             }
             uint width = 0;
             uint height = 0;
-            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_ORG1_PAPER)
+            if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_INDEFINITE)
             {
                 // 原稿サイズが対応内の場合は変換されてくるサイズを採用する
-                if (OrgPaperSizeType == (int)COMM_MEDIA_SIZE.SIZE_CSTM)
+                if (OrgPaperSizeType == (int)COMM_MEDIA_SIZE.SIZE_CUSTOM)
                 {
-                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
                     width = (uint)OrgPaperSizeWidth; height = (uint)OrgPaperSizeLength;
                 }
                 else
@@ -1159,7 +1159,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     }
                     if (!isMatched)
                     {
-                        FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+                        FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
                         width = (uint)OrgPaperSizeWidth; height = (uint)OrgPaperSizeLength;
                     }
                 }
@@ -1168,11 +1168,11 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             else // それ以外は「サイズ指定」で確定
             {
                 width = this.SelectedPaperSizeItem.nPaperSizeWidth; height = SelectedPaperSizeItem.nPaperSizeHeight;
-                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CSTM)
+                if (this.SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.SIZE_CUSTOM)
                 {
-                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString();
+                    FixedForm = ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString();
                     // MEMO: 取引名のとき、SheetSizeNameをから指定すれば、サイズを直接指定する代わりに取引名を利用できるようだ。驚き
-                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.SIZE_CSTM))
+                    if (this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.SIZE_CUSTOM))
                     {
                         SheetSizeName = "";
                         width = (uint)ChgPrintPaperSizeWidth; height = (uint)ChgPrintPaperSizeLength;
@@ -1188,9 +1188,9 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     SheetSizeName = "";
                 }
             }
-            if (ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.SIZE_CSTM).ToString() || ChgPrintPaperSizeName == "")//【2013/12/20】"" 
+            if (ChgPrintPaperSizeName == ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString() || ChgPrintPaperSizeName == "")//【2013/12/20】"" 
             {
-                if (ChgPrintPaperSizeType == ((int)COMM_MEDIA_SIZE.SIZE_CSTM))
+                if (ChgPrintPaperSizeType == ((int)COMM_MEDIA_SIZE.SIZE_CUSTOM))
                 {
                     width = (uint)ChgPrintPaperSizeWidth; height = (uint)ChgPrintPaperSizeLength;
                 }
@@ -1200,9 +1200,9 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             #endregion
             #region MixSizePrintの値を元にプロパティを設定する
             // MixSizePrintOff では SheetDirection は無視される。
-            this.SheetDirection = COMM_SHEET_DIRECTION.Y_DIRECTION; // X_DIRECTION = 0,Y_DIRECTION = 1
+            this.SheetDirection = COMM_SHEET_DIRECTION.LANDSCAPE; // PORTRAIT = 0,LANDSCAPE = 1
             //縦ののフィニッシュシートサイズは用紙の幅
-            this.FinishSheetDirection = COMM_FINISH_SHEET_DIRECTION.HEIGHT; //WIDTH = 1,HEIGHT = 0
+            this.FinishSheetDirection = COMM_FINISH_SHEET_DIRECTION.PORTRAIT; //LANDSCAPE = 1,PORTRAIT = 0
 
             // デフォルトの給紙トレイを用紙の向きを自動で判定して指定
             if (height > width)
