@@ -1117,9 +1117,9 @@ namespace VELDEVAN.Services.Mocks
                 RecSetDict_DeviceLinkProfCmyk[i] = new PropDict();
             }
 
-            // EngineType is read once and shared by every CMYK entry, so all 20 cached profiles
-            // get the same toner settings. A null reqInfo throws NullReferenceException here.
-            string EngineType = reqInfo.Get<string>(PropertyKey.EngineType);
+            // EngineType is the mock printer's, read once and shared by every CMYK entry, so all 20
+            // cached profiles get the same toner settings. The list's callers send only IotId and RsName.
+            string EngineType = ((PrinterServiceMock)ServiceLocator.Printer).EngineType.ToString();
             for (int count = 20; count > 0; --count)
             {
                 PropDict dict = new PropDict();

@@ -116,7 +116,7 @@ namespace VELDEVAN.Services.Mocks
 			recSrc.Add<UInt32>( "IBM_CharCode", props.Get<UInt32>("IBM_CharCode") );
 			recSrc.Add<UInt32>( "JEF_CharCode", props.Get<UInt32>("JEF_CharCode") );
 			recSrc.Add<UInt32>( "KEIS_CharCode", props.Get<UInt32>("KEIS_CharCode") );
-			recSrc.Add<UInt32>( "JISEUC_CharCode", props.Get<UInt32>("ISEUC_CharCode") );
+			recSrc.Add<UInt32>( "JISEUC_CharCode", props.Get<UInt32>("JISEUC_CharCode") );
 			recSrc.Add<UInt32>( "SJIS_CharCode", props.Get<UInt32>("SJIS_CharCode") );
 			recSrc.Add<Boolean>( "bInhibitDataExcPageWarn", props.Get<Boolean>("bInhibitDataExcPageWarn") );
 
@@ -210,7 +210,7 @@ namespace VELDEVAN.Services.Mocks
 			recSrc.Add<UInt32>( "IBM_CharCode", recDistSet.Get<UInt32>("IBM_CharCode") );
 			recSrc.Add<UInt32>( "JEF_CharCode", recDistSet.Get<UInt32>("JEF_CharCode") );
 			recSrc.Add<UInt32>( "KEIS_CharCode", recDistSet.Get<UInt32>("KEIS_CharCode") );
-			recSrc.Add<UInt32>( "JISEUC_CharCode", recDistSet.Get<UInt32>("ISEUC_CharCode") );
+			recSrc.Add<UInt32>( "JISEUC_CharCode", recDistSet.Get<UInt32>("JISEUC_CharCode") );
 			recSrc.Add<UInt32>( "SJIS_CharCode", recDistSet.Get<UInt32>("SJIS_CharCode") );
 			recSrc.Add<Boolean>( "bInhibitDataExcPageWarn", recDistSet.Get<Boolean>("bInhibitDataExcPageWarn") );
 
