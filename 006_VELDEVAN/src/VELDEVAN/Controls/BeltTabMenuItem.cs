@@ -14,14 +14,10 @@ namespace VELDEVAN.Controls
     /// </summary>
     public class BeltTabMenuItem : Portability.Controls.BeltTabMenuItem, ISupportInitialize, IControl
     {
-        /// <summary>
-        /// Metadata passes null as the default for a Thickness property, so the framework supplies
-        /// no usable default here; set IconMargin explicitly when it matters.
-        /// </summary>
         public static readonly DependencyProperty IconMarginProperty = DependencyProperty.Register("IconMargin", typeof(Thickness),
-typeof(BeltTabMenuItem), new System.Windows.PropertyMetadata(null));
+typeof(BeltTabMenuItem), new System.Windows.PropertyMetadata(new Thickness()));
         public static readonly DependencyProperty LabelMarginProperty = DependencyProperty.Register("LabelMargin", typeof(Thickness),
-typeof(BeltTabMenuItem), new System.Windows.PropertyMetadata(null));
+typeof(BeltTabMenuItem), new System.Windows.PropertyMetadata(new Thickness()));
 
         public string KeyName { get; set; }
         internal ControlBuilder ControlBuilder { get; set; }

@@ -149,7 +149,7 @@ namespace VELDEVAN.Controls
             }
         }
 
-        public static readonly DependencyProperty IsPopupOpenProperty = DependencyProperty.Register("IsPopupOpen", typeof(bool), typeof(ComboBox), new PropertyMetadata(null));
+        public static readonly DependencyProperty IsPopupOpenProperty = DependencyProperty.Register("IsPopupOpen", typeof(bool), typeof(ComboBox), new PropertyMetadata(false));
         public bool IsPopupOpen
         {
             get

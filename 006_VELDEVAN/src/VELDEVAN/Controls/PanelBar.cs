@@ -16,15 +16,9 @@ namespace VELDEVAN.Controls
         internal ControlBuilder ControlBuilder { get; set; }
         public string StyleResource { get; set; }
         public string Resource { get; set; }
-        /// <summary>
-        /// PropertyMetadata(null) gives this double property a null default.
-        /// </summary>
-        public static readonly DependencyProperty IndentProperty = DependencyProperty.Register("Indent", typeof(double), typeof(PanelBar), new PropertyMetadata(null));
+        public static readonly DependencyProperty IndentProperty = DependencyProperty.Register("Indent", typeof(double), typeof(PanelBar), new PropertyMetadata(0.0));
         public double Indent { get { return (double)GetValue(IndentProperty); } set { SetValue(IndentProperty, value); } }
-        /// <summary>
-        /// Same null default as Indent.
-        /// </summary>
-        public static readonly DependencyProperty FirstIndentProperty = DependencyProperty.Register("FirstIndent", typeof(double), typeof(PanelBar), new PropertyMetadata(null));
+        public static readonly DependencyProperty FirstIndentProperty = DependencyProperty.Register("FirstIndent", typeof(double), typeof(PanelBar), new PropertyMetadata(0.0));
         public double FirstIndent { get { return (double)GetValue(FirstIndentProperty); } set { SetValue(FirstIndentProperty, value); } }
         public static readonly DependencyProperty IconMarginProperty = DependencyProperty.Register("IconMargin", typeof(Thickness), typeof(PanelBar), null);
         public Thickness IconMargin { get { return (Thickness)GetValue(IconMarginProperty); } set { SetValue(IconMarginProperty, value); } }

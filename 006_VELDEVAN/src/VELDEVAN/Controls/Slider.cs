@@ -37,18 +37,14 @@ namespace VELDEVAN.Controls
         }
         #endregion
 
-        /// <summary>
-        /// Null default metadata on a double property means an unset value does not come from this
-        /// metadata; the template or a setter must supply it.
-        /// </summary>
         public static readonly DependencyProperty ThumbWidthProperty =
-            DependencyProperty.Register(nameof(ThumbWidth), typeof(double), typeof(Slider), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(ThumbWidth), typeof(double), typeof(Slider), new PropertyMetadata(0.0));
 
         public static readonly DependencyProperty ThumbHeightProperty =
-            DependencyProperty.Register(nameof(ThumbHeight), typeof(double), typeof(Slider), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(ThumbHeight), typeof(double), typeof(Slider), new PropertyMetadata(0.0));
 
         public static readonly DependencyProperty ThumbSepaLineLengthProperty =
-            DependencyProperty.Register(nameof(ThumbSepaLineLength), typeof(double), typeof(Slider), new PropertyMetadata(null));
+            DependencyProperty.Register(nameof(ThumbSepaLineLength), typeof(double), typeof(Slider), new PropertyMetadata(0.0));
 
         public double ThumbWidth
         {

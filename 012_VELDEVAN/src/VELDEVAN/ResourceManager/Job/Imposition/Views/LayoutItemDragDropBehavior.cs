@@ -17,9 +17,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             "ActivateSheetFaceCommand", typeof(ICommand), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(null));
 
         public static readonly DependencyProperty SheetHeightProperty = DependencyProperty.Register(
-            "SheetHeight", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(null));
+            "SheetHeight", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(0u));
         public static readonly DependencyProperty SheetWidthProperty = DependencyProperty.Register(
-            "SheetWidth", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(null));
+            "SheetWidth", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(0u));
 
         public delegate void OnItemDroppedHandler(object sender, LayoutItemDroppedEventArgs e);
 
