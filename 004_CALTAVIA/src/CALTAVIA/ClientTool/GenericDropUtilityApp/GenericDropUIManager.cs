@@ -67,7 +67,7 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
         /// </summary>
         public int ProductCMBIndex { get; set; }
 
-        public String CultureName { set; get; }
+        public String CultureName { set { Cultureinfo = new System.Globalization.CultureInfo(value); } get { return Cultureinfo.Name; } }
 
         /// <summary>
         /// Runs once through GetInstance. If the product list is empty, no config is loaded and
