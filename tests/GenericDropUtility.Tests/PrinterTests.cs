@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using CALTAVIA.ClientTool.DropUtilityCommon;
@@ -103,6 +104,17 @@ namespace GenericDropUtility.Tests
                 RequestSync.GetInstance().Reset();
                 Upload("Q1,10");
                 Assert.True(printer.Jobs.Single().Ended);
+            }
+        }
+
+        [Fact]
+        public void APrinterErrorAnswerShowsItsResultAndStatus()
+        {
+            using (new PrinterHttpStub.PrinterHttpStub("Q1,10"))
+            {
+                // The printer answers a start on a queue it does not hold with Y_RESULT=1, Y_STATUS=3.
+                StartRequest start = new StartRequest(Destination("Q9,10"), GenericDropUtilityRSC.PROTOCOL_VERSION, new Dictionary<string, string>());
+                Assert.Contains("ResponseErrorMessage 1, 3", Assert.Throws<DropUtilityException>(() => start.Send()).Message);
             }
         }
 

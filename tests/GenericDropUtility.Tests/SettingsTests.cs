@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Text;
+using System.Xml.Serialization;
 using CALTAVIA.ClientTool.DropUtilityCommon;
 using CALTAVIA.ClientTool.DropUtilityCommon.Properties;
+using CALTAVIA.ClientTool.GenericDropUtilityApp;
 using Microsoft.Win32;
 using Xunit;
 
@@ -63,6 +67,34 @@ namespace GenericDropUtility.Tests
             {
                 File.Delete(folder + "\\" + SerializeIOTInfo.FILENAME);
             }
+        }
+
+        [Fact]
+        public void TheBuildLaysOutTheProductBesideTheGenericDropUtility()
+        {
+            // The folder of GenericDropUtilityApp.exe as the build leaves it. The programs join StartupPath
+            // and these names with a backslash, no separator under Mono, so the files are read here with
+            // the serializers that GenericDropUIManager and SerializeIOTInfo use.
+            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_CALTAVIA/bin/Debug/net48"));
+            DefaultSelectedIot selected;
+            using (StreamReader sr = new StreamReader(Path.Combine(app, "DefaultSelectedIot.ini"), new UTF8Encoding(false)))
+            {
+                selected = (DefaultSelectedIot)new XmlSerializer(typeof(DefaultSelectedIot)).Deserialize(sr);
+            }
+            // CreateIOTList lists each folder beside the exe that holds a setting file.
+            string[] products = Directory.GetDirectories(app).Where(d => File.Exists(Path.Combine(d, SerializeIOTInfo.FILENAME))).ToArray();
+            IOTFormat iot;
+            using (FileStream fs = File.OpenRead(Path.Combine(products[selected.iotNumber], SerializeIOTInfo.FILENAME)))
+            {
+                iot = (IOTFormat)new XmlSerializer(typeof(IOTFormat)).Deserialize(fs);
+            }
+
+            Assert.Equal(Path.Combine(app, "Galnetor"), products.Single());
+            Assert.Equal("Galnetor", iot.IOTNumber);
+            Assert.Equal("Galnetor", iot.IOTName);
+            Assert.Equal("Galnetor", iot.ServerName);
+            // ProductAppProcess starts the product application in its folder.
+            Assert.True(File.Exists(Path.Combine(products[selected.iotNumber], "PrinterDriverApplication.exe")));
         }
 
         private class Product : ProductUniqueInfo
