@@ -724,10 +724,8 @@ namespace VELDEVAN.Services.Mocks
 
                     RecListAry_Lcds[i].Add(tmp);
 
-                    // On the first call the return value is a new array holding only the last
-                    // file, lcds9.tst, once per set entry. Later calls return the set itself, so
-                    // the two results differ in shape.
-                    itemcount.Add(tmp);
+                    // The nine files belong to the set entry's list in RecListAry_Lcds; the set array,
+                    // the shared RecSetAry_Common, is returned as it is, on the first call as later.
                 }
             }
             else
