@@ -2,6 +2,7 @@ using System;
 using System.Configuration;
 using System.Windows;
 
+using VELDEVAN.Controls.Helper.DependencyInjection;
 using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Localizability;
 using VELDEVAN.Framework;
@@ -19,14 +20,19 @@ namespace VELDEVAN.Start
     /// (Standalone on the code's own Mocks when it is empty), loads the platform, device, resource set, font
     /// and paper size information the screens read, and shows the main window.
     /// </summary>
-    public partial class App : VELDEVAN.Portability.Application
+    public partial class App : VELDEVAN.Portability.Application, IItemsSettingsManager
     {
+        public ItemsSettingsDictionary ItemsSettingsDict { get; set; }
+        public string CurrentEngineType { get; set; }
+
         public App()
         {
             this.Startup += this.Application_Startup;
             this.UnhandledException += this.Application_UnhandledException;
 
             Logger.Initialize("PS.Start.log");
+            ItemsSettingsDict = new ItemsSettingsDictionary();
+            CurrentEngineType = "";
             InitializeComponent();
         }
 
@@ -73,6 +79,7 @@ namespace VELDEVAN.Start
                         return;
                     }
                     DeviceInfo.Initialize(devices, true);
+                    CurrentEngineType = DeviceInfo.FindDeviceById(1).EngineType.ToString();
                     ServiceLocator.Job.GetJobResourceSetList(0, (resourceSets, res) =>
                     {
                         ResourceInfo.Initialize(resourceSets);
