@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 
+using VELDEVAN.Foundation;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
+using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.PrintService;
+using VELDEVAN.ResourceManager;
 using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
@@ -38,8 +41,11 @@ namespace VELDEVAN.Start
 {
     /// <summary>
     /// The main frame: one entry for each top-level dialog factory that nothing else in the code opens,
-    /// labelled with the factory's Title and opening it with ShowDialog. Where the code picks a factory's
-    /// _Fenviro, touch or mouse variant by SystemConfiguration, the same setting picks here.
+    /// labelled with the factory's Title and opening it through the ShowDialog overload that holds its work
+    /// (the parameterless one, else ShowDialog(Action&lt;string, object&gt;) with a callback that logs the result).
+    /// A dialog that takes a selected item gets the first item of the list its service gives, as the list
+    /// screen that would open it hands its selection. Where the code picks a factory's _Fenviro, touch or
+    /// mouse variant by SystemConfiguration, the same setting picks here.
     /// </summary>
     public partial class MainWindow : Window
     {
@@ -52,54 +58,140 @@ namespace VELDEVAN.Start
             this.AddEntries();
         }
 
-        private void Add<TDialogModel, TDialogViewModel, TView>(Func<DialogFactory<TDialogModel, TDialogViewModel, TView>> create)
+        /// <summary>
+        /// An entry labelled with the title of the factory that create makes; a click opens a new one with open,
+        /// by default its parameterless ShowDialog.
+        /// </summary>
+        private void Add<TDialogModel, TDialogViewModel, TView>(Func<DialogFactory<TDialogModel, TDialogViewModel, TView>> create,
+            Action<DialogFactory<TDialogModel, TDialogViewModel, TView>> open = null)
             where TDialogModel : DialogModel
             where TDialogViewModel : DialogViewModel
             where TView : FrameworkElement, new()
         {
             var factory = create();
             var button = new Button { Content = factory.Title ?? factory.GetType().Name, Margin = new Thickness(2) };
-            button.Click += (sender, e) => create().ShowDialog();
+            button.Click += (sender, e) => (open ?? (f => f.ShowDialog()))(create());
             this.Entries.Children.Add(button);
+        }
+
+        /// <summary>The callback that an entry hands to a dialog: it logs what the dialog hands back.</summary>
+        private static void Logged(string result, object value)
+        {
+            Logger.Info("dialog result: {0}, {1}", result, value);
+        }
+
+        /// <summary>Hands open the first item of a list that a service gives; with none, logs that and opens nothing.</summary>
+        private static void First(string list, bool ok, PropArray items, Action<PropDict> open)
+        {
+            if (!ok || items == null || items.Length == 0)
+            {
+                Logger.Info("no {0} to open the dialog with", list);
+                return;
+            }
+            open((PropDict)((object[])items.item)[0]);
+        }
+
+        /// <summary>The request of a resource list, as its list screen makes it: the selected resource set (and the printer).</summary>
+        private static PropDict ResourceList(bool printer = false)
+        {
+            var request = new PropDict();
+            if (printer)
+                request.Add("IotId", (int)IOT_ID);
+            request.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            return request;
+        }
+
+        private static void FirstCalibration(Action<CalibFileItemModel> open)
+        {
+            var request = new PropDict();
+            request.Add("IotId", IOT_ID);
+            ResourceProxy.GetCalibFileList(request, (result, list) => First("calibrations", result == ResourceResult.OK, list, file => open(new CalibFileItemModel(file))));
+        }
+
+        /// <summary>The first job of the job list, as the list hands a job to its screens: its id and name.</summary>
+        private static void FirstJob(Action<PropDict> open)
+        {
+            ServiceLocator.Job.GetJobList((result, list) => First("jobs", result == ServiceResult.OK, list, job => open(Job(job))));
+        }
+
+        private static PropDict Job(PropDict job)
+        {
+            var dict = new PropDict();
+            dict.Add("JobId", job == null ? 0u : job.Get<uint>("Id"));
+            dict.Add("JobName", job == null ? string.Empty : job.Get<string>("Name"));
+            return dict;
+        }
+
+        /// <summary>The media library's list as its screen loads it, its first medium selected.</summary>
+        private static void FirstMedium(Action<MediaLibMgrModel> open)
+        {
+            var media = new MediaLibMgrModel(false);
+            media.Load(ok =>
+            {
+                if (!ok || media.StockList.Count == 0)
+                {
+                    Logger.Info("no media to open the dialog with");
+                    return;
+                }
+                media.StockListSelect = media.StockList[0];
+                media.StockListSelectedItems = new List<MediaResourceListItemModel> { media.StockListSelect };
+                open(media);
+            });
+        }
+
+        private static PropDict Selected(ItemModel item)
+        {
+            var dict = new PropDict();
+            dict.Add("SelectedItem", item);
+            return dict;
         }
 
         private void AddEntries()
         {
             // Cms
             this.Add(() => new CalibUnassignFactory(string.Empty, new List<FeederTrayItemModel>()));
-            this.Add(() => new CalibrationG7PropertiesFactory(null, string.Empty, IOT_ID));
-            this.Add(() => new CmykGamutViewerFactory(null));
+            this.Add(() => new CalibrationG7PropertiesFactory(null, string.Empty, IOT_ID),
+                _ => FirstCalibration(file => new CalibrationG7PropertiesFactory(file, string.Empty, IOT_ID).ShowDialog(Logged)));
+            this.Add(() => new CmykGamutViewerFactory(null), _ => ResourceProxy.GetCmykInputProfileResourceList(ResourceList(), (result, list) =>
+                First("CMYK input profiles", result == ResourceResult.OK, list, profile => new CmykGamutViewerFactory(new ProFileItemModel(profile)).ShowDialog())));
             this.Add(() => new CmykInputProfImportFactory(CmykProfileType.COLORIMETRY));
-            this.Add(() => new ColorReplaceCopyFactory(new PropDict()));
-            this.Add(() => new DensityAdjustCopyFactory(new DensityAdjust_SaveAs_Info()));
-            this.Add(() => new DeviceLinkProfExportFactory(new List<DeviceLinkProfileItemModel>(), IOT_ID));
+            this.Add(() => new ColorReplaceCopyFactory(new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new DensityAdjustCopyFactory(new DensityAdjust_SaveAs_Info()), f => f.ShowDialog(Logged));
+            this.Add(() => new DeviceLinkProfExportFactory(new List<DeviceLinkProfileItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new DeviceLinkProfImportFactory());
             this.Add(() => new DeviceLinkProfReferenceFactory());
-            this.Add(() => new DeviceLinkProfileEditFactory(new PropDict()));
-            this.Add(() => new MediaSelectFactory());
+            this.Add(() => new DeviceLinkProfileEditFactory(Selected(null)), _ => ResourceProxy.GetDeviceLinkProfileResourceList(ResourceList(true), (result, list) =>
+                First("device link profiles", result == CmsResResult.OK, list, profile => new DeviceLinkProfileEditFactory(Selected(new ProFileItemModel(profile))).ShowDialog())));
+            this.Add(() => new MediaSelectFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new OutputCreationFileSelectFactory());
             this.Add(() => new OutputCreationSettingFactory(IOT_ID, 0, 0, string.Empty));
             this.Add(() => new OutputExportFactory(new List<ProFileItemModel>(), IOT_ID));
-            this.Add(() => new OutputGamutViewerFactory(null));
+            this.Add(() => new OutputGamutViewerFactory(null), _ => ResourceProxy.GetOutputProfileResourceList(ResourceList(), (result, list) =>
+                First("output profiles", result == ResourceResult.OK, list, profile => new OutputGamutViewerFactory(new ProFileItemModel(profile)).ShowDialog())));
             this.Add(() => new OutputProfImportFactory());
-            this.Add(() => new ProfileInfoSettingFactory(string.Empty, new PropDict()));
-            this.Add(() => new RgbInputProfImportFactory());
-            this.Add(() => new SaveFolderSelectFactory(IOT_ID));
-            this.Add(() => new ScannerProfileCreationFactory(IOT_ID));
-            this.Add(() => new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel>(), IOT_ID));
-            this.Add(() => new ScannerProfileImportFactory());
-            this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID));
-            this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID));
-            this.Add(() => new SpotColorExportResultDialogFactory(string.Empty));
-            this.Add(() => new SpotColorHalftoneTargetFactory(string.Empty, new TintTargetInfo()));
-            this.Add(() => new SpotColorImportFactory());
-            this.Add(() => new UICMCreationFactory(new PropDict()));
-            this.Add(() => new UICMProgressFactory(IOT_ID));
-            this.Add(() => new UICMSaveFactory());
-            this.Add(() => new UICMScannerProfileFactory());
+            this.Add(() => new ProfileInfoSettingFactory(string.Empty, new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new RgbInputProfImportFactory(), f => f.ShowDialog(Logged));
+            this.Add(() => new SaveFolderSelectFactory(IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileCreationFactory(IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileImportFactory(), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new SpotColorExportResultDialogFactory(string.Empty), f => f.ShowDialog(Logged));
+            this.Add(() => new SpotColorHalftoneTargetFactory(string.Empty, new TintTargetInfo()), _ =>
+            {
+                // a new spot colour's tint and target, as the spot colour editor sets them for one
+                var spotColor = new SpotColorEditModel(null);
+                spotColor.Load(ok => new SpotColorHalftoneTargetFactory(string.Empty, spotColor.tintTargetInfo).ShowDialog(Logged));
+            });
+            this.Add(() => new SpotColorImportFactory(), f => f.ShowDialog(Logged));
+            this.Add(() => new UICMCreationFactory(new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new UICMProgressFactory(IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new UICMSaveFactory(), f => ((UICMSaveFactory)f).ShowDialog(new PropDict(), Logged));
+            this.Add(() => new UICMScannerProfileFactory(), f => f.ShowDialog(Logged));
 
             // Job
-            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.EnterPasswordFactory());
+            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.EnterPasswordFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new ImpositionEditSpecialPageFactory(ImpositionEditSpecialPageModel.ImpositionSpecialPageType.BlankSheet,
                 0, new List<int>(), new Dictionary<int, PhysicalPagePreviewModel>(), false, new List<string>(), true, false, 0));
             this.Add(() => new PaperSelectFactory());
@@ -108,8 +200,10 @@ namespace VELDEVAN.Start
             this.Add(() => new MediaLibraryBackupFactory());
             this.Add(() => new MediaLibraryRestoreFactory());
             this.Add(() => new MediaLibraryImportFactory());
-            this.Add(() => new MediaLibraryExportFactory(new MediaLibMgrModel(false)));
-            this.Add(() => new MediaNozzleUpdateDialogFactory(null, new MediaLibMgrVM(new MediaLibMgrModel(false), true)));
+            this.Add(() => new MediaLibraryExportFactory(new MediaLibMgrModel(false) { StockListSelectedItems = new List<MediaResourceListItemModel>() }),
+                _ => FirstMedium(media => new MediaLibraryExportFactory(media).ShowDialog()));
+            this.Add(() => new MediaNozzleUpdateDialogFactory(null, new MediaLibMgrVM(new MediaLibMgrModel(false), true)),
+                _ => FirstMedium(media => new MediaNozzleUpdateDialogFactory(media.StockListSelect, new MediaLibMgrVM(media, true)).ShowDialog()));
             this.Add(() =>
             {
                 var model = new MediaLibPropCfModel(null, new MediaLibMgrModel(false));
@@ -135,12 +229,27 @@ namespace VELDEVAN.Start
             this.Add(() => new ResourceSetTouchImportFactory_Fenviro());
 
             // Cms
-            this.Add(() => new CalibG7ViewResultsFactory(IOT_ID, new PropDict(), 0, 0));
-            this.Add(() => new CalibSpecialTonerCreationFactory(false, CEPCalibSeqStructures.CEP_CALIB_CALIBMODE.CEP_CALIB_NEW_CALIB, IOT_ID, string.Empty));
+            this.Add(() => new CalibG7ViewResultsFactory(IOT_ID, new PropDict(), 0, 0), _ => FirstCalibration(file =>
+            {
+                // the calibration's results as the service gives them, as its properties dialog reads them
+                var request = new PropDict();
+                request.Add("lutName", file.FileName);
+                request.Add("IotId", IOT_ID);
+                request.Add("StatMode", (uint)AppSettings.Current.CurrentStatMode);
+                request.Add("CalibAlgoId", file.CalibAlgoId);
+                ResourceProxy.GetUICalibLutInfo(request, (result, results) =>
+                {
+                    if (result == ResourceResult.OK)
+                        new CalibG7ViewResultsFactory(IOT_ID, results, 0, 0).ShowDialog();
+                    else
+                        Logger.Info("no calibration results to open the dialog with: {0}", result);
+                });
+            }));
+            this.Add(() => new CalibSpecialTonerCreationFactory(false, CEPCalibSeqStructures.CEP_CALIB_CALIBMODE.CEP_CALIB_NEW_CALIB, IOT_ID, string.Empty), f => f.ShowDialog(Logged));
             this.Add(() => new ColorResourcePropFactory());
-            this.Add(() => new DeviceLinkProfHighDefinitionFactory((int)IOT_ID));
+            this.Add(() => new DeviceLinkProfHighDefinitionFactory((int)IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new OutputProfileStepFactory(IOT_ID));
-            this.Add(() => new RasterImageViewerFactory(new PropDict()));
+            this.Add(() => new RasterImageViewerFactory(Job(null)), _ => FirstJob(job => new RasterImageViewerFactory(job).ShowDialog(Logged)));
 
             // Job
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
@@ -148,14 +257,19 @@ namespace VELDEVAN.Start
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()));
-            this.Add(() => new InspectionEditorFullFactory(new PropDict()));
-            this.Add(() => new PaginationTouchSettingFactory_Fenviro(new PropDict()));
+            this.Add(() => new InspectionEditorFullFactory(Job(null)), _ => FirstJob(job =>
+            {
+                job.Add("Mode", InspectionMode.FullInspection);
+                job.Add("IsJobProp", false);
+                new InspectionEditorFullFactory(job).ShowDialog();
+            }));
+            this.Add(() => new PaginationTouchSettingFactory_Fenviro(new PropDict()), f => f.ShowDialog(Logged));
 
             // Printer
             this.Add(() => new MediaLibraryCalibAssignDialogFactory());
 
             // JobProperty
-            this.Add(() => new CopyPrintFactory(new JobPropsViewModel(new DefaultJobPropsModel())));
+            this.Add(() => new CopyPrintFactory(new JobPropsViewModel(new DefaultJobPropsModel())), f => f.ShowDialog(Logged));
             this.Add(() => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(new DefaultJobPropsModel())));
         }
     }
