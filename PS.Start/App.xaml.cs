@@ -79,7 +79,7 @@ namespace VELDEVAN.Start
                         return;
                     }
                     DeviceInfo.Initialize(devices, true);
-                    CurrentEngineType = DeviceInfo.FindDeviceById(1).EngineType.ToString();
+                    CurrentEngineType = DeviceInfo.FindDeviceById(1).StringEngineType;
                     ServiceLocator.Job.GetJobResourceSetList(0, (resourceSets, res) =>
                     {
                         ResourceInfo.Initialize(resourceSets);

@@ -4,6 +4,7 @@ using System.Windows;
 using System.Windows.Controls;
 
 using VELDEVAN.Foundation;
+using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Printer.Models;
@@ -26,6 +27,7 @@ using VELDEVAN.ResourceManager.ResourceSet;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
 using VELDEVAN.ResourceManager.Job.AFPDS;
 using VELDEVAN.ResourceManager.Job.CustomImposer;
+using VELDEVAN.ResourceManager.Job.CustomImposer.Views;
 using VELDEVAN.ResourceManager.Job.InspectionEquipment;
 using VELDEVAN.ResourceManager.Job.IPDS;
 using VELDEVAN.ResourceManager.Job.LCDS;
@@ -256,7 +258,25 @@ namespace VELDEVAN.Start
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
-            this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()));
+            this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()), _ => ServiceLocator.Job.GetCustomImposerData(new PropDict(), (result, data) =>
+            {
+                // the first page thumb of the custom imposer's first canvas, placed as its layout view places it (unscaled)
+                var canvases = result == ServiceResult.OK ? data.Get<PropArray>("CustomImposerCanvasThumbDataArray") : null;
+                var thumbs = canvases == null || canvases.Length == 0 ? null : ((PropDict)canvases.item[0]).Get<PropArray>("customImposerThumbDataArray");
+                First("custom imposer pages", thumbs != null, thumbs, thumb =>
+                {
+                    var setting = data.Get<PropDict>("CustomImposerSettingData");
+                    Func<PropDict, string, double> ui = (dict, key) => double.Parse(InternationalPreference.Current.ConvertCepToUi(Convert.ToDouble(dict.Get<object>(key)), 2));
+                    var page = new ContentControl { Width = ui(thumb, "Width"), Height = ui(thumb, "Height") };
+                    page.DataContext = new ThumbItemData
+                    {
+                        PageNo = string.Format(ApplicationStrings.Inspection_Prop_Page_lbl, thumb.Get<uint>("LayoutPageNo")),
+                        ThumbCanvasX = ui(thumb, "OffsetX"), ThumbCanvasY = ui(thumb, "OffsetY"), CanvasMagnification = 100.00,
+                        OriginCanvasWidth = ui(setting, "SizeWidth"), OriginCanvasHeight = ui(setting, "SizeHeight"), ImageAspectRatio = page.Width / page.Height,
+                    };
+                    new CustomImposerCanvasEditFactory(page).ShowDialog();
+                });
+            }));
             this.Add(() => new InspectionEditorFullFactory(Job(null)), _ => FirstJob(job =>
             {
                 job.Add("Mode", InspectionMode.FullInspection);
