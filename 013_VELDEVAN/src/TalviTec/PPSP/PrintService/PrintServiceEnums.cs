@@ -154,6 +154,8 @@ namespace VELDEVAN.PrintService
     // Members that PS.Framework's callers name.
     Success = OK,
     SUCCESS = OK,
+    // the list's success, as the output profile list reads it
+    DEFAULT = OK,
     ALREADY_USED = 70,
     Busy,
     CALIB_BYPASSTRAY_FAILED,
@@ -188,7 +190,6 @@ namespace VELDEVAN.PrintService
     CalibResReadScannerFileError,
     CalibTargetFileInvalidError,
     Canceled,
-    DEFAULT,
     DestAccessDenied,
     DiffProcessType,
     ENTRY_NAME_CONFLICT,
