@@ -1,8 +1,5 @@
 using System;
 using System.IO;
-using System.Linq;
-using System.Text;
-using System.Xml.Serialization;
 using CALTAVIA.ClientTool.DropUtilityCommon;
 using CALTAVIA.ClientTool.DropUtilityCommon.Properties;
 using CALTAVIA.ClientTool.GenericDropUtilityApp;
@@ -72,29 +69,17 @@ namespace GenericDropUtility.Tests
         [Fact]
         public void TheBuildLaysOutTheProductBesideTheGenericDropUtility()
         {
-            // The folder of GenericDropUtilityApp.exe as the build leaves it. The programs join StartupPath
-            // and these names with a backslash, no separator under Mono, so the files are read here with
-            // the serializers that GenericDropUIManager and SerializeIOTInfo use.
+            // The folder of GenericDropUtilityApp.exe as the build leaves it, with no product index saved,
+            // as at a first start: the index comes from DefaultSelectedIot.ini.
             string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_CALTAVIA/bin/Debug/net48"));
-            DefaultSelectedIot selected;
-            using (StreamReader sr = new StreamReader(Path.Combine(app, "DefaultSelectedIot.ini"), new UTF8Encoding(false)))
-            {
-                selected = (DefaultSelectedIot)new XmlSerializer(typeof(DefaultSelectedIot)).Deserialize(sr);
-            }
-            // CreateIOTList lists each folder beside the exe that holds a setting file.
-            string[] products = Directory.GetDirectories(app).Where(d => File.Exists(Path.Combine(d, SerializeIOTInfo.FILENAME))).ToArray();
-            IOTFormat iot;
-            using (FileStream fs = File.OpenRead(Path.Combine(products[selected.iotNumber], SerializeIOTInfo.FILENAME)))
-            {
-                iot = (IOTFormat)new XmlSerializer(typeof(IOTFormat)).Deserialize(fs);
-            }
+            APPToAPPObject.SetProductComboIndex(-1);
+            string[] products = LayoutReader.Run(app, "generic");
 
-            Assert.Equal(Path.Combine(app, "Galnetor"), products.Single());
-            Assert.Equal("Galnetor", iot.IOTNumber);
-            Assert.Equal("Galnetor", iot.IOTName);
-            Assert.Equal("Galnetor", iot.ServerName);
-            // ProductAppProcess starts the product application in its folder.
-            Assert.True(File.Exists(Path.Combine(products[selected.iotNumber], "PrinterDriverApplication.exe")));
+            Assert.Equal(new[] { "Galnetor|Galnetor|Galnetor|Galnetor", "0|True" }, products);
+            // ProductAppProcess starts the product application in its folder, which reads its setting there.
+            string product = Path.Combine(app, "Galnetor");
+            Assert.True(File.Exists(Path.Combine(product, "PrinterDriverApplication.exe")));
+            Assert.Equal(new[] { "Galnetor" }, LayoutReader.Run(product, "product"));
         }
 
         private class Product : ProductUniqueInfo
