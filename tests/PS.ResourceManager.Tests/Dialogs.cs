@@ -1,0 +1,25 @@
+// The dialog factories that the export and save models hand their results to, in place of the WPF
+// factories of PS.ResourceManager, which need PresentationFramework (not in Mono): the models are
+// compiled here over them (see the project file), and these keep what they are handed.
+namespace VELDEVAN.ResourceManager.Cms
+{
+    public class OutputExportFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+}
+
+namespace PS.ResourceManager.Tests
+{
+    public class HandedResult
+    {
+        public string Result { get; private set; }
+
+        public object Value { get; private set; }
+
+        public void SetFactoryProps(string result, object value)
+        {
+            Result = result;
+            Value = value;
+        }
+    }
+}
