@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -25,6 +26,8 @@ using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
 using VELDEVAN.ResourceManager.ResourceSet;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
+using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
+using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
 using VELDEVAN.ResourceManager.Job.AFPDS;
 using VELDEVAN.ResourceManager.Job.CustomImposer;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Views;
@@ -103,11 +106,17 @@ namespace VELDEVAN.Start
             return request;
         }
 
-        private static void FirstCalibration(Action<CalibFileItemModel> open)
+        /// <summary>The request of a printer's list: the printer.</summary>
+        private static PropDict Printer()
         {
             var request = new PropDict();
             request.Add("IotId", IOT_ID);
-            ResourceProxy.GetCalibFileList(request, (result, list) => First("calibrations", result == ResourceResult.OK, list, file => open(new CalibFileItemModel(file))));
+            return request;
+        }
+
+        private static void FirstCalibration(Action<CalibFileItemModel> open)
+        {
+            ResourceProxy.GetCalibFileList(Printer(), (result, list) => First("calibrations", result == ResourceResult.OK, list, file => open(new CalibFileItemModel(file))));
         }
 
         /// <summary>The first job of the job list, as the list hands a job to its screens: its id and name.</summary>
@@ -122,6 +131,23 @@ namespace VELDEVAN.Start
             dict.Add("JobId", job == null ? 0u : job.Get<uint>("Id"));
             dict.Add("JobName", job == null ? string.Empty : job.Get<string>("Name"));
             return dict;
+        }
+
+        /// <summary>
+        /// The default job properties as a new job's screens load them (a job property view model reads them when it is made).
+        /// </summary>
+        private static void DefaultJobProps(Action<DefaultJobPropsModel> open)
+        {
+            var props = new DefaultJobPropsModel();
+            props.Load(ok =>
+            {
+                if (!ok)
+                {
+                    Logger.Info("no default job properties to open the dialog with");
+                    return;
+                }
+                open(props);
+            });
         }
 
         /// <summary>The media library's list as its screen loads it, its first medium selected.</summary>
@@ -153,13 +179,37 @@ namespace VELDEVAN.Start
             // Cms
             this.Add(() => new CalibUnassignFactory(string.Empty, new List<FeederTrayItemModel>()));
             this.Add(() => new CalibrationG7PropertiesFactory(null, string.Empty, IOT_ID),
-                _ => FirstCalibration(file => new CalibrationG7PropertiesFactory(file, string.Empty, IOT_ID).ShowDialog(Logged)));
+                _ => FirstCalibration(file => new CalibrationG7PropertiesFactory(file, SystemConfiguration.Current.PrinterBrandName, IOT_ID).ShowDialog(Logged)));
             this.Add(() => new CmykGamutViewerFactory(null), _ => ResourceProxy.GetCmykInputProfileResourceList(ResourceList(), (result, list) =>
                 First("CMYK input profiles", result == ResourceResult.OK, list, profile => new CmykGamutViewerFactory(new ProFileItemModel(profile)).ShowDialog())));
             this.Add(() => new CmykInputProfImportFactory(CmykProfileType.COLORIMETRY));
-            this.Add(() => new ColorReplaceCopyFactory(new PropDict()), f => f.ShowDialog(Logged));
-            this.Add(() => new DensityAdjustCopyFactory(new DensityAdjust_SaveAs_Info()), f => f.ShowDialog(Logged));
-            this.Add(() => new DeviceLinkProfExportFactory(new List<DeviceLinkProfileItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ColorReplaceCopyFactory(new PropDict()), _ => ResourceProxy.GetColorReplaceResourceList(ResourceSetInfo.Current.RscSetList.SelectedResourceSet, (result, list) =>
+                First("colour replacement profiles", result == ServiceResult.OK, list, profile => new ColorReplaceCopyFactory(profile).ShowDialog(Logged))));
+            this.Add(() => new DensityAdjustCopyFactory(new DensityAdjust_SaveAs_Info()), _ => ResourceProxy.GetDensityAdjustProfileList(ResourceSetInfo.Current.RscSetList.SelectedResourceSet, (result, list) =>
+                First("density adjustment profiles", result == ResourceResult.OK, list, profile =>
+                {
+                    // the profile's curves and exceptional colours, as its properties screen loads them
+                    var item = new DensityAdjustListItemModel(profile);
+                    var density = new DensityAdjustPropModel(ShowPageKind.EDIT, item.Name, item, null);
+                    density.Load(ok =>
+                    {
+                        if (!ok)
+                        {
+                            Logger.Info("no density adjustment curves to open the dialog with");
+                            return;
+                        }
+                        new DensityAdjustCopyFactory(new DensityAdjust_SaveAs_Info
+                        {
+                            Name = density.Name, OldName = density.OldName, Comment = density.Comment, PointData = density.Collection,
+                            IsExceptionalCyanChecked = density.IsExceptionalCyanChecked, IsExceptionalMagentaChecked = density.IsExceptionalMagentaChecked,
+                            IsExceptionalYellowChecked = density.IsExceptionalYellowChecked, IsExceptionalBlackChecked = density.IsExceptionalBlackChecked,
+                            IsExceptionalRGBChecked = density.IsExceptionalRGBChecked,
+                        }).ShowDialog(Logged);
+                    });
+                })));
+            this.Add(() => new DeviceLinkProfExportFactory(new List<DeviceLinkProfileItemModel>(), IOT_ID), _ => ResourceProxy.GetDeviceLinkProfileResourceList(ResourceList(true), (result, list) =>
+                First("device link profiles", result == CmsResResult.OK, list, profile =>
+                    new DeviceLinkProfExportFactory(new List<DeviceLinkProfileItemModel> { new DeviceLinkProfileItemModel(profile) }, IOT_ID).ShowDialog(Logged))));
             this.Add(() => new DeviceLinkProfImportFactory());
             this.Add(() => new DeviceLinkProfReferenceFactory());
             this.Add(() => new DeviceLinkProfileEditFactory(Selected(null)), _ => ResourceProxy.GetDeviceLinkProfileResourceList(ResourceList(true), (result, list) =>
@@ -167,15 +217,19 @@ namespace VELDEVAN.Start
             this.Add(() => new MediaSelectFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new OutputCreationFileSelectFactory());
             this.Add(() => new OutputCreationSettingFactory(IOT_ID, 0, 0, string.Empty));
-            this.Add(() => new OutputExportFactory(new List<ProFileItemModel>(), IOT_ID));
+            this.Add(() => new OutputExportFactory(new List<ProFileItemModel>(), IOT_ID), _ => ResourceProxy.GetOutputProfileResourceList(ResourceList(), (result, list) =>
+                First("output profiles", result == ResourceResult.OK, list, profile =>
+                    new OutputExportFactory(new List<ProFileItemModel> { new ProFileItemModel(profile) }, IOT_ID).ShowDialog())));
             this.Add(() => new OutputGamutViewerFactory(null), _ => ResourceProxy.GetOutputProfileResourceList(ResourceList(), (result, list) =>
                 First("output profiles", result == ResourceResult.OK, list, profile => new OutputGamutViewerFactory(new ProFileItemModel(profile)).ShowDialog())));
             this.Add(() => new OutputProfImportFactory());
-            this.Add(() => new ProfileInfoSettingFactory(string.Empty, new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new ProfileInfoSettingFactory(((int)TonerCtrlType.OFF).ToString(), new PropDict()), f => f.ShowDialog(Logged));
             this.Add(() => new RgbInputProfImportFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new SaveFolderSelectFactory(IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new ScannerProfileCreationFactory(IOT_ID), f => f.ShowDialog(Logged));
-            this.Add(() => new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel>(), IOT_ID), _ => ResourceProxy.GetScannerProfileList(Printer(), (result, list) =>
+                First("scanner profiles", result == ResourceResult.OK, list, profile =>
+                    new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel> { new ScannerProfileFileItemModel(profile) }, IOT_ID).ShowDialog(Logged))));
             this.Add(() => new ScannerProfileImportFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
@@ -187,7 +241,7 @@ namespace VELDEVAN.Start
                 spotColor.Load(ok => new SpotColorHalftoneTargetFactory(string.Empty, spotColor.tintTargetInfo).ShowDialog(Logged));
             });
             this.Add(() => new SpotColorImportFactory(), f => f.ShowDialog(Logged));
-            this.Add(() => new UICMCreationFactory(new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new UICMCreationFactory(Job(null)), _ => FirstJob(job => new UICMCreationFactory(job).ShowDialog(Logged)));
             this.Add(() => new UICMProgressFactory(IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new UICMSaveFactory(), f => ((UICMSaveFactory)f).ShowDialog(new PropDict(), Logged));
             this.Add(() => new UICMScannerProfileFactory(), f => f.ShowDialog(Logged));
@@ -247,7 +301,7 @@ namespace VELDEVAN.Start
                         Logger.Info("no calibration results to open the dialog with: {0}", result);
                 });
             }));
-            this.Add(() => new CalibSpecialTonerCreationFactory(false, CEPCalibSeqStructures.CEP_CALIB_CALIBMODE.CEP_CALIB_NEW_CALIB, IOT_ID, string.Empty), f => f.ShowDialog(Logged));
+            this.Add(() => new CalibSpecialTonerCreationFactory(false, CEPCalibSeqStructures.CEP_CALIB_CALIBMODE.CEP_CALIB_NEW_CALIB, IOT_ID, SystemConfiguration.Current.PrinterBrandName), f => f.ShowDialog(Logged));
             this.Add(() => new ColorResourcePropFactory());
             this.Add(() => new DeviceLinkProfHighDefinitionFactory((int)IOT_ID), f => f.ShowDialog(Logged));
             this.Add(() => new OutputProfileStepFactory(IOT_ID));
@@ -289,8 +343,15 @@ namespace VELDEVAN.Start
             this.Add(() => new MediaLibraryCalibAssignDialogFactory());
 
             // JobProperty
-            this.Add(() => new CopyPrintFactory(new JobPropsViewModel(new DefaultJobPropsModel())), f => f.ShowDialog(Logged));
-            this.Add(() => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(new DefaultJobPropsModel())));
+            this.Add(() => new CopyPrintFactory(null), _ => ServiceLocator.Job.GetJobList((result, jobs) => First("jobs", result == ServiceResult.OK, jobs, job =>
+                DefaultJobProps(props =>
+                {
+                    // the first job's copy: its name on the job properties, and the names the copy's must differ from
+                    props.Name = job.Get<string>("Name");
+                    var names = ((object[])jobs.item).Select(j => ((PropDict)j).Get<string>("Name")).ToList();
+                    new CopyPrintFactory(new JobPropsViewModel(props)) { NameList = names }.ShowDialog(Logged);
+                }))));
+            this.Add(() => new PropertyControlsTouchDialogFactory(null), _ => DefaultJobProps(props => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(props)).ShowDialog()));
         }
     }
 }
