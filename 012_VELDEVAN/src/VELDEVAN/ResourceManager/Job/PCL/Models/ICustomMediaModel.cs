@@ -8,7 +8,7 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
     //      제작물관리에서 용지의 유동적 속성값을 반환하기 위한 인터페이스
     //
     //##########################################################################
-    public interface ICustomMediaModel
+    public interface ICustomMediaModel : VELDEVAN.JobProperty.Models.ICustomMediaModel
     {
         /// <summary>
         /// Gives paper properties as keyed values of any type, so the caller picks the type in the

@@ -1,36 +1,16 @@
-using System;
-using VELDEVAN.Framework.Models;
+using VELDEVAN.JobProperty.Models;
+
 namespace VELDEVAN.ResourceManager.Job.PCL.Models
 {
     /// <summary>
-    /// Model of the dialog over the custom media of one PCL tray.
+    /// The custom media of one PCL tray: the job property's custom media model over the PCL item's
+    /// values, under the keys of the tray (the two tray enums number the trays alike).
     /// </summary>
-    public class PCLCustomMediaModel : PropsDialogModel
+    public class PCLCustomMediaModel : CustomMediaModel
     {
-        /// <summary>
-        /// Handed over by the caller.
-        /// </summary>
-        public PaperTrayEnum Tray { get; private set; }
-
-        /// <summary>
-        /// Handed over by the caller.
-        /// </summary>
-        public ICustomMediaModel SourceModel { get; private set; }
-
         public PCLCustomMediaModel(PaperTrayEnum tray, ICustomMediaModel sourceModel)
+            : base((VELDEVAN.JobProperty.ViewModels.PaperTrayEnum)tray, sourceModel)
         {
-            Tray = tray;
-            SourceModel = sourceModel;
-        }
-
-        public override void Load(Action<bool> completed)
-        {
-            completed(true);
-        }
-
-        public override void Apply(Action<bool> completed)
-        {
-            completed(true);
         }
     }
 }
