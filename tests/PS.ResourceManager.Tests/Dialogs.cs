@@ -6,6 +6,10 @@ namespace VELDEVAN.ResourceManager.Cms
     public class OutputExportFactory : PS.ResourceManager.Tests.HandedResult
     {
     }
+
+    public class SpotColorExportFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
 }
 
 namespace PS.ResourceManager.Tests
