@@ -232,7 +232,20 @@ namespace VELDEVAN.Start
                     new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel> { new ScannerProfileFileItemModel(profile) }, IOT_ID).ShowDialog(Logged))));
             this.Add(() => new ScannerProfileImportFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID), f => f.ShowDialog(Logged));
-            this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID), _ =>
+            {
+                // the spot colour list as its screen loads it
+                var spotColors = new SpotColorManagerModel(STARTUP_TYPE.SPOTCOLORMANAGER);
+                spotColors.LoadAsync(ok =>
+                {
+                    if (!ok || spotColors.SpotColorCurrentCollection.Count == 0)
+                    {
+                        Logger.Info("no spot colours to open the dialog with");
+                        return;
+                    }
+                    new SpotColorExportFactory(new List<SpotColorListItemModel> { spotColors.SpotColorCurrentCollection[0] }, IOT_ID).ShowDialog(Logged);
+                });
+            });
             this.Add(() => new SpotColorExportResultDialogFactory(string.Empty), f => f.ShowDialog(Logged));
             this.Add(() => new SpotColorHalftoneTargetFactory(string.Empty, new TintTargetInfo()), _ =>
             {

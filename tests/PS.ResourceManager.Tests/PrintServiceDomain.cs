@@ -34,21 +34,28 @@ namespace PS.ResourceManager.Tests
             _test = test;
         }
 
+        /// <summary>Mono makes one domain at a time: test classes run side by side.</summary>
+        private static readonly object Gate = new object();
+
         /// <summary>test must capture nothing: it crosses into the new domain.</summary>
         public static void Run(Action<PrintServiceStandIn.PrintServiceStandIn> test)
         {
-            var domain = AppDomain.CreateDomain("print service", null, AppDomain.CurrentDomain.SetupInformation);
-            try
+            string failure;
+            lock (Gate)
             {
-                domain.DoCallBack(new PrintServiceDomain(test).Start);
-                var failure = (string)domain.GetData("failure");
-                if (failure != null)
-                    throw new XunitException(failure);
+                var domain = AppDomain.CreateDomain("print service", null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    domain.DoCallBack(new PrintServiceDomain(test).Start);
+                    failure = (string)domain.GetData("failure");
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
             }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            if (failure != null)
+                throw new XunitException(failure);
         }
 
         private void Start()
