@@ -18,6 +18,8 @@ using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
 using VELDEVAN.ResourceManager.Job;
+using VELDEVAN.ResourceManager.Job.Imposition;
+using VELDEVAN.ResourceManager.Job.Imposition.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview;
 using VELDEVAN.ResourceManager.Job.Imposition.Preview.Models;
 using VELDEVAN.ResourceManager.Printer;
@@ -150,6 +152,29 @@ namespace VELDEVAN.Start
             });
         }
 
+        /// <summary>A job's pagination as the job property screen's pagination command hands it to its dialog.</summary>
+        private static PropDict Pagination(JobPropsBaseModel model)
+        {
+            PropDict dict = new PropDict();
+            dict.Add<string>("Name", model.Name);
+            dict.Add<int>("PaginationStartPage", model.PaginationStartPage);
+            dict.Add<int>("PaginationEndPage", model.PaginationEndPage);
+            dict.Add<int>("PaginationStartNumber", model.PaginationStartNumber);
+            dict.Add<bool>("PaginationTotalPagePrint", model.PaginationTotalPagePrint);
+            dict.Add<string>("PaginationPreString", model.PaginationPreString);
+            dict.Add<string>("PaginationPostString", model.PaginationPostString);
+            dict.Add<string>("PaginationFontName", model.PaginationFontName);
+            dict.Add<uint>("PaginationFontSize", model.PaginationFontSize);
+            dict.Add<uint>("PaginationFontColor", model.PaginationFontColor);
+            dict.Add<uint>("PaginationBackGround", model.PaginationBackground);
+            dict.Add<uint>("PaginationBackGroundColor", model.PaginationBackgroundColor);
+            dict.Add<uint>("PaginationFrontPosition", model.PaginationFrontPosition);
+            dict.Add<uint>("PaginationBackPosition", model.PaginationBackPosition);
+            dict.Add<int>("PaginationDistanceX", model.PaginationDistanceX);
+            dict.Add<int>("PaginationDistanceY", model.PaginationDistanceY);
+            return dict;
+        }
+
         /// <summary>The media library's list as its screen loads it, its first medium selected.</summary>
         private static void FirstMedium(Action<MediaLibMgrModel> open)
         {
@@ -249,7 +274,24 @@ namespace VELDEVAN.Start
             // Job
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.EnterPasswordFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new ImpositionEditSpecialPageFactory(ImpositionEditSpecialPageModel.ImpositionSpecialPageType.BlankSheet,
-                0, new List<int>(), new Dictionary<int, PhysicalPagePreviewModel>(), false, new List<string>(), true, false, 0));
+                0, new List<int>(), new Dictionary<int, PhysicalPagePreviewModel>(), false, new List<string>(), true, false, 0), _ => FirstJob(job =>
+            {
+                // the job's first page as the imposition editor lays it out (its layout's wait threads call back through a view, as the editor's view sets it)
+                ImpositionProcess.view = this;
+                var editor = new ImpositionEditorModel(job.Get<uint>("JobId"));
+                Action<bool> laid = ok =>
+                {
+                    if (!ok || editor.PhysicalPageModel.Count == 0)
+                    {
+                        Logger.Info("no imposition pages to open the dialog with");
+                        return;
+                    }
+                    var page = editor.PhysicalPageModel[0];
+                    new ImpositionEditSpecialPageFactory(ImpositionEditSpecialPageModel.ImpositionSpecialPageType.BlankSheet, editor.JobId, new List<int> { page.PageNumber },
+                        new Dictionary<int, PhysicalPagePreviewModel> { { page.PageNumber, page } }, false, new List<string>(), true, false, 0).ShowDialog();
+                };
+                editor.Load(ok => { if (ok) editor.InitialSetupImpositionLayout(laid); else laid(false); });
+            }));
             this.Add(() => new PaperSelectFactory());
 
             // Printer
@@ -312,23 +354,37 @@ namespace VELDEVAN.Start
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
-            this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()), _ => ServiceLocator.Job.GetCustomImposerData(new PropDict(), (result, data) =>
+            this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()), _ => ResourceProxy.GetImpositionTemplateJobId((templateResult, template) =>
             {
-                // the first page thumb of the custom imposer's first canvas, placed as its layout view places it (unscaled)
-                var canvases = result == ServiceResult.OK ? data.Get<PropArray>("CustomImposerCanvasThumbDataArray") : null;
-                var thumbs = canvases == null || canvases.Length == 0 ? null : ((PropDict)canvases.item[0]).Get<PropArray>("customImposerThumbDataArray");
-                First("custom imposer pages", thumbs != null, thumbs, thumb =>
+                if (templateResult != ServiceResult.OK)
                 {
-                    var setting = data.Get<PropDict>("CustomImposerSettingData");
-                    Func<PropDict, string, double> ui = (dict, key) => double.Parse(InternationalPreference.Current.ConvertCepToUi(Convert.ToDouble(dict.Get<object>(key)), 2));
-                    var page = new ContentControl { Width = ui(thumb, "Width"), Height = ui(thumb, "Height") };
-                    page.DataContext = new ThumbItemData
+                    Logger.Info("no imposition template job to open the dialog with");
+                    return;
+                }
+                // a new custom imposer's data, requested as the custom imposer requests it (the template job, no template name yet)
+                var request = new PropDict();
+                request.Add<uint>("JobId", template.Get<uint>("ImpositionTemplateJobId"));
+                request.Add<int>("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
+                request.Add<string>("CustomImposerTemplateName", string.Empty);
+                request.Add<string>("Select", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+                ServiceLocator.Job.GetCustomImposerData(request, (result, data) =>
+                {
+                    // the first page thumb of the custom imposer's first canvas that holds one, placed as its layout view places it (unscaled)
+                    var canvases = result == ServiceResult.OK ? data.Get<PropArray>("CustomImposerCanvasThumbDataArray") : null;
+                    var thumbs = canvases == null ? null : ((object[])canvases.item).Select(c => ((PropDict)c).Get<PropArray>("customImposerThumbDataArray")).FirstOrDefault(t => t.Length > 0);
+                    First("custom imposer pages", thumbs != null, thumbs, thumb =>
                     {
-                        PageNo = string.Format(ApplicationStrings.Inspection_Prop_Page_lbl, thumb.Get<uint>("LayoutPageNo")),
-                        ThumbCanvasX = ui(thumb, "OffsetX"), ThumbCanvasY = ui(thumb, "OffsetY"), CanvasMagnification = 100.00,
-                        OriginCanvasWidth = ui(setting, "SizeWidth"), OriginCanvasHeight = ui(setting, "SizeHeight"), ImageAspectRatio = page.Width / page.Height,
-                    };
-                    new CustomImposerCanvasEditFactory(page).ShowDialog();
+                        var setting = data.Get<PropDict>("CustomImposerSettingData");
+                        Func<PropDict, string, double> ui = (dict, key) => double.Parse(InternationalPreference.Current.ConvertCepToUi(Convert.ToDouble(dict.Get<object>(key)), 2));
+                        var page = new ContentControl { Width = ui(thumb, "Width"), Height = ui(thumb, "Height") };
+                        page.DataContext = new ThumbItemData
+                        {
+                            PageNo = string.Format(ApplicationStrings.Inspection_Prop_Page_lbl, thumb.Get<uint>("LayoutPageNo")),
+                            ThumbCanvasX = ui(thumb, "OffsetX"), ThumbCanvasY = ui(thumb, "OffsetY"), CanvasMagnification = 100.00,
+                            OriginCanvasWidth = ui(setting, "SizeWidth"), OriginCanvasHeight = ui(setting, "SizeHeight"), ImageAspectRatio = page.Width / page.Height,
+                        };
+                        new CustomImposerCanvasEditFactory(page).ShowDialog();
+                    });
                 });
             }));
             this.Add(() => new InspectionEditorFullFactory(Job(null)), _ => FirstJob(job =>
@@ -337,7 +393,11 @@ namespace VELDEVAN.Start
                 job.Add("IsJobProp", false);
                 new InspectionEditorFullFactory(job).ShowDialog();
             }));
-            this.Add(() => new PaginationTouchSettingFactory_Fenviro(new PropDict()), f => f.ShowDialog(Logged));
+            this.Add(() => new PaginationTouchSettingFactory_Fenviro(new PropDict()), _ => FirstJob(job => DefaultJobProps(props =>
+            {
+                props.Name = job.Get<string>("JobName");
+                new PaginationTouchSettingFactory_Fenviro(Pagination(props)).ShowDialog(Logged);
+            })));
 
             // Printer
             this.Add(() => new MediaLibraryCalibAssignDialogFactory());
