@@ -8,6 +8,7 @@ using VELDEVAN.Foundation;
 using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
 using VELDEVAN.Framework.Models;
+using VELDEVAN.Framework.Printer;
 using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.Framework.ViewModels;
@@ -202,7 +203,22 @@ namespace VELDEVAN.Start
         private void AddEntries()
         {
             // Cms
-            this.Add(() => new CalibUnassignFactory(string.Empty, new List<FeederTrayItemModel>()));
+            this.Add(() => new CalibUnassignFactory(string.Empty, new List<FeederTrayItemModel>()), _ =>
+            {
+                // the first of the calibration screen's trays that holds a calibration, named with its stock as that screen's unassign names it
+                var trays = new CalibTrayListModel(DeviceInfo.Items[0].Id);
+                trays.LoadAsync(ok =>
+                {
+                    var tray = trays.FirstOrDefault(t => !string.IsNullOrEmpty(t.CalibName));
+                    if (tray == null)
+                    {
+                        Logger.Info("no tray with a calibration to open the dialog with");
+                        return;
+                    }
+                    string stock = string.IsNullOrEmpty(tray.MediaName) ? ApplicationStrings.calib_assign_no_media : tray.MediaName;
+                    new CalibUnassignFactory(string.Format(ApplicationStrings.deviceLink_Progress_StepView, tray.ShortDisplayName, stock), new List<FeederTrayItemModel> { tray }).ShowDialog(Logged);
+                });
+            });
             this.Add(() => new CalibrationG7PropertiesFactory(null, string.Empty, IOT_ID),
                 _ => FirstCalibration(file => new CalibrationG7PropertiesFactory(file, SystemConfiguration.Current.PrinterBrandName, IOT_ID).ShowDialog(Logged)));
             this.Add(() => new CmykGamutViewerFactory(null), _ => ResourceProxy.GetCmykInputProfileResourceList(ResourceList(), (result, list) =>

@@ -6,7 +6,7 @@
 // manager's dialogs send (exportOutputProfile, exportSpotColor, saveScannerProfile, saveUicmProfile,
 // PaperSizeListExport), keeping each request for the caller to read; a colour-management save gets a
 // ticket of its own. Any other operation, or any request while Failing is set, is answered with a SOAP
-// fault.
+// fault. It takes the calibration assignments (assignCalibToMedia, assignCalibToTray) as it takes the exports.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -121,6 +121,8 @@ namespace PrintServiceStandIn
                 case "exportOutputProfile":
                 case "exportSpotColor":
                 case "saveScannerProfile":
+                case "assignCalibToMedia":
+                case "assignCalibToTray":
                     return new XElement(Ns + (op + "Response"), new XElement(Ns + "result", "OK"));
                 case "saveUicmProfile":
                     return new XElement(Ns + (op + "Response"),

@@ -23,3 +23,10 @@ namespace PS.ResourceManager.Tests
         }
     }
 }
+
+namespace VELDEVAN.ResourceManager.Cms
+{
+    public class CalibUnassignFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+}
