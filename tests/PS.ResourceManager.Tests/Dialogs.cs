@@ -27,3 +27,10 @@ namespace PS.ResourceManager.Tests
         }
     }
 }
+
+namespace VELDEVAN.ResourceManager.Cms
+{
+    public class CalibUnassignFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+}
