@@ -6,6 +6,34 @@ namespace VELDEVAN.ResourceManager.Cms
     public class OutputExportFactory : PS.ResourceManager.Tests.HandedResult
     {
     }
+
+    public class ScannerProfileSaveFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+
+    public class UICMSaveFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+
+    /// <summary>The last progress made keeps the ticket it follows; shown, it ends at once as made.</summary>
+    public class UICMProgressFactory
+    {
+        public static UICMProgressFactory Last { get; private set; }
+
+        public uint Ticket { get; private set; }
+
+        public UICMProgressFactory(uint iotId)
+        {
+            Last = this;
+        }
+
+        public uint TicketId { set { Ticket = value; } }
+
+        public void ShowDialog(System.Action<string, object> callerback)
+        {
+            callerback(null, 0);
+        }
+    }
 }
 
 namespace PS.ResourceManager.Tests

@@ -27,6 +27,8 @@ namespace PS.ResourceManager.Tests
     {
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 
+        private static readonly object OneAtATime = new object();
+
         private readonly Action<PrintServiceStandIn.PrintServiceStandIn> _test;
 
         private PrintServiceDomain(Action<PrintServiceStandIn.PrintServiceStandIn> test)
@@ -37,17 +39,22 @@ namespace PS.ResourceManager.Tests
         /// <summary>test must capture nothing: it crosses into the new domain.</summary>
         public static void Run(Action<PrintServiceStandIn.PrintServiceStandIn> test)
         {
-            var domain = AppDomain.CreateDomain("print service", null, AppDomain.CurrentDomain.SetupInformation);
-            try
+            // One domain at a time: Mono's CreateDomain, beside another thread's, can fail to find the
+            // default domain.
+            lock (OneAtATime)
             {
-                domain.DoCallBack(new PrintServiceDomain(test).Start);
-                var failure = (string)domain.GetData("failure");
-                if (failure != null)
-                    throw new XunitException(failure);
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
+                var domain = AppDomain.CreateDomain("print service", null, AppDomain.CurrentDomain.SetupInformation);
+                try
+                {
+                    domain.DoCallBack(new PrintServiceDomain(test).Start);
+                    var failure = (string)domain.GetData("failure");
+                    if (failure != null)
+                        throw new XunitException(failure);
+                }
+                finally
+                {
+                    AppDomain.Unload(domain);
+                }
             }
         }
 
