@@ -272,7 +272,20 @@ namespace VELDEVAN.Start
                 First("scanner profiles", result == ResourceResult.OK, list, profile =>
                     new ScannerProfileExportFactory(new List<ScannerProfileFileItemModel> { new ScannerProfileFileItemModel(profile) }, IOT_ID).ShowDialog(Logged))));
             this.Add(() => new ScannerProfileImportFactory(), f => f.ShowDialog(Logged));
-            this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID), f => f.ShowDialog(Logged));
+            this.Add(() => new ScannerProfileSaveFactory(string.Empty, IOT_ID), _ =>
+            {
+                // the profile the scanner profile creation makes from its scans, as its creation step asks for it
+                var creation = new ScannerProfileCreationModel(null, IOT_ID);
+                creation.StartScannerFile(string.Empty, result =>
+                {
+                    if (result != ResourceResult.OK || string.IsNullOrEmpty(creation.ScannerProfilePath))
+                    {
+                        Logger.Info("no scanned profile to open the dialog with: {0}", result);
+                        return;
+                    }
+                    new ScannerProfileSaveFactory(creation.ScannerProfilePath, IOT_ID).ShowDialog(Logged);
+                });
+            });
             this.Add(() => new SpotColorExportFactory(new List<SpotColorListItemModel>(), IOT_ID), _ =>
             {
                 // the spot colour list as its screen loads it
@@ -296,8 +309,7 @@ namespace VELDEVAN.Start
             });
             this.Add(() => new SpotColorImportFactory(), f => f.ShowDialog(Logged));
             this.Add(() => new UICMCreationFactory(Job(null)), _ => FirstJob(job => new UICMCreationFactory(job).ShowDialog(Logged)));
-            this.Add(() => new UICMProgressFactory(IOT_ID), f => f.ShowDialog(Logged));
-            this.Add(() => new UICMSaveFactory(), f => ((UICMSaveFactory)f).ShowDialog(new PropDict(), Logged));
+            this.Add(() => new UICMSaveFactory(), _ => FirstJob(job => new UICMSaveFactory().ShowDialog(job, Logged)));
             this.Add(() => new UICMScannerProfileFactory(), f => f.ShowDialog(Logged));
 
             // Job
