@@ -176,6 +176,26 @@ namespace VELDEVAN.Start
             return dict;
         }
 
+        /// <summary>
+        /// A new IPDS resource as its new/edit dialog loads it, its first barcode and colour selected (the shift dialogs shift
+        /// the selected ones).
+        /// </summary>
+        private static void NewIpds(Action<IPDSNewEditModel> open)
+        {
+            var ipds = new IPDSNewEditModel();
+            ipds.Load(ok =>
+            {
+                if (!ok || ipds.BarcodeItems.Count == 0 || ipds.ColorItems.Count == 0)
+                {
+                    Logger.Info("no IPDS barcode and colour to open the dialog with");
+                    return;
+                }
+                ipds.SelectedBarcodeItem = ipds.BarcodeItems[0];
+                ipds.SelectedColorItem = ipds.ColorItems[0];
+                open(ipds);
+            });
+        }
+
         /// <summary>The media library's list as its screen loads it, its first medium selected.</summary>
         private static void FirstMedium(Action<MediaLibMgrModel> open)
         {
@@ -391,10 +411,14 @@ namespace VELDEVAN.Start
             this.Add(() => new RasterImageViewerFactory(Job(null)), _ => FirstJob(job => new RasterImageViewerFactory(job).ShowDialog(Logged)));
 
             // Job
-            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
-            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
-            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()));
-            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()),
+                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()),
+                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()),
+                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
+            this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()),
+                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
             this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()), _ => ResourceProxy.GetImpositionTemplateJobId((templateResult, template) =>
             {
                 if (templateResult != ServiceResult.OK)
