@@ -4,9 +4,9 @@
 // (requestErrorList, resetDeviceError, resetTaskError, resetAllError) from the printers (IoT ids) and
 // their errors that the caller gives it, and takes the resource exports and saves that the resource
 // manager's dialogs send (exportOutputProfile, exportSpotColor, saveScannerProfile, saveUicmProfile,
-// PaperSizeListExport), keeping each request for the caller to read; a colour-management save gets a
-// ticket of its own. Any other operation, or any request while Failing is set, is answered with a SOAP
-// fault. It takes the calibration assignments (assignCalibToMedia, assignCalibToTray) as it takes the exports.
+// PaperSizeListExport, and the calibration assignments assignCalibToMedia, assignCalibToTray), keeping
+// each request for the caller to read; a colour-management save gets a ticket of its own. Any other
+// operation, or any request while Failing is set, is answered with a SOAP fault.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -19,6 +19,10 @@ namespace VELDEVAN.ResourceManager.Cms
     {
     }
 
+    public class CalibUnassignFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+
     /// <summary>The last progress made keeps the ticket it follows; shown, it ends at once as made.</summary>
     public class UICMProgressFactory
     {
@@ -53,12 +57,5 @@ namespace PS.ResourceManager.Tests
             Result = result;
             Value = value;
         }
-    }
-}
-
-namespace VELDEVAN.ResourceManager.Cms
-{
-    public class CalibUnassignFactory : PS.ResourceManager.Tests.HandedResult
-    {
     }
 }
