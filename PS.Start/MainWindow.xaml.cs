@@ -18,6 +18,7 @@ using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.Models;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
 using VELDEVAN.ResourceManager.Cms.ViewModels;
+using VELDEVAN.ResourceManager.Cms.Views;
 using VELDEVAN.ResourceManager.Job;
 using VELDEVAN.ResourceManager.Job.Imposition;
 using VELDEVAN.ResourceManager.Job.Imposition.Models;
@@ -27,7 +28,9 @@ using VELDEVAN.ResourceManager.Printer;
 using VELDEVAN.ResourceManager.Printer.MediaLib;
 using VELDEVAN.ResourceManager.Printer.Models;
 using VELDEVAN.ResourceManager.Printer.ViewModels;
+using VELDEVAN.ResourceManager.Printer.Views;
 using VELDEVAN.ResourceManager.ResourceSet;
+using VELDEVAN.ResourceManager.ResourceSet.Views;
 using VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner;
 using VELDEVAN.ResourceManager.Cms.DensityAdjust.Models;
 using VELDEVAN.ResourceManager.Cms.UserTRC.Models;
@@ -39,6 +42,7 @@ using VELDEVAN.ResourceManager.Job.IPDS;
 using VELDEVAN.ResourceManager.Job.LCDS;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Pagination;
+using VELDEVAN.ResourceManager.Job.Views;
 using VELDEVAN.Services;
 using VELDEVAN.JobProperty;
 using VELDEVAN.JobProperty.Models;
@@ -54,6 +58,8 @@ namespace VELDEVAN.Start
     /// A dialog that takes a selected item gets the first item of the list its service gives, as the list
     /// screen that would open it hands its selection. Where the code picks a factory's _Fenviro, touch or
     /// mouse variant by SystemConfiguration, the same setting picks here.
+    /// Then one entry for each resource manager screen that builds its own model or view model and that nothing else
+    /// places, labelled with its class name and showing it in a window that the main window owns.
     /// </summary>
     public partial class MainWindow : Window
     {
@@ -64,6 +70,7 @@ namespace VELDEVAN.Start
         {
             InitializeComponent();
             this.AddEntries();
+            this.AddScreens();
         }
 
         /// <summary>
@@ -79,6 +86,17 @@ namespace VELDEVAN.Start
             var factory = create();
             var button = new Button { Content = factory.Title ?? factory.GetType().Name, Margin = new Thickness(2) };
             button.Click += (sender, e) => (open ?? (f => f.ShowDialog()))(create());
+            this.Entries.Children.Add(button);
+        }
+
+        /// <summary>
+        /// An entry labelled with the screen's class name; a click makes a new one with create, which builds itself, and
+        /// shows it as the content of a window that the main window owns.
+        /// </summary>
+        private void AddScreen<TScreen>(Func<TScreen> create) where TScreen : FrameworkElement
+        {
+            var button = new Button { Content = typeof(TScreen).Name, Margin = new Thickness(2) };
+            button.Click += (sender, e) => new Window { Title = typeof(TScreen).Name, Content = create(), Owner = this }.Show();
             this.Entries.Children.Add(button);
         }
 
@@ -477,6 +495,91 @@ namespace VELDEVAN.Start
                     new CopyPrintFactory(new JobPropsViewModel(props)) { NameList = names }.ShowDialog(Logged);
                 }))));
             this.Add(() => new PropertyControlsTouchDialogFactory(null), _ => DefaultJobProps(props => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(props)).ShowDialog()));
+        }
+
+        private void AddScreens()
+        {
+            // Cms
+            this.AddScreen(() => new CalibrationView());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new CmykInputProfileTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new CmykInputProfileTouchView());
+            }
+            this.AddScreen(() => new ColorReplaceManagerView());
+            this.AddScreen(() => new DensityAdjustManagerTouchView());
+            this.AddScreen(() => new DensityAdjustMgrTouchView());
+            this.AddScreen(() => new DensityAdjustMgrUIView());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new DeviceLinkProfileManagerTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new DeviceLinkProfileManagerTouchView());
+            }
+            this.AddScreen(() => new OutputProfileTouchView_Fenviro());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new RgbInputProfileTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new RgbInputProfileTouchView());
+            }
+            this.AddScreen(() => new ScannerProfileView());
+            this.AddScreen(() => new SpotColorManagerTouchView());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new UserTrcManagerTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new UserTrcManagerTouchView());
+            }
+            this.AddScreen(() => new UserTrcMgrTouchView());
+            this.AddScreen(() => new UserTrcMgrUIView());
+
+            // Job
+            this.AddScreen(() => new AFPDSTouchView_Fenviro());
+            this.AddScreen(() => new CustomNoteView());
+            this.AddScreen(() => new CustomNoteTouchView());
+            this.AddScreen(() => new FormView());
+            this.AddScreen(() => new FormTouchView());
+            this.AddScreen(() => new ImpositionManagerView());
+            this.AddScreen(() => new ImpositionManagerTouchView_Fenviro());
+            this.AddScreen(() => new InspectionEquipmentView());
+            this.AddScreen(() => new InspectionLevelView());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new IPDSTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new IPDSTouchView());
+            }
+            this.AddScreen(() => new NoteView());
+            this.AddScreen(() => new PaginationView());
+            this.AddScreen(() => new TrappingView());
+            this.AddScreen(() => new WatermarkTouchView());
+
+            // Printer
+            this.AddScreen(() => new ClusterView());
+            this.AddScreen(() => new PaperSizeMgrTouchView_KEYK());
+
+            // ResourceSet
+            this.AddScreen(() => new ResourceSetBarView());
+            if (SystemConfiguration.Current.IsFenviroTouch)
+            {
+                this.AddScreen(() => new ResourceSetBarTouchView_Fenviro());
+            }
+            else
+            {
+                this.AddScreen(() => new ResourceSetBarTouchView());
+            }
         }
     }
 }
