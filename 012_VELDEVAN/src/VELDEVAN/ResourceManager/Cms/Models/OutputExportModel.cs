@@ -1,44 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Text;
-using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms;
-using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
-    /// Exports the given output profiles, one at a time, to the chosen folder of the server, or of
-    /// this client through the server's temporary export folder, as the scanner profile export does.
+    /// Exports the given output profiles (.icc files), as the colour resource exports do.
     /// </summary>
-    public class OutputExportModel : PropsDialogModel
+    public class OutputExportModel : CmsExportModel<ProFileItemModel>
     {
-        private const string ICC = ".icc";
-        private const string EXPORT_PATH_UI = "/UI/";
-        private const string EXPORT_PATH_JOBRESCOLOREXPORT = "/JobResColorExport/";
         private string _outputProfileName = string.Empty;
         private string _comment = string.Empty;
-        private string _selectedPath = string.Empty;
-        private string _selectedFolderName = string.Empty;
-        private FileSelectionSourceType _sourceType;
-        private string _busyStateText = ApplicationStrings.dialogView_busyIndicator_wait_lbl;
-        private bool _isIndeterminate = true;
-        private int _busyStateProgressValue;
         private OutputExportFactory _factory;
-        private uint _iotId;
-        private List<ProFileItemModel> _selectedItemList = new List<ProFileItemModel>();
-        private List<ProFileItemModel> _exportItemList = new List<ProFileItemModel>();
-        private List<string> finallyExportNameList = new List<string>();
-        private int fileItemsTotalNum;
-        private bool _bOverwriteAll;
-        private bool _bNoOverwriteAll;
 
         public string OutputProfileName
         {
@@ -60,75 +36,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
         }
 
-        public string SelectedPath
-        {
-            get { return _selectedPath; }
-            set
-            {
-                _selectedPath = value;
-                OnPropertyChanged(nameof(SelectedPath));
-            }
-        }
-
-        public string SelectedFolderName
-        {
-            get { return _selectedFolderName; }
-            set
-            {
-                _selectedFolderName = value;
-                OnPropertyChanged(nameof(SelectedFolderName));
-            }
-        }
-
-        public FileSelectionSourceType SourceType
-        {
-            get { return _sourceType; }
-            set
-            {
-                _sourceType = value;
-                OnPropertyChanged(nameof(SourceType));
-            }
-        }
-
-        public string BusyStateText
-        {
-            get { return _busyStateText; }
-            set
-            {
-                _busyStateText = value;
-                OnPropertyChanged(nameof(BusyStateText));
-            }
-        }
-
-        public bool IsIndeterminateBusyState
-        {
-            get { return _isIndeterminate; }
-            set
-            {
-                _isIndeterminate = value;
-                OnPropertyChanged(nameof(IsIndeterminateBusyState));
-            }
-        }
-
-        public int BusyStateProgressValue
-        {
-            get { return _busyStateProgressValue; }
-            set
-            {
-                _busyStateProgressValue = value;
-                OnPropertyChanged(nameof(BusyStateProgressValue));
-            }
-        }
-
         /// <summary>
         /// Name and comment are shown for a single profile only.
         /// </summary>
         public OutputExportModel(OutputExportFactory factory, List<ProFileItemModel> items, uint iotId)
+            : base(items, iotId)
         {
             _factory = factory;
-            _iotId = iotId;
-            fileItemsTotalNum = items.Count;
-            _selectedItemList.AddRange(items);
             if (items.Count == 1)
             {
                 OutputProfileName = items[0].Name;
@@ -141,272 +55,42 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             completed(true);
         }
 
-        public override void Apply(Action<bool> completed)
+        protected override string NameOf(ProFileItemModel item)
         {
-            if (string.IsNullOrEmpty(SelectedPath) || string.IsNullOrEmpty(SelectedFolderName))
-            {
-                NotSelected(completed);
-                return;
-            }
-            SaveSourceTypeFolderPath();
-            _bOverwriteAll = false;
-            _bNoOverwriteAll = false;
-            finallyExportNameList.Clear();
-
-            List<string> nameList = new List<string>();
-            _exportItemList = new List<ProFileItemModel>(_selectedItemList);
-            foreach (ProFileItemModel item in _exportItemList)
-            {
-                nameList.Add(item.DisplayName);
-            }
-            IsIndeterminateBusyState = false;
-            SetBusyState();
-            ConsoleLogGenerator.Current.AddLog(ConsoleLogType.RESOURCE_EXPORT_001, CmsCommonUtils.SetConsoleLogNames(nameList));
-
-            ExportNext(completed);
+            return item.Name;
         }
 
-        /// <summary>
-        /// Exports the head of the queue and goes on with the rest; an error ends the export as done,
-        /// a cancel as not done.
-        /// </summary>
-        private void ExportNext(Action<bool> completed)
+        protected override string DisplayNameOf(ProFileItemModel item)
         {
-            if (_exportItemList.Count == 0)
-            {
-                Finish(true, completed);
-                return;
-            }
-            ConfirmationOverwriteExport(_exportItemList[0], ret =>
-            {
-                if (ret == PROGRESS_RESULT.OK)
-                {
-                    _exportItemList.RemoveAt(0);
-                    SetBusyState();
-                    ExportNext(completed);
-                }
-                else
-                {
-                    Finish(ret == PROGRESS_RESULT.ERROR, completed);
-                }
-            });
+            return item.DisplayName;
         }
 
-        /// <summary>
-        /// On this client, a file already in the chosen folder is overwritten, or skipped, as the user
-        /// answers; the server answers for its own folders.
-        /// </summary>
-        private void ConfirmationOverwriteExport(ProFileItemModel item, Action<PROGRESS_RESULT> completed)
+        protected override string Extension
         {
-            FileInfo fInfo = new FileInfo(SelectedPath + item.Name + ICC);
-            if (SourceType == FileSelectionSourceType.Server || _bOverwriteAll || !fInfo.Exists)
-            {
-                ExportOutputProfile(item, fInfo, false, completed);
-            }
-            else if (_bNoOverwriteAll)
-            {
-                completed(PROGRESS_RESULT.OK);
-            }
-            else
-            {
-                AskOverwrite(fInfo.FullName, () => ExportOutputProfile(item, fInfo, true, completed), completed);
-            }
+            get { return ".icc"; }
         }
 
-        /// <summary>
-        /// A single profile gets a Yes/No question, several get the one with "the same for all"; No
-        /// skips the profile.
-        /// </summary>
-        private void AskOverwrite(string name, Action overwrite, Action<PROGRESS_RESULT> completed)
+        protected override string NameKey
         {
-            if (fileItemsTotalNum == 1)
-            {
-                AsyncMessage.ShowWarningMessageYN((sender, e) =>
-                {
-                    if (e.result == AsyncMessageResult.Yes)
-                        overwrite();
-                    else
-                        completed(PROGRESS_RESULT.ERROR);
-                }, "common_resource_export_already_exist", name);
-                return;
-            }
-            AsyncMessage.ShowWarningMessageWithOption((sender, e) =>
-            {
-                if (e.result == AsyncMessageResult.Yes)
-                {
-                    _bOverwriteAll = e.sameway;
-                    overwrite();
-                }
-                else if (e.result == AsyncMessageResult.No)
-                {
-                    _bNoOverwriteAll = e.sameway;
-                    completed(PROGRESS_RESULT.OK);
-                }
-                else
-                {
-                    completed(PROGRESS_RESULT.CANCEL);
-                }
-            }, "common_resource_export_already_exist", name);
+            get { return "OutputProfName"; }
         }
 
-        private void ExportOutputProfile(ProFileItemModel item, FileInfo fInfo, bool overwrite, Action<PROGRESS_RESULT> completed)
+        protected override string ResourceKindText
         {
-            PropDict dict = SetExportInfo(item, overwrite);
-            ResourceProxy.ExportOutputProfile(dict, result =>
-            {
-                if (result == ResourceResult.OK)
-                {
-                    Logger.Info("Export OutputProfile Succeeded.");
-                    if (SourceType == FileSelectionSourceType.Server)
-                    {
-                        finallyExportNameList.Add(item.Name);
-                        completed(PROGRESS_RESULT.OK);
-                    }
-                    else
-                    {
-                        DownloadExportOutputProfile(item, fInfo, completed);
-                    }
-                }
-                else if (result == ResourceResult.RscExist && _bNoOverwriteAll)
-                {
-                    completed(PROGRESS_RESULT.OK);
-                }
-                else if (result == ResourceResult.RscExist)
-                {
-                    AskOverwrite(SelectedPath + item.Name + ICC, () => ExportOutputProfile(item, fInfo, true, completed), completed);
-                }
-                else
-                {
-                    ExportFailed(result, item.Name, completed);
-                }
-            });
+            get { return "OutputProfile"; }
         }
 
-        /// <summary>
-        /// Tells why the server did not export the profile; the export ends as an error once the
-        /// message is closed.
-        /// </summary>
-        private static void ExportFailed(ResourceResult result, string name, Action<PROGRESS_RESULT> completed)
+        protected override void ExportFile(PropDict props, Action<ResourceResult> callback)
         {
-            if (result == ResourceResult.DiskFull)
-            {
-                Logger.Error("Export OutputProfile failed. Error code is {0}", (int)result);
-                AsyncMessage.ShowWarningMessageOK((s, ev) => completed(PROGRESS_RESULT.ERROR), "profile_DiskFull_Add_Error", name);
-            }
-            else if (result == ResourceResult.RscModifyNG)
-            {
-                Logger.Error("Export OutputProfile failed by RscModifyNG from {0}", name);
-                AsyncMessage.ShowWarningMessageOK((s, ev) => completed(PROGRESS_RESULT.ERROR), "profile_Modify_NG_Edit_Error", name);
-            }
-            else
-            {
-                Logger.Error("Export OutputProfile failed. Error code is {0}", (int)result);
-                ShowError("profile_Export_Error", name, completed);
-            }
+            ResourceProxy.ExportOutputProfile(props, callback);
         }
 
-        /// <summary>
-        /// The profile written to the server's temporary export folder is fetched into the client's
-        /// folder; the server's copy is then removed, whatever the outcome.
-        /// </summary>
-        private void DownloadExportOutputProfile(ProFileItemModel item, FileInfo fInfo, Action<PROGRESS_RESULT> completed)
+        protected override void SetFactoryProps(string result, List<string> names)
         {
-            string serverFilePath = TempExportFolder() + item.Name;
-            ServiceLocator.File.Download(serverFilePath, (progress, curr, total) => { }, (result, inStream) =>
-            {
-                if (result == ServiceResult.OK)
-                {
-                    try
-                    {
-                        using (FileStream stream = new FileStream(fInfo.FullName, FileMode.Create))
-                        {
-                            inStream.CopyTo(stream);
-                        }
-                        finallyExportNameList.Add(item.Name);
-                        completed(PROGRESS_RESULT.OK);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        ShowError("common_file_unauthorizedAccess", fInfo.FullName, completed);
-                    }
-                    catch (Exception ex)
-                    {
-                        Logger.Error(ex.StackTrace);
-                        ShowError("common_file_generalException", fInfo.FullName, completed);
-                    }
-                    finally
-                    {
-                        inStream.Close();
-                    }
-                }
-                else
-                {
-                    Logger.Error("Download error code is {0}", (int)result);
-                    ShowError(result == ServiceResult.DiskFull ? "profile_DiskFull_Add_Error" : "profile_Export_Error", fInfo.FullName, completed);
-                }
-                ServiceLocator.General.RemoveFileForce(SystemConfiguration.Current.UiTempDirOnServer + serverFilePath, removeFileRet => { });
-            });
+            _factory.SetFactoryProps(result, names);
         }
 
-        /// <summary>
-        /// Shows an error about the profile or file named; the export ends as an error once the message
-        /// is closed.
-        /// </summary>
-        private static void ShowError(string msgTag, string name, Action<PROGRESS_RESULT> completed)
-        {
-            AsyncMessage.ShowErrorMessage((s, ev) => completed(PROGRESS_RESULT.ERROR), msgTag, name);
-        }
-
-        /// <summary>
-        /// No destination chosen: the dialog stays open.
-        /// </summary>
-        private static void NotSelected(Action<bool> completed)
-        {
-            AsyncMessage.ShowWarningMessageOK(null, "profile_export_notSelect");
-            completed(false);
-        }
-
-        /// <summary>
-        /// The exported names go to the factory's caller; an export to this client also removes the
-        /// server's temporary export folder.
-        /// </summary>
-        private void Finish(bool result, Action<bool> completed)
-        {
-            if (SourceType == FileSelectionSourceType.Server)
-            {
-                completed(result);
-                _factory.SetFactoryProps(null, finallyExportNameList);
-                return;
-            }
-            ServiceLocator.File.RemoveTempFolder(TempExportFolder(), removeRet =>
-            {
-                completed(result);
-                _factory.SetFactoryProps(string.Empty, finallyExportNameList);
-            });
-        }
-
-        private static string TempExportFolder()
-        {
-            return EXPORT_PATH_UI + SystemConfiguration.Current.ClientUniqueID.ToString() + EXPORT_PATH_JOBRESCOLOREXPORT;
-        }
-
-        /// <summary>
-        /// The service reads the printer under "iotId"; Overwrite follows the user's answers.
-        /// </summary>
-        private PropDict SetExportInfo(ProFileItemModel item, bool overwrite)
-        {
-            PropDict dict = new PropDict();
-            dict.Add("OutputProfName", item.Name);
-            dict.Add("iotId", _iotId);
-            dict.Add("FullPath", SelectedPath);
-            dict.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
-            dict.Add("IsServer", SourceType == FileSelectionSourceType.Server);
-            dict.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
-            dict.Add("Overwrite", overwrite || _bOverwriteAll);
-            return dict;
-        }
-
-        private void SaveSourceTypeFolderPath()
+        protected override void SaveSourceTypeFolderPath()
         {
             if (SourceType == FileSelectionSourceType.Client)
             {
@@ -418,13 +102,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 AppSettings.Current.OutputProfSource = "Server";
                 AppSettings.Current.OutputProfServerFolder = SelectedPath;
             }
-        }
-
-        private void SetBusyState()
-        {
-            int done = fileItemsTotalNum - _exportItemList.Count;
-            BusyStateProgressValue = fileItemsTotalNum == 0 ? 0 : (done * 100) / fileItemsTotalNum;
-            BusyStateText = string.Format(MessageStrings.common_resource_export_progress, done.ToString(), fileItemsTotalNum.ToString());
         }
     }
 }

@@ -1,43 +1,20 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using VELDEVAN.Foundation;
-using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework;
-using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.Models.FileSelection;
-using VELDEVAN.Framework.ResourceSet;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Cms;
 using VELDEVAN.ResourceManager.Cms.SpotColor.Models;
-using VELDEVAN.Services;
 
 namespace VELDEVAN.ResourceManager.Cms.Models
 {
     /// <summary>
-    /// Exports the given spot colours, one at a time, to the chosen folder of the server, or of this
-    /// client through the server's temporary export folder, as the scanner profile export does.
+    /// Exports the given spot colours (.spc files), as the colour resource exports do.
     /// </summary>
-    public class SpotColorExportModel : PropsDialogModel
+    public class SpotColorExportModel : CmsExportModel<SpotColorListItemModel>
     {
-        private const string SPC = ".spc";
-        private const string EXPORT_PATH_UI = "/UI/";
-        private const string EXPORT_PATH_JOBRESCOLOREXPORT = "/JobResColorExport/";
         private string _spotColorName = string.Empty;
-        private string _selectedPath = string.Empty;
-        private string _selectedFolderName = string.Empty;
-        private FileSelectionSourceType _sourceType;
-        private string _busyStateText = ApplicationStrings.dialogView_busyIndicator_wait_lbl;
-        private bool _isIndeterminate = true;
-        private int _busyStateProgressValue;
         private SpotColorExportFactory _factory;
-        private uint _iotId;
-        private List<SpotColorListItemModel> _selectedItemList = new List<SpotColorListItemModel>();
-        private List<SpotColorListItemModel> _exportItemList = new List<SpotColorListItemModel>();
-        private List<string> finallyExportNameList = new List<string>();
-        private int fileItemsTotalNum;
-        private bool _bOverwriteAll;
-        private bool _bNoOverwriteAll;
 
         public string SpotColorName
         {
@@ -49,75 +26,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
         }
 
-        public string SelectedPath
-        {
-            get { return _selectedPath; }
-            set
-            {
-                _selectedPath = value;
-                OnPropertyChanged(nameof(SelectedPath));
-            }
-        }
-
-        public string SelectedFolderName
-        {
-            get { return _selectedFolderName; }
-            set
-            {
-                _selectedFolderName = value;
-                OnPropertyChanged(nameof(SelectedFolderName));
-            }
-        }
-
-        public FileSelectionSourceType SourceType
-        {
-            get { return _sourceType; }
-            set
-            {
-                _sourceType = value;
-                OnPropertyChanged(nameof(SourceType));
-            }
-        }
-
-        public string BusyStateText
-        {
-            get { return _busyStateText; }
-            set
-            {
-                _busyStateText = value;
-                OnPropertyChanged(nameof(BusyStateText));
-            }
-        }
-
-        public bool IsIndeterminateBusyState
-        {
-            get { return _isIndeterminate; }
-            set
-            {
-                _isIndeterminate = value;
-                OnPropertyChanged(nameof(IsIndeterminateBusyState));
-            }
-        }
-
-        public int BusyStateProgressValue
-        {
-            get { return _busyStateProgressValue; }
-            set
-            {
-                _busyStateProgressValue = value;
-                OnPropertyChanged(nameof(BusyStateProgressValue));
-            }
-        }
-
         /// <summary>
         /// The name is shown for a single spot colour only.
         /// </summary>
         public SpotColorExportModel(SpotColorExportFactory factory, List<SpotColorListItemModel> items, uint iotId)
+            : base(items, iotId)
         {
             _factory = factory;
-            _iotId = iotId;
-            fileItemsTotalNum = items.Count;
-            _selectedItemList.AddRange(items);
             if (items.Count == 1)
             {
                 SpotColorName = items[0].SpotColorName;
@@ -129,272 +44,37 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             completed(true);
         }
 
-        public override void Apply(Action<bool> completed)
+        protected override string NameOf(SpotColorListItemModel item)
         {
-            if (string.IsNullOrEmpty(SelectedPath) || string.IsNullOrEmpty(SelectedFolderName))
-            {
-                NotSelected(completed);
-                return;
-            }
-            SaveSourceTypeFolderPath();
-            _bOverwriteAll = false;
-            _bNoOverwriteAll = false;
-            finallyExportNameList.Clear();
-
-            List<string> nameList = new List<string>();
-            _exportItemList = new List<SpotColorListItemModel>(_selectedItemList);
-            foreach (SpotColorListItemModel item in _exportItemList)
-            {
-                nameList.Add(item.SpotColorName);
-            }
-            IsIndeterminateBusyState = false;
-            SetBusyState();
-            ConsoleLogGenerator.Current.AddLog(ConsoleLogType.RESOURCE_EXPORT_001, CmsCommonUtils.SetConsoleLogNames(nameList));
-
-            ExportNext(completed);
+            return item.SpotColorName;
         }
 
-        /// <summary>
-        /// Exports the head of the queue and goes on with the rest; an error ends the export as done,
-        /// a cancel as not done.
-        /// </summary>
-        private void ExportNext(Action<bool> completed)
+        protected override string Extension
         {
-            if (_exportItemList.Count == 0)
-            {
-                Finish(true, completed);
-                return;
-            }
-            ConfirmationOverwriteExport(_exportItemList[0], ret =>
-            {
-                if (ret == PROGRESS_RESULT.OK)
-                {
-                    _exportItemList.RemoveAt(0);
-                    SetBusyState();
-                    ExportNext(completed);
-                }
-                else
-                {
-                    Finish(ret == PROGRESS_RESULT.ERROR, completed);
-                }
-            });
+            get { return ".spc"; }
         }
 
-        /// <summary>
-        /// On this client, a file already in the chosen folder is overwritten, or skipped, as the user
-        /// answers; the server answers for its own folders.
-        /// </summary>
-        private void ConfirmationOverwriteExport(SpotColorListItemModel item, Action<PROGRESS_RESULT> completed)
+        protected override string NameKey
         {
-            FileInfo fInfo = new FileInfo(SelectedPath + item.SpotColorName + SPC);
-            if (SourceType == FileSelectionSourceType.Server || _bOverwriteAll || !fInfo.Exists)
-            {
-                ExportSpotColor(item, fInfo, false, completed);
-            }
-            else if (_bNoOverwriteAll)
-            {
-                completed(PROGRESS_RESULT.OK);
-            }
-            else
-            {
-                AskOverwrite(fInfo.FullName, () => ExportSpotColor(item, fInfo, true, completed), completed);
-            }
+            get { return "SpotColorName"; }
         }
 
-        /// <summary>
-        /// A single spot colour gets a Yes/No question, several get the one with "the same for all";
-        /// No skips the spot colour.
-        /// </summary>
-        private void AskOverwrite(string name, Action overwrite, Action<PROGRESS_RESULT> completed)
+        protected override string ResourceKindText
         {
-            if (fileItemsTotalNum == 1)
-            {
-                AsyncMessage.ShowWarningMessageYN((sender, e) =>
-                {
-                    if (e.result == AsyncMessageResult.Yes)
-                        overwrite();
-                    else
-                        completed(PROGRESS_RESULT.ERROR);
-                }, "common_resource_export_already_exist", name);
-                return;
-            }
-            AsyncMessage.ShowWarningMessageWithOption((sender, e) =>
-            {
-                if (e.result == AsyncMessageResult.Yes)
-                {
-                    _bOverwriteAll = e.sameway;
-                    overwrite();
-                }
-                else if (e.result == AsyncMessageResult.No)
-                {
-                    _bNoOverwriteAll = e.sameway;
-                    completed(PROGRESS_RESULT.OK);
-                }
-                else
-                {
-                    completed(PROGRESS_RESULT.CANCEL);
-                }
-            }, "common_resource_export_already_exist", name);
+            get { return "SpotColor"; }
         }
 
-        private void ExportSpotColor(SpotColorListItemModel item, FileInfo fInfo, bool overwrite, Action<PROGRESS_RESULT> completed)
+        protected override void ExportFile(PropDict props, Action<ResourceResult> callback)
         {
-            PropDict dict = SetExportInfo(item, overwrite);
-            ResourceProxy.ExportSpotColor(dict, result =>
-            {
-                if (result == ResourceResult.OK)
-                {
-                    Logger.Info("Export SpotColor Succeeded.");
-                    if (SourceType == FileSelectionSourceType.Server)
-                    {
-                        finallyExportNameList.Add(item.SpotColorName);
-                        completed(PROGRESS_RESULT.OK);
-                    }
-                    else
-                    {
-                        DownloadExportSpotColor(item, fInfo, completed);
-                    }
-                }
-                else if (result == ResourceResult.RscExist && _bNoOverwriteAll)
-                {
-                    completed(PROGRESS_RESULT.OK);
-                }
-                else if (result == ResourceResult.RscExist)
-                {
-                    AskOverwrite(SelectedPath + item.SpotColorName + SPC, () => ExportSpotColor(item, fInfo, true, completed), completed);
-                }
-                else
-                {
-                    ExportFailed(result, item.SpotColorName, completed);
-                }
-            });
+            ResourceProxy.ExportSpotColor(props, callback);
         }
 
-        /// <summary>
-        /// Tells why the server did not export the spot colour; the export ends as an error once the
-        /// message is closed.
-        /// </summary>
-        private static void ExportFailed(ResourceResult result, string name, Action<PROGRESS_RESULT> completed)
+        protected override void SetFactoryProps(string result, List<string> names)
         {
-            if (result == ResourceResult.DiskFull)
-            {
-                Logger.Error("Export SpotColor failed. Error code is {0}", (int)result);
-                AsyncMessage.ShowWarningMessageOK((s, ev) => completed(PROGRESS_RESULT.ERROR), "profile_DiskFull_Add_Error", name);
-            }
-            else if (result == ResourceResult.RscModifyNG)
-            {
-                Logger.Error("Export SpotColor failed by RscModifyNG from {0}", name);
-                AsyncMessage.ShowWarningMessageOK((s, ev) => completed(PROGRESS_RESULT.ERROR), "profile_Modify_NG_Edit_Error", name);
-            }
-            else
-            {
-                Logger.Error("Export SpotColor failed. Error code is {0}", (int)result);
-                ShowError("profile_Export_Error", name, completed);
-            }
+            _factory.SetFactoryProps(result, names);
         }
 
-        /// <summary>
-        /// The spot colour written to the server's temporary export folder is fetched into the
-        /// client's folder; the server's copy is then removed, whatever the outcome.
-        /// </summary>
-        private void DownloadExportSpotColor(SpotColorListItemModel item, FileInfo fInfo, Action<PROGRESS_RESULT> completed)
-        {
-            string serverFilePath = TempExportFolder() + item.SpotColorName;
-            ServiceLocator.File.Download(serverFilePath, (progress, curr, total) => { }, (result, inStream) =>
-            {
-                if (result == ServiceResult.OK)
-                {
-                    try
-                    {
-                        using (FileStream stream = new FileStream(fInfo.FullName, FileMode.Create))
-                        {
-                            inStream.CopyTo(stream);
-                        }
-                        finallyExportNameList.Add(item.SpotColorName);
-                        completed(PROGRESS_RESULT.OK);
-                    }
-                    catch (UnauthorizedAccessException)
-                    {
-                        ShowError("common_file_unauthorizedAccess", fInfo.FullName, completed);
-                    }
-                    catch (Exception ex)
-                    {
-                        Logger.Error(ex.StackTrace);
-                        ShowError("common_file_generalException", fInfo.FullName, completed);
-                    }
-                    finally
-                    {
-                        inStream.Close();
-                    }
-                }
-                else
-                {
-                    Logger.Error("Download error code is {0}", (int)result);
-                    ShowError(result == ServiceResult.DiskFull ? "profile_DiskFull_Add_Error" : "profile_Export_Error", fInfo.FullName, completed);
-                }
-                ServiceLocator.General.RemoveFileForce(SystemConfiguration.Current.UiTempDirOnServer + serverFilePath, removeFileRet => { });
-            });
-        }
-
-        /// <summary>
-        /// Shows an error about the spot colour or file named; the export ends as an error once the
-        /// message is closed.
-        /// </summary>
-        private static void ShowError(string msgTag, string name, Action<PROGRESS_RESULT> completed)
-        {
-            AsyncMessage.ShowErrorMessage((s, ev) => completed(PROGRESS_RESULT.ERROR), msgTag, name);
-        }
-
-        /// <summary>
-        /// No destination chosen: the dialog stays open.
-        /// </summary>
-        private static void NotSelected(Action<bool> completed)
-        {
-            AsyncMessage.ShowWarningMessageOK(null, "profile_export_notSelect");
-            completed(false);
-        }
-
-        /// <summary>
-        /// The exported names go to the factory's caller; an export to this client also removes the
-        /// server's temporary export folder.
-        /// </summary>
-        private void Finish(bool result, Action<bool> completed)
-        {
-            if (SourceType == FileSelectionSourceType.Server)
-            {
-                completed(result);
-                _factory.SetFactoryProps(null, finallyExportNameList);
-                return;
-            }
-            ServiceLocator.File.RemoveTempFolder(TempExportFolder(), removeRet =>
-            {
-                completed(result);
-                _factory.SetFactoryProps(string.Empty, finallyExportNameList);
-            });
-        }
-
-        private static string TempExportFolder()
-        {
-            return EXPORT_PATH_UI + SystemConfiguration.Current.ClientUniqueID.ToString() + EXPORT_PATH_JOBRESCOLOREXPORT;
-        }
-
-        /// <summary>
-        /// The service reads the printer under "iotId"; Overwrite follows the user's answers.
-        /// </summary>
-        private PropDict SetExportInfo(SpotColorListItemModel item, bool overwrite)
-        {
-            PropDict dict = new PropDict();
-            dict.Add("SpotColorName", item.SpotColorName);
-            dict.Add("iotId", _iotId);
-            dict.Add("FullPath", SelectedPath);
-            dict.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
-            dict.Add("IsServer", SourceType == FileSelectionSourceType.Server);
-            dict.Add("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
-            dict.Add("Overwrite", overwrite || _bOverwriteAll);
-            return dict;
-        }
-
-        private void SaveSourceTypeFolderPath()
+        protected override void SaveSourceTypeFolderPath()
         {
             if (SourceType == FileSelectionSourceType.Client)
             {
@@ -406,13 +86,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 AppSettings.Current.SpotColorSource = "Server";
                 AppSettings.Current.SpotColorServerFolder = SelectedPath;
             }
-        }
-
-        private void SetBusyState()
-        {
-            int done = fileItemsTotalNum - _exportItemList.Count;
-            BusyStateProgressValue = fileItemsTotalNum == 0 ? 0 : (done * 100) / fileItemsTotalNum;
-            BusyStateText = string.Format(MessageStrings.common_resource_export_progress, done.ToString(), fileItemsTotalNum.ToString());
         }
     }
 }
