@@ -195,22 +195,30 @@ namespace VELDEVAN.Start
         }
 
         /// <summary>
-        /// A new IPDS resource as its new/edit dialog loads it, its first barcode and colour selected (the shift dialogs shift
-        /// the selected ones).
+        /// The first record of the IPDS list (asked as IPDSListModel asks) as its new/edit dialog loads an existing one, its
+        /// first barcode and colour selected (the shift dialogs shift the selected ones).
         /// </summary>
-        private static void NewIpds(Action<IPDSNewEditModel> open)
+        private static void FirstIpds(Action<IPDSNewEditModel> open)
         {
-            var ipds = new IPDSNewEditModel();
-            ipds.Load(ok =>
+            ServiceLocator.Job.GetJobResourceList(20, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, (result, bRes, nDetail) =>
             {
-                if (!ok || ipds.BarcodeItems.Count == 0 || ipds.ColorItems.Count == 0)
+                if (!bRes || nDetail != 0 || result.Length == 0)
                 {
-                    Logger.Info("no IPDS barcode and colour to open the dialog with");
+                    Logger.Info("no IPDS resource to open the dialog with");
                     return;
                 }
-                ipds.SelectedBarcodeItem = ipds.BarcodeItems[0];
-                ipds.SelectedColorItem = ipds.ColorItems[0];
-                open(ipds);
+                var ipds = new IPDSNewEditModel(new IPDSItemModel(result.item[0] as PropDict), null);
+                ipds.Load(ok =>
+                {
+                    if (!ok || ipds.BarcodeItems.Count == 0 || ipds.ColorItems.Count == 0)
+                    {
+                        Logger.Info("no IPDS barcode and colour to open the dialog with");
+                        return;
+                    }
+                    ipds.SelectedBarcodeItem = ipds.BarcodeItems[0];
+                    ipds.SelectedColorItem = ipds.ColorItems[0];
+                    open(ipds);
+                });
             });
         }
 
@@ -430,13 +438,13 @@ namespace VELDEVAN.Start
 
             // Job
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()),
-                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
+                _ => FirstIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(new IPDSNewEditModel()),
-                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
+                _ => FirstIpds(ipds => new VELDEVAN.ResourceManager.Job.AFPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(new IPDSNewEditModel()),
-                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
+                _ => FirstIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSBarcodeShiftFactory(ipds).ShowDialog()));
             this.Add(() => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(new IPDSNewEditModel()),
-                _ => NewIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
+                _ => FirstIpds(ipds => new VELDEVAN.ResourceManager.Job.IPDS.IPDSColorShiftFactory(ipds).ShowDialog()));
             this.Add(() => new CustomImposerCanvasEditFactory(new ContentControl()), _ => ResourceProxy.GetImpositionTemplateJobId((templateResult, template) =>
             {
                 if (templateResult != ServiceResult.OK)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using VELDEVAN.PrintService;
 using VELDEVAN.Services;
@@ -41,6 +42,38 @@ namespace PS.Services.Tests
 
             var last = (PropDict)addresses.item[addresses.Length - 1];
             Assert.Equal("operator@mail.example", last.Get<string>("Address"));
+        }
+
+        [Fact]
+        public void Standalone_JobResourceLists_AnswerEachKindUnderTheNumberItsCallersPass()
+        {
+            ServiceLocator.Standalone = true;
+            ServiceLocator.Job.GetJobResourceSetList(2, (sets, ok) => Assert.True(ok));
+
+            var lists = new Dictionary<int, PropArray>();
+            foreach (int kind in new[] { 5, 18, 19, 20, 21, 22, 23, 24 })
+            {
+                ServiceLocator.Job.GetJobResourceList(kind, "SYSTEM_DEFAULT", (list, ok, detail) => lists[kind] = list);
+                Assert.NotEmpty(lists[kind].item);
+            }
+            Func<int, string, bool> all = (kind, key) => lists[kind].item.All(r => ((PropDict)r).Contains(key));
+            Func<int, string> first = kind => ((PropDict)lists[kind].item[0]).Get<string>("JobRecListName");
+
+            Assert.Contains("_TEST", first(5));
+            Assert.True(all(18, "FileType"));
+            Assert.Contains("_AFPDS", first(19));
+            Assert.True(all(20, "BarcodeInfo") && all(20, "ColorInfo"));
+            Assert.True(all(21, "MediaOptInfo"));
+            Assert.StartsWith("Inspection", first(22));
+            Assert.StartsWith("InspectionLevel", first(23));
+            Assert.StartsWith("CustomImposer", first(24));
+
+            PropDict pcl = null, ipds = null;
+            ServiceLocator.Job.GetSelectJobResourcList(21, "SYSTEM_DEFAULT", first(21), r => pcl = r);
+            ServiceLocator.Job.GetSelectJobResourcList(20, "SYSTEM_DEFAULT", first(20), r => ipds = r);
+            Assert.Equal(first(21), pcl.Get<string>("JobRecListName"));
+            Assert.NotEmpty(ipds.Get<PropArray>("BarcodeInfo").item);
+            Assert.True(ipds.Contains("DefaultStackerMappingId"));
         }
 
         [Fact]

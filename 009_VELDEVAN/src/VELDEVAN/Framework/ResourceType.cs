@@ -49,7 +49,6 @@ namespace VELDEVAN.Framework
         ColorSubstData,
         Colorimetric,
         ImpositionData,
-        JPDFD,
         JobDefData,
         Job_Trap,
         Notes,

@@ -711,6 +711,7 @@ namespace VELDEVAN.Services.Mocks
                                     d.Add<uint>("PostProcessingUnit", RecListAry_Ipds_Item.Get<uint>("PostProcessingUnit"));
                                     d.Add<PropArray>("TrayInfo", RecListAry_Ipds_Item.Get<PropArray>("TrayInfo"));
                                     d.Add<PropArray>("StackerInfo", RecListAry_Ipds_Item.Get<PropArray>("StackerInfo"));
+                                    d.Add<uint>("DefaultStackerMappingId", RecListAry_Ipds_Item.Get<uint>("DefaultStackerMappingId"));
                                 }
                             }
                         }
@@ -765,7 +766,6 @@ namespace VELDEVAN.Services.Mocks
                                     d.Add<int>("JobRecListDateTimeValue", RecListAry_Pcl_Item.Get<int>("JobRecListDateTimeValue"));
                                     d.Add<string>("JobRecVersion", RecListAry_Pcl_Item.Get<string>("JobRecVersion"));
                                     d.Add<PropArray>("MediaOptInfo", RecListAry_Pcl_Item.Get<PropArray>("MediaOptInfo"));
-                                    d.Add<string>("JobRecVersion", RecListAry_Pcl_Item.Get<string>("JobRecVersion"));
                                 }
                             }
                         }

@@ -816,6 +816,7 @@ namespace VELDEVAN.Services.Mocks
                         tmp.Add("PostProcessingUnit", (uint)0);
                         tmp.Add("TrayInfo", ProArray1);
                         tmp.Add("StackerInfo", ProArray2);
+                        tmp.Add("DefaultStackerMappingId", (uint)0);
                         RecListAry_Ipds[i].Add(tmp);
                     }
                 }

@@ -3,12 +3,14 @@ namespace VELDEVAN.Services.Mocks
     // Kinds and codes that the mocks write into the dictionaries they answer with. Only the members
     // the mocks use; the job-resource kinds keep the numbers that the recipe calls pass.
 
-    /// <summary>Job-resource (recipe) kinds, as the recipe calls pass them.</summary>
+    /// <summary>Job-resource (recipe) kinds, as the recipe calls pass them: the numbers of
+    /// SettingCommonModel.JOB_RESOURCE_ID (PS.ResourceManager).</summary>
     public enum ResourceType
     {
         Imposition = 2,
         Normalizer = 3,
         Trapping = 4,
+        UserRegistmark = 5,
         Watermark = 6,
         SpecialToner = 7,
         PDFPreflight = 8,
@@ -17,14 +19,13 @@ namespace VELDEVAN.Services.Mocks
         CustomNote = 15,
         Note = 16,
         ColorPatch = 17,
-        CustomImposer = 18,
-        UserRegistmark = 19,
-        Lcds = 20,
-        Ipds = 21,
-        AFPDS = 22,
-        Pcl = 23,
-        Inspection = 24,
-        InspectionLevel = 25,
+        Lcds = 18,
+        AFPDS = 19,
+        Ipds = 20,
+        Pcl = 21,
+        Inspection = 22,
+        InspectionLevel = 23,
+        CustomImposer = 24,
     }
 
     /// <summary>The same job-resource kinds as integer codes, for switches over an int.</summary>

@@ -71,7 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void Apply(Action<bool> completed)
         {
             int index = 1;
-            int type = (int)ResourceType.JPDFD;
+            int type = (int)JOB_RESOURCE_ID.FLAT_AFPDS;
             List<string> nameSet = new List<string> { };
             List<string> nameSet_Dist = new List<string> { };
 
@@ -306,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // completed is never called.
                     if (resourceSet != "")
                     {
-                        int resourceType = (int)ResourceType.JPDFD;
+                        int resourceType = (int)SettingCommonModel.JOB_RESOURCE_ID.FLAT_AFPDS;
                         ServiceLocator.Job.GetJobResourceList(resourceType, resourceSet, (result, bRes, nDetail) =>
                         {
                             if (!bRes)
