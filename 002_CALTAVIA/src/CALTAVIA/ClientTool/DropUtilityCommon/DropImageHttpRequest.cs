@@ -73,12 +73,13 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
         //è„èëÇ´
         protected override bool CallUniqueError(Dictionary<string, string> parseData)
         {
-            // Reads the recover key without checking it, so an error reply without it throws
-            // KeyNotFoundException.
-            Console.WriteLine("{0},parameter = {1}", REPLY_PARAM_KEY_RECOVER,parseData[REPLY_PARAM_KEY_RECOVER]);
+            // Reads the recover key if present; an error reply without it counts as not recoverable.
+            string recoverValue;
+            parseData.TryGetValue(REPLY_PARAM_KEY_RECOVER, out recoverValue);
+            Console.WriteLine("{0},parameter = {1}", REPLY_PARAM_KEY_RECOVER,recoverValue);
 
             bool Recover = false;
-            if(parseData[REPLY_PARAM_KEY_RECOVER] == "1"){
+            if(recoverValue == "1"){
                 Recover = true;
             }
             return Recover;
