@@ -144,7 +144,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
             else if (val.GetType().IsEnum)
             {
                 // enum
-                filteredValue = ((uint)val).ToString();
+                filteredValue = unchecked((uint)Convert.ToInt64(val)).ToString();
             }
             else if (val.GetType() == typeof(DateTime))
             {
