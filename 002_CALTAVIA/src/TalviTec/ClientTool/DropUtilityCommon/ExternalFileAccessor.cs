@@ -164,15 +164,16 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon {
         //ドロップユーティリティ初期化用
         //ドロップ先情報を記録します。
         public static void SaveDestinationSetting(DropUtilityConfig droputilityconfig) {
-            // This writes directly to the shared base path, which is a different file from the
-            // per-product lists written by the overload below.
+            // This writes a list file directly in the shared base folder, which is a different file
+            // from the per-product lists written by the overload below.
             try {
                 // xmlのシリアライズ設定を作成
                 System.Runtime.Serialization.DataContractSerializer serializer;
                 serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(DropUtilityConfig));
 
                 // xmlのシリアライズ
-                System.IO.FileStream fs = new System.IO.FileStream(mDestinationListFilePath, System.IO.FileMode.Create);
+                Directory.CreateDirectory(mDestinationListFilePath);
+                System.IO.FileStream fs = new System.IO.FileStream(Path.Combine(mDestinationListFilePath, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME), System.IO.FileMode.Create);
                 System.Xml.XmlWriter xmlwriter = System.Xml.XmlWriter.Create(fs, new System.Xml.XmlWriterSettings { Indent = true });
                 serializer.WriteObject(xmlwriter, droputilityconfig);
                 // The writer is flushed but never disposed, so the stream close below is what
@@ -238,7 +239,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon {
                 serializer = new System.Runtime.Serialization.DataContractSerializer(typeof(DropUtilityConfig));
 
                 // xmlのデシリアライズ
-                System.IO.FileStream fs = new System.IO.FileStream(mDestinationListFilePath, System.IO.FileMode.Open);
+                System.IO.FileStream fs = new System.IO.FileStream(Path.Combine(mDestinationListFilePath, CALTAVIA.ClientTool.DropUtilityCommon.Properties.DropUtilityCommonRSC.DESTINATION_LIST_FILE_NAME), System.IO.FileMode.Open);
                 try {
                     DropUtilityConfig settinglist = (DropUtilityConfig)serializer.ReadObject(fs);
                     return settinglist;
@@ -311,10 +312,18 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon {
             mLogger.LogWrite("{0} start", System.Reflection.MethodBase.GetCurrentMethod());
             try {
                 var mySerializer = new DataContractSerializer(typeof(PrintDataProp));
-                // FileShare.None makes opening fail while another process holds the file, but that
-                // IOException comes from this constructor, before the inner try, so it reaches the
-                // outer catch and is rethrown rather than returning null.
-                FileStream myFileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None);
+                // FileShare.None makes opening fail while another process holds the file; that
+                // IOException is logged and null is returned.
+                FileStream myFileStream;
+                try {
+                    myFileStream = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.None);
+                } catch (IOException ioex) {
+                    if (ioex is FileNotFoundException || ioex is DirectoryNotFoundException) {
+                        throw;
+                    }
+                    mLogger.LogWrite("{0} is already open by other process", new FileInfo(path).Name);
+                    return null;
+                }
 
                 try {
                     PrintDataProp result = (PrintDataProp)mySerializer.ReadObject(myFileStream);
