@@ -96,6 +96,7 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
                     {
                         mLogger.LogWrite("Direct GenericPrintOrderView ShowDialog end  return false");
                         this.Shutdown();
+                        return;
                     }
                 }
 
