@@ -109,9 +109,9 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
                 UtilityMethod.InfoMessage(GenericDropUtilityRSC.DAV_INPUT_DSTNAME_BLANK_MESSAGE);
                 return;
             }
-            // The name check runs only when the address changed, so saving the same server under
+            // The name check runs only when the name changed, so saving an entry under
             // its existing name passes.
-            if (DAV_SERV_ADD_TEXT.Text != mServerInfo.Address)
+            if (DAV_DESTINAT_NAME_TEXT.Text != mServerInfo.UniqueName)
             {
                 // ネームで設定内容を保存する
                 // だから、名前保存済みは不可
