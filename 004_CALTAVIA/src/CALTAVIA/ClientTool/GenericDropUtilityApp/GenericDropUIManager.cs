@@ -121,6 +121,7 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
                 {
                     UtilityMethod.ErrorMessage("DefaultSelectedIot.ini is not found");
                     ProductCMBIndex = 0;
+                    UpdateDropUtilityConfig(ProductCMBIndex);
                 }
             }
             else
