@@ -113,9 +113,9 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
         /// <param name="FileName"></param>
         internal void Update(string[] FileName)
         {
-                // The list is rebuilt from SendFilesInfo every time, so files added by an earlier
-                // Update are lost unless Tap stored them.
-                CreateTempPrintFilesInfo(FileName);
+                // The files are added to the working list, so files added by an earlier
+                // Update are kept until Tap or Cancel.
+                _TempPrintFilesInfo.AddFile(FileName);
                 POUC_USERCONTROL.RefreshView(_TempPrintFilesInfo);
         }
 
