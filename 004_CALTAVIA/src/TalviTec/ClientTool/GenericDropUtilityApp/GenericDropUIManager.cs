@@ -91,6 +91,7 @@ namespace TalviTec.ClientTool.GenericDropUtilityApp
                 {
                     UtilityMethod.ErrorMessage("DefaultSelectedIot.ini is not found");
                     ProductCMBIndex = 0;
+                    UpdateDropUtilityConfig(ProductCMBIndex);
                 }
             }
             else
