@@ -160,9 +160,10 @@ namespace TalviTec.ClientTool.GenericDropUtilityApp {
 		private void MAIN_GENERIC_WINDOW_Drop(object sender, DragEventArgs e) {
 			String [] dropsPath = e.Data.GetData(DataFormats.FileDrop) as string[];
 			GenericPrintOrderView pov = new GenericPrintOrderView(dropsPath);
+			mGDUIManager.ApplicationStatus = APPLICATION_STATUS.GENERIC_PRINTORDER_CONTROL;
 			//モーダルで起動
 			pov.ShowDialog();
-			mGDUIManager.ApplicationStatus = APPLICATION_STATUS.GENERIC_PRINTORDER_CONTROL;
+			mGDUIManager.ApplicationStatus = 0;
 		}
 		#endregion
 		/// <summary>
