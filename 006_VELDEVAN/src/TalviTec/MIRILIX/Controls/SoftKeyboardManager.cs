@@ -19,7 +19,7 @@ namespace VELDEVAN.Controls
         private const string WindowClass = "IPTip_Main_Window";
 
         private const string WindowParentClass1709 = "ApplicationFrameWindow";
-        private const string WindowClass1709 = "WIndow.UI.Core.CoreWindow";
+        private const string WindowClass1709 = "Windows.UI.Core.CoreWindow";
         private const string WindowCaption1709 = "Microsoft Text Input Application";
 
         [DllImport("user32.dll", EntryPoint = "FindWindowEx")]
@@ -66,7 +66,7 @@ namespace VELDEVAN.Controls
                 {
                     return null;
                 }
-            } while (FindWindowEx(IntPtr.Zero, IntPtr.Zero, WindowCaption1709) == IntPtr.Zero);
+            } while (FindWindowEx(tempWnd, IntPtr.Zero, WindowClass1709, WindowCaption1709) == IntPtr.Zero);
 
             return true;
         }
@@ -375,9 +375,11 @@ namespace VELDEVAN.Controls
             {
                 rootElem = VisualTreeHelper.GetParent(rootElem) as FrameworkElement;
             }
-            if (rootElem != null) {
-                this.RootElement = rootElem as Window;
+            if (rootElem == null) {
+                Logger.Debug("softkeyboard target has no hosting window");
+                return;
             }
+            this.RootElement = rootElem as Window;
             Logger.Info("show softkeyboard: category={0} target={1} root={2}", Category, target.GetType().Name, RootElement.GetType().Name);
             var targetOffset = target.TransformToAncestor(rootElem).Transform(new Point(0, 0));
             this.RootElemViewbox = new Rect(0, 0, rootElem.ActualWidth, rootElem.ActualHeight);
@@ -402,12 +404,12 @@ namespace VELDEVAN.Controls
             }
 
             
-            // Only major 6 with minor 2 or higher takes the branch that toggles the keyboard and
-            // polls. Every other version just starts the process.
+            // Major 6 with minor 2 or higher, or any later major, takes the branch that toggles the
+            // keyboard and polls. Every other version just starts the process.
             if (os.Version.Major >= 6 )
             {
                 //win8,win10
-                if (os.Version.Minor >= 2)
+                if (os.Version.Major > 6 || os.Version.Minor >= 2)
                 {
                     Process.Start(TouchKeyboardName);
                     // The keyboard process gets time to start before the toggle call. Without the
