@@ -28,6 +28,7 @@ namespace TalviTec.PPSP.Controls
         private RadGridView _radGrid;
         private int _StartTime;
         private bool _IsFlicScroll;
+        private bool _IsDirectScroll;
         private ScrollBar _scrollBar;
         /// <summary>
         /// Registered on ScrollViewer so a DoubleAnimation can drive the offset, which ScrollViewer
@@ -162,8 +163,10 @@ namespace TalviTec.PPSP.Controls
                     // Direct scrolling only after 200 ms; each step then resets the start point
                     // and time, so the offset follows pointer deltas. Example: moving from Y 300
                     // to Y 250 scrolls down by 50.
-                    if (e.Timestamp - _StartTime > 200)
+                    if (_IsDirectScroll || e.Timestamp - _StartTime > 200)
                     {
+                        _IsDirectScroll = true;
+                        _IsFlicScroll = false;
                         if (Math.Abs(roll_x) < Math.Abs(roll_y))
                         {
                             // With content scrolling in items, pixel deltas would be read as item
@@ -269,6 +272,7 @@ namespace TalviTec.PPSP.Controls
             _scrollBar = null;
             _StartTime = 0;
             _IsFlicScroll = false;
+            _IsDirectScroll = false;
             if (sender is FrameworkElement)
             {
                 (sender as FrameworkElement).ReleaseMouseCapture();
