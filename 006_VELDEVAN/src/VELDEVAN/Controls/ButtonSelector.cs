@@ -65,7 +65,7 @@ namespace VELDEVAN.Controls
         /// <summary>
         /// Every child is cast to ButtonSelectorItem, so any other child type throws. The first
         /// item with a matching Value wins. No match leaves SelectedItem unchanged and raises
-        /// nothing. The matched item is not checked here; only the previous one is unchecked.
+        /// nothing. The matched item is checked before the previous one is unchecked.
         /// </summary>
         public virtual void ChangeSelectItem(string value)
         {
@@ -75,6 +75,7 @@ namespace VELDEVAN.Controls
                 {
                     object oldSelectedItem = this.SelectedItem;
                     this.SelectedItem = item;
+                    item.IsSelected = true;
                     ChangeSelectItem(oldSelectedItem, this.SelectedItem);
                     break;
                 }
