@@ -194,6 +194,11 @@ namespace VELDEVAN.Controls
 
         private void ComboBox_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)
         {
+            NotificationObject oldNotification = e.OldValue as NotificationObject;
+            if (oldNotification != null)
+            {
+                oldNotification.PropertyChanged -= new PropertyChangedEventHandler(Notification_PropertyChanged);
+            }
             AddUndoDisplayEvent();
         }
 
@@ -247,7 +252,7 @@ namespace VELDEVAN.Controls
 
                 // When the bound value is still what it was at open but the index moved, the
                 // earlier index is put back so the display matches the source.
-                if (this.preSelectedValue == propertyInfo.GetValue(this.DataContext)
+                if (object.Equals(this.preSelectedValue, propertyInfo.GetValue(this.DataContext))
                     && this.preSelectedIndex != this.SelectedIndex)
                 {
                     this.SelectedIndex = this.preSelectedIndex;
@@ -381,9 +386,9 @@ namespace VELDEVAN.Controls
             if (outOfScreenDown > outOfScreenTop && outOfScreenDown > 0)
             {
                 // The MaxHeight in effect before this placement is kept so popUp_Closed can
-                // restore it. A second placement before closing overwrites the kept value with the
-                // already reduced height.
-                _prevPopupMaxHeight = popUp.MaxHeight;
+                // restore it. A second placement before closing keeps the value stored first.
+                if (double.IsNaN(_prevPopupMaxHeight))
+                    _prevPopupMaxHeight = popUp.MaxHeight;
                 // Above the field, the popup may only grow up to the work area top. This is the
                 // field's distance from that edge.
                 popUp.MaxHeight = Math.Abs(controlPointScreen.Y - SystemParameters.WorkArea.Top);
@@ -391,7 +396,8 @@ namespace VELDEVAN.Controls
             }
             else if (outOfScreenTop > 0)
             {
-                _prevPopupMaxHeight = popUp.MaxHeight;
+                if (double.IsNaN(_prevPopupMaxHeight))
+                    _prevPopupMaxHeight = popUp.MaxHeight;
                 // Below the field, the popup may only grow down to the work area bottom, measured
                 // from the field's lower edge.
                 popUp.MaxHeight = Math.Abs(SystemParameters.WorkArea.Bottom - dropdownPointScreen.Y);
