@@ -13,7 +13,7 @@ namespace VELDEVAN.Controls
     {
         private Boolean _init;
         /// <summary>
-        /// While logged on, the panel collapses when it has zero width or height and shows again
+        /// While logged on, the panel is hidden when it has zero width or height and shows again
         /// once it has space.
         /// </summary>
         public CommandStackPanel()
@@ -24,10 +24,11 @@ namespace VELDEVAN.Controls
 
                 if (this.ActualWidth == 0 || this.ActualHeight == 0)
                 {
-                    this.Visibility = Visibility.Collapsed;
+                    this.Opacity = 0;
                 }
                 else
                 {
+                    this.Opacity = 1;
                     this.Visibility = Visibility.Visible;
                 }
                 // The parent window may not exist at construction time, so the hookup is tried on
@@ -54,6 +55,7 @@ namespace VELDEVAN.Controls
             // When logged off, the panel is always made visible.
             if (!SystemState.LogonState.IsLogon)
             {
+                this.Opacity = 1;
                 this.Visibility = Visibility.Visible;
             }
         }
