@@ -97,6 +97,12 @@ namespace VELDEVAN.Controls.DragDrop
                 _ghostCtrl = null;
             }
 
+            if (_lastTarget != null)
+            {
+                _lastTarget.RaiseDragOverLeaveEvent(_dragSource, pos);
+                _lastTarget = null;
+            }
+
             // _dragSource is cleared only when the drop lands on a target.
             foreach (UIElement uie in VisualTreeHelper.FindElementsInHostCoordinates(pos, root))
             {
