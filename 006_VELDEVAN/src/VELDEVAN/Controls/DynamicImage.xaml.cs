@@ -118,6 +118,10 @@ namespace VELDEVAN.Controls
         public override void EndInit()
         {
             ControlBuilder.ConstructControl();
+            if (this.SelectedValue != null)
+            {
+                ChangeSelectValue(this.SelectedValue);
+            }
         }
       
         /// <summary>
