@@ -107,9 +107,10 @@ namespace VELDEVAN.Controls
                             // With item-based scrolling a data grid would move whole rows per
                             // step, so it is switched to pixel units first; if that cannot be done
                             // the move is dropped.
-                            if (_dataGrid != null && AssociatedObject.CanContentScroll)
+                            var itemsControl = _dataGrid ?? (AssociatedObject.TemplatedParent as ItemsControl);
+                            if (itemsControl != null && AssociatedObject.CanContentScroll)
                             {
-                                if (SetScrollUnit(_dataGrid) == false)
+                                if (SetScrollUnit(itemsControl) == false)
                                     return;
                             }
 
@@ -145,9 +146,10 @@ namespace VELDEVAN.Controls
 
                 if (Math.Abs(width) < Math.Abs(height))
                 {
-                    if (_dataGrid != null && AssociatedObject.CanContentScroll)
+                    var itemsControl = _dataGrid ?? (AssociatedObject.TemplatedParent as ItemsControl);
+                    if (itemsControl != null && AssociatedObject.CanContentScroll)
                     {
-                        if (SetScrollUnit(_dataGrid) == false)
+                        if (SetScrollUnit(itemsControl) == false)
                             return;
                     }
 
