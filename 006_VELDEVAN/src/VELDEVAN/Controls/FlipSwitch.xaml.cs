@@ -43,6 +43,8 @@ namespace VELDEVAN.Controls
         /// </summary>
         protected override void OnClick()
         {
+            if (_isAnimating)
+                return;
             if (IsAnimationEnable)
             {
                 // Unchecked or null plays the check animation; checked plays the uncheck
@@ -63,15 +65,19 @@ namespace VELDEVAN.Controls
                     completed = (s, e) =>
                     {
                         _sb.Completed -= completed;
+                        _isAnimating = false;
                         base.OnClick(); 
                     };
                     _sb.Completed += completed;
+                    _isAnimating = true;
                     _sb.Begin(element);
                     return;
                 }
             }
             base.OnClick();
         }
+        private bool _isAnimating;
+
         public FlipSwitch() : base()
         {
         }
