@@ -250,7 +250,18 @@ namespace VELDEVAN.Controls
         }
 
         public static readonly DependencyProperty ButtonVisibilityProperty =
-                DependencyProperty.Register("ButtonVisibility", typeof(Visibility), typeof(TitleBar), null);
+                DependencyProperty.Register("ButtonVisibility", typeof(Visibility), typeof(TitleBar), new PropertyMetadata(new PropertyChangedCallback(OnButtonVisibilityChanged)));
+
+        private static void OnButtonVisibilityChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            TitleBar bar = d as TitleBar;
+            if (bar != null && (Visibility)e.NewValue == Visibility.Collapsed)
+            {
+                bar.MinimizeBtnVisibility = Visibility.Collapsed;
+                bar.MaximizeBtnVisibility = Visibility.Collapsed;
+                bar.CloseBtnVisibility = Visibility.Collapsed;
+            }
+        }
         /// <summary>
         /// Collapsed hides all three buttons; any other value leaves their individual settings as
         /// they are.
@@ -454,7 +465,7 @@ namespace VELDEVAN.Controls
     {
         public object Convert(object[] values, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            WindowState state = (WindowState)values[0];
+            WindowState state = values[0] is WindowState ? (WindowState)values[0] : WindowState.Normal;
             TitleBar titleBar = (TitleBar)values[1];
 
             // Shows the shrink glyph while the window is maximized and the maximize glyph
