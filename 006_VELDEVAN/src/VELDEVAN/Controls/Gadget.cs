@@ -69,7 +69,7 @@ namespace VELDEVAN.Controls
                         if (carousel == null) return;
                         // The item is matched by its cell index on this grid page (row * columns +
                         // col) together with the page's container index. The confirmation text
-                        // uses item.Title, so a matching item must exist.
+                        // uses item.Title when a matching item exists.
                         var item = carousel.GadgetItems.FirstOrDefault(x => x.Index == row * currentGadgetGrid.RootGrid.ColumnDefinitions.Count + col && x.ParentIndex == carousel.ItemContainerGenerator.IndexFromContainer(currentGadgetGrid));
 
                         // Removal happens only when the callback result is true. A negative answer
@@ -80,7 +80,7 @@ namespace VELDEVAN.Controls
                             {
                                 Gadget_DeleteButton_Click(s, this, currentGadgetGrid);
                             }
-                        }, "Gadget_CanRemove_Msg", item.Title));
+                        }, "Gadget_CanRemove_Msg", item != null ? item.Title : null));
                     }
                     else
                     {
