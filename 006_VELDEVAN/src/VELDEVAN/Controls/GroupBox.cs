@@ -71,10 +71,11 @@ namespace VELDEVAN.Controls
         public GroupBox()
         {
             box.Stroke = new SolidColorBrush(Colors.Black);
+            userContentGrid.Margin = Indent;
             titileGrid.HorizontalAlignment = HorizontalAlignment.Stretch;
             titileGrid.VerticalAlignment = VerticalAlignment.Top;
             Grid destinyGrid = new Grid();
-            destinyGrid.RowDefinitions.Add(new RowDefinition());
+            destinyGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             destinyGrid.RowDefinitions.Add(new RowDefinition());
             destinyGrid.Children.Add(titileGrid);
             destinyGrid.Children.Add(userContentGrid);
