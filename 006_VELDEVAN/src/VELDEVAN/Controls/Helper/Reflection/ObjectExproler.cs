@@ -208,7 +208,7 @@ namespace VELDEVAN.Controls.Helper.Reflection
                     {
                         if (info.PropertyType == newValueObject.GetType())
                         {
-                            info.SetValue(control, value, null);
+                            info.SetValue(control, newValueObject, null);
                             return true;
                         }
                     }
@@ -336,9 +336,10 @@ namespace VELDEVAN.Controls.Helper.Reflection
                 return valueType.GetField((value as string)).GetValue(null);
             }
 
-            if (CreateInstance(valueType, new object[] { value }) != null)
+            object createdObject = CreateInstance(valueType, new object[] { value });
+            if (createdObject != null)
             {
-                return null;
+                return createdObject;
             }
             else
             {
