@@ -20,12 +20,12 @@ namespace VELDEVAN.Controls.Helper
 
         public static string GetTraceBalloon(System.Windows.DependencyObject dp)
         {
-            return (string)dp.GetValue(ToolTipHelper.TraceBalloonProperty);
+            return Convert.ToString(dp.GetValue(ToolTipHelper.TraceBalloonProperty));
         }
 
         public static void SetTraceBalloon(System.Windows.DependencyObject dp, string value)
         {
-            dp.SetValue(ToolTipHelper.TraceBalloonProperty, value);
+            dp.SetValue(ToolTipHelper.TraceBalloonProperty, Convert.ToBoolean(value));
         }
 
 
