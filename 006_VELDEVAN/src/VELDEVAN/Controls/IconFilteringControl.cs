@@ -80,7 +80,7 @@ namespace VELDEVAN.Controls
                 if (!String.IsNullOrEmpty(_iconDataMember)) 
                 { 
                     // filter2 is only created here. With no iconDataMember, picks in the value
-                    // list reach filter2 while it is still null in OnApplyFilter.
+                    // list are skipped in OnApplyFilter.
                     valueListBox.Visibility = Visibility.Visible;
                     filter2 = new CompositeFilterDescriptor();
                 }
@@ -153,7 +153,7 @@ namespace VELDEVAN.Controls
                     }
                     DataColumn.DataControl.FilterDescriptors.Add(this.filter1);
                 }
-                if (valueListBox.SelectedItems.Count > 0)
+                if (valueListBox.SelectedItems.Count > 0 && this.filter2 != null)
                 {
                     this.filter2.FilterDescriptors.Clear();
                     this.filter2.LogicalOperator = FilterCompositionLogicalOperator.Or;
