@@ -217,7 +217,7 @@ namespace VELDEVAN.Controls {
                         } else {
                             // Without "::", exactly six colons are needed: six hex groups plus the
                             // IPv4 tail.
-                            if (colon_count != IPV6_COLON_NUM - IPV4_PERIOD_NUM)
+                            if (colon_count != IPV6_COLON_NUM - 1)
                                 return false;
 
                             string[] itemStr = ip_addr.Substring(0, ip_addr.LastIndexOf(":")).Split((':'));
