@@ -122,7 +122,7 @@ namespace VELDEVAN.Controls
             if ((Boolean)d.GetValue(IsSelectedProperty) == true && item.ParentControl != null)
             {
                 ListBoxExItem current = item.ParentControl.SelectedItem as ListBoxExItem;
-                if (current != null)
+                if (current != null && current != item)
                 {
                     current.IsSelected = false;
                 }
