@@ -33,10 +33,14 @@ namespace VELDEVAN.Controls
     public class MouseTouchTapEventArgs : MouseTouchEventArgs
     {
         /// <summary>
-        /// This field hides the base Type instead of setting it, so code reading the base field
-        /// still sees ND.
+        /// This field hides the base Type; the constructor sets the base Type to Tap as well.
         /// </summary>
         public MouseTouchType Type = MouseTouchType.Tap;
+
+        public MouseTouchTapEventArgs()
+        {
+            base.Type = MouseTouchType.Tap;
+        }
     }
 
     public class MouseTouchSwipingEventArgs : MouseTouchEventArgs
@@ -58,6 +62,7 @@ namespace VELDEVAN.Controls
         public MouseTouchSwipingEventArgs(PanelMouseTouchEventGenerateBehavior generator)
         {
             _generator = generator;
+            base.Type = MouseTouchEventArgs.MouseTouchType.Swiping;
         }
 
         /// <summary>
