@@ -35,7 +35,7 @@ namespace VELDEVAN.Controls
         /// ProxyValueChanged pushes outside changes of ProxyValue into Value;
         /// RadSlider_ValueChanged pushes Value back, so the two flags below stop the round trip.
         /// </summary>
-        public static readonly DependencyProperty ProxyValueProperty = DependencyProperty.Register("ProxyValue", typeof(double), typeof(RadSlider), new FrameworkPropertyMetadata(0.0, new PropertyChangedCallback(ProxyValueChanged)));
+        public static readonly DependencyProperty ProxyValueProperty = DependencyProperty.Register("ProxyValue", typeof(double), typeof(RadSlider), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, new PropertyChangedCallback(ProxyValueChanged)));
 
         #region Property
 
