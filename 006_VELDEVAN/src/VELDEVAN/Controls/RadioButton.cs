@@ -387,7 +387,7 @@ namespace VELDEVAN.Controls
                 {
                     // No BitmapImage resource under Icon means the panel is treated as text only.
                     // A non-null string from AssemblyResource then replaces Text.
-                    if (Portability.Application.Current.Resources[Icon] as BitmapImage == null)
+                    if (Image == null)
                     {
                         if (!string.IsNullOrEmpty(this.Resource))
                         {
