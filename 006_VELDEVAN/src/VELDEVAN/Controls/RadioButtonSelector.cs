@@ -27,7 +27,7 @@ namespace VELDEVAN.Controls
                     var oldValue = SelectedItem;
                     SelectedItem = child;
                     child.IsChecked = true;
-                    ChangeSelectItem(SelectedItem, child);
+                    ChangeSelectItem(oldValue, child);
                     break;
                 }
             }
