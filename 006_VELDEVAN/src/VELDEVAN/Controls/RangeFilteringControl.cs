@@ -268,8 +268,8 @@ namespace VELDEVAN.Controls
     public class TimeSpanRangeFilteringControl : RangeFilteringControl
     {
         /// <summary>
-        /// These statics hide the base ones by name. The base Prepare reads its own fields, so
-        /// these lists are not the ones it uses.
+        /// These statics hide the base ones by name. The operator lists are handed to the base
+        /// constructor, which uses them in place of the type-based ones.
         /// </summary>
         protected override void OnApplyFilter()
         {
@@ -293,9 +293,9 @@ namespace VELDEVAN.Controls
         };
 
         /// <summary>
-        /// Only the first base parameter is passed, so empty values are kept and no unit is shown.
+        /// Empty values are kept and no unit is shown.
         /// </summary>
-        public TimeSpanRangeFilteringControl() : base(Visibility.Collapsed)
+        public TimeSpanRangeFilteringControl() : base(Visibility.Collapsed, ope1: NumericOperators1, ope2: NumericOperators2)
         {
         }
 
