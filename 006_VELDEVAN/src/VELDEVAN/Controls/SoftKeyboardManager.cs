@@ -416,13 +416,19 @@ namespace VELDEVAN.Controls
             {
                 return;
             }
-            Target = new TextBoxAdapter(target);
+            if (SkbdWindow == null)
+            {
+                Target = new TextBoxAdapter(target);
+            }
             Show(category, closedHandler);
         }
 
         public void Show(System.Windows.Controls.PasswordBox target, KeyCategory category = KeyCategory.All)
         {
-            Target = new PasswordBoxAdapter(target);
+            if (SkbdWindow == null)
+            {
+                Target = new PasswordBoxAdapter(target);
+            }
             Show(category);
         }
 
