@@ -24,7 +24,7 @@ namespace VELDEVAN.Controls
             {
                 if (Children.Count != RowDefinitions.Count)
                 {
-                    while (Children.Count != RowDefinitions.Count)
+                    while (Children.Count > RowDefinitions.Count)
                     {
                         RowDefinitions.Add(new RowDefinition() { Height = new GridLength(1, GridUnitType.Star) });
                     }
@@ -47,7 +47,7 @@ namespace VELDEVAN.Controls
             {
                 if (Children.Count != ColumnDefinitions.Count)
                 {
-                    while (Children.Count != ColumnDefinitions.Count)
+                    while (Children.Count > ColumnDefinitions.Count)
                     {
                         ColumnDefinitions.Add(new ColumnDefinition() { Width = new GridLength(1, GridUnitType.Star) });
                     }
