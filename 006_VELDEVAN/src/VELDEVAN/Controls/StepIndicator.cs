@@ -170,11 +170,12 @@ namespace VELDEVAN.Controls
                 // IndexOf makes each pass of the loop linear, so a full update is quadratic in the
                 // number of steps.
                 int stepIndex = Items.IndexOf(stepItem);
-                // With a single step the first branch wins, so its right bar is left as set above
-                // rather than reset to visible.
+                // With a single step the first branch wins, so its right bar stays collapsed;
+                // otherwise it is reset to visible.
                 if (stepIndex == 0)
                 {
                     stepItem.StepBarVisibility = Visibility.Collapsed;
+                    stepItem.RightStepBarVisibility = (Items.Count == 1) ? Visibility.Collapsed : Visibility.Visible;
                 }
                 else if (stepIndex == Items.Count - 1)
                 {
