@@ -317,7 +317,7 @@ namespace VELDEVAN.Controls
             PopResult = PopupResult.None;
             itemsPanel.Children.Clear();
             // An empty list still gets a 200-high blank area so the drop-down has a size.
-            if (ItemsSource.Count == 0)
+            if (ItemsSource == null || ItemsSource.Count == 0)
             {
                 Border tempBorder = new Border();
                 tempBorder.Height = 200;
