@@ -14,6 +14,10 @@ namespace VELDEVAN.Controls
 		/// </summary>
 		bool _nextNoOpen {get; set;} = false;
         /// <summary>
+        /// Set when ClosePopup hides an open popup, so popup_Closed does not run ClosePopup again.
+        /// </summary>
+        bool _closeRequested = false;
+        /// <summary>
         /// Stays false until SelectableMax is first set. Until then the default of 0 never disables
         /// any checkbox.
         /// </summary>
@@ -257,10 +261,11 @@ namespace VELDEVAN.Controls
             { //foucs on toggle button let it toggle by mouse or space
                 _nextNoOpen = true;
             }
-            if (OkCancelVisibility != Visibility.Visible)
+            if (OkCancelVisibility != Visibility.Visible && !_closeRequested)
             {
                 ClosePopup(PopupResult.None);
             }
+            _closeRequested = false;
             btnOpen.IsEnabled = true;
         }
 
@@ -372,6 +377,7 @@ namespace VELDEVAN.Controls
 
             this.Closed?.Invoke(this, EventArgs.Empty);
 
+            _closeRequested = popup.IsOpen;
             popup.IsOpen = false;
 
             itemsPanel.Children.Clear();
