@@ -220,6 +220,14 @@ namespace VELDEVAN.Controls
             (obj as System.Windows.Controls.Control).Loaded += box_FocusChanged;
             (obj as System.Windows.Controls.Control).GotFocus += box_FocusChanged;
             (obj as System.Windows.Controls.Control).LostFocus += box_FocusChanged;
+            if (obj is TextBox textBox)
+            {
+                textBox.TextChanged += box_FocusChanged;
+            }
+            else if (obj is PasswordBox passwordBox)
+            {
+                passwordBox.PasswordChanged += box_FocusChanged;
+            }
         }
 
         /// <summary>
