@@ -72,8 +72,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             XElement xebody = PropFactory.Model.CreateMergeDict();
             if (xebody == null) { return; }
 
-            // A cancelled dialog returns null and this method still goes on to save with that
-            // name.
+            // A cancelled dialog returns null and this method stops without saving.
             String sDropLetFileName = null;
             try
             {
@@ -85,6 +84,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 ex.Show(true);
                 return;
             }
+            if (sDropLetFileName == null) { return; }
             // The merged settings must be stored on PrintDataProp before SaveDropLetConfig, which
             // writes from that object.
             ProductSystemManager.GetInstance().PrintDataProp.SetPrinterConfig(xebody);
