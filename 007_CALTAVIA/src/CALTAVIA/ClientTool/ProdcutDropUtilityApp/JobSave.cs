@@ -68,6 +68,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             // 2.2 GB 以上のファイルが、出力先（保存するファルダ）の NTFS フォーマット領域に保存できる仕様のため
             // 今回ヘッダーサイズが拡大する状態にして対応。
             bool bigflag = false;
+            string errorMessage = null;
 
             try
             {
@@ -102,11 +103,12 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 // ジョブヘッダリソースヘッダ情報ブロックの追加
                 WriteJobBlock(bw, FILE_FORMAT_RESOURCE_DATA_ID, "", bigflag);
                 //ジョブヘッダ印刷データ情報ブロックの追加
-                WriteJobBlock(bw, FILE_FORMAT_PRINT_DATA_ID, file);
+                WriteJobBlock(bw, FILE_FORMAT_PRINT_DATA_ID, file, bigflag);
             }
             catch (Exception e)
             {
                 mLogger.LogWrite(e.Message);
+                errorMessage = e.Message;
             }
             finally
             {
@@ -117,6 +119,15 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 if (fs != null)
                 {
                     fs.Close();
+                }
+            }
+
+            if (errorMessage != null && path != null)
+            {
+                UtilityMethod.ErrorMessage(errorMessage);
+                if (fs != null)
+                {
+                    File.Delete(path);
                 }
             }
 
