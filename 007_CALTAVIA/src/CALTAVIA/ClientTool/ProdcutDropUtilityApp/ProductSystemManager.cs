@@ -92,7 +92,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             splashth = new Thread(tm);
             // A background thread, so an open splash window does not keep the process alive.
             splashth.IsBackground = true;
-            splashth.SetApartmentState(ApartmentState.MTA);
+            splashth.SetApartmentState(ApartmentState.STA);
             splashth.Start();
 
         }
@@ -106,6 +106,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 sw.ResizeMode = System.Windows.ResizeMode.NoResize;
                 sw.ShowActivated = true;
                 sw.Show();
+                System.Windows.Threading.Dispatcher.Run();
 
             }
             catch (Exception e)
