@@ -23,6 +23,11 @@ namespace CALTAVIA
         private int _uniqueId;
 
         /// <summary>
+        /// The client channel is registered once per process and shared by all instances
+        /// </summary>
+        private static bool _channelRegistered;
+
+        /// <summary>
         /// IPC query retry count
         /// </summary>
         public const int RETRY_COUNTER = 20;
@@ -47,7 +52,11 @@ namespace CALTAVIA
             _uniqueId = uniqueId;
 
             // Register channel
-            ChannelServices.RegisterChannel(new IpcClientChannel(), true);
+            if (!_channelRegistered)
+            {
+                ChannelServices.RegisterChannel(new IpcClientChannel(), true);
+                _channelRegistered = true;
+            }
 
             // Connect to remote object
             string url = "ipc://" + IpcRemoteObject.IPC_CHANNEL_NAME + uniqueId.ToString() + "/" + IpcRemoteObject.IPC_PORT_NAME;
