@@ -533,14 +533,14 @@ namespace TalviTec.ClientTool.ProdcutDropUtilityApp
                 return;
             }
 
-            if (FileAccessor.Exists(ResourceType.Platform) && ServiceLocator.Standalone)
-            {
-                _isLocalDataMode = true;
-                this.LoadServiceInfo(out props);
-            }
-
             try
             {
+                if (FileAccessor.Exists(ResourceType.Platform) && ServiceLocator.Standalone)
+                {
+                    _isLocalDataMode = true;
+                    this.LoadServiceInfo(out props);
+                }
+
                 var platformInfo = props.Get<PropDict>("Platform");
                 var deviceInfoAry = props.Get<PropArray>("Device");
                 _templatePropDict = props.Get<PropDict>("TemplatejobProps");
@@ -639,7 +639,15 @@ namespace TalviTec.ClientTool.ProdcutDropUtilityApp
                 timer.Stop();
                 propModel.Initialize(_templatePropDict, (bool res2) =>
                 {
-                    this.ShowPropDialog(propModel);
+                    if (res2)
+                    {
+                        this.ShowPropDialog(propModel);
+                    }
+                    else
+                    {
+                        Logger.Error("failed to initialize PropModel");
+                        this.ExitApplicationByError();
+                    }
                 });
             };
             timer.Start();
@@ -891,6 +899,13 @@ namespace TalviTec.ClientTool.ProdcutDropUtilityApp
                 if (_getResourceInfoCounter > 1)
                 {
                     Logger.Error("GetResourceInfo has called {0} times.", _getResourceInfoCounter);
+                    return;
+                }
+
+                if (!res)
+                {
+                    Logger.Error("GetResourceInfo failed");
+                    completed.Invoke(false);
                     return;
                 }
 
