@@ -133,7 +133,7 @@ namespace TalviTec.ClientTool.ProdcutDropUtilityApp
             splashth = new Thread(TStart);
             // A background thread does not keep the process alive once the main window has closed.
             splashth.IsBackground = true;
-            splashth.SetApartmentState(ApartmentState.MTA);
+            splashth.SetApartmentState(ApartmentState.STA);
             splashth.Start();
         }
         /// <summary>
@@ -148,6 +148,7 @@ namespace TalviTec.ClientTool.ProdcutDropUtilityApp
                 sw.ResizeMode = ResizeMode.NoResize;
                 sw.ShowActivated = true;
                 sw.Show();
+                System.Windows.Threading.Dispatcher.Run();
             }
             catch (Exception e)
             {
