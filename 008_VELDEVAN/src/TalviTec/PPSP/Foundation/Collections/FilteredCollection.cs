@@ -32,14 +32,15 @@ namespace VELDEVAN.Foundation.Collections
         }
 
         /// <summary>
-        /// Only the first item of each Add or Remove is handled, so batch notifications that carry
-        /// several items are only partly mirrored. Move and Replace are not handled at all.
+        /// Single-item Add and Remove are mirrored directly. Batch notifications, Move and Replace
+        /// rebuild the whole filtered list.
         /// </summary>
         void SourceItems_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
+                    if (e.NewItems.Count != 1) { ApplyFilter(); break; }
                     var added = (TItem)e.NewItems[0];
                     if (FilterItem(added))
                     {
@@ -57,6 +58,7 @@ namespace VELDEVAN.Foundation.Collections
                     break;
 
                 case NotifyCollectionChangedAction.Remove:
+                    if (e.OldItems.Count != 1) { ApplyFilter(); break; }
                     var removed = (TItem)e.OldItems[0];
                     // The item is removed only if it still passes the filter under the current
                     // keyword.
@@ -65,6 +67,7 @@ namespace VELDEVAN.Foundation.Collections
                     break;
 
                 case NotifyCollectionChangedAction.Reset:
+                default:
                     ApplyFilter();
                     break;
             }
