@@ -56,8 +56,8 @@ namespace VELDEVAN.Foundation.Loggings
                         //読み込んだ情報を書き込む
                         using (StreamWriter writer = new StreamWriter(stream))
                         {
-                            // A null list throws inside the try; the exception is swallowed and
-                            // the method still returns 0.
+                            // A null list throws inside the try; the exception is caught and
+                            // the method returns -1.
                             for (int i = 0; i < lines.Count; i++)
                             {
                                 writer.WriteLine(lines[i]);
@@ -69,6 +69,7 @@ namespace VELDEVAN.Foundation.Loggings
                 }
                 catch (Exception)
                 {
+                    return -1;
                 }
                 finally
                 {
