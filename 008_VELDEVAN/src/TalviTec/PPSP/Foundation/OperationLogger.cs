@@ -469,9 +469,9 @@ namespace TalviTec.PPSP.Foundation
             }
             var message = new BindingMessage( target );
             var windowTitle = message.GetWindowTitleText();
-            // IsChecked.Value throws InvalidOperationException when a three-state check box is
-            // indeterminate, unlike the HasValue test in OnToggleButtonClicked.
-            if ( target.IsChecked.Value )
+            // IsChecked is a nullable bool; the indeterminate state (null) of a three-state check
+            // box is logged as unselected, as in OnToggleButtonClicked.
+            if ( target.IsChecked.HasValue && target.IsChecked.Value )
             {
                 WriteLine( "{0}: checkbox '{1}' selected: {2} ({3})", windowTitle, target.Name, message.GetMessageText(), message.GetMessageID() );
             }
