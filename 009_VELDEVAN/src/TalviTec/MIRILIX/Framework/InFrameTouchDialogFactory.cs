@@ -322,9 +322,9 @@ namespace TalviTec.MIRILIX.Framework
 			if (InFrameTouchDialogFactoryHelper.IsMaximum)
 			{
 				marginAnimation.From = new Thickness(0, 0, 0, dialog.Margin.Bottom);
-				// The bottom margin goes from its current value to height minus that value, with
-				// the other sides zeroed, so the dialog fills the parent area.
-				marginAnimation.To = new Thickness(0, 0, 0, dialog.Height - dialog.Margin.Bottom);
+				// The bottom margin goes from its current value to zero, with the other sides
+				// zeroed, so the dialog fills the parent area.
+				marginAnimation.To = new Thickness(0, 0, 0, 0);
 			}
 			else
 			{
