@@ -29,8 +29,12 @@ namespace TalviTec.PPSP.Framework
             }
             foreach (PropertyInfo property in oldObj.GetType().GetProperties())
             {
-                // Every public property is copied by reference, with no deep copy. A read-only
-                // property or an indexer throws here.
+                // Every public property is copied by reference, with no deep copy. Read-only
+                // properties and indexers are skipped.
+                if (!property.CanWrite || property.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
                 newObj.GetType().GetProperty(property.Name).SetValue(newObj, oldObj.GetType().GetProperty(property.Name).GetValue(oldObj, null), null);
             }
         }
