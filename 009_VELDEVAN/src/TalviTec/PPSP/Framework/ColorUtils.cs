@@ -121,12 +121,12 @@ namespace TalviTec.PPSP.Framework
 
             // Given rgb range = 1
             const double BORDERRESULT = 0.003040247678018576;
-            const double BORDERCOEF = 0.45454545454545453;
+            const double BORDERCOEF = 0.41666666666666669;
 
             // Conversion for outside the range of displayed colors
             for (i = 0; i < 3; i++)
             {
-                // Values below the threshold use the linear toe. Values above use the 1/2.2 power
+                // Values below the threshold use the linear toe. Values above use the 1/2.4 power
                 // curve scaled to 0–255. Only negative results are clipped, so results above 255
                 // are not capped.
                 if (retRGB[i] < BORDERRESULT)
