@@ -106,10 +106,15 @@ namespace TalviTec.PPSP.Framework.Controls
             set { SetValue(PathProperty, value); }
         }
 
+        private HelpTargetEnum _target;
         public HelpTargetEnum Target
         {
-            get;
-            set;
+            get { return _target; }
+            set
+            {
+                _target = value;
+                OnAnchorContentPropertyChanged(this, new DependencyPropertyChangedEventArgs());
+            }
         }
 
         internal TalviTec.PPSP.Controls.Grid _helpTitle = new TalviTec.PPSP.Controls.Grid();
