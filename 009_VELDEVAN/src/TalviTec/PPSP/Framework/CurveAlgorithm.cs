@@ -90,7 +90,7 @@ namespace TalviTec.PPSP.Framework
         {
             List<ControlPointItem> gammaData = null;
 
-            if (DataGridData == null || DataGridData.Count == 0)
+            if (DataGridData == null || DataGridData.Count < 2)
             {
                 return gammaData;
             }
@@ -270,12 +270,13 @@ namespace TalviTec.PPSP.Framework
             double outValue = 0;
 
             int i = MAX_NUM_PBUT1;
-            // Samples above the last control point are filled with the last output first. This
-            // writes the list from the top down, before the lower and middle parts.
+            // Samples above the last control point are filled with the last output. They are
+            // held aside and appended after the lower and middle parts.
+            List<short> upperDatas = new List<short>();
             while (i >= spLine[n - 1].InValue)
             {
                 u = (short)(spLine[n - 1].OutValue / 10);
-                gammaDatas.Add(ClipCurveGraph(u));
+                upperDatas.Add(ClipCurveGraph(u));
                 i--;
             }
 
@@ -297,6 +298,7 @@ namespace TalviTec.PPSP.Framework
                     gammaDatas.Add(ClipCurveGraph(u));
                 }
 
+                gammaDatas.AddRange(upperDatas);
                 return gammaDatas;
             }
 
@@ -331,6 +333,7 @@ namespace TalviTec.PPSP.Framework
                 k++;
             }
 
+            gammaDatas.AddRange(upperDatas);
             return gammaDatas;
         }
 
