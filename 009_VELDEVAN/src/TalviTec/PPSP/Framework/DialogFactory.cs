@@ -318,6 +318,9 @@ namespace TalviTec.PPSP.Framework
 			if (this.Title != null)
 			{
 				this._dialogView.Title = this.Title;
+			}
+			if (this.Title != null && viewModel != null)
+			{
 				viewModel.DialogTitle = this.Title;
 				viewModel.DialogTitleTrimming = TextTrimming.CharacterEllipsis.ToString();
 				// The title text picks the header icon. The fatal check has an else, so every
