@@ -38,8 +38,7 @@ namespace TalviTec.PPSP.Framework
             CurrentFileSizeUint = fileSize;
 
             // Kind is Unspecified, so ToLocalTime treats this value as UTC; the offset properties
-            // compare it with its local conversion. Until this method runs, _date is
-            // DateTime.MinValue.
+            // compare it with its local conversion. The field starts with this same value.
             _date = new DateTime(2000, 1, 1);
             // Clearing the cached cultures makes the lazy properties below rebuild from the new
             // strings on next use; without this, old cultures would keep formatting.
@@ -438,9 +437,9 @@ namespace TalviTec.PPSP.Framework
         /// </summary>
         public int DiffHourBetweenLocalAndUtc
         {
-            // This is the local hour minus the UTC hour at the fixed instant in _date. It is read
-            // as an offset within a single day.
-            get { return _date.ToLocalTime().Hour - _date.Hour; }
+            // This is local time minus UTC at the fixed instant in _date, in whole hours rounded
+            // down, so DiffMinBetweenLocalAndUtc gives the remaining minutes.
+            get { return (int)Math.Floor((_date.ToLocalTime() - _date).TotalHours); }
         }
 
         /// <summary>
@@ -498,7 +497,7 @@ namespace TalviTec.PPSP.Framework
 
         public double GetFileSize(ulong size)
         {
-            return Convert.ToDouble(convertFileSize(size).Replace(_currentFileSizeUnit, "").Trim());
+            return Convert.ToDouble(convertFileSize(size).Replace(_currentFileSizeUnit, "").Trim(), Current.CurrentNumFormatCultureInfo);
         }
 
         public static void GetServerReport(Action<InternationalPreference> callback)
@@ -568,7 +567,7 @@ namespace TalviTec.PPSP.Framework
 
         #region サポートメソッド
 
-        private DateTime _date;
+        private DateTime _date = new DateTime(2000, 1, 1);
         private CultureInfo _currentLocaleCultureInfo;
         private readonly CultureInfo _jpCulture = new CultureInfo("ja-JP");
         private readonly CultureInfo _usCulture = new CultureInfo("en-US");
