@@ -59,6 +59,10 @@ namespace TalviTec.PPSP.Framework
         /// encoding
         /// </summary>
         private System.Text.Encoding _encoding;
+        /// <summary>
+        /// text of each TextBox as of its last text change
+        /// </summary>
+        private readonly System.Runtime.CompilerServices.ConditionalWeakTable<TextBox, string> _previousTexts = new System.Runtime.CompilerServices.ConditionalWeakTable<TextBox, string>();
         #endregion
 
         #region Method
@@ -88,6 +92,14 @@ namespace TalviTec.PPSP.Framework
         /// <param name="e">The <see cref="System.Windows.Controls.TextChangedEventArgs"/> instance containing the event data.</param>
         private void OnTextChanged(object sender, TextChangedEventArgs e)
         {
+            TextBox t = sender as TextBox;
+            string previousTxt = null;
+            if (t != null)
+            {
+                _previousTexts.TryGetValue(t, out previousTxt);
+                _previousTexts.Remove(t);
+                _previousTexts.Add(t, t.Text);
+            }
             // While an IME composition is open, the text is left alone and is only checked once
             // the composition ends.
             if (_isImeInput)
@@ -105,7 +117,6 @@ namespace TalviTec.PPSP.Framework
                 _isTextChanged = false;
                 return;
             }
-            TextBox t = sender as TextBox;
             try
             {
                 // calculate added text
@@ -119,6 +130,10 @@ namespace TalviTec.PPSP.Framework
                 // as it was before the insertion. For example, "12" plus "a" inserted at offset 2
                 // gives "12a", and removing that run gives back "12".
                 string addedTxt = currentTxt.Remove(startIndex, charsUpdatedAmount);
+                if (charsUpdatedAmount > 0 && previousTxt != null && previousTxt.Length == addedTxt.Length + change.RemovedLength)
+                {
+                    addedTxt = addedTxt.Insert(startIndex, previousTxt.Substring(startIndex, change.RemovedLength));
+                }
 
                 // The whole resulting text is validated, not only the inserted characters, so a
                 // paste that makes the text invalid as a whole is undone.
@@ -136,7 +151,7 @@ namespace TalviTec.PPSP.Framework
                 // set filterd txt
                 t.Dispatcher.BeginInvoke(((Action)(delegate
                 {
-                    _isTextChanged = true;
+                    _isTextChanged = t.Text != currentTxt;
                     t.Text = currentTxt;
                     // The caret is returned to where the rejected insertion started.
                     t.CaretIndex = startIndex;
