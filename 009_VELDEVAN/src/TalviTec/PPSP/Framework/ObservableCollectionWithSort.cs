@@ -47,9 +47,9 @@ namespace TalviTec.PPSP.Framework
             {
                 key = collection[j];
 
-                // Elements move only when CompareTo returns exactly 1. A comparer that returns
-                // another positive number leaves them unmoved. Equal items keep their order.
-                for (i = j; i > 0 && collection[i - 1].CompareTo(key) == 1; i--)
+                // Elements move when CompareTo returns any positive number.
+                // Equal items keep their order.
+                for (i = j; i > 0 && collection[i - 1].CompareTo(key) > 0; i--)
                 {
                     collection[i] = (T)collection[i - 1];
                 }
