@@ -133,7 +133,7 @@ namespace TalviTec.PPSP.Framework
                 // set filterd txt
                 t.Dispatcher.BeginInvoke(((Action)(delegate
                 {
-                    _isTextChanged = true;
+                    _isTextChanged = t.Text != currentTxt;
                     t.Text = currentTxt;
                     t.CaretIndex = startIndex;
                 })));
