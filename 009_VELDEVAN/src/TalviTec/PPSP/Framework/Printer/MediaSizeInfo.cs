@@ -230,7 +230,7 @@ namespace TalviTec.PPSP.Framework.Printer {
                 new MediaSizeInfo() { Width = 1480, Height = 1050, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_A6_LEF, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.LEF, PairingSize = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_A6 },
                 new MediaSizeInfo() { Width = 2290, Height = 3240, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_C4_2, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.SEF },
                 new MediaSizeInfo() { Width = 1620, Height = 2290, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_C5_2, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.SEF },
-                new MediaSizeInfo() { Width = 1480, Height = 1000, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_POSTCARD_LEF, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.LEF },
+                new MediaSizeInfo() { Width = 1480, Height = 1000, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_POSTCARD_LEF, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.LEF, PairingSize = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_POSTCARD },
                 new MediaSizeInfo() { Width = 1270, Height = 1880, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_127X188, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.SEF },
                 new MediaSizeInfo() { Width = 1500, Height = 2200, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_150X220, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.SEF },
                 new MediaSizeInfo() { Width = 1030, Height = 1820, Size = COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_103X182, Direction = XYZ_RSC_PAPERSIZE_DIRECTION.SEF },
