@@ -495,9 +495,9 @@ namespace TalviTec.PPSP.Framework.Printer
             }
 
             // This fallback covers both a non-STAN engine and a STAN attribute set with no row. It
-            // is the same value the PV_OHP row itself maps to, so callers cannot tell a real
-            // transparency match from no match by the result alone.
-            return COMM_CONV_MEDIA_TYPE.PV_OHP;
+            // is the same plain default that ConvertMediaTypeInfoToEnum uses when nothing
+            // matches.
+            return COMM_CONV_MEDIA_TYPE.PV_plain;
         }
 
         /// <summary>
@@ -857,8 +857,7 @@ namespace TalviTec.PPSP.Framework.Printer
                     paperType = COMM_CONV_MEDIA_TYPE.PV_thick5;
                     break;
 
-                // Transparency maps back to PV_OHP, which matches the forward case. It is also the
-                // value GetConvertMediaType returns when nothing matches.
+                // Transparency maps back to PV_OHP, which matches the forward case.
                 case COMM_MEDIA_TYPE.Transparency:
                     paperType = COMM_CONV_MEDIA_TYPE.PV_OHP;
                     break;
