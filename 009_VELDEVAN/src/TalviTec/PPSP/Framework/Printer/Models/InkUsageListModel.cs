@@ -199,10 +199,10 @@ namespace TalviTec.PPSP.Framework.Printer.Models
                 }
                 else if (devInfo.EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_EGN_JETLIKE)
                 {
-                    // Needs at least six entries in array and six items already in the list,
-                    // because both are read by index 0 to 5. UpdateList normally fills those six
+                    // Both array and the list are read by index 0 to 5, so only slots present in
+                    // both are updated. UpdateList normally fills those six
                     // items first.
-                    for (int tempI = 1; tempI <= 6; tempI++)
+                    for (int tempI = 1; tempI <= 6 && tempI <= array.Length && tempI <= Items.Count; tempI++)
                     {
                         var temp = (PropDict)array.item[tempI - 1];
                         PropDict newInfo = new PropDict();
@@ -256,7 +256,6 @@ namespace TalviTec.PPSP.Framework.Printer.Models
                         // one black item, so if several match, the last one wins.
                         if (item.Get<uint>("Type") == (uint)UPRTStructuresEnum.UPD_CONS.UPD_CONS_BLACK_INK)
                         {
-                            Clear();
                             PropDict newInfo = new PropDict();
                             newInfo.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.UPD_IC_Black);
                             newInfo.Add("Status", item.Get<uint>("Status"));
