@@ -298,10 +298,10 @@ namespace TalviTec.PPSP.Framework.Printer.Models
             {
                 return;
             }
-            // Pre/post devices are only queried when the first device in DeviceInfo.Items is
-            // cut-sheet, not the device for IotId; otherwise, or on a failed query, completed is
-            // never called.
-            if (DeviceInfo.Items[0].IsCutSheet)
+            // Pre/post devices are only queried when the device for IotId is cut-sheet;
+            // otherwise, or on a failed query, completed is never called.
+            var device = DeviceInfo.FindDeviceById(this.IotId);
+            if (device != null && device.IsCutSheet)
             {
                 ServiceLocator.Printer.GetPrePostDeviceList(this.IotId, (props, result) =>
                 {
