@@ -293,7 +293,7 @@ namespace TalviTec.PPSP.Framework.Printer.Models {
 				}
 
 				// cutsheet only
-				if(DeviceInfo.Items[0].IsCutSheet) {
+				if(DeviceInfo.FindDeviceById(this.IotId).IsCutSheet) {
 					ServiceLocator.Printer.GetFuserStatus(IotId, (dict, result) => {
 						if(result == ServiceResult.Success) {
 							this.IsFuserWarmup = dict.Get<bool>("IsFuserWarmup");
@@ -334,7 +334,7 @@ namespace TalviTec.PPSP.Framework.Printer.Models {
 				this.SysStatus = sysStatus;
 
 				// SDN_582114 対応
-				if(DeviceInfo.Items[0].IsCutSheet) {
+				if(DeviceInfo.FindDeviceById(this.IotId).IsCutSheet) {
 					if((this.Status == PrinterStatus.FinisherError) || (this.Status == PrinterStatus.HDDEncryptError)) {
 						if((this.FuserStatus == (UInt32)PrinterWarmupState.WARMUP_SLEEP)
 						|| (this.FuserStatus == (UInt32)PrinterWarmupState.WARMUP_ACTIVE)) {
