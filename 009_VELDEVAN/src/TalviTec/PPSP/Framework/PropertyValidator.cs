@@ -336,7 +336,7 @@ namespace TalviTec.PPSP.Framework
         {
             // Compares two digit strings by numeric value without parsing the whole number, so it
             // cannot overflow: leading zeros are dropped, a longer string is larger, and equal
-            // lengths are compared by suffix. For example "12" against "9" gives true.
+            // lengths are compared digit by digit. For example "12" against "9" gives true.
             string a = strA.TrimStart('0');
             string b = strB.TrimStart('0');
 
@@ -351,10 +351,10 @@ namespace TalviTec.PPSP.Framework
             {
                 for (int i = 0; i < a.Length; i++)
                 {
-                    if (int.Parse(a.Substring(i)) > int.Parse(b.Substring(i)))
+                    if (a[i] > b[i])
                         return true;
 
-                    if (int.Parse(a.Substring(i)) < int.Parse(b.Substring(i)))
+                    if (a[i] < b[i])
                         return false;
                 }
                 return false;
