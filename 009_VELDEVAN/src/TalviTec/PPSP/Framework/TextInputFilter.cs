@@ -102,7 +102,7 @@ namespace TalviTec.PPSP.Framework
 
 
                 // The whole insertion is rejected, with a beep, when any character in it is
-                // prohibited. Over-length text is not cut, only put back.
+                // prohibited. Over-length text has the added characters cut so that it fits.
                 if (this.HasProhibitedChar(currentINPUtTxt))
                 {
                     currentTxt = originalTxt;
@@ -112,16 +112,19 @@ namespace TalviTec.PPSP.Framework
                 {
                     int maxLength = t.MaxLength;
 
-                    // Text within MaxLength is left as it is. Otherwise the text is reset to
-                    // currentTxt, including its excess.
-                    if (t == null || currentTxt.Length <= maxLength)
+                    // Text within MaxLength, or with no MaxLength set, is left as it is.
+                    // Otherwise the added characters are cut so that the text fits.
+                    if (t == null || maxLength <= 0 || currentTxt.Length <= maxLength)
                         return;
+                    int keep = Math.Max(0, Math.Min(addedLength, maxLength - originalTxt.Length));
+                    currentTxt = originalTxt.Insert(carretIndex, currentINPUtTxt.Substring(0, keep));
+                    carretIndex += keep;
                 }
 
                 // For Text Change loop protection
                 t.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    _isTextChanged = true;
+                    _isTextChanged = t.Text != currentTxt;
                     t.Text = currentTxt;
                     t.CaretIndex = carretIndex;
                 }));
