@@ -134,9 +134,10 @@ namespace VELDEVAN.Framework.ViewModels
 
             FilterItems = new List<FilterItem>();
 
-            // Only an exact Server value starts on the server. Any combination, including Network
-            // alone, starts on the client model.
-            if (_selectableType == SelectableSourceType.Server)
+            // A value with Server but without Client starts on the server. Any other combination,
+            // including Network alone, starts on the client model.
+            if ((_selectableType & SelectableSourceType.Server) != 0 &&
+                (_selectableType & SelectableSourceType.Client) == 0)
             {
                 _sourceType = FileSelectionSourceType.Server;
                 _model = new ServerFileSelectionModel();
@@ -938,6 +939,11 @@ namespace VELDEVAN.Framework.ViewModels
                                 // アクセス許可チェッカー（情報取得はできるだけ独立処理としているので切り出しをここまで元ソースに関与させない）
                                 networkModel.ConnectNetworkFolder(tmpfolder.Get<string>("DestName"), (resC) =>
                                 {
+                                    if (model.IsCanceled == true)
+                                    {
+                                        Logger.Warn("reload folder canceled");
+                                        return;
+                                    }
                                     // The callback reads _model when it runs, not the networkModel
                                     // captured above, so the folder item is bound to whatever
                                     // model is current at that time.
