@@ -59,8 +59,7 @@ namespace TalviTec.PPSP.Framework.ViewModels
             IEnumerable<TItemModel> filtedItems = _model.Where(x => FilterItem(x));
             Items = new ObservableCollection<TItemModel>(filtedItems);
 
-            // The handler stays on the model passed in here, even if Model is later assigned
-            // another list.
+            // The handler moves to the new list when Model is later assigned another list.
             _model.CollectionChanged += _items_CollectionChanged;
         }
        
@@ -122,7 +121,13 @@ namespace TalviTec.PPSP.Framework.ViewModels
             {
                 if (!object.ReferenceEquals(_model, value))
                 {
+                    if (_model != null)
+                        _model.CollectionChanged -= _items_CollectionChanged;
                     _model = value;
+                    if (_model != null)
+                        _model.CollectionChanged += _items_CollectionChanged;
+                    Items = new ObservableCollection<TItemModel>(_model != null ? _model.Where(x => FilterItem(x)) : Enumerable.Empty<TItemModel>());
+                    OnPropertyChanged("ItemNum");
                     OnPropertyChanged("Model");
                 }
             }
