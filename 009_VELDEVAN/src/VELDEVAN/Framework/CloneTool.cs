@@ -25,6 +25,10 @@ namespace VELDEVAN.Framework
             Type type = oldObj.GetType();
             foreach (var item in type.GetProperties())
             {
+                if (!item.CanWrite || item.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
                 //新老对象属性赋值
                 newObj.GetType().GetProperty(item.Name).SetValue(newObj, oldObj.GetType().GetProperty(item.Name).GetValue(oldObj, null), null);
             }
