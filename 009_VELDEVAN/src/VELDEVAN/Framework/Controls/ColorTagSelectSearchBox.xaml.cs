@@ -267,7 +267,7 @@ namespace VELDEVAN.Framework.Controls
             // Without OK and Cancel, every way of closing counts as a plain close and raises
             // Closed. With them shown, a dismiss raises nothing and PopResult stays None as set in
             // OpenPopup.
-            if (this.OkCancelVisibility != System.Windows.Visibility.Visible)
+            if (this.OkCancelVisibility != System.Windows.Visibility.Visible && !_closingPopup)
                 ClosePopup(PopupResult.None);
             this.btnOpen.IsEnabled = true;
         }
@@ -305,9 +305,12 @@ namespace VELDEVAN.Framework.Controls
                 var a = i as CheckBox;
                 if (a != null)
                 {
-                    a.IsChecked = (sender as CheckBox).IsChecked;
+                    if (a.IsEnabled)
+                        a.IsChecked = (sender as CheckBox).IsChecked;
+                    UpdateSelectableMax();
                 }
             }
+            UpdateSelectAllCheck();
         }
 
         /// <summary>
@@ -388,13 +391,16 @@ namespace VELDEVAN.Framework.Controls
         /// before the check boxes are cleared, so handlers can still read their states through
         /// Children.
         /// </summary>
+        private bool _closingPopup;
         private void ClosePopup(PopupResult result)
         {
             this.PopResult = result;
 
             if (Closed != null)
                 Closed(this, EventArgs.Empty);
+            _closingPopup = true;
             this.popup.IsOpen = false;
+            _closingPopup = false;
             this.itemGrid.Children.Clear();
         }
 
