@@ -96,8 +96,7 @@ namespace VELDEVAN.Framework.Controls
                     {
                         help_title = help_title.Replace("({0})", "").Trim();
                     }
-                    // Target is copied at the time the link is built, so setting Target after
-                    // AnchorContent or Path does not reach an existing link.
+                    // Target is copied at the time the link is built; setting Target rebuilds the link.
                     HelpHyperLink link = new HelpHyperLink 
                     {
                         AnchorContent = help_title,
@@ -125,8 +124,7 @@ namespace VELDEVAN.Framework.Controls
                 typeof(ExplanationBlockItem),
                 new PropertyMetadata(OnContentPropertyChanged));
         /// <summary>
-        /// Each change adds another TextBlock and does not clear the old ones, so setting Content
-        /// twice stacks both texts in the same cell.
+        /// Each change clears the old TextBlock and adds a new one for the current text.
         /// </summary>
         private static void OnContentPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
@@ -153,6 +151,7 @@ namespace VELDEVAN.Framework.Controls
             }
             ToolTipService.SetToolTip(text, tool_tip_text);
 
+            actn._helpContent.Children.Clear();
             actn._helpContent.Children.Add(text);
         }
         #endregion
@@ -171,7 +170,16 @@ namespace VELDEVAN.Framework.Controls
                 typeof(string),
                 typeof(ExplanationBlockItem),
                 new PropertyMetadata(OnAnchorContentPropertyChanged));
-        public HelpTargetEnum Target { get; set; }
+        private HelpTargetEnum _target;
+        public HelpTargetEnum Target
+        {
+            get { return _target; }
+            set
+            {
+                _target = value;
+                OnAnchorContentPropertyChanged(this, new DependencyPropertyChangedEventArgs());
+            }
+        }
 
         #endregion
 
