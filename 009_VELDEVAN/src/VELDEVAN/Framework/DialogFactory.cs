@@ -190,8 +190,10 @@ namespace VELDEVAN.Framework
                 _dialogView.ShowAutoCloseDialog = ShowAutoCloseDialog;
                 _dialogView.isLastModalDialogUpdate = isLastModalDialogUpdate;
 
-                _dialogView.Opened += (s, e) =>
+                EventHandler openedHandler = null;
+                openedHandler = (s, e) =>
                 {
+                    _dialogView.Opened -= openedHandler;
                     DialogFactory<TDialogModel, TDialogViewModel, TView>._isOpening = false;
                     if (lastFocusContent != null)
                     {
@@ -216,6 +218,7 @@ namespace VELDEVAN.Framework
                         }
                     };
                 };
+                _dialogView.Opened += openedHandler;
             }
 
             _dialogView.Show(isModeless, OwnerWindow, Topmost);
@@ -247,8 +250,10 @@ namespace VELDEVAN.Framework
 
             if (this._dialogView != null)
             {
-                _dialogView.Opened += (s, e) =>
+                EventHandler openedHandler = null;
+                openedHandler = (s, e) =>
                 {
+                    _dialogView.Opened -= openedHandler;
                     DialogFactory<TDialogModel, TDialogViewModel, TView>._isOpening = false;
                     if (lastFocusContent != null)
                     {
@@ -271,6 +276,7 @@ namespace VELDEVAN.Framework
                         }
                     };
                 };
+                _dialogView.Opened += openedHandler;
             }
 
             _dialogView.Show(isModeless, OwnerWindow, Topmost);
@@ -313,6 +319,8 @@ namespace VELDEVAN.Framework
         }
         private void InitDialogViewModelSetting(DialogViewModel vm)
         {
+            if (vm == null)
+                return;
             // Must run after Show, because the owner chain and the manager's counters are only set
             // once the window has opened.
             vm.OnModelessDialog = DialogFactoryManager.OnModelessDialog(this._dialogView);
@@ -449,6 +457,9 @@ namespace VELDEVAN.Framework
             if (Title != null)
             {
                 this._dialogView.Title = Title;
+            }
+            if (Title != null && viewModel != null)
+            {
                 viewModel.DialogTitle = Title;
                 // ì–˜ê¸°ì¸ì§€ í‹€ë¦°ì• ì¸ì§€ ì§€ì •
                 viewModel.DialogTitleTrimming = TextTrimming.CharacterEllipsis.ToString();
@@ -482,21 +493,21 @@ namespace VELDEVAN.Framework
                 }
             }
 
-            if (OkButtonText != null)
+            if (OkButtonText != null && viewModel != null)
             {
                 viewModel.OkButtonText = OkButtonText;
             }
-            if (CancelButtonText != null)
+            if (CancelButtonText != null && viewModel != null)
             {
                 viewModel.CancelButtonText = CancelButtonText;
             }
 
-            if (TitleIcon != null)
+            if (TitleIcon != null && viewModel != null)
             {
                 viewModel.DialogTitleIcon = TitleIcon;
             }
 
-            if (TitleBarStyle != null)
+            if (TitleBarStyle != null && viewModel != null)
             {
                 viewModel.TitleBarStyle = TitleBarStyle;
             }
@@ -612,8 +623,7 @@ namespace VELDEVAN.Framework
 
         public void ShowEmptyDialog()
         {
-            // Passes a null view model, so the setting steps that write to the view model will
-            // fail on it.
+            // Passes a null view model, so the setting steps that write to the view model skip it.
             CreateDialogView(default(TDialogViewModel), null, null, false, null, false, false);
         }
     }
