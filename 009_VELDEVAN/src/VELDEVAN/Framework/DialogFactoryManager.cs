@@ -159,7 +159,7 @@ namespace VELDEVAN.Framework
             }
             // - Modal ì¸ ê²½ìš° ëª¨ë“œ ì˜¤í”ˆ ì¹´ìš´íŠ¸ .. ì²˜ë¦¬ .....
             // ì¬ê·€ í˜¸ì¶œ ì²˜ë¦¬ cascade dialog ì˜ ê²½ìš° .. .
-            return OnModelessDialog(wnd.Owner.Owner);
+            return OnModelessDialog(wnd.Owner);
         }
 
 
