@@ -114,11 +114,11 @@ namespace VELDEVAN.Framework {
                                     else if (type2 == typeof(double)) {
                                         propDict.Add(pair[1], Double.Parse(pair[2]));
                                     }
-                                    else if (type2.IsEnum == true) {
-                                        propDict.Add(pair[1], UInt32.Parse(pair[2]));
+                                    else if (type2 != null && type2.IsEnum == true) {
+                                        propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(type2, pair[2])));
                                     }
                                     else {
-                                        Logger.Error("{0} is not supported by FileAccessor.", type2.ToString());
+                                        Logger.Error("{0} is not supported by FileAccessor.", pair[0]);
                                     }
                                 }
                             }
@@ -180,9 +180,9 @@ namespace VELDEVAN.Framework {
                                 propDict.Add(pair[1], Double.Parse(pair[2]));
                             }
                             else if (type2.IsEnum == true) {
-                                // Enum values are stored and reloaded as their number parsed as
+                                // Enum values are reloaded as their number converted to
                                 // UInt32, not as the enum type.
-                                propDict.Add(pair[1], UInt32.Parse(pair[2]));
+                                propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(type2, pair[2])));
                             }
                             else {
                                 Logger.Error("{0} is not supported by FileAccessor.", type2.ToString());
