@@ -51,9 +51,10 @@ namespace VELDEVAN.Framework.InFrameTouch
                                .FirstOrDefault();
 
 
-            // If the target is not in the list, animationflag is left true.
+            // If the target is not in the list, animationflag is cleared again.
             if (returnValue == null)
             {
+                animationflag = false;
                 return;
             }
             WrapPanel dialog = returnValue._InFrameDialog;
