@@ -189,13 +189,22 @@ namespace VELDEVAN.Framework
             InFrameTouchDialogFactoryHelper.animationflag = true;
             // StartOpening runs first and sets the wait cursor and the mark. Creation stops if
             // another opening is under way or a dialog is already shown.
-            if (this.StartOpening() || InFrameTouchDialogFactoryHelper.IsShowInFrameDialog)
+            if (this.StartOpening())
             {
+                InFrameTouchDialogFactoryHelper.animationflag = false;
+                return false;
+            }
+            if (InFrameTouchDialogFactoryHelper.IsShowInFrameDialog)
+            {
+                this.CancelOpening();
+                InFrameTouchDialogFactoryHelper.animationflag = false;
                 return false;
             }
             // Without a parent type, the maximize command has no ancestor to take its size from.
             if (HasMaximumButton && parentType == null)
             {
+                this.CancelOpening();
+                InFrameTouchDialogFactoryHelper.animationflag = false;
                 return false;
             }
             else if (parentType != null)
@@ -286,8 +295,9 @@ namespace VELDEVAN.Framework
             }
             else if (view.DataContext == null)
             {
-                // Releases the opening mark and the wait cursor before giving up.
+                // Releases the opening mark, the wait cursor and the animation flag before giving up.
                 this.CancelOpening();
+                InFrameTouchDialogFactoryHelper.animationflag = false;
                 return false;
             }
             inFrameDialogGrid.Children.Add(view);
