@@ -86,7 +86,7 @@ namespace VELDEVAN.Framework
 				t.Dispatcher.BeginInvoke(new Action(
 					() =>
 					{
-						_isTextChanged = true;
+						_isTextChanged = t.Text != currentTxt;
 						t.Text = currentTxt;
 						// The caret offset is clamped to 0..Length because the restored text may
 						// be shorter than the offset.
