@@ -193,6 +193,7 @@ namespace VELDEVAN.Framework
                 case "es-ES":
                 case "fr-FR":
                 case "pt-BR":
+                case "pt-PT":
                     return time.ToString("d'/'M'/'yyyy H':'mm':'ss");
 
                 case "nl-NL":
@@ -951,6 +952,7 @@ namespace VELDEVAN.Framework
                 case "es-ES":
                 case "fr-FR":
                 case "pt-BR":
+                case "pt-PT":
                     return "d/M/yyyy";
 
                 case "nl-NL":
