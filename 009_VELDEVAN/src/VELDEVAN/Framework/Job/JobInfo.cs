@@ -822,6 +822,13 @@ namespace VELDEVAN.Framework.Job
                                         {
                                             this.HoldCompleteJobListFrozenColumunNum = refValue;
                                         }
+                                        if (values.Length >= 9)
+                                        {
+                                            if (Int32.TryParse(values[idx++], out refValue))
+                                            {
+                                                this.HoldErrorCompleteJobListFrozenColumunNum = refValue;
+                                            }
+                                        }
                                     }
                                 }
                             }
@@ -1234,6 +1241,23 @@ namespace VELDEVAN.Framework.Job
                         {
                             this.ErrorCompleteJobColumnWidth = AppSettings.Current.ErrorCompleteJobColumnWidth;
                         }
+                        if (jobListPreference.Contains("HoldErrorCompleteJobColumnWidth"))
+                        {
+                            this.HoldErrorCompleteJobColumnWidth = new List<double>(); // not null.
+                            string[] values = jobListPreference.Get<string>("HoldErrorCompleteJobColumnWidth").Split(separator, StringSplitOptions.RemoveEmptyEntries);
+                            foreach (var value in values)
+                            {
+                                double refValue;
+                                if (Double.TryParse(value, out refValue))
+                                {
+                                    this.HoldErrorCompleteJobColumnWidth.Add(refValue);
+                                }
+                                else
+                                {
+                                    break;
+                                }
+                            }
+                        }
 
                         if (jobListPreference.Contains("JobFilter"))
                         {
@@ -1354,6 +1378,10 @@ namespace VELDEVAN.Framework.Job
                                     if (values.Length >= 8)
                                     {
                                         this.HoldCompleteVarietyListView = values[7];
+                                        if (values.Length >= 9)
+                                        {
+                                            this.HoldErrorCompleteVarietyListView = values[8];
+                                        }
                                     }
                                 }
                             }
