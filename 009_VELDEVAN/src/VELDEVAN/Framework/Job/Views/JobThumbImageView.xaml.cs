@@ -44,13 +44,17 @@ namespace VELDEVAN.Framework.Job.Views
         }
 
         /// <summary>
-        /// Opens the large preview for the first Image in this view's visual tree, not necessarily
-        /// the icon that was clicked.
+        /// Opens the large preview for the Image nearest to the icon that was clicked, searching
+        /// upward from the icon within this view's visual tree.
         /// </summary>
         private void Icon_PreviewMouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
             var viewModel = this.DataContext as JobThumbImageViewModel;
-            var image = VisualTreeHelper.FindChild<Image>(this);
+            Image image = null;
+            for (var element = sender as System.Windows.DependencyObject; element != null && image == null && element != this; element = System.Windows.Media.VisualTreeHelper.GetParent(element))
+            {
+                image = VisualTreeHelper.FindChild<Image>(element);
+            }
 
             if (viewModel != null && image != null)
             {
