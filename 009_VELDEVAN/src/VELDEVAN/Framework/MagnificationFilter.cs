@@ -103,7 +103,7 @@ namespace VELDEVAN.Framework
                 // handler.
                 t.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    _isTextChanged = true;
+                    _isTextChanged = t.Text != currentTxt;
 
                     t.Text = currentTxt;
                     t.CaretIndex = offset;
