@@ -161,8 +161,8 @@ namespace VELDEVAN.Framework.Models
             {
                 return 0;
             }
-            // double.Parse follows the current culture's decimal separator.
-            return double.Parse(_dict[key]);
+            // double.Parse uses the invariant culture's decimal separator.
+            return double.Parse(_dict[key], System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }
