@@ -54,9 +54,9 @@ namespace VELDEVAN.Framework
             {
                 index = collection[i];
                 j = i;
-                // Tests for exactly 1 rather than > 0, so a CompareTo that returns some other
-                // positive value is treated as "not greater" and the items are not swapped.
-                while ((j > 0) && collection[j - 1].CompareTo(index) == 1)
+                // Any positive CompareTo result counts as "greater", so the item is moved
+                // past it; equal items are not moved.
+                while ((j > 0) && collection[j - 1].CompareTo(index) > 0)
                 {
                     collection[j] = collection[j - 1];
                     --j;
