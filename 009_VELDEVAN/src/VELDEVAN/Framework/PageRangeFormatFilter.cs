@@ -122,7 +122,7 @@ namespace VELDEVAN.Framework
                 // own TextChanged handler is not done directly here.
                 t.Dispatcher.BeginInvoke(new Action(() =>
                 {
-                    _isTextChanged = true;
+                    _isTextChanged = t.Text != currentTxt;
                     t.Text = currentTxt;
 
                     if (offset > currentTxt.Length)
