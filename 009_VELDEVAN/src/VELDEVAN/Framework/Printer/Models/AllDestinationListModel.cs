@@ -18,6 +18,8 @@ namespace VELDEVAN.Framework.Printer.Models {
             ServiceLocator.Printer.GetAllStackerInfoList(this.IotId, (array, result) => {
                 if (result == ServiceResult.Success) {
                     this.UpdateItems(completed, array);
+                } else if (completed != null) {
+                    completed(false);
                 }
             });
         }
