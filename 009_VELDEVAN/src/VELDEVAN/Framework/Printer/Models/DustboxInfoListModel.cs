@@ -26,16 +26,21 @@ namespace VELDEVAN.Framework.Printer.Models {
             var info = DeviceInfo.FindDeviceById(this.IotId);
             if (info == null) {
                 Logger.Error("device not found: id {0}", this.IotId);
-                // When the device is unknown or uses continuous sheet, completed is never called.
+                // When the device is unknown, completed reports failure.
+                if (completed != null) completed(false);
                 return;
             }
             if (info.IsContinuousSheet) {
+                if (completed != null) completed(true);
                 return;
             }
             ServiceLocator.Printer.GetDustboxInfoList(this.IotId, (dict, result) => {
                 if (result == PrintService.ServiceResult.Success) {
-                    // On a failed service result completed is never called either.
+                    // On a failed service result completed reports failure.
                     this.UpdateList(completed, dict);
+                }
+                else {
+                    if (completed != null) completed(false);
                 }
             });
         }
