@@ -176,9 +176,9 @@ namespace VELDEVAN.Framework.Printer.Models
                     for (int i = 1; i <= 6; i++)
                     {
                         // Slots are addressed by fixed index, so this update runs only when a
-                        // previous load left at least six items. The array must also hold at least
-                        // six entries.
-                        if (Count < 6) { break; }
+                        // previous load left at least six items. Slots past the end of a shorter
+                        // array are left as they are.
+                        if (Count < 6 || i > array.Length) { break; }
 
                         int index = 0;
                         PropDict item = new PropDict();
@@ -211,7 +211,7 @@ namespace VELDEVAN.Framework.Printer.Models
                             item.Add("Level", Items[index].Level);
                         }
 
-                        if (Items[i - 1].IsCrumReady)
+                        if (Items[index].IsCrumReady)
                         {
                             item.Add("Crum", 0u);
                         }
@@ -230,7 +230,7 @@ namespace VELDEVAN.Framework.Printer.Models
                     // sort places it after the eight black, cyan, magenta and yellow colours. If
                     // the last item is one of those eight, extColor stays UNKNOWN and Type 5
                     // entries are dropped.
-                    if (DeviceInfo.Items[0].SpTonerSupportedFront && Items.Count > 0)
+                    if (devInfo.SpTonerSupportedFront && Items.Count > 0)
                     {
                         var colorType = Items[Items.Count-1].Color; 
                         switch (colorType)
@@ -331,7 +331,6 @@ namespace VELDEVAN.Framework.Printer.Models
                         // one wins, and with none the list is unchanged.
                         if (itemDict.Get<uint>("Type") == (uint)UPRTStructuresSABAEnum.UPD_IOT_QUANTITY_UNIT.SQU_DRUM)
                         {
-                            Clear();
                             PropDict item = new PropDict();
                             item.Add("Color", (uint)UPRTStructuresSABAEnum.UPD_IOT_COL.K);
                             item.Add("Status", itemDict.Get<uint>("Status"));
