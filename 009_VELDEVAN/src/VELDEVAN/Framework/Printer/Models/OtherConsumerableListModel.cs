@@ -116,6 +116,7 @@ namespace VELDEVAN.Framework.Printer.Models
             {
                 Add(dustboxInfoItemModel);
             }
+            completed?.Invoke(true);
         }
 
         #endregion
