@@ -331,7 +331,7 @@ namespace VELDEVAN.Framework.Printer.Models
         #region methods
         /// <summary>
         /// Nothing is loaded and completed is never invoked when noLoad or extends is set, or when
-        /// the first device is not cut sheet, or when the service call fails; callers must not wait
+        /// the device is not cut sheet, or when the service call fails; callers must not wait
         /// on it in those cases.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
@@ -346,9 +346,9 @@ namespace VELDEVAN.Framework.Printer.Models
                 return;
             }
 
-            // The device kind is taken from the first entry in DeviceInfo.Items, not from the
-            // device matching IotId.
-            if (DeviceInfo.Items[0].IsCutSheet)
+            // The device kind is taken from the device matching IotId.
+            var device = DeviceInfo.FindDeviceById(IotId);
+            if (device != null && device.IsCutSheet)
             {
                 ServiceLocator.Printer.GetPrePostDeviceList(IotId, (props, result) =>
                 {
