@@ -85,9 +85,29 @@ namespace VELDEVAN.Framework.Printer.Models
             _addShowAll = bAddShowAll;
             _removeUserCustomIotNotSupported = bRemoveUserCustomIotNotSupported;
             // Subscribes to the shared list for this device so the items are rebuilt whenever its
-            // sizes change; nothing here unsubscribes, so the shared list keeps this model alive.
-            CommonPaperSizeList.GetInstance(iotId).PaperSizeChanged += PaperSizeListModel_PaperSizeChanged;
+            // sizes change; the subscription holds this model only weakly and removes itself once
+            // the model has been collected.
+            _SubscribeWeakly(CommonPaperSizeList.GetInstance(iotId), this);
             _UpdateItems();
+        }
+
+        /// <summary>
+        /// Forwards change events to the model through a weak reference, so the shared list does
+        /// not keep the model alive.
+        /// </summary>
+        private static void _SubscribeWeakly(CommonPaperSizeList list, PaperSizeListModel model)
+        {
+            WeakReference weak = new WeakReference(model);
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                PaperSizeListModel target = weak.Target as PaperSizeListModel;
+                if (target != null)
+                    target.PaperSizeListModel_PaperSizeChanged(s, e);
+                else
+                    list.PaperSizeChanged -= handler;
+            };
+            list.PaperSizeChanged += handler;
         }
 
         /// <summary>
