@@ -55,7 +55,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 var newItem = new FeederTrayItemModel(propDict, device.EngineType, SystemConfiguration.Current.MarketRegion, false, false);
                 if (IsVisibleItem(newItem))
                 {
-                    var sameItem = this.Where(x => x.SourceType == newItem.SourceType).FirstOrDefault() as FeederTrayItemModel;
+                    var sameItem = this.OfType<FeederTrayItemModel>().Where(x => x.SourceType == newItem.SourceType).FirstOrDefault();
                     if (sameItem != null)
                     {
                         sameItem.Refresh(propDict);
