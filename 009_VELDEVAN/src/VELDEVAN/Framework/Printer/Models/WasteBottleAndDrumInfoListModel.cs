@@ -112,8 +112,7 @@ namespace VELDEVAN.Framework.Printer.Models
         #region Methods
 
         /// <summary>
-        /// On any result other than OK, the callback is never invoked, so a caller waiting on
-        /// completed gets no answer.
+        /// On any result other than OK, completed is invoked with false.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
@@ -122,6 +121,10 @@ namespace VELDEVAN.Framework.Printer.Models
                 if (result == ServiceResult.OK)
                 {
                     UpdateList(completed, array);
+                }
+                else if (completed != null)
+                {
+                    completed(false);
                 }
             });
         }
@@ -211,10 +214,15 @@ namespace VELDEVAN.Framework.Printer.Models
                 }
 
                 // In-place patching relies on the existing Items layout matching the slot table.
-                // An empty or shorter list makes the Items lookups throw.
+                // An empty or shorter list triggers a full reload instead of a patch.
                 if (device.EngineType == UPD_ENGINE.UPD_ENGINEPRIORITY || device.EngineType == UPD_ENGINE.UPD_ENGINEBILBAO)
                 {
                     Dictionary<UPD_CS, int> ConsListNumberCON = device.EngineType == UPD_ENGINE.UPD_ENGINEPRIORITY ? ConsListNumberCH2 : ConsListNumberVELLENEX;
+                    if (Items.Count < ConsListNumberCON.Count)
+                    {
+                        LoadAsync(completed);
+                        return;
+                    }
                     //parse and sort FIO list (shown for CH2 and VELLENEX Printer)
                     for (int i = 0; i < array.Length; i++)
                     {
