@@ -115,18 +115,22 @@ namespace VELDEVAN.Framework
                 else
                 {
                     int maxLength = t.MaxLength;
-                    // Text within MaxLength is accepted as is; longer text is replaced by the same
-                    // text, so the flag setting and caret move are the only effect.
-                    if (t == null || currentTxt.Length <= maxLength)
+                    // Text within MaxLength, or with no MaxLength set, is accepted as is; longer
+                    // text has the added characters cut so that it fits.
+                    if (t == null || maxLength <= 0 || currentTxt.Length <= maxLength)
                     {
                         return;
                     }
+                    int keep = Math.Max(0, Math.Min(i, maxLength - strNotChanged.Length));
+                    currentTxt = strNotChanged.Insert(offset, strChanged.Substring(0, keep));
+                    offset += keep;
                 }
                 t.Dispatcher.BeginInvoke(new Action(
                     () =>
                     {
                         _isTextChanged = true;
                         t.Text = currentTxt;
+                        _isTextChanged = false;
                         t.CaretIndex = offset;
                     }));
             }
