@@ -141,9 +141,9 @@ namespace VELDEVAN.Framework.ViewModels
 
             private void PropertyChangedOnTargetObject(object sender, PropertyChangedEventArgs e)
             {
-                // A null name means that everything changed, so every dependent registered for any
-                // source is announced.
-                if (e.PropertyName == null)
+                // A null or empty name means that everything changed, so every dependent registered
+                // for any source is announced.
+                if (string.IsNullOrEmpty(e.PropertyName))
                 {
                     AllPropertyChanged();
                     return;
