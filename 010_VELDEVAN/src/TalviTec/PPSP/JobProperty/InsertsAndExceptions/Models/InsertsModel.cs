@@ -133,6 +133,10 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
              SpecialPagesItemModel existingItem = null;
              foreach (SpecialPagesItemModel t in baseModel.SpecialPageItems)
              {
+                 if (!_isNew && t == origItem)
+                 {
+                     continue;
+                 }
                  if (t.SpecialPageType == SpecialPageTypeEnum.TYPE_INSERTS)
                  {
                      if (t.IndexPage == Item.IndexPage && t.InsertsPosition.Equals(Item.InsertsPosition))
@@ -216,6 +220,10 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
              }
              else
              {
+                 if (index == -1)
+                 {
+                     index = baseModel.SpecialPageItems.IndexOf(origItem);
+                 }
                  if (index > -1)
                  {
                      baseModel.RemoveSpecialPageAt(index);
