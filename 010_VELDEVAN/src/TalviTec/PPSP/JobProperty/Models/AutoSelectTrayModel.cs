@@ -95,7 +95,7 @@ namespace TalviTec.PPSP.JobProperty.Models
 
                 if (convMedia == COMM_CONV_MEDIA_TYPE.MEDIA_TYPE_USER_11_RESERVED1)
                 {
-                    _originalDict.Add("PaperTypeUI", convMedia.ToString() + "?" + PaperTypeCustomNumber.ToString());
+                    _originalDict.Add("PaperTypeUI", ((int)convMedia).ToString() + "?" + PaperTypeCustomNumber.ToString());
                 }
                 else
                 {
