@@ -57,6 +57,12 @@ namespace TalviTec.PPSP.JobProperty.Models
                             setting.Add("CallLcdsDefault", true);
                             ServiceLocator.Queue.GetTemplateJobProps(setting, (res4, props2) =>
                             {
+                                if (res4.Equals(ServiceResult.ERROR))
+                                {
+                                    TalviTec.PPSP.Foundation.Logger.Error("GetTemplateJobProps result={0}", res4);
+                                    completed(false);
+                                    return;
+                                }
                                 // Overwrites _originalDict after DefaultPropertyDict has taken the
                                 // first result; that dictionary keeps the earlier object.
                                 _originalDict = props2;
