@@ -862,9 +862,9 @@ namespace TalviTec.PPSP.JobProperty.Models
 
         #region CreasePositon
         /// <summary>
-        /// Reference length for crease positions. When the selected size's name equals the string
-        /// EnumUtility gives for SET_CHAR, ChgPrintPaperSizeLength is used. Otherwise the item's
-        /// own nPaperSizeHeight is used.
+        /// Reference length for crease positions. When no size is selected, or the selected size's
+        /// name equals the string EnumUtility gives for SET_CHAR, ChgPrintPaperSizeLength is used.
+        /// Otherwise the item's own nPaperSizeHeight is used.
         /// </summary>
         public uint CurrentPaperSizeHeight
         {
@@ -879,7 +879,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                          EnumUtility.GetString(CommonInfoEnum.COMM_MEDIA_SIZE.SET_CHAR);
                 }
 
-                if (!bIsChar)
+                if (!bIsChar && SelectedPaperSizeItem != null)
                 {
                     return SelectedPaperSizeItem.nPaperSizeHeight;
                 }
