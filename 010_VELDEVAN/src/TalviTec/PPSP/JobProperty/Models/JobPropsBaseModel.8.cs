@@ -114,8 +114,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                     backCoverStockPageItem.StockFeedAssist = BackCoverStockFeedAssist;
 
                     backCoverStockPageItem.FormatAsBackCoverItem();
-                    // With clearFlag false, the existing back cover is assumed to be the last item
-                    // in the list.
+                    // With clearFlag false, the existing back cover entry is replaced.
                     AddBackCoverPage(backCoverStockPageItem, clearFlag);
                 }
 
@@ -448,9 +447,10 @@ namespace TalviTec.PPSP.JobProperty.Models
             }
             else
             {
-                // Replacement removes the last item without checking its type. The back cover must
-                // therefore be last in the list, and the list must not be empty.
-                int index = SpecialPageItems.Count - 1;
+                // Replacement removes the existing back cover entry, wherever it is in the list,
+                // and appends the new one.
+                var backCoverStockPageItem = SpecialPageItems.First(item => item.SpecialPageType == SpecialPageTypeEnum.TYPE_BACKCOVER);
+                int index = SpecialPageItems.IndexOf(backCoverStockPageItem);
                 RemoveSpecialPageAt(index);
                 AddSpecialPage(coverData);
             }
