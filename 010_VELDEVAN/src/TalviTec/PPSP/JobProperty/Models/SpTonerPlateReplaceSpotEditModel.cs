@@ -417,8 +417,7 @@ namespace VELDEVAN.JobProperty.Models
 
                     // After the user confirms, the stored profile preference is reset to DEFAULT
                     // and the request is repeated without a profile. If the user declines, or the
-                    // retry does not return OK, callback is never invoked and Load's completed
-                    // never fires.
+                    // retry does not return OK, callback reports false.
                     AsyncMessage.ShowWarningMessage((sender, e) =>
                     {
                         if (e.result == AsyncMessageResult.OK)
@@ -439,7 +438,15 @@ namespace VELDEVAN.JobProperty.Models
                                     }
                                     callback.Invoke(true);
                                 }
+                                else
+                                {
+                                    callback.Invoke(false);
+                                }
                             });
+                        }
+                        else
+                        {
+                            callback.Invoke(false);
                         }
                     }, 1, "spotColor_preference_notExist_error");
                 }
