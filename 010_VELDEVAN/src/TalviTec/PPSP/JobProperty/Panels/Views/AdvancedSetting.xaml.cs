@@ -28,15 +28,27 @@ namespace TalviTec.PPSP.JobProperty.Panels.Views
             InitializeComponent();
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-            // A logon level change returns the tree to the top; does nothing until Loaded has
-            // found the scroll viewer.
-            SystemState.LogonState.LogonLevelChanged += (s, e) => { if (_scrollViewer != null) _scrollViewer.ScrollToVerticalOffset(0); };
+            Unloaded += AdvancedSetting_Unloaded;
 
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
         }
 
+        // A logon level change returns the tree to the top; does nothing until Loaded has
+        // found the scroll viewer.
+        private void LogonState_LogonLevelChanged(object sender, EventArgs e)
+        {
+            if (_scrollViewer != null) _scrollViewer.ScrollToVerticalOffset(0);
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
         private void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
             if (_scrollViewer == null)
             {
                 // Looked up once, since the ScrollViewer exists only after the template is
