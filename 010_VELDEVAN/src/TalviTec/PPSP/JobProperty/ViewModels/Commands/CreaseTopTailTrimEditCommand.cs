@@ -212,9 +212,9 @@ namespace TalviTec.PPSP.JobProperty.ViewModels.Commands
             var item = _viewModel.SelectedPaperSizeItem;
 
             // プロポーション仕様見直し
-            _isSelectedPaperSizeConflict = item.IsSplitPaper || (item.PaperSizeValue == Services.CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE)
+            _isSelectedPaperSizeConflict = item != null && (item.IsSplitPaper || (item.PaperSizeValue == Services.CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_NONE)
                                            || ((item.nPaperSizeWidth != 0) && (item.nPaperSizeHeight != 0)
-                                               && ((item.nPaperSizeWidth < SIZE_PAPER_WIDTH_MIN) || (item.nPaperSizeHeight < SIZE_PAPER_HEIGHT_MIN) || (item.nPaperSizeHeight > SIZE_PAPER_HEIGHT_MAX)));
+                                               && ((item.nPaperSizeWidth < SIZE_PAPER_WIDTH_MIN) || (item.nPaperSizeHeight < SIZE_PAPER_HEIGHT_MIN) || (item.nPaperSizeHeight > SIZE_PAPER_HEIGHT_MAX))));
 
             // 用紙サイズ競合なしの場合、出力用紙サイズの幅・長さを確認
             if (!_isSelectedPaperSizeConflict)
