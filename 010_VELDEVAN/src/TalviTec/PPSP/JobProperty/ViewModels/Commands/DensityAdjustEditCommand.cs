@@ -32,7 +32,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels.Commands
             string name = null;
 
             name = _viewModel.Model.ImageTonerCurveName;
-            DensityAdjustPropFactory factory = new DensityAdjustPropFactory(ShowPageKind.Add, name, null, PageFrom.Job);
+            DensityAdjustPropFactory factory = new DensityAdjustPropFactory(ShowPageKind.Edit, name, null, PageFrom.Job);
 
             factory.ShowDialog((result, newName) =>
             {
