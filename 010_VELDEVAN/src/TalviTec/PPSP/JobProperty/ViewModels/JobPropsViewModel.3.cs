@@ -103,7 +103,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
             {
                 // The time picker supplies a full DateTime, so this replaces both date and time in
                 // the model, not just the clock part.
-                Model.AutoJobStartSpecifiedDayAndTime = value.ToLocalTime();
+                Model.AutoJobStartSpecifiedDayAndTime = value.ToUniversalTime();
             }
         }
 
