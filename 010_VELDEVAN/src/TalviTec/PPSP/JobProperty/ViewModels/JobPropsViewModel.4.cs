@@ -563,10 +563,10 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
                         // 用紙種類
                         try
                         {
-                            // Here the key is the enum's ToString() text, where the APS branch
-                            // uses its invariant numeric string. Any exception from the lookup
+                            // Here the key is the enum's invariant numeric string, as in the APS
+                            // branch. Any exception from the lookup
                             // becomes the "unknown" label.
-                            paperTypeName = ComboBox.GetStringFromValue("JobPropCombo_PaperTypeNumber", paperTypeValue.ToString());
+                            paperTypeName = ComboBox.GetStringFromValue("JobPropCombo_PaperTypeNumber", ((int)paperTypeValue).ToString(CultureInfo.InvariantCulture));
                         }
                         catch (Exception ex)
                         {
