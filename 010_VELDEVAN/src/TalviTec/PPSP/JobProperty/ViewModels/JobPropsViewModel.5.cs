@@ -122,6 +122,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         }
 
         [DependentProperty("IsSlipSheetInsertBeforeJobUnitEnabled")]
+        [DependentProperty("BlankPapersFront")]
         [DependentProperty("BlankPapersFrontTrayUI")]
         public bool IsBlankPapersFrontTrayUIEnable
         {
@@ -200,6 +201,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         }
 
         [DependentProperty("IsSlipSheetInsertAfterJobUnitEnabled")]
+        [DependentProperty("BlankPapersBack")]
         [DependentProperty("BlankPapersBackTrayUI")]
         public bool IsBlankPapersBackTrayUIEnable
         {
