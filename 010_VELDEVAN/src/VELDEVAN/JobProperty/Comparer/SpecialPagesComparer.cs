@@ -31,15 +31,14 @@ namespace VELDEVAN.JobProperty.Comparer
             int ret = x.IndexPage.CompareTo(y.IndexPage);
             if (ret == 0)
             {
-                // A repeated-media item always goes first on its page, and this check is made
-                // before any check on y.
-                if (x.SpecialPageType == SpecialPageTypeEnum.TYPE_REPEAT)
+                // A repeated-media item always goes first on its page, ahead of any other type.
+                if (x.SpecialPageType == SpecialPageTypeEnum.TYPE_REPEAT && y.SpecialPageType != SpecialPageTypeEnum.TYPE_REPEAT)
                 {
-                    // When both items are TYPE_REPEAT this still returns -1 for either order, so
-                    // two repeats on one page never compare as equal.
+                    // When both items are TYPE_REPEAT neither branch applies and they compare as
+                    // equal.
                     ret = -1;
                 }
-                else if (y.SpecialPageType == SpecialPageTypeEnum.TYPE_REPEAT)
+                else if (y.SpecialPageType == SpecialPageTypeEnum.TYPE_REPEAT && x.SpecialPageType != SpecialPageTypeEnum.TYPE_REPEAT)
                 {
                     ret = 1;
                 }
@@ -77,19 +76,19 @@ namespace VELDEVAN.JobProperty.Comparer
                 }
                 else if (x.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS && y.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)
                 {
-                    if (int.Parse(x.ExceptionsPageRangeMode) == 1)
+                    if (int.Parse(x.ExceptionsPageRangeMode) == 1 && int.Parse(y.ExceptionsPageRangeMode) != 1)
                     {
                         ret = -1;
                     }
-                    else if (int.Parse(y.ExceptionsPageRangeMode) == 1)
+                    else if (int.Parse(y.ExceptionsPageRangeMode) == 1 && int.Parse(x.ExceptionsPageRangeMode) != 1)
                     {
                         ret = 1;
                     }
-                    else if (int.Parse(x.ExceptionsPageRangeMode) == 2)
+                    else if (int.Parse(x.ExceptionsPageRangeMode) == 2 && int.Parse(y.ExceptionsPageRangeMode) != 2)
                     {
                         ret = -1;
                     }
-                    else if (int.Parse(y.ExceptionsPageRangeMode) == 2)
+                    else if (int.Parse(y.ExceptionsPageRangeMode) == 2 && int.Parse(x.ExceptionsPageRangeMode) != 2)
                     {
                         ret = 1;
                     }
