@@ -56,9 +56,10 @@ namespace VELDEVAN.JobProperty
             
 			model.SetImpositionTemplateJobId(res =>
             {
-                // If setting the template job ID fails, the error message is shown but
-                // CancelOpening is not called.
+                // If setting the template job ID fails, the error message is shown and
+                // CancelOpening is called.
                 if (!res) {
+                    CancelOpening();
                     AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                 } else {
                     // The editor opens only once layout retrieval reports ready. Otherwise a
@@ -67,6 +68,7 @@ namespace VELDEVAN.JobProperty
                     {
                         if (!ret)
                         {
+                            CancelOpening();
                             AsyncMessage.ShowWarningMessageOK((s, e) => { }, "ImpositionTemplate_StartFailed_NotReady");
                             return;
                         }
