@@ -597,9 +597,9 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                     int index = -1;
                     foreach (SpecialPagesItemModel model in baseModel.SpecialPageItems)
                     {
-                        // The entry to replace is the exception entry with the same Page. Keeping
-                        // its index keeps its place in the list.
-                        if (model.Page.Equals(item.Page) && model.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)
+                        // The entry to replace is the exception entry with the same Page as the
+                        // entry being edited. Keeping its index keeps its place in the list.
+                        if (model.Page.Equals(origItem.Page) && model.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)
                         {
                             index = baseModel.SpecialPageItems.IndexOf(model);
                             baseModel.RemoveSpecialPage(model);
