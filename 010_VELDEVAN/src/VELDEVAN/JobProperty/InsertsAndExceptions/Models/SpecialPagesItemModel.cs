@@ -404,6 +404,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             // returned text ends up in the summary.
             if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_UNI_PDL3GE)
             {
+                Setting = string.Empty;
                 stringBuilder.Append(SetMediaOrCustomInformation());
             }
 
@@ -432,7 +433,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
         }
 
         /// <summary>
-        /// Parses one range token. It returns null when an upper bound, or a single page number, is
+        /// Parses one range token. It returns null when a bound, or a single page number, is
         /// not a number, and otherwise returns a filled PageRangeItem. ExceptionsPageRangeMode must
         /// parse, and str must not be null.
         /// </summary>
@@ -500,23 +501,20 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                     try
                     {
                         pageRangeItem.Max = SystemConfiguration.Current.DocumentPageRange;
+                        pageRangeItem.Min = int.Parse(str.Substring(0, num));
                     }
                     catch
                     {
                         return null;
                     }
-
-                    // The lower bound is parsed outside any try, so a non-numeric start such as
-                    // "a-" throws instead of returning null.
-                    pageRangeItem.Min = int.Parse(str.Substring(0, num));
                 }
                 else
                 {
-                    // As above, a bad lower bound throws; only a bad upper bound returns null. Min
+                    // A bad lower or upper bound returns null. Min
                     // is not checked against Max here, so "9-3" comes back as Min 9 and Max 3.
-                    pageRangeItem.Min = int.Parse(str.Substring(0, num));
                     try
                     {
+                        pageRangeItem.Min = int.Parse(str.Substring(0, num));
                         pageRangeItem.Max = int.Parse(str.Substring(num + 1));
                     }
                     catch
