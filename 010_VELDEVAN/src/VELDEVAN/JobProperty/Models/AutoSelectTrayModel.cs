@@ -600,7 +600,9 @@ namespace VELDEVAN.JobProperty.Models
                                     // the first underscore.
                                     if (itemsDictionary.Length > 1)
                                     {
-                                        PaperTypeCustomNumber = int.Parse(itemsDictionary[1]);
+                                        PaperTypeCustomNumber = isClient && (uint)ct >= (uint)(COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START)
+                                            ? (int)ct - (int)COMM_CONV_MEDIA_TYPE.e_CONV_USER_CUSTOM_PAPER_TYPE_START + 1
+                                            : int.Parse(itemsDictionary[1]);
                                     }
                                     else
                                     {
@@ -647,8 +649,8 @@ namespace VELDEVAN.JobProperty.Models
                         else if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.RP10I_PRODUCT)
                         {
                             // RP10I uses the same '?' restoring and parsing as RP9. It also copies
-                            // FeedAssist and UseDevice, but does not change the custom number or
-                            // name.
+                            // FeedAssist and UseDevice, and sets the custom number when the value
+                            // carries an index, but does not change the custom name.
                             bool isClient = _parentModel.OptionKind == PrintOptionKind.Driver || _parentModel.OptionKind == PrintOptionKind.DropUtility;
                             if (isClient)
                             {
@@ -659,6 +661,8 @@ namespace VELDEVAN.JobProperty.Models
                             MediaTypeInfoItemModel mediaTypeInfo = MediaTypeInfoConverter.GetMediaTypeInfo(ct);
                             if (mediaTypeInfo != null)
                             {
+                                if (mediaTypeInfo.PaperType == COMM_MEDIA_TYPE.e_CUSTOM_1 && itemsDictionary.Length > 1)
+                                    PaperTypeCustomNumber = int.Parse(itemsDictionary[1]);
                                 PaperType = ((int)mediaTypeInfo.PaperType).ToString();
                                 MediaTypeCoatingMaterial = ((int)mediaTypeInfo.CoatingMaterial).ToString();
                                 MediaTypeTabbed = ((int)mediaTypeInfo.Tabbed).ToString();
