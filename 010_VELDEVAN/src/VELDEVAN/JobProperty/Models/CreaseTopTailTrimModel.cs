@@ -552,11 +552,11 @@ namespace VELDEVAN.JobProperty.Models
         {
             get
             {
-                return Get<uint>("Realtimealignmentcorrectionmode");
+                return Get<uint>("RealtimeAlignmentCorrectionMode");
             }
             set
             {
-                _set("Realtimealignmentcorrectionmode", value);
+                _set("RealtimeAlignmentCorrectionMode", value);
             }
         }
 
