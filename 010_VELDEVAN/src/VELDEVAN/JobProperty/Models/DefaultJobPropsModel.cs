@@ -131,8 +131,8 @@ namespace VELDEVAN.JobProperty.Models
                 // Switches off the LCDS flag and asks for VpType 11 instead of the empty VpType
                 // used by the earlier requests.
                 dict.Set<bool>("CallLcdsDefault", false);
-                // The AFPDS step below sets VpType again only through the flags, so it keeps the
-                // VpType 11 set here whenever IPDS is on.
+                // The AFPDS and OneBitTiff steps below set VpType back to the empty value used
+                // by the earlier requests.
                 dict.Set<bool>("CallAfpdsDefault", false);
                 dict.Set<string>("VpType", 11u.ToString());
                 ServiceLocator.Queue.GetTemplateJobProps(dict, (res1, props) =>
@@ -173,6 +173,7 @@ namespace VELDEVAN.JobProperty.Models
             {
                 dict.Set<bool>("CallLcdsDefault", false);
                 dict.Set<bool>("CallAfpdsDefault", true);
+                dict.Set<string>("VpType", "");
 
                 ServiceLocator.Queue.GetTemplateJobProps(dict, (res1, props) =>
                 {
@@ -216,6 +217,7 @@ namespace VELDEVAN.JobProperty.Models
                 // CallOneBitTiffDefault is never cleared afterwards, so it stays true in the
                 // shared dictionary if Load is called again.
                 dict.Set<bool>("CallOneBitTiffDefault", true);
+                dict.Set<string>("VpType", "");
 
                 ServiceLocator.Queue.GetTemplateJobProps(dict, (res1, props) =>
                 {
