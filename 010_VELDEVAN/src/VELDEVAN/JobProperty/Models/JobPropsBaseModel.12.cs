@@ -272,12 +272,12 @@ namespace VELDEVAN.JobProperty.Models
             else
             {
                 // When isNew is false, a front cover entry must already be in the list, or First
-                // throws. The replacement is appended at the end of the list instead of taking the
-                // old position.
+                // throws. The replacement takes the old position in the list.
                 var idxData = SpecialPageItems.First(item => item.SpecialPageType == SpecialPageTypeEnum.TYPE_FRONTCOVER);
                 var idx = SpecialPageItems.IndexOf(idxData);
                 RemoveSpecialPageAt(idx);
-                AddSpecialPage(coverData);
+                SpecialPageItems.Insert(idx, coverData);
+                OnPropertyChanged("SpecialPageItems");
             }
         }
 
@@ -333,9 +333,10 @@ namespace VELDEVAN.JobProperty.Models
             }
             else
             {
-                // When isNew is false, the back cover is taken to be the last item in the list,
-                // and that last item is removed whatever its type.
-                RemoveSpecialPageAt(SpecialPageItems.Count - 1);
+                // When isNew is false, a back cover entry must already be in the list, or First
+                // throws. That entry is removed and the replacement is appended.
+                var idxData = SpecialPageItems.First(item => item.SpecialPageType == SpecialPageTypeEnum.TYPE_BACKCOVER);
+                RemoveSpecialPageAt(SpecialPageItems.IndexOf(idxData));
                 AddSpecialPage(coverData);
             }
         }
