@@ -1345,7 +1345,7 @@ namespace VELDEVAN.JobProperty.Models
                     useChgPrintPaperSize = this.SelectedPaperSizeItem.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.OTHER_SIZE);
                 }
 
-                if (!useChgPrintPaperSize)
+                if (!useChgPrintPaperSize && this.SelectedPaperSizeItem != null)
                 {
                     return this.SelectedPaperSizeItem.nPaperSizeHeight;
                 }
