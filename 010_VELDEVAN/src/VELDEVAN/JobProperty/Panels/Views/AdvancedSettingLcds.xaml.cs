@@ -147,11 +147,13 @@ namespace VELDEVAN.JobProperty.Panels.Views
                 // 잉크 검사 설정, 기존에 스캔기능이 없는 모델은 발생하지 않아야한다.
                 if (temp.KeyName == "JobPropTree_JobProperty_InspectionSettingModeGroupView")
                 {
-                    // Inspection settings are collapsed directly on the entry, not through the
-                    // return value.
+                    // Inspection settings are collapsed directly on the entry and also reported
+                    // through the return value.
                     if (SystemConfiguration.Current.IsInspectionEnable == false)
                         temp.Visibility = Visibility.Collapsed;                    
 
+                    if (SystemConfiguration.Current.IsInspectionEnable == false)
+                        return false;
                 }
             }
             return true;
