@@ -32,21 +32,31 @@ namespace VELDEVAN.JobProperty.Panels.Views
 
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-            // Any change of logon level returns the settings list to its top.
-            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                {
-                    _scrollViewer.ScrollToVerticalOffset(0);
-                }
-            };
+            Unloaded += AdvancedSetting_Unloaded;
 
             // The selectable control works on this tree.
             this.AdvancedSettingSelectableControl.SelectTarget = this.AdvancedSettingTree;
         }
 
+        // Any change of logon level returns the settings list to its top.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+            {
+                _scrollViewer.ScrollToVerticalOffset(0);
+            }
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
         private void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             // The ScrollViewer sits inside the tree's template, so it can only be found once the
             // control is loaded; it is looked up once and then kept.
             if (_scrollViewer == null)
