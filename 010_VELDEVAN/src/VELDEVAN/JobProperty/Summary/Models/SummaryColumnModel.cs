@@ -233,7 +233,10 @@ namespace VELDEVAN.JobProperty.Summary.Models
                     // Modified values are folded into the original first so the full set, not only
                     // the changes, goes into the summary and to the server.
                     _originalDict.Merge(_modifiedDict);
-                    _summary.Merge(_originalDict);
+                    if (_summary != null)
+                    {
+                        _summary.Merge(_originalDict);
+                    }
 
                     PropDict base_set_data = new PropDict();
                     base_set_data.Add<uint>("LogonLevel", (uint)SystemState.LogonState.CurrentLevel);
