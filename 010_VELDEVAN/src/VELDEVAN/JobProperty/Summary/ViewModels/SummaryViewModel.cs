@@ -306,7 +306,7 @@ namespace VELDEVAN.JobProperty.Summary.ViewModels
                     summaryListCount++;
                     // For a unit judged not visible, category data is still stored and it is still
                     // offered to the finisher lists. It is never added to a summary list. The
-                    // return also stops the scan of its siblings.
+                    // scan then moves on to its siblings.
                     var check = CheckVisibility(propertyItem);
                     if (check == false)
                     {
@@ -315,7 +315,7 @@ namespace VELDEVAN.JobProperty.Summary.ViewModels
                         propertyItem.ItemClassType = type;
                         JudgFinisherProperty(propertyItem);
                         propertyItem = null;
-                        return;
+                        continue;
                     }
 
                     propertyItem.Category = category;
@@ -620,7 +620,7 @@ namespace VELDEVAN.JobProperty.Summary.ViewModels
         /// </summary>
         private static void AddFinisherPropertyItemUnit()
         {
-            if (AlreadyContainFinisher(propertyItem))
+            if (isFIMP || AlreadyContainFinisher(propertyItem))
                 return;
 
             if (dataType == DisplayMember.COMM_INPUT_FILE.AUAF_COM_LAPC_INPUT_FILE_ENABLE)
