@@ -181,12 +181,15 @@ namespace VELDEVAN.JobProperty.Summary.Views
                 }
             }
 
-            // Print and export are hidden for Driver and DropUtility. Nothing here makes the panel
-            // visible again, so once collapsed it stays collapsed if the DataContext changes to
-            // another kind.
+            // Print and export are hidden for Driver and DropUtility and shown again for any
+            // other kind when the DataContext changes.
             if (optionKind == PrintOptionKind.Driver || optionKind == PrintOptionKind.DropUtility)
             {
                 this.ExtraCommandPanel.Visibility = Visibility.Collapsed;
+            }
+            else
+            {
+                this.ExtraCommandPanel.Visibility = Visibility.Visible;
             }
 
         }
