@@ -43,10 +43,11 @@ namespace VELDEVAN.JobProperty
                 dialogModel = new TransferDestinationModel(this, _vm.AutoJobTransferServerName, _vm.AutoJobTransferServerType);
                 dialogModel.Load(result =>
                 {
-                    // After a failed load this still goes on to build the view below.
+                    // After a failed load the view below is not built.
                     if (!result)
                     {
                         CancelOpening();
+                        return;
                     }
 
                     TransferDestinationVM vm = new TransferDestinationVM(dialogModel);
