@@ -1262,6 +1262,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         }
 
         [DependentProperty("Crease")]
+        [DependentProperty("TopAndTailTrim")]
         public bool ShowCreasePreview
         {
             // The crease preview is also shown when neither crease nor trim is on, so the area is
@@ -1508,6 +1509,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         }
 
         [DependentProperty("Crease")]
+        [DependentProperty("TopAndTailTrim")]
         public bool ShowTrimPreview
         {
             get { return !Crease && TopAndTailTrim; }
