@@ -1782,13 +1782,12 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                // This member-job shortcut returns the black point compensation flag, not the
-                // yellow-primary flag, so in that case the two controls share one enabled state.
+                // This member-job shortcut returns the yellow-primary flag from the model as it is.
                 if (Model.OptionKind == PrintOptionKind.MemberJob &&
                     !Model.IsRGBColorCorrectionsUnitEnabled &&
                     !Model.IsRgbMakeUpPriorityUnitEnabled)
                 {
-                    return Model.IsRgbBlackPointCompensationUnitEnabled;
+                    return Model.IsPreserveYellowPrimaryUnitEnabled;
                 }
                 // This stays enabled while either RGB correction or RGB makeup is on; it is
                 // disabled only when both are off.
