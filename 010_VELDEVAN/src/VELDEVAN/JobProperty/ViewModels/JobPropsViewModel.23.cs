@@ -812,7 +812,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         public bool IsRgbMakeUpPriorityPreIconEnabled => Model.IsRgbMakeUpPriorityPreIconEnabled;
 
         /// <summary>
-        /// The member-job branch returns the CMYK PDL rendering intent flag and tests the CMYK
+        /// The member-job branch returns the RGB PDL rendering intent flag and tests the RGB
         /// make-up priority icon. The other branch uses the RGB make-up priority.
         /// </summary>
         [DependentProperty("RgbMakeUpPriority")]
@@ -823,9 +823,9 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 //パターン1:RIPタイプがスタンダードRIPの場合、入力プロファイル・モニタープロファイル切替無効の場合
                 if ((Model.OptionKind == PrintOptionKind.MemberJob) &&
-                        (!Model.IsRIPTypePreIconEnabled || !Model.IsCmykMakeUpPriorityPreIconEnabled))
+                        (!Model.IsRIPTypePreIconEnabled || !Model.IsRgbMakeUpPriorityPreIconEnabled))
                 {
-                    return Model.IsUsePdlCmykRenderingIntentPreIconEnabled;
+                    return Model.IsUsePdlRgbRenderingIntentPreIconEnabled;
                 }
                 else
                 {
