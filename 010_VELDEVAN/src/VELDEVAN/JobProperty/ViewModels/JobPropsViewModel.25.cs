@@ -692,11 +692,16 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// <value>
         /// True:上書き許可、False:上書き不可
         /// </value>
+        [DependentProperty(nameof(UseSpToner))]
+        [DependentProperty(nameof(UseSpTonerPreIcon))]
+        [DependentProperty(nameof(SpTonerUseMode))]
+        [DependentProperty(nameof(ColorMode))]
+        [DependentProperty(nameof(BackSideColorMode))]
         public bool IsSpTonerCmykOverlapModeFrontPreIconEnabled
         {
-            // This property carries no DependentProperty attributes, so unlike its siblings it is
-            // not re-evaluated when UseSpToner, UseSpTonerPreIcon or SpTonerUseMode change; the
-            // rules are otherwise those of the page-range and calibration switches.
+            // Like its siblings, this property is re-evaluated when UseSpToner, UseSpTonerPreIcon
+            // or SpTonerUseMode change; the rules are those of the page-range and calibration
+            // switches.
             get
             {
                 if ((this.Model.OptionKind != PrintOptionKind.JointJob && this.Model.OptionKind != PrintOptionKind.MemberJob)
