@@ -82,7 +82,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                                 Drilled = (CommonInfoEnum.COMM_MEDIA_DRILLED)currDrilled
                             }, out convPaperTypeNumber, DeviceInfo.Items[0].EngineType);
 
-                            paperTypeName = ComboBox.GetStringFromValue("JobPropCombo_PaperTypeNumber", ((int)convPaperTypeNumber).ToString());
+                            paperTypeName = ComboBox.GetStringFromValue("JobPropCombo_PaperTypeNumber", convPaperTypeNumber.ToString());
                         }
 
                         sRetVal += JobPropertyStrings.PaperType_Title + COLON_STR + paperTypeName + "\n";
