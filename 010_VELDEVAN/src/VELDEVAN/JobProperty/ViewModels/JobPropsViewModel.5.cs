@@ -125,9 +125,10 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // Only a user-defined size with nPaperSizeType 0 takes its width limit from
                 // PaperSizeWidthMaximum. Every other size returns the fixed break value as the
-                // upper limit. SelectedPaperSizeItem must not be null here, because its setter
-                // ignores null but the model may still start out without a selection.
-                if ((SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USERDEFPAPSIZE)
+                // upper limit. The model may start out without a selection, which is treated
+                // like any other size.
+                if ((SelectedPaperSizeItem == null)
+                    || (SelectedPaperSizeItem.PaperSizeValue != COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USERDEFPAPSIZE)
                     || (SelectedPaperSizeItem.nPaperSizeType != 0))
                 {
                     return PAPERSIZE_WIDTH_MAXIMUM_BREAK;
@@ -174,7 +175,8 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // For a user-defined size with nPaperSizeType 0, the length has its own minimum.
                 // For every other size, it shares the width minimum.
-                if ((SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USERDEFPAPSIZE)
+                if ((SelectedPaperSizeItem != null)
+                    && (SelectedPaperSizeItem.PaperSizeValue == COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_USERDEFPAPSIZE)
                     && (SelectedPaperSizeItem.nPaperSizeType == 0))
                 {
                     return InternationalPreference.Current.ConvertCepToUi(
