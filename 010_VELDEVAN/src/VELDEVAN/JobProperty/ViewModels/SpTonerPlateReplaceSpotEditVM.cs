@@ -548,7 +548,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 			}
 			StringBuilder checkName = new StringBuilder("");
 			// Incremented on every check, including ones that fail, so only the first call after
-			// construction seeds the buffer from Replacements.
+			// construction or a deletion seeds the buffer from Replacements.
 			addlistId++;
 			if (addlistId == 1 && Replacements.Count > 0)
 			{
@@ -631,6 +631,8 @@ namespace VELDEVAN.JobProperty.ViewModels
 					Replacements.Remove(item);
 				}
 			}
+			_listName = new StringBuilder("");
+			addlistId = 0;
 		}
 
 		private void InitValue()
@@ -819,8 +821,8 @@ namespace VELDEVAN.JobProperty.ViewModels
                                 AppSettings.Current.PreferencesProfileValue = "DEFAULT";
                                 info.Set<string>("ProfileType", string.Empty);
                                 info.Set<string>("ProfileName", string.Empty);
-                                // Only OK invokes the callback here, so a failed retry or a "No"
-                                // answer never calls it and Add stays disabled.
+                                // A failed retry or a "No" answer reports false to the callback,
+                                // so Add is enabled again.
                                 ResourceProxy.GetTwoColorPressSimulationSpot(info, delegate(ResourceResult ret, PropDict dit)
                                 {
                                     if (ret == ResourceResult.OK)
@@ -855,7 +857,15 @@ namespace VELDEVAN.JobProperty.ViewModels
                                         }
                                         callback(true);
                                     }
+                                    else
+                                    {
+                                        callback(false);
+                                    }
                                 });
+                            }
+                            else
+                            {
+                                callback(false);
                             }
                         }, 1, "spotColor_preference_notExist_error", new object[0]);
                     }
