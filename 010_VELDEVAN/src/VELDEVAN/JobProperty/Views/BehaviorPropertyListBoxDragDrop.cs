@@ -231,13 +231,13 @@ namespace VELDEVAN.JobProperty.Views
 
 				// Scrolls one small step when the pointer is within half the drag image's height
 				// of the list's top or bottom edge; the bottom check wins if both match.
-				if (point.Y < (listBoxTopPoint.Y + (DragImage.ActualHeight / 2)))
+				if (e.GetPosition(Boundary).Y < (listBoxTopPoint.Y + (DragImage.ActualHeight / 2)))
                 {
 					isScroll = true;
 					scrollType = System.Windows.Automation.ScrollAmount.SmallDecrement;
 				}
 
-				if (point.Y > (listBoxBottomPoint.Y - (DragImage.ActualHeight / 2)))
+				if (e.GetPosition(Boundary).Y > (listBoxBottomPoint.Y - (DragImage.ActualHeight / 2)))
                 {
 					isScroll = true;
 					scrollType = System.Windows.Automation.ScrollAmount.SmallIncrement;				
@@ -264,7 +264,7 @@ namespace VELDEVAN.JobProperty.Views
 
 				// The upper half of the hovered item drops before it and the lower half after it;
 				// the insert line is drawn at that edge.
-				if (point.Y <= SortItemPosition.Y + (isortItem.ActualHeight / 2))
+				if (e.GetPosition(Boundary).Y <= SortItemPosition.Y + (isortItem.ActualHeight / 2))
 				{
 					DropPrevious = true;
 					renderPosition = new Point(0, SortItemPosition.Y);
