@@ -85,11 +85,13 @@ namespace VELDEVAN.JobProperty.Views
                 return;
             }
             this.CvsPaper.Children.Clear();
+            HashSet<ICreaseLayoutItem> current = new HashSet<ICreaseLayoutItem>();
             if (this.ItemsSource != null)
             {
                 foreach (ICreaseLayoutItem item in this.ItemsSource)
                 {
                     Border paper;
+                    current.Add(item);
                     if (!this._ctrlMap.ContainsKey(item))
                     {
                         // テンプレートブロック
@@ -121,6 +123,19 @@ namespace VELDEVAN.JobProperty.Views
                     Canvas.SetLeft(this._ctrlMap[item].baseCtrl, item.PreviewRect.X);
                     Canvas.SetTop(this._ctrlMap[item].baseCtrl, item.PreviewRect.Y);
                 }
+            }
+            List<ICreaseLayoutItem> stale = new List<ICreaseLayoutItem>();
+            foreach (KeyValuePair<ICreaseLayoutItem, CtrlInfo> pair in this._ctrlMap)
+            {
+                if (!current.Contains(pair.Key))
+                {
+                    stale.Add(pair.Key);
+                }
+            }
+            foreach (ICreaseLayoutItem key in stale)
+            {
+                this.GrdPreviewArea.Children.Remove(this._ctrlMap[key].tmpCtrl);
+                this._ctrlMap.Remove(key);
             }
         }
 
