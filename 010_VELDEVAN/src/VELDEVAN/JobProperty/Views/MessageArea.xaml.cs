@@ -30,9 +30,9 @@ namespace VELDEVAN.JobProperty.Views
 
             if (vm != null)
             {
-                // Queued at DataBind priority so the new content is bound before informationGrid's
+                // Queued at Loaded priority so the new content is bound and laid out before informationGrid's
                 // ActualHeight is read against MessageAreaHeight.
-                this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.DataBind,
+                this.Dispatcher.BeginInvoke(System.Windows.Threading.DispatcherPriority.Loaded,
                     new Action(() =>
                     {
                         // The expander icon shows only when the content is taller than the current
