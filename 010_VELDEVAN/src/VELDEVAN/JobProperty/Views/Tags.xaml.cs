@@ -56,8 +56,10 @@ namespace VELDEVAN.JobProperty.Views
 
         private void UpdateTagSelectList(bool clearAll=false)
         {
-            // vm is set only in the checkbox handlers, so a close or clear before any check does
-            // nothing.
+            // vm is taken from the current DataContext when available; without a view model this
+            // does nothing.
+            if (this.DataContext is JobPropsViewModel)
+                vm = this.DataContext as JobPropsViewModel;
             if (vm == null)
                 return;
 
