@@ -105,9 +105,10 @@ namespace TalviTec.PPSP.Portability
             }
             if (e.UpdateAvailable)
             {
-                // Only the completion handler is attached here, and the completed event is raised
+                // The completion handler is attached and the update is started here, and the completed event is raised
                 // with true only after UpdateCompleted reports success.
                 ApplicationDeployment.CurrentDeployment.UpdateCompleted += new AsyncCompletedEventHandler(ad_UpdateCompleted);
+                ApplicationDeployment.CurrentDeployment.UpdateAsync();
             }
             else
             {
