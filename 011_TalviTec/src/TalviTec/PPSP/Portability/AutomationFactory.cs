@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 
 namespace TalviTec.PPSP.Portability
@@ -7,12 +8,12 @@ namespace TalviTec.PPSP.Portability
         public static bool IsAvailable { get { return true; } }
 
         /// <summary>
-        /// This attaches to an already running COM object for the ProgID instead of starting a new
-        /// one, so it fails when none is running.
+        /// This starts a new COM object for the ProgID.
         /// </summary>
         public static object CreateObject(string progId)
         {
-            return Marshal.GetActiveObject(progId);
+            Type type = Type.GetTypeFromProgID(progId, true);
+            return Activator.CreateInstance(type);
         }
     }
 }
