@@ -85,7 +85,7 @@ namespace VELDEVAN.Portability.Controls{
 				if(row != null){
 					DataGridCellsPresenter presenter = GetVisualChild<DataGridCellsPresenter>(row);
 					// Always targets column index 0, not the selected cell's column.
-					DataGridCell cell = (DataGridCell)presenter.ItemContainerGenerator.ContainerFromIndex(0);
+					DataGridCell cell = (DataGridCell)presenter?.ItemContainerGenerator.ContainerFromIndex(0);
 					if(cell != null){
 						cell.Focus();
 						e.Handled = true;
