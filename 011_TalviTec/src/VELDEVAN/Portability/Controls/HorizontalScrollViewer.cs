@@ -276,10 +276,16 @@ namespace VELDEVAN.Portability.Controls{
 		/// </summary>
 		private void InitializeVisualState(){
 			if(ScrollViewElement != null){
-				// Content wider than the viewport starts in the left end state, otherwise nothing
-				// scrolls.
+				// Content wider than the viewport takes the state matching its offset, otherwise
+				// nothing scrolls.
 				if(this.ScrollViewElement.ViewportWidth < this.ScrollViewElement.ExtentWidth){
-					this._scrollState = ScrollStates.LeftEnd;
+					if(this.ScrollViewElement.HorizontalOffset <= 0d){
+						this._scrollState = ScrollStates.LeftEnd;
+					} else if(this.ScrollViewElement.HorizontalOffset + this.ScrollViewElement.ViewportWidth >= this.ScrollViewElement.ExtentWidth){
+						this._scrollState = ScrollStates.RightEnd;
+					} else{
+						this._scrollState = ScrollStates.Others;
+					}
 				} else{
 					this._scrollState = ScrollStates.NoScroll;
 				}
