@@ -257,6 +257,7 @@ namespace VELDEVAN.Portability.Controls
             {
                 SelectedIndex = 0u;
             }
+            ButtonStateUpdate();
         }
 
         /// <summary>
@@ -607,7 +608,7 @@ namespace VELDEVAN.Portability.Controls
         protected virtual void OnValueChanged(DependencyPropertyChangedEventArgs e)
         {
 
-            var oldValue = Value;
+            var oldValue = (double)e.OldValue;
             UpdateText((double)e.NewValue);
 
             EnableControls();
