@@ -388,10 +388,10 @@ namespace VELDEVAN.Portability.Controls
         }
 
         /// <summary>
-        /// Registered without metadata, so the default is 0. A non-negative value makes the next
+        /// The default is -2, so Previous moves back one step until a value is set. A non-negative value makes the next
         /// Previous click walk back to that step. After one such jump the value is reset to -2.
         /// </summary>
-        public static readonly DependencyProperty ToStepProperty = DependencyProperty.Register("ToStep", typeof(int), typeof(WizardControl), (PropertyMetadata)null);
+        public static readonly DependencyProperty ToStepProperty = DependencyProperty.Register("ToStep", typeof(int), typeof(WizardControl), new PropertyMetadata(-2));
 
         public int ToStep
         {
@@ -415,14 +415,14 @@ namespace VELDEVAN.Portability.Controls
                 // Steps back one at a time through RaiseStepChange, so each step crossed is
                 // cleared and checked for being collapsed. For example, going from 5 with ToStep 2
                 // makes 3 calls.
-                for (int index = this._currentStep; index > this.ToStep; --index)
+                while (this._currentStep > this.ToStep)
                     this.RaiseStepChange();
                 this.ToStep = -2;
             }
         }
 
         /// <summary>
-        /// Moves back exactly one index. Without an intro page, _currentStep is decremented before
+        /// Moves back one index, and further past any collapsed step. _currentStep is decremented before
         /// CurrentStep is set, so the change callback sees old and new index equal and returns
         /// without repeating the move.
         /// </summary>
@@ -431,14 +431,14 @@ namespace VELDEVAN.Portability.Controls
             WizardItem wizardItem1 = this.Items[this._currentStep] as WizardItem;
             wizardItem1.IsProcessed = false;
             --this._currentStep;
-            this.CurrentStep = this._currentStep;
+            this.CurrentStep = this.Introduction ? this._currentStep + 1 : this._currentStep;
             WizardItem wizardItem2 = this.Items[this._currentStep] as WizardItem;
             // A collapsed step, other than index 0, is left unprocessed and its content is not
-            // shown. StepChanged is not raised, so the control stays in the "Changing" state until
-            // the next move. Only this one index is checked per call.
+            // shown. The wizard steps back again past it, as Next skips a collapsed step.
             if (wizardItem2.Visibility == Visibility.Collapsed && this._currentStep > 0)
             {
                 wizardItem2.IsProcessed = false;
+                this.RaiseStepChange();
             }
             else
             {
@@ -464,18 +464,18 @@ namespace VELDEVAN.Portability.Controls
                 this.NextStepCommand.Execute(this.NextStepCommandParameter);
             this.RaiseStepChangingEvent();
             // This advance is done directly on _currentStep, with the same ordering as
-            // RaiseStepChange, so the CurrentStep callback returns early when there is no intro
-            // page. Nothing bounds the index here, so a Next click on the last step would index
+            // RaiseStepChange, so the CurrentStep callback sees no change and does not repeat the
+            // move. Nothing bounds the index here, so a Next click on the last step would index
             // past Items.
             ++this._currentStep;
-            this.CurrentStep = this._currentStep;
+            this.CurrentStep = this.Introduction ? this._currentStep + 1 : this._currentStep;
             WizardItem wizardItem1 = this.Items[this._currentStep] as WizardItem;
             // Skips at most one collapsed step, and never past the last item. Two collapsed steps
             // in a row leave the second one shown.
             if (wizardItem1.Visibility == Visibility.Collapsed && this._currentStep < this.Items.Count - 1)
             {
                 ++this._currentStep;
-                this.CurrentStep = this._currentStep;
+                this.CurrentStep = this.Introduction ? this._currentStep + 1 : this._currentStep;
                 wizardItem1 = this.Items[this._currentStep] as WizardItem;
             }
             wizardItem1.IsProcessed = true;
