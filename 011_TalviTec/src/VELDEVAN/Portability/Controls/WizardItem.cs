@@ -9,10 +9,10 @@ namespace VELDEVAN.Portability.Controls;
 public class WizardItem : HeaderedContentControl
 {
 	/// <summary>
-	/// Registered without a change callback. Only the CLR setter below refreshes the visual state,
-	/// so a value that arrives through binding or a style does not switch it.
+	/// Registered with a change callback, so a value that arrives through binding or a style
+	/// also switches the visual state.
 	/// </summary>
-	public static readonly DependencyProperty IsProcessedProperty = DependencyProperty.Register("IsProcessed", typeof(bool), typeof(WizardItem), new PropertyMetadata(false, null));
+	public static readonly DependencyProperty IsProcessedProperty = DependencyProperty.Register("IsProcessed", typeof(bool), typeof(WizardItem), new PropertyMetadata(false, (d, e) => ((WizardItem)d).UpdateVisualState(useTransitions: true)));
 
 	public bool IsProcessed
 	{
