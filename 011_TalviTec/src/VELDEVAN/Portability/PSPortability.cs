@@ -110,8 +110,8 @@ namespace VELDEVAN.Portability
             }
         }
         /// <summary>
-        /// Only reports back; a found update is not downloaded here, only UpdateCompleted is hooked
-        /// for a later download.
+        /// Reports back; a found update is downloaded here, and UpdateCompleted reports when the
+        /// download finishes.
         /// </summary>
         private void ad_CheckForUpdateCompleted(object sender, System.Deployment.Application.CheckForUpdateCompletedEventArgs e)
         {
@@ -127,6 +127,7 @@ namespace VELDEVAN.Portability
             if (e.UpdateAvailable)
             {
                 System.Deployment.Application.ApplicationDeployment.CurrentDeployment.UpdateCompleted += new System.ComponentModel.AsyncCompletedEventHandler(ad_UpdateCompleted);
+                System.Deployment.Application.ApplicationDeployment.CurrentDeployment.UpdateAsync();
             }
             else
             {
@@ -291,6 +292,7 @@ namespace VELDEVAN.Portability
                     // it, so DecodeSource returns the resized image while Image does not.
                     DeleteObject(hBitmap);
                     bitmap.Dispose();
+                    newBitmap.Dispose();
                 }
                 //高さ指定はあるがリサンプル手法がバイリニアな場合
                 //システムの手法ではざらつくので、直接リサイズする
@@ -305,6 +307,7 @@ namespace VELDEVAN.Portability
                     // scaled proportionally by WPF.
                     this._bmi = Source2Image(source, decodePixeHeight);
                     DeleteObject(hBitmap);
+                    bitmap.Dispose();
 
                     // A frozen image can be shared across threads and cannot be changed
                     // afterwards.
@@ -326,6 +329,7 @@ namespace VELDEVAN.Portability
                     // image is kept.
                     this._bmi = Source2Image(source,0);
                     DeleteObject(hBitmap);
+                    bitmap.Dispose();
 
                     if (this._bmi.CanFreeze)
                     {
@@ -628,6 +632,7 @@ namespace VELDEVAN.Portability
         /// <param name="reload">強制リロードを行うか</param>
         private void Load(Boolean reload = true)
         {
+            var backup = new Dictionary<String, Object>(this);
             try
             {
                 // With reload false, the file is read only while the dictionary is still empty.
@@ -657,6 +662,11 @@ namespace VELDEVAN.Portability
                 }
                 catch (Exception)
                 {
+                    Clear();
+                    foreach (var pair in backup)
+                    {
+                        base[pair.Key] = pair.Value;
+                    }
                 }
             }
         }
