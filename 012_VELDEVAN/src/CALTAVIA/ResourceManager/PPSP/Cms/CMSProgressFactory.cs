@@ -40,6 +40,11 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 		private uint _jobId = 0;
 
 		/// <summary>
+		/// ジョブID設定済みフラグ
+		/// </summary>
+		private bool _isJobIdSet = false;
+
+		/// <summary>
 		/// 色調補正UICM終了フラグ(処理等で使用)
 		/// </summary>
 		private bool _isUicmClose = false;
@@ -116,6 +121,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 			set
 			{
 				_jobId = value;
+				_isJobIdSet = true;
 				model.JobId = _jobId;
 				// Setting a job ID is what enables the OK button for print sources; until then it
 				// stays disabled after the view opens.
@@ -216,8 +222,8 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 
 					// These print sources start with OK disabled because a job ID has not yet been
 					// received; the JobId setter enables it later. If JobId is set before the view
-					// exists, SetButtonEnable does nothing, and this call still disables the
-					// button.
+					// exists, SetButtonEnable does nothing, so this call enables the button in
+					// that case.
 					switch (_startSource)
 					{
 						case PROGRESS_TYPE.CREATION_PRINT:
@@ -229,7 +235,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 						case PROGRESS_TYPE.ACQSCREATION_PRINT:
 
 							//始めにジョブID取らないとButtonボタンを無効にしない、始めは無効しとく
-							SetButtonEnable(false);
+							SetButtonEnable(_isJobIdSet);
 							break;
 						default:
 							//それ以外はOKボタンのみ必要(異常終了時はOKのみ表示かつメッセージ変更→VMにて実施)
