@@ -154,7 +154,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
 					{
 						case SPOTCOLOR_PROGRESS_TYPE.CREATION_PRINT:
 							//始めにジョブID取らないとButtonボタンを無効にしない、始めは無効しとく
-							SetButtonEnable(false);
+							SetButtonEnable(_jobId != 0);
 							break;
 						default:
 							//それ以外はOKボタンのみ必要(異常終了時はOKのみ表示かつメッセージ変更→VMにて実施)
