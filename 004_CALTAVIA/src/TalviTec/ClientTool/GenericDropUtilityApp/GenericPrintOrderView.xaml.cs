@@ -84,7 +84,7 @@ namespace TalviTec.ClientTool.GenericDropUtilityApp
 
         internal void Update(string[] FileName)
         {
-            CreateTempPrintFilesInfo (FileName);
+            _TempPrintFilesInfo.AddFile(FileName);
             POUC_USERCONTROL.RefreshView(_TempPrintFilesInfo);
         }
 
