@@ -579,14 +579,14 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     return;
                 }
 
-                if (FileAccessor.Exists(ResourceType.Platform) && ServiceLocator.Standalone)
-                {
-                    _isLocalDataMode = true;
-                    this.LoadServiceInfo(out props);
-                }
-
                 try
                 {
+                    if (FileAccessor.Exists(ResourceType.Platform) && ServiceLocator.Standalone)
+                    {
+                        _isLocalDataMode = true;
+                        this.LoadServiceInfo(out props);
+                    }
+
                     var p = props.Get<VELDEVAN.PrintService.PropDict>("Platform");
                     var d = props.Get<VELDEVAN.PrintService.PropArray>("Device");
                     _templatePropDict = props.Get<VELDEVAN.PrintService.PropDict>("TemplatejobProps");
@@ -972,6 +972,12 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 if (this._getResourceInfoCounter > 1)
                 {
                     Logger.Error("GetResourceInfo has called {0} times.", this._getResourceInfoCounter);
+                    return;
+                }
+
+                if (!res)
+                {
+                    completed.Invoke(false);
                     return;
                 }
 
