@@ -103,6 +103,12 @@ namespace GenericDropUtility.Tests
         }
 
         [Fact]
+        public void AnEnumOptionBecomesItsNumber()
+        {
+            Assert.Equal("3", UtilityMethod.ConvertPrintOptionObjToTagParamFilter(DayOfWeek.Wednesday));
+        }
+
+        [Fact]
         public void TheLogIsWrittenOnlyWhileItsFolderExists()
         {
             // The log folder is a fixed Windows path: here it is a folder of that name in the
