@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text;
 using CALTAVIA.ClientTool.DropUtilityCommon;
 using CALTAVIA.ClientTool.GenericDropUtilityApp.Properties;
 using PrinterHttpStub;
@@ -114,6 +116,26 @@ namespace GenericDropUtility.Tests
             {
                 // The printer answers a start on a queue it does not hold with Y_RESULT=1, Y_STATUS=3.
                 StartRequest start = new StartRequest(Destination("Q9,10"), GenericDropUtilityRSC.PROTOCOL_VERSION, new Dictionary<string, string>());
+                Assert.Contains("ResponseErrorMessage 1, 3", Assert.Throws<DropUtilityException>(() => start.Send()).Message);
+            }
+        }
+
+        [Fact]
+        public void AnErrorAnswerWithoutARecoverLineShowsItsResultAndStatus()
+        {
+            using (HttpListener printer = new HttpListener())
+            {
+                printer.Prefixes.Add("http://127.0.0.1:80/cgi-bin/");
+                printer.Start();
+                // The printer answers the start with Y_RESULT=1, Y_STATUS=3 and no Y_RECOVER line.
+                printer.BeginGetContext(r =>
+                {
+                    HttpListenerResponse answer = printer.EndGetContext(r).Response;
+                    byte[] body = Encoding.ASCII.GetBytes("Y_RESULT=1\r\nY_STATUS=3\r\n");
+                    answer.OutputStream.Write(body, 0, body.Length);
+                    answer.Close();
+                }, null);
+                StartRequest start = new StartRequest(Destination("Q1,10"), GenericDropUtilityRSC.PROTOCOL_VERSION, new Dictionary<string, string>());
                 Assert.Contains("ResponseErrorMessage 1, 3", Assert.Throws<DropUtilityException>(() => start.Send()).Message);
             }
         }
