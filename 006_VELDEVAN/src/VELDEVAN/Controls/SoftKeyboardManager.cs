@@ -482,14 +482,14 @@ namespace VELDEVAN.Controls
             {
                 root = VisualTreeHelper.GetParent(root) as FrameworkElement;
             }
-            if (root != null)
+            if (root == null)
             {
-                RootElement = root as Window;
+                Logger.Debug("softkeyboard target has no hosting window");
+                return;
             }
+            RootElement = root as Window;
 
-            // RootElement is dereferenced here, so a target that is not inside a Window fails at
-            // this point. If that check is skipped, root is null and TransformToAncestor below
-            // throws instead.
+            // A target that is not inside a Window has returned above, so RootElement is set here.
             Logger.Info("show softkeyboard: category={0} target={1} root={2}", Category, target.GetType().Name, RootElement.GetType().Name);
 
             // The highlight rectangle maps the target's position in the root window into popup
