@@ -18,7 +18,7 @@ namespace VELDEVAN.Controls
 {
     /// <summary>
     /// Drag-scrolls a ScrollViewer when the mouse or a touch is moved past a 3 px threshold, and
-    /// flicks with an eased animation when the release comes within 200 ms of the last scroll step.
+    /// flicks with an eased animation when the release comes before any scroll step.
     /// </summary>
     public class FlickScrollBehavior : Behavior<ScrollViewer>
     {
@@ -38,6 +38,7 @@ namespace VELDEVAN.Controls
         private RadGridView _radGrid;
         private Int32 _StartTime;
         private bool _IsFlicScroll;
+        private bool _IsDirectScroll;
         private ScrollBar _scrollBar;
 
         protected override void OnAttached()
@@ -98,10 +99,13 @@ namespace VELDEVAN.Controls
                     if (f != null && !f.IsMouseCaptured)
                         f.CaptureMouse();
 
-                    // Scrolling is applied once more than 200 ms have passed since the last step;
-                    // quicker movement marks the gesture as a flick to be animated on release.
-                    if (e.Timestamp - _StartTime > 200)
+                    // Scrolling starts once more than 200 ms have passed since the press and then
+                    // follows every move; quicker movement marks the gesture as a flick to be
+                    // animated on release.
+                    if (_IsDirectScroll || e.Timestamp - _StartTime > 200)
                     {
+                        _IsDirectScroll = true;
+                        _IsFlicScroll = false;
                         if (Math.Abs(width) < Math.Abs(height))
                         {
                             // With item-based scrolling a data grid would move whole rows per
@@ -139,7 +143,7 @@ namespace VELDEVAN.Controls
             if (_IsFlicScroll)
             {
                 _ptDragEnd = e.GetPosition(sender as ScrollViewer);
-                // Measured from the last drag step, so a drag of 120 px down animates the offset
+                // Measured from the press point, so a drag of 120 px down animates the offset
                 // 120 px back toward the top over one second.
                 var height = _ptDragEnd.Y - _ptDragStart.Y;
                 var width = _ptDragEnd.X - _ptDragStart.X;
@@ -197,6 +201,7 @@ namespace VELDEVAN.Controls
             _scrollBar = null;
             _StartTime = 0;
             _IsFlicScroll = false;
+            _IsDirectScroll = false;
 
             var f = sender as FrameworkElement;
             if (f != null)
