@@ -172,8 +172,9 @@ namespace TalviTec.PPSP.Controls
                             // With content scrolling in items, pixel deltas would be read as item
                             // counts, so pixel units are forced first; if that fails, nothing
                             // scrolls.
-                            if (_dataGrid != null &&
-                                this.AssociatedObject.CanContentScroll && !SetScrollUnit(_dataGrid))
+                            var itemsControl = _dataGrid ?? (AssociatedObject.TemplatedParent as ItemsControl);
+                            if (itemsControl != null &&
+                                this.AssociatedObject.CanContentScroll && !SetScrollUnit(itemsControl))
                             {
                                 return;
                             }
@@ -207,8 +208,9 @@ namespace TalviTec.PPSP.Controls
                 var roll_x = _ptDragEnd.X - _ptDragStart.X;
                 if (Math.Abs(roll_x) < Math.Abs(roll_y))
                 {
-                    if (_dataGrid != null &&
-                        this.AssociatedObject.CanContentScroll && !SetScrollUnit(_dataGrid))
+                    var itemsControl = _dataGrid ?? (AssociatedObject.TemplatedParent as ItemsControl);
+                    if (itemsControl != null &&
+                        this.AssociatedObject.CanContentScroll && !SetScrollUnit(itemsControl))
                     {
                         return;
                     }
