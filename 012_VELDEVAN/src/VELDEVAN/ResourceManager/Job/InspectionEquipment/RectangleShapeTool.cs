@@ -319,12 +319,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
 
         public static string GetTraceBalloon(DependencyObject dp)
         {
-            return (string)dp.GetValue(TraceBalloonProperty);
+            return Convert.ToString(dp.GetValue(TraceBalloonProperty));
         }
 
         public static void SetTraceBalloon(DependencyObject dp, string value)
         {
-            dp.SetValue(TraceBalloonProperty, value);
+            dp.SetValue(TraceBalloonProperty, Convert.ToBoolean(value));
         }
 
         private static void OnTraceBalloonPropertyChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
