@@ -34,6 +34,14 @@ namespace PS.Controls.Tests
 
     public class ObjectExprolerTests
     {
+        // a property type that is built from its text by a string constructor
+        public class Caption
+        {
+            public Caption() { }
+            public Caption(string text) { Text = text; }
+            public string Text { get; set; }
+        }
+
         [Fact]
         public void PropertiesAreReadAndSetByName()
         {
@@ -82,6 +90,17 @@ namespace PS.Controls.Tests
             Assert.Equal(new[] { "Other", "Sample" }, created.Select(o => o.GetType().Name).OrderBy(n => n));
 
             Assert.Equal(DayOfWeek.Friday, ObjectExproler.ConvertToEnum(typeof(DayOfWeek), "Friday"));
+        }
+
+        [Fact]
+        public void TextIsTurnedIntoAnObjectByItsStringConstructor()
+        {
+            // the step SetProperty takes for a string set on a property of another type
+            MethodInfo tryCreate = typeof(ObjectExproler).GetMethod("TryCreate", BindingFlags.Static | BindingFlags.NonPublic);
+
+            var created = tryCreate.Invoke(null, new object[] { "Hello", typeof(Caption) });
+
+            Assert.Equal("Hello", Assert.IsType<Caption>(created).Text);
         }
     }
 }
