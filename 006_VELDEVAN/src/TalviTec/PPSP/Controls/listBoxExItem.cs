@@ -106,7 +106,7 @@ namespace TalviTec.PPSP.Controls
             if ((bool)(d.GetValue(ListBoxExItem.IsSelectedProperty)) && (current.ParentControl != null))
             {
                 var old = current.ParentControl.SelectedItem as ListBoxExItem;
-                if (old != null)
+                if (old != null && old != current)
                 {
                     // Clearing the old item re-enters this handler with false, which only updates
                     // that item's visuals.
