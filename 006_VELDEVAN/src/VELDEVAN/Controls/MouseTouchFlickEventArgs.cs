@@ -6,9 +6,14 @@ namespace VELDEVAN.Controls
     public class MouseTouchFlickEventArgs : MouseTouchEventArgs
     {
         /// <summary>
-        /// This field hides the base Type member, so code reading through a MouseTouchEventArgs
-        /// reference sees the base value, not Flick.
+        /// This field hides the base Type member; the constructor sets the base Type to Flick as
+        /// well.
         /// </summary>
         public new MouseTouchEventArgs.MouseTouchType Type = MouseTouchEventArgs.MouseTouchType.Flick;
+
+        public MouseTouchFlickEventArgs()
+        {
+            base.Type = MouseTouchEventArgs.MouseTouchType.Flick;
+        }
     }
 }
