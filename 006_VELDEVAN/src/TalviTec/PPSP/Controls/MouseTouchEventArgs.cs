@@ -20,10 +20,14 @@ namespace TalviTec.PPSP.Controls
     public class MouseTouchTapEventArgs : MouseTouchEventArgs
     {
         /// <summary>
-        /// These `new` fields hide the base Type; code holding a base reference reads the base
-        /// field, which stays ND.
+        /// These `new` fields hide the base Type; the constructors set the base Type to the same
+        /// value, so code holding a base reference reads it too.
         /// </summary>
         public new MouseTouchEventArgs.MouseTouchType Type = MouseTouchEventArgs.MouseTouchType.Tap;
+        public MouseTouchTapEventArgs()
+        {
+            base.Type = MouseTouchEventArgs.MouseTouchType.Tap;
+        }
     }
     public class MouseTouchSwipingEventArgs : MouseTouchEventArgs
     {
@@ -34,6 +38,7 @@ namespace TalviTec.PPSP.Controls
         public MouseTouchSwipingEventArgs(PanelMouseTouchEventGenerateBehavior generator)
         {
             _generator = generator;
+            base.Type = MouseTouchEventArgs.MouseTouchType.Swiping;
         }
         /// <summary>
         /// PrevPos reads and writes the generator's state, so changing it here changes the next
@@ -48,5 +53,9 @@ namespace TalviTec.PPSP.Controls
     public class MouseTouchFlickEventArgs : MouseTouchEventArgs
     {
         public new MouseTouchEventArgs.MouseTouchType Type = MouseTouchEventArgs.MouseTouchType.Flick;
+        public MouseTouchFlickEventArgs()
+        {
+            base.Type = MouseTouchEventArgs.MouseTouchType.Flick;
+        }
     }
 }
