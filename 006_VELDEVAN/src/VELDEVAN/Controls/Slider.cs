@@ -207,7 +207,7 @@ namespace VELDEVAN.Controls
         }
 
         public static readonly DependencyProperty ProxyValueProperty =
-            DependencyProperty.Register("ProxyValue", typeof(double), typeof(Slider), new FrameworkPropertyMetadata(0.0, new PropertyChangedCallback(ProxyValueChanged)));
+            DependencyProperty.Register("ProxyValue", typeof(double), typeof(Slider), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.BindsTwoWayByDefault, new PropertyChangedCallback(ProxyValueChanged)));
 
         public double ProxyValue
         {
