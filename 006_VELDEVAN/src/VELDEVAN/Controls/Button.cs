@@ -482,7 +482,7 @@ namespace VELDEVAN.Controls
                 {
                     // A ControlBuilderPanel whose Icon key resolves to no BitmapImage is shown as
                     // text. When Resource is set, the resource string is used.
-                    if (VELDEVAN.Portability.Application.Current.Resources[this.Icon] as BitmapImage == null)
+                    if (this.Image == null)
                     {
                         if (!string.IsNullOrEmpty(this.Resource))
                         {
