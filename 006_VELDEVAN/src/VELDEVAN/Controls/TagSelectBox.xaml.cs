@@ -33,6 +33,11 @@ namespace VELDEVAN.Controls
         bool _nextNoOpen;
 
         /// <summary>
+        /// Set when ClosePopup hides an open popup, so popup_Closed does not run ClosePopup again.
+        /// </summary>
+        bool _closeRequested = false;
+
+        /// <summary>
         /// Off until SelectableMax is assigned; while off, the maximum is ignored.
         /// </summary>
         public bool _enableSelectableMax = false;
@@ -185,10 +190,11 @@ namespace VELDEVAN.Controls
                 _nextNoOpen = true;
             }
             // Without OK/Cancel, every close reports a None result through Closed.
-            if (OkCancelVisibility != System.Windows.Visibility.Visible)
+            if (OkCancelVisibility != System.Windows.Visibility.Visible && !_closeRequested)
             {
                 ClosePopup(PopupResult.None);
             }
+            _closeRequested = false;
             this.btnOpen.IsEnabled = true;
         }
 
@@ -308,6 +314,7 @@ namespace VELDEVAN.Controls
         {
             PopResult = result;
             if (Closed != null) this.Closed(this, EventArgs.Empty);
+            _closeRequested = popup.IsOpen;
             popup.IsOpen = false;
             itemsPanel.Children.Clear();
         }
