@@ -500,9 +500,9 @@ namespace VELDEVAN.Foundation
             BindingMessage bmsg = new BindingMessage( target );
             string window = bmsg.GetWindowTitleText();
 
-            // Reading .Value throws if IsChecked is null, so a three-state box must not be passed
-            // while indeterminate.
-            if ( target.IsChecked.Value )
+            // IsChecked is a nullable bool; the indeterminate state (null) of a three-state box is
+            // logged as unselected, as in OnToggleButtonClicked.
+            if ( target.IsChecked.HasValue && target.IsChecked.Value )
             {
                 WriteLine(
                     "{0}: checkbox '{1}' selected: {2} ({3})"
