@@ -188,12 +188,11 @@ namespace VELDEVAN.Portability
         }
 
         /// <summary>
-        /// Attaches to an already running COM instance registered under progId; no new instance is
-        /// started.
+        /// Starts a new COM instance registered under progId.
         /// </summary>
         public static object CreateObject(string progId)
         {
-            return System.Runtime.InteropServices.Marshal.GetActiveObject(progId);
+            return System.Activator.CreateInstance(System.Type.GetTypeFromProgID(progId, true));
         }
     }
 
