@@ -59,6 +59,9 @@ namespace TalviTec.PPSP.Portability
                 // avoid OutOfMemoryException at Freeze() on Windows7 x64
                 _source = Imaging.CreateBitmapSourceFromHBitmap(handle, IntPtr.Zero, SysInt32Rect.Empty, BitmapSizeOptions.FromEmptyOptions());
                 DeleteObject(handle);
+                g.Dispose();
+                src.Dispose();
+                dst.Dispose();
             }
             else if (decodePixeHeight != -1 && interpolationMode == InterpolationMode.Bilinear)
             {
