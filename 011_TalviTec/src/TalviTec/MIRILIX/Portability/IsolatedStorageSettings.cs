@@ -168,6 +168,7 @@ namespace TalviTec.MIRILIX.Portability
         /// </param>
         private void Load(bool reload = true)
         {
+            var backup = new Dictionary<string, object>(this);
             try
             {
                 if (!reload)
@@ -194,6 +195,11 @@ namespace TalviTec.MIRILIX.Portability
                 }
                 catch (Exception)
                 {
+                    base.Clear();
+                    foreach (KeyValuePair<string, object> entry in backup)
+                    {
+                        base[entry.Key] = entry.Value;
+                    }
                 }
             }
         }
