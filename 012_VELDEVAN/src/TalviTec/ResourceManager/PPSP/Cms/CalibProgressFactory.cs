@@ -60,6 +60,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
             set
             {
                 this._jobId = value;
+                this._isOkEnabled = true;
                 this.model.JobId = this._jobId;
                 // Setting a job id turns OK back on, which undoes the disable done for print
                 // sources in ShowDialog.
@@ -68,12 +69,14 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
             get { return this._jobId; }
         }
         private uint _jobId;
+        private bool _isOkEnabled;
 
         public uint ILSType
         {
             set
             {
                 this._ilsType = value;
+                this._isOkEnabled = true;
                 this.model.ILSType = this._ilsType;
                 // Setting the ILS type also turns OK back on, just as JobId does.
                 this.SetButtonEnable(true);
@@ -163,8 +166,9 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
                         case PROGRESS_TYPE.FWASCAN_PRINT:
                         case PROGRESS_TYPE.PLATENSCAN_PRINT:
                         case PROGRESS_TYPE.ACQSCREATION_PRINT:
-                            // While a test print runs, OK stays off until JobId or ILSType is set.
-                            this.SetButtonEnable(false);
+                            // While a test print runs, OK stays off until JobId or ILSType is set;
+                            // one set before the view existed enables it here.
+                            this.SetButtonEnable(this._isOkEnabled);
                             break;
                         default:
                             // nothing to do
