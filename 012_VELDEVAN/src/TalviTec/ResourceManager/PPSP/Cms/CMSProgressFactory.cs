@@ -55,6 +55,7 @@ namespace TalviTec.ResourceManager.PPSP.Cms
             set
             {
                 this._jobId = value;
+                this._isJobIdSet = true;
                 this.model.JobId = this._jobId;
                 // A job id means the print has been accepted, so OK is turned back on; before the
                 // view exists this call does nothing.
@@ -63,6 +64,7 @@ namespace TalviTec.ResourceManager.PPSP.Cms
             get { return this._jobId; }
         }
         private uint _jobId;
+        private bool _isJobIdSet;
 
         public bool IsAutoWindowClose
         {
@@ -126,8 +128,8 @@ namespace TalviTec.ResourceManager.PPSP.Cms
                         case PROGRESS_TYPE.PLATENSCAN_PRINT:
                         case PROGRESS_TYPE.ACQSCREATION_PRINT:
                             // OK is disabled for the print start sources until a JobId is
-                            // assigned.
-                            this.SetButtonEnable(false);
+                            // assigned; one assigned before the view existed enables it here.
+                            this.SetButtonEnable(this._isJobIdSet);
                             break;
                         default:
                             // nothing to do
