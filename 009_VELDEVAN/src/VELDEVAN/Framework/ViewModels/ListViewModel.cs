@@ -66,8 +66,8 @@ namespace VELDEVAN.Framework.ViewModels
             {
                 case NotifyCollectionChangedAction.Add:
                     {
-                        // Only the first new item is used, so an add that carries several items
-                        // mirrors just one.
+                        // An add that carries several items rebuilds the whole list.
+                        if (e.NewItems.Count != 1) { ApplyFilter(); break; }
                         var item = (TItemModel)e.NewItems[0];
 
                         if (!FilterItem(item))
@@ -90,6 +90,7 @@ namespace VELDEVAN.Framework.ViewModels
                     {
                         // The filter is run again at removal time, so an item whose filter result
                         // changed while in the list may stay in Items.
+                        if (e.OldItems.Count != 1) { ApplyFilter(); break; }
                         var item = (TItemModel)e.OldItems[0];
 
                         if (!FilterItem(item))
@@ -100,8 +101,9 @@ namespace VELDEVAN.Framework.ViewModels
 
                         break;
                     }
-                // Move and Replace are ignored; only Reset rebuilds the whole list.
+                // Move, Replace and Reset rebuild the whole list.
                 case NotifyCollectionChangedAction.Reset:
+                default:
                     ApplyFilter();
                     break;
             }
