@@ -50,6 +50,15 @@ namespace PS.Foundation.Tests
         }
 
         [Fact]
+        public void WriteIntoAMissingFolderReportsTheFailure()
+        {
+            var writer = new ReadAndWriter(_dir);
+
+            Assert.Equal(-1, writer.WriteData("Platform.dat", new System.Collections.Generic.List<string> { "line" }));
+            Assert.False(File.Exists(Path.Combine(_dir, "Platform.dat")));
+        }
+
+        [Fact]
         public void ServiceWriterHandsEachLineToTheHostingApplication()
         {
             ServiceLogWriter.LogWrittenEventArgs got = null;
