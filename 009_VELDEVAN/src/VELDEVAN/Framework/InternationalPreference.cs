@@ -45,7 +45,7 @@ namespace VELDEVAN.Framework
         private string _currentLocale = "ja-JP";
         private string _currentDateFormat = "ja-JP";
         private string _currentUnit = "mm";
-        private DateTime _date;
+        private DateTime _date = new DateTime(2000, 1, 1);
 
         private CultureInfo _jpCulture = new CultureInfo("ja-JP");
         private CultureInfo _usCulture = new CultureInfo("en-US");
@@ -740,10 +740,10 @@ namespace VELDEVAN.Framework
         #region DifferenceByLocalTime
 
         /// <summary>
-        /// Offset from _date, which stays at its default of year 1 until SetInternationalPreference
-        /// sets 2000-01-01. Hour difference only, so it can be negative or wrap past midnight.
+        /// Offset at _date (2000-01-01), in whole hours rounded down, so DiffMinBetweenLocalAndUtc
+        /// gives the remaining minutes.
         /// </summary>
-        public int DiffHourBetweenLocalAndUtc => _date.ToLocalTime().Hour - _date.Hour;
+        public int DiffHourBetweenLocalAndUtc => (int)Math.Floor((_date.ToLocalTime() - _date).TotalHours);
 
         public int DiffMinBetweenLocalAndUtc => _date.ToLocalTime().Minute - _date.Minute;
 
@@ -805,7 +805,7 @@ namespace VELDEVAN.Framework
 
         public double GetFileSize(UInt64 size)
         {
-            return Convert.ToDouble(this.convertFileSize(size).Replace(CurrentFileSizeUint, "").Trim());
+            return Convert.ToDouble(this.convertFileSize(size).Replace(CurrentFileSizeUint, "").Trim(), Current.CurrentNumFormatCultureInfo);
         }
 
         #endregion
