@@ -88,9 +88,9 @@ namespace VELDEVAN.Framework
                 }
                 else
                 {
-                    // Uses the exponent 1/2.2 rather than the sRGB 1/2.4; e.g. RGB0=1 gives
+                    // Uses the sRGB exponent 1/2.4; e.g. RGB0=1 gives
                     // 255*(1.055-0.055)=255.
-                    RGB[i] = 255 * (Math.Pow((RGB0[i]), (1.0 / 2.2)) * 1.055 - 0.055);
+                    RGB[i] = 255 * (Math.Pow((RGB0[i]), (1.0 / 2.4)) * 1.055 - 0.055);
                     if (RGB[i] < 0)
                     {
                         RGB[i] = 0;
