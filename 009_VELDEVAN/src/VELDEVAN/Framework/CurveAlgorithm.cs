@@ -53,7 +53,7 @@ namespace VELDEVAN.Framework
         {
             List<ControlPointItem> gammaArray = null;//PBUT1テーブルデータ(classPDAT.pwPPPBUT1A)，其中 InValue保存的是 根据计算得到的插值点的横坐标 OutValue 保存的是根据计算得到的插值点的 纵坐标    ;每个插值点的 OutValue * 10 保存在 mGammaData 中
 
-            if (DataGridData == null || DataGridData.Count == 0)
+            if (DataGridData == null || DataGridData.Count < 2)
             {
                 return gammaArray;
             }
@@ -231,13 +231,14 @@ namespace VELDEVAN.Framework
             double funcvalue4 = 0, funcvalue5, funcvalue6, tmpValue;
             short decValue = 0;
             
-            // The constant tails go first, and only for points beyond the last and before the
-            // first control; the list is then 1024 long only if the interval loops add the rest,
-            // in this order.
+            // The constant tails are only for points beyond the last and before the first
+            // control; the upper one is held aside and appended after the interval loops, so the
+            // list index equals x.
+            var upper = new List<short>();
             for (var i = MAX_NUM_PBUT1; i >= (int)spLine[n - 1].InValue; i--)
             {
                 decValue = (short)(spLine[n - 1].OutValue / GAMMA_OUT_VALUE_RADIO);
-                DGAM.Add(ClipCurveGraph(decValue));
+                upper.Add(ClipCurveGraph(decValue));
             }
             for (var i = 0; i < (int)spLine[0].InValue; i++)
             {
@@ -283,6 +284,7 @@ namespace VELDEVAN.Framework
                     m = m + 1;
                 }
             }            
+            DGAM.AddRange(upper);
             return DGAM;
         }
 
