@@ -469,14 +469,13 @@ namespace VELDEVAN.Framework
             {
                 for (int i = 0; i < a.Length; i++)
                 {
-                    // For equal lengths, the suffix parses act as the comparison, and the first
-                    // step compares the whole numbers. int.Parse overflows for runs longer than 10
-                    // digits.
-                    if (int.Parse(a.Substring(i)) > int.Parse(b.Substring(i)))
+                    // For equal lengths, the digits are compared from the left, so runs of any
+                    // length are compared without parsing.
+                    if (a[i] > b[i])
                     {
                         return true;
                     }
-                    else if (int.Parse(a.Substring(i)) < int.Parse(b.Substring(i)))
+                    else if (a[i] < b[i])
                     {
                         return false;
                     }
