@@ -17,6 +17,8 @@ namespace VELDEVAN.Framework
         private bool _isImeInput = false;
         private bool _isTextChanged = false;
         private Encoding _encoding;
+        // Text of each TextBox as of its last text change.
+        private readonly System.Runtime.CompilerServices.ConditionalWeakTable<object, string> _previousTexts = new System.Runtime.CompilerServices.ConditionalWeakTable<object, string>();
 
         public MagnificationFilter() : this(null)
         {
@@ -62,6 +64,14 @@ namespace VELDEVAN.Framework
         /// </summary>
         private void OnTextChanged(object sender, TextChangedEventArgs e)
         {
+            VELDEVAN.Controls.TextBox t = sender as VELDEVAN.Controls.TextBox;
+            string previousTxt = null;
+            if (t != null)
+            {
+                _previousTexts.TryGetValue(t, out previousTxt);
+                _previousTexts.Remove(t);
+                _previousTexts.Add(t, t.Text);
+            }
             if (_isImeInput)
             {
                 return;
@@ -74,18 +84,21 @@ namespace VELDEVAN.Framework
                 _isTextChanged = false;
                 return;
             }
-            VELDEVAN.Controls.TextBox t = sender as VELDEVAN.Controls.TextBox;
             try
             {
                 string currentTxt = t.Text;
 
-                // Only the first change is rolled back; the removed span is the inserted text, so
-                // a replacement loses the replaced characters rather than restoring them.
+                // Only the first change is rolled back; the inserted text is removed and the
+                // replaced characters are restored from the text before the change.
                 TextChange change = e.Changes.ElementAt(0);
                 Int32 addedLength = change.AddedLength;
                 Int32 offset = change.Offset;
 
                 string rollbackTxt = currentTxt.Remove(offset, addedLength);
+                if (addedLength > 0 && previousTxt != null && previousTxt.Length == rollbackTxt.Length + change.RemovedLength)
+                {
+                    rollbackTxt = rollbackTxt.Insert(offset, previousTxt.Substring(offset, change.RemovedLength));
+                }
 
                 // The whole resulting text is validated, not only the inserted part, so an edit
                 // that breaks the format anywhere is undone.
