@@ -134,7 +134,13 @@ namespace VELDEVAN.Framework.ViewModels
             {
                 if (_model != value)
                 {
+                    if (_model != null)
+                        ((ObservableCollection<TItemModel>)_model).CollectionChanged -= _items_CollectionChanged;
                     _model = value;
+                    if (_model != null)
+                        ((ObservableCollection<TItemModel>)_model).CollectionChanged += _items_CollectionChanged;
+                    Items = new ObservableCollection<TItemModel>(_model != null ? _model.Where(x => FilterItem(x)) : Enumerable.Empty<TItemModel>());
+                    OnPropertyChanged("ItemNum");
                     OnPropertyChanged("Model");
                 }
             }
