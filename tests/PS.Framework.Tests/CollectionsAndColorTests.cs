@@ -75,5 +75,16 @@ namespace PS.Framework.Tests
             ColorUtils.LabtoRGBForSRGB(50, 60, 0, out r, out g, out b);
             Assert.True(r > g && r > b);
         }
+
+        [Fact]
+        public void LabToSrgbPutsMidGreyOnTheSrgbCurve()
+        {
+            double r, g, b;
+            // L* 50 is 18.4 % luminance, which the sRGB curve encodes as about 119 of 255.
+            ColorUtils.LabtoRGBForSRGB(50, 0, 0, out r, out g, out b);
+            Assert.InRange(r, 116, 122);
+            Assert.InRange(g, 116, 122);
+            Assert.InRange(b, 116, 122);
+        }
     }
 }
