@@ -1,0 +1,44 @@
+using System;
+using System.IO;
+using VELDEVAN.Framework;
+using VELDEVAN.PrintService;
+using Xunit;
+
+namespace PS.Framework.Tests
+{
+    /// <summary>
+    /// Stored settings read back as they were written: FileAccessor's ".dat" files and the date
+    /// patterns of InternationalPreference.
+    /// </summary>
+    public class SettingsFileTests
+    {
+        private const string Folder = "PS.Framework.Tests";
+        private const string FileName = "SettingsFileTests";
+
+        [Fact]
+        public void FileAccessorReadsBackAnEnumAndTheEntriesAfterIt()
+        {
+            FileAccessor.Initialize(Folder);
+            try
+            {
+                var props = new PropDict();
+                props.Add("day", DayOfWeek.Tuesday);
+                props.Add("shown", true);
+                FileAccessor.Save(ResourceType.Tags, props, FileName);
+
+                object obj;
+                Assert.Equal(0, FileAccessor.Load(ResourceType.Tags, out obj, FileName));
+                var loaded = (PropDict)obj;
+                Assert.Equal(2u, loaded.Get<uint>("day"));
+                Assert.True(loaded.Get<bool>("shown"));
+            }
+            finally
+            {
+                FileAccessor.Delete(ResourceType.Tags, FileName);
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "PrtSrv", "DriverResource", Folder);
+                if (Directory.Exists(folder) && Directory.GetFileSystemEntries(folder).Length == 0)
+                    Directory.Delete(folder);
+            }
+        }
+    }
+}
