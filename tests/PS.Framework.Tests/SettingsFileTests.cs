@@ -40,5 +40,22 @@ namespace PS.Framework.Tests
                     Directory.Delete(folder);
             }
         }
+
+        [Fact]
+        public void PortugueseDatesAreDayFirstWithA24HourClock()
+        {
+            var preference = InternationalPreference.Current;
+            string format = preference.CurrentDateFormat;
+            try
+            {
+                preference.CurrentDateFormat = "pt-PT";
+                Assert.Equal("5/3/2020 13:05:09", preference.ConvertShortDateTimeString(new DateTime(2020, 3, 5, 13, 5, 9)));
+                Assert.Equal("d/M/yyyy", preference.getShortDateFormat("pt-PT"));
+            }
+            finally
+            {
+                preference.CurrentDateFormat = format;
+            }
+        }
     }
 }
