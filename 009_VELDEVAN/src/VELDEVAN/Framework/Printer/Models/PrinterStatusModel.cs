@@ -317,7 +317,7 @@ namespace VELDEVAN.Framework.Printer.Models {
                     }
                     // Only cut-sheet devices query the fuser. completed runs after that reply,
                     // whether it succeeds or fails.
-                    if (DeviceInfo.Items[0].IsCutSheet) {
+                    if (DeviceInfo.FindDeviceById(IotId).IsCutSheet) {
                         ServiceLocator.Printer.GetFuserStatus(IotId, (dict, result) => {
                             if (result == ServiceResult.Success) {
                                 IsFuserWarmup = dict.Get<bool>("IsFuserWarmup");
@@ -375,7 +375,7 @@ namespace VELDEVAN.Framework.Printer.Models {
                         if (this.PrinterStatusChanged != null) {
                             this.PrinterStatusChanged(this, EventArgs.Empty);
                         }
-                        if (DeviceInfo.Items[0].IsCutSheet) {
+                        if (DeviceInfo.FindDeviceById(IotId).IsCutSheet) {
                             ServiceLocator.Printer.GetFuserStatus(IotId, (dict2, result2) => {
                                 if (result2 == ServiceResult.Success) {
                                     IsFuserWarmup = dict2.Get<bool>("IsFuserWarmup");
@@ -453,7 +453,7 @@ namespace VELDEVAN.Framework.Printer.Models {
                 //定着部情報が残っているのでアラート
                 //タッチ4ではデータが流れてこないため問題なし、このままでいい。
                 //定着部加熱待ち中
-                if (DeviceInfo.Items[0].IsCutSheet) {
+                if (DeviceInfo.FindDeviceById(IotId).IsCutSheet) {
                     //定着部エラー中
                     if ((Status == PrinterStatus.Error) || (Status == PrinterStatus.ErrorStop)) {
                         if ((FuserStatus == 1) || (FuserStatus == 2)) {
