@@ -53,6 +53,17 @@ namespace PS.Framework.Tests
         }
 
         [Fact]
+        public void SortMovesItemsWhoseCompareToGivesAnyPositiveNumber()
+        {
+            // byte.CompareTo gives the difference of the two values, not just 1.
+            var list = new ObservableCollectionWithSort<byte>();
+            foreach (byte b in new byte[] { 30, 10, 20 })
+                list.Add(b);
+            list.Sort();
+            Assert.Equal(new byte[] { 10, 20, 30 }, list.ToArray());
+        }
+
+        [Fact]
         public void CmykToRgbSubtractsInkFromWhite()
         {
             int r, g, b;
