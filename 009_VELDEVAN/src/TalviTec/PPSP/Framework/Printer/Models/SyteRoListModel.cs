@@ -48,9 +48,9 @@ namespace TalviTec.PPSP.Framework.Printer.Models
                 }
 
                 // Matching is by source type: an existing tray is refreshed in place, a new one is
-                // appended, and trays are never removed. The as-cast gives null for items that are
-                // not FeederTrayItemModel, so such an item gets a new tray added next to it.
-                var item = this.Where(x => x.SourceType == newItem.SourceType).FirstOrDefault() as FeederTrayItemModel;
+                // appended, and trays are never removed. Only FeederTrayItemModel items are
+                // matched, so another item of the same source type does not hide the tray.
+                var item = this.OfType<FeederTrayItemModel>().Where(x => x.SourceType == newItem.SourceType).FirstOrDefault();
                 if (item != null)
                 {
                     item.Refresh(info);
