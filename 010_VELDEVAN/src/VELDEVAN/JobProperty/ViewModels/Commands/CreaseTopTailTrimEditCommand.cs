@@ -141,9 +141,9 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
 
             // Split paper, the auto size, or a nonzero size outside the limits conflicts. Example:
             // a width of 100000 is below 103179 and conflicts.
-            _isSelectedPaperSizeConflict = selectedPaperSizeItem.IsSplitPaper || selectedPaperSizeItem.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_AUTO_DETECT ||
+            _isSelectedPaperSizeConflict = selectedPaperSizeItem != null && (selectedPaperSizeItem.IsSplitPaper || selectedPaperSizeItem.PaperSizeValue == CommonInfoEnum.COMM_MEDIA_SIZE.COMM_MEDIA_SIZE_AUTO_DETECT ||
                                            (selectedPaperSizeItem.nPaperSizeWidth != 0 && selectedPaperSizeItem.nPaperSizeHeight != 0 && (selectedPaperSizeItem.nPaperSizeWidth < SIZE_PAPER_WIDTH_MIN ||
-                                        selectedPaperSizeItem.nPaperSizeHeight < SIZE_PAPER_HEIGHT_MIN || selectedPaperSizeItem.nPaperSizeHeight > SIZE_PAPER_HEIGHT_MAX));
+                                        selectedPaperSizeItem.nPaperSizeHeight < SIZE_PAPER_HEIGHT_MIN || selectedPaperSizeItem.nPaperSizeHeight > SIZE_PAPER_HEIGHT_MAX)));
 
             // The custom width and length are checked only when the selected size is acceptable;
             // if it already conflicts, the flags from a previous run are left as they were.
