@@ -423,6 +423,10 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             
             foreach (var item in baseModel.SpecialPageItems)
             {
+                if (!_isNew && item == origItem)
+                {
+                    continue;
+                }
                 if (item.SpecialPageType == SpecialPageTypeEnum.TYPE_INSERTS)
                 {
                     // Same page and same position means the new item would replace this one rather
@@ -530,6 +534,10 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             else
             {
                 // An edit replaces the item in place so its position in the list stays the same.
+                if (itemIndex == -1)
+                {
+                    itemIndex = baseModel.SpecialPageItems.IndexOf(origItem);
+                }
                 if (itemIndex > -1)
                 {
                     this.baseModel.RemoveSpecialPageAt(itemIndex);
