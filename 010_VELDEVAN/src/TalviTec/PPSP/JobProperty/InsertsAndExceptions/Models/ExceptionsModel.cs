@@ -512,7 +512,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
         /// <summary>
         /// When creating, each entry is added, and the list is re-sorted after every addition.
         /// Stopping at the limit leaves the earlier entries in the list. When editing, the entry
-        /// whose Page matches is replaced in the same list position.
+        /// whose Page matches the edited entry's is replaced in the same list position.
         /// </summary>
         private Boolean Expansion(List<SpecialPagesItemModel> iList, SpecialPagesItemModel selItem)
         {
@@ -539,7 +539,7 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
                        int index = -1;
                        foreach (SpecialPagesItemModel t in baseModel.SpecialPageItems)
                        { 
-                           if(t.Page.Equals(item.Page) && t.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)
+                           if(t.Page.Equals(origItem.Page) && t.SpecialPageType == SpecialPageTypeEnum.TYPE_EXCEPTIONS)
                            {
                                index = baseModel.SpecialPageItems.IndexOf(t);
                                baseModel.RemoveSpecialPage(t);
