@@ -44,6 +44,15 @@ namespace PS.JobProperty.Tests
         }
 
         [Fact]
+        public void InsertsAndExceptions_TwoRepeatsOrTwoExceptionsOfAllPagesOnOnePageCompareAsEqual()
+        {
+            var comparer = new SpecialPagesComparer();
+
+            Assert.Equal(0, comparer.Compare(Page(SpecialPageTypeEnum.TYPE_REPEAT, 2), Page(SpecialPageTypeEnum.TYPE_REPEAT, 2)));
+            Assert.Equal(0, comparer.Compare(Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 2, exceptionsMode: "1"), Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 2, exceptionsMode: "1")));
+        }
+
+        [Fact]
         public void InsertsAndExceptions_PageRangesSortByTheirFirstPage_ThenByTheirLast()
         {
             var ranges = new List<PageRangeItem>
