@@ -82,5 +82,13 @@ namespace PS.JobProperty.Tests
             Assert.Null(exception.CreatePageRangeItem("x"));
             Assert.Null(exception.CreatePageRangeItem("3-x"));
         }
+
+        [Fact]
+        public void InsertsAndExceptions_AnExceptionsPageRangeWhoseFirstPageIsNoNumberIsRefused()
+        {
+            var exception = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 0, exceptionsMode: "3");
+
+            Assert.Null(exception.CreatePageRangeItem("x-5"));
+        }
     }
 }
