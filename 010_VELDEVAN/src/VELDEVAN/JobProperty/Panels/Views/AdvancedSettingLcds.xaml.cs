@@ -33,20 +33,29 @@ namespace VELDEVAN.JobProperty.Panels.Views
 
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-
-            // When the logon level changes, the list is scrolled back to the top. Nothing happens
-            // if Loaded has not yet found the scroll viewer.
-            SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                    _scrollViewer.ScrollToVerticalOffset(0);
-            };
+            Unloaded += AdvancedSetting_Unloaded;
 
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
         }
 
+        // When the logon level changes, the list is scrolled back to the top. Nothing happens
+        // if Loaded has not yet found the scroll viewer.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+                _scrollViewer.ScrollToVerticalOffset(0);
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
         void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             // The tree's ScrollViewer only exists after its template is applied, so it is looked
             // up here rather than in the constructor.
             if (_scrollViewer == null)
