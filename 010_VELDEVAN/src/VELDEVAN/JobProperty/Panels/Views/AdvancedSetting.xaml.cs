@@ -31,22 +31,32 @@ namespace VELDEVAN.JobProperty.Panels.Views
 
             this.DataContextChanged += new DependencyPropertyChangedEventHandler(AdvancedSetting_DataContextChanged);
             Loaded += AdvancedSetting_Loaded;
-            // Any change of logon level sends the tree back to the top, because the set of visible
-            // entries may differ.
-            SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                {
-                    _scrollViewer.ScrollToVerticalOffset(0);
-                }
-            };
+            Unloaded += AdvancedSetting_Unloaded;
 
             // The selectable header control acts on this tree.
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
         }
 
+        // Any change of logon level sends the tree back to the top, because the set of visible
+        // entries may differ.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+            {
+                _scrollViewer.ScrollToVerticalOffset(0);
+            }
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
         private void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             if (_scrollViewer == null)
             {
                 // The ScrollViewer is looked up once inside the tree's visual tree and then reused
