@@ -31,20 +31,29 @@ namespace VELDEVAN.JobProperty.Panels.Views
 
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-
-            // When the logon level changes, the list is scrolled back to the top, once the scroll
-            // viewer has been found.
-            SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                    _scrollViewer.ScrollToVerticalOffset(0);
-            };
+            Unloaded += AdvancedSetting_Unloaded;
 
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
         }
 
+        // When the logon level changes, the list is scrolled back to the top, once the scroll
+        // viewer has been found.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+                _scrollViewer.ScrollToVerticalOffset(0);
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
         void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             // The ScrollViewer belongs to the tree's template, so it can only be found after
             // loading.
             if (_scrollViewer == null)
