@@ -24,21 +24,31 @@ namespace VELDEVAN.JobProperty.Panels.Views
             InitializeComponent();
             this.DataContextChanged += new System.Windows.DependencyPropertyChangedEventHandler(AdvancedSetting_DataContextChanged);
             this.Loaded += new RoutedEventHandler(AdvancedSetting_Loaded);
-            // Any logon level change scrolls the tree back to the top, but only once Loaded has
-            // found the scroll viewer.
-            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                {
-                    _scrollViewer.ScrollToVerticalOffset(0);
-                }
-            };
+            this.Unloaded += new RoutedEventHandler(AdvancedSetting_Unloaded);
 	       // Lets the selectable overlay act on this tree.
 	       AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
         }
 
+        // Any logon level change scrolls the tree back to the top, but only once Loaded has
+        // found the scroll viewer.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+            {
+                _scrollViewer.ScrollToVerticalOffset(0);
+            }
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+        }
+
 		private void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            VELDEVAN.Foundation.SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             if(_scrollViewer == null)
             {
                 // The tree's ScrollViewer exists only after its template is applied, so the lookup
