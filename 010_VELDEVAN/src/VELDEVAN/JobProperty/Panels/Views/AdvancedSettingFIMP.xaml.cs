@@ -21,18 +21,28 @@ namespace VELDEVAN.JobProperty.Panels.Views
 
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-            Foundation.SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                {
-                    _scrollViewer.ScrollToVerticalOffset(0);
-                }
-            };
+            Unloaded += AdvancedSetting_Unloaded;
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
+        }
+
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+            {
+                _scrollViewer.ScrollToVerticalOffset(0);
+            }
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
         }
 
         void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            Foundation.SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            Foundation.SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             if (_scrollViewer == null)
             {
                 _scrollViewer = VisualTreeHelper.FindChild<System.Windows.Controls.ScrollViewer>(AdvancedSettingTree);
