@@ -29,20 +29,30 @@ namespace VELDEVAN.JobProperty.Panels.Views
             InitializeComponent();
             DataContextChanged += AdvancedSetting_DataContextChanged;
             Loaded += AdvancedSetting_Loaded;
-            // A logon level change returns the list to the top. Nothing happens if the panel has
-            // not loaded yet.
-            SystemState.LogonState.LogonLevelChanged += (s, e) =>
-            {
-                if (_scrollViewer != null)
-                {
-                    _scrollViewer.ScrollToVerticalOffset(0);
-                }
-            };
+            Unloaded += AdvancedSetting_Unloaded;
             AdvancedSettingSelectableControl.SelectTarget = AdvancedSettingTree;
+        }
+
+        // A logon level change returns the list to the top. Nothing happens if the panel has
+        // not loaded yet.
+        private void LogonState_LogonLevelChanged(object s, System.EventArgs e)
+        {
+            if (_scrollViewer != null)
+            {
+                _scrollViewer.ScrollToVerticalOffset(0);
+            }
+        }
+
+        private void AdvancedSetting_Unloaded(object sender, RoutedEventArgs e)
+        {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
         }
 
         private void AdvancedSetting_Loaded(object sender, RoutedEventArgs e)
         {
+            SystemState.LogonState.LogonLevelChanged -= LogonState_LogonLevelChanged;
+            SystemState.LogonState.LogonLevelChanged += LogonState_LogonLevelChanged;
+
             if (_scrollViewer == null)
             {
                 // The ScrollViewer sits inside the tree's template, so it can only be found once
