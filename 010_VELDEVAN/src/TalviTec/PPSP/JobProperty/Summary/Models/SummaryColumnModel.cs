@@ -180,7 +180,10 @@ namespace TalviTec.PPSP.JobProperty.Summary.Models
                     // Edits are merged into the original values and the cached summary first, so
                     // the full option set is sent, not only the changes.
                     _originalDict.Merge(_modifiedDict);
-                    _summary.Merge(_originalDict);
+                    if (_summary != null)
+                    {
+                        _summary.Merge(_originalDict);
+                    }
 
                     // Core
                     PropDict set = new PropDict();
