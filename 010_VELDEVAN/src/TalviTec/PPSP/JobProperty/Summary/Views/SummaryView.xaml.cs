@@ -167,6 +167,10 @@ namespace TalviTec.PPSP.JobProperty.Summary.Views
                 // Print and spreadsheet export are hidden for driver and drop-utility kinds.
                 ExtraCommandPanel.Visibility = System.Windows.Visibility.Collapsed;
             }
+            else
+            {
+                ExtraCommandPanel.Visibility = System.Windows.Visibility.Visible;
+            }
         }
 
         // サマリーリストＤｏｕｂｌｅＣｌｉｃｋ時
