@@ -253,8 +253,8 @@ namespace TalviTec.PPSP.JobProperty.Summary.ViewModels
 
             foreach (object obj in LogicalTreeHelper.GetChildren(current))
             {
-                // These returns leave the whole current level, so siblings after a null child, a
-                // DynamicViewSwitcher or a hidden unit are not scanned.
+                // These returns leave the whole current level, so siblings after a null child or a
+                // DynamicViewSwitcher are not scanned; a hidden unit is skipped.
                 if (obj == null)
                 {
                     return;
@@ -271,7 +271,7 @@ namespace TalviTec.PPSP.JobProperty.Summary.ViewModels
 
                     if (!CheckVisibility(propertyItem))
                     {
-                        return; // Cancel
+                        continue; // Cancel
                     }
 
                     // With a CheckBox or Grid title the display name comes from the first CheckBox
