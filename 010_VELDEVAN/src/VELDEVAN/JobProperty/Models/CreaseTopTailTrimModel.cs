@@ -180,9 +180,9 @@ namespace VELDEVAN.JobProperty.Models
         {
             get
             {
-                // Custom paper reads the typed width, cast from int to uint. Any other paper uses
-                // the width stored on the selected item.
-                return IsCustomPaperSizeEnabled ? (uint)ChgPrintPaperSizeWidth : SelectedPaperSizeItem.nPaperSizeWidth;
+                // Custom paper, or no selection, reads the typed width, cast from int to uint. Any
+                // other paper uses the width stored on the selected item.
+                return IsCustomPaperSizeEnabled || SelectedPaperSizeItem == null ? (uint)ChgPrintPaperSizeWidth : SelectedPaperSizeItem.nPaperSizeWidth;
             }
         }
 
@@ -190,7 +190,7 @@ namespace VELDEVAN.JobProperty.Models
         {
             get
             {
-                return IsCustomPaperSizeEnabled ? (uint)ChgPrintPaperSizeLength : SelectedPaperSizeItem.nPaperSizeHeight;
+                return IsCustomPaperSizeEnabled || SelectedPaperSizeItem == null ? (uint)ChgPrintPaperSizeLength : SelectedPaperSizeItem.nPaperSizeHeight;
             }
         }
 
