@@ -1570,7 +1570,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         [DependentProperty("CmykMakeUpPriority")]
         [DependentProperty("UsePdlCmykRenderingIntent")]
         [DependentProperty("PdfXIntent")]
-        [DependentProperty("CMYKColorCorrection")]
+        [DependentProperty("CmykColorCorrection")]
         [DependentProperty("CmykColorCorrectionProfileType")]
         public bool IsCmykRenderingIntentUnitEnabled
         {
