@@ -762,7 +762,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// The sample-list profile always defers to the model flag. The profile type string is
         /// parsed only when CMYKColorCorrection is true.
         /// </summary>
-        [DependentProperty("CMYKColorCorrection")]
+        [DependentProperty("CmykColorCorrection")]
         [DependentProperty("CmykColorCorrectionProfileType")]
         [DependentProperty("CmykMakeUpPriority")]
         [DependentProperty("UsePdlCmykRenderingIntent")]
@@ -791,7 +791,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// make-up priority is off and the PDF/X intent is Input. In every other case the model
         /// flag decides.
         /// </summary>
-        [DependentProperty("CMYKColorCorrection")]
+        [DependentProperty("CmykColorCorrection")]
         [DependentProperty("CmykColorCorrectionProfileType")]
         [DependentProperty("CmykMakeUpPriority")]
         [DependentProperty("PdfXIntent")]
