@@ -197,7 +197,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         [DependentProperty("CmykMakeUpPriority")]
         [DependentProperty("UsePdlCmykRenderingIntent")]
         [DependentProperty("PdfXIntent")]
-        [DependentProperty("CMYKColorCorrection")]
+        [DependentProperty("CmykColorCorrection")]
         [DependentProperty("CmykColorCorrectionProfileType")]
         public bool IsCmykRenderingIntentPreIconEnabled 
         {
@@ -220,7 +220,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
             }
         }
 
-        [DependentProperty("CMYKColorCorrection")]
+        [DependentProperty("CmykColorCorrection")]
         [DependentProperty("CmykColorCorrectionProfileType")]
         [DependentProperty("CmykMakeUpPriority")]
         [DependentProperty("PdfXIntent")]
