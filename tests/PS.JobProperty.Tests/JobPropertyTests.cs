@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using VELDEVAN.JobProperty.Comparer;
 using VELDEVAN.JobProperty.InsertsAndExceptions.Models;
+using VELDEVAN.JobProperty.Models;
 using VELDEVAN.PrintService;
 using Xunit;
 
@@ -89,6 +90,15 @@ namespace PS.JobProperty.Tests
             var exception = Page(SpecialPageTypeEnum.TYPE_EXCEPTIONS, 0, exceptionsMode: "3");
 
             Assert.Null(exception.CreatePageRangeItem("x-5"));
+        }
+
+        [Fact]
+        public void CreaseAndTrim_TheRealtimeAlignmentCorrectionModeIsReadUnderTheKeyTheJobStoresItUnder()
+        {
+            var model = new CreaseTopTailTrimModel(null);
+            model._originalDict.Add("RealtimeAlignmentCorrectionMode", 1u);
+
+            Assert.Equal(1u, model.Realtimealignmentcorrectionmode);
         }
     }
 }
