@@ -69,8 +69,8 @@ namespace TalviTec.PPSP.Framework.ViewModels
             {
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Add:
                     {
-                        // Only the first changed item is handled, so a batch Add or Remove changes
-                        // the view by one item.
+                        // A batch Add or Remove rebuilds the whole view.
+                        if (e.NewItems.Count != 1) { ApplyFilter(); break; }
                         TItemModel th = (TItemModel)e.NewItems[0];
                         if (FilterItem(th))
                         {
@@ -89,6 +89,7 @@ namespace TalviTec.PPSP.Framework.ViewModels
                     break;
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Remove:
                     {
+                        if (e.OldItems.Count != 1) { ApplyFilter(); break; }
                         TItemModel th = (TItemModel)e.OldItems[0];
                         // The filter runs again on the removed item. If its state changed so it no
                         // longer passes, it stays in Items until the next ApplyFilter.
@@ -99,14 +100,11 @@ namespace TalviTec.PPSP.Framework.ViewModels
                         }
                     }
                     break;
+                // Reset, Replace and Move rebuild the whole view.
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Reset:
-                    ApplyFilter();
-                    break;
-                // Replace and Move are ignored, so Items can drift from the model until a Reset or
-                // search.
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Replace:
-                    break;
                 case System.Collections.Specialized.NotifyCollectionChangedAction.Move:
+                    ApplyFilter();
                     break;
             }
         }
