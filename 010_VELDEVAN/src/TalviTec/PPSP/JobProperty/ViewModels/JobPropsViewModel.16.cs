@@ -244,7 +244,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
 		[DependentProperty("CmykMakeUpPriority")]
 		[DependentProperty("UsePdlCmykRenderingIntent")]
 		[DependentProperty("PdfXIntent")]
-		[DependentProperty("CMYKColorCorrection")]
+		[DependentProperty("CmykColorCorrection")]
 		[DependentProperty("CmykColorCorrectionProfileType")]
 		public bool IsCmykRenderingIntentUnitEnabled
 		{
