@@ -423,11 +423,12 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
                             {
                                 if (resultInfo == CmsResResult.CMSRES_RESULT_SUCCEED)
                                 {
+                                    IsDeviceLinkFileNotFound = true;
                                     if (array.Length > 0)
                                     {
                                         // Marks the file as missing before each comparison and
                                         // clears it on a name match. If the list is empty, the
-                                        // flag keeps its previous value.
+                                        // file counts as missing.
                                         foreach (DeviceLinkProfileItemModel _item in ((object[])array.item).Select(x => new DeviceLinkProfileItemModel((PropDict)x, false)))
                                         {
                                             IsDeviceLinkFileNotFound = true;
