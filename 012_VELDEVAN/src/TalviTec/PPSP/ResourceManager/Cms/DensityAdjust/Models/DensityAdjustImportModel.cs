@@ -260,7 +260,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
             // The typed profile name applies only to a single-file import; otherwise the name is
             // the file name without its last extension, e.g. "a.b.dat" gives "a.b". A file name
             // with no dot leaves the name empty.
-            if ((fileItems.Count == 1) && !string.Empty.Equals(this.ProfileName))
+            if ((fileItems.Count == 1) && (FileItemsTotalNum <= 1) && !string.Empty.Equals(this.ProfileName))
             {
                 name = this.ProfileName;
             }
