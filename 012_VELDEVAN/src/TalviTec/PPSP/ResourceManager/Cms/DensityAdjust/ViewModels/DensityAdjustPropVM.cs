@@ -698,6 +698,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
         {
             this.model = model;
             this.inOutData = this.model.Collection;
+            CopyPointData(ref collection, pointData);
 
             GetPointData();
             // GetPointData has to run first, because this lookup reads from the dictionary it
