@@ -1275,7 +1275,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             if (registColorDevice)
             {
                 // The chain maps each registered type to the tool that is sent, which is not
-                // always the same enum value: RF goes to 200DOT_B, 200DOT_B to the RF tablet tool,
+                // always the same enum value: RF goes to 200DOT_B, 200DOT_B stays 200DOT_B,
                 // RB to the RB tablet tool, and the galaxy tablet to the RF tablet tool.
                 if (colorDeviceType == (uint)CEP_MEASURETOOL.CEP_MEASURETOOL_200DOT_F)
                 {
@@ -1293,7 +1293,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 {
                     this.IsMesDeviceShow = Visibility.Collapsed;
                     this.IsMesDeviceLabelShow = Visibility.Collapsed;
-                    this.MesDevice = ((uint)CEP_MEASURETOOL.CEP_MEASURETOOL_RTABLET_RF_F).ToString();
+                    this.MesDevice = ((uint)CEP_MEASURETOOL.CEP_MEASURETOOL_200DOT_B).ToString();
                 }
                 else if (colorDeviceType == (uint)CEP_MEASURETOOL.CEP_MEASURETOOL_200DOT_RB)
                 {
