@@ -1639,9 +1639,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error("Calib start calc failed.");
                     string errorMsg;
                     // Target_Mismatch is checked before calcResult, so it wins when both are
-                    // present. This first test uses dict before the null checks in the tests that
-                    // follow.
-                    if (dict.Contains("Target_Mismatch") && dict.Get<int>("Target_Mismatch") == TARGET_MISMATCH)
+                    // present. Each test checks dict for null before using it.
+                    if (dict != null && dict.Contains("Target_Mismatch") && dict.Get<int>("Target_Mismatch") == TARGET_MISMATCH)
                     {
                         errorMsg = "calibCreation_Target_Mismatch_error";
                     }
