@@ -48,6 +48,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         public CalibFileItemModel(PropDict props)
         {
+            bool paperCoatIdSet = false;
             foreach (var propKeyValue in props.item)
             {
                 switch (propKeyValue.key)
@@ -81,15 +82,19 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.Update = InternationalPreference.Current.ConvertShortDateTimeString(System.TimeZoneInfo.ConvertTime(UpdatedDateTime, TimeZoneInfo.Local));
                         break;
                     case "PaperTypeId":
-                        // SetPaperType runs when PaperCoatId is set, not here. If "PaperTypeId"
-                        // arrives after "PaperCoatId", PaperType is not rebuilt, and the text
-                        // keeps the type ID that was set at that moment (0 if none yet).
+                        // SetPaperType runs when PaperCoatId is set. If "PaperTypeId" arrives
+                        // after "PaperCoatId", PaperType is rebuilt here with this type ID.
                         this.PaperTypeId = (uint)propKeyValue.val;
+                        if (paperCoatIdSet)
+                        {
+                            SetPaperType();
+                        }
                         break;
                     case "PaperCoatId":
                         // This setter also overwrites PaperType with text built from PaperTypeId
                         // and this coat ID.
                         this.PaperCoatId = (uint)propKeyValue.val;
+                        paperCoatIdSet = true;
                         break;
                     case "ScreenId":
                         this.ScreenId = (uint)propKeyValue.val;
