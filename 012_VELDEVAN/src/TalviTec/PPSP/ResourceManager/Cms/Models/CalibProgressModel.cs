@@ -321,6 +321,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         // 100 when this tick ran.
                         if (CurrentCount >= 100)
                         {
+                            Timer.Stop();
                             CurrentCount = TotalCount;
                             IsAutoWindowClose = true;
                             _factory.DialogView.Close();
@@ -371,6 +372,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         CurrentCount += 1;
                         if (CurrentCount >= 100)
                         {
+                            Timer.Stop();
                             CurrentCount = TotalCount;
                             IsAutoWindowClose = true;
                             _factory.DialogView.Close();
@@ -393,7 +395,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         }
 
         /// <summary>
-        /// Events for other job ids are ignored. Every status handled below ends the wait through
+        /// Events for other job ids are ignored. Every status handled below except PROCESSING ends the wait through
         /// PrintEnd. Unlisted statuses are only logged, and the handler stays registered for a
         /// later event.
         /// </summary>
@@ -416,11 +418,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 
                     //Held
                     case JobStatus.HELD:
-                    // PROCESSING is grouped with HELD, so it ends the wait with OTHER rather than
-                    // continuing.
-                    case JobStatus.PROCESSING:
                         Logger.Error("Calib Print Held id={0}", JobId);
                         PrintEnd(PROGRESS_RESULT.OTHER);
+                        break;
+
+                    // PROCESSING is a normal in-progress state, so the wait continues.
+                    case JobStatus.PROCESSING:
                         break;
 
                     //Deliting
@@ -1559,8 +1562,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 case PROGRESS_TYPE.CREATION_START:        // ユーザーがカラー計測チャート作成 -> 指定した部数でチャートを印刷 -> プログレスバーの表示
                 case PROGRESS_TYPE.FWACREATION_CREATRESULT:   // ファームウェア自動調整(FWA)からの呼び出しでIOTスキャン -> 指定した部数でチャートを再印刷 -> プログレスバーの表示
                 case PROGRESS_TYPE.FWASCAN_START:         // ファームウェア自動調整(FWA)からの呼び出しでIOTスキャン -> 指定した部数でチャートを印刷 -> プログレスバーの表示
-                    // These sources have nothing to stop, so CANCEL is reported at once with no
+                    // These sources stop only the local timer, so CANCEL is reported at once with no
                     // device call.
+                    Timer.Stop();
                     completed(true);
                     _factory.SetFactoryProps((string)null, PROGRESS_RESULT.CANCEL);
 
@@ -1673,6 +1677,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 // Sources not listed, such as SPOTREADCOLORIMETRYINFO and the platen scan starts,
                 // report CANCEL without contacting the device.
                 default:
+                    Timer.Stop();
                     completed(true);
                     _factory.SetFactoryProps((string)null, PROGRESS_RESULT.CANCEL);
                     break;
