@@ -361,20 +361,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
       switch (this._selectedFileType)
       {
         case valICC:
-          // Example result: /r1 "Name" /f1 C:\x.icc /t1 0 /df1. /t1 is 0 for ICC and 1 otherwise.
-          // The file path is not quoted, so a path containing spaces would split into separate
-          // arguments.
+          // Example result: /r1 "Name" /f1 "C:\x.icc" /t1 0 /df1. /t1 is 0 for ICC and 1 otherwise.
+          // The file path is quoted, so a path containing spaces stays a single
+          // argument.
           profileAndSettingTag = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 0" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 0" + " /df1";
           break;
         case valMes:
           profileAndSettingTag = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 1" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 1" + " /df1";
           break;
       }
 
       // /do2 is added only in this single-profile case.
-      loadOptions = profileAndSettingTag + " /do2" + " /log " + Logger.LogFolder;
+      loadOptions = profileAndSettingTag + " /do2" + " /log " + CmsCommonUtils.SetDoubleQuotes(Logger.LogFolder);
 
       // GamutViewer.exeを実行
 
@@ -391,24 +391,24 @@ namespace VELDEVAN.ResourceManager.Cms.Models
       {
         case valICC:
           profileAndSettingTag1 = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 0" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 0" + " /df1";
           break;
         case valMes:
           profileAndSettingTag1 = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 1" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 1" + " /df1";
           break;
       }
       switch (this.CompareTargetFileType)
       {
         case valICC:
           profileAndSettingTag2 = "/r2 " + CmsCommonUtils.SetDoubleQuotes(this.CompareTargetRscName)
-            + " /f2" + " " + this._compareTargetFilePath + " /t2 0" + " /df2";
+            + " /f2" + " " + CmsCommonUtils.SetDoubleQuotes(this._compareTargetFilePath) + " /t2 0" + " /df2";
 
           break;
 
         case valMes:
           profileAndSettingTag2 = "/r2 " + CmsCommonUtils.SetDoubleQuotes(this.CompareTargetRscName)
-            + " /f2" + " " + this._compareTargetFilePath + " /t2 1" + " /df2";
+            + " /f2" + " " + CmsCommonUtils.SetDoubleQuotes(this._compareTargetFilePath) + " /t2 1" + " /df2";
           break;
 
       }
@@ -417,7 +417,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
       // That type defaults to 0, which matches neither case.
       loadOptions = profileAndSettingTag1
           + " " + profileAndSettingTag2
-          + " /log " + Logger.LogFolder;
+          + " /log " + CmsCommonUtils.SetDoubleQuotes(Logger.LogFolder);
 
       //GamutViewer.exeを実行
 
@@ -433,15 +433,15 @@ namespace VELDEVAN.ResourceManager.Cms.Models
       {
         case valICC:
           profileAndSettingTag1 = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 0" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 0" + " /df1";
           break;
         case valMes:
           profileAndSettingTag1 = "/r1 " + CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName)
-            + " /f1" + " " + this._selectedFilePath + " /t1 1" + " /df1";
+            + " /f1" + " " + CmsCommonUtils.SetDoubleQuotes(this._selectedFilePath) + " /t1 1" + " /df1";
           break;
       }
 
-      loadOptions = profileAndSettingTag1 + " /log " + Logger.LogFolder;
+      loadOptions = profileAndSettingTag1 + " /log " + CmsCommonUtils.SetDoubleQuotes(Logger.LogFolder);
 
       //GamutViewer.exeを実行
 
