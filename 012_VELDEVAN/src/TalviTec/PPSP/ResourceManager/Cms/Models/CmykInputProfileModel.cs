@@ -86,7 +86,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public CmykInputProfileModel(CmykInputProfileFactory Factory)
         {
             _factory = Factory;
-            ResourceSetInfo.Current.RscSetList.ResourceSetChanged += new EventHandler(RscSetList_ResourceSetChanged);
+            SubscribeResourceSetChanged();
 
 
             this.CountVisibility = Visibility.Collapsed;
@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             _factory = Factory;
             IsLocalDataMode = isLocalDataMode;
-            ResourceSetInfo.Current.RscSetList.ResourceSetChanged += new EventHandler(RscSetList_ResourceSetChanged);
+            SubscribeResourceSetChanged();
             // This constructor sets the field directly, so no FromPage change notification fires
             // during construction.
             this._formCmsTab = WHERE_FROM_ENUM.JOBPROPERTY;
@@ -106,12 +106,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         public CmykInputProfileModel()
         {
-            ResourceSetInfo.Current.RscSetList.ResourceSetChanged += new EventHandler(RscSetList_ResourceSetChanged);
+            SubscribeResourceSetChanged();
         }
 
         public CmykInputProfileModel(WHERE_FROM_ENUM from)
         {
-            ResourceSetInfo.Current.RscSetList.ResourceSetChanged += new EventHandler(RscSetList_ResourceSetChanged);
+            SubscribeResourceSetChanged();
             this._formCmsTab = from;
 
             this.CountVisibility = Visibility.Collapsed;
@@ -733,13 +733,32 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         }
 
         /// <summary>
-        /// This handler is subscribed in every constructor and never removed, so the resource set
-        /// list keeps this model alive. Every instance reloads whenever the selection changes, and
-        /// the reload result is ignored.
+        /// This handler is subscribed weakly in every constructor, so the resource set list does
+        /// not keep this model alive; the subscription is removed once the model is collected.
+        /// Every live instance reloads whenever the selection changes, and the reload result is
+        /// ignored.
         /// </summary>
         private void RscSetList_ResourceSetChanged(object sender, EventArgs e)
         {
             Load((bool completed) =>{});
+        }
+
+        private void SubscribeResourceSetChanged()
+        {
+            var rscSetList = ResourceSetInfo.Current.RscSetList;
+            WeakReference weakModel = new WeakReference(this);
+            EventHandler handler = null;
+            handler = (s, e) =>
+            {
+                CmykInputProfileModel target = weakModel.Target as CmykInputProfileModel;
+                if (target == null)
+                {
+                    rscSetList.ResourceSetChanged -= handler;
+                    return;
+                }
+                target.RscSetList_ResourceSetChanged(s, e);
+            };
+            rscSetList.ResourceSetChanged += handler;
         }
       
         public IList SelectedItemsColorimetry
