@@ -87,6 +87,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             _info.Set<string>("Name", ProfileName);
             _info.Set<string>("Comment", Comment);
             _info.Set<bool>("IsEdit", false);
+            _info.Set<bool>("bForce", false);
 
             // Reusing the original name overwrites that profile, so the user must confirm first,
             // and force is set before validation.
