@@ -147,7 +147,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 			SaveSourceTypeFolderPath();
 			List<string> list = new List<string>();
 			// The start-of-import log lists the file names without their extensions.
-			using (ObservableCollection<FileItem>.Enumerator enumerator = this.FileItems.GetEnumerator())
+			using (IEnumerator<FileItem> enumerator = this.FileItems.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -235,7 +235,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
 			// Only a single-file import uses the name typed by the user. With several files, or an
 			// empty ProfileName, each profile is named after its file, without the extension. A
 			// file name without a dot leaves the name empty.
-			if (fileItems.Count != 1 || string.Empty.Equals(this.ProfileName))
+			if (this.FileItemsTotalNum != 1 || string.IsNullOrEmpty(this.ProfileName))
 			{
 				int lastIndex = fileItems[0].Name.LastIndexOf('.');
 				if (lastIndex >= 0)
