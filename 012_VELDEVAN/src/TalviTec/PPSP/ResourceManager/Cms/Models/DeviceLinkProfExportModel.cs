@@ -418,10 +418,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         this.SetBusyState(this._exportItemList);
                                         if (this._exportItemList.Count > 0)
                                         {
-                                            // Only the name is changed between items. Type and the
+                                            // The name and type are changed between items. The
                                             // other entries in exportInfo stay as they were set
                                             // for the first item.
                                             exportInfo.Set<string>("DeviceLinkProfName", this._exportItemList[0].Name);
+                                            exportInfo.Set("Type", this._exportItemList[0].Type);
                                             this.ConfirmationOverwriteExport(exportInfo, completed);
                                         }
                                         else
@@ -446,6 +447,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 if (this._exportItemList.Count > 0)
                                 {
                                     exportInfo.Set<string>("DeviceLinkProfName", this._exportItemList[0].Name);
+                                    exportInfo.Set("Type", this._exportItemList[0].Type);
                                     this.ConfirmationOverwriteExport(exportInfo, completed);
                                 }
                                 else
@@ -474,6 +476,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // 輸出を継続する場合に、進捗状況を更新する
                         this.SetBusyState(this._exportItemList);
                         exportInfo.Set<string>("DeviceLinkProfName", this._exportItemList[0].Name);
+                        exportInfo.Set("Type", this._exportItemList[0].Type);
                         this.ConfirmationOverwriteExport(exportInfo, completed);
                     }
                 }
@@ -511,6 +514,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             // 輸出を継続する場合に、進捗状況を更新する
                             this.SetBusyState(this._exportItemList);
                             exportInfo.Set<string>("DeviceLinkProfName", this._exportItemList[0].Name);
+                            exportInfo.Set("Type", this._exportItemList[0].Type);
                             this.ConfirmationOverwriteExport(exportInfo, completed);
                         }
                     }
