@@ -590,8 +590,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                             ColorDifferenceTimeBeforeLast = resultDict.Get<double>("m_older").ToString(DOUBLE_FORMAT);
                             _colorDataFullPathForService = resultDict.Get<string>("ColorDataFullPath");
 
-                            int CountOfFB = Convert.ToInt16(FeedBackName.Substring(FeedBackName.LastIndexOf("_") + 1, FeedBackName.Length - FeedBackName.LastIndexOf("_") - 1).Replace("FB", string.Empty));
-                            ShowMessage(CountOfFB, resultDict.Get<double>("m_comp_now"), resultDict.Get<double>("m_comp_old"), resultDict.Get<double>("m_comp_older"));
+                            short CountOfFB;
+                            if (short.TryParse(FeedBackName.Substring(FeedBackName.LastIndexOf("_") + 1, FeedBackName.Length - FeedBackName.LastIndexOf("_") - 1).Replace("FB", string.Empty), out CountOfFB))
+                            {
+                                ShowMessage(CountOfFB, resultDict.Get<double>("m_comp_now"), resultDict.Get<double>("m_comp_old"), resultDict.Get<double>("m_comp_older"));
+                            }
                             completed(true);
                             break;
                         case ResourceResult.Error:
