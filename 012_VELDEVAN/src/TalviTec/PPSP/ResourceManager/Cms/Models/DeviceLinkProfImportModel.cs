@@ -426,9 +426,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             string Profie = string.Empty;
             
-            // A user-entered profile name applies only when exactly one file remains. Otherwise
-            // each profile is named after its file.
-            if (fileItems.Count == 1 && (!string.Empty.Equals(this.ProfileName)) )
+            // A user-entered profile name applies only when exactly one file was selected.
+            // Otherwise each profile is named after its file.
+            if (this.FileItemsTotalNum == 1 && (!string.IsNullOrEmpty(this.ProfileName)) )
             {
                 Profie = this.ProfileName;
             }
