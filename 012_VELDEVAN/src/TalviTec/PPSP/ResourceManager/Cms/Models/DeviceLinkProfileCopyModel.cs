@@ -144,7 +144,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         12,
                                         "deviceLinkProf_New_override",
                                         new object[] { this.ProfileName });
-                        completed(false);
                         return;
 
                     }
