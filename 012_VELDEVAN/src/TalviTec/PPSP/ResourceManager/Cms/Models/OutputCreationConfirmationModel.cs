@@ -286,9 +286,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             props.Set("Comment", _outputCreationModel.Comment);
             props.Set("Updated", _outputCreationModel.FileName);
             props.Set("SourceType", (uint)_outputCreationModel.SourceType);
-            // TonerCtrlRadio must hold an unsigned number here. Unlike the summary, an empty value
-            // makes uint.Parse throw.
-            props.Set("TonerCtrlRadio", uint.Parse(_outputCreationModel.TonerCtrlRadio));
+            // TonerCtrlRadio is sent only when it holds a value. As in the summary, an empty value
+            // adds nothing.
+            if (!string.IsNullOrEmpty(_outputCreationModel.TonerCtrlRadio))
+            {
+                props.Set("TonerCtrlRadio", uint.Parse(_outputCreationModel.TonerCtrlRadio));
+            }
             props.Set("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
 
             // SplitControlValue is set only for Control or Regurate, and its source differs: the
