@@ -371,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     this.GetProperties(resinfo);
                     // Get PCF name
-                    this.GetOutputProfilePCF(this.ResourceName, 2u, ((pcfresult) =>
+                    this.GetOutputProfilePCF(this.PrinterConfigurationFile, 2u, ((pcfresult) =>
                     {
                         completed(pcfresult);
                     }));
