@@ -226,9 +226,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             param.Add<uint>("RGBType", uint.Parse(RGBType));
             param.Add<string>("ClutGridTypeStr", clutGridTypeName);
             param.Add<uint>("ClutGridType", uint.Parse(ClutGridType));
-            // The configuration is taken from the original-name list by index. An empty list makes
-            // this throw.
-            param.Add<string>("PrinterConfigurationFile", this.DeviceInfoOrgNameList[this.SelectedDeviceInfoIndex]);
+            // The configuration is taken from the original-name list by index. An empty list falls
+            // back to the selected name.
+            param.Add<string>("PrinterConfigurationFile", this.DeviceInfoOrgNameList.Count > 0 ? this.DeviceInfoOrgNameList[this.SelectedDeviceInfoIndex] : this.SelectedDeviceInfoName);
 
 
             _factory.SetFactoryProps(null, param);
