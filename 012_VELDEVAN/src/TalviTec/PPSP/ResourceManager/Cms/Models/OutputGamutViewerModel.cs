@@ -378,11 +378,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // The resource name is quoted because it may contain spaces; /t1 0 marks an
                     // ICC profile, /t1 1 an output profile. An unknown type leaves the arguments
                     // empty.
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // CMYK
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // CMYK
                     break;
 
                 case valMes:
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // OutputProfile
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // OutputProfile
                     break;
             }
 
@@ -403,11 +403,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             switch (this._selectedFileType)
             {
                 case valICC:
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // CMYK
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // CMYK
                     break;
 
                 case valMes:
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // OutputProfile
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // OutputProfile
                     break;
             }
 
@@ -439,11 +439,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             switch (this._selectedFileType)
             {
                 case valICC:
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // CMYK
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 0 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // CMYK
                     break;
 
                 case valMes:
-                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), _selectedFilePath);      // OutputProfile
+                    strArgs1 = string.Format("/r1 {0} /f1 {1} /t1 1 /df1", CmsCommonUtils.SetDoubleQuotes(this._selectedFileRscName), CmsCommonUtils.SetDoubleQuotes(_selectedFilePath));      // OutputProfile
                     break;
             }
 
