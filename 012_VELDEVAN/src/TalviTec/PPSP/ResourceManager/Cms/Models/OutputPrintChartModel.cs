@@ -190,8 +190,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         if (string.IsNullOrEmpty(AppSettings.Current.OutputPrintChartType))
                         {
                             // With no saved choice the last chart in the list is the default; an
-                            // empty list throws here.
-                            ChartTypeValue = ChartTypeItems[ChartTypeItems.Count - 1].Value;
+                            // empty list leaves it empty.
+                            ChartTypeValue = ChartTypeItems.Count > 0 ? ChartTypeItems[ChartTypeItems.Count - 1].Value : string.Empty;
                         }
                         else
                         {
