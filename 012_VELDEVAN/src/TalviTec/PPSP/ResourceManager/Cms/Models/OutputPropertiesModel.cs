@@ -255,6 +255,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             completed(pcfresult);
                         });
                     }
+                    else
+                    {
+                        Logger.Error("Get Output properties failed : Name = {0}", SelectedItem.Name);
+                        AsyncMessage.ShowErrorMessage(null, "profile_getProps_error");
+                        completed(false);
+                    }
                 }
                 // Get property done, and Set error
                 else
