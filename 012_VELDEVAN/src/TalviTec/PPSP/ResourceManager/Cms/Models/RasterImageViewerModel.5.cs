@@ -411,6 +411,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                               if (this.ProgressStatus == INIT_CANCEL)
                               {
                                 completed(this.RIVParamLevel);
+                                return;
                               }
 
                               // The image fetch is asynchronous. Its callback sets the final stage
@@ -562,6 +563,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                               if (this.ProgressStatus == INIT_CANCEL)
                               {
                                 completed(this.RIVParamLevel);
+                                return;
                               }
 
                               this.GetMiniFinisherImageData(
@@ -706,6 +708,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                       if (this.ProgressStatus == INIT_CANCEL)
                       {
                         completed(this.RIVParamLevel);
+                        return;
                       }
 
                       this.GetMiniFinisherImageData(
@@ -836,6 +839,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                   if (this.ProgressStatus == INIT_CANCEL)
                   {
                     completed(this.RIVParamLevel);
+                    return;
                   }
 
                   this.GetMiniFinisherImageData(
