@@ -42,10 +42,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             bool hiddenFlag = false;
             string pageStringBackup = updateDataItem.Page;
 
-            // This is the default slot when the point has no rows yet. It assumes five rows per
-            // point (a header plus C, M, Y and K), so point 3 starts at index 10. If old rows
+            // This is the default slot when the point has no rows yet. It is placed after every
+            // visible row that belongs to a lower point number. If old rows
             // exist, the index of the last matching row removed is used instead.
-            int colorAdjustmentIndex = (updateDataItem.PointNum - 1) * 5;
+            int colorAdjustmentIndex = ColorAdjustmentData.Count(cad => cad.PointNum < updateDataItem.PointNum);
 
             // remove old data
             ColorAdjustmentData.ToList().ForEach(cad =>
@@ -184,9 +184,22 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 sbyte[] inPxTrcName = ConvertStringToSbyte(updateDataItem.ProfileName, Encoding.UTF8.GetBytes(updateDataItem.ProfileName).Length);
 
                 XYZ_RIVMINIFINISHER_COLORINFO tmpColor = new XYZ_RIVMINIFINISHER_COLORINFO();
-                DateTime tmp6 = System.DateTime.Now;
-                int Ret = miniFinisherGetCorrectColorInfo(_miniFinisherInstance, ref _orgColorTmp, JobId, (uint)JobType, inPxTrcName, ref correctionNum, out tmpColor);
-                TimeSpend(tmp6, "miniFinisherGetCorrectColorInfo");
+                int Ret = 0;
+                if (!isUsedToUserTrc)
+                {
+                    DateTime tmp6 = System.DateTime.Now;
+                    Ret = miniFinisherGetCorrectColorInfo(_miniFinisherInstance, ref _orgColorTmp, JobId, (uint)JobType, inPxTrcName, ref correctionNum, out tmpColor);
+                    TimeSpend(tmp6, "miniFinisherGetCorrectColorInfo");
+                }
+                else
+                {
+                    XYZ_RIVMINIFINISHER_ANCHOR_T hiddenUacAnchorData = new XYZ_RIVMINIFINISHER_ANCHOR_T();
+                    GetUacAnchorPointData(ref hiddenUacAnchorData);
+
+                    DateTime tmp7 = System.DateTime.Now;
+                    Ret = miniFinisherGetCorrectColorInfoFromAnchor(_miniFinisherInstance, ref _orgColorTmp, JobId, (uint)JobType, ref hiddenUacAnchorData, ref correctionNum, out tmpColor);
+                    TimeSpend(tmp7, "miniFinisherGetCorrectColorInfoFromAnchor");
+                }
                 if (Ret != 0)
                 {
                     AsyncMessage.ShowErrorMessage((sender, ex) =>
