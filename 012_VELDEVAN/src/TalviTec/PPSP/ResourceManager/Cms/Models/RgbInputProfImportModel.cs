@@ -413,7 +413,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // A typed profile name is applied only when a single file is imported. With several
             // files, each file's own name minus its last extension is used, so they don't all
             // receive the same name.
-            if (fileItems.Count == 1 && !string.Empty.Equals(this.ProfileName))
+            if (FileItemsTotalNum == 1 && !string.IsNullOrEmpty(this.ProfileName))
             {
                 name = this.ProfileName;
             }
