@@ -68,8 +68,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
         #region Methods
         /// <summary>
         /// Fills the dialog fields from the server for the selected profile in the current resource
-        /// set. A missing Name or Comment key leaves that field empty. completed(false) runs only
-        /// when the server result is not OK.
+        /// set. A missing Name or Comment key leaves that field empty. completed(false) runs when
+        /// the server result is not OK or the reply carries no item.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
@@ -113,6 +113,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         Description = resinfo.Get<string>("Description");
 
                         completed(true);
+                    }
+                    else
+                    {
+                        completed(false);
                     }
                 }
                 else
