@@ -522,6 +522,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                 });
                         }
+                        else
+                        {
+                            completed(false);
+                        }
                     }, 1, "spotColor_preference_notExist_error");
                 }
                 else
