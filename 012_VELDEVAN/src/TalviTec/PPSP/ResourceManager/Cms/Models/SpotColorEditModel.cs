@@ -1405,6 +1405,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     // The target category, ink type, type and order are taken from the edited
                     // item, so the update writes back to the same entry.
+                    this.IsNewNameExist = false;
+                    this._sameSpotName = string.Empty;
                     if (this.SelectedItem != null)
                     {
                         this._sameSpotNameCategory = this.SelectedItem.SpotColorCategory;
