@@ -802,6 +802,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // the save runs here, and the dialog closes only if validation passed.
                     if( IsApplyRun )
                     {
+                        IsApplyRun = false;
                         ApplyEditData(delegate(bool res)
                         {
                             if (res)
@@ -826,6 +827,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     resultFlag = false;
                     Logger.Error("SpotGetCMYKColorInfo faile.");
+                    IsLabChanging = false;
                 }
 
                 // Outside loading, values typed while the request ran are thinned out. The head is
