@@ -257,9 +257,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                 }
 
                 // With the "all" category, every name in categoryNameAll is copied into the
-                // request under CategoryName0..n-1. Otherwise only CategoryName0 is set. Keys left
-                // over from an earlier "all" request stay in categoryNameProp, because this
-                // dictionary is reused across loads.
+                // request under CategoryName0..n-1. Otherwise only CategoryName0 is set. The
+                // dictionary is renewed on each load, so no keys from an earlier request remain.
+                categoryNameProp = new PropDict();
                 if (SelectedCategory.Equals(ApplicationStrings.spotColorManager_Category_All_Selected_Value))
                 {
                     for (int i = 0; i < categoryNameAll.Length; i++)
@@ -350,7 +350,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                         AsyncMessageViewBase.NotifyEventHandler msgTooltip = delegate(object sender, AsyncMessageNotifyEventArgs erg)
                         {
                             // The reload runs only when the user answers OK to the warning. For
-                            // any other answer, completed is never called.
+                            // any other answer, completed is called with false.
                             if (erg.result == AsyncMessageResult.OK)
                             {
                                 ResourceProxy.GetCmsSpotGetAllListData(info, delegate(ServiceResult result, PropArray aryOrigin)
@@ -416,6 +416,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                         completed(false);
                                     }
                                 });
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         };
                         AsyncMessage.ShowWarningMessage(msgTooltip, 1, "spotColor_preference_notExist_error");
