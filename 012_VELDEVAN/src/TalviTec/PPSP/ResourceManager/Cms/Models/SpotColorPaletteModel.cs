@@ -188,7 +188,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// FeederTray
         /// </summary>
-        private FeederTrayListModel _feederTray = new FeederTrayListModel(DeviceInfo.Items[0].Id);
+        private FeederTrayListModel _feederTray = DeviceInfo.Items.Count != 0 ? new FeederTrayListModel(DeviceInfo.Items[0].Id) : null;
 
         /// <summary>
         /// FeederTray
@@ -454,9 +454,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             GetAppSettingParamData(cmsSpotInfo);
 
             // Only the first device's trays are used, and only when a device exists; otherwise the
-            // tray list from field initialisation is kept. That initialiser itself reads
-            // DeviceInfo.Items[0], so building this model with no device throws before this check
-            // is reached.
+            // tray list from field initialisation is kept. That initialiser leaves the list null
+            // when no device exists, and a null list adds no trays.
             if (DeviceInfo.Items.Count != 0)
             {
                 FeederTray = DeviceInfo.Items[0].FeederTrays;
@@ -464,6 +463,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // Sheet Tray data add
             this.TrayCollection.Clear();
+            if (FeederTray != null)
             foreach (FeederTrayItemModel feederTray in FeederTray)
             {
                 TrayCollection.Add(feederTray);
@@ -583,12 +583,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             float floatAValue = 0;
             float floatBValue = 0;
             // The values edited in step 2 are parsed as float with the current culture; if any of
-            // the three fails, an error is shown and the method returns without calling completed.
+            // the three fails, an error is shown and the method returns after calling completed(false).
             if (!float.TryParse(this.SpotColorStep2LValue, out floatLValue)
                 || !float.TryParse(this.SpotColorStep2AValue, out floatAValue)
                 || !float.TryParse(this.SpotColorStep2BValue, out floatBValue))
             {
                 AsyncMessage.ShowErrorMessage(null, "spotColorPalette_outside_error");
+                completed(false);
                 return;
             }
 
@@ -784,7 +785,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             string profileText = AppSettings.Current.PreferencesProfileText;
             char charDelimiter = '-';
             // Profile text is expected as "type - name". Text with no '-' sends empty type and
-            // name. For "ICC - Coated", the type is "ICC" and the name, taken from two characters
+            // name. For "ICC - Coated", the type is "ICC" and the name, taken from the text
             // after the first '-', is "Coated".
             if (string.IsNullOrEmpty(profileText) || profileText.Split(charDelimiter).Length < 2)
             {
@@ -795,9 +796,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 int delimiterPosition = profileText.IndexOf(charDelimiter);
                 info.Add<string>("ProfileType", profileText.Substring(0, delimiterPosition).Trim());
-                // Skipping two characters assumes a space after the delimiter; for "ICC-Coated"
-                // the first letter of the name, "C", is lost and "oated" is sent.
-                info.Add<string>("ProfileName", profileText.Substring(delimiterPosition + 2).Trim());
+                // The text after the delimiter is trimmed, so a space after it is optional;
+                // for "ICC-Coated" the name "Coated" is sent.
+                info.Add<string>("ProfileName", profileText.Substring(delimiterPosition + 1).Trim());
             }
 
             // Intent
