@@ -261,7 +261,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Asks the print service for the CMYK of the spot colour named in _value, using the
         /// printer, colour mode, profile and intent from the current preferences. The callback
-        /// receives false only on a plain service error.
+        /// receives false on a service error, a failed retry or a warning not confirmed.
         /// </summary>
         private void GetSpotColorValue(Action<Boolean> callback)
         {
@@ -424,14 +424,21 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                     SpotName = _value;
                                                 }
 
-                                                // On a failed retry, or if the warning is not
-                                                // confirmed, the callback is never invoked and Load
-                                                // does not complete.
+                                                // A failed retry, like a warning that is not
+                                                // confirmed, gives the callback false below.
                                                 callback(true);
+                                            }
+                                            else
+                                            {
+                                                callback(false);
                                             }
 
                                             return;
                                         });
+                                }
+                                else
+                                {
+                                    callback(false);
                                 }
 
                                 return;
