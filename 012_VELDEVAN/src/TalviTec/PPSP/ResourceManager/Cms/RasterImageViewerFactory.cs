@@ -492,38 +492,37 @@ namespace TalviTec.PPSP.ResourceManager.Cms
                         completed(false, default(RasterImagePrintInfo));
                         return;
                     }
-                });
 
-
-                // Only file-based jobs need the change option built before printing; other job
-                // types go straight to SetPrintInfo.
-                if (vm.Model.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.FILE_BASED_JOB)
-                {
-                    vm.Model.BuildJobChangeOption(changedResult =>
+                    // Only file-based jobs need the change option built before printing; other job
+                    // types go straight to SetPrintInfo.
+                    if (vm.Model.JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.FILE_BASED_JOB)
                     {
-                        if (changedResult == RasterImageViewerModel.ChangeOptionResult.SERVICE_ERRO)
+                        vm.Model.BuildJobChangeOption(changedResult =>
                         {
-                            Logger.Error("Get ChangeOption Is Failed.");
-                            AsyncMessage.ShowErrorMessage(null, "RasterImageViewer_Save_Fail");
-                            completed(false, default(RasterImagePrintInfo));
-                            return;
-                        }
+                            if (changedResult == RasterImageViewerModel.ChangeOptionResult.SERVICE_ERRO)
+                            {
+                                Logger.Error("Get ChangeOption Is Failed.");
+                                AsyncMessage.ShowErrorMessage(null, "RasterImageViewer_Save_Fail");
+                                completed(false, default(RasterImagePrintInfo));
+                                return;
+                            }
 
-                        if (changedResult == RasterImageViewerModel.ChangeOptionResult.MINIFINISHERERROR)
-                        {
-                            Logger.Error("Get changeoption minifinisher is failed.");
-                            completed(false, default(RasterImagePrintInfo));
-                            return;
-                        }
+                            if (changedResult == RasterImageViewerModel.ChangeOptionResult.MINIFINISHERERROR)
+                            {
+                                Logger.Error("Get changeoption minifinisher is failed.");
+                                completed(false, default(RasterImagePrintInfo));
+                                return;
+                            }
 
-                        // set print dialog info
-                        // print
-                        completed(true, SetPrintInfo());
-                    });
-                    return;
-                }
+                            // set print dialog info
+                            // print
+                            completed(true, SetPrintInfo());
+                        });
+                        return;
+                    }
 
-                completed(true, SetPrintInfo());
+                    completed(true, SetPrintInfo());
+                });
             }
         }
     }
