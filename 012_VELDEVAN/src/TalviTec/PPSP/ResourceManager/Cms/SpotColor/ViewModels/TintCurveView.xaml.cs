@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
             set
             {
                 // Record the outgoing colour before overwriting it. SetInOutData skips the channel
-                // whose EditColor equals this value.
+                // that owns the live point list.
                 this.strBeforeColorValue = model.SelectedColorValue.ToString();
                 model.SelectedColorValue = value;
                 OnPropertyChanged("SelectedColorValue");
@@ -323,7 +323,14 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
             this.model = model;
             this.inOutData = this.model.Collection;
             this.GetPointData();
-            SetPointDataInformation(this.SelectedColorValue.ToString());
+            if (!((int)SpotTypes.User_Duotone_Spot_Nickel_Gold_02).ToString().Equals(this.SelectedColorValue.ToString()))
+            {
+                SetPointDataInformation(this.SelectedColorValue.ToString());
+            }
+            else if (this.InOutData.Count > 0)
+            {
+                this.PointData = this.InOutData[0].ControlPointCollection;
+            }
             this.addPointCmd = new AddPointCommandImpl();
             this.deletePointCmd = new DeleteCommandImpl(true);
             this.editPointCmd = new EditCommandImpl(true);
@@ -431,14 +438,14 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.ViewModels
         }
 
         /// <summary>
-        /// Gives every channel except the one being left (strBeforeColorValue) fresh copies of the
+        /// Gives every channel except the one owning the live point list fresh copies of the
         /// current points, so channels never share item instances.
         /// </summary>
         private void SetInOutData()
         {
             foreach (TintCurveItemModel colorItem in this.InOutData)
             {
-                if (!colorItem.EditColor.Equals(strBeforeColorValue))
+                if (!ReferenceEquals(colorItem.ControlPointCollection, this.pointData))
                 {
                     colorItem.ControlPointCollection.Clear();
                     foreach (ControlPointItem item in this.PointData)
