@@ -2032,7 +2032,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // Target_Mismatch is checked before calcResult. Each known calcResult code
                     // maps to its own message, and any other code shows the general calculation
                     // error.
-                    if (dict.Contains("Target_Mismatch") && dict.Get<Int32>("Target_Mismatch") == TARGET_MISMATCH)
+                    if (dict != null && dict.Contains("Target_Mismatch") && dict.Get<Int32>("Target_Mismatch") == TARGET_MISMATCH)
                     {
                         strMessageId = "calibCreation_Target_Mismatch_error";
                     }
