@@ -517,6 +517,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (printResult == CmsResResult.OK)
                         {
                             progressFactory.JobId = printDict.Get<uint>("JobId");
+                            return;
                         }
                         else if (printResult == CmsResResult.CmsPaperSizeTooSmal)
                         {
@@ -828,8 +829,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 }
 
                                 // From this point the pre-check, scan and calculation continue
-                                // asynchronously. The unlock right after this call does not wait
-                                // for them.
+                                // asynchronously, and their callbacks release the lock.
                                 Model.CalcUICalibLutPreCheck((retPrecheck) =>
                                 {
                                     if (retPrecheck)
@@ -996,12 +996,15 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             }
                                         });
                                     }
+                                    else
+                                    {
+                                        //Unlock dialog
+                                        _isOpening = false;
+                                    }
                                 });
 
-                                // This clears the lock as soon as the pre-check has been
-                                // requested, not when the scan ends. The lock therefore only
-                                // covers the list-lookup phase of this path.
-                                _isOpening = false;
+                                // The lock stays held until the pre-check, scan and calculation
+                                // callbacks above report back.
                                 return;
                             }
 
@@ -1163,12 +1166,15 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                               }
                           });
                       }
+                      else
+                      {
+                          //Unlock dialog
+                          _isOpening = false;
+                      }
                   });
 
-                        // The same early unlock happens on the no-scanner-adjust path. Later
-                        // callbacks also clear the flag again when they finish.
-                        _isOpening = false;
-                        //Unlock dialog
+                        // As on the scanner-adjust path, the lock stays held until the callbacks
+                        // above report back.
                         return;
                     }
                 }
