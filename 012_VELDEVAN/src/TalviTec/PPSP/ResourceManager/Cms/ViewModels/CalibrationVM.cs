@@ -521,7 +521,16 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         else
                         {
                             //获取ui_lut_calib文件失败的情况
-                            AsyncMessage.ShowErrorMessage(null, "calib_creation_error");
+                            AsyncMessage.ShowErrorMessage((s, e) =>
+                            {
+                                ServiceLocator.Cms.StartCalibSchedule(pros, (ret) =>
+                                {
+                                    if (ret != ServiceResult.OK)
+                                    {
+                                        AsyncMessage.ShowErrorMessage(null, "calib_startScheduling_fail");
+                                    }
+                                });
+                            }, "calib_creation_error");
                         }
                     });
 
