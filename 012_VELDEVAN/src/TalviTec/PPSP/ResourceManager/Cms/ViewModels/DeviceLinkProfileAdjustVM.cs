@@ -416,9 +416,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 // The model raises the raw radio names, but the view binds the "Str" texts, so
                 // those four are renamed before being forwarded. BlackPointRadio, KKeepRadio and
                 // K100Radio are passed through under their own names, and their "Str" bindings are
-                // not refreshed by this handler.
+                // refreshed as well.
                 switch (e.PropertyName)
                 {
+                    case "BlackPointRadio": OnPropertyChanged(e.PropertyName); OnPropertyChanged("BlackPointRadioStr"); break;
+                    case "KKeepRadio": OnPropertyChanged(e.PropertyName); OnPropertyChanged("KKeepRadioStr"); break;
+                    case "K100Radio": OnPropertyChanged(e.PropertyName); OnPropertyChanged("K100RadioStr"); break;
                     case "KOneColorRadio": OnPropertyChanged("KOneColorRadioStr"); break;
                     case "PureColorCRadio": OnPropertyChanged("PureColorCRadioStr"); break;
                     case "PureColorMRadio": OnPropertyChanged("PureColorMRadioStr"); break;
