@@ -506,13 +506,14 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         }
 
         /// <summary>
-        /// Resets only the name, the comment and the rows. The toner mode, the split value, the
-        /// printer config file name and PcfFileKind keep their last values.
+        /// Resets only the name, the comment, the printer config file name and the rows. The toner
+        /// mode, the split value and PcfFileKind keep their last values.
         /// </summary>
         public void OutputPropInfoClear()
         {
             Name = string.Empty;
             Comment = string.Empty;
+            PrinterConfigFileName = string.Empty;
             ConfirmContent.Clear();
             // These visibilities are notified so bindings read them again after a clear, even when
             // the value did not change.
