@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             }
         }
 
-        [DependentProperty("SetMode")]
+        [DependentProperty("PrinterConfigFileTonerLimitMax")]
         public string TonerCtrlValRangeLabel
         {
             // Shows the allowed range, for example "(200 - 350)" when the file's limit is 350.
