@@ -169,6 +169,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             : base(model)
         {
             _model = model;
+            _isPagesChoosed = (model.PhysicalPageRangeMode == PAGERANGE_PAGES.ToString());
         }
     }
 }
