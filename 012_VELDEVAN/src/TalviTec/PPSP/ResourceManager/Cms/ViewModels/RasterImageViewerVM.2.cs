@@ -445,9 +445,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 				// for this key. The first match is used to update the stored register point.
 				List<ColorAdjustmentItemModel> cadList = this.Model.ColorAdjustmentData
 															.Where(cad => cad.PointNum == key && (
+															 string.IsNullOrEmpty(cad.Attribute) ||
 															 cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo) ||
-															 cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text) ||
-															 string.IsNullOrEmpty(cad.Attribute))).ToList();
+															 cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text))).ToList();
 				if (cadList.Count > 0)
 				{
 					this.Model.UpdateRegisterPointData(key, this.Model._registerPointDict[key], cadList[0]);
