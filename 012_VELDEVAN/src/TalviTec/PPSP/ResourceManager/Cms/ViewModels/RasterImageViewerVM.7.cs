@@ -80,8 +80,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 		/// <summary>
 		/// Saves the page's TRC data, then saves per-page adjustments when adjust-per-page is
 		/// checked and they changed, then saves the job. Reports exactly one RIV_STATUS through
-		/// completed, except when GetAdjustPerPage reports incomplete: then completed is never
-		/// invoked and the caller is left waiting.
+		/// completed; when GetAdjustPerPage reports incomplete, RIV_END_ERROR is reported.
 		/// </summary>
 		private void SaveRasterImage(Action<RIV_STATUS> completed)
 		{
@@ -173,6 +172,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 								});
 							}
 						}
+						else
+						{   //  Failed to get per-page adjustment
+							RIVPageCursor = Cursors.Arrow;
+							Logger.Error("Get Adjust Per Page Is Failed: JobId={0}, PageNo={1}.", JobId, PageNo);
+							completed.Invoke(RIV_STATUS.RIV_END_ERROR);
+						}
 
 					});
 				}
@@ -200,10 +205,9 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 						}
 						else
 						{
-							// A failed property save is reported as OPTION_UNCHANGED rather than
-							// as an error, so SaveRasterImage ends with RIV_END_CHANGE on the
-							// per-page path and RIV_END_UNCHANGE on the job-only path.
-							completed(RasterImageViewerModel.ChangeOptionResult.OPTION_UNCHANGED);
+							// A failed property save is reported as an error, so SaveRasterImage
+							// ends with RIV_END_ERROR.
+							completed(RasterImageViewerModel.ChangeOptionResult.SERVICE_ERRO);
 						}
 					});
 				
