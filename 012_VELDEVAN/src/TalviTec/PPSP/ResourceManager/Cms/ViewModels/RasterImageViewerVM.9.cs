@@ -228,8 +228,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     if (resultInfo == CmsResResult.NoError)
                     {
                         // When the call succeeds but returns an empty list,
-                        // IsDeviceLinkFileNotFound is not assigned in this callback, so the check
-                        // below uses whatever value it already held.
+                        // IsDeviceLinkFileNotFound stays true, so the file is treated as missing.
+                        vm.IsDeviceLinkFileNotFound = true;
                         if (array.Length != 0)
                         {
                             // A match needs exact, case-sensitive equality with
