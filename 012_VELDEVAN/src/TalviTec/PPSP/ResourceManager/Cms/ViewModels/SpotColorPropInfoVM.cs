@@ -64,6 +64,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
 
         private string _type                   = string.Empty;
 
+        private int _diffRequestId             = 0;
+
         private ObservableCollection<CmsPropsItemModel> _confirmContent = new ObservableCollection<CmsPropsItemModel>();
 
         #endregion
@@ -327,6 +329,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             // Clears the existing collection rather than replacing it, so the bound grid keeps the
             // same instance.
             ConfirmContent.Clear();
+            _diffRequestId++;
 
             OnPropertyChanged("CommentVisibility");
             OnPropertyChanged("ColorVisibility");
@@ -595,10 +598,16 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             // The request always targets the first device in DeviceInfo.Items. An empty list
             // throws here.
             resParams.Add<uint>("iotId", TalviTec.PPSP.Framework.Printer.DeviceInfo.Items[0].Id);
+            int requestId = ++_diffRequestId;
             ResourceProxy.GetDeltaE(resParams, delegate(PrintService.ResourceResult result, PropDict dict)
             {
                 if (CallResult.Success == result)
                 {
+                    if (requestId != _diffRequestId)
+                    {
+                        completed(true);
+                        return;
+                    }
                     // If the spot color has already been deleted.
                     if (dict.Contains("SpotName") && !selectedItem.Name.Equals(dict.Get<string>("SpotName")))
                     {
