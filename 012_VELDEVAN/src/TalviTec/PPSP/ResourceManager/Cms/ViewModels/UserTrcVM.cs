@@ -390,7 +390,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 }
             }
             // The last matched item becomes the single selection. If none of the names match the
-            // loaded Files, the list is empty and indexing it throws.
+            // loaded Files, the selection is left as it is.
+            if (context.Count == 0)
+            {
+                return;
+            }
+
             SelectedItem = context[context.Count - 1];
             // The whole matched set is published through this class's own event, which hides the
             // base event of the same name.
