@@ -30,6 +30,8 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Views
         {
             // The local-mode and IsFromPage flags are read before line 58 replaces the
             // DataContext, after which they can no longer be reached this way.
+            if (!(this.DataContext is ColorReplaceSelectSpotVM))
+                return;
             bool localMode = (this.DataContext as ColorReplaceSelectSpotVM).IsLocalDataMode;
 
             SpotColorManagerVM viewModel = new SpotColorManagerVM(new SpotColorManagerModel(STARTUP_TYPE.COLORREPLACESELECTSPOT, localMode), true);
