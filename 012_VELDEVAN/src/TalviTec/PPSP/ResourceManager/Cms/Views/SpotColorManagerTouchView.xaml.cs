@@ -29,7 +29,11 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Views
         /// <param name="e">Event Arguments.</param>
         private void searchSpotTextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            ((SpotColorManagerVM)this.DataContext).InputKeyword = SearchSpotColorName.Text;
+            var vm = this.DataContext as SpotColorManagerVM;
+            if (vm != null)
+            {
+                vm.InputKeyword = SearchSpotColorName.Text;
+            }
         }
     }
 }
