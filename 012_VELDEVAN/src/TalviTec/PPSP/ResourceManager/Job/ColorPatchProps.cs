@@ -28,8 +28,9 @@ namespace TalviTec.PPSP.ResourceManager.Job
     public class ColorPatchProps : DialogFactory<ColorPatchPropModel, ColorPatchPropVM, ColorPatchPropView>
     {
         /// <summary>
-        /// A single field is shared by all dialog kinds. InitNew, Init and InitCopy reuse it once
-        /// it is set, so a second call keeps the first view and its content.
+        /// A single field is shared by all dialog kinds. InitNew and InitCopy reuse it once it is
+        /// set, so a second call keeps the first view and its content. Init reuses it only while
+        /// it still holds the edit view.
         /// </summary>
         private DialogView dialogView;
 
@@ -95,7 +96,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
 
         private void Init()
         {
-            if (dialogView == null)
+            if (dialogView == null || !ReferenceEquals(dialogView.DialogContent, view))
             {
                 model = new ColorPatchPropModel(_item, _colorpatchModel);
                 vm = new ColorPatchPropVM(model);
