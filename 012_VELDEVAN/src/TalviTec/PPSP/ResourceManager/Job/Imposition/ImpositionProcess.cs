@@ -142,6 +142,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
                             // Once set, IsTimeOut is never cleared here, so later waits on this
                             // item stop polling at once.
                             Current.IsTimeOut = true;
+                            Current.RequestStack = null;
                             ServiceLocator.Event.RemoveEventHandler("GetImpositionLayoutProgress", GetImpositionLayoutProgress);
                             callback(result, isTimeout, resp);
                         }
@@ -234,8 +235,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
         /// <param name="callback"></param>
         public static void WaitGetLayout(uint jobId, Action<bool> callback)
         {
-            // Only one waiter is kept; a second call before the first finishes replaces the
-            // callback, and both wake-ups then invoke the newer one.
+            // Each waiter keeps its own callback, which its wake-up invokes once.
             Current.GetCallback = callback;
             // Only a job that matches the last started or exited job can be busy; any other job
             // proceeds without waiting.
@@ -243,7 +243,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
             {
                 // Polling runs on a separate thread so the UI thread is not blocked while waiting.
                 Thread thread = new Thread(_waitGetLayoutThread);
-                thread.Start(Current);
+                thread.Start(Tuple.Create(Current, callback));
             }
             else
             {
@@ -257,7 +257,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
         /// <param name="param"></param>
         private static void _waitGetLayoutThread(object param)
         {
-            ImpositionProcItem item = param as ImpositionProcItem;
+            Tuple<ImpositionProcItem, Action<bool>> waiter = param as Tuple<ImpositionProcItem, Action<bool>>;
+            ImpositionProcItem item = waiter.Item1;
             if (item.NowGettingLayout)
             {
                 Logger.Info("Wait GettingLayout...");
@@ -268,7 +269,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
             }
             // view must be set before any wait, since the callback is marshalled to its
             // dispatcher.
-            view.Dispatcher.BeginInvoke(GetCallbackDelegate);
+            view.Dispatcher.BeginInvoke(new CallbackDelegate(() => waiter.Item2(true)));
         }
 
         /// <summary>デリゲート</summary>
@@ -352,7 +353,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
             if (Current.JobId == jobId)
             {
                 Thread thread = new Thread(_waitDeleteLayoutThread);
-                thread.Start(Current);
+                thread.Start(Tuple.Create(Current, callback));
             }
             else
             {
@@ -366,7 +367,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
         /// <param name="param"></param>
         private static void _waitDeleteLayoutThread(object param)
         {
-            ImpositionProcItem item = param as ImpositionProcItem;
+            Tuple<ImpositionProcItem, Action<bool>> waiter = param as Tuple<ImpositionProcItem, Action<bool>>;
+            ImpositionProcItem item = waiter.Item1;
             if (item.NowDeletingLayout)
             {
                 Logger.Info("Wait DeletingImpLibInstance...");
@@ -376,7 +378,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
             {
                 Thread.Sleep(100);
             }
-            view.Dispatcher.BeginInvoke(callbackDelegate);
+            view.Dispatcher.BeginInvoke(new CallbackDelegate(() => waiter.Item2(true)));
         }
         /// <summary>デリゲート</summary>
         private static CallbackDelegate callbackDelegate = new CallbackDelegate(DeletedCallBackStart);
