@@ -1023,7 +1023,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Models
 
                 // Only continuous-sheet devices use the custom layout, so its changes count only
                 // there.
-                if (DeviceInfo.Items[0].IsContinuousSheet == false)
+                if (DeviceInfo.Items[0].IsContinuousSheet == false || CustomLayout == null)
                 {
                     return false;
                 }
