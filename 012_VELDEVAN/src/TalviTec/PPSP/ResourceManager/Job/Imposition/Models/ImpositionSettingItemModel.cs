@@ -256,6 +256,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Models
                     {
                         Changed = true;
                     };
+                    TargetCtrls.Add(checkBox);
                     return;
                 }
                 else if (child is ComboBox)
@@ -334,8 +335,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Models
         }
 
         /// <summary>
-        /// Rebuilds DisplayContent from the controls kept on the first parse. TextBox entries are
-        /// kept but not read here, so their text is not shown after a rebuild.
+        /// Rebuilds DisplayContent from the controls kept on the first parse, TextBox entries
+        /// included.
         /// </summary>
         public void UpdateDisplayContent()
         {
@@ -361,6 +362,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Models
                     if (item is NumericUpDown)
                     {
                         _updateDisplayContent(item as NumericUpDown);
+                    }
+                    if (item is TextBox)
+                    {
+                        _updateDisplayContent(item as TextBox);
                     }
                 }
             }
