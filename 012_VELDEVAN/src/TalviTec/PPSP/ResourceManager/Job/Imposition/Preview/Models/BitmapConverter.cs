@@ -26,6 +26,11 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Preview.Models
                 return null;
             }
 
+            if (bmp.BytePerPixel() != 4)
+            {
+                bmp = new FormatConvertedBitmap(bmp, PixelFormats.Bgra32, null, 0);
+            }
+
             // ピクセルごとのバイト数を取得
             int bytePerPixel = bmp.BytePerPixel();
 
