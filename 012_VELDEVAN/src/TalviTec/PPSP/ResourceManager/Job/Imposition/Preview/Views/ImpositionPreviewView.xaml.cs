@@ -289,7 +289,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Preview.Views
         void ImpositionPreviewView_PreviewKeyDown(object sender, KeyEventArgs e)
         {
             //　 キーボード操作（上下左右）を処理したのでCanvasの方では処理しないようにする.
-            e.Handled = true;
+            e.Handled = (e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Up || e.Key == Key.Down);
 
             if (((Keyboard.Modifiers & ModifierKeys.Control) != 0))
             {
@@ -299,9 +299,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Preview.Views
                         // Ctrl+PageUp and Ctrl+PageDown change zoom in steps of 10. Ctrl with any
                         // other key falls through to arrow navigation.
                         ZoomSlider.Value = ZoomSlider.Value + 10;
+                        e.Handled = true;
+                        ZoomSlider_ValueChanged();
                         return;
                     case Key.Next:
                         ZoomSlider.Value = ZoomSlider.Value - 10;
+                        e.Handled = true;
+                        ZoomSlider_ValueChanged();
                         return;
                     case Key.A:
                         // Leaving Ctrl+A unhandled lets the ListBox perform its own select-all.
