@@ -288,7 +288,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
             set
             {
-                bool isSplitPaper = this.Model.SelectedFinishSize.IsSplitPaper;
+                if (value == null)
+                {
+                    return;
+                }
+
+                bool isSplitPaper = this.Model.SelectedFinishSize != null && this.Model.SelectedFinishSize.IsSplitPaper;
                 Model.SelectedFinishSize = value;
 
                 if (isSplitPaper && value.IsCustomSize())
