@@ -99,7 +99,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
             TargetControl = AssociatedObject;
             if (length > 0)
             {
-                length = TargetControl.ActualHeight;
+                if (TargetControl.ActualHeight > 0)
+                    length = TargetControl.ActualHeight;
                 AnimationVisibleChanged(IsVisible, TimeSpan.FromSeconds(0), 0);
             }
             else if (TargetControl.ActualHeight == 0)
@@ -147,7 +148,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
 
                 // Recorded before collapsing so a later show can restore this height, for example
                 // 120 back from 0.
-                length = TargetControl.ActualHeight;
+                if (TargetControl.ActualHeight > 0)
+                    length = TargetControl.ActualHeight;
                 DoubleAnimationUsingKeyFrames da = new DoubleAnimationUsingKeyFrames();
                 LinearDoubleKeyFrame dkf = new LinearDoubleKeyFrame();
                 dkf.Value = 0;
