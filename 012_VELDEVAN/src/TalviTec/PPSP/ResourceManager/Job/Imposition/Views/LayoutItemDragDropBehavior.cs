@@ -28,7 +28,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
             DependencyProperty SheetHeightProperty =
                 DependencyProperty.Register("SheetHeight",
                     typeof(uint), typeof(LayoutItemDragDropBehavior),
-                    new PropertyMetadata(null));
+                    new PropertyMetadata(0u));
 
         /// <summary>
         ///     Thuộc tính cho chiều rộng của sheet
@@ -36,7 +36,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
         public static readonly
             DependencyProperty SheetWidthProperty =
                 DependencyProperty.
-                    Register("SheetWidth", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(null));
+                    Register("SheetWidth", typeof(uint), typeof(LayoutItemDragDropBehavior), new PropertyMetadata(0u));
 
         /// <summary>
         /// True only from left-button down until left-button up.
