@@ -90,7 +90,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
             DependencyProperty.Register("Index", 
             typeof(Int32),
             typeof(CurrentSheetChangeAction),
-            new PropertyMetadata(null));
+            new PropertyMetadata(default(Int32)));
 
         public Int32 Index
         {
