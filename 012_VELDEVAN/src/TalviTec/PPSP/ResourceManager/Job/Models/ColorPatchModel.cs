@@ -147,6 +147,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 var recLists = props.item.Select(x => new ColorPatchItemModel((PropDict)x));
 
+                if (colorpatchModel == null)
+                    colorpatchModel = new ColorPatchListModel(this);
                 colorpatchModel.Clear();
                 foreach (ColorPatchItemModel rec in recLists)
                 {
@@ -214,7 +216,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             props.Add(recSetName);
 			// The factory gets the resource set name, then the selected patch name; without a
 			// selection a warning is shown and nothing is passed on.
-			if (_colorpatchItem != null)
+			if (_colorpatchItem != null && !string.IsNullOrEmpty(_colorpatchItem.JobRecListName))
             {
                 props.Add(_colorpatchItem.JobRecListName);
             }
