@@ -350,6 +350,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     {
                         // Outside edit mode a reload always drops the selection instead of trying
                         // to restore it.
+                        if (formListModel != null)
                         formListModel.LoadAsync(result =>
                         {
                             if (result)
