@@ -161,6 +161,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     }
                     // Init Progress
                     _bOverwriteAll = false;
+                    unShowAsk = false;
                     _lastImportedResource = string.Empty;
                     _totalCount = _fileNames.Count;
                     _jobresProgressFactory = null;
@@ -687,8 +688,16 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 else
                                                 {
                                                     // "Same way" was chosen earlier, so the conflict is
-                                                    // overwritten without asking again.
-                                                    _bOverwriteAll = true;
+                                                    // overwritten or skipped without asking again.
+                                                    if (!_bOverwriteAll)
+                                                    {
+                                                        _fileNames.RemoveAt(0);
+                                                        if (_jobresProgressFactory != null)
+                                                        {
+                                                            _jobresProgressFactory.CurrentCount = _totalCount - _fileNames.Count;
+                                                            _jobresProgressFactory.ResName = _fileNames[0];
+                                                        }
+                                                    }
                                                     ImportResourceFromClient(completed);
                                                 }
                                             }
@@ -1179,7 +1188,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                             else
                             {
-                                _bOverwriteAll = true;
+                                if (!_bOverwriteAll)
+                                {
+                                    _fileNames.RemoveAt(0);
+                                    if (_jobresProgressFactory != null)
+                                    {
+                                        _jobresProgressFactory.CurrentCount = _totalCount - _fileNames.Count;
+                                        _jobresProgressFactory.ResName = _fileNames[0];
+                                    }
+                                }
                                 ImportResourceFromServer(completed);
                             }
                         }
