@@ -437,8 +437,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 			}
 
             // Falls back to the first template when the saved name is absent; with no templates at
-            // all, indexing [0] throws.
-            if (!isExistTemplate) this.TemplateName = QueueInfo.Current.Templates[0].Name;
+            // all, the saved name is kept.
+            if (!isExistTemplate && QueueInfo.Current.Templates.Count > 0) this.TemplateName = QueueInfo.Current.Templates[0].Name;
 		}
 
 		private void _checkIBM6Enable()
