@@ -223,6 +223,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 var notes = tmpProp.item.Select(x => new NoteItemModel((PropDict)x));
 
+                if (noteListModel == null)
+                {
+                    noteListModel = new NoteListModel(this);    // create list
+                }
                 noteListModel.Clear();
                 foreach (var note in notes)
                 {
@@ -310,7 +314,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             List<string> list = new List<string>();
             list.Add(rscSet);
 
-            if (_noteItem != null)
+            if (_noteItem != null && !string.IsNullOrEmpty(_noteItem.JobRecListName))
             {
                 list.Add(_noteItem.JobRecListName);
             }
