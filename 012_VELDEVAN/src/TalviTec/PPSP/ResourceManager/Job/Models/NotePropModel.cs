@@ -824,9 +824,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                                     {
                                                                         // 異常なし
                                                                         _noteModel.JobResourceListRefresh(list.Get<string>("JobRecListName"));
+                                                                        completed.Invoke(bRet);
                                                                     }
-
-                                                                    completed.Invoke(bRet);
                                                                 });
                                                         }
                                                         else
@@ -873,16 +872,14 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                     "jobRes_ResourceList_Add_Error", list.Get<string>("DisplayName"));
                                                 break;
                                         }
-                                        completed.Invoke(bRet);
                                     }
                                     else
                                     {
                                         // 異常なし
                                         _noteModel.orgSelItem = _noteItem;
                                         _noteModel.JobResourceListRefresh(list.Get<string>("JobRecListName"));
+                                        completed.Invoke(bRet);
                                     }
-
-                                    completed.Invoke(bRet);
                                 });
                         }
                         else
