@@ -178,8 +178,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
         public override void Load(Action<bool> completed)
         {
-            // Loads only once. If the list already exists, completed is never called, so a caller
-            // that waits on it will not continue.
+            // Loads only once. If the list already exists, completed reports true without a new
+            // fetch.
             if (SpTonerListModel == null)
             {
                 SpTonerListModel = new SpecialTonerListModel(this);
@@ -216,6 +216,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         completed(false);
                     }
                 }
+            }
+            else
+            {
+                completed(true);
             }
         }
 
