@@ -163,6 +163,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                                               select new TrappingItemModel((PropDict)x);
                     // The existing entries are cleared only once the file has loaded and is
                     // non-empty, so a failed load leaves the previous list untouched.
+                    if (trapListModel == null)
+                    {
+                        trapListModel = new TrappingListModel(this);
+                    }
                     trapListModel.Clear();
                     foreach (var trap in queryrec)
                     {
@@ -345,6 +349,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     // only while no list exists.
                     if (!IsLocalDataMode)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (trapListModel != null)
                         trapListModel.LoadAsync((result) =>
                         {
                             if (result == true)
