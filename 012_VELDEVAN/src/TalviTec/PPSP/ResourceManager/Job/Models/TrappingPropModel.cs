@@ -353,6 +353,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
             if (this._trapItem.InkStyle_list == null)
             {
                 InkStyleListInit();
+                this._trapNewItem.InkStyle_list = new PropArray();
+                for (int i = 0; i < this._trapItem.InkStyle_list.Length; i++)
+                {
+                    this._trapNewItem.InkStyle_list.Add(CopyInkItem(this._trapItem.InkStyle_list.Get<PropDict>(i)));
+                }
             }
             else
             {
@@ -362,8 +367,6 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 this.inkList = new InkStyleItemModel[this._trapItem.InkStyle_list.Length];
                 for (int i = 0; i < this._trapItem.InkStyle_list.Length; i++)
                 {
-                    this._trapNewItem.InkStyle_list.Add(((object[])this._trapItem.InkStyle_list.item)[i]);
-
                     PropDict ink_type = new PropDict();
                     ink_type = this._trapItem.InkStyle_list.Get<PropDict>(i);
                     // The density is shown with three decimals. For example, 0.62 becomes "0.620"
@@ -374,6 +377,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // instead maps the type through a switch and leaves the label unset for
                     // unknown values.
                     ink_type.Set("InkStyle_TypeStr", StringInkStyleType[ink_type.Get<int>("InkStyle_Type")]);
+                    this._trapNewItem.InkStyle_list.Add(CopyInkItem(ink_type));
 
                     this.inkList[i] = new InkStyleItemModel(ink_type);
                 }
@@ -898,6 +902,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
             _EdgeStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_edge_square);
             _EdgeStyleList.Add(VELDEVAN.Foundation.Resources.Messages.ComboStrings.jobRes_edge_overlap);
 
+        }
+
+        private PropDict CopyInkItem(PropDict src)
+        {
+            PropDict ink = new PropDict();
+            ink.Merge(src);
+            return ink;
         }
 
         /// <summary>
