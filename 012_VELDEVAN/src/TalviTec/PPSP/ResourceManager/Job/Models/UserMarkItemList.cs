@@ -110,7 +110,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             const int maxCount = 5;
 
             // At most 5 resources are requested. On failure (bRes false or nDetail nonzero)
-            // completed is never called.
+            // completed is called with false.
             ServiceLocator.Job.GetJobResourceList(maxCount, _rscSetName, (result, bRes, nDetail) =>
             {
                 if (bRes && nDetail == 0)
@@ -123,6 +123,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     SetUpCollection(result);
 
                     DoAction(completed);
+                }
+                else if (completed != null)
+                {
+                    completed(false);
                 }
             });
         }
