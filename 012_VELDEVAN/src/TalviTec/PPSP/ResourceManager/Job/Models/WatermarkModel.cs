@@ -198,7 +198,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
         public override void Load(Action<bool> completed)
         {
-            // Loads only once. When a list already exists, completed is never called.
+            // Loads only once. When a list already exists, completed is called at once.
             if (waterListModel == null)
             {
                 waterListModel = new WatermarkListModel(this);
@@ -236,6 +236,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     }
                 }
             }
+            else
+            {
+                completed(true);
+            }
         }
 
         public override void Apply(Action<bool> completed)
@@ -247,7 +251,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             argument.Add(resName);
             // _waterItem is null only until JobRscListSelect is first set. The setter always
             // stores a non-null placeholder.
-            if (_waterItem != null)
+            if (_waterItem != null && !string.IsNullOrEmpty(_waterItem.JobRecListName))
             {
                 argument.Add(_waterItem.JobRecListName);
             }
