@@ -105,9 +105,8 @@ namespace TalviTec.PPSP.ResourceManager.Job
 			{
 				_editmodel = new UserRegistmarkPropEditModel(_item, _regmarkModel);
 
-				// The view is built only inside the load callback. If the load fails, dialogView
-				// stays null and ShowEdit then dereferences it. ShowEdit also assumes the callback
-				// has already run by the time InitEdit returns.
+				// The view is built only inside the load callback, which then shows it. If the
+				// load fails, dialogView stays null and the opening guard is released.
 				_editmodel.Load(delegate(bool result){
 					if (result){
 						_editvm = new UserRegistmarkPropEditVM(_editmodel);
@@ -119,6 +118,11 @@ namespace TalviTec.PPSP.ResourceManager.Job
 						dialogView.Height = DIALOG_EDIT_HEIGHT;
 						dialogView.Width = DIALOG_EDIT_WIDTH;
 						dialogView.Closed += new EventHandler(addDialog_Closed);
+						ShowEditView();
+					}
+					else
+					{
+						CancelOpening();
 					}
 				});
 			}
@@ -278,8 +282,16 @@ namespace TalviTec.PPSP.ResourceManager.Job
 				return;
 			}
 
+			bool reuse = null != dialogView;
 			InitEdit();
+			if (reuse)
+			{
+				ShowEditView();
+			}
+		}
 
+		private void ShowEditView()
+		{
 			// 権限なしだったら参照とする
 			dialogView.DisableContentExecute(dialogView.DialogContent, "UserRegistmarkPropEditView");
 			if( !SystemState.LogonState.HasAuthority("UserRegistmarkView_Edit") )
