@@ -42,6 +42,9 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			// loading finishes.
 			if(jobRecList == null)
 			{
+				// Created before loading starts, so the filtered collection built below wraps the
+				// list that the load fills.
+				_formModel.jobRecList = new ModelsJobDefinition.FormListModel(_formModel);
 				if(_formModel.IsLocalDataMode == false)
 				{
 					// The selection is restored inside the callback because jobRecList is only
