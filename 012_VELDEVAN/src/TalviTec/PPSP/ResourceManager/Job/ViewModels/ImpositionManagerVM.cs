@@ -170,13 +170,14 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 				string editName = _impModel.JobRscListSelect.JobRecListName;
 				string editComment = _impModel.JobRscListSelect.JobRecListComment;
 
-				// Edit always uses the globally selected resource set, even though New honours
-				// IsJobProp.
-				ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
+				// Edit uses the globally selected resource set, or the job's own resource set in
+				// job-property mode, as New does.
+				string tmpResourceSet = _impModel.IsJobProp ? _impModel.JobPropResourceSet : ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
+				ImpositionEditorFactory dlg = new ImpositionEditorFactory(_impModel, tmpResourceSet, editName, editComment);
 				if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
 				{
 					//--- タッチ画面ダイアログの生成 ---
-					ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, editName, editComment);
+					ImpositionEditorTouchFactory dlgTouch = new ImpositionEditorTouchFactory(_impModel, tmpResourceSet, editName, editComment);
 					dlgTouch.ShowEditDialog();
 				}
 				else
