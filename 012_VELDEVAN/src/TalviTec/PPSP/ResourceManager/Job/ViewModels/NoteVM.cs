@@ -38,6 +38,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 			// printer or from the local file, and selectName is applied in the load callback.
 			if(jobRecList == null)
 			{
+				// Created before loading starts, so the filtered list built below wraps the list
+				// that the load fills.
+				jobRecList = new ModelsJobDefinition.NoteListModel(_noteModel);
 				if(_noteModel.IsLocalDataMode == false)
 				{
 					_noteModel.noteListModel.LoadAsync((result) =>
