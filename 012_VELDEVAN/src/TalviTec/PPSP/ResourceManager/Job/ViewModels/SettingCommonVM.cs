@@ -1129,6 +1129,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			(LCDSReferenceCommand as LCDSReferenceCommandImpl).RaiseCanExecuteChanged();
 			(ListPrintCommand as ListPrintCommandImpl).RaiseCanExecuteChanged();
 			(ListSaveCommand as ListSaveCommandImpl).RaiseCanExecuteChanged();
+			(RecSet_EditCommand as RecSetEditCommandImpl).RaiseCanExecuteChanged();
 		}
 
 		/// <summary>
