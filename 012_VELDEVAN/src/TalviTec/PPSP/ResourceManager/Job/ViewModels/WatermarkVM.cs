@@ -67,11 +67,12 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                             {
                                 // Asynchronous. The selection below is applied only after loading
                                 // completes, not by the time the constructor returns.
-                                this._waterModel.waterListModel.LoadAsync(result =>
+                                this._waterModel.jobRecList = new WatermarkListModel(_waterModel);
+                                this._waterModel.jobRecList.LoadAsync(result =>
                                 {
                                     //リソース情報一括取得なら、すでに選択されているリソースがあれば、リソース情報取得する。
                                     //リソース情報一括取得でなければ、リソースセット変更時にリソース情報取得するためNGとなる。
-                                    if (selectName != null)
+                                    if (result && selectName != null)
                                     {
                                         // Counted alongside the foreach so JobRecListIndex matches
                                         // the item's position in jobRecList.
