@@ -24,7 +24,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Views
         /// <param name="viewModel"></param>
         public FormFactoryView(FormVM viewModel)
         {            
-            // Unlike the other factory views, InitializeComponent is not called here.
+            // Like the other factory views, InitializeComponent is called here.
+            InitializeComponent();
             this.vm = viewModel;
 
             // Obtaining search keyword
