@@ -24,10 +24,11 @@ namespace TalviTec.PPSP.ResourceManager.Job.Views
         /// </summary>
         public WatermarkTouchView()
         {
-            // This view creates its own model and view model and does not set vm; only DataContext
-            // gets the view model.
+            // This view creates its own model and view model and gives the view model to both vm
+            // and DataContext.
             this._waterModel = new WatermarkModel();
             this._waterVM = new WatermarkVM(this._waterModel,null);
+            this.vm = this._waterVM;
             this.DataContext = this._waterVM;
         }
 
