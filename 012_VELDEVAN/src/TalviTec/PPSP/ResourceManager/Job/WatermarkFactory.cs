@@ -66,11 +66,12 @@ namespace TalviTec.PPSP.ResourceManager.Job
 
         public override void ShowDialog(Action<string, object> action)
         {
-            // This guard is taken first, so the overload called below runs its own StartOpening
-            // again while an opening is already underway.
+            // This guard is taken first and released again before the overload called below
+            // runs its own StartOpening.
             if (StartOpening())
                 return;
 
+            CancelOpening();
             ShowDialog(action, null);
         }
         public void ShowDialog(Action<string, object> action, string selectName)
