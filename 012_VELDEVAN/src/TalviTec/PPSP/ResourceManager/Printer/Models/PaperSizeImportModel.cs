@@ -441,6 +441,10 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             {
                 papersizeName = fileItems[0].Name.Substring(0, fileItems[0].Name.LastIndexOf('.'));
             }
+            if (sourceType == FileSelectionSourceType.Client && papersizeName.Length > ByteInputFilter.RESOURCE_NAME_BYTE_LENGTH)
+            {
+                papersizeName = papersizeName.Substring(0, ByteInputFilter.RESOURCE_NAME_BYTE_LENGTH);
+            }
             ValidatePaperSizeResourceImport(papersizeName, _PaperSizeComment,
                 result_data =>
                 {
