@@ -425,7 +425,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
             string name = string.Empty;
             // The typed StockName only names the profile when exactly one file is imported;
             // otherwise each profile takes its file name without the last extension.
-            if (fileItems.Count == 1 && !string.Empty.Equals(StockName))
+            if (FileItemsTotalNum == 1 && !string.Empty.Equals(StockName))
             {
                 name = StockName;
             }
