@@ -83,7 +83,12 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
 						// Break right after Remove and Add, because changing the list during
 						// foreach would otherwise throw on the next step.
 						Remove(listItem);
-						this.AddItemToModel(item);
+						if (DeviceInfo.Items[0].IsContinuousSheet)
+							AddCfItemToModel(item);
+						else if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_DFE)
+							AddDfeItemToModel(item);
+						else
+							this.AddItemToModel(item);
 						break;
 					}
 			}
