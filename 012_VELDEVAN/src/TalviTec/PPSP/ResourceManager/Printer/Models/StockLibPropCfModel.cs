@@ -240,10 +240,11 @@ public class MediaLibPropCfModel : VELDEVAN.Framework.Models.PropsDialogModel {
 			if (PaperSizeWidth_Int != value) {
 				base.Set<string>("PaperSizeWidth_Int",	value);
 				// uint.Parse throws on empty, signed or non-numeric text, so the bound field must
-				// only ever hold digits. The sibling field is read from the store and must already
-				// hold a number too.
+				// only ever hold digits. The sibling field is read from the store, and counts as 0
+				// while it has never been set.
 				uint uval_int = uint.Parse(value);
-				uint uval_num = uint.Parse(base.Get<string>("PaperSizeWidth_Num"));
+				string num_text = base.Get<string>("PaperSizeWidth_Num");
+				uint uval_num = (num_text == null) ? 0 : uint.Parse(num_text);
 				// The integer and decimal-digit text fields combine into one raw width value. For
 				// example, Int "8" and Num "5" give 8*14400 + 5*14400/10 = 115200 + 7200 = 122400.
 				// The digit is not range-checked, so Num "12" would add 17280.
