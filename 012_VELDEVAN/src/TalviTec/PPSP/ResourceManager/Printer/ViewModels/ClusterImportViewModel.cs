@@ -157,7 +157,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                     }
 
                     // プロファイル名の変更を通知する
-                    OnPropertyChanged("StockName");
+                    OnPropertyChanged("ClusterFileName");
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
             }
 
             // Clu File Name Check
-            if (FileSelection.SelectedFileItems.Count == 1 && string.IsNullOrEmpty(FileSelection.SelectedFileName))
+            if (FileSelection.SelectedFileItems.Count == 1 && string.IsNullOrEmpty(ClusterFileName))
             {
                 Framework.AsyncMessage.ShowErrorMessage(null, "profile_import_no_name", MessageStrings.profile_import_PrinterResource);
                 completed(false);
