@@ -1436,9 +1436,9 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 {
                     distance = 120;
                 }
-                // This bound stays in model units. Only the margin is scaled up: 53 becomes 1272
-                // and 120 becomes 2880.
-                return (_model.PaperWidthValue - (uint)(distance * 14400 / 600));
+                // The width is converted to display units first, and then the 53 or 120 unit edge
+                // margin is subtracted.
+                return (_model.PaperWidthValue * 600 / 14400 - (uint)distance);
             }
         }
 
@@ -1515,9 +1515,9 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                 {
                     distance = 752;
                 }
-                // Also in model units: 684 becomes 16416 and 752 becomes 18048. The 3000 cap is
-                // applied to this model-unit value.
-                uint max = _model.PaperLengthValue - (uint)(distance * 14400 / 600);
+                // The length is converted to display units first, and then the 684 or 752 unit
+                // margin is subtracted, as in VerticlePos_ROF_Maximum.
+                uint max = _model.PaperLengthValue * 600 / 14400 - (uint)distance;
                 if (max > 3000)
                 {
                     max = 3000;
