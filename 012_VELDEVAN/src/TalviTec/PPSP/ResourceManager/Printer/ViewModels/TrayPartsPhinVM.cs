@@ -591,7 +591,7 @@ namespace TalviTec.PPSP.ResourceManager.Printer.ViewModels
                         }
                         else
                         {
-                            _isExistInterposer2 = true;
+                            _isExistInterposer2 = bResult;
 
                         }
                         OnPropertyChanged("PostDevice3");
