@@ -185,11 +185,15 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                     AsyncMessage.ShowWarningMessage(
                         (s, e) =>
                         {
-                            // If the user does not answer OK, completed is never called on this
-                            // path, so the caller gets no result.
+                            // If the user does not answer OK, completed is called with false on
+                            // this path.
                             if (e.result == AsyncMessageResult.OK)
                             {
                                 this.ResourceSetDelete(rscSetName, true, completed);
+                            }
+                            else if (completed != null)
+                            {
+                                completed(false);
                             }
                         },
                         "resourceset_using_deleteerror",
