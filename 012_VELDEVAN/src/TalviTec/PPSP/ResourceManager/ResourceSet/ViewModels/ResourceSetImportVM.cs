@@ -76,9 +76,8 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
             }
 
             // Picking a file proposes its name as the set name, with one trailing ".zip" removed
-            // in any case; for example "Office.ZIP" becomes "Office". A name with no ".zip" gives
-            // LastIndexOf -1, which matches the length check only for a 3-character name. Such a
-            // name is then cut to its first 2 characters.
+            // in any case; for example "Office.ZIP" becomes "Office". A name with no ".zip" is
+            // kept whole.
             FileSelection.PropertyChanged += (s,e) => 
             {
                 if (e.PropertyName == "SelectedFileName")
@@ -89,7 +88,7 @@ namespace TalviTec.PPSP.ResourceManager.ResourceSet.ViewModels
 
                     var ext = ".zip";
                     var n = resourceName.LastIndexOf(ext, StringComparison.OrdinalIgnoreCase);
-                    if (n == resourceName.Length - ext.Length)
+                    if (n >= 0 && n == resourceName.Length - ext.Length)
                     {
                         resourceName = resourceName.Substring(0, n);
                     }
