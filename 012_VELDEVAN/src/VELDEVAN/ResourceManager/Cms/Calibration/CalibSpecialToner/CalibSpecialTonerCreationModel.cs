@@ -324,7 +324,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                 {
                     this.IsMesDeviceShow = Visibility.Collapsed;
                     this.IsMesDeviceLabelShow = Visibility.Collapsed;
-                    mesDeviceId = (uint)CEP_MEASURETOOL.MEASURETOOL_eyeonepro3;
+                    mesDeviceId = (uint)CEP_MEASURETOOL.MEASURETOOL_eye1io;
                     this.MesDevice = mesDeviceId.ToString();
                 }
                 else if (colorDeviceType == (uint)DEVICE_TYPE.I1IO2)
