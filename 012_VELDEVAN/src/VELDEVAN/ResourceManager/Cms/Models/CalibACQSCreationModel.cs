@@ -726,7 +726,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <summary>
         /// Load runs two calls in a chain: first the target list for this IotId, then the init
         /// data. If either call fails, completed(false) is reported. If the init data succeeds but
-        /// its dict has no items, completed is never called.
+        /// its dict has no items, completed(false) is reported as well.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
@@ -959,6 +959,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     // 5080 gives 28800.
                                     _height = dict.Get<uint>("ILSminSize100Y") * 1440 / 254;
                                 }
+                            }
+                            else
+                            {
+                                Logger.Error("Get calib init data failed.");
+                                completed(false);
                             }
                         }
                         else
