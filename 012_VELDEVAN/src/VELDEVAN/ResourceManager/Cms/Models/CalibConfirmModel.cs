@@ -123,8 +123,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     completed.Invoke(true);
                                 });
                                 break;
-                            // Id 155 needs the ISM connected on the first device; if not, only a
-                            // warning is shown.
+                            // Id 155 needs the ISM connected on the first device; if not, a
+                            // warning is shown and failure is reported.
                             case 155:
                                 if (DeviceInfo.Items[0].IsISMConnected)
                                 {
@@ -137,9 +137,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                                 else
                                 {
-                                    // completed is never called on this path, so the caller gets
-                                    // no result.
+                                    // The caller is told of failure on this path.
                                     AsyncMessage.ShowWarningMessageOK(null, "calib_ISM_not_connect");
+                                    completed.Invoke(false);
                                 }
                                 break;
                             // Ids 101 to 105 open the platen dialog.
