@@ -1145,20 +1145,20 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 sameCalibAlgoIdFlg = true;
                                             }
                                         }
+                                    }
 
-                                        // The manual algorithm is offered only for G7 calibration,
-                                        // and always appended after the printer's own list.
-                                        if (this.G7Calib)
+                                    // The manual algorithm is offered only for G7 calibration,
+                                    // and always appended after the printer's own list.
+                                    if (this.G7Calib)
+                                    {
+                                        PropDict modifyPropDict = new PropDict();
+                                        modifyPropDict.Add<string>("Value", ((uint)CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL).ToString());
+                                        modifyPropDict.Add<string>("Name", EnumUtility.GetString(CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL));
+                                        this.AlgorithmItems.Add(new CalibComboboxItemModel(modifyPropDict));
+                                        if (calibAlgo == (uint)CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL)
                                         {
-                                            modifyPropDict = new PropDict();
-                                            modifyPropDict.Add<string>("Value", ((uint)CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL).ToString());
-                                            modifyPropDict.Add<string>("Name", EnumUtility.GetString(CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL));
-                                            this.AlgorithmItems.Add(new CalibComboboxItemModel(modifyPropDict));
-                                            if (calibAlgo == (uint)CEP_CALIB_CALIBALGO.UICALIB_ALGO_MANUAL)
-                                            {
-                                                this.Algorithm = calibAlgo.ToString();
-                                                sameCalibAlgoIdFlg = true;
-                                            }
+                                            this.Algorithm = calibAlgo.ToString();
+                                            sameCalibAlgoIdFlg = true;
                                         }
                                     }
 
