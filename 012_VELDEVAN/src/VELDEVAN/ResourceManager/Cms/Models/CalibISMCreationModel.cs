@@ -1343,8 +1343,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     //Set Algorithm value
                                     this.AlgorithmItems.Clear();
                                     // The stored algorithm id is selected only if it appears in
-                                    // the offered list. Otherwise the first entry is used, and
-                                    // that would throw if the list is empty.
+                                    // the offered list. Otherwise the first entry is used, when
+                                    // the list has one.
                                     uint algorithm = dict.Get<uint>("CalibAlgoId");
                                     var isSelect = false;
                                     var alys = dict.Get<PropArray>("Algorithm");
@@ -1371,7 +1371,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
 
                                     //Set default algorithm value.
-                                    if (!isSelect)
+                                    if (!isSelect && this.AlgorithmItems.Count > 0)
                                     {
                                         this.Algorithm = this.AlgorithmItems[0].Value;
                                     }
@@ -1669,6 +1669,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     this._height = dict.Get<uint>("ILSminSize100Y") * 1440 / 254;
                                 }
+                            }
+                            else
+                            {
+                                Logger.Error("Get calib init data failed.");
+                                completed.Invoke(false);
                             }
 
                         }
@@ -2100,9 +2105,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     AsyncMessage.ShowErrorMessage((s, e) =>
                     {
-                        // The caller is told of the failure only through the progress dialog's
-                        // close callback. Without a progress factory, callback is never invoked on
-                        // this path.
+                        // With a progress factory, the caller is told of the failure through the
+                        // progress dialog's close callback; without one, callback is invoked
+                        // directly.
                         if (progressFactory != null)
                         {
                             progressFactory.IsAutoWindowClose = true;
@@ -2110,6 +2115,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 callback.Invoke(false, null);
                             });
+                        }
+                        else
+                        {
+                            callback.Invoke(false, null);
                         }
                     }, err);
                 }
