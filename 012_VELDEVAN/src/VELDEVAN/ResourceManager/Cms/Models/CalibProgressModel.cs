@@ -297,6 +297,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             CurrentCount = TotalCount;
 
+                            Timer.Stop();
                             this.IsAutoWindowClose = true;
                             // SHOW_OK is recorded before closing so that ShowPrintResult, called
                             // after the close, reports OK to the factory.
@@ -350,6 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             CurrentCount = TotalCount;
 
+                            Timer.Stop();
                             this.IsAutoWindowClose = true;
                             _currentCallBack = CallBack_Type.SHOW_OK;
 
@@ -1539,6 +1541,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         public void Cancel(Action<bool> completed)
         {
+            Timer.Stop();
             // Each step is cancelled in its own way; the ones that talk to the device call
             // completed only from the device reply.
             switch (_startSource)
