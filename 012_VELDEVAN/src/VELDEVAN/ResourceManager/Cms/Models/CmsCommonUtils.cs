@@ -503,8 +503,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                             else
                             {
-                                tonerEnv = 1;
-                                tonerRIVStart = 0;
+                                tonerEnvBack = 1;
+                                tonerRIVStartBack = 0;
                                 tonerCalibBack = 0;
                             }
                             break;
