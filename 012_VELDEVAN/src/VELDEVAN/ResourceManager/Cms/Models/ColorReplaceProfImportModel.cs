@@ -58,6 +58,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private List<string> finallyImportNameList = new List<string>();
         private FileSelectionSourceType _sourceType;
         private string _fullPath;
+        private bool _bUseProfileName = false;
 
         public ColorReplaceProfImportModel(ColorReplaceProfImportFactory factory)
         {
@@ -230,7 +231,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             List<string> profileNameList = new List<string>();
             // A user-typed ProfileName applies only when exactly one file is selected. Otherwise
             // each file's name without its extension is used, e.g. "sample.icc" becomes "sample".
-            if (FileItems.Count == 1 && !string.Empty.Equals(ProfileName))
+            _bUseProfileName = FileItems.Count == 1 && !string.Empty.Equals(ProfileName);
+            if (_bUseProfileName)
             {
                 profileNameList.Add(ProfileName);
             }
@@ -353,7 +355,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
 
             string profileName = string.Empty;
-            if (fileItems.Count == 1 && !string.Empty.Equals(ProfileName))
+            if (_bUseProfileName)
             {
                 profileName = ProfileName;
             }
