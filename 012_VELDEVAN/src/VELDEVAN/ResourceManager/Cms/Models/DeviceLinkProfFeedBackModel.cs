@@ -410,10 +410,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                                     // Reads the two characters after the last "_FB"
                                     // (case-insensitive) as the round number, so "X_FB01" gives 1.
-                                    // Substring throws if the name has no "_FB" or fewer than two
+                                    // No message is shown if the name has no "_FB" or fewer than two
                                     // characters follow it.
                                     int counter = FeedBackName.ToUpper().LastIndexOf("_FB");
-                                    var isNotNullCounter = int.TryParse(FeedBackName.Substring(counter + 3, 2), out int fbCounter);
+                                    int fbCounter = 0;
+                                    var isNotNullCounter = counter >= 0 && FeedBackName.Length >= counter + 5 && int.TryParse(FeedBackName.Substring(counter + 3, 2), out fbCounter);
                                     if (isNotNullCounter)
                                     {
                                         ShowMessage(fbCounter, resDict.Get<double>("m_comp_now"), resDict.Get<double>("m_comp_old"), resDict.Get<double>("m_comp_older"));
@@ -676,8 +677,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         _colorDataFullPathForService = resultDict.Get<string>("ColorDataFullPath");
 
                         // 診断メッセージ表示
-                        int feedBackCount = Convert.ToInt16(FeedBackName.Substring(FeedBackName.LastIndexOf("_") + 1, FeedBackName.Length - FeedBackName.LastIndexOf("_") - 1).Replace("FB", string.Empty));
-                        ShowMessage(feedBackCount, resultDict.Get<double>("m_comp_now"), resultDict.Get<double>("m_comp_old"), resultDict.Get<double>("m_comp_older"));
+                        short feedBackCount;
+                        if (short.TryParse(FeedBackName.Substring(FeedBackName.LastIndexOf("_") + 1, FeedBackName.Length - FeedBackName.LastIndexOf("_") - 1).Replace("FB", string.Empty), out feedBackCount))
+                        {
+                            ShowMessage(feedBackCount, resultDict.Get<double>("m_comp_now"), resultDict.Get<double>("m_comp_old"), resultDict.Get<double>("m_comp_older"));
+                        }
                         completed(true);
                         break;
                     // Result = resource_resource_not_exist
