@@ -481,6 +481,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         ServiceLocator.Job.SetJobProps(SystemConfiguration.Current.ClientUniqueID, this.JobId, (uint)reportNo, jobPropsDict, 0, (result) =>
                         {
                             Logger.Debug("SaveJointJobPropsStart finish: job.SetJobProps", false);
+                            if (result != JobPropServiceResult.OK)
+                            {
+                                completeCallback.Invoke(result);
+                                return;
+                            }
+
+                            this.SaveJointJobPropsStart(enumerator, completeCallback, listCount);
                         });
                     }
                     else
@@ -745,6 +752,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             ServiceLocator.Event.RemoveEventHandler("BeginPageInfoResult", new Action<ServerEventArgs>(WaitBeginPageInfo));
                             this.EndRasterImageViewer(this.RIVParamLevel);
                             completed.Invoke(false);
+                            return;
                         }
                         else
                         {
@@ -762,6 +770,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 ServiceLocator.Event.RemoveEventHandler("BeginPageInfoResult", new Action<ServerEventArgs>(WaitBeginPageInfo));
                                 this.EndRasterImageViewer(this.RIVParamLevel);
                                 completed.Invoke(false);
+                                return;
                             }
 
                             // 接收Raster点阵RasterizeMode
@@ -771,8 +780,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             }
                         }
 
-                        // In standalone mode completed(true) is also invoked after the failure and
-                        // timeout paths, so the caller can receive two results.
+                        // In standalone mode completed(true) is invoked here once BeginPageInfo has
+                        // succeeded.
                         if (AppSettings.Current.IsStandaloneMode)
                         {
                             completed.Invoke(true);
