@@ -558,9 +558,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             sbyte[] convertSbyte = new sbyte[sbyteLenth];
             byte[] convertByte = Encoding.UTF8.GetBytes(target);
 
-            // The UTF-8 byte count is not checked against sbyteLenth, so text whose encoded form
-            // is longer than the buffer throws IndexOutOfRangeException here.
-            for (int conIndex = 0; conIndex < Encoding.UTF8.GetBytes(target).Length; conIndex++)
+            // Text whose encoded form is longer than the buffer is cut at sbyteLenth bytes.
+            for (int conIndex = 0; conIndex < Math.Min(convertByte.Length, sbyteLenth); conIndex++)
             {
                 convertSbyte[conIndex] = (sbyte)convertByte[conIndex];
             }
