@@ -408,9 +408,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error("miniFinisherGetOrgImage failed: Result={0}", ret.ToString());
                     if (this.factory.DialogView != null)
                     {
-                        // This branch checks CreateImageResult, which still holds the last
-                        // image-creation outcome, not the native return value in ret.
-                        if (CreateImageResult == (int)XYZ_RIVMINIFINISHER_ERR_T.XYZ_RIVMINIFINISHER_ERR_BUFFER_EXCEEDED)
+                        // This branch checks the native return value in ret, not the last
+                        // image-creation outcome held in CreateImageResult.
+                        if (ret == (int)XYZ_RIVMINIFINISHER_ERR_T.XYZ_RIVMINIFINISHER_ERR_BUFFER_EXCEEDED)
                         {
                             CheckDPIShowWarning(RIV_STATUS.RIV_START_OPENED_ERROR, (checkRet) =>
                             {
