@@ -181,17 +181,36 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 sbyte[] profile = ConvertStringToSbyte(updateDataItem.ProfileName, Encoding.UTF8.GetBytes(updateDataItem.ProfileName).Length);
                 XYZ_RIVMINIFINISHER_COLORINFO correctedColorInfo = new XYZ_RIVMINIFINISHER_COLORINFO();
 
-                // This branch always uses the profile-based correction, whatever isUsedToUserTrc
-                // says.
-                var nowTime = DateTime.Now;
-                int result = miniFinisherGetCorrectColorInfo(_miniFinisherInstance,
-                                        ref tmp_inColorInfo,
-                                        JobId,
-                                        (UInt32)JobType,
-                                        profile,
-                                        ref Bri,
-                                        out correctedColorInfo);
-                TimeSpend(nowTime, "miniFinisherGetCorrectColorInfo");
+                // As for a shown point, the correction uses the profile unless isUsedToUserTrc
+                // selects the anchor points.
+                int result = 0;
+                if (!isUsedToUserTrc)
+                {
+                    var nowTime = DateTime.Now;
+                    result = miniFinisherGetCorrectColorInfo(_miniFinisherInstance,
+                                            ref tmp_inColorInfo,
+                                            JobId,
+                                            (UInt32)JobType,
+                                            profile,
+                                            ref Bri,
+                                            out correctedColorInfo);
+                    TimeSpend(nowTime, "miniFinisherGetCorrectColorInfo");
+                }
+                else
+                {
+                    XYZ_RIVMINIFINISHER_ANCHOR_T anchorPoint = new XYZ_RIVMINIFINISHER_ANCHOR_T();
+                    // Get Density Info of Anchor points
+                    GetUacAnchorPointData(ref anchorPoint);
+
+                    var nowTime = DateTime.Now;
+                    result = miniFinisherGetCorrectColorInfoFromAnchor(_miniFinisherInstance, ref tmp_inColorInfo,
+                                                                                    JobId,
+                                                                                    (UInt32)JobType,
+                                                                                    ref anchorPoint,
+                                                                                    ref Bri,
+                                                                                    out correctedColorInfo);
+                    TimeSpend(nowTime, "miniFinisherGetCorrectColorInfoFromAnchor");
+                }
                 if (result != 0)
                 {
                     AsyncMessage.ShowErrorMessage((sendr, ex) => ((Window)this.factory.DialogView).Close(), "RasterImageViewer_ImageData_Error");
