@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 if (result == ResourceResult.OK)
                 {
-                    // When the call succeeds but returns no item, completed is never invoked.
+                    // When the call succeeds but returns no item, completed reports failure.
                     if (resinfo.item != null)
                     {
                         string strName = string.Empty;
@@ -117,6 +117,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Copyright = resinfo.Get<string>("Copyright");
                         Description = resinfo.Get<string>("Description");
                         completed(true);
+                    }
+                    else
+                    {
+                        completed(false);
                     }
                 }
                 else
