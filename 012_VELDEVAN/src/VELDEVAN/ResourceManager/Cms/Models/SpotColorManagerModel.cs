@@ -391,6 +391,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
                 // "All" copies every known category name as CategoryName0..n. Any other choice
                 // sends just that one category as CategoryName0.
+                this.categoryNameProp = new PropDict();
                 if (this.SelectedCategory.Equals(ApplicationStrings.spotColorManager_Category_All_Selected_Value))
                 {
                     for (int i = 0; i < this.categoryNameAll.Length; i++)
