@@ -75,8 +75,9 @@ namespace VELDEVAN.ResourceManager.Cms
         }
         else
         {
-          // On failure CancelOpening is not called; instead the caller receives "StartOK" with
+          // On failure CancelOpening is called, and the caller receives "StartOK" with
           // null once the error message is closed.
+          CancelOpening();
           AsyncMessage.ShowErrorMessage((sender, e) =>
           {
             callerback("StartOK", null);
