@@ -115,12 +115,6 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     completed(false);
                     return;
                 }
-                if (FileSelection.SelectedFileItems == null || FileSelection.SelectedFileItems.Count <= 0)
-                {
-                    AsyncMessage.ShowErrorMessage(null, "profile_import_notSelect");
-                    completed(false);
-                    return;
-                }
                 // The folder name is joined to the file name without a separator, so FullName must
                 // already end with one.
                 Model.FullPath = folder.FullName + fileName;
@@ -128,6 +122,13 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             else
             {
                 Model.FullPath = selectPath;
+            }
+            // Both ways need the selected file items, since the model imports those.
+            if (FileSelection.SelectedFileItems == null || FileSelection.SelectedFileItems.Count <= 0)
+            {
+                AsyncMessage.ShowErrorMessage(null, "profile_import_notSelect");
+                completed(false);
+                return;
             }
 
             // A name is required only when exactly one file is chosen.
@@ -150,9 +151,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 base.Model.UploadProfileName = FileSelection.UploadProfileName;
                 base.Model.Comment = FileSelection.Comment;
                 base.Model.SourceType = FileSelection.SourceType;
-                // This reads the selected folder even when a direct path was chosen, so that path
-                // still needs a selected folder.
-                base.Model.FolderPath = FileSelection.SelectedFolderItem.FullName;
+                // This reads the selected folder even when a direct path was chosen; with no
+                // selected folder the folder path stays null.
+                base.Model.FolderPath = FileSelection.SelectedFolderItem?.FullName;
                 // Cleared first so a repeated apply does not add the same files twice.
                 base.Model.FileItems.Clear();
                 foreach (var fileItem in FileSelection.SelectedFileItems)
