@@ -157,8 +157,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     }
                 }
             }
-            // The last matched item becomes the single SelectedItem. This indexing assumes at
-            // least one name matched; with no match moveItems is empty.
+            // The last matched item becomes the single SelectedItem. With no match the selection
+            // is left as it is.
+            if (moveItems.Count == 0)
+            {
+                return;
+            }
             this.SelectedItem = moveItems[moveItems.Count - 1];
             // Passes the full match list on to subscribers so the view can select all of them.
             this.OnSelectedItemsChanged(this, new LayoutItemOrderChangedEventArgs() { MovedItemd = moveItems });
@@ -718,7 +722,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             var device = VELDEVAN.Framework.Printer.DeviceInfo.Items[0];
             var vm = (DensityAdjustVM)parameter;
             // Exports every selected density item; entries of other types are dropped by OfType.
-            DensityAdjustExportFactory f = new DensityAdjustExportFactory(SelectedItems.OfType<VELDEVAN.ResourceManager.Cms.Models.DensityAdjustListItemModel>().ToList(), device.Id);
+            DensityAdjustExportFactory f = new DensityAdjustExportFactory((SelectedItems ?? new object[] { this.SelectedItem }).OfType<VELDEVAN.ResourceManager.Cms.Models.DensityAdjustListItemModel>().ToList(), device.Id);
             f.ShowDialog((result, nameList) =>
             {
                 base.Load((completed) =>
