@@ -170,10 +170,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 Model.UploadProfileName = FileSelection.UploadProfileName;
                 Model.Comment = FileSelection.Comment;
                 Model.SourceType = FileSelection.SourceType;
-                // Read again here rather than reused from the earlier check, so this needs a
-                // selected folder even when the path came from SelectedFilePath, which skipped
-                // that check.
-                Model.FolderPath = FileSelection.SelectedFolderItem.FullName;
+                // Read again here rather than reused from the earlier check; when the path came
+                // from SelectedFilePath, which skipped that check, and no folder is selected, the
+                // folder path stays null.
+                Model.FolderPath = FileSelection.SelectedFolderItem?.FullName;
                 // The model list is cleared first so a repeated apply does not keep files from an
                 // earlier selection, and the total below always matches the items copied.
                 Model.FileItems.Clear();
