@@ -203,9 +203,9 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         
         private bool StringToBool(string str)
         {
-            // The value must parse as an integer, or this throws; only 1 counts as true, so "0",
-            // "2" or any other number give false.
-            if (int.Parse(str) != 1)
+            // A null value gives false; otherwise the value must parse as an integer, or this throws;
+            // only 1 counts as true, so "0", "2" or any other number give false.
+            if (str == null || int.Parse(str) != 1)
             {
                 return false;
             }
