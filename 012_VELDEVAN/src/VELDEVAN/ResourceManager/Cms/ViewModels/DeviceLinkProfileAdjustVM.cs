@@ -62,10 +62,22 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 case nameof(this.Model.PureColorYRadio):
                     this.OnPropertyChanged(nameof(this.PureColorYRadioStr));
                     break;
+                // BlackPointRadio, KKeepRadio and K100Radio are passed through and also re-raised
+                // under their "...Str" label names.
+                case nameof(this.Model.BlackPointRadio):
+                    this.OnPropertyChanged(e.PropertyName);
+                    this.OnPropertyChanged(nameof(this.BlackPointRadioStr));
+                    break;
+                case nameof(this.Model.KKeepRadio):
+                    this.OnPropertyChanged(e.PropertyName);
+                    this.OnPropertyChanged(nameof(this.KKeepRadioStr));
+                    break;
+                case nameof(this.Model.K100Radio):
+                    this.OnPropertyChanged(e.PropertyName);
+                    this.OnPropertyChanged(nameof(this.K100RadioStr));
+                    break;
                 // Every other name is passed through unchanged, which only reaches a binding when
-                // this view model exposes a property of the same name. BlackPointRadio, KKeepRadio
-                // and K100Radio have no case here, so their "...Str" labels are not refreshed by
-                // this handler.
+                // this view model exposes a property of the same name.
                 default:
                     this.OnPropertyChanged(e.PropertyName);
                     break;
