@@ -33,6 +33,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         private Visibility _isICCDeviceLinkProfileVisible = Visibility.Collapsed;
         private uint _printerConfigFileTonerLimitMax = TONER_LIMIT_MIN;
         private string _printerConfigFileName = string.Empty;
+        private int _pcfRequestId = 0;
         private ObservableCollection<CmsPropsItemModel> _confirmContent = new ObservableCollection<CmsPropsItemModel>();
 
         public OutputPropInfoVM()
@@ -217,8 +218,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public void LoadOutputPropInfo(ItemModel selectedItem, string jobPropResourceSet)
         {
             // Start from an empty list so rows from a previously selected profile never mix with
-            // this one. The toner and printer config fields are not reset here, so they keep their
-            // earlier values until the server sends new ones.
+            // this one. The toner fields are not reset here, so they keep their earlier values until
+            // the server sends new ones; SetDataGrid clears a config file name the reply lacks.
             OutputPropInfoClear();
             PropDict input = new PropDict();
 
@@ -389,6 +390,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // PrinterConfigFileName when it is still empty.
                 PrinterConfigFileName = pageInfo.Get<string>("PrinterConfigFileName");
             }
+            else
+            {
+                PrinterConfigFileName = string.Empty;
+            }
             if (pageInfo.Contains("TonerCtrlRadio"))
             {
                 TonerCtrlRadio = pageInfo.Get<string>("TonerCtrlRadio");
@@ -431,8 +436,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             input.Set("Name", Name);
             input.Set("PCFFileId", PcfFileKind);
             input.Set("RsName", jobPropResourceSet);
+            string requestName = Name;
+            int requestId = ++_pcfRequestId;
             ResourceProxy.GetOutputProfilePCFPath(input, (result, dict) =>
             {
+                if (requestId != _pcfRequestId || !requestName.Equals(Name))
+                {
+                    return;
+                }
                 if (result == 0)
                 {
                     //DE11017 Get Toner limit
