@@ -152,6 +152,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public RasterImagePrintVM(Models.RasterImagePrintModel model) : base(model)
         {
             _model = model;
+            _isPagesChoosed = model.PhysicalPageRangeMode == PAGERANGE_PAGES.ToString();
         }
     }
 }
