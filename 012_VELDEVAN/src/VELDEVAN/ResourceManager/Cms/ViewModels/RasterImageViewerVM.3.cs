@@ -105,7 +105,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         _model.rivProgressFactory.AutoClose = true;
                         ((Window)_model.rivProgressFactory.DialogView).Close();
                         _model.rivProgressFactory.AutoClose = false;
-                        completed(true);
+                        if (resultGetPreview)
+                        {
+                            completed(true);
+                        }
                     });
                 }                
 
@@ -258,8 +261,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         public void Magnification_InputChange()
         {
             // 取得填写的倍率值
-            Double.TryParse(_viewMagnification.Substring(0, _viewMagnification.Length - 1), out _viewMagnificationValue);
-            _viewMagnificationValue = _viewMagnificationValue / 100;
+            double inputMagnificationValue;
+            if (string.IsNullOrEmpty(_viewMagnification) || !Double.TryParse(_viewMagnification.TrimEnd('%'), out inputMagnificationValue))
+            {
+                return;
+            }
+            _viewMagnificationValue = inputMagnificationValue / 100;
             PagePreViewImageViewWidth = PagePreViewImageWidth * _viewMagnificationValue;
             PagePreViewImageViewHeight = PagePreViewImageHeight * _viewMagnificationValue;
 
