@@ -657,8 +657,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 }
                 _model.GetAdjustPerPage((complete) =>
                 {
-                    // If GetAdjustPerPage reports false, completed is never called, so the caller
-                    // does not get a result from this save.
+                    // If GetAdjustPerPage reports false, the wait cursor is reset and the caller
+                    // gets an error result from this save.
                     if (complete)
                     {
                         if (_model.IsAdjustPerPageCheck())
@@ -735,6 +735,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 }
                             });
                         }
+                    }
+                    else
+                    {
+                        RIVPageCursor = Cursors.Arrow;
+                        Logger.Error("Get Adjust Per Page Is Failed: JobId={0}, PageNo={1}.", JobId, PageNo);
+                        completed(RIV_STATUS.RIV_END_ERROR);
                     }
                 });
             });
