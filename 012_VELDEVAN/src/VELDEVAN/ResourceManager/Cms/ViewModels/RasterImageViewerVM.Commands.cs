@@ -107,7 +107,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         if (ret)
                         {
-                            var selectedItem = viewModel.SelectedColorAdjustmentItems.Cast<ColorAdjustmentItemModel>().ToList();
+                            var selectedItem = new List<ColorAdjustmentItemModel> { scai };
                             viewModel.RegisterIntoUserTrcProp(selectedItem);
                             return;
                         }
