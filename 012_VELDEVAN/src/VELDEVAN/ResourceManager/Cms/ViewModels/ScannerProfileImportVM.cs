@@ -151,9 +151,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 this.Model.Comment = FileSelection.Comment;
 
                 this.Model.SourceType = this.FileSelection.SourceType;
-                // This reads SelectedFolderItem even when a direct file path was given, and it is
-                // null-checked only on the folder branch above.
-                this.Model.FolderPath = this.FileSelection.SelectedFolderItem.FullName;
+                // SelectedFolderItem may be null when a direct file path was given, and the folder
+                // path is then left null.
+                var folderItem = this.FileSelection.SelectedFolderItem;
+                this.Model.FolderPath = folderItem != null ? folderItem.FullName : null;
                 // The list is cleared first so that applying the dialog again does not keep files
                 // from an earlier selection.
                 this.Model.FileItems.Clear();
