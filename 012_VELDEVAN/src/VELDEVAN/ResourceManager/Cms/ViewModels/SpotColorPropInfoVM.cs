@@ -39,6 +39,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         private bool _isFromJobPorperty = false;
 
+        private int _deltaERequestId = 0;
+
         private int _spotColorCorrectionIntent = 0;
 
         private System.Globalization.CultureInfo _jpCulture =
@@ -339,6 +341,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             RectChangedColor = string.Empty;
             PreviewVisibility = Visibility.Collapsed;
             PreviewChangedVisibility = Visibility.Collapsed;
+            _deltaERequestId++;
             //clear the list
             ConfirmContent.Clear();
             // These two properties have fixed values but are raised again so that bindings refresh
@@ -717,6 +720,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             PropDict dict = SetEditProperties(ref strPreferences, SPLIT_CHAR, selectedItem);
             // The request always targets the first registered device.
             dict.Add<uint>("iotId", DeviceInfo.Items[0].Id);
+            int requestId = ++_deltaERequestId;
 
             ResourceProxy.GetDeltaE(dict, (result, dict2) => {
                 if (result == ResourceResult.OK)
@@ -724,7 +728,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     // A reply without SpotName is accepted. A reply with a SpotName is used only
                     // when it equals the selected item's Name, so a reply that belongs to a
                     // different spot colour leaves the view unchanged.
-                    if (!dict2.Contains("SpotName") || selectedItem.Name.Equals(dict2.Get<string>("SpotName")))
+                    // A reply to an earlier request than the latest one is not used.
+                    if (requestId == _deltaERequestId && (!dict2.Contains("SpotName") || selectedItem.Name.Equals(dict2.Get<string>("SpotName"))))
                     {
                         // For Type 1, the server's original CMYK goes into SpotColorCMYK and the
                         // item's own CMYK goes into RectChangedColor. The two previews then show
