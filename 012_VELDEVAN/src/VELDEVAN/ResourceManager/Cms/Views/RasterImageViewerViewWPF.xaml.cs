@@ -311,6 +311,8 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                     } else {
                         _startOffset                                    = e.GetPosition(PreViewOriginalView.OriginalImageCanvas);
                     }
+                    _movedMousePosX                                     = 0.0;
+                    _movedMousePosY                                     = 0.0;
                     _isPreViewMouseLeftButtonPressed = true;
                     break;
 
