@@ -378,6 +378,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // This is the pixels per output unit. With the default range of -20 to 130, which
             // spans 150, a height of 150 gives a scale of 1.
             double scale = (double)this.ThumbnailCurvesHeight / (this.CanvasYMaxValue - this.CanvasYMinValue);
+            double xScale = (double)this.ThumbnailCurvesWidth / (this.CanvasXMaxValue - this.CanvasXMinValue);
 
             foreach (ControlPointItem itemInValue in tempListItem)
             {
@@ -395,37 +396,37 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                     // The Y position counts down from CanvasYMaxValue, because canvas Y grows
                     // downward.
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale - rectangle.Height);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale);
                 }
                 else if ((itemInValue.InValue == this.CoordinateEnd) && (itemInValue.OutValue == this.CanvasYMaxValue))
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale - rectangle.Width);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale - rectangle.Width);
                 }
                 else if ((itemInValue.InValue == this.CoordinateStart) && (itemInValue.OutValue != this.CoordinateStart))
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale - rectangle.Height / 2);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale);
                 }
                 else if ((itemInValue.InValue != this.CoordinateStart) && (itemInValue.OutValue == this.CoordinateStart))
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale - rectangle.Height);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale - rectangle.Width / 2);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale - rectangle.Width / 2);
                 }
                 else if ((itemInValue.InValue == this.CoordinateEnd) && (itemInValue.OutValue != this.CanvasYMaxValue))
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale - rectangle.Height / 2);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale - rectangle.Width);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale - rectangle.Width);
                 }
                 else if ((itemInValue.InValue != this.CoordinateEnd) && (itemInValue.OutValue == this.CanvasYMaxValue))
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale - rectangle.Width / 2);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale - rectangle.Width / 2);
                 }
                 else
                 {
                     Canvas.SetTop(rectangle, (this.CanvasYMaxValue - itemInValue.OutValue) * scale - rectangle.Height / 2);
-                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * scale - rectangle.Width / 2);
+                    Canvas.SetLeft(rectangle, (itemInValue.InValue - this.CoordinateStart) * xScale - rectangle.Width / 2);
                 }
             }
         }
