@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             InitializeComponent();
 
             // The view model is built only after the asynchronous load reports back, so until then
-            // DataContext is null and the text handler below would throw if it fired.
+            // DataContext is null and the text handler below ignores input until it is set.
             var model = new Models.SpotColorManagerModel(STARTUP_TYPE.SPOTCOLORMANAGER);
             model.LoadAsync((result) => {
                 SpotColorManagerVM vm = new SpotColorManagerVM(model);
@@ -23,7 +23,9 @@ namespace VELDEVAN.ResourceManager.Cms.Views
 
         private void searchSpotTextBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            (this.DataContext as SpotColorManagerVM).InputKeyword = SearchSpotColorName.Text;
+            SpotColorManagerVM vm = this.DataContext as SpotColorManagerVM;
+            if (vm != null)
+                vm.InputKeyword = SearchSpotColorName.Text;
         }
     }
 }
