@@ -534,6 +534,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         private void SetThumbnailCanvasPolyLine()
         {
             ThumbnailsCurve.Children.Clear();
+            if (CurrentItemsSource == null) return;
 
             // A null colour type falls back to -1, so the parse does not throw.
             var nNum = int.Parse(ColorTypeValue == null ? COLOR_TYPE_DEFAULT_VALUE : ColorTypeValue.ToString());
@@ -654,9 +655,9 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // Example: with start 2, end 10 and a points width of 250, moveDx is 2 * 250 / 10 =
             // 50, which is the pixel offset of the axis start.
             double moveDx = CoordinateStart / CURVES_MIN_UNIT * (CURVES_MIN_UNIT * ThumbnailPointsWidth / CoordinateEnd);
-            // Example: with a curves width of 250, a points width of 250 and end 10, multiple is
+            // Example: with a curves width of 250, a points width of 250, start 0 and end 10, multiple is
             // 250 / (25 * 10) = 1. It rescales the algorithm output to the canvas.
-            double multiple = ThumbnailCurvesWidth / (ThumbnailPointsWidth / double.Parse(CoordinateEnd.ToString()) * 10.0);
+            double multiple = ThumbnailCurvesWidth / (ThumbnailPointsWidth / double.Parse(CoordinateEnd.ToString()) * (CoordinateEnd - CoordinateStart));
             // SP3 is drawn thicker so it stands out when curves are overlaid.
             double penThickness = colorKind == CommonInfoEnum.COMM_COLOR_TYPE.SP3 ? 3 : 2;
 
