@@ -331,7 +331,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views {
             } else {
                 // Enum.Parse is case-sensitive here, while the property callbacks parse with
                 // ignoreCase true.
-                if (ColorTypeValue != null && CurrentItemsSource.Count > 0) {
+                if (ColorTypeValue != null && CurrentItemsSource != null && CurrentItemsSource.Count > 0) {
                     SetThumbnailPolyLine((COMM_COLOR_TYPE)Enum.Parse(typeof(COMM_COLOR_TYPE), ColorTypeValue, false), CurrentItemsSource);
                 }
             }
