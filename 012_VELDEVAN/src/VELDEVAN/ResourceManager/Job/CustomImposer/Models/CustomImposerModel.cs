@@ -2237,7 +2237,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
                                 AddBookPages = initialPages.Length;
                             }
 
-                            if ((initialPages.Length + AddBookPages) != savePages.Length) break;
+                            if ((initialPages.Length + AddBookPages) != savePages.Length) return true;
                             for (int i = 0; i < initialPages.Length; i++)
                             {
                                 PropDict initialPage = (PropDict)initialPages[i];
