@@ -98,8 +98,8 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                         // Fit the thumbnail inside the canvas while keeping its aspect ratio. If
                         // only one side overflows, that side is set to the canvas size and the
                         // other is scaled by the same factor. For example, 600x300 on a 500x400
-                        // canvas becomes 500x250. If both sides overflow, the longer side decides
-                        // the scaling, not the larger overflow ratio.
+                        // canvas becomes 500x250. If both sides overflow, the side with the larger
+                        // overflow ratio decides the scaling.
                         if (imageWidth > canvasWidth && imageHeight <= canvasHeight)
                         {
                             imageHeight = (imageHeight * canvasWidth) / imageWidth;
@@ -112,7 +112,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                         }
                         else if (imageWidth > canvasWidth && imageHeight > canvasHeight)
                         {
-                            if (imageWidth > imageHeight)
+                            if (imageWidth / canvasWidth > imageHeight / canvasHeight)
                             {
                                 imageHeight = (imageHeight * canvasWidth) / imageWidth;
                                 imageWidth = canvasWidth;
@@ -347,7 +347,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                         }
                         else if (imageWidth > canvasWidth && imageHeight > canvasHeight)
                         {
-                            if (imageWidth > imageHeight)
+                            if (imageWidth / canvasWidth > imageHeight / canvasHeight)
                             {
                                 imageHeight = (imageHeight * canvasWidth) / imageWidth;
                                 imageWidth = canvasWidth;
