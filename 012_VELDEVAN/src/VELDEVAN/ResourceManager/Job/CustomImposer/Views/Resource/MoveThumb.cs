@@ -296,9 +296,9 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views.Resource
 
                 newCopyTextBox.Style = textBoxCopyControl.Style;
 
-                // Writes the new TextBox to the source item's ChangeModeTextBox, not to the
-                // copy's.
-                copyDataContext.ChangeModeTextBox = newCopyTextBox;
+                // Writes the new TextBox to the copy's ChangeModeTextBox, not to the
+                // source item's.
+                copyThumbItemData.ChangeModeTextBox = newCopyTextBox;
             }
             return copyContentControl;
         }
