@@ -113,8 +113,8 @@ namespace VELDEVAN.ResourceManager.Job
 
         #region "編集ダイアログ生成"
         /// <summary>
-        /// The dialog is built inside the Load callback. If Load completes later, or reports false,
-        /// dialogView is still null when ShowEdit touches it right afterwards.
+        /// The dialog is built inside the Load callback, which then calls ShowEdit to show it. If
+        /// Load reports false, nothing is shown.
         /// </summary>
         private void InitEdit()
         {
@@ -135,6 +135,7 @@ namespace VELDEVAN.ResourceManager.Job
                         dialogView.Height = DIALOG_EDIT_HEIGHT;
                         dialogView.Width = DIALOG_EDIT_WIDTH;
                         dialogView.Closed += addDialog_Closed;
+                        ShowEdit();
                     }
                 });
             }
@@ -303,12 +304,16 @@ namespace VELDEVAN.ResourceManager.Job
 
         #region "編集Dialog表示"
         /// <summary>
-        /// DisableContentExecute and the title both run right after InitEdit, so they depend on
-        /// dialogView already existing at that point.
+        /// When no dialog exists yet, InitEdit builds it and the Load callback calls back here, so
+        /// DisableContentExecute and the title run only once dialogView exists.
         /// </summary>
         public void ShowEdit()
         {
-            InitEdit();
+            if (dialogView == null)
+            {
+                InitEdit();
+                return;
+            }
             dialogView.DisableContentExecute(dialogView.DialogContent, "FormPropEditView");
             // Users without the FormView_Edit authority get the reference (view) title. Disabling
             // the content itself is left to DisableContentExecute.
