@@ -138,18 +138,23 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                 {
                     foreach (var rscName in nameSet)
                     {
-                        // The number advances on each match within a single pass over the list. A
-                        // name that matches an entry already passed is not rechecked. The counter
-                        // resets for each source.
+                        // The number advances on each match, and the list is scanned again until a
+                        // full pass finds no match. The counter resets for each source.
                         newName = string.Format(ApplicationStrings.jobRes_copyName, rscName);
 
-                        foreach (var item in _impList)
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(item.JobRecListName))
+                            renamed = false;
+                            foreach (var item in _impList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, rscName, i++);
+                                if (newName.Equals(item.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, rscName, i++);
+                                    renamed = true;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         i = 1;
                     }
