@@ -190,6 +190,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                 {
                     IEnumerable<CustomImpositionListItemModel> orderedEnumerable = from x in (object[])propArray.item
                                                                                    select new CustomImpositionListItemModel((PropDict)x);
+                    if (impListModel == null)
+                    {
+                        impListModel = new CustomImpositionListModel(this);
+                    }
                     impListModel.Clear();
                     {
                         foreach (CustomImpositionListItemModel item in orderedEnumerable)
