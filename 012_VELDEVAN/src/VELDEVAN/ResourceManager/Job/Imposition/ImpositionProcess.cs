@@ -446,6 +446,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                             // The flag also releases wait threads that are polling on a fetch. It
                             // is not cleared anywhere in this class.
                             ImpositionProcess.Current.IsTimeOut = true;
+                            ImpositionProcess.Current.RequestStack = null;
                             // 今回のタイムアウトリトライをキャンセル
                             ServiceLocator.Event.RemoveEventHandler("GetImpositionLayoutProgress", ImpositionProcess.GetImpositionLayoutProgress);
                             callback(result, isTimeout, resp);
@@ -518,8 +519,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
 
 
         /// <summary>
-        /// Only a single callback is stored. A second waiter overwrites the first one's callback,
-        /// and both threads then call the later one.
+        /// Each waiter's callback is handed to its own wait thread, so every waiter has its own
+        /// callback called once.
         /// </summary>
         public static void WaitGetLayout(uint jobId, Action<bool> callback)
         {
@@ -531,7 +532,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             {
                 // レイアウト取得完了を待つ
                 Thread t = new Thread(new ParameterizedThreadStart(_waitGetLayoutThread));
-                t.Start(ImpositionProcess.Current);
+                t.Start(Tuple.Create(ImpositionProcess.Current, callback));
             }
             else
             {
@@ -540,7 +541,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         }
         private static void _waitGetLayoutThread(object param)
         {
-            ImpositionProcItem info = param as ImpositionProcItem;
+            var args = param as Tuple<ImpositionProcItem, Action<bool>>;
+            ImpositionProcItem info = args.Item1;
             if (info.NowGettingLayout)
             {
                 Logger.Info("Wait GettingLayout...");
@@ -552,7 +554,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
                 Thread.Sleep(100);
             }
             // The callback is run on the UI thread.
-            view.Dispatcher.BeginInvoke(ImpositionProcess.GetCallbackDelegate);
+            view.Dispatcher.BeginInvoke(args.Item2, true);
         }
         private delegate void CallbackDelegate();
         private static CallbackDelegate GetCallbackDelegate = new CallbackDelegate(ImpositionProcess.GetCallBackStart);
@@ -612,7 +614,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         }
 
         /// <summary>
-        /// Same single-callback and same-job rules as WaitGetLayout. The poll waits only on the
+        /// Same callback and same-job rules as WaitGetLayout. The poll waits only on the
         /// discard and has no timeout.
         /// </summary>
         public static void WaitDeleteLayout(uint jobId, Action<bool> callback)
@@ -624,7 +626,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             {
                 // 破棄完了を待つ
                 Thread t = new Thread(new ParameterizedThreadStart(_waitDeleteLayoutThread));
-                t.Start(ImpositionProcess.Current);
+                t.Start(Tuple.Create(ImpositionProcess.Current, callback));
             }
             else
             {
@@ -633,7 +635,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         }
         private static void _waitDeleteLayoutThread(object param)
         {
-            ImpositionProcItem info = param as ImpositionProcItem;
+            var args = param as Tuple<ImpositionProcItem, Action<bool>>;
+            ImpositionProcItem info = args.Item1;
             if (info.NowDeletingLayout)
             {
                 Logger.Info("Wait DeletingImpLibInstance...");
@@ -642,7 +645,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             {
                 Thread.Sleep(100);
             }
-            view.Dispatcher.BeginInvoke(ImpositionProcess.callbackDelegate);
+            view.Dispatcher.BeginInvoke(args.Item2, true);
         }
 
         private static CallbackDelegate callbackDelegate = new CallbackDelegate(ImpositionProcess.DeletedCallBackStart);
