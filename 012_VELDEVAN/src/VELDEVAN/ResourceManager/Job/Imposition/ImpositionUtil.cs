@@ -39,8 +39,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         /// <returns></returns>
         public static T GetValue<T>(string value)
         {
-            // Convert.ChangeType throws for enums and for text it cannot convert; it uses no
-            // format provider.
+            // Enums are parsed by name or number; Convert.ChangeType throws for text it cannot
+            // convert and uses no format provider.
+            if (typeof(T).IsEnum)
+                return (T)Enum.Parse(typeof(T), value);
             return (T)Convert.ChangeType(value, typeof(T), null);
         }
     }
