@@ -48,6 +48,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             IsTemplate = isTemplateMode;
             _mgrModel = new ImpositionManagerModel(false);
             _mgrModel.IsJobProp = true;
+            PhysicalPageModel = new ObservableCollection<PhysicalPagePreviewModel>();
             PropsSettingModeDict = new Dictionary<PROPS_SETTING_MODE, string>();
             PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.LIGHT_USER, (System.Resources.ResourceManager)null));
             PropsSettingModeDict.Add(PROPS_SETTING_MODE.PROFESSIONAL_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.PROFESSIONAL_USER, (System.Resources.ResourceManager)null));
@@ -1298,7 +1299,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         {
             AsyncMessage.ShowWarningMessageOK((object sender, AsyncMessageNotifyEventArgs e) =>
             {
-                completed(e.result == AsyncMessageResult.OK);
+                completed(false);
             }, msgResource, args);
         }
 
