@@ -324,8 +324,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                             Changed = true;
                         };
                     }
-                    // The loop stops at the first checkbox, so the checkbox itself and any later
-                    // sibling are neither parsed nor added to TargetCtrls.
+                    // The loop stops at the first checkbox, so any later sibling is neither parsed
+                    // nor added to TargetCtrls.
+                    if (!_initialized) TargetCtrls.Add(ctrl);
                     break;
                 }
                 if (ctrl is ComboBox)
@@ -503,6 +504,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                         };
                     }
                     // As in the normal parser, the walk of this panel ends at the first checkbox.
+                    if (!_initialized) TargetCtrls.Add(ctrl);
                     break;
                 }
                 if (ctrl is RadioButton)
@@ -552,14 +554,15 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         /// </summary>
         public void UpdateDisplayContent()
         {
-            // The bind-fold item keeps the book-bind text set during parsing and is never rebuilt
-            // from controls.
-            if (!Title.Equals(ApplicationStrings.BindFoldPrintTypeView_Title))
+            // The bind-fold item and the custom imposer's book-bind item keep the book-bind text
+            // set during parsing and are never rebuilt from controls.
+            if (!Title.Equals(ApplicationStrings.BindFoldPrintTypeView_Title)
+                && !(Title.Equals(ApplicationStrings.SettingView_Title) && PropertyUnit.Name == "bookBind"))
             {
                 // Reset so that repeated calls do not keep appending numeric values.
                 DisplayContent = "";
-                // Only checkbox, radio button, combo box and numeric controls refresh here; text
-                // boxes and grids keep the value from the last parse.
+                // Checkbox, radio button, combo box, numeric, text box and grid controls refresh
+                // here.
                 foreach (FrameworkElement ctrl in TargetCtrls)
                 {
                     if (ctrl is System.Windows.Controls.CheckBox)
@@ -577,6 +580,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                     if (ctrl is NumericUpDown)
                     {
                         _updateDisplayContent(ctrl as NumericUpDown);
+                    }
+                    if (ctrl is TextBox)
+                    {
+                        _updateDisplayContent(ctrl as TextBox);
+                    }
+                    if (ctrl is DataGrid)
+                    {
+                        _updateDisplayContent(ctrl as DataGrid);
                     }
                 }
             }
