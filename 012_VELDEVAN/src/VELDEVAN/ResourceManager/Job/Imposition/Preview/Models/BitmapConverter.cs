@@ -29,9 +29,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             if (bmp == null || bmp.CanFreeze == false)
                 return null;
 
-            // The loop reads four bytes per pixel in B,G,R,A order, so the source must already be
-            // a 32-bit BGRA layout. A 24-bit image would read past the end of each row and past
-            // the end of the buffer.
+            if (bmp.Format.BitsPerPixel != 32)
+                bmp = new FormatConvertedBitmap(bmp, PixelFormats.Bgra32, null, 0);
+
+            // The loop reads four bytes per pixel in B,G,R,A order; any other pixel size was
+            // converted to Bgra32 above.
             int bytesPerPixel = bmp.BytePerPixel();
             int stride = bmp.PixelWidth * bytesPerPixel;
 
@@ -82,8 +84,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     pixels[index] = (byte)(y + u * 1.772);
                 }
             }
-            // The buffer is rebuilt as Bgra32 whatever the source format was. This matches only
-            // when the source was 32-bit BGRA.
+            // The buffer is rebuilt as Bgra32 whatever the source format was.
             return CreateBitmap(bmp.PixelWidth, bmp.PixelHeight, bytesPerPixel, pixels);
         }
 
