@@ -262,6 +262,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             }
             else
             {
+                if (NeedExpColorImage)
+                {
+                    ExpColorImage = OriginalImage;
+                }
                 ConvertedImage = OriginalImage;
             }
         }
@@ -269,8 +273,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
         public void CreateExceptionImage()
         {
             // In colour-exception mode, ExpColorImage comes only from CreateConvertImage, which
-            // builds it only on the convert path; with no gray change and both alphas at 255 it
-            // stays null.
+            // builds it on the convert path; with no gray change and both alphas at 255 it
+            // reuses the original image.
             if (NeedExpColorImage)
             {
                 if (ExpColorImage != null) return;
