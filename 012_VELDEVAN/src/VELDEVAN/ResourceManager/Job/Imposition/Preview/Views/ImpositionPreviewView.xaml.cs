@@ -88,10 +88,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Views
             }
 
             ListBoxAutomationPeer peer = UIElementAutomationPeer.CreatePeerForElement(lb) as ListBoxAutomationPeer;
-            IScrollProvider scroll = peer.GetPattern(PatternInterface.Scroll) as IScrollProvider;
+            IScrollProvider scroll = peer == null ? null : peer.GetPattern(PatternInterface.Scroll) as IScrollProvider;
+            if (scroll == null || lb.Items.Count == 0)
+            {
+                return;
+            }
 
             // Integer arithmetic makes the percent truncate. With index 7 of 20 items this gives
-            // 35, not 35.0 from 700/20 as a double. An empty list would divide by zero.
+            // 35, not 35.0 from 700/20 as a double. An empty list has returned above.
             double d = index * 100 / lb.Items.Count;
             if (scroll.VerticallyScrollable)
             {
