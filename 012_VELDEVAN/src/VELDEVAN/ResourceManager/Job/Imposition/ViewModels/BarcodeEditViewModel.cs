@@ -148,9 +148,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
             set
             {
-                // This setter raises no change notification here. The icon depends on the origin,
-                // so BarcodeCutMarkImage only refreshes when some other change triggers it.
+                // The icon depends on the origin, so BarcodeCutMarkImage is raised after the
+                // origin changes.
                 Model.BarcodeCutMarkOrigin = value.ToEnum<CommonInfoEnum.COMM_BARCODE_CUTMARK_ORIGIN>();
+                OnPropertyChanged(nameof(BarcodeCutMarkImage));
             }
         }
 
