@@ -775,6 +775,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 		{
 			foreach (var mark in MarkItemList.Cast<ILayoutItem>())
 			{
+				if (mark.Deleted || LayoutItemList.Contains(mark)) { continue; }
 				// The count is read again for each mark because the previous iteration's Insert
 				// has grown the list.
 				var itemNum = LayoutItemList.Count;
