@@ -85,14 +85,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         public double CreepInitialOffsetY_UI
         {
             // The Y creep offset has no dot mode. It always uses the regular UI unit.
-            // MinCreepOffset and MaxCreepOffset, however, follow the dot condition, so in dot mode
-            // this value is range-checked against bounds expressed in dots.
+            // MinCreepOffset and MaxCreepOffset, however, follow the dot condition, so this value
+            // is range-checked against the regular-unit creep bounds instead.
             get { return ConvertUnitUtility.CepToUiDouble(Model.CreepInitialOffsetY); }
             set
             {
                 double value1 = value;
                 if (value1 == ConvertUnitUtility.CepToUiDouble(Model.CreepInitialOffsetY)) return;
-                if (OutOfRange(value1, MinCreepOffset, MaxCreepOffset)) return;
+                if (OutOfRange(value1, double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661)), double.Parse(InternationalPreference.Current.ConvertCepToUi(276661)))) return;
                 // Same order as the X offset: skip unchanged values, reject out-of-range ones,
                 // then store in model units and refresh the preview.
                 Model.CreepInitialOffsetY = ConvertUnitUtility.UiToCep(value1);
