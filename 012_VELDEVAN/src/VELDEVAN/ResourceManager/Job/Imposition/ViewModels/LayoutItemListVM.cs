@@ -72,15 +72,16 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels {
         private void MoveToPrevious(IList<uint> list) {
             // Descending IndexZ means the highest item moves first, so an item never jumps over
             // another selected item that has not moved yet.
+            var minIndex = 0;
             foreach (var zIndex in list) {
                 var item = this.SingleOrDefault(o => o.IndexZ == zIndex);
 
                 if (item != null) {
                     var toIndex = this.IndexOf(item) - 1;
 
-                    // An item already at the top stays at index 0.
-                    if (toIndex < 0)
-                        toIndex = 0;
+                    // An item already at the top, or right below selected items held there, stays put.
+                    if (toIndex < minIndex)
+                        toIndex = minIndex++;
 
                     this.RemoveItem(this.IndexOf(item));
                     this.InsertItem(toIndex, item);
@@ -96,15 +97,16 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels {
         private void MoveToNext(IList<uint> list) {
             // Ascending IndexZ moves the lowest item first, so selected neighbours keep their
             // relative order while moving down.
+            var maxIndex = this.Count - 1;
             foreach (var zIndex in list.OrderBy(i => i)) {
                 var item = this.SingleOrDefault(o => o.IndexZ == zIndex);
 
                 if (item != null) {
                     var toIndex = this.IndexOf(item) + 1;
 
-                    // An item already at the bottom stays at the last index.
-                    if (toIndex >= this.Count)
-                        toIndex = this.Count - 1;
+                    // An item already at the bottom, or right above selected items held there, stays put.
+                    if (toIndex > maxIndex)
+                        toIndex = maxIndex--;
 
                     this.RemoveItem(this.IndexOf(item));
                     this.InsertItem(toIndex, item);
