@@ -261,13 +261,13 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels {
                 var GointFourY = (IsFront() ? GointThreeY - (GointTwoY - GointOneY) :
                                               GointThreeY - (int)RegistMarkVerSize);
 
-                // Points go 1, 2, 4, 3, so the polygon is traced around its edges instead of
+                // Points go 1, 2, 3, 4, so the polygon is traced around its edges instead of
                 // crossing itself.
                 return new PointCollection {
                     new Point(GointOneX, GointOneY),
                     new Point(GointTwoX, GointTwoY),
-                    new Point(GointFourX, GointFourY),
-                    new Point(GointThreeX, GointThreeY)
+                    new Point(GointThreeX, GointThreeY),
+                    new Point(GointFourX, GointFourY)
                 };
             }
         }
