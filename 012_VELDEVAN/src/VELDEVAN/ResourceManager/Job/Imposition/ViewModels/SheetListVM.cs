@@ -114,7 +114,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     // 없어진 번호가 현재 선택된 번호보다 작거나 같으면 1 shift down되는 개념<- newSheetIndex 처리
                     if (newSheetIndex >= removedItem.SheetNo - 1)
                     {
-                        newSheetIndex = removedItem.SheetNo - 1;
+                        newSheetIndex = newSheetIndex - 1;
                     }
 
                     MoveToSheet(newSheetIndex);
