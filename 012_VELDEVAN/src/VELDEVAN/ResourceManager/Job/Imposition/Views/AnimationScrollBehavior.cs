@@ -49,7 +49,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             // applied instantly with zero duration instead of replaying the slide.
             if (length > 0)
             {
-                length = TargetControl.ActualHeight;
+                if (TargetControl.ActualHeight > 0)
+                {
+                    length = TargetControl.ActualHeight;
+                }
                 AnimationVisibleChanged(IsVisible, TimeSpan.FromSeconds(0));
             }
             else
@@ -99,7 +102,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                 TargetControl.Opacity = 0;
                 // Record the current height before collapsing so that a later reopen with
                 // ControlsHeight 0 returns to this size.
-                length = TargetControl.ActualHeight;
+                if (TargetControl.ActualHeight > 0)
+                {
+                    length = TargetControl.ActualHeight;
+                }
 
                 DoubleAnimationUsingKeyFrames doubleAnimationUsingKeyFrames = new DoubleAnimationUsingKeyFrames();
                 LinearDoubleKeyFrame item2 = (new LinearDoubleKeyFrame());
