@@ -44,6 +44,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             if (SystemConfiguration.Current.Theme == ThemeType.PlatformPlusOperator 
                 && SystemConfiguration.Current.PointingDevice == PointingDeviceType.TouchScreen)
             {
+                if (value is bool && !(bool)value)
+                {
+                    return Binding.DoNothing;
+                }
                 BookBindingEnum.Method type = BookBindingEnum.Method.Custom;
                 // int.Parse throws when parameter is null or not a number; any number other than 1
                 // yields Custom.
