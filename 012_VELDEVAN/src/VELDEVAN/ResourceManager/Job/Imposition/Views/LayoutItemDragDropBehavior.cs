@@ -128,7 +128,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 
             // MouseMove is hooked only once a layout item is hit, and unhooked on mouse up, so
             // plain mouse movement does nothing.
+            AssociatedObject.MouseMove -= AssociatedObject_MouseMove;
             AssociatedObject.MouseMove += AssociatedObject_MouseMove;
+            AssociatedObject.CaptureMouse();
         }
 
         private void AssociatedObject_MouseMove(object sender, MouseEventArgs e)
@@ -170,6 +172,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             // Reset so the next drag does not start from this item's offset.
             ItemStartOffset = new Point();
             AssociatedObject.MouseMove -= AssociatedObject_MouseMove;
+            if (AssociatedObject.IsMouseCaptured)
+                AssociatedObject.ReleaseMouseCapture();
         }
     }
 }
