@@ -92,6 +92,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                 this.AssociatedObject.SoftkeyboardClosed -= AssociatedObject_LostFocus;
             }
             this.AssociatedObject.ValueChanged -= AssociatedObject_ValueChanged;
+            this.AssociatedObject.PreviewKeyDown -= AssociatedObject_PreviewKeyDown;
 
             base.OnDetaching();
         }
