@@ -117,9 +117,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                         ClusterFileName = String.Empty;
                         IsProfileNameReadOnly = true;
                     }
-                    // Raised as "MediaName", not "ClusterFileName", so a binding to
-                    // ClusterFileName is not refreshed here.
-                    OnPropertyChanged("MediaName");
+                    OnPropertyChanged("ClusterFileName");
                 }
             }
         }
@@ -204,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
             }
             // A single file needs a name; with several files the name check is skipped and the
             // name is cleared below.
-            if (FileSelection.SelectedFileItems.Count == 1 && String.IsNullOrEmpty(FileSelection.SelectedFileName))
+            if (FileSelection.SelectedFileItems.Count == 1 && String.IsNullOrEmpty(ClusterFileName))
             {
                 AsyncMessage.ShowWarningMessageOK(null, "profile_import_no_name", MessageStrings.profile_import_PrinterResource);
                 completed(false);
