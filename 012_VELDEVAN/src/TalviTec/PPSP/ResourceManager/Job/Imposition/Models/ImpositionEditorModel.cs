@@ -61,6 +61,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Models
             isTemplateMode = false;
             _mgrModel = new ImpositionManagerModel();
             _mgrModel.IsJobProp = true;
+            PhysicalPageModel = new ObservableCollection<Preview.Models.PhysicalPagePreviewModel>();
 
             PropsSettingModeDict = new Dictionary<PROPS_SETTING_MODE, string>();
             PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, TalviTec.PPSP.Foundation.Localizability.EnumUtility.GetString(PROPS_SETTING_MODE.LIGHT_USER));
