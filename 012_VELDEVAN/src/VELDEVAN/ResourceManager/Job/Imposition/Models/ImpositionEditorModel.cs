@@ -980,7 +980,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                 }
                 // On continuous-sheet devices, edits to the custom layout alone also count as a
                 // modification.
-                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && CustomLayout.Updated;
+                return Framework.Printer.DeviceInfo.Items[0].IsContinuousSheet && CustomLayout != null && CustomLayout.Updated;
             }
         }
 
