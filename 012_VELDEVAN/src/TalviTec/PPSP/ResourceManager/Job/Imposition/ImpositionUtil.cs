@@ -22,7 +22,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition
 
         public static T GetValue<T>(string value)
         {
-            // Uses the current culture and throws on text that cannot be converted.
+            // Enums are parsed by name or number; other types use the current culture and throw
+            // on text that cannot be converted.
+            if (typeof(T).IsEnum)
+                return (T)Enum.Parse(typeof(T), value);
             return ((T)Convert.ChangeType(value, typeof(T)));
         }
     }
