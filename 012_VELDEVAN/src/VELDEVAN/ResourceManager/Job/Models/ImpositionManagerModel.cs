@@ -2309,6 +2309,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 var RecList = getData.item.Select(x => new ImpositionListItemModel((PropDict)x));
 
+                if (impListModel == null)
+                {
+                    impListModel = new ImpositionListModel(this);
+                }
                 impListModel.Clear();
                 foreach (var RecItem in RecList)
                 {
