@@ -90,17 +90,22 @@ namespace VELDEVAN.ResourceManager.Job.Models {
                         // Each name is first formatted with jobRes_copyName. Only if that collides
                         // with a listed name is jobRes_copyName2 used, with the counter.
                         newName = String.Format(ApplicationStrings.jobRes_copyName, name);
-                        foreach (var item in _waterList)
+                        bool renamed;
+                        do
                         {
-                            // Only names that collide are compared. After the name switches to the
-                            // numbered form, later list entries are compared against that numbered
-                            // form, in list order.
-                            if (newName.Equals(item.JobRecListName))
+                            renamed = false;
+                            foreach (var item in _waterList)
                             {
-                                newName = String.Format(ApplicationStrings.jobRes_copyName2, name, nIndex);
-                                ++nIndex;
+                                // After the name switches to the numbered form, the whole list is
+                                // compared again against that numbered form.
+                                if (newName.Equals(item.JobRecListName))
+                                {
+                                    newName = String.Format(ApplicationStrings.jobRes_copyName2, name, nIndex);
+                                    renamed = true;
+                                    ++nIndex;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         // Resetting the counter keeps each source name's suffixes starting at 1.
                         nIndex = 1;
