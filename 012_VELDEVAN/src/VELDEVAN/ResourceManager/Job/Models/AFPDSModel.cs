@@ -110,17 +110,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 foreach (string name in nameSet)
                 {
                     newName = string.Format(ApplicationStrings.jobRes_copyName, name);
-                    // Unlike CopyRscNameCheck, this loop does not restart after a rename, so a
-                    // numbered name matching a record earlier in the list is not caught in that
-                    // pass.
-                    foreach (AFPDSItemModel description in _afpdsList)
+                    // As in CopyRscNameCheck, the scan restarts after a rename, so a numbered
+                    // name matching a record earlier in the list is caught too.
+                    bool renamed;
+                    do
                     {
-                        if (newName.Equals(description.JobRecListName))
+                        renamed = false;
+                        foreach (AFPDSItemModel description in _afpdsList)
                         {
-                            newName = string.Format(ApplicationStrings.jobRes_copyName2, name, index);
-                            index++;
+                            if (newName.Equals(description.JobRecListName))
+                            {
+                                newName = string.Format(ApplicationStrings.jobRes_copyName2, name, index);
+                                renamed = true;
+                                index++;
+                            }
                         }
-                    }
+                    } while (renamed);
                     // Destination names are added in the same order as nameSet, so the source and
                     // destination lists line up index by index.
                     nameSet_Dist.Add(newName);
