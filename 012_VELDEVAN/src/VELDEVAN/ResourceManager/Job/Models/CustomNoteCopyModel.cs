@@ -94,16 +94,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         newName = string.Format(ApplicationStrings.jobRes_copyName, selectName);
 
-                        foreach (var itemName in _customList)
+                        bool renamed;
+                        do
                         {
-                            // One pass over the list: a hit moves to the next numbered name, but a
-                            // name already passed is not checked again.
-                            if (newName.Equals(itemName.JobRecListName))
+                            renamed = false;
+                            foreach (var itemName in _customList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, selectName, now);
-                                now++;
+                                // A hit moves to the next numbered name; the list is scanned again
+                                // until a full pass finds no match.
+                                if (newName.Equals(itemName.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, selectName, now);
+                                    renamed = true;
+                                    now++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         // Numbering restarts for each selected entry, so each copy name is chosen
                         // on its own.
