@@ -89,16 +89,23 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     foreach (var nameItem in nameSet)
                     {
                         // For example, if the formatted copy name already exists, jobRes_copyName2
-                        // is used with suffix 1, then 2 for each further match in the same pass.
+                        // is used with suffix 1, then 2 for each further match, and the list is
+                        // scanned again until a full pass finds no match.
                         newName = string.Format(ApplicationStrings.jobRes_copyName, nameItem);
-                        foreach (FormItemModel item in _formList)
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(item.JobRecListName))
+                            renamed = false;
+                            foreach (FormItemModel item in _formList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, nameItem, newIdNum);
-                                newIdNum++;
+                                if (newName.Equals(item.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, nameItem, newIdNum);
+                                    renamed = true;
+                                    newIdNum++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         // The suffix counter is reset so numbering starts again at 1 for each
                         // source name.
