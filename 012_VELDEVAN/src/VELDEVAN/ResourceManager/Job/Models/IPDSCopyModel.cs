@@ -108,17 +108,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     foreach (var name in nameSet)
                     {
                         newName = string.Format(ApplicationStrings.jobRes_copyName, name);
-                        // This is a single pass. The name is only compared with records that come
-                        // after the one it matched, so a jobRes_copyName2 result that matches an
-                        // earlier record is not caught here, unlike in CopyRscNameCheck.
-                        foreach (var list in _ipdsList)
+                        // As in CopyRscNameCheck, the list is scanned again after each
+                        // jobRes_copyName2 result until a full pass finds no match.
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(list.JobRecListName))
+                            renamed = false;
+                            foreach (var list in _ipdsList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, name, nNum);
-                                nNum++;
+                                if (newName.Equals(list.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, name, nNum);
+                                    renamed = true;
+                                    nNum++;
+                                }
                             }
-                        }
+                        } while (renamed);
 
                         // nameSet_Dist keeps the same order as nameSet, so the n-th destination
                         // name belongs to the n-th source.
