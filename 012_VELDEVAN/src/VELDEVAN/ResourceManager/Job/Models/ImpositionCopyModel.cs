@@ -139,18 +139,24 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 foreach (string name in nameSet)
                 {
                     newName = string.Format(ApplicationStrings.jobRes_copyName, name);
-                    // One pass over the list. Each hit switches to the numbered pattern and raises
-                    // the counter, so a numbered name is only rechecked against items later in the
-                    // list. Names derived earlier in this same batch are not checked at all.
-                    foreach (ImpositionListItemModel item in _impList)
+                    // Each hit switches to the numbered pattern and raises the counter, and the list
+                    // is scanned again until a full pass finds no match. Names derived earlier in
+                    // this same batch are not checked at all.
+                    bool renamed;
+                    do
                     {
-                        if (newName.Equals(item.JobRecListName))
+                        renamed = false;
+                        foreach (ImpositionListItemModel item in _impList)
                         {
-                            newName = string.Format(ApplicationStrings.jobRes_copyName2, name, i);
-                            i++;
-                        }
+                            if (newName.Equals(item.JobRecListName))
+                            {
+                                newName = string.Format(ApplicationStrings.jobRes_copyName2, name, i);
+                                renamed = true;
+                                i++;
+                            }
 
-                    }
+                        }
+                    } while (renamed);
                     nameSet_Dist.Add(newName);
                     // The counter is reset so each source name's numbering starts again from 1.
                     i = 1;
