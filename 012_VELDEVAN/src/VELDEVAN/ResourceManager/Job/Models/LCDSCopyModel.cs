@@ -212,16 +212,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         // list name replaces it with jobRes_copyName2 and a counter starting at 1.
                         newName = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName, str);
 
-                        // This is a single pass in list order. A counter-suffixed name is compared
-                        // only against the entries that come after the match.
-                        foreach (LCDSListItemModel model1 in _lcdsList)
+                        // The list is scanned again until a full pass finds no match, so a
+                        // counter-suffixed name is compared against every entry.
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(model1.JobRecListName))
+                            renamed = false;
+                            foreach (LCDSListItemModel model1 in _lcdsList)
                             {
-                                newName = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, str, cnt);
-                                cnt++;
+                                if (newName.Equals(model1.JobRecListName))
+                                {
+                                    newName = string.Format(VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.jobRes_copyName2, str, cnt);
+                                    renamed = true;
+                                    cnt++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSetNew.Add(newName);
                         // The counter is reset so that each source name starts its own numbering
                         // at 1.
