@@ -143,17 +143,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         newName = string.Format(ApplicationStrings.jobRes_copyName, name);
 
-                        // Single pass over the list: a clash bumps the suffix to the
-                        // jobRes_copyName2 form, but a later entry that matches the new suffixed
-                        // name is only caught if it comes after the earlier one.
-                        foreach (NoteItemModel item in _noteList)
+                        // A clash bumps the suffix to the jobRes_copyName2 form, and the list is
+                        // scanned again until a full pass finds no match.
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(item.JobRecListName))
+                            renamed = false;
+                            foreach (NoteItemModel item in _noteList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, name, i);
-                                i++;
+                                if (newName.Equals(item.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, name, i);
+                                    renamed = true;
+                                    i++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         // The suffix counter restarts for each source name.
                         i = 1;
