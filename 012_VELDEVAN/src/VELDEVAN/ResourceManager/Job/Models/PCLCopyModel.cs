@@ -110,16 +110,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     foreach (string rscName in nameSet)
                     {
                         newName = string.Format(ApplicationStrings.jobRes_copyName, rscName);
-                        // Only one pass over the list, so a numbered name is not checked again
-                        // against names seen before it.
-                        foreach (var rsc in this._pclList)
+                        // The list is scanned again until a full pass finds no match, so a numbered
+                        // name is checked against names seen before it too.
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(rsc.JobRecListName))
+                            renamed = false;
+                            foreach (var rsc in this._pclList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, rscName, nCnt);
-                                nCnt++;
+                                if (newName.Equals(rsc.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, rscName, nCnt);
+                                    renamed = true;
+                                    nCnt++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         nCnt = 1;
                     }
