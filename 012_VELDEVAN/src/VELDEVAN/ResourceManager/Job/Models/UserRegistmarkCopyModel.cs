@@ -97,16 +97,22 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     foreach (var nameItem in nameSet)
                     {
                         newName = string.Format(ApplicationStrings.jobRes_copyName, nameItem);
-                        // Only one pass is made over the list, so a suffixed name that appears
-                        // earlier in the list than its match can still duplicate an existing name.
-                        foreach (UserRegistmarkItemModel item in _regmarkList)
+                        // The list is scanned again until a full pass finds no match, so a suffixed
+                        // name cannot duplicate an existing name.
+                        bool renamed;
+                        do
                         {
-                            if (newName.Equals(item.JobRecListName))
+                            renamed = false;
+                            foreach (UserRegistmarkItemModel item in _regmarkList)
                             {
-                                newName = string.Format(ApplicationStrings.jobRes_copyName2, nameItem, newIdNum);
-                                newIdNum++;
+                                if (newName.Equals(item.JobRecListName))
+                                {
+                                    newName = string.Format(ApplicationStrings.jobRes_copyName2, nameItem, newIdNum);
+                                    renamed = true;
+                                    newIdNum++;
+                                }
                             }
-                        }
+                        } while (renamed);
                         nameSet_Dist.Add(newName);
                         newIdNum = 1;
                     }
