@@ -219,6 +219,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 var Items = props.item.Select(x => new PaginationItemModel((PrintService.PropDict)x));
 
+                if (this.pageListModel == null)
+                {
+                    this.pageListModel = new PaginationListModel(this);
+                }
                 this.pageListModel.Clear();
                 foreach (var item in Items)
                 {
