@@ -166,6 +166,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 			if (propArray.Length != 0)
 			{
 				IEnumerable<SpecialTonerItemModel> spTonerItemModels = from PropDict x in propArray.item select new SpecialTonerItemModel(x);
+				if (SpTonerListModel == null)
+				{
+					SpTonerListModel = new SpecialTonerListModel(this);
+				}
 				SpTonerListModel.Clear();
 				foreach (SpecialTonerItemModel temp in spTonerItemModels)
 				{
