@@ -172,6 +172,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             if (prperties.Length != 0)
             {
                 var items = ((object[])prperties.item).Select(x => new WatermarkItemModel((PropDict)x));
+                if (waterListModel == null)
+                {
+                    waterListModel = new WatermarkListModel(this);
+                }
                 waterListModel.Clear();
                 foreach (var item in items)
                 {
