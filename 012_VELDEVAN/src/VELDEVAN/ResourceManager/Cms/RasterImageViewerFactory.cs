@@ -566,7 +566,6 @@ namespace VELDEVAN.ResourceManager.Cms
                         completed(false, default(RasterImagePrintInfo));
                         return;
                     }
-                });
 
                 #region Job ChangeOption
                 // Only flow-print jobs fetch a change option. Results other than the service and
@@ -608,6 +607,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     completed(true, SetPrintInfo());
                 }
                 #endregion
+                });
             }
         }
 
