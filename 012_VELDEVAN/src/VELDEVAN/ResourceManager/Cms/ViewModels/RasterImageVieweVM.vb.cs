@@ -532,12 +532,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     if (resultInfo == CmsResResult.OK)
                     {
+                        vm.IsDeviceLinkFileNotFound = true;
                         if (array.Length > 0)
                         {
                             // The flag is set true at the start of each pass and cleared only when
                             // a name matches, so after the loop it is true exactly when no profile
-                            // matched. If the call succeeds but the list is empty, the flag is not
-                            // touched here.
+                            // matched. An empty list counts as the profile being missing.
                             foreach (DeviceLinkProfileItemModel matchItem in ((object[])array.item).Select(x => (DeviceLinkProfileItemModel)x))
                             {
                                 vm.IsDeviceLinkFileNotFound = true;
