@@ -1264,13 +1264,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             /// <summary>
             /// Checks whether the job's CMYK device-link profile is in the list returned for the
-            /// device. A failed query counts as not found. A successful but empty list leaves
-            /// IsDeviceLinkFileNotFound at its current value.
+            /// device. A failed query or an empty list counts as not found.
             /// </summary>
             internal void OnDeviceLinkListReceived(CmsResResult resultInfo, PropArray array)
             {
                 if (resultInfo == CmsResResult.OK)
                 {
+                    owner.IsDeviceLinkFileNotFound = true;
                     if (array.Length != 0)
                     {
                         IEnumerable<DeviceLinkProfileItemModel> profiles = ((object[])array.item).Select(x => new DeviceLinkProfileItemModel((PropDict)x, false));
