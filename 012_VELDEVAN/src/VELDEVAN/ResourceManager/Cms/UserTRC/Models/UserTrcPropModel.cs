@@ -1381,10 +1381,10 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                 tempList = (from cad in _rivModel.ColorAdjustmentData
                             where cad.PointNum == item &&
                             cad.UserTrcName.Equals(_rivModel.UserAdjustmentCurveName) &&
-                            (cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo) ||
+                            (string.IsNullOrEmpty(cad.Attribute) ||
+                            cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Photo) ||
                             cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text) ||
-                            cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic) ||
-                            string.IsNullOrEmpty(cad.Attribute))
+                            cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Graphic))
                             select cad).ToList();
                 // Only the first matching adjustment entry per registered point is applied.
                 if (tempList.Count > 0)
