@@ -734,7 +734,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                         {
                             if (ret)
                             {
-                                var tempList = vm.SelectedColorAdjustmentItems.Cast<ColorAdjustmentItemModel>().ToList();
+                                var tempList = new List<ColorAdjustmentItemModel> { scai };
                                 vm.RegisterIntoUserTrcProp(tempList);
                             }
                             else
