@@ -762,15 +762,15 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     //ジョブプロパティ保存イベントを呼び出す
                     this.SaveJobProps((complete) =>
                     {
-                        // A failed property save is reported as OPTION_UNCHANGED, not as an error.
-                        // The error message and logging for that case happen in SaveJobProps.
+                        // A failed property save is reported as an error. The error message and
+                        // logging for that case happen in SaveJobProps.
                         if (complete)
                         {
                             completed(RasterImageViewerModel.ChangeOptionResult.OPTION_CHANGED);
                         }
                         else
                         {
-                            completed(RasterImageViewerModel.ChangeOptionResult.OPTION_UNCHANGED);
+                            completed(RasterImageViewerModel.ChangeOptionResult.SERVICE_ERRO);
                         }
                     });
                 }
