@@ -768,11 +768,11 @@ namespace TalviTec.MIRILIX.ResourceManager.Cms.Models
             }
 
             // The result is always exactly sbyteLenth long, and unused trailing bytes stay zero as
-            // the terminator. The encoded text must fit: a name whose UTF-8 form is longer than
-            // sbyteLenth makes the indexer throw.
+            // the terminator. A name whose UTF-8 form is longer than sbyteLenth is cut at
+            // sbyteLenth bytes.
             sbyte[] result = new sbyte[sbyteLenth];
             byte[] chars = Encoding.UTF8.GetBytes(target);
-            for (int i = 0; i < Encoding.UTF8.GetBytes(target).Length; i++)
+            for (int i = 0; i < Math.Min(chars.Length, sbyteLenth); i++)
             {
                 result[i] = (sbyte)chars[i];
             }
