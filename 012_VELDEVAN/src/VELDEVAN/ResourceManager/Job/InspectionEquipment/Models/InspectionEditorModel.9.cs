@@ -181,9 +181,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
         /// <summary>
         /// Returns a zero-filled buffer of exactly sbyteLenth bytes with the UTF-8 text at the
-        /// front. The encoded text must fit in sbyteLenth bytes, because a longer one runs past the
-        /// end of the array and throws. An empty or null string gives an all-zero buffer of that
-        /// length.
+        /// front. Encoded text longer than sbyteLenth bytes is cut at sbyteLenth bytes. An empty or
+        /// null string gives an all-zero buffer of that length.
         /// </summary>
         private sbyte[] ConvertStringToSbyte(string target, int sbyteLenth)
         {
@@ -194,7 +193,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             }
             sbyte[] sbyteSrc = new sbyte[sbyteLenth];
             byte[] byteTemp = System.Text.Encoding.UTF8.GetBytes(target);
-            for (int i = 0; i < System.Text.Encoding.UTF8.GetBytes(target).Length; i++)
+            for (int i = 0; i < Math.Min(byteTemp.Length, sbyteLenth); i++)
             {
                 sbyteSrc[i] = (sbyte)byteTemp[i];
             }
