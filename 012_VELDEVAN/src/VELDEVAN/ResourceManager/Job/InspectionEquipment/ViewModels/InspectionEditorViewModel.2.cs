@@ -583,8 +583,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     IEPageCursor = Cursors.Arrow;
                     SetPageButtonCommand();
                 }
-                // The dialog closes even when the preview failed, but completed(true) is then
-                // invoked a second time after the earlier false.
+                // The dialog closes even when the preview failed; completed(true) follows only
+                // a successful preview.
                 if (_model.ieProgressFactory != null)
                 {
                     _model.CloseProgressDialogAsync(
@@ -597,7 +597,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
                             _model.ieProgressFactory.AutoClose = false;
 
-                            completed.Invoke(true);
+                            if (resultGetPreview)
+                            {
+                                completed.Invoke(true);
+                            }
                         });
                 }
             }); 
