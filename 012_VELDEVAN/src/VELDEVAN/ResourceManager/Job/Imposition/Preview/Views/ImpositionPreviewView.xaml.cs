@@ -245,20 +245,24 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Views
         }
         private void ImpositionPreviewView_PreviewKeyDown(object sender, KeyEventArgs e)
         {
-            // Marks every key handled so the list box's own navigation doesn't also move the
-            // selection. Ctrl+A and Ctrl+G are released for default handling.
-            e.Handled = true;
+            // Marks the arrow keys handled so the list box's own navigation doesn't also move the
+            // selection. Other keys, Ctrl+A and Ctrl+G among them, go on to default handling.
+            e.Handled = (e.Key == Key.Left || e.Key == Key.Right || e.Key == Key.Up || e.Key == Key.Down);
 
             if ((Keyboard.Modifiers & ModifierKeys.Control) != 0)
             {
                 if (e.Key == Key.Prior)
                 {
                     this.ZoomSlider.Value += 10;
+                    e.Handled = true;
+                    this.ZoomSlider_ValueChanged();
                     return;
                 }
                 else if (e.Key == Key.Next)
                 {
                     this.ZoomSlider.Value -= 10;
+                    e.Handled = true;
+                    this.ZoomSlider_ValueChanged();
                     return;
                 }
                 else if (e.Key == Key.A || e.Key == Key.G)
