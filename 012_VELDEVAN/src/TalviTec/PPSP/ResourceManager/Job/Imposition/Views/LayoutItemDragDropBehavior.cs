@@ -197,7 +197,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
                 ActivateSheetFaceCommand.Execute(this);
             }
             // MouseMove is listened to only after a valid press and is removed again on button up.
+            AssociatedObject.MouseMove -= AssociatedObject_MouseMove;
             AssociatedObject.MouseMove += AssociatedObject_MouseMove;
+            AssociatedObject.CaptureMouse();
         }
 
         /// <summary>
@@ -243,6 +245,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Imposition.Views
 
             ItemStartOffset = new Point();
             AssociatedObject.MouseMove -= AssociatedObject_MouseMove;
+            if (AssociatedObject.IsMouseCaptured)
+                AssociatedObject.ReleaseMouseCapture();
         }
 
         private void AssociatedObject_TouchDown(object sender, TouchEventArgs e)
