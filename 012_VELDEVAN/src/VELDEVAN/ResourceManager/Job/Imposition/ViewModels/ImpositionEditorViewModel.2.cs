@@ -757,8 +757,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 
         /// <summary>
         /// The back margin has no dot mode, so it is always shown and entered in the preference
-        /// unit. It shares the blank-space range with the gaps, and the preview is redrawn only
-        /// when a value is accepted.
+        /// unit. It is checked against the blank-space range in that unit, not against
+        /// MinBlankSpaceEx and MaxBlankSpaceEx, which follow the dot condition, and the preview is
+        /// redrawn only when a value is accepted.
         /// </summary>
         [DependentProperty("BackMargin")]
         public double BackMarginUI
@@ -774,7 +775,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 {
                     return;
                 }
-                if (!OutOfRange(value2, MinBlankSpaceEx, MaxBlankSpaceEx))
+                if (!OutOfRange(value2, double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661)), double.Parse(InternationalPreference.Current.ConvertCepToUi(276661))))
                 {
                     base.Model.BackMargin = ConvertUnitUtility.UiToCep(value2);
                     UpdateLayoutPreview();
