@@ -305,11 +305,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     // Takes the text after the last underscore and removes "FB",
                                     // e.g. a name ending "_FB30" gives 30. A name without an
                                     // underscore uses the whole name; any text that does not
-                                    // convert to a 16-bit number throws here.
-                                    int usefullLength = Convert.ToInt16((vm.FeedBackName.Substring(vm.FeedBackName.LastIndexOf("_") + 1, vm.FeedBackName.Length - (vm.FeedBackName.LastIndexOf("_") + 1))).Replace("FB", string.Empty));
+                                    // convert to a 16-bit number shows no message.
+                                    short usefullLength;
+                                    bool isCount = short.TryParse((vm.FeedBackName.Substring(vm.FeedBackName.LastIndexOf("_") + 1, vm.FeedBackName.Length - (vm.FeedBackName.LastIndexOf("_") + 1))).Replace("FB", string.Empty), out usefullLength);
                                     // Only m_comp_now is checked, yet m_comp_old and m_comp_older
                                     // are read too, so all three must come together.
-                                    if (((PropDict)result).Contains("m_comp_now"))
+                                    if (isCount && ((PropDict)result).Contains("m_comp_now"))
                                     {
                                         vm.Model.ShowMessage(usefullLength, ((PropDict)result).Get<double>("m_comp_now"), ((PropDict)result).Get<double>("m_comp_old"), ((PropDict)result).Get<double>("m_comp_older"));
                                     }
