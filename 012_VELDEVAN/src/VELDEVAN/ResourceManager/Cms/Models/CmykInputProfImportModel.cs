@@ -381,7 +381,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // A user-entered ProfileName applies only to a single-file import. With several files,
             // each profile takes its file name without extension.
-            if (fileItems.Count == 1 && !string.Empty.Equals(ProfileName))
+            if (FileItemsTotalNum == 1 && !string.Empty.Equals(ProfileName))
             {
                 //names is string.Empty. set ProfileName 
                 name = ProfileName;
