@@ -314,7 +314,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // A user-entered profile name is used only for a single file. For several files, or
             // when ProfileName equals the empty string, each file keeps its own name minus the
             // extension.
-            if (fileItems.Count == 1 && !string.Empty.Equals(ProfileName))
+            if (FileItemsTotalNum == 1 && !string.Empty.Equals(ProfileName))
             {
                 //プロファイル名変更
                 name = ProfileName;
