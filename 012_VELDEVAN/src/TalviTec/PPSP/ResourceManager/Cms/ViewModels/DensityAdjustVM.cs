@@ -169,8 +169,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                     }
                 }
             }
-            // Selects the last match in Files order; when no name matches, movedItems is empty and
-            // this index is -1.
+            // Selects the last match in Files order; when no name matches, the selection is left as
+            // it is.
+            if (movedItems.Count == 0)
+                return;
             SelectedItem = movedItems[movedItems.Count - 1];
             OnSelectedItemsChanged(this, new LayoutItemOrderChangedEventArgs() { MovedItemd = movedItems });
         }
@@ -690,7 +692,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             DensityAdjustVM vm = (DensityAdjustVM)parameter;
             // Only selected items of type DensityAdjustListItemModel are exported; the profiles
             // are given with the first device's Id.
-            List<DensityAdjustListItemModel> saveItems = SelectedItems.OfType<DensityAdjustListItemModel>().ToList();
+            List<DensityAdjustListItemModel> saveItems = (SelectedItems ?? new object[] { SelectedItem }).OfType<DensityAdjustListItemModel>().ToList();
             DensityAdjustExportFactory factory = new DensityAdjustExportFactory(saveItems, DeviceInfo.Items[0].Id);
             factory.ShowDialog((result, nameList) =>
             {
