@@ -1276,7 +1276,12 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 }
             }
             // The last matched item in collection order becomes the single SelectedItem. Listeners
-            // receive every match through OnSelectedItemsChanged.
+            // receive every match through OnSelectedItemsChanged. With no match the selection is
+            // left as it is.
+            if (modelList.Count == 0)
+            {
+                return;
+            }
             SelectedItem = modelList[modelList.Count - 1];
             OnSelectedItemsChanged(this, new LayoutItemOrderChangedEventArgs()
             {
