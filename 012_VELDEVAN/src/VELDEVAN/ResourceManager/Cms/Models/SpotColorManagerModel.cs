@@ -455,16 +455,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     else if (result == ServiceResult.COLORCURVE_NOT_EXIST)
                     {
                         // For job settings the stored preferences are not touched and nothing
-                        // reloads. The caller only gets false once the warning is confirmed with
-                        // OK.
+                        // reloads. The caller gets false once the warning is answered, whatever
+                        // the answer.
                         if (this.IsFromJobPorperty)
                         {
                             AsyncMessage.ShowWarningMessage((sender, notifyAction) =>
                             {
-                                if (notifyAction.result == AsyncMessageResult.OK)
-                                {
-                                    completed(false);
-                                }
+                                completed(false);
                             }, AsyncMessageButton.OK_BTN, "job_preference_notExist_error");
                             return;
                         }
@@ -558,6 +555,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             completed(false);
                                         }
                                     });
+                                }
+                                else
+                                {
+                                    completed(false);
                                 }
                             }, AsyncMessageButton.OK_BTN, "spotColor_preference_notExist_error");
                             return;
