@@ -522,12 +522,16 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     AsyncMessage.ShowWarningMessage(
                         (sender, erg) =>
                         {
-                            // completed(false) is only called when the user answers OK; any other
-                            // answer leaves the caller without a completion.
+                            // An OK answer also marks the resource as missing; any other answer
+                            // only reports false.
                             if (erg.result == AsyncMessageResult.OK)
                             {
                                 IsRscNotExist = true;
 
+                                completed(false);
+                            }
+                            else
+                            {
                                 completed(false);
                             }
                         },
