@@ -623,9 +623,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             info.Add("IsSpotColor", true);
             AddOutputSettings(info);
 
-            // Completion is reported only on these paths: success, the generic error path, or a
-            // retry that succeeds. If the retry fails, or the warning is closed without OK, the
-            // callback is never invoked.
+            // Completion is reported on every path: a failed retry, or a warning closed without
+            // OK, reports false.
             ResourceProxy.GetTwoColorPressSimulationSpot(info, (ResourceResult result, PropDict dict) =>
             {
                 if (result == ResourceResult.OK)
@@ -682,7 +681,15 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                     callback(true);
                                 }
+                                else
+                                {
+                                    callback(false);
+                                }
                             });
+                        }
+                        else
+                        {
+                            callback(false);
                         }
                     }, AsyncMessageButton.OK_BTN, "spotColor_preference_notExist_error");
                 } 
@@ -691,8 +698,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // other error occurred
                     Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
                     AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
-                    // Only this path reports failure. The ERR_OTHER path reports only through a
-                    // successful retry.
                     callback(false);
                 }
             });
