@@ -915,14 +915,18 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     AppSettings.Current.PreferencesProfileText = string.Empty;
                     AppSettings.Current.PreferencesProfileValue = "DEFAULT";
                     Logger.Error("GetCmsSpotSingleData failed by Other from {0}", result);
-                    // completed(false) runs only if the user confirms with OK; IsRscNotExist then
-                    // tells the caller the resource file is gone.
+                    // completed(false) runs once the warning is answered; on OK, IsRscNotExist
+                    // also tells the caller the resource file is gone.
                     AsyncMessage.ShowWarningMessage(
                         (sender, erg) =>
                         {
                             if (erg.result == AsyncMessageResult.OK)
                             {
                                 IsRscNotExist = true;
+                                completed(false);
+                            }
+                            else
+                            {
                                 completed(false);
                             }
                         }, 1, "spotColor_preference_notExist_error");
