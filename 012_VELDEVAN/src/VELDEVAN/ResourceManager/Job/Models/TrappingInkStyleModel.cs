@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         // The "Other" result is treated as a missing output profile: the user is
                         // warned and, on OK, the stored preference is reset and the request
-                        // retried without a profile.
+                        // retried without a profile; any other answer reports false.
                         Logger.Error("GetTwoColorPressSimulationSpot failed by Other from {0}", result);
                         AsyncMessage.ShowWarningMessage(
                         (sender, e) =>
@@ -220,8 +220,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 AppSettings.Current.PreferencesProfileValue = "DEFAULT";
                                 info.Set("ProfileType", string.Empty);
                                 info.Set("ProfileName", string.Empty);
-                                // On the retry only success calls completed, so a second failure
-                                // leaves the caller waiting.
+                                // A second failure on the retry reports false.
                                 ResourceProxy.GetTwoColorPressSimulationSpot(info, (ret, dit) =>
                                 {
                                     if (ret == ResourceResult.OK)
@@ -251,7 +250,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         }
                                         completed(true);
                                     }
+                                    else
+                                    {
+                                        completed(false);
+                                    }
                                 });
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         }, "spotColor_preference_notExist_error");
 
