@@ -708,8 +708,8 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// Asks the print server for the colour difference of the selected spot colour and then
         /// builds the detail grid. The grid rows and CMYK strings are filled only inside the server
         /// callback, so they appear after this method returns. The callback reports true only on
-        /// success with a matching spot name. On NotExist it reports false only after the user
-        /// confirms the warning with OK. On any other error it reports false straight away. When
+        /// success with a matching spot name. On NotExist it reports false once the user has
+        /// answered the warning. On any other error it reports false straight away. When
         /// the reply succeeds but carries a different SpotName, completed is not invoked and the
         /// grid stays empty.
         /// </summary>
@@ -766,14 +766,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 else if (result == ResourceResult.RscNotExist)
                 {
                     Logger.Error("CmsSpot GetDeltaE failed by Other from {0}", new object[] { result.ToString() });
-                    // Only an OK answer reports failure to the caller. Any other answer returns
-                    // without calling completed.
+                    // Any answer reports failure to the caller.
                     AsyncMessage.ShowWarningMessage(delegate (object sender, AsyncMessageNotifyEventArgs erg)
                     {
-                        if (erg.result == AsyncMessageResult.OK)
-                        {
-                            completed(false);
-                        }
+                        completed(false);
                         return;
                     }, 1, "spotColor_preference_notExist_listUpdate_warning", new object[0]);
                     return;
