@@ -662,14 +662,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
                 else if (TalviTec.PPSP.PrintService.ResourceResult.NotFoundRequest == result)
                 {
                     TalviTec.PPSP.Foundation.Logger.Error("CmsSpot GetDeltaE failed by Other from {0}", result);
-                    // completed(false) is only called once the user confirms the warning. Other
-                    // dialog results leave the caller waiting.
+                    // completed(false) is called once the user answers the warning.
                     AsyncMessage.ShowWarningMessage(delegate(Object sender, AsyncMessageNotifyEventArgs erg)
                     {
-                        if (erg.result == AsyncMessageResult.AffirmativeResult)
-                        {
-                            completed(false);
-                        }
+                        completed(false);
                     }, (uint)AsyncMessageBoxStyle.OKStyle, "spotColor_preference_notExist_listUpdate_warning");
                     return;
                 }
