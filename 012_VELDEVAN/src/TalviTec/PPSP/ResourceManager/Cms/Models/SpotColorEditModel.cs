@@ -1603,13 +1603,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     else if (result == ServiceResult.Cms_Spot_Profile_NOT_EXIST)
                     {
                         Logger.Error("GetCmsSpotSingleData error from {0}", result);
-                        // completed is only called when the user confirms with OK.
+                        // completed is called once the user closes the message.
                         AsyncMessage.ShowErrorMessage((sender, erg) =>
                         {
-                            if (erg.result == AsyncMessageResult.OK)
-                            {
-                                completed(ServiceResult.Cms_Spot_Profile_NOT_EXIST);
-                            }
+                            completed(ServiceResult.Cms_Spot_Profile_NOT_EXIST);
                         }, "spotColor_preference_notExist_notContinue_error");
                     }
                     else
