@@ -19,6 +19,9 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         /// </summary>
         private void ColorReplaceSelectSpotView_Loaded(object sender, RoutedEventArgs e)
         {
+            // A second Loaded finds the spot colour manager view model already in place.
+            if (!(this.DataContext is ColorReplaceSelectSpotVM))
+                return;
             bool isLocalDataMode = (((ColorReplaceSelectSpotVM)this.DataContext).IsLocalDataMode);
             // Read before DataContext is replaced, since the fields below come from it.
             ColorReplaceSelectSpotVM oldVm = (ColorReplaceSelectSpotVM)this.DataContext;
