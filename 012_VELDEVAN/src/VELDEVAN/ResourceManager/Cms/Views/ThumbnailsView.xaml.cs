@@ -418,9 +418,10 @@ namespace VELDEVAN.ResourceManager.Cms.Views {
             // Example: Start 2, End 10, width 110 gives 22.
             double InPointXStart = CoordinateStart / CURVES_MIN_UNIT * ((CURVES_MIN_UNIT * ThumbnailPointsWidth / CoordinateEnd));
             // Scale from curve-sample space to the thumbnail. Example: canvas 110,
-            // ThumbnailPointsWidth 110, CoordinateEnd 10 gives 110 / ((110/10)*10) = 1.0. Going
-            // through ToString and Parse on CoordinateEnd has no effect on the value.
-            double PointRatio = ThumbnailCurvesWidthAndHeight / ((ThumbnailPointsWidth / double.Parse(CoordinateEnd.ToString())) * 10);
+            // ThumbnailPointsWidth 110, CoordinateStart 0, CoordinateEnd 10 gives
+            // 110 / ((110/10)*10) = 1.0. Going through ToString and Parse on CoordinateEnd has no
+            // effect on the value.
+            double PointRatio = ThumbnailCurvesWidthAndHeight / ((ThumbnailPointsWidth / double.Parse(CoordinateEnd.ToString())) * (CoordinateEnd - CoordinateStart));
             // The combined in/out curve is drawn one pixel thicker so it stands out against the
             // per-channel curves.
             double LineStroke = colorKind == COMM_COLOR_TYPE.OUTTYPE ? 3 : 2;
