@@ -1163,9 +1163,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
 
                                     // Falls back to the first item when the stored id is not
-                                    // listed. If the printer returned no algorithms and G7 is off,
-                                    // the list is empty and this index throws.
-                                    if (!sameCalibAlgoIdFlg)
+                                    // listed, when the list has one.
+                                    if (!sameCalibAlgoIdFlg && this.AlgorithmItems.Count > 0)
                                     {
                                         this.Algorithm = this.AlgorithmItems[0].Value;
                                     }
