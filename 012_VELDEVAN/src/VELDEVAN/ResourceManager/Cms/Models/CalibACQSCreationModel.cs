@@ -798,9 +798,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             }
                                         }
                                     }
-                                    // If no algorithm matched, the first entry is used. If the
-                                    // list is empty, indexing it throws.
-                                    if (!isSelected)
+                                    // If no algorithm matched, the first entry is used, when
+                                    // the list has one.
+                                    if (!isSelected && this.AlgorithmItems.Count > 0)
                                     {
                                         Algorithm = this.AlgorithmItems[0].Value;
                                     }
