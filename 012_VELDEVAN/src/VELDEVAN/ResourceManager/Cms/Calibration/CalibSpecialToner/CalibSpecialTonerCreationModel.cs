@@ -91,9 +91,8 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                                        }
                                    }
                                    // Falls back to the first offered algorithm when the stored one
-                                   // is not in the list. If the list is empty, AlgorithmItems[0]
-                                   // throws.
-                                   if (!isSet)
+                                   // is not in the list, when the list has one.
+                                   if (!isSet && this.AlgorithmItems.Count > 0)
                                    {
                                        this.Algorithm = this.AlgorithmItems[0].Value;
                                    }
