@@ -1116,10 +1116,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                 }
 
-                                if (!iscons)
+                                if (!iscons && this.AlgorithmItems.Count > 0)
                                 {
-                                    // If the printer reports no algorithms, AlgorithmItems is
-                                    // empty and this index throws.
                                     this.Algorithm = this.AlgorithmItems[0].Value;
                                 }
 
@@ -1405,6 +1403,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // is raised.
                                 this._height = dict.Get<uint>("FWAminSize100Y") * 1440u / 254u;
                             }
+                        }
+                        else
+                        {
+                            Logger.Error("Get calib init data failed.");
+                            completed.Invoke(false);
                         }
                     }
                     else
