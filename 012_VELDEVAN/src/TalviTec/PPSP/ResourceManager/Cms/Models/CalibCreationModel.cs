@@ -1040,11 +1040,10 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
                                                 }
                                             }
 
-                                            if (!isSetDefalut)
+                                            if (!isSetDefalut && AlgorithmItems.Count > 0)
                                             {
-                                                // Falls back to the first entry. If the reply had no
-                                                // algorithms the list is empty and this index
-                                                // throws.
+                                                // Falls back to the first entry, when the reply
+                                                // had one.
                                                 this.Algorithm = AlgorithmItems[0].Value;
                                             }
 
