@@ -39,8 +39,8 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
         /// </summary>
         public override void ShowDialog()
         {
-            // The StartOpening result is not checked here, so the load below always runs.
-            this.StartOpening();
+            // The load below runs only when no other opening is in progress.
+            if (this.StartOpening()) return;
 
             // The title is set on every call, before loading begins.
             this.Title = Foundation.Resources.Messages.ApplicationStrings.ipds_copy;
@@ -56,7 +56,8 @@ namespace VELDEVAN.ResourceManager.Job.IPDS
                 }
                 else
                 {
-                    // On failure only the error message is shown; CancelOpening is not called.
+                    // On failure the opening state is cancelled and the error message is shown.
+                    this.CancelOpening();
                     AsyncMessage.ShowErrorMessage("serviceCall_error");
                 }
             });
