@@ -22,9 +22,8 @@ namespace VELDEVAN.ResourceManager.Job.PCL
 
         public override void ShowDialog()
         {
-            // The result of StartOpening is ignored here, unlike the custom media factory, which
-            // returns when it is true.
-            StartOpening();
+            // Like the custom media factory, this returns when another opening is in progress.
+            if (StartOpening()) return;
             Title = VELDEVAN.Foundation.Resources.Messages.ApplicationStrings.pcl_copy;
             PCLCopyModel copyModel = new PCLCopyModel(_item, _model);
             // The view is only created after the model loads; the callback decides whether a
@@ -38,7 +37,9 @@ namespace VELDEVAN.ResourceManager.Job.PCL
                 }
                 else
                 {
-                    // On a failed load no dialog is shown, only an error message by resource key.
+                    // On a failed load no dialog is shown, only an error message by resource key,
+                    // and the opening state is cancelled.
+                    CancelOpening();
                     AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     return;
                 }
