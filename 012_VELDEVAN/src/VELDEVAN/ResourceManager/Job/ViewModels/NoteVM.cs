@@ -43,6 +43,9 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // コレがnullだと読込後に失敗する
             if (jobRecList == null)
             {
+                // Created before loading starts, so the filtered view built below wraps the list
+                // that the load fills.
+                jobRecList = new NoteListModel(this._noteModel);
                 if (!this._noteModel.IsLocalDataMode) {
                     // The preselection runs in the completion callback because the list has no
                     // items until the asynchronous load finishes.
