@@ -137,6 +137,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 var lst = jobRecList.item.Select(x => new TrappingItemModel((PropDict)x));
                 // The list is cleared only after the file has loaded, so a failed load leaves the
                 // old items in place.
+                if (trapListModel == null) {
+                    trapListModel = new TrappingListModel(this);
+                }
                 trapListModel.Clear();
                 foreach (var item in lst) {
                     item.JobRecListId = rscId;
@@ -222,6 +225,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 if (ResourceSetInfo.Current.RscSetList.SelectedResourceSet != null) {
                     if (!IsLocalDataMode) {
                         // One retry after a failed load. The count is refreshed either way.
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (trapListModel != null)
                         trapListModel.LoadAsync(result =>
                         {
                             if (result) {
