@@ -378,6 +378,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     if (!IsLocalDataMode)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (this.formListModel != null)
                         this.formListModel.LoadAsync((result) => {
                             if (result == true)
                             {
