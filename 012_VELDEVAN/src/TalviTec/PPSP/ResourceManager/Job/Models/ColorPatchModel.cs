@@ -307,6 +307,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
 				{
 					if (IsLocalDataMode == false)
 					{
+						// Before Load has made the list there is nothing to reload; Load fills it.
+						if (colorpatchModel != null)
 						colorpatchModel.LoadAsync(result =>
 						{
 							if (result == true)
