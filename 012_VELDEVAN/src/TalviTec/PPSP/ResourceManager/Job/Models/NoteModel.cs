@@ -412,7 +412,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // Browsing mode
                     if (!IsLocalDataMode)
                     {
-                        // Refresh resource list
+                        // Refresh resource list; before Load has made the list there is nothing
+                        // to reload, and Load fills it.
+                        if (noteListModel != null)
                         noteListModel.LoadAsync((result) =>
                         {
                             if (result)
