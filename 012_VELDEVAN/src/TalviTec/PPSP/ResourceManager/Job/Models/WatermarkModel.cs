@@ -341,6 +341,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 if (rscSet != null && IsLocalDataMode == false)
                 {
                     //成否に関わらず選択解除、失敗時は再取得
+                    // Before Load has made the list there is nothing to reload; Load fills it.
+                    if (waterListModel != null)
                     waterListModel.LoadAsync((result) =>
                     {
                         Action<bool> clearSelect = (result2) =>
