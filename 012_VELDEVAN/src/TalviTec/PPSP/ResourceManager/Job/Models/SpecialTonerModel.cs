@@ -329,6 +329,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 {
                     if (!IsLocalDataMode)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (SpTonerListModel != null)
                         SpTonerListModel.LoadAsync(result =>
                         {
                             if (result)
