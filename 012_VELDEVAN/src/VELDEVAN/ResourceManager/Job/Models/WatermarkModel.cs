@@ -199,8 +199,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
 
 
-            // Loading happens only while the list is null. Once a list exists, later Load calls do
-            // nothing and never invoke completed.
+            // Loading happens only while the list is null. Once a list exists, later Load calls
+            // report true at once.
             if (waterListModel == null)
             {
                 waterListModel = new WatermarkListModel(this);
@@ -238,6 +238,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     }
 
                 }
+            }
+            else
+            {
+                completed(true);
             }
         }
 
@@ -361,6 +365,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     if (!IsLocalDataMode)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (waterListModel != null)
                         waterListModel.LoadAsync(result =>
                         {
                             if (result)//데이터 load OK
