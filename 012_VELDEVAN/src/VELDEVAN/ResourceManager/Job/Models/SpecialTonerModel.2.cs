@@ -192,7 +192,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 		{
 
 			// Load only fetches when no list exists yet; the parameterless constructor already
-			// creates one, so for that instance Load never calls completed.
+			// creates one, so for that instance Load reports true at once.
 			if (SpTonerListModel == null)
 			{
 				SpTonerListModel = new SpecialTonerListModel(this);
@@ -228,6 +228,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 						completed(false);
 					}
 				}
+			}
+			else
+			{
+				completed(true);
 			}
 		}
 
@@ -335,6 +339,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
 				{
 					if (!IsLocalDataMode)
 					{
+						// Before Load has made the list there is nothing to reload; Load fills it.
+						if (SpTonerListModel != null)
 						SpTonerListModel.LoadAsync(result =>
 						{
 							if (result)
