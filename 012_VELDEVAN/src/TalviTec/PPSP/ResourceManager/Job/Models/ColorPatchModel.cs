@@ -166,8 +166,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         public override void Load(Action<bool> completed)
         {
-            // Runs only while the list is null, so calling Load again does nothing and never
-            // invokes completed.
+            // Runs only while the list is null, so calling Load again loads nothing and reports
+            // true at once.
             if (colorpatchModel == null)
             {
                 colorpatchModel = new ColorPatchListModel(this);
@@ -206,6 +206,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 						completed(false);
 					}
 				}
+			}
+			else
+			{
+				completed(true);
 			}
 		}
 
