@@ -178,7 +178,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         }
         /// <summary>
         /// Does nothing once the list model exists, so repeated calls do not reload; completed is
-        /// then never called.
+        /// then called with true at once.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
@@ -222,6 +222,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     else
                         completed(false);
                 }
+            }
+            else
+            {
+                completed(true);
             }
         }
 
