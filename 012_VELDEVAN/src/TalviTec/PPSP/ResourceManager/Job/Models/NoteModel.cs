@@ -258,7 +258,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             // check !
             if (noteListModel != null)
+            {
+                completed(true);
                 return;
+            }
 
             noteListModel = new NoteListModel(this);    // create list
 
