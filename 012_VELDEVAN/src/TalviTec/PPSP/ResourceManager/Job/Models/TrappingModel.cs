@@ -191,7 +191,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         public override void Load(Action<bool> completed)
         {
             // The list is built and loaded only when none exists yet. A second call leaves the
-            // existing list as it is.
+            // existing list as it is and reports true.
             if (this.trapListModel == null)
             {
                 this.trapListModel = new TrappingListModel(this);
@@ -231,6 +231,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                         completed(false);
                     }
                 }
+            }
+            else
+            {
+                completed(true);
             }
         }
 
