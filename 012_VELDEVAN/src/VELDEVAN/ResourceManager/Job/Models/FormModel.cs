@@ -215,7 +215,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
 
         /// <summary>
-        /// Loads only once; a call made when the list already exists never invokes completed.
+        /// Loads only once; a call made when the list already exists reports true at once.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
@@ -258,6 +258,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         completed(false);
                     }
                 }
+            }
+            else
+            {
+                completed(true);
             }
         }
 
