@@ -154,7 +154,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
 
         /// <summary>
-        /// Loads only when no list model exists yet. Otherwise completed is never called.
+        /// Loads only when no list model exists yet. Otherwise completed is called with true at
+        /// once.
         /// </summary>
         public override void Load(Action<bool> completed)
         {
@@ -185,6 +186,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 } else {
                     completed(false);
                 }
+            } else {
+                completed(true);
             }
         }
 
