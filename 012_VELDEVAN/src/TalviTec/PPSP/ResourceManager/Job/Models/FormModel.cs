@@ -240,7 +240,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             lstFormFactory.Add(selected);
 
             // フォーム資源名を設定
-            if (_formItem != null)
+            if (_formItem != null && !string.IsNullOrEmpty(_formItem.JobRecListName))
             {
                 lstFormFactory.Add(_formItem.JobRecListName);
             }
