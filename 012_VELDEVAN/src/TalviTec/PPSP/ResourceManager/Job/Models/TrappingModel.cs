@@ -247,7 +247,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
             // A selection is required. Otherwise a warning is shown and completed(false) is
             // reported before the factory is touched.
-            if (_trapItem != null)
+            if (_trapItem != null && !string.IsNullOrEmpty(_trapItem.JobRecListName))
             {
                 applyProps.Add(_trapItem.JobRecListName);
             }
