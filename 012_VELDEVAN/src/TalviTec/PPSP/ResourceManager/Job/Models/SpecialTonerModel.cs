@@ -231,7 +231,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
             param.Add(rscSetName);
 
             // Apply needs a selection. The warning key it uses here is a shared message key.
-            if (_SpTonerItem != null)
+            if (_SpTonerItem != null && !string.IsNullOrEmpty(_SpTonerItem.JobRecListName))
             {
                 param.Add(_SpTonerItem.JobRecListName);
             }
