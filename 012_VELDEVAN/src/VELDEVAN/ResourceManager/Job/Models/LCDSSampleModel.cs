@@ -606,9 +606,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     existTemplate = true;
                 }
             }
-            // Falls back to the first template when the saved one is gone; this assumes at least
-            // one template exists.
-            if (!existTemplate)
+            // Falls back to the first template when the saved one is gone; with no templates at
+            // all, the saved name is kept.
+            if (!existTemplate && QueueInfo.Current.Templates.Count > 0)
             {
                 TemplateName = QueueInfo.Current.Templates[0].Name;
             }
