@@ -115,8 +115,9 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 _editmodel = new UserRegistmarkPropEditModel(this._item, this._regmarkModel);
 
-                // The dialog is built only inside the Load callback, and only when Load reports
-                // success; on failure dialogView stays null.
+                // The dialog is built only inside the Load callback, which then shows it, and only
+                // when Load reports success; on failure dialogView stays null and the opening
+                // state is released.
                 _editmodel.Load((result) =>
                 {
                     if (result)
@@ -132,6 +133,11 @@ namespace VELDEVAN.ResourceManager.Job
                         this.dialogView.Height = SystemConfiguration.Current.PointingDevice != PointingDeviceType.TouchScreen ? DIALOG_EDIT_HEIGHT : 350;
                         this.dialogView.Width = Convert.ToInt32(DIALOG_EDIT_WIDTH);
                         this.dialogView.Closed += addDialog_Closed;
+                        ShowEditView();
+                    }
+                    else
+                    {
+                        CancelOpening();
                     }
                 });
             }
@@ -277,9 +283,16 @@ namespace VELDEVAN.ResourceManager.Job
         {
             if (StartOpening()) return;
 
-            // If Load fails or completes later, dialogView can still be null on the next line.
+            bool reuse = null != this.dialogView;
             InitEdit();
+            if (reuse)
+            {
+                ShowEditView();
+            }
+        }
 
+        private void ShowEditView()
+        {
             //If you don't have access to edit user registration resources, you should block it.
             this.dialogView.DisableContentExecute(this.dialogView.DialogContent, "UserRegistmarkPropEditView");
 
