@@ -128,8 +128,9 @@ namespace VELDEVAN.ResourceManager.Job
 
                 _editmodel = new WatermarkPropEditModel(_item, _waterModel);
 
-                // The edit view is created inside the Load callback, so dialogView stays null
-                // until Load reports success.
+                // The edit view is created inside the Load callback, which then shows it, so
+                // dialogView stays null until Load reports success; a failed load releases the
+                // opening state.
                 _editmodel.Load(result =>
                 {
                     if (result)
@@ -142,8 +143,12 @@ namespace VELDEVAN.ResourceManager.Job
                         this.dialogView.Height = DIALOG_EDIT_HEIGHT;
                         this.dialogView.Width = DIALOG_EDIT_WIDTH;
                         ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+                        ShowEditView();
 
-
+                    }
+                    else
+                    {
+                        CancelOpening();
                     }
                 });
             }
@@ -276,7 +281,16 @@ namespace VELDEVAN.ResourceManager.Job
             //
             if (StartOpening() == true)
                 return;
+            bool reuse = this.dialogView != null;
             InitEdit();
+            if (reuse)
+            {
+                ShowEditView();
+            }
+        }
+
+        private void ShowEditView()
+        {
             // Applies the view's content restrictions by name before the title is chosen.
             this.dialogView.DisableContentExecute(dialogView.DialogContent, "WatermarkPropEditView");
             //
