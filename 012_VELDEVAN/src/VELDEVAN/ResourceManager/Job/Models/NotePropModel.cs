@@ -352,6 +352,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                                                                 break;
                                                             }
+                                                            // The forced-add failure returns here, so completed
+                                                            // is left to the OK handler of the message.
+                                                            return;
                                                         }
                                                         else
                                                         {
@@ -410,10 +413,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                                         break;
                                     }
-                                    // On the add path a failure falls through to the completed
-                                    // calls below while the message is still open. The message
-                                    // handler calls completed again when OK is pressed.
-                                    completed(bRet);
+                                    // Every failed first add returns here. Completion then comes
+                                    // only from the message handlers, and only when the user
+                                    // presses OK or answers the prompt.
+                                    return;
                                 }
                                 else
                                 {
