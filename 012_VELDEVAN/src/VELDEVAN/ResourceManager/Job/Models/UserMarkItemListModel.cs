@@ -49,8 +49,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             int groping = 5; // View all
             ServiceLocator.Job.GetJobResourceList(groping, this._rscSetName, (result, bRes, nDetail) =>
             {
-                // On any failure completed is never called, so callers waiting for it get no
-                // answer.
+                // On any failure completed is called with false.
                 if (bRes && (nDetail == 0))
                 {
                     if ((result == null) || (result.Length == 0))
@@ -64,6 +63,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
                     // Summary
                     this.DoAction(completed);
+                }
+                else if (completed != null)
+                {
+                    completed(false);
                 }
             });
         }
