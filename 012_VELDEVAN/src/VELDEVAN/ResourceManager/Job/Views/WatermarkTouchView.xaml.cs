@@ -6,8 +6,8 @@ using VELDEVAN.ResourceManager.Job.ViewModels;
 namespace VELDEVAN.ResourceManager.Job.Views
 {
 	/// <summary>
-	/// Touch watermark list. It creates and owns its model and view model and binds through
-	/// DataContext.
+	/// Touch watermark list. It creates and owns its model and view model and gives the view
+	/// model to both vm and DataContext.
 	/// </summary>
 	public class WatermarkTouchView : SettingCommonTouchView
 	{
@@ -22,6 +22,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
 		{
 			_waterModel = new WatermarkModel();
 			_waterVM = new WatermarkVM(_waterModel);
+			vm = _waterVM;
 			this.DataContext = _waterVM;
 		}
 
