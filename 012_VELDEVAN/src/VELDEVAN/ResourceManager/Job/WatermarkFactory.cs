@@ -126,8 +126,9 @@ namespace VELDEVAN.ResourceManager.Job
             //
             if (StartOpening())
                 return;
-            // This overload and the one it calls both invoke StartOpening, so the guard runs twice
-            // on this path.
+            // The guard is released again before the overload called below runs its own
+            // StartOpening.
+            CancelOpening();
             ShowDialog(action, null);
         }
 
