@@ -94,7 +94,9 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 return;
             }
-            // StartOpening has already run here and runs again inside the two-argument overload.
+            // The guard is released again before the two-argument overload runs its own
+            // StartOpening.
+            CancelOpening();
             ShowDialog(action, null);
         }
 
