@@ -25,8 +25,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.Views
             _trpModel = new TrappingModel();
             _trpVM = new TrappingVM(_trpModel, null);
             
-            // Unlike the other list views, vm is not assigned here, so the base double-click
-            // handler does nothing for this view.
+            // Like the other list views, the view model goes to both vm and DataContext, so the
+            // base double-click handler works for this view.
+            this.vm = _trpVM;
             this.DataContext = _trpVM;
         }
 
