@@ -20,6 +20,7 @@ namespace VELDEVAN.ResourceManager.Job.Views
         {
             _formModel = new FormModel();
             _formVM = new FormVM(_formModel, null);            
+            vm = _formVM;
             this.DataContext = _formVM;
         }
         /// <summary>
