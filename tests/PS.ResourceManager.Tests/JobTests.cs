@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
+using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Services;
 using Xunit;
 
@@ -43,5 +44,19 @@ namespace PS.ResourceManager.Tests
             Assert.True(model.IsCheckSaveDataChange(initial, save));
         }
 
+        [Fact]
+        public void TrappingEditOfARecordWithoutInksOpensOnTheFourProcessInks()
+        {
+            var record = new PropDict();
+            record.Add("JobRecListName", "Trap A");
+            var model = new TrappingPropModel(new TrappingItemModel(record), null);
+
+            bool? loaded = null;
+            model.Load(ok => loaded = ok);
+
+            Assert.True(loaded);
+            Assert.Equal(4, model.InkListCount);
+            Assert.Equal("Cyan", model.InkStyleList[0].InkListName);
+        }
     }
 }
