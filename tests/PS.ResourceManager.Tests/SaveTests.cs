@@ -28,6 +28,8 @@ namespace PS.ResourceManager.Tests
                 Assert.Equal("Matte", StandIn.Value(request, "ScannerProfileName"));
                 Assert.Equal("first scan", StandIn.Value(request, "Comment"));
                 Assert.Equal("2", StandIn.Value(request, "IotId"));
+                // The model reports before it hands the name to its factory, on the reply's thread.
+                System.Threading.SpinWait.SpinUntil(() => factory.Value != null, System.TimeSpan.FromSeconds(30));
                 Assert.Equal("Matte", factory.Value);
             });
         }
