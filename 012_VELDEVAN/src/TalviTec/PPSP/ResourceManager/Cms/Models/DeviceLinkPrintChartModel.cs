@@ -210,8 +210,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         if (String.IsNullOrEmpty(AppSettings.Current.HighDefinitionPrintChartType))
                         {
                             // With no saved chart type, the last chart in the list is chosen; an
-                            // empty list would throw here.
-                            this.ChartTypeValue = this.ChartTypeItems[this.ChartTypeItems.Count - 1].Value;
+                            // empty list leaves it empty.
+                            this.ChartTypeValue = this.ChartTypeItems.Count > 0 ? this.ChartTypeItems[this.ChartTypeItems.Count - 1].Value : string.Empty;
                         }
                         else
                         {
