@@ -329,7 +329,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // A user-given ProfileName is used only when exactly one file is imported; with
             // several files each name is the file name up to its last dot, so "a.b.trc" becomes
             // "a.b". A name with no dot leaves name empty.
-            if (fileItems.Count == 1 && !string.IsNullOrEmpty(ProfileName))
+            if (FileItemsTotalNum == 1 && !string.IsNullOrEmpty(ProfileName))
             {
                 name = ProfileName;
             }
