@@ -53,6 +53,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
         /// </summary>
         private uint _printerConfigFileTonerLimitMax = TONER_LIMIT_MIN;
         private String _printerConfigFileName = string.Empty;
+        private int _pcfRequestId = 0;
         private ObservableCollection<CmsPropsItemModel> _confirmContent = new ObservableCollection<CmsPropsItemModel>();
         #endregion
 
@@ -430,9 +431,15 @@ namespace TalviTec.PPSP.ResourceManager.Cms.ViewModels
             param.Set<string>("Name", Name);
             param.Set<uint>("PCFFileId", PcfFileKind);
             param.Set<string>("RsName", ResourceSetInfo.Current.RscSetList.SelectedResourceSet);
+            string requestName = Name;
+            int requestId = ++_pcfRequestId;
 
             ResourceProxy.GetOutputProfilePCFPath(param, delegate(ResourceResult result, PropDict dict)
              {
+                 if (requestId != _pcfRequestId || !requestName.Equals(Name))
+                 {
+                     return;
+                 }
                  if (result == ResourceResult.SUCCESS)
                  {
                      if (dict.Contains("TonerLimit"))
