@@ -1,6 +1,6 @@
-// The dialog factories that the export and save models hand their results to, in place of the WPF
-// factories of PS.ResourceManager, which need PresentationFramework (not in Mono): the models are
-// compiled here over them (see the project file), and these keep what they are handed.
+// The dialog factories that the export, save and setting models hand their results to, in place of
+// the WPF factories of PS.ResourceManager, which need PresentationFramework (not in Mono): the models
+// are compiled here over them (see the project file), and these keep what they are handed.
 namespace VELDEVAN.ResourceManager.Cms
 {
     public class OutputExportFactory : PS.ResourceManager.Tests.HandedResult
@@ -20,6 +20,10 @@ namespace VELDEVAN.ResourceManager.Cms
     }
 
     public class CalibUnassignFactory : PS.ResourceManager.Tests.HandedResult
+    {
+    }
+
+    public class OutputCreationSettingFactory : PS.ResourceManager.Tests.HandedResult
     {
     }
 
