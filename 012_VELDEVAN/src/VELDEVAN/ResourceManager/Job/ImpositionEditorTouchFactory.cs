@@ -151,9 +151,9 @@ namespace VELDEVAN.ResourceManager.Job
                     return;
                 }
 
-                // The view model is created read-only here; whether editing is allowed is decided
-                // by the permission check below, not by this flag.
-                var viewModel = new ImpositionEditorViewModel(model, readOnly: true, propSheetPane: null);
+                // The view model is read-only only for users without edit authority; the permission
+                // check below can still refuse opening the selected resource.
+                var viewModel = new ImpositionEditorViewModel(model, readOnly: !SystemState.LogonState.HasAuthority("ImpositionManagerView_Edit"), propSheetPane: null);
                 viewModel.IsReadOnlyEditName = IsReadOnlyEditName;
                 viewModel.IsReadOnlyEditComment = IsReadOnlyEditComment;
 
