@@ -390,12 +390,15 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 sb_TextProfileName, ref inputImageInfoData.inBrightnessAdjustment, out outputImageInfoData.imageDataSize,
                 out outputImageInfoData.previewImage, out outputImageInfoData.previewImageWidth, out outputImageInfoData.previewImageHeight);
 
-            // The orientation call overwrites the result from image generation, so a failed image
-            // call followed by a successful angle call reports 0. An exception here leaves the
+            // The orientation call runs only after a successful image call, and its result then
+            // replaces the image result. An exception here leaves the
             // image result and a default angle.
             try
             {
-                outputImageInfoData.result = miniFinisherGetAngleToDocumentOrientation(_miniFinisherInstance, out outputImageInfoData.angle);
+                if (outputImageInfoData.result == 0)
+                {
+                    outputImageInfoData.result = miniFinisherGetAngleToDocumentOrientation(_miniFinisherInstance, out outputImageInfoData.angle);
+                }
             }
             catch (Exception ex)
             {
