@@ -101,6 +101,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             },
                             "InspectionEquipment_ImageData_Error");
                     }
+                    else
+                    {
+                        completeCallback(JobPropServiceResult.Error);
+                    }
                 }
             }
             else
