@@ -572,7 +572,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                     PageViewWidth = InspectionPages[PageNumber - 1].PageViewWidth;
                                     PageViewHeight = InspectionPages[PageNumber - 1].PageViewHeight;
 
-                                    double.TryParse(Magnification.Substring(0, Magnification.Length - 1), out dzoom);
+                                    double.TryParse(getMagnification.Substring(0, getMagnification.Length - 1), out dzoom);
                                     DiagramZoom = dzoom / 100;
                                     Magnification = getMagnification;
                                 }
