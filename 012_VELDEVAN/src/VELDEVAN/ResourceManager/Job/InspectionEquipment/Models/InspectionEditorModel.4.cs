@@ -268,15 +268,15 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     double limit_PaperCep_x = (uint)InspectionCommon.Current.ConvertUiToCep(lPaperSizeWidth.ToString());//Paper size limit
                     double limit_PaperCep_y = (uint)InspectionCommon.Current.ConvertUiToCep(lPaperSizeLength.ToString());//Paper size  limit
                     double limit_Cep_x, limit_Cep_y;//x,y limit
-                    // Subtracting the margin can make the coordinate negative, and the (uint) cast
-                    // of a negative value does not give a valid dot position.
-                    limit_Cep_x = (uint)InspectionCommon.Current.ConvertUiToCep((t.XCoordinate - Ym).ToString());
-                    limit_Cep_y = (uint)InspectionCommon.Current.ConvertUiToCep((t.YCoordinate - Xm).ToString());
+                    // Subtracting the margin can make the coordinate negative, so it is held at
+                    // the page edge (0) before the (uint) cast.
+                    limit_Cep_x = (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.XCoordinate - Ym).ToString());
+                    limit_Cep_y = (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.YCoordinate - Xm).ToString());
 
                     dict.Set("AreaName", t.Name);  // Area name
                     dict.Set("AreaOrder", t.Order);  // Area order
-                    dict.Set("AreaX", (uint)InspectionCommon.Current.ConvertUiToCep((t.XCoordinate - Ym).ToString()));  // Area left (CEP dot)
-                    dict.Set("AreaY", (uint)InspectionCommon.Current.ConvertUiToCep((t.YCoordinate - Xm).ToString()));  // Area top (CEP dot)
+                    dict.Set("AreaX", (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.XCoordinate - Ym).ToString()));  // Area left (CEP dot)
+                    dict.Set("AreaY", (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.YCoordinate - Xm).ToString()));  // Area top (CEP dot)
 
                     var tmp = InspectionCommon.Current.GetAreaTypeEString(t.VariableInspection);
                     dict.Set("AreaType", tmp);
@@ -380,18 +380,21 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // Pattern ranges repeat in blocks of max pages, the largest upper bound of any
                 // pattern's first range. For example, with max = 4 and pageNo = 9, bnNum = 2 and
                 // index = 8, so page 9 is tested as page 1 of its block. When max stays 0 (no
-                // patterns), this division throws DivideByZeroException.
-                bnNum = pageNo / max;
-
-                // A page that ends a block (pageNo = 8, max = 4) belongs to the earlier block, so
-                // the block number is stepped back by one: bnNum = 1, index = 4, and page 8 is
-                // tested as page 4.
-                if (pageNo % max == 0)
+                // patterns), no blocks are formed and index stays 0.
+                if (max > 0)
                 {
-                    bnNum--;
-                }
+                    bnNum = pageNo / max;
 
-                index = bnNum * max;
+                    // A page that ends a block (pageNo = 8, max = 4) belongs to the earlier block, so
+                    // the block number is stepped back by one: bnNum = 1, index = 4, and page 8 is
+                    // tested as page 4.
+                    if (pageNo % max == 0)
+                    {
+                        bnNum--;
+                    }
+
+                    index = bnNum * max;
+                }
             }
 
             // Patterns are scanned in list order, and the first range containing the page wins, so
