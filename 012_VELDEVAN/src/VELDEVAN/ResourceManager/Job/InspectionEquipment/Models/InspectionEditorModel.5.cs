@@ -260,12 +260,16 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 					// ReportPageCount is the ReportPageNo of the last entry of report 1.
 					this.ReportCount = (int)_reportList[_reportList.Count - 1].ReportNo;
 				}
+				else
+				{
+					this.ReportCount = 0;
+				}
 				this.ReportPageNo = 1;
 				// ReportList setter always resets to report 1, page 1; ReportCount is the ReportNo
 				// of the last entry, so the list is expected to be ordered by report. On an empty
-				// list ReportCount keeps its old value and LastOrDefault returns null, so the
-				// ReportPageNo read throws.
-				this.ReportPageCount = (int)_reportList.LastOrDefault(x => (long)x.ReportNo == this.ReportNo).ReportPageNo;
+				// list ReportCount and ReportPageCount are set to 0.
+				InspectionReportItemModel lastReportItem = _reportList.LastOrDefault(x => (long)x.ReportNo == this.ReportNo);
+				this.ReportPageCount = lastReportItem != null ? (int)lastReportItem.ReportPageNo : 0;
 			}
 		}
 
