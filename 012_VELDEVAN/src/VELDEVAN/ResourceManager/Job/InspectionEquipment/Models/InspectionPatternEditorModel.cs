@@ -360,13 +360,23 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         {
                             break;
                         }
-                        pageRangeItem.Min = int.Parse(thisValue.Substring(0, index));
+                        int minValue;
+                        if (!int.TryParse(thisValue.Substring(0, index), out minValue))
+                        {
+                            break;
+                        }
+                        pageRangeItem.Min = minValue;
 
                     }
 
                     else
                     {
-                        pageRangeItem.Min = int.Parse(thisValue.Substring(0, index));
+                        int minValue;
+                        if (!int.TryParse(thisValue.Substring(0, index), out minValue))
+                        {
+                            break;
+                        }
+                        pageRangeItem.Min = minValue;
                         try
                         {
                             pageRangeItem.Max = int.Parse(thisValue.Substring(index + 1));
