@@ -370,10 +370,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                         }
                                     }
                                 }
+                                if (!checkFlg)
+                                {
+                                    break;
+                                }
 
                         }
-                        // Only the result for the last range of this pattern is checked here,
-                        // because checkFlg is reset for each pair compared.
+                        // The comparison stops at the first overlapping range, so any overlap in
+                        // this pattern is checked here.
                         if (!checkFlg)
                         {
                             AsyncMessage.ShowWarningMessageOK(null, "pattern_value_check_msg", string.Format(ApplicationStrings.pattern_msg_page_string, patterndataitemmodel.PatternName, patternData.PatternName));
@@ -532,13 +536,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 for (int i = 0; i < s_A.Length; i++)
                 {
-                    // int.Parse of the remaining suffix may overflow when the strings are longer
-                    // than int can hold.
-                    if (int.Parse(s_A.Substring(i)) > int.Parse(s_B.Substring(i)))
+                    // Digits are compared one by one, so no length limit applies.
+                    if (s_A[i] > s_B[i])
                     {
                         return true;
                     }
-                    else if (int.Parse(s_A.Substring(i)) < int.Parse(s_B.Substring(i)))
+                    else if (s_A[i] < s_B[i])
                     {
                         return false;
                     }
