@@ -716,8 +716,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 // Typed text like "150%" gives 1.5; the selection is cleared because a typed value
                 // matches no list entry.
-                double.TryParse(Magnification.Substring(0, Magnification.Length - 1), out _viewMagnificationValue);
-                ViewMagnificationValue = _viewMagnificationValue / 100d;
+                double parsedMagnification;
+                if (string.IsNullOrEmpty(Magnification) || !double.TryParse(Magnification.Substring(0, Magnification.Length - 1), out parsedMagnification))
+                {
+                    return;
+                }
+                ViewMagnificationValue = parsedMagnification / 100d;
                 SelectedMagnification = String.Empty;
             }
             Diagram.Zoom = ViewMagnificationValue;
