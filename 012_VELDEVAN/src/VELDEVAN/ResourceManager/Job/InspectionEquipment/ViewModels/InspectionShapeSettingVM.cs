@@ -486,7 +486,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
                 //1：ブロック種類タイプ[コードサイズ設定画面].
                 //num1：ブロック種類タイプ.
-                bool num1 = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(value));
+                bool num1 = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(value ?? "0"));
 
                 //2：計測位置算出タイプ[コードサイズ設定画面].
                 //num3：計測位置算出タイプ.
@@ -544,11 +544,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
                 // The defaults must be refreshed for the current format before the branches below
                 // read DefaultCustomWidth and DefaultCustomHeight.
-                InspectionCommon.Current.SetDefaultCustomSize(true, int.Parse(this.CodeFormat));
+                InspectionCommon.Current.SetDefaultCustomSize(true, int.Parse(this.CodeFormat ?? "0"));
                 if (InspectionCommon.Current.isMenuListDecodeFlg == true && InspectionCommon.Current.IsClickFlg == true)
                 {
                     // Formats 4 and 5 start at their minimum size instead of the default size.
-                    if ((int.Parse(this.CodeFormat) == 4) || (int.Parse(this.CodeFormat) == 5))
+                    if ((int.Parse(this.CodeFormat ?? "0") == 4) || (int.Parse(this.CodeFormat ?? "0") == 5))
                     {
                         this.CustomWidth = MinCustomWidth;
                         this.CustomHeight = MinCustomHeight;
