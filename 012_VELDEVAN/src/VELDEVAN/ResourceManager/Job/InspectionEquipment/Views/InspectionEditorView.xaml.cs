@@ -136,7 +136,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                         {
                             // Indexes of -1 are skipped because IndexOf gives -1 when an area is
                             // not in InspectionAreaList.
-                            if (item > -1)
+                            if (item > -1 && item < vm.InspectionAreaList.Count)
                                 AreaRegistrationView.DataList.SelectedItems.Add(vm.InspectionAreaList[item]);
                         }
                         InspectionCommon.Current.selectListclearFlg = false;
@@ -158,9 +158,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
                     AreaRegistrationView.DataList.SelectedItems.Clear();
                     foreach (int item in vm.SelectItemsIndex)
                     {
-                        // The count check keeps an emptied area list from being indexed. A
-                        // non-empty list shorter than an index would still throw.
-                        if (item > -1 && vm.InspectionAreaList.Count > 0)
+                        // The count check keeps indexes past the end of the area list from
+                        // being used.
+                        if (item > -1 && item < vm.InspectionAreaList.Count)
                             AreaRegistrationView.DataList.SelectedItems.Add(vm.InspectionAreaList[item]);
                     }
                     InspectionCommon.Current.selectListclearFlg = false;
