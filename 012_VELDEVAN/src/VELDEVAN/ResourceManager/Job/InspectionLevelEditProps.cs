@@ -45,7 +45,7 @@ namespace VELDEVAN.ResourceManager.Job
 
         /// <summary>
         /// Builds the model, view model and window only once. When a window already exists,
-        /// completed is not called.
+        /// completed is called with false.
         /// </summary>
         private void InitNew(Action<bool> completed)
         {
@@ -54,6 +54,11 @@ namespace VELDEVAN.ResourceManager.Job
                 this.model = new InspectionLevelPropModel(this._inspectionLevelModel);
                 this.model.InitializeNewItem((res) =>
                 {
+                    if (!res)
+                    {
+                        completed(false);
+                        return;
+                    }
                     this.vm = new InspectionLevelPropVM(model);
                     // A false result from Initlize stops the window being created and ends the
                     // opening without showing anything.
@@ -67,6 +72,10 @@ namespace VELDEVAN.ResourceManager.Job
                         completed(false);
                     }
                 });
+            }
+            else
+            {
+                completed(false);
             }
         }
 
@@ -97,6 +106,10 @@ namespace VELDEVAN.ResourceManager.Job
                         completed(false);
                     }
                 });
+            }
+            else
+            {
+                completed(false);
             }
         }
 
