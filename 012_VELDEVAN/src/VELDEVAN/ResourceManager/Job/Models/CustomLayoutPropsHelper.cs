@@ -15,9 +15,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             var bothFace = new PropDict();
             bothFace.Add("FrontFace", faceDict);
-            // Front and back share one dictionary instance, so a change to one face's pages or
-            // marks shows on the other.
-            bothFace.Add("BackFace", faceDict);
+            // Front and back each have their own dictionary, so a change to one face's pages or
+            // marks stays on that face.
+            var backFaceDict = new PropDict();
+            backFaceDict.Add("LayoutPages", new PropArray());
+            backFaceDict.Add("Marks", new PropArray());
+            bothFace.Add("BackFace", backFaceDict);
 
             var sheets = new PropArray();
             sheets.Add(bothFace);
