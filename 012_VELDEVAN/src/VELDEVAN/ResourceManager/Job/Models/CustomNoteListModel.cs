@@ -31,17 +31,16 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void LoadAsync(Action<bool> completed)
         {
             // Only a cut-sheet device at index 0 loads anything, and a null callback also skips
-            // the load, so in those cases completed is never called and the list keeps its old
-            // items.
+            // the load, so in those cases the list keeps its old items.
             if((VELDEVAN.Framework.Printer.DeviceInfo.Items[0].IsCutSheet) && (completed != null))
             {
 
                 string strRscSetName_Cur = "";
 
-                // Returning here, or on an empty set name below, also leaves completed uncalled,
-                // so a caller waiting on it gets no answer.
+                // Returning here, or on an empty set name below, reports false through completed.
                 if (_model == null)
                 {
+                    completed(false);
                     return;
                 }
 
@@ -55,7 +54,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 }
 
                        if (strRscSetName_Cur == "")
+                       {
+                            completed(false);
                             return;
+                       }
 
                    int nDetail = 15;
 
@@ -129,6 +131,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             completed(true);
                         }
                     });
+            }
+            else if (completed != null)
+            {
+                completed(true);
             }
         }
 
