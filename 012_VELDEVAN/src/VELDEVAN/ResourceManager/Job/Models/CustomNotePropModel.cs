@@ -161,9 +161,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     list = ChangeListItem(_customnoteNewItem);
                     if (_bNewFlag == true)
                     {
-                        // With no file item selected on a new entry, completed is never called on
-                        // this path, so the caller keeps waiting; DataCheck only checks the path
-                        // string, not the file item.
+                        // With no file item selected on a new entry, completed is called with
+                        // false; DataCheck only checks the path string, not the file item.
                         if(FileSelection.SelectedFileItem != null)
                         {
                             if (FileSelection.SourceType == Framework.Models.FileSelection.FileSelectionSourceType.Client)
@@ -265,6 +264,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 );
                                 return;
                             }
+                        }
+                        else
+                        {
+                            completed(false);
                         }
                     }
                     else
