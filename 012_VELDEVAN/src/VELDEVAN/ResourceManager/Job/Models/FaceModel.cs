@@ -60,12 +60,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
 
         /// <summary>
-        /// Removing this lambda has no effect, because it is a new delegate instance different from
-        /// the one added in SetEventHandler; only the named handlers are actually removed.
+        /// Removes the handlers added in SetEventHandler.
         /// </summary>
         ~FaceModel()
         {
-            PrintableArea.PrintableAreaUpdated -= (s, e) => { SetPrintableAreaSize(e.Clipping); };
+            PrintableArea.PrintableAreaUpdated -= PrintableAreaUpdatedHandler;
             SettingObserver.Duplex.OnSubjectStateChanged -= OnDuplexStateChangeHandler;
             SettingObserver.NumberOfRelativePage.OnSubjectStateChanged -= NumberOfRelativePageChangeHandler;
             SettingObserver.OutputPaperSize.OnSubjectStateChanged -= OnOutputPaperSizeStateChangeHandler;
@@ -114,11 +113,16 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             // The shared observers hold these handlers, so the face stays reachable as long as
             // they live.
-            PrintableArea.PrintableAreaUpdated += (s, e) => { SetPrintableAreaSize(e.Clipping); };
+            PrintableArea.PrintableAreaUpdated += PrintableAreaUpdatedHandler;
             SettingObserver.Duplex.OnSubjectStateChanged += OnDuplexStateChangeHandler;
             SettingObserver.NumberOfRelativePage.OnSubjectStateChanged += NumberOfRelativePageChangeHandler;
             SettingObserver.OutputPaperSize.OnSubjectStateChanged += OnOutputPaperSizeStateChangeHandler;
             SettingObserver.RotationAngle.OnSubjectStateChanged += OnRotationAngleStateChangeHandler;
+        }
+
+        private void PrintableAreaUpdatedHandler(object sender, object args)
+        {
+            SetPrintableAreaSize(PrintableArea.Clipping);
         }
 
         private PropArray GetPropArray(string key)
