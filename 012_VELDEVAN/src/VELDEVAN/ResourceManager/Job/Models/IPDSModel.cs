@@ -96,6 +96,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             _IsVisibleThumbNail = Visibility.Collapsed;
 
             this._factory = factory;
+            _ipdsList = new IPDSListModel(this);
 
             // 編集モード
             this.bEditMode = false;
@@ -154,19 +155,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="completed">コールバック</param>
         public override void Load(System.Action<bool> completed)
         {
-            // The list is loaded only once. Later calls do nothing and never call completed.
+            // The list is created if missing, then loaded on every call, and completed is called.
             if (_ipdsList == null)
             {
                 // 未読み込みの場合は読み込み
                 _ipdsList = new IPDSListModel(this);
-                _ipdsList.LoadAsync(
-                    result =>
-                    {
-                        completed(true);
-                    });
-
-                return;
             }
+            _ipdsList.LoadAsync(
+                result =>
+                {
+                    completed(true);
+                });
+
+            return;
         }
 
         /// <summary>
