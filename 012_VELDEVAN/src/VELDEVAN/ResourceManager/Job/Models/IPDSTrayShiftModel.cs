@@ -5,14 +5,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
 {
 	public class IPDSTrayShiftModel : PropsDialogModel
 	{
+		private string _mediaName;
 		private uint _side;
 		private uint _trayType;
 
 		IIpdsAttachment_IPDS propmodel { get; set; }
 
 		/// <summary>
-		/// Side and tray type are copied into fields, while the media name goes straight through to
-		/// the selected tray.
+		/// Media name, side and tray type are copied into fields and written to the selected tray
+		/// on Apply.
 		/// </summary>
 		public IPDSTrayShiftModel(IIpdsAttachment_IPDS model)
 		{
@@ -48,9 +49,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
 		public string mediaName
 		{
-			get { return propmodel.SelectedTrayItem.mediaName; }
-			// Setting this property changes the selected tray right away, before Apply is called.
-			set { propmodel.SelectedTrayItem.mediaName = value; }
+			get { return _mediaName; }
+			// Setting this property changes only this model; Apply copies it to the selected tray.
+			set { _mediaName = value; }
 		}
 
 		public uint side
