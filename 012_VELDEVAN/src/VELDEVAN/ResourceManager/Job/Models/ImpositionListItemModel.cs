@@ -256,6 +256,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     case "nScaletoFitOptions":
                         nScaletoFitOptions = (int)prop.val;
                         break;
+                    case "nScaletoFitSize":
+                        nScaletoFitSize = (int)prop.val;
+                        break;
                     case "bErrorOnOversize":
                         bErrorOnOversize = (bool)prop.val;
                         break;
