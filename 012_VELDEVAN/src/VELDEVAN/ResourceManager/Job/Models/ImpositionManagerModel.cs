@@ -157,8 +157,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // stays as it is.
                     if (!IsLocalDataMode)
                     {
+                        var selItem = _impItem;
                         ServiceLocator.Job.GetSelectJobResourcList(rscType, rscSetName, _impItem.JobRecListName, result =>
                         {
+                            if (selItem != _impItem) return;
                             // On failure the user is warned. After the user confirms, the
                             // selection and the detail fields are cleared and the list is
                             // reloaded.
@@ -780,7 +782,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             string sItem = string.Empty;
             if (SystemConfiguration.Current.IsFenviroTouch)
             {
-                sItem = ImpositionPropListItem_FenviroTouch[nValue];
+                sItem = nValue < ImpositionPropListItem_FenviroTouch.Length ? ImpositionPropListItem_FenviroTouch[nValue] : ImpositionPropListItem[nValue];
             }
             else
             {
