@@ -42,8 +42,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             _IsVisibleTemplate = Visibility.Collapsed;
             _ThumbNailHeight = 242;
             _InspectionThumbNailHeight = 242;
-            // Always true in a fresh instance, so the list model is created here; Load then skips
-            // its own load because it only loads when the list model is still null.
+            // Always true in a fresh instance, so the list model is created here; Load then loads
+            // this existing list model.
             if (inspectionEquipmentListModel is null)
             {
                 inspectionEquipmentListModel = new InspectionEquipmentListModel(this);
@@ -208,7 +208,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         
         /// <summary>
-        /// Loads only when no list model exists yet; otherwise completed is never invoked. A failed
+        /// Creates the list model when none exists yet, then loads it. A failed
         /// first load is retried once and completed(true) is reported either way.
         /// </summary>
         public override void Load(Action<bool> completed)
@@ -216,6 +216,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             if (inspectionEquipmentListModel is null)
             {
                 this.inspectionEquipmentListModel = new InspectionEquipmentListModel(this);
+            }
+            {
                 this.inspectionEquipmentListModel.LoadAsync
                 (
                     (result) =>
@@ -436,7 +438,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     var pageMedia = paperSizeList.FirstOrDefault(x => x.PaperSizeName == pattern.Get<string>("PageSizeName"));
                     // A size name that is not in the list falls back to the custom size entry only
                     // when the stored size type is custom. In any other case pageMedia stays null
-                    // and the next line throws.
+                    // and no size name is shown.
                     if (null == pageMedia &&
                         pattern.Get<uint>("PageSizeType") == (uint)COMM_MEDIA_SIZE.COMM_MEDIA_CUSTOM)
                     {
@@ -450,14 +452,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         }
                     }
-                    Media_Size.ItemValue = pageMedia.DisplayNameWithDirection;
+                    Media_Size.ItemValue = pageMedia?.DisplayNameWithDirection;
                     RecPropList.Add(Media_Size);
 
                     // 印刷用紙方向
                     JobResourcePropItemModel Media_Direction = new JobResourcePropItemModel();
                     Media_Direction.ItemName = ApplicationStrings.PreviewOrientation_Title; // PDLの用紙情報設定
                     uint mediaDirection = pattern.Get<uint>("PageSizeDirection");
-                    if (pageMedia.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.COMM_MEDIA_CUSTOM))
+                    if (pageMedia?.PaperSizeName == EnumUtility.GetString(COMM_MEDIA_SIZE.COMM_MEDIA_CUSTOM))
                     {
                         // ユーザー定義用紙幅
                         JobResourcePropItemModel Media_Width = new JobResourcePropItemModel();
