@@ -49,7 +49,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void LoadAsync(System.Action<bool> completed)
         {
             // Without a callback nothing loads at all. Without a model or resource set name,
-            // completed is never called, so callers waiting on it hang.
+            // completed is called with false.
             if (null != completed)
             {
                 string strResSetName = "";
@@ -153,6 +153,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         });
                     }
+                    else
+                    {
+                        completed(false);
+                    }
+                }
+                else
+                {
+                    completed(false);
                 }
             }
         }
