@@ -159,11 +159,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="completed"></param>
         public override void Load(System.Action<bool> completed)
         {
-            // The list is only loaded when the model is missing, and the constructors always
-            // create it, so Load then never calls completed.
+            // The list model is created when missing, and the list is then loaded.
             if (null == this._inspectionLevelModel)
             {
                 this._inspectionLevelModel = new InspectionLevelListModel(this);
+            }
+            {
                 this._inspectionLevelModel.LoadAsync((result) =>
                 {
                     if (!result)
