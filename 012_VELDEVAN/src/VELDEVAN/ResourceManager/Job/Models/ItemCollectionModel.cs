@@ -253,8 +253,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         /// <summary>
         /// Adds marks recursively through completion callbacks, so each mark is added only after
-        /// its size is known and input order is kept. If a mark's size cannot be set, the chain
-        /// stops: later marks are never added and MarkSizeLoaded stays false.
+        /// its size is known and input order is kept. If a mark's size cannot be set, the mark is
+        /// still added and the chain continues with the next one.
         /// </summary>
         void AddMarkItem(PropArray array, PropArray markFileAry, int idx)
         {
@@ -289,11 +289,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="mark">The mark.</param>
         private void SetMarkSize(MarkItemModel mark, Action<bool> completed)
         {
-            // Returns without calling completed, which also halts the loading chain in
-            // AddMarkItem.
+            // Reports failure through completed, so the loading chain in AddMarkItem continues.
             if (string.IsNullOrEmpty(mark.ItemRscName))
             {
                 Logger.Warn("UserMarkFileManager::GetResourceName({0}) return null.", mark.No);
+                completed(false);
                 return;
             }
 
