@@ -61,6 +61,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             if (!Contains("IndexZ"))
                 SetDefault("IndexZ", (uint)0);
+
+            if (!Contains("MarkX"))
+                SetDefault("MarkX", 0);
+
+            if (!Contains("MarkY"))
+                SetDefault("MarkY", 0);
         }
 
         #endregion
