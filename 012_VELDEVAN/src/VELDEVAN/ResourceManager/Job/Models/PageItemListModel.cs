@@ -118,9 +118,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
 		/// </summary>
 		public PageItemModel GetPage(uint itemNo)
 		{
-			// SingleOrDefault throws if two items share the number, for example a front and back
-			// page given the same LayoutPageNo.
-			return this.SingleOrDefault(p => p.LayoutPageNo == itemNo);
+			// FirstOrDefault returns the first match if two items share the number, for example a
+			// front and back page given the same LayoutPageNo.
+			return this.FirstOrDefault(p => p.LayoutPageNo == itemNo);
 		}
 
 		/// <summary>
