@@ -56,7 +56,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     strResSet = ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
                 }
 
-                // An empty set name, or a null _model, returns without ever calling completed.
+                // An empty set name, or a null _model, reports failure without loading.
                 if (strResSet != "")
                 {
                     // Resource type code for page-numbering resources on the server.
@@ -124,6 +124,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         if (null != completed) { completed(true); }
                     });
                 }
+                else
+                {
+                    completed(false);
+                }
+            }
+            else
+            {
+                completed(false);
             }
         }
 
