@@ -94,7 +94,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public bool IsActive(string fileName)
         {
-            var file = Get(fileName);
+            var file = this.FirstOrDefault(m => m.Name == fileName && m.IsActive);
 
             return file != null && file.IsActive;
         }
@@ -119,7 +119,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public uint GetNo(string fileName)
         {
-            var file = Get(fileName);
+            var file = this.FirstOrDefault(m => m.Name == fileName && m.IsActive);
 
             if (file != null && file.IsActive)
             {
