@@ -147,7 +147,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             if (origin.TotalUsedCount > origin.ActiveUsedCount)
             {
+                var activeCount = origin.ActiveUsedCount;
                 this.AssignToOther(origin);
+                origin.IsActive = true;
+                origin.ActiveUsedCount = activeCount;
+                origin.TotalUsedCount = activeCount;
             }
 
             // The slot keeps its number and takes the new name, so its users follow the rename.
