@@ -93,7 +93,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             // From this point on, _waterItem is never null. Either it was passed in, or
             // WatermarkItemInit has created it.
-            this._Watermark_ThumbNail = _waterItem.WatermarkThumbNailBitMapImage;
+            if (!_IsNew)
+            {
+                this._Watermark_ThumbNail = _waterItem.WatermarkThumbNailBitMapImage;
+            }
 
             // テンプレートリスト取得。
             foreach (var _Template in QueueInfo.Current.Templates)
@@ -239,8 +242,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         {
             // Apply writes the chosen file and template into the edit dictionary for new entries,
             // validates the merged values, and then either registers a new watermark or edits an
-            // existing one. Every path ends in a completed call, except one: a new entry with no
-            // selected file item never reaches completed.
+            // existing one. Every path ends in a completed call.
             bool bRet = true;
             PropDict CheckDict;
             int type = RES_TYPE_WATERMARK;
@@ -431,6 +433,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         completed(saveResult);
                                     });
                                 }
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         }
                         else
