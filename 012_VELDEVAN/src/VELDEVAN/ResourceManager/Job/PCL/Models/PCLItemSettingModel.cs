@@ -203,6 +203,7 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
                 // always receives the current tray and media name.
                 _factory.SetFactoryProps((string)null, _itemModel);
                 completed.Invoke(true);
+                return;
             }
             completed.Invoke(true);
         }
