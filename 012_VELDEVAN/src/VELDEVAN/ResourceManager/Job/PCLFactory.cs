@@ -123,7 +123,7 @@ namespace VELDEVAN.ResourceManager.Job
                 if (result)
                 {
                     var vm = new PCLViewModel(model, selectName);
-                    // On the IsFenviroTouch configuration no view is created, and opening is not
+                    // On the IsFenviroTouch configuration no view is created, and opening is
                     // cancelled on this path.
                     if (!SystemConfiguration.Current.IsFenviroTouch)
                     {
@@ -141,6 +141,10 @@ namespace VELDEVAN.ResourceManager.Job
                             CreateDialogView(vm, view, action, false);
                             DialogView.Closed += addDialog_Closed;
                         }
+                    }
+                    else
+                    {
+                        CancelOpening();
                     }
                 }
                 else
