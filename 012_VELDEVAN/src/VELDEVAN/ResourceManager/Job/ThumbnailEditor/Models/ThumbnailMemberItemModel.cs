@@ -342,10 +342,10 @@ namespace VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models
 
             ThumbnailMemberItemModel objTargetObj = (ThumbnailMemberItemModel)objTarget;
 
-            // Throws NullReferenceException when this instance's JobName is null.
+            // A null JobName equals only another null JobName.
             return
                 (OrgJobId.Equals(objTargetObj.OrgJobId)) &&
-                (JobName.Equals(objTargetObj.JobName)) &&
+                (String.Equals(JobName, objTargetObj.JobName)) &&
                 (IsJointJob == objTargetObj.IsJointJob) &&
                 (MemberId == objTargetObj.MemberId) &&
                 (IsParentJob == objTargetObj.IsParentJob);
@@ -406,11 +406,17 @@ namespace VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models
                         break;
 
                     case COLORMODE_KEY:
-                        // Color mode is read as a string, either an enum name or a number.
-                        // ToPropDict writes it as a uint, so its output throws
-                        // InvalidCastException on this line if read back.
-                        var tmpStr = (string)pair.val;
-                        ColorMode = (COMM_COLOR_MODE)Enum.Parse(typeof(COMM_COLOR_MODE), tmpStr);
+                        // Color mode may arrive as a string, either an enum name or a number,
+                        // or as a boxed numeric value as written by ToPropDict.
+                        if (pair.val is string)
+                        {
+                            var tmpStr = (string)pair.val;
+                            ColorMode = (COMM_COLOR_MODE)Enum.Parse(typeof(COMM_COLOR_MODE), tmpStr);
+                        }
+                        else
+                        {
+                            ColorMode = (COMM_COLOR_MODE)Enum.ToObject(typeof(COMM_COLOR_MODE), pair.val);
+                        }
                         break;
 
                     case VARIABLEPRINTMODE_KEY:
@@ -431,7 +437,7 @@ namespace VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models
         }
 
         /// <summary>
-        /// Enums are written as uint. Color mode therefore does not round-trip through SetPropDict.
+        /// Enums are written as uint.
         /// </summary>
         public PropDict ToPropDict()
         {
