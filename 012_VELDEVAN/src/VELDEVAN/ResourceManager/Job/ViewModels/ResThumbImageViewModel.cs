@@ -61,6 +61,11 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         private bool _isSecurityJob;
 
         /// <summary>
+        /// Number of the latest resource load request.
+        /// </summary>
+        private int _loadRequestId;
+
+        /// <summary>
         /// Job Thumnail Images.
         /// </summary>
         private ResThumbImageList _thumbImages;
@@ -170,6 +175,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         /// </param>
         protected void LoadSelectedResourceInfo(string resName)
         {
+            int requestId = ++_loadRequestId;
             // Clear SpreadBookList and ImageIndex or return
             if (resName == null || resName == string.Empty)
             {
@@ -183,6 +189,10 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // Service Get Pages into PhaserStation ResourceManger
             ServiceLocator.Job.GetJobResourcePageCount(_nType, _resSet, resName, (result, pages) =>
             {
+                if (requestId != _loadRequestId)
+                {
+                    return;
+                }
                 if (!JobInfo.Current.EnablePreview)
                 {
                     // With preview disabled, a single placeholder page is shown whatever count the
