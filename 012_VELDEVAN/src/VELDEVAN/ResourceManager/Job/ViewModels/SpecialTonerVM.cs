@@ -72,8 +72,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
               }
               else
               {
-                // Without a local special toner file the loop is left and no list is created, so
-                // FilteredList below is built over null.
+                // Without a local special toner file the loop is left and no list is loaded; an
+                // empty list is created below before FilteredList is built.
                 if (FileAccessor.Exists(ResourceType.SpecialToner) == false) break;
                 _SpTonerModel.GetLocalResourceList((bool result) =>
                 {
@@ -203,8 +203,10 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
           }
         }
       }
-      // Wraps jobRecList as it stands now; a list created later inside an async callback is not
-      // picked up.
+      // Creates the shared list if none exists yet, so the wrap is never over null and a later
+      // load fills this same instance.
+      if (_SpTonerModel.jobRecList == null)
+        _SpTonerModel.jobRecList = new SpecialTonerListModel(_SpTonerModel);
       this.FilteredList = new FilteredCollection<SpecialTonerItemModel>(jobRecList);
       // Case-insensitive substring match on name or comment in the current culture; an empty
       // keyword keeps every item. Example: "red" matches "Deep Red".
