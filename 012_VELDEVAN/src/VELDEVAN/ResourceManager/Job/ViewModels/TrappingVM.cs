@@ -44,6 +44,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // is because the list is filled only after the load completes.
             if (this.jobRecList == null)
             {
+                // Created before the load, so the load fills the same list the filter below wraps.
+                this.jobRecList = new TrappingListModel(_trapModel);
                 if (!_trapModel.IsLocalDataMode)
                 {
                     // Loads from the server. Any item selection waits for this load to complete.
