@@ -31,7 +31,7 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
         {
             if (StartOpening())
                 return;
-            // A false load result neither builds a view nor calls CancelOpening.
+            // A false load result builds no view and cancels the open.
             _model.Load(result =>
             {
                 if (result)
@@ -50,6 +50,10 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
                         CancelOpening();
                         return;
                     }
+                }
+                else
+                {
+                    CancelOpening();
                 }
             });
         }
