@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
         {
             if (StartOpening())
                 return;
-            // A false load result neither builds a view nor calls CancelOpening.
+            // A false load result builds no view and calls CancelOpening.
             _model.Load(result =>
             {
                 if (result)
@@ -49,6 +49,10 @@ namespace VELDEVAN.ResourceManager.Printer.MediaLib
                         CancelOpening();
                         return;
                     }
+                }
+                else
+                {
+                    CancelOpening();
                 }
             });
         }
