@@ -28,6 +28,9 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
         private int _ClusterListIndex = -1;
 
+        // The model whose handler is currently attached to the shared tray list.
+        private static ClusterModel _StatusSubscriber;
+
         #endregion
 
         #region Property
@@ -136,14 +139,17 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             {
                 _ClusterList = new ClusterListModel();
                 // The tray labels can only be built once the group list has arrived. The status
-                // handler is attached only after that first build, and only once, since this runs
-                // in the constructor.
+                // handler is attached only after that first build, and a handler left by an earlier
+                // model is detached first, so only one stays on the shared tray list.
                 _ClusterList.LoadAsync((result) =>
                 {
                     if (_TrayList != null)
                     {
                         InitTrayList();
+                        if (_StatusSubscriber != null && _StatusSubscriber._TrayList != null)
+                            _StatusSubscriber._TrayList.StatusChanged -= _StatusSubscriber.TrayListStatusChanged;
                         _TrayList.StatusChanged += TrayListStatusChanged;
+                        _StatusSubscriber = this;
                     }
                 });
             }
