@@ -336,6 +336,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             }
             else
             {
+                _pDlg.Close();
                 AsyncMessage.ShowErrorMessage(null, "backup_failed");
             }
         }
