@@ -848,7 +848,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     {
                         fileName = FileItems[i].Name.Substring(0, key_i);
                     }
-                    validator.ValidateStringLength(name, 64, "mediaRscName_length_invalid");
+                    validator.ValidateStringLength(fileName, 64, "mediaRscName_length_invalid");
                     if (validator.Count != 0)
                     {
                         break;
