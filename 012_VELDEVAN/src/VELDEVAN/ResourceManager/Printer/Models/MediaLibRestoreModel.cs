@@ -30,6 +30,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
 
             // Reset so the first error attribute reported by this run is the one kept.
             _attr_result = 0;
+            _isCanceled = false;
 
             // Full path of the chosen file; for a local source it is also checked on disk before
             // upload.
@@ -228,7 +229,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
 
                 } catch (Exception ex) {
                     Logger.Error(ex.ToString());
-                    pDlg.Close();
+                    if (pDlg != null) pDlg.Close();
                     AsyncMessage.ShowErrorMessage(null, "restore_upload_error");
                 }
 
