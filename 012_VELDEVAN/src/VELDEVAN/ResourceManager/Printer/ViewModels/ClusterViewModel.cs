@@ -51,6 +51,8 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 
 			_selectName = selectName;
 
+			_buttonsVisibility = showButtons;
+
 			ButtonVisibility = Visibility.Visible;
 
             // A server "Cluster_Refresh" event reloads both the cluster list and the tray list,
@@ -609,15 +611,15 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 					dict_tray.Add("TrayNumber", FeederTrayItem.Number);
 
 					// Clusters already assigned to the tray are appended to the newly selected
-					// ones. The switch uses TraySelectedItem, the focused tray, not the tray of
-					// the current loop pass. Tray numbers map to flags irregularly: 7 to bTray6, 8
+					// ones. The switch uses the tray of the current loop pass.
+					// Tray numbers map to flags irregularly: 7 to bTray6, 8
 					// to bTray7, 11 to bTray8, 12 to bTray9, and 9 to bInterposer; any other
 					// number adds nothing.
 					foreach (ClusterListItemModel c in ClusterList)
 					{
 						var dict = new PropDict();
 						
-						switch (TraySelectedItem.Number)
+						switch (FeederTrayItem.Number)
 						{
 							case 1:
 								if (c.bTray1)
