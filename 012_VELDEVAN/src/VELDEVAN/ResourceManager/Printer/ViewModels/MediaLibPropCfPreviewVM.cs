@@ -166,7 +166,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         /// <param name="sameAsFront">裏面が表面と同じ設定かどうか</param>
         private uint GetValueByFace(uint front, uint back, bool sameAsFront)
         {
-            return IsFront() ? front : back;
+            return IsFront() || sameAsFront ? front : back;
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
         {
             // Vertical corners follow one formula on the front and another on the back, so every
             // ActReg point is recomputed when FaceType changes.
-            get { return this.IsFront() ? (int)this.RegistMarkVerSize : (int)this.RegistMarkVerSize + (int)this.RegistMarkHorSize; }
+            get { return this.IsFront() ? (int)this.RegistMarkVerPos : (int)this.RegistMarkVerPos + (int)this.RegistMarkHorSize; }
         }
 
         /// <summary>
