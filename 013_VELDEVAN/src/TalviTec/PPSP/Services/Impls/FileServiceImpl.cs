@@ -284,6 +284,13 @@ namespace VELDEVAN.Services.Impls
                             //キャンセル判定
                             if ( isCancel != null && isCancel() )
                             {
+                                _wr.Abort();
+                                Logger.Info("upload canceled: uri={0}, {1}", uriString, currentBytes);
+                                Application.Current.Dispatcher.BeginInvoke(new Action(() =>
+                                {
+                                    completeCallback(ServiceResult.Error);
+                                }));
+                                return;
                                 break;                                
                             }
 
@@ -875,16 +882,16 @@ namespace VELDEVAN.Services.Impls
                                 // The handler removes itself on its first call, so the completion
                                 // runs exactly once for a bitmap that is not ready yet.
                                 EventHandler handler = null;
+                                var page = curPage;
                                 handler = (sender, e) =>
                                 {
                                     bmp.DecodeSource.Changed -= handler;
-                                    completeCallback(ServiceResult.OK, curPage, bmp);
-                                    curPage++;
+                                    completeCallback(ServiceResult.OK, page, bmp);
                                 };
                                 // A source that can already be frozen is finished decoding and is
                                 // reported at once. Otherwise the report waits for Changed, so
-                                // pages may be reported out of order and curPage is read when the
-                                // event fires.
+                                // pages may be reported out of order, each with the page number
+                                // taken when it was downloaded.
                                 if (bmp.DecodeSource.CanFreeze)
                                 {
                                     completeCallback(ServiceResult.OK, curPage, bmp);
@@ -893,6 +900,7 @@ namespace VELDEVAN.Services.Impls
                                 else
                                 {
                                     bmp.DecodeSource.Changed += handler;
+                                    curPage++;
                                 }
                             }
                         else
