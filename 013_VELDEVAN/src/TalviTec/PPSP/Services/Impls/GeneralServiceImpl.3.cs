@@ -412,9 +412,9 @@ namespace TalviTec.PPSP.Services.Impls {
                         Logger.Info("{0} retry(only once)",key);
                         RetryableServiceProxy.start(key,retryAction,false);
                     }else{
-			            // On failure this still hands back e.props alongside the error status,
-			            // unlike the other methods, which return null.
-			            callback(e.props, ServiceResult.Error);
+			            // On failure null is handed back alongside the error status, as in the
+			            // other methods.
+			            callback(null, ServiceResult.Error);
                     }
 			        return;
 		        }
