@@ -516,8 +516,8 @@ namespace TalviTec.PPSP.Services.Impls
                             else
                             {
                                 // On final failure, the status is forced to ServiceResult.Error,
-                                // and the props still come from the event args.
-                                callback(e.props, ServiceResult.Error);
+                                // and no props are passed.
+                                callback(null, ServiceResult.Error);
                             }
                         }
                         else
@@ -569,8 +569,8 @@ namespace TalviTec.PPSP.Services.Impls
                             else
                             {
                                 // On final failure, the status is forced to ServiceResult.Error
-                                // alongside e.Result.
-                                callback(e.Result, ServiceResult.Error);
+                                // and no list is passed.
+                                callback(null, ServiceResult.Error);
                             }
                         }
                         else
@@ -622,8 +622,8 @@ namespace TalviTec.PPSP.Services.Impls
                             else
                             {
                                 // On final failure, the status is forced to ServiceResult.Error,
-                                // and the props still come from the event args.
-                                callback(e.props, ServiceResult.Error);
+                                // and no props are passed.
+                                callback(null, ServiceResult.Error);
                             }
                         }
                         else
