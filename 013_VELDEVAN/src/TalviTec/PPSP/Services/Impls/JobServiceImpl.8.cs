@@ -313,8 +313,8 @@ namespace TalviTec.PPSP.Services.Impls
         }
 
         /// <summary>
-        /// Reads a JDL resource list. The callback receives the result and resInfo on both the
-        /// success and the final-failure paths.
+        /// Reads a JDL resource list. The callback receives the result and resInfo on success, and
+        /// Error with an empty list on final failure.
         /// </summary>
         public void GetJDLResourceList(PrintService.PropDict prop, Action<PrintService.ResourceResult, PrintService.PropArray> callback)
         {
@@ -339,7 +339,7 @@ namespace TalviTec.PPSP.Services.Impls
                         }
                         else
                         {
-                            callback(e.Result, e.resInfo);
+                            callback(PrintService.ResourceResult.Error, new PrintService.PropArray());
                         }
                         return;
                     }
@@ -377,7 +377,7 @@ namespace TalviTec.PPSP.Services.Impls
                         }
                         else
                         {
-                            callback(e.Result, e.resInfo);
+                            callback(PrintService.ResourceResult.Error, new PrintService.PropArray());
                         }
                         return;
                     }
