@@ -175,6 +175,16 @@ namespace TalviTec.PPSP.Services.Mocks
                 }
             }
 
+            for (int i = 0; i < FolderList.Length; i++)
+            {
+                PropDict folderInfo = (PropDict)FolderList.item[i];
+                if (folderInfo.Get<string>("Name") == oldFolder)
+                {
+                    FolderList.Remove(i);
+                    break;
+                }
+            }
+
             PropDict newFolderInfo = new PropDict();
             newFolderInfo.Add("Name", newFolder);
             FolderList.Add(newFolderInfo);
@@ -475,6 +485,7 @@ namespace TalviTec.PPSP.Services.Mocks
                 "| OTEXT - CHANGE PAPER AAA |\n" +
                 "+--------------------------+");
             ServerEvent eventObj = new ServerEvent() { type = "OTEXTWaitRequest", args = args };
+            ServiceLocator.Event.DispatchEvent(eventObj);
         }
 
         // Account Log
