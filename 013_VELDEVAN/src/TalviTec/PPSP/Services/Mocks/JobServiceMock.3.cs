@@ -407,18 +407,22 @@ namespace TalviTec.PPSP.Services.Mocks
             newDic.Set("NewJobName", "CopiedItem");           
             newItemArray.Add(newDic);
 
+            newDic = new PropDict();
             newDic.Set("NewMemberId", Convert.ToUInt32(tek + 2));
             newDic.Set("NewJobName", "CopiedItem");
             newItemArray.Add(newDic);
 
+            newDic = new PropDict();
             newDic.Set("NewMemberId", Convert.ToUInt32(tek + 3));
             newDic.Set("NewJobName", "CopiedItem");
             newItemArray.Add(newDic);
 
+            newDic = new PropDict();
             newDic.Set("NewMemberId", Convert.ToUInt32(tek + 4));
             newDic.Set("NewJobName", "CopiedItem");
             newItemArray.Add(newDic);
 
+            newDic = new PropDict();
             newDic.Set("NewMemberId", Convert.ToUInt32(tek + 5));
             newDic.Set("NewJobName", "CopiedItem");
             newItemArray.Add(newDic);
