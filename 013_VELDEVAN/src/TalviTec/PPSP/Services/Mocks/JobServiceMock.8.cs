@@ -660,7 +660,7 @@ namespace TalviTec.PPSP.Services.Mocks
                             if (select.Equals(dict.item[0].val))
                             {
                                 PropArray recList = new PropArray();
-                                RecListAry_Imposition[i] = recList;
+                                RecListAry_Lcds[i] = recList;
                             }
                             else
                             {
