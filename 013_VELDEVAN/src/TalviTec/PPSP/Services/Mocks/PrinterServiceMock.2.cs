@@ -21,6 +21,7 @@ namespace TalviTec.PPSP.Services.Mocks
             if (RecSetAry != null)
             {
                 int nSize = RecSetAry.Length;
+                int nRemoved = 0;
                 PropArray newRecSetAry = new PropArray();
 
                 for (int i = 0; i < nSize; i++)
@@ -32,13 +33,18 @@ namespace TalviTec.PPSP.Services.Mocks
                     // which every path in this class adds as PaperSetName.
                     if (select.Equals(recSetDictItem.item[0].val))
                     {
-                        // The slot at this group's index is replaced with an empty list, not
-                        // removed. RecListAry keeps its length while the kept groups are copied
-                        // into a shorter RecSetAry.
+                        // The list slots after this group move down one place, so they stay
+                        // aligned with the kept groups copied into a shorter RecSetAry. The freed
+                        // last slot gets an empty list.
                         RecSetCount--;
                         PropArray recList = new PropArray();
 
-                        RecListAry[i] = recList;
+                        for (int k = i - nRemoved; k < RecListAry.Length - 1; k++)
+                        {
+                            RecListAry[k] = RecListAry[k + 1];
+                        }
+                        RecListAry[RecListAry.Length - 1] = recList;
+                        nRemoved++;
 
 
                     }
@@ -224,9 +230,22 @@ namespace TalviTec.PPSP.Services.Mocks
                 RecSetAry = new PropArray();
             }
 
-            // The restored group is appended, but RecSetCount is left unchanged and no list is
-            // added to RecListAry.
+            // The restored group is appended, RecSetCount is raised and the group gets an empty
+            // list in RecListAry at its index.
             RecSetAry.Add(RecSetDict);
+            RecSetCount++;
+
+            int nSlot = RecSetAry.Length - 1;
+            if (RecListAry == null || RecListAry.Length <= nSlot)
+            {
+                PropArray[] newRecListAry = new PropArray[nSlot + 1];
+                if (RecListAry != null)
+                {
+                    RecListAry.CopyTo(newRecListAry, 0);
+                }
+                RecListAry = newRecListAry;
+            }
+            RecListAry[nSlot] = new PropArray();
 
             result.Invoke(nResult);
         }
