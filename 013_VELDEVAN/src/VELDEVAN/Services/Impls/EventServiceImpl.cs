@@ -52,8 +52,9 @@ namespace VELDEVAN.Services.Impls
 
             if (!DesignerProperties.IsInDesignTool)
             {
-                // The handler is added on every start, so calling Start twice without detaching
-                // delivers each reply twice.
+                // The handler is detached before it is added, so it stays subscribed only once
+                // across repeated starts.
+                ServiceProxy.getNextEventsCompleted -= svc_getNextEventsCompleted;
                 ServiceProxy.getNextEventsCompleted += svc_getNextEventsCompleted;
                 RetryableServiceProxy.start("getNextEvents", () =>
                 {
