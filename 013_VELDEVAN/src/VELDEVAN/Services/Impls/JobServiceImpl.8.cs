@@ -303,10 +303,9 @@ namespace VELDEVAN.Services.Impls
                                 RetryableServiceProxy.start(cmdId, retryOperation, false);
                                 return;
                             }
-                            // This branch reads e.Result just as the success branch does, so the
-                            // callback's arguments come from the completed event whether or not
-                            // Error is set.
-                            callback(e.Result.status, e.Result.resInfo);
+                            // This branch does not read e.Result, which is unavailable when Error
+                            // is set; the callback gets ResourceResult.Error and a null array.
+                            callback(ResourceResult.Error, null);
                         }
                         else
                         {
@@ -348,9 +347,9 @@ namespace VELDEVAN.Services.Impls
                                 RetryableServiceProxy.start(cmdId, retryOperation, false);
                                 return;
                             }
-                            // Both branches pass the status and resInfo from e.Result to the
-                            // callback.
-                            callback(e.Result.status, e.Result.resInfo);
+                            // Only the success branch passes the status and resInfo from e.Result
+                            // to the callback; a failure gets ResourceResult.Error and a null array.
+                            callback(ResourceResult.Error, null);
                         }
                         else
                         {
