@@ -32,6 +32,7 @@ namespace VELDEVAN.Services.Impls
 
         const int RETRY_INTERVAL_SEC = 60;
         string _retryTimerKeyName = string.Empty;
+        System.Windows.Threading.DispatcherTimer _retryTimer = null;
 
         //wsdl変更時に修正対象になるので注意。
         #region RemoteServiceProxy
@@ -169,6 +170,11 @@ namespace VELDEVAN.Services.Impls
 
             // Clearing the flag stops new polls from being issued after the current reply arrives.
             _pollEvent = false;
+            if (_retryTimer != null)
+            {
+                _retryTimer.Stop();
+                _retryTimer = null;
+            }
 
             //リトライ中の処理を中断
             RetryableServiceProxy.stop(_retryTimerKeyName); //疎通できない場合のリトライ用
@@ -224,6 +230,11 @@ namespace VELDEVAN.Services.Impls
                         // Stopping first makes the timer fire only once; each failure creates its
                         // own timer.
                         retryTimer.Stop();
+                        if (!_pollEvent || _retryTimer != retryTimer)
+                        {
+                            return;
+                        }
+                        _retryTimer = null;
 
                         RetryableServiceProxy.start(_retryTimerKeyName, () =>
                         {
@@ -234,6 +245,7 @@ namespace VELDEVAN.Services.Impls
                         });
                     });
 
+                    _retryTimer = retryTimer;
                     retryTimer.Start();
                 }
             }
