@@ -20,7 +20,7 @@ namespace VELDEVAN.Services.Mocks
         /// </summary>
         private PropDict RecSetUserTRCPropertyDict;
         /// <summary>
-        /// This dictionary is rebuilt only when GetDensityAdjustmentPropertyList receives an empty
+        /// This dictionary is rebuilt whenever GetDensityAdjustmentPropertyList receives a non-null
         /// name, and is null until then.
         /// </summary>
         private PropDict RecSetDensityAdjustmentPropertyDict;
@@ -312,10 +312,9 @@ namespace VELDEVAN.Services.Mocks
         /// <param name="callback"></param>
         public void GetDensityAdjustmentPropertyList(string name, string comment, Action<ServiceResult, PropDict> callback)
         {
-            // string.Empty.Equals returns false for null as well as for any non-empty name. Only
-            // an empty name rebuilds the dictionary. Any other name returns what the last
-            // empty-name call stored, or null if there has been none.
-            if (string.Empty.Equals(name))
+            // Any non-null name, empty or not, rebuilds the dictionary. A null name returns what
+            // the last call stored, or null if there has been none.
+            if (name != null)
             {
 
                 RecSetDensityAdjustmentPropertyDict = new PropDict();
@@ -370,8 +369,8 @@ namespace VELDEVAN.Services.Mocks
                 RecSetDensityAdjustmentPropertyDict.Add<PropArray>(PropertyKey.DensityAdjustPropertyInformation, densityAdjustPropertyArray);
             }
 
-            // The same instance goes out on every call until the next empty-name call replaces it,
-            // so changes a caller makes to it show up in later results.
+            // The same instance goes out until the next non-null name call replaces it, so
+            // changes a caller makes to it show up in later null-name results.
             callback(ServiceResult.OK, RecSetDensityAdjustmentPropertyDict);
         }
 
