@@ -28,7 +28,7 @@ namespace VELDEVAN.Services.Mocks
             RecSetDict = new PropDict();
 
             // Source로부터 추출한 Job Area List를 담을 Dictionary
-            PropArray srcRecListArray = new PropArray();
+            PropArray srcRecListArray = null;
             // Distribution으로 전달하기 위한 Job Area List를 담을 Dictionary
             PropArray distRecListArray = new PropArray();
             // Copy를 "결과"로 가짐을 알림
@@ -43,13 +43,11 @@ namespace VELDEVAN.Services.Mocks
                 case EnumJobRSTypeV1.JOBRST_LAYOUT_NORMALIZER:
 
                     // If this kind has no sets yet, the search is skipped. The header then gets
-                    // only the time stamp, with no name or memo, and is placed in a new array
-                    // below.
+                    // only the time stamp and is not stored; an empty array is created below.
                     if (RecSetAry_Normalizer != null)
                     {
-                        // The name is set before the search. If no set matches strSrcSet, a header
-                        // with the destination name, no memo and no list entries is still appended
-                        // below.
+                        // The name is set before the search. If no set matches strSrcSet, no
+                        // header is appended below.
                         RecSetDict.Add("JobRecSetName", strDistSet);
 
                         // num starts as the set count, which is also the index a newly appended
@@ -184,7 +182,7 @@ namespace VELDEVAN.Services.Mocks
                     RecSetDict.Add("JobRecSetDateTime", time.ToString());
 
                     // The array is created after the search. A kind that had no sets ends up
-                    // holding just this header, with no list entries written next to it.
+                    // with an empty array.
                     if (RecSetAry_Normalizer == null)
                     {
                         RecSetAry_Normalizer = new PropArray();
@@ -192,7 +190,7 @@ namespace VELDEVAN.Services.Mocks
                     // Only a new destination gets a header. Merging into an existing set keeps its
                     // name, memo and stamp as stored. Appending here puts the header at index num,
                     // which matches where the entries were written above.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Normalizer.Add(RecSetDict);
@@ -295,7 +293,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     // The header is only appended for a new destination. It lands at index num,
                     // matching the entries written above.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Imposition.Add(RecSetDict);
@@ -397,7 +395,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     // An existing destination keeps its own header; RecSetDict is dropped in that
                     // case.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_CustomImposition.Add(RecSetDict);
@@ -496,7 +494,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_PageNumber = new PropArray();
                     }
                     // The header is appended only for a new destination, at index num.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_PageNumber.Add(RecSetDict);
@@ -596,7 +594,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_PDFPreflight = new PropArray();
                     }
                     // An existing destination's header keeps its stored stamp and memo.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_PDFPreflight.Add(RecSetDict);
@@ -695,7 +693,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     // The header is appended only when no destination existed, so it lines up with
                     // RecListAry_Trapping[num].
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Trapping.Add(RecSetDict);
@@ -794,7 +792,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     // An existing destination keeps its header. Only a new one gets RecSetDict, at
                     // index num.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_CustomNote.Add(RecSetDict);
@@ -891,7 +889,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_Note = new PropArray();
                     }
                     // The header is appended only for a new destination, at index num.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Note.Add(RecSetDict);
@@ -989,7 +987,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_ColorPatch = new PropArray();
                     }
                     // An existing destination keeps its own header and stamp.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_ColorPatch.Add(RecSetDict);
@@ -1089,7 +1087,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     // The header is appended only for a new destination, lining up with
                     // RecListAry_Watermark[num].
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Watermark.Add(RecSetDict);
@@ -1188,7 +1186,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_Form = new PropArray();
                     }
                     // An existing destination keeps its header. Only a new one gets RecSetDict.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Form.Add(RecSetDict);
@@ -1287,7 +1285,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_SpecialToner = new PropArray();
                     }
                     // The header is appended only for a new destination, at index num.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_SpecialToner.Add(RecSetDict);
@@ -1386,7 +1384,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetAry_Lcds = new PropArray();
                     }
                     // An existing destination keeps its own header and stamp.
-                    if (!bCopy)
+                    if (!bCopy && srcRecListArray != null)
                     {
                         // Source로부터 받아온 정보로부터 만든 new Dictionary를 Distribution Job Set에 추가
                         RecSetAry_Lcds.Add(RecSetDict);
