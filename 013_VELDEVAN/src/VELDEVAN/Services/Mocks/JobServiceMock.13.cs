@@ -402,8 +402,8 @@ namespace VELDEVAN.Services.Mocks
                         PropArray resultArr = new PropArray();
                         PropDict recListDict = new PropDict();
                         // The bucket array is thrown away and rebuilt with a fixed 128 empty
-                        // lists. Each surviving record goes into the bucket at its own original
-                        // index i, so more than 128 flat records would overrun this array.
+                        // lists. Each surviving record goes into the bucket at its position in the
+                        // filtered copy, so more than 128 kept records would overrun this array.
                         RecListAry_Inspection = new PropArray[128];
                         for (int i = 0; i < 128; i++)
                         {
@@ -421,7 +421,7 @@ namespace VELDEVAN.Services.Mocks
                             {
                                 recListDict = RecListDict;
                                 resultArr.Add(recListDict);
-                                RecListAry_Inspection[i].Add(recListDict);
+                                RecListAry_Inspection[resultArr.Length - 1].Add(recListDict);
                             }
                         }
                         // The flat set array itself is replaced by the filtered copy, so the
@@ -587,7 +587,7 @@ namespace VELDEVAN.Services.Mocks
                 // InspectionLevel        
                 case 23:
                     // InspectionLevel uses the same flat layout as Inspection, with item[0] as the
-                    // set name and item[1] as the entry name. Unlike Inspection, its buckets are
+                    // set name and item[1] as the entry name. As with Inspection, its buckets are
                     // compacted after removals.
                     if (RecSetAry_InspectionLevel != null)
                     {
