@@ -114,23 +114,23 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Imposition
                 case 2:
-                    if (RecSetAry_Normalizer != null)
+                    if (RecSetAry_Imposition != null)
                     {
-                        int count = RecSetAry_Normalizer.Length;
+                        int count = RecSetAry_Imposition.Length;
                         for (int i = 0; i < count; i++)
                         {
-                            PropDict pdSetData = (PropDict)RecSetAry_Normalizer.item[i];
+                            PropDict pdSetData = (PropDict)RecSetAry_Imposition.item[i];
                             if (strSrcSet.Equals(pdSetData.item[0].val)) // JobRecSetName
                             {
-                                int recListCount = RecListAry_Normalizer[i].Length;
+                                int recListCount = RecListAry_Imposition[i].Length;
                                 for (int j = 0; j < recListCount; j++)
                                 {
-                                    PropDict pdListData = (PropDict)RecListAry_Normalizer[i].item[j];
+                                    PropDict pdListData = (PropDict)RecListAry_Imposition[i].item[j];
                                     if (strSrcList.Equals(pdListData.item[0].val)) // JobRecListName
                                     {
                                         for (int k = 0; k < count; k++)
                                         {
-                                            PropDict pdSetDataNew = (PropDict)RecSetAry_Normalizer.item[k];
+                                            PropDict pdSetDataNew = (PropDict)RecSetAry_Imposition.item[k];
                                             if (strDistSet.Equals(pdSetDataNew.item[0].val)) // JobRecSetName
                                             {
                                                 PropDict pdListDataNew = new PropDict();
@@ -222,7 +222,6 @@ namespace VELDEVAN.Services.Mocks
                                                 pdListDataNew.Add("BarcodeContent", pdListData.Get<string>("BarcodeContent"));
                                                 pdListDataNew.Add("BarcodeCutMarkOrigin", 0u);
                                                 pdListDataNew.Add("BarcodeCutMarkPrintSide", 0u);
-                                                pdListDataNew.Add("BarcodeContent", "abc");
                                                 pdListDataNew.Add("BarcodeTextPrint", true);
                                                 pdListDataNew.Add("BarcodeOffsetX", 56693); // 2cm
                                                 pdListDataNew.Add("BarcodeOffsetY", 5669); // 2mm
