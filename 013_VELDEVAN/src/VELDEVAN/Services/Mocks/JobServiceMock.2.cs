@@ -47,7 +47,7 @@ namespace VELDEVAN.Services.Mocks {
             }
 
 
-            callback(ServiceResult.OK, AllDummyJobs);
+            callback(ServiceResult.OK, propArray);
         }
 
         public void GetJobConsumptionHistory(int requestID, DateTime startDate, DateTime endDate,
