@@ -452,7 +452,7 @@ namespace VELDEVAN.Services.Mocks
                             if (select.Equals(RecSet.item[0].val))
                             {
                                 PropArray tmpRecList = new PropArray();
-                                RecListAry_Imposition[i] = tmpRecList;
+                                RecListAry_Lcds[i] = tmpRecList;
                             }
                             else
                             {
