@@ -157,19 +157,28 @@ namespace VELDEVAN.Services.Mocks
 		{
 			var recListDict = new PropDict();
 			var isNewRec = true;
-			// recIndex stays 0 when no record carries list_dist's MediaName, and the Set below
-			// then targets index 0.
+			// When no record carries list_dist's MediaName, recIndex takes the index of the record
+			// named by list_src, so the Set below replaces that record.
 			var recIndex = 0;
+			var srcIndex = -1;
 			var recLen = RecListAry[0].Length;
 			for (int i = 0; i < recLen; i++)
 			{
 				var curItem = (PropDict)RecListAry[0].item[i];
+				if (srcIndex < 0 && string.Equals(list_src.Get<string>("MediaName"), curItem.Get<string>("MediaName")))
+				{
+					srcIndex = i;
+				}
 				if (list_dist.Get<string>("MediaName").Equals(curItem.Get<string>("MediaName")))
 				{
 					isNewRec = false;
 					recIndex = i;
 					break;
 				}
+			}
+			if (isNewRec && srcIndex >= 0)
+			{
+				recIndex = srcIndex;
 			}
 			recListDict.Add("MediaName", list_dist.Get<string>("MediaName"));
 			recListDict.Add("MediaComment", list_dist.Get<string>("MediaComment"));
