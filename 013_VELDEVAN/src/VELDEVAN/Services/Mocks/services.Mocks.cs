@@ -186,9 +186,9 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_PageNumber[rsNum].Add(add_list);
 				}
-				// With bForce the clashing entry at lsNum is overwritten. When is_new is also
-				// true, lsNum is still 0, so index 0 is overwritten as well as the append.
-				if( bForce ) {
+				// With bForce the clashing entry at lsNum is overwritten. When is_new is true,
+				// the entry is only appended.
+				if( !is_new && bForce ) {
 					RecListAry_PageNumber[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -229,7 +229,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_CustomNote[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_CustomNote[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -323,7 +323,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_Note[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_Note[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -363,7 +363,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_ColorPatch[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_ColorPatch[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -404,7 +404,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_Watermark[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_Watermark[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -444,7 +444,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_Form[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_Form[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -484,7 +484,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_SpecialToner[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_SpecialToner[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -523,7 +523,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_UserRegistmark[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_UserRegistmark[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -575,7 +575,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_Ipds[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_Ipds[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -623,7 +623,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_AFPDS[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_AFPDS[rsNum].Set(lsNum, add_list);
 				}
 				break;
@@ -663,7 +663,7 @@ namespace VELDEVAN.Services.Mocks {
 				if( is_new ) {
 					RecListAry_Pcl[rsNum].Add(add_list);
 				}
-				if( bForce ) {
+				if( !is_new && bForce ) {
 					RecListAry_Pcl[rsNum].Set(lsNum, add_list);
 				}
 				break;
