@@ -982,7 +982,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public bool NewCanExecute(object parameter)
         {
-            return !IsReference && Diagram != null && !IsNormalInspectionAreaListMax(false);
+            return IsReference && Diagram != null && !IsNormalInspectionAreaListMax(false);
         }
 
         /// <summary>
@@ -997,7 +997,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public bool NewDecodeCanExecute(object parameter)
         {
-            return !IsReference && Diagram != null && !IsDecodeInspectionAreaListMax(false);
+            return IsReference && Diagram != null && !IsDecodeInspectionAreaListMax(false);
         }
 
         public void EditExecute(object parameter)
@@ -1007,7 +1007,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public bool EditCanExecute(object parameter)
         {
-            return !IsReference && SelectedItem != null;
+            return IsReference && SelectedItem != null;
         }
 
         /// <summary>
@@ -1032,7 +1032,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public bool PatternSettingCanExecute(object parameter)
         {
-            return !IsReference;
+            return IsReference;
         }
 
         /// <summary>
@@ -1052,7 +1052,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
         public bool LevelSelectCanExecute(object parameter)
         {
-            return !IsReference;
+            return IsReference;
         }
 
         /// <summary>
