@@ -29,6 +29,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             string resSetName = _model.IsJobProp ? _model.JobPropResourceSet : ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
             if (string.IsNullOrEmpty(resSetName))
             {
+                completed?.Invoke(false);
                 return;
             }
 
