@@ -267,6 +267,9 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
 
         StockLib.StockLibraryDialogFactory _factory;
 
+        // The model whose handler is currently attached to the shared tray list.
+        private static ClusterModel _StatusSubscriber = null;
+
         #endregion
 
         private delegate void AssignClusterDelegate(PropArray cluster, PropDict dict, Action<PropDict> callback);
@@ -283,12 +286,16 @@ namespace TalviTec.PPSP.ResourceManager.Printer.Models
                 _ClusterList = new ClusterListModel();
                 // The tray list is set up and the status handler attached only after the first
                 // load ends, whether or not it succeeded, so early status events find the handler
-                // missing.
+                // missing. A handler left by an earlier model is detached first, so only one stays
+                // on the shared tray list.
                 _ClusterList.LoadAsync((result =>
                 {
                     if (_TrayList != null) {
                         this.InitTrayList();
+                        if (_StatusSubscriber != null && _StatusSubscriber._TrayList != null)
+                            _StatusSubscriber._TrayList.StatusChanged -= new EventHandler(_StatusSubscriber.TrayListStatusChanged);
                         _TrayList.StatusChanged += new EventHandler(this.TrayListStatusChanged);
+                        _StatusSubscriber = this;
                     }
                 }));
             }
