@@ -508,6 +508,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             this.factory.DialogView.Close();
                         }, "RasterImageViewer_ImageData_Error");
                     }
+                    else
+                    {
+                        completeCallback.Invoke(JobPropServiceResult.Error);
+                    }
                 }
             }
             else
