@@ -255,17 +255,17 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 return true;
             }
 
-            // Only equal-length runs are parsed. The first differing comparison of the remaining
-            // suffixes decides, and equal runs return false, so a page equal to the limit passes.
+            // Equal-length runs are compared digit by digit. The first differing digit decides,
+            // and equal runs return false, so a page equal to the limit passes.
             if (runA.Length == runB.Length)
             {
                 for (int i = 0; i < runA.Length; i++)
                 {
-                    if (int.Parse(runA.Substring(i)) > int.Parse(runB.Substring(i)))
+                    if (runA[i] > runB[i])
                     {
                         return true;
                     }
-                    else if (int.Parse(runA.Substring(i)) < int.Parse(runB.Substring(i)))
+                    else if (runA[i] < runB[i])
                     {
                         return false;
                     }
