@@ -386,6 +386,7 @@ namespace VELDEVAN.Services.Mocks
             if (RecSetAry != null)
             {
                 int nCnt = RecSetAry.Length;
+                int nRemoved = 0;
                 PropArray ChangedAry = new PropArray();
                 for (int nSetIndex = 0; nSetIndex < nCnt; nSetIndex++)
                 {
@@ -395,11 +396,17 @@ namespace VELDEVAN.Services.Mocks
                     // Item 0 is compared by value through Equals on the stored name.
                     if (select.Equals(RecSetDictAry.item[0].val))
                     {
-                        // The counter is decremented once for each matching entry, and the matched
-                        // entry's media-list slot is replaced with an empty array.
+                        // The counter is decremented once for each matching entry. The media-list
+                        // slots after the matched entry move down one place, so they stay aligned
+                        // with the kept groups, and the freed last slot gets an empty array.
                         RecSetCount--;
                         PropArray tmp = new PropArray();
-                        RecListAry[nSetIndex] = tmp;
+                        for (int k = nSetIndex - nRemoved; k < RecListAry.Length - 1; k++)
+                        {
+                            RecListAry[k] = RecListAry[k + 1];
+                        }
+                        RecListAry[RecListAry.Length - 1] = tmp;
+                        nRemoved++;
                     }
                     else
                     {
