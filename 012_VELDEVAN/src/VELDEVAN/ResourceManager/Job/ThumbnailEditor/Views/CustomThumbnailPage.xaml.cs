@@ -46,10 +46,11 @@ namespace VELDEVAN.ResourceManager.Job.ThumbnailEditor.Views
                 //We remove the last 4 characters, then add an Ellipses (...) character
                 if (TextBlock.ActualWidth > maxwidth)
                 {
-                    // Drops the last four characters and appends a single ellipsis, so the result
-                    // is three characters shorter than the first text that overflowed. For
+                    // Drops up to the last four characters and appends a single ellipsis; with at
+                    // least four present, the result is three characters shorter than the first text
+                    // that overflowed. For
                     // example, overflow at 12 characters gives 8 characters plus the ellipsis.
-                    TextBlock.Text = TextBlock.Text.Substring(0, TextBlock.Text.Length - 4) + "…";
+                    TextBlock.Text = TextBlock.Text.Substring(0, Math.Max(0, TextBlock.Text.Length - 4)) + "…";
                     break;
                 }
             } while (jobname.Length != TextBlock.Text.Length);
