@@ -25,6 +25,9 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 
         private int _imageCount = 0;
 
+        // Number of the latest resource load request.
+        private int _loadRequestId = 0;
+
         public ResThumbImageViewModel(int nType, string resSet, int imageCount)
         {
             _nType = nType;
@@ -54,6 +57,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
 
         protected void LoadSelectedResourceInfo(string resName)
         {
+            int requestId = ++_loadRequestId;
             // An empty name drops the current list and refreshes the commands and index text so
             // the paging buttons disable.
             if (resName == null || resName == string.Empty)
@@ -64,6 +68,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
             }
             ServiceLocator.Job.GetJobResourceThumbImageCount(_nType, _resSet, resName, delegate(bool result, uint pages)
             {
+                if (requestId != _loadRequestId)
+                {
+                    return;
+                }
                 // With preview disabled the server count is replaced by a single page, which then
                 // shows only the placeholder icon.
                 if (!JobInfo.Current.EnablePreview)
