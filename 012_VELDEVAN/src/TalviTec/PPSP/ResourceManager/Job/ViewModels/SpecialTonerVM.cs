@@ -200,8 +200,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.ViewModels
                 }
             }
 
-            // The filter wraps jobRecList as it is now. In the preset local-mode path that can
-            // still be null when the filter is built.
+            // The filter wraps jobRecList as it is now; a list that is still missing is created
+            // empty first, so the wrap is never over null.
+            if (null == jobRecList)
+                _SpTonerModel.jobRecList = new SpecialTonerListModel(_SpTonerModel);
             this.FilteredList = new FilteredCollection<SpecialTonerItemModel>(jobRecList);
             // An empty or null keyword shows every item; otherwise the keyword is matched
             // case-insensitively as a substring of the name or the comment. A null name or comment
