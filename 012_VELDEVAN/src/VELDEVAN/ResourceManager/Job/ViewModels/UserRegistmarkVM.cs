@@ -27,6 +27,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
       // Null list: it is loaded remotely, or from local data when the file exists.
       if (jobRecList == null)
       {
+        // Created before the load, so the load fills the same list the filter below wraps.
+        _regmarkModel.jobRecList = new UserRegistmarkListModel(_regmarkModel);
         if (_regmarkModel.IsLocalDataMode == false)
         {
           // Loads through regmarkListModel while the callback enumerates jobRecList, so the two
@@ -102,7 +104,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         }
       }
 
-      // Wraps the list as it is now; it may be null if neither load path created it.
+      // Wraps the list as it is now.
       this.FilteredList = new FilteredCollection<UserRegistmarkItemModel>(jobRecList);
       // Case-insensitive match on name or comment; an empty keyword keeps every item.
       this.FilteredList.FilterAction = (item, kwd) =>
