@@ -38,6 +38,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels
             // the requested name is selected from it at once.
             if (this.jobRecList == null)
             {
+                // Created before the load, so the load fills the same list the filter below wraps.
+                this.jobRecList = new CustomImpositionListModel(this._impModel);
                 if (!this._impModel.IsLocalDataMode)
                 {
                     // サーバモード
@@ -113,8 +115,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.ViewModels
                     }
                 }
             }
-            // The filter wraps whatever jobRecList holds right now. In the async paths, that is
-            // the list as it stands before the load callback runs.
+            // The filter wraps whatever jobRecList holds right now; in the async paths the load
+            // callback fills that same list.
             this.FilteredList = new FilteredCollection<CustomImpositionListItemModel>(this.jobRecList);
             this.FilteredList.FilterAction =
                     (item, kwd) =>
