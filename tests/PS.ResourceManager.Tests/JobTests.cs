@@ -3,6 +3,7 @@ using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Services;
+using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models;
 using Xunit;
 
 namespace PS.ResourceManager.Tests
@@ -57,6 +58,22 @@ namespace PS.ResourceManager.Tests
             Assert.True(loaded);
             Assert.Equal(4, model.InkListCount);
             Assert.Equal("Cyan", model.InkStyleList[0].InkListName);
+        }
+
+        [Fact]
+        public void ThumbnailEditMemberReadsBackItsOwnDictionary()
+        {
+            var member = new PropDict();
+            member.Add("OrgJobId", 7u);
+            member.Add("JobName", "Report");
+            member.Add("MemberId", 1u);
+            member.Add("ColorMode", "1");
+            var model = new ThumbnailMemberItemModel(member);
+
+            var copy = new ThumbnailMemberItemModel(model.ToPropDict());
+
+            Assert.Equal(model.ColorMode, copy.ColorMode);
+            Assert.Equal(model, copy);
         }
     }
 }
