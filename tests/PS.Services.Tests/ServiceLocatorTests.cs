@@ -95,6 +95,18 @@ namespace PS.Services.Tests
             Assert.Equal(ServiceResult.Error, Wait(cb => ServiceLocator.Error.ResetAllError(3, new PropArray(), cb)));
             Assert.Equal(2, _service.Received.Count - before);
         }
+
+        [Fact]
+        public void JobServiceImpl_FailedJdlResourceList_ReportsErrorToTheCallback()
+        {
+            _service.Failing = true;
+            var done = new ManualResetEventSlim();
+            var result = ResourceResult.OK;
+            new VELDEVAN.Services.Impls.JobServiceImpl().GetJDLResourceList(new PropDict(), (r, list) => { result = r; done.Set(); });
+
+            Assert.True(done.Wait(TimeSpan.FromSeconds(30)), "no answer");
+            Assert.Equal(ResourceResult.Error, result);
+        }
     }
 
     /// <summary>One stand-in for the process: ServiceBase reads the server address once.</summary>
