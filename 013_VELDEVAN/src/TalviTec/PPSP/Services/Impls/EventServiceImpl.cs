@@ -39,6 +39,7 @@ namespace TalviTec.PPSP.Services.Impls
 
             if (!DesignerProperties.IsInDesignTool)
             {
+                ServiceProxy.getNextEventsCompleted -= new EventHandler<getNextEventsCompletedEventArgs>(svc_getNextEventsCompleted);
                 ServiceProxy.getNextEventsCompleted += new EventHandler<getNextEventsCompletedEventArgs>(svc_getNextEventsCompleted);
 
                 RetryableServiceProxy.start("getNextEvents", 
