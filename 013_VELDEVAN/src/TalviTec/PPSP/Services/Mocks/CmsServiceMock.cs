@@ -252,10 +252,10 @@ namespace TalviTec.PPSP.Services.Mocks
         /// <param name="callback">返却コールバック</param>
         public void GetDensityAdjustmentPropertyList(string name, string comment, Action<ServiceResult, PropDict> callback)
         {
-            // The dictionary is rebuilt only when name is empty. For any other name the callback
-            // gets whatever an earlier empty-name call stored, or null if there has been no such
-            // call. Comment is stored as given, so a null comment is stored as null.
-            if (string.Empty.Equals(name))
+            // Any non-null name, empty or not, rebuilds the dictionary. A null name gets whatever
+            // the last call stored, or null if there has been none. Comment is stored as given, so
+            // a null comment is stored as null.
+            if (name != null)
             {
                 RecSetDensityAdjustmentPropertyDict = new PropDict();
                 RecSetDensityAdjustmentPropertyDict.Add("ProfileName", name);
