@@ -98,6 +98,7 @@ namespace TalviTec.PPSP.Services.Impls
 		private bool _pollEvent;
 		private bool _isError;
 		private string _retryTimerKeyName = string.Empty;
+		private System.Windows.Threading.DispatcherTimer _retryTimer;
 		const int RETRY_INTERVAL_SEC = 60;
 
 		/// <summary>
@@ -128,6 +129,11 @@ namespace TalviTec.PPSP.Services.Impls
 			Logger.Info("stop event polling: host={0}", Uri.Host);
 
 			_pollEvent = false;
+			if (_retryTimer != null)
+			{
+				_retryTimer.Stop();
+				_retryTimer = null;
+			}
 			RetryableServiceProxy.stop(_retryTimerKeyName);
 		}
 
@@ -156,12 +162,18 @@ namespace TalviTec.PPSP.Services.Impls
 					retryTimer.Interval = new TimeSpan( 0, 0, 0, RETRY_INTERVAL_SEC, 0 );
 					retryTimer.Tick += (sender2, e2)=>{
 						retryTimer.Stop();
+						if (!_pollEvent || _retryTimer != retryTimer)
+						{
+							return;
+						}
+						_retryTimer = null;
 						RetryableServiceProxy.start(_retryTimerKeyName, () =>
 						{
 							Action<ServiceResult> callback = new Action<ServiceResult>((result) => { });
 							RemoteServiceProxy.getNextRemoteStatusEventsAsync(this._lastEventId, callback);
 						});
 					};
+					_retryTimer = retryTimer;
 					retryTimer.Start();
 				}
 				return;
