@@ -22,6 +22,7 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         int _lastEventId = -1;
         bool _pollEvent;
+        DispatcherTimer _retryTimer;
         int _retryCount;
         /// <summary>
         /// With 10 failures 3 seconds apart, polling gives up after about 30 seconds without any
@@ -80,6 +81,11 @@ namespace VELDEVAN.Services.Impls
             Logger.Info("stop event polling");
 
             _pollEvent = false;
+            if (_retryTimer != null)
+            {
+                _retryTimer.Stop();
+                _retryTimer = null;
+            }
 
             // Clearing _pollEvent stops the re-poll at the end of the completion handler and any
             // timer-based retry still pending.
@@ -144,6 +150,11 @@ namespace VELDEVAN.Services.Impls
                         {
                             // The timer is stopped on its first tick so the retry fires only once.
                             retryTimer.Stop();
+                            if (!_pollEvent || _retryTimer != retryTimer)
+                            {
+                                return;
+                            }
+                            _retryTimer = null;
                             RetryableServiceProxy.start("getNextEvents", () =>
                             {
                                 Action<ServiceResult> cb = (ServiceResult result) =>
@@ -156,6 +167,7 @@ namespace VELDEVAN.Services.Impls
                                 ServiceProxy.getNextEventsAsync(param, cb);
                             });
                         };
+                        _retryTimer = retryTimer;
                         retryTimer.Start();
                         // The return skips the normal re-poll at the bottom so only the timer
                         // issues the next request.
