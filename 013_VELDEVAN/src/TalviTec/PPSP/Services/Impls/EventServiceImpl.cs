@@ -13,6 +13,8 @@ namespace TalviTec.PPSP.Services.Impls
 
         bool _pollEvent = false;
 
+        DispatcherTimer _retryTimer = null;
+
         int _lastEventId = -1;
 
         bool _sendServerShutdown = false;
@@ -58,6 +60,11 @@ namespace TalviTec.PPSP.Services.Impls
             Logger.Info("stop event polling");
 
             _pollEvent = false;
+            if (_retryTimer != null)
+            {
+                _retryTimer.Stop();
+                _retryTimer = null;
+            }
 
             RetryableServiceProxy.stop("getNextEvents");
         }
@@ -203,6 +210,11 @@ namespace TalviTec.PPSP.Services.Impls
                             // The timer fires only once. It is stopped before the restart so that
                             // it cannot start a second request chain.
                             retryTimer.Stop();
+                            if (!_pollEvent || _retryTimer != retryTimer)
+                            {
+                                return;
+                            }
+                            _retryTimer = null;
 
                             RetryableServiceProxy.start("getNextEvents",
                                 () =>
@@ -213,6 +225,7 @@ namespace TalviTec.PPSP.Services.Impls
                                 });
                         });
 
+                        _retryTimer = retryTimer;
                         retryTimer.Start();
                         // Returns here so the final block does not start a second request at once
                         // next to the delayed one.
