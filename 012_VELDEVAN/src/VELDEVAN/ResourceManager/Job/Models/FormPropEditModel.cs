@@ -417,8 +417,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         //申請実行                
                         if (_IsNew)
                         {
-                            // When no file item is selected, neither branch below runs and
-                            // completed is never called on this path.
+                            // When no file item is selected, completed is called with false.
                             if (FileSelection.SelectedFileItem != null)
                             {
                                 if (FileSelection.SourceType == FileSelectionSourceType.Client)
@@ -513,6 +512,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                         completed(saveResult);
                                     });
                                 }
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         }
                         else
