@@ -378,6 +378,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     });
                                 }
                             }
+                            else
+                            {
+                                completed(false);
+                            }
                         }
                         else
                         {
