@@ -390,6 +390,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     });
                                 }
                             }
+                            else
+                            {
+                                completed.Invoke(false);
+                            }
                         }
                         else
                         {
