@@ -193,7 +193,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         {
                             // 変更用ファイルの選択がされていないので、変更を行わない
                             if (this.FileSelection.SelectedFileItem == null)
+                            {
+                                completed(false);
                                 return;
+                            }
 
                             // クライアントからアップロードの場合
                             if (this.FileSelection.SourceType == FileSelectionSourceType.Client)
