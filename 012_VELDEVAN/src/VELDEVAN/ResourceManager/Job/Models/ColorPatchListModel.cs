@@ -46,10 +46,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
     /// <remarks>Modelには処理サービスを実装しているので、Modelの更新メソッドをコールする処理を実装する。</remarks>
     public override void LoadAsync(Action<bool> completed)
     {
-      // Only cut sheet devices load colour patches. Returning here never calls completed, so
-      // callers must not wait on it.
+      // Only cut sheet devices load colour patches; on other devices the list is left as it is
+      // and true is reported.
       if (DeviceInfo.Items[0].IsCutSheet == false)
       {
+        if (completed != null) completed(true);
         return;
       }      
       // A null callback stops the load before any service call is made.
@@ -58,7 +59,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         return;
       }
       // The resource set comes from the job properties when the model is in job property mode,
-      // otherwise from the current selection. An empty name aborts without calling completed.
+      // otherwise from the current selection. An empty name, or no model, reports false.
       String sResourceSet="";
       if (this._model != null)
       {
@@ -72,11 +73,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
         if (sResourceSet == "")
         {
+          completed(false);
           return;
         }
       }
       else
       {
+        completed(false);
         return;
       }
       //--- HOST通信 ---
