@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         private FormModel _model;
 
         /// <summary>
-        /// The model may be null, but LoadAsync then does nothing and never calls completed.
+        /// The model may be null, but LoadAsync then loads nothing and reports false.
         /// </summary>
         public FormListModel(FormModel model) 
         {
@@ -144,7 +144,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         );
                     }
+                    else
+                    {
+                        completed(false);
+                    }
                 }
+                else
+                {
+                    completed(false);
+                }
+            }
+            else if (completed != null)
+            {
+                completed(true);
             }
         }
 
