@@ -49,8 +49,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
 
         /// <summary>
-        /// Loads only on cut-sheet printers and only when a callback is given; otherwise completed
-        /// is never called.
+        /// Loads only on cut-sheet printers and only when a callback is given; on other printers
+        /// true is reported without loading.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
@@ -69,7 +69,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     {
                         str = ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
                     }
-                    // No resource set selected means no request and no callback.
+                    // No resource set selected means no request, and false is reported.
                     if (str != "")
                     {
                         // Mode 4 is passed as it stands to request this resource list.
@@ -138,7 +138,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         });
                     }
+                    else
+                    {
+                        completed(false);
+                    }
                 }
+                else
+                {
+                    completed(false);
+                }
+            }
+            else if (completed != null)
+            {
+                completed(true);
             }
         }
 
