@@ -42,17 +42,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         public override void LoadAsync(Action<bool> completed)
         {
-            // Loading applies only to cut-sheet devices; otherwise this returns without calling
-            // completed, so callers must not wait on it.
+            // Loading applies only to cut-sheet devices; otherwise this returns true without
+            // loading.
             if (DeviceInfo.Items[0].IsCutSheet == false)
             {
+                if (completed != null) completed(true);
                 return;
             }
 
             // A null callback or model also returns without loading, as does an empty resource set
-            // name below.
+            // name below; with a callback, false is reported.
             if ((completed == null) ||(_model == null))
             {
+                if (completed != null) completed(false);
                 return;
             }
 
@@ -69,6 +71,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             if (strJobResourceSet == "")
             {
+                completed(false);
                 return; 
             }
 
