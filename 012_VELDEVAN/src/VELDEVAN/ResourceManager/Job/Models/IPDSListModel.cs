@@ -30,8 +30,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="completed">コールバック</param>
         public override void LoadAsync(System.Action<bool> completed)
         {
-            // If completed is null, nothing is loaded. A null _model or an empty set name also
-            // returns without calling completed.
+            // If completed is null, nothing is loaded. A null _model or an empty set name reports
+            // false without loading.
             if (completed != null)
             {
                 string resSetName = "";
@@ -125,6 +125,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         );
                     }
+                    else
+                    {
+                        completed(false);
+                    }
+                }
+                else
+                {
+                    completed(false);
                 }
             }
         }
