@@ -37,7 +37,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void LoadAsync(System.Action<bool> completed)
         {
             // Without a callback nothing is loaded. An empty set name, or a missing manager model,
-            // also returns without invoking the callback.
+            // reports false without loading.
             if (completed == null)
                 return;
 
@@ -120,7 +120,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         }
                     });
                 }
+                else
+                {
+                    completed(false);
+                }
             }           
+            else
+            {
+                completed(false);
+            }
         }     
 
         /// <summary>
