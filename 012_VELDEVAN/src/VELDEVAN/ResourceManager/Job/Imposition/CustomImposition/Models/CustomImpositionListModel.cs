@@ -47,7 +47,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
 
         /// <summary>
         /// Without a callback nothing is requested at all; with no model or an empty resource set
-        /// name it returns without ever calling completed.
+        /// name it reports false without loading.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
@@ -146,6 +146,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                         }
                     });
                 }
+                else
+                {
+                    completed(obj: false);
+                }
+            }
+            else
+            {
+                completed(obj: false);
             }
         }
 
