@@ -24,7 +24,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         public override void LoadAsync(Action<bool> completed)
         {
             // With no callback nothing is loaded, and the same applies with no owner model or an
-            // empty resource set; in those cases the caller is never called back.
+            // empty resource set; in those cases the caller gets false.
             if (completed != null)
             {
                 string rscSet = "";
@@ -95,6 +95,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         });
                     }
+                    else
+                    {
+                        completed(false);
+                    }
+                }
+                else
+                {
+                    completed(false);
                 }
             }
         }
