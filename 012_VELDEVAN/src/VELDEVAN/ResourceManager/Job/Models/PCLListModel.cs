@@ -66,7 +66,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 return;
             }
             string jobRecSetName = "";
-            // A null model means no request and no callback, so the caller waits forever.
+            // A null model means no request, and false is reported.
             if (this._model != null)
             {
                 // Job-property mode reads from the job's own resource set, not from the set
@@ -80,7 +80,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     jobRecSetName = ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
                 }
 
-                // An empty set name also skips the call without calling completed.
+                // An empty set name also skips the call and reports false.
                 if (jobRecSetName != "")
                 {
                     int type = 21;
@@ -145,6 +145,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         }
                     });
                 }
+                else
+                {
+                    completed(false);
+                }
+            }
+            else
+            {
+                completed(false);
             }
         }
         #endregion
