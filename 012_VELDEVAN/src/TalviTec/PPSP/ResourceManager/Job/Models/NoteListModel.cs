@@ -42,16 +42,15 @@ namespace VELDEVAN.ResourceManager.Job.Models
         }
 
         /// <summary>
-        /// Loads the job resources of the chosen set from the print service. The callback is never
-        /// called, not even with false, in these cases: the device is not cut-sheet, the callback
-        /// is null, there is no model, or no resource set is chosen. Callers must not wait on it in
-        /// those cases.
+        /// Loads the job resources of the chosen set from the print service. On a device that is
+        /// not cut-sheet nothing is loaded and true is reported; with no model, or no resource set
+        /// chosen, false is reported; a null callback loads nothing.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
             // Only the first device entry decides this, so DeviceInfo.Items must not be empty.
             if (DeviceInfo.Items[0].IsCutSheet == false)
-            { return; }
+            { if (completed != null) completed(true); return; }
 
             if (completed == null) { return; }
 
@@ -125,6 +124,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         }
                      );
                 }
+                else
+                {
+                    completed(false);
+                }
+            }
+            else
+            {
+                completed(false);
             }
         }
 
