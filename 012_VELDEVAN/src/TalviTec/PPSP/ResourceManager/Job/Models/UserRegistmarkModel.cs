@@ -720,6 +720,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         });
                     }
+                    else
+                    {
+                        completed(false);
+                    }
+                }
+                else
+                {
+                    completed(false);
                 }
             }
         }
