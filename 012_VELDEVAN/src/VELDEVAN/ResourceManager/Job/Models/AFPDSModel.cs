@@ -308,7 +308,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
 
                     // With an empty resource set, or a null model, no request is made and
-                    // completed is never called.
+                    // false is reported.
                     if (resourceSet != "")
                     {
                         int resourceType = (int)SettingCommonModel.JOB_RESOURCE_ID.FLAT_AFPDS;
@@ -379,6 +379,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
                         });
                     }
+                    else
+                    {
+                        completed(false);
+                    }
+                }
+                else
+                {
+                    completed(false);
                 }
             }
         }
