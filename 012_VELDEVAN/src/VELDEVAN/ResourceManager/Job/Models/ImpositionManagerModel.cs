@@ -2499,6 +2499,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     if (!IsLocalDataMode)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (impListModel != null)
                         impListModel.LoadAsync((result) =>
                         {
                             if (result)
