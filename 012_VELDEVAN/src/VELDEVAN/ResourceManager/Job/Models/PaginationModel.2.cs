@@ -403,6 +403,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // Load JobResource ListName & Comment
                     if (this.IsLocalDataMode == false)
                     {
+                        // Before Load has made the list there is nothing to reload; Load fills it.
+                        if (this.pageListModel != null)
                         this.pageListModel.LoadAsync((result) =>
                         {
                             if (result)
