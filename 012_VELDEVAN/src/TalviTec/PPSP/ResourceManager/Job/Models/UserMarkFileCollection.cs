@@ -106,7 +106,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
         public bool IsActive(string fileName)
         {
-            var mark = Get(fileName);
+            var mark = (from m in this where m.Name == fileName && m.IsActive select m).FirstOrDefault();
             return ((mark != null) ? mark.IsActive : false);
         }
 
@@ -130,7 +130,7 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         /// </summary>
         public uint GetNo(string fileName)
         {
-            var mark = Get(fileName);
+            var mark = (from m in this where m.Name == fileName && m.IsActive select m).FirstOrDefault();
             if (mark != null && mark.IsActive)
             {
                 return mark.No;
