@@ -550,7 +550,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <param name="pageNo">The page no.</param>
         public void EditPageItemOffset(uint pageNo)
         {
-            var page = PageItemList.SingleOrDefault(p => p.LayoutPageNo == pageNo);
+            var page = PageItemList.FirstOrDefault(p => p.LayoutPageNo == pageNo);
             if (page == null) return;
             new EditPageItemOffsetFactory(page, NotifyChanged).ShowDialog();
         }
