@@ -62,9 +62,11 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
 
 
-            // In add mode this replaces the thumbnail created in WatermarkItemInit with the new
-            // item's own thumbnail.
-            this._Watermark_ThumbNail = _waterItem.WatermarkThumbNailBitMapImage;
+            // In add mode the thumbnail created in WatermarkItemInit is kept.
+            if (!this._IsNew)
+            {
+                this._Watermark_ThumbNail = _waterItem.WatermarkThumbNailBitMapImage;
+            }
 
             //テンプレートの取得                              
             foreach (Framework.Queue.Models.TemplateItemModel template in Framework.Queue.QueueInfo.Current.Templates)
@@ -419,6 +421,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                   );
                           }
 
+                      }
+                      else
+                      {
+                          completed(false);
                       }
                   }
                   else
