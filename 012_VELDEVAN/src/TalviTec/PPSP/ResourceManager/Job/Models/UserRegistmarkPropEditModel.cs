@@ -73,10 +73,12 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 UserRegistmarkItemInit();
             }
 
-            // This runs after UserRegistmarkItemInit, so _regmarkItem is never null here. The
-            // new-item branch of Init sets the thumbnail field, and this line then overwrites it
-            // with the new item's own thumbnail.
-            _UserRegistmark_ThumbNail = _regmarkItem.UserRegistmarkThumbNailBitMapImage;
+            // This runs after UserRegistmarkItemInit, so _regmarkItem is never null here. In add
+            // mode the thumbnail the new-item branch of Init set is kept.
+            if (!_IsNew)
+            {
+                _UserRegistmark_ThumbNail = _regmarkItem.UserRegistmarkThumbNailBitMapImage;
+            }
 
             foreach (TemplateItemModel templateItem in QueueInfo.Current.Templates)
             {
@@ -263,8 +265,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     {
                         if (_IsNew)
                         {
-                            // When a new entry has no selected file item, no branch below calls
-                            // completed.
+                            // When a new entry has no selected file item, completed is called
+                            // with false.
                             if (FileSelection.SelectedFileItem != null)
                             {
                                 if (FileSelection.SourceType == FileSelectionSourceType.Client)
@@ -365,6 +367,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                         completed(saveResult);
                                     });
                                 }
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         }
                         else
