@@ -42,9 +42,12 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                 SpecialTonerItemInit();
             }
 
-            // This reads the thumbnail from the item, which replaces the one SpecialTonerItemInit
-            // set for a new item.
-            _SpecialToner_ThumbNail = _SpTonerItem.SpecialTonerThumbNailBitMapImage;
+            // This reads the thumbnail from the item; for a new item the one SpecialTonerItemInit
+            // set is kept.
+            if (!_IsNew)
+            {
+                _SpecialToner_ThumbNail = _SpTonerItem.SpecialTonerThumbNailBitMapImage;
+            }
 
             foreach (var t in QueueInfo.Current.Templates)
             {
@@ -400,6 +403,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
 
                                     return;
                                 }
+                            }
+                            else
+                            {
+                                completed(false);
                             }
                         }
                         else
