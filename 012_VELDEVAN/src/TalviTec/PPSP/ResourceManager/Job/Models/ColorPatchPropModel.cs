@@ -310,6 +310,10 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                     });
                                 }
                             }
+                            else
+                            {
+                                completed.Invoke(false);
+                            }
                         }
                         else
                         {
