@@ -126,7 +126,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         /// <summary>
         /// Only runs on cut-sheet devices, when a callback is given, a model is present, and the
-        /// resource set name is not empty. In every other case the callback is never called.
+        /// resource set name is not empty. A missing model or an empty name reports false; on
+        /// other devices the callback is never called.
         /// </summary>
         public override void LoadAsync(Action<bool> completed)
         {
@@ -205,6 +206,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                           completed(true);
                       });
                   }
+                  else
+                  {
+                    completed(false);
+                  }
+                }
+                else
+                {
+                  completed(false);
                 }
               }
             }
