@@ -79,8 +79,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                             rscSet = _model.JobPropResourceSet;
                         else
                             rscSet = ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
-                        // An empty set name also skips the service call and leaves completed
-                        // uncalled.
+                        // An empty set name also skips the service call, and completed reports
+                        // false.
                         if (rscSet != "")
                         {
                             // Watermark resource type code, the same as WatermarkModel.JobRecType.
@@ -147,6 +147,14 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                                 }
                             );
                         }
+                        else
+                        {
+                            completed(false);
+                        }
+                    }
+                    else
+                    {
+                        completed(false);
                     }
                 }
             }
