@@ -52,9 +52,11 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 UserRegistmarkItemInit();
             }
-            // This runs after the null check on purpose. In add mode the item's own thumbnail
-            // replaces the one UserRegistmarkInit created, because this line always wins.
-            _UserRegistmark_ThumbNail = this._regmarkItem.UserRegistmarkThumbNailBitMapImage;
+            // In add mode the thumbnail UserRegistmarkItemInit created is kept.
+            if (!_IsNew)
+            {
+                _UserRegistmark_ThumbNail = this._regmarkItem.UserRegistmarkThumbNailBitMapImage;
+            }
 
             //テンプレート一覧取得
             foreach (var prtopt in VELDEVAN.Framework.Queue.QueueInfo.Current.Templates)
