@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
@@ -74,6 +75,36 @@ namespace PS.ResourceManager.Tests
 
             Assert.Equal(model.ColorMode, copy.ColorMode);
             Assert.Equal(model, copy);
+        }
+
+        /// <summary>A face's stamp mark as a job holds it: its user mark number.</summary>
+        private static PropDict Mark(uint no)
+        {
+            var mark = new PropDict();
+            mark.Add("No", no);
+            return mark;
+        }
+
+        [Fact]
+        public void FaceMarksAllLoadWhenAMarkNumberHasNoMarkFile()
+        {
+            // The face's mark list reads the resource manager's user mark slots, all empty here.
+            var manager = ModelContainer.Current.GetInstance<UserMarkFileManager>("UserRegistMark");
+            if (manager == null)
+            {
+                manager = new UserMarkFileManager("");
+                ModelContainer.Current.Registor("UserRegistMark", manager);
+            }
+            manager.Initialize();
+            manager.GetMarkFileList = () => new List<UserMarkFile>();
+
+            var marks = new PropArray();
+            marks.Add(Mark(1));
+            marks.Add(Mark(2));
+            var list = new MarkItemListModel(marks, null);
+
+            Assert.Equal(2, list.Count);
+            Assert.True(list.MarkSizeLoaded);
         }
     }
 }
