@@ -71,7 +71,7 @@ namespace GenericDropUtility.Tests
         {
             // The folder of GenericDropUtilityApp.exe as the build leaves it, with no product index saved,
             // as at a first start: the index comes from DefaultSelectedIot.ini.
-            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../004_CALTAVIA/bin/Debug/net48"));
+            string app = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../GenericDropUtilityApp/bin/Debug/net48"));
             APPToAPPObject.SetProductComboIndex(-1);
             string[] products = LayoutReader.Run(app, "generic");
 

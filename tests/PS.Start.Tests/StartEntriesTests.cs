@@ -17,7 +17,7 @@ namespace PS.Start.Tests
     {
         private static readonly string[] BuiltProjects =
         {
-            "009_VELDEVAN/PS.Framework.csproj", "012_VELDEVAN/PS.ResourceManager.csproj", "010_VELDEVAN/PS.JobProperty.csproj",
+            "PS.Framework/PS.Framework.csproj", "PS.ResourceManager/PS.ResourceManager.csproj", "PS.JobProperty/PS.JobProperty.csproj",
         };
 
         [Fact]
@@ -59,7 +59,7 @@ namespace PS.Start.Tests
             var sources = BuiltProjects.SelectMany(p => CompiledFiles(Path.Combine(root, p))).Distinct()
                 .ToDictionary(f => f, f => WithoutComments(File.ReadAllText(f)));
             var pages = BuiltProjects.SelectMany(p => CompiledFiles(Path.Combine(root, p), "Page", "*.xaml")).Distinct().Select(File.ReadAllText).ToList();
-            string resourceManager = Path.GetFullPath(Path.Combine(root, "012_VELDEVAN")) + Path.DirectorySeparatorChar;
+            string resourceManager = Path.GetFullPath(Path.Combine(root, "PS.ResourceManager")) + Path.DirectorySeparatorChar;
 
             // The public user controls of PS.ResourceManager, their base named in the class or at the root of their XAML.
             var views = sources.Where(s => s.Key.StartsWith(resourceManager))
