@@ -3,7 +3,7 @@ using VELDEVAN.Services;
 namespace VELDEVAN.JobProperty.Models
 {
     // The values that the job property screens and models compare the job's settings against.
-    // The first commit names them but holds no definition: each type has the members its callers
+    // The sources name them but hold no definition: each type has the members its callers
     // use. A value that a caller, a mock or the TalviTec copy of the same code states is kept
     // (tray 25 for media selection, start type 1 for a given date and time, destination type 3
     // for the public account); a member that a caller sets apart from an unnamed "all"/"off"

@@ -2,7 +2,7 @@ namespace VELDEVAN.Foundation.Resources.Images
 {
     /// <summary>
     /// Paths of the button images that screens bind to (through an image converter).
-    /// The images are blank placeholders: the first commit does not hold them.
+    /// The images are blank placeholders: the sources do not hold them.
     /// </summary>
     public static class ImageFilePath
     {

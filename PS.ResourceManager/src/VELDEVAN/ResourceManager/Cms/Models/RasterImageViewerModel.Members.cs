@@ -332,7 +332,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         /// <summary>
         /// Shows the page preview in the special colour viewer, turned as the viewer shows it.
-        /// Stand-in: the special colour viewer is a renderer of its own that the first commit does not
+        /// Stand-in: the special colour viewer is a renderer of its own that the sources do not
         /// hold; this opens a plain window with the preview instead.
         /// </summary>
         public void LaunchSpColorViewer(int rotationAngle)

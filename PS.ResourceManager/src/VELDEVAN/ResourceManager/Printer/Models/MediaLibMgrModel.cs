@@ -111,7 +111,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
         }
 
         /// <summary>
-        /// Whether a property (column, STK_PROPETY) applies to a paper type (row). The first commit
+        /// Whether a property (column, STK_PROPETY) applies to a paper type (row). The sources
         /// holds no table of this kind: every property applies to every paper type.
         /// </summary>
         public bool[,] PaperTypeEnabledTable { get; private set; }
