@@ -40,21 +40,21 @@ namespace TalviTec.PPSP.Services.Impls
             // are reused unchanged if the request is re-sent.
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.adjustDeviceLinkProfileByCMYKAsync(iotId, props, new Action<adjustDeviceLinkProfileByCMYKCompletedEventArgs>(delegate (adjustDeviceLinkProfileByCMYKCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
                     // stop runs before the result is checked, on success and on failure alike. It
-                    // hands back flag and the stored action, which the error branch needs to
+                    // hands back canRetry and the stored action, which the error branch needs to
                     // decide whether to re-send.
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     // A transport or service fault appears here as e.Error. In that case e.status
                     // and e.Result are not read.
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        // A retry happens only when stop reports flag set. The retry re-runs the
+                        // A retry happens only when stop reports canRetry set. The retry re-runs the
                         // stored action under the same key, and the caller's callback is not
                         // invoked for this failed attempt.
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             // Passing false here is what keeps the retry to a single extra
@@ -98,13 +98,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "getSelectUserAdjustmentCurve", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.getSelectUserAdjustmentCurveAsync(iotId, props, new Action<getSelectUserAdjustmentCurveCompletedEventArgs>(delegate (getSelectUserAdjustmentCurveCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -142,13 +142,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "compositeUserAdjustmentCurve", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.compositeUserAdjustmentCurveAsync(iotId, props, new Action<compositeUserAdjustmentCurveCompletedEventArgs>(delegate (compositeUserAdjustmentCurveCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -182,13 +182,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "setKeepPureColor", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.setKeepPureColorAsync(iotId, props, new Action<setKeepPureColorCompletedEventArgs>(delegate (setKeepPureColorCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -222,13 +222,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "reloadDeviceLinkProfile", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.reloadDeviceLinkProfileAsync(iotId, props, new Action<reloadDeviceLinkProfileCompletedEventArgs>(delegate (reloadDeviceLinkProfileCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -263,13 +263,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "undoDeviceLinkProfileModified", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.undoDeviceLinkProfileModifiedAsync(iotId, props, new Action<undoDeviceLinkProfileModifiedCompletedEventArgs>(delegate (undoDeviceLinkProfileModifiedCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -302,13 +302,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "redoDeviceLinkProfileModified", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.redoDeviceLinkProfileModifiedAsync(iotId, props, new Action<redoDeviceLinkProfileModifiedCompletedEventArgs>(delegate (redoDeviceLinkProfileModifiedCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -342,13 +342,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "endModifierDeviceLinkProfile", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.endModifierDeviceLinkProfileAsync(iotId, props, new Action<endModifierDeviceLinkProfileCompletedEventArgs>(delegate (endModifierDeviceLinkProfileCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -383,13 +383,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "getFeedBackProfileList", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.getFeedBackProfileListAsync(paramDict, new Action<getFeedBackProfileListCompletedEventArgs>(delegate (getFeedBackProfileListCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -426,13 +426,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "makeCMYKDeviceLinkProfileFBDifference", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.makeCMYKDeviceLinkProfileFBDifferenceAsync(infoDict, new Action<makeCMYKDeviceLinkProfileFBDifferenceCompletedEventArgs>(delegate (makeCMYKDeviceLinkProfileFBDifferenceCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -465,13 +465,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "getFeedBackInfoData", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.getFeedBackInfoDataAsync(paramDict, new Action<getFeedBackInfoDataCompletedEventArgs>(delegate (getFeedBackInfoDataCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -504,13 +504,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "createCMYKDeviceLinkProfile", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.createCMYKDeviceLinkProfileAsync(paramDict, new Action<createCMYKDeviceLinkProfileCompletedEventArgs>(delegate (createCMYKDeviceLinkProfileCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -543,13 +543,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "saveCMYKDeviceLinkProfileAsTxtFile", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.saveCMYKDeviceLinkProfileAsTxtFileAsync(paramDict, new Action<saveCMYKDeviceLinkProfileAsTxtFileCompletedEventArgs>(delegate (saveCMYKDeviceLinkProfileAsTxtFileCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -584,13 +584,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "makeCMYKDeviceLinkProfileFB", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.makeCMYKDeviceLinkProfileFBAsync(paramDict, new Action<makeCMYKDeviceLinkProfileFBCompletedEventArgs>(delegate (makeCMYKDeviceLinkProfileFBCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);
@@ -623,13 +623,13 @@ namespace TalviTec.PPSP.Services.Impls
             string key = string.Format("CmsService_{0}_{1}", "makeCMYKDeviceLinkProfileFBEnd", RetryableServiceProxy.cmdId);
             RetryableServiceProxy.start(key, () => {
                 ServiceBase.ServiceProxy.makeCMYKDeviceLinkProfileFBEndAsync(paramDict, new Action<makeCMYKDeviceLinkProfileFBEndCompletedEventArgs>(delegate (makeCMYKDeviceLinkProfileFBEndCompletedEventArgs e) {
-                    bool flag;
+                    bool canRetry;
                     Action action;
-                    RetryableServiceProxy.stop(key, out flag, out action);
+                    RetryableServiceProxy.stop(key, out canRetry, out action);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", new object[] { key });
                             RetryableServiceProxy.start(key, action, false);

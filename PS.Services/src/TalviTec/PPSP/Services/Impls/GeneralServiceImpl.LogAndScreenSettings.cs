@@ -19,28 +19,28 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.addLcdsHeaderAsync(setting, new Action<addLcdsHeaderCompletedEventArgs>(delegate(addLcdsHeaderCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
+					bool canRetry;
+					Action retryAction;
 					// Stop runs before the error check, so the key is closed out on every
 					// completion. A retry can then reuse the same key, and the flag and the stored
 					// start delegate come back from the same call.
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
 						// The first start passes true and the retry passes false. The same
 						// delegate is restarted, so a second failure under the same key reaches
 						// the error callback instead of looping.
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
 							// The same key goes back in, so both attempts log under one command
-							// id. userState is the delegate given to the first start, which
+							// id. retryAction is the delegate given to the first start, which
 							// repeats the same remote call with the same captured setting.
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							// Returning here keeps the caller's callback from firing for the
 							// failed first attempt. The caller hears only once, from the retry's
 							// outcome.
@@ -82,19 +82,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.editLcdsHeaderAsync(setting, new Action<editLcdsHeaderCompletedEventArgs>(delegate(editLcdsHeaderCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -127,19 +127,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.deleteLcdsHeaderAsync(headerString, new Action<deleteLcdsHeaderCompletedEventArgs>(delegate(deleteLcdsHeaderCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -172,19 +172,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getLogonModeSettingsInfoAsync(new Action<getLogonModeSettingsInfoCompletedEventArgs>(delegate(getLogonModeSettingsInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						// A null dictionary comes with the error, so callers must check the status
@@ -221,19 +221,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.setLogonModeSettingsInfoAsync(props, new Action<setLogonModeSettingsInfoCompletedEventArgs>(delegate(setLogonModeSettingsInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -262,19 +262,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getJobLogSettingInfoAsync(new Action<getJobLogSettingInfoCompletedEventArgs>(delegate(getJobLogSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -303,19 +303,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getDefaultJobLogSettingInfoAsync(new Action<getDefaultJobLogSettingInfoCompletedEventArgs>(delegate(getDefaultJobLogSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -344,19 +344,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.setJobLogSettingInfoAsync(props, new Action<setJobLogSettingInfoCompletedEventArgs>(delegate(setJobLogSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -384,19 +384,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getAccountSettingInfoAsync(new Action<getAccountSettingInfoCompletedEventArgs>(delegate(getAccountSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -424,19 +424,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getDefaultAccountSettingInfoAsync(new Action<getDefaultAccountSettingInfoCompletedEventArgs>(delegate(getDefaultAccountSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -465,19 +465,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.setAccountSettingInfoAsync(props, new Action<setAccountSettingInfoCompletedEventArgs>(delegate(setAccountSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -505,19 +505,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getScreenSettingsInfoAsync(new Action<getScreenSettingsInfoCompletedEventArgs>(delegate(getScreenSettingsInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -545,19 +545,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getDefaultScreenSettingsInfoAsync(new Action<getDefaultScreenSettingsInfoCompletedEventArgs>(delegate(getDefaultScreenSettingsInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -585,19 +585,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.setScreenSettingsInfoAsync(props, new Action<setScreenSettingsInfoCompletedEventArgs>(delegate(setScreenSettingsInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -625,19 +625,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getJobSettingInfoAsync(new Action<getJobSettingInfoCompletedEventArgs>(delegate(getJobSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -665,19 +665,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.getDefaultJobSettingInfoAsync(new Action<getDefaultJobSettingInfoCompletedEventArgs>(delegate(getDefaultJobSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -705,19 +705,19 @@ namespace TalviTec.PPSP.Services.Impls
 			{
 				ServiceBase.ServiceProxy.setJobSettingInfoAsync(props, new Action<setJobSettingInfoCompletedEventArgs>(delegate(setJobSettingInfoCompletedEventArgs e)
 				{
-					bool flag;
-					Action userState;
-					RetryableServiceProxy.stop(key, out flag, out userState);
+					bool canRetry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out canRetry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag)
+						if (canRetry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, userState, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);

@@ -169,15 +169,15 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getBlankSheetInsertAndEditDataAsync(new Action<TalviTec.PPSP.PrintService.getBlankSheetInsertAndEditDataCompletedEventArgs>((e) =>
                 {
-                    bool flag;
+                    bool retryFlag;
                     Action action;
                     // Registration for this name ends here on every completion, success or
                     // failure.
-                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out flag, out action);
+                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out retryFlag, out action);
                     if (e.Error != null)
                     {
                         TalviTec.PPSP.Foundation.Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (retryFlag)
                         {
                             TalviTec.PPSP.Foundation.Logger.Info("{0} retry(only once)", new object[] { name });
                             // Started with false, so this second attempt cannot schedule another
@@ -221,14 +221,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getImpositionTemplateJobIdAsync(new Action<TalviTec.PPSP.PrintService.getImpositionTemplateJobIdCompletedEventArgs>((e) =>
                 {
-                    bool flag;
+                    bool retryFlag;
                     Action action;
                     // Registration for this name ends here before the error is looked at.
-                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out flag, out action);
+                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out retryFlag, out action);
                     if (e.Error != null)
                     {
                         TalviTec.PPSP.Foundation.Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (retryFlag)
                         {
                             TalviTec.PPSP.Foundation.Logger.Info("{0} retry(only once)", new object[] { name });
                             // Started with false, so this second attempt cannot schedule another
@@ -272,14 +272,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getLayoutPropsDataAsync(jobId, new Action<TalviTec.PPSP.PrintService.getLayoutPropsDataCompletedEventArgs>((e) =>
                 {
-                    bool flag;
+                    bool retryFlag;
                     Action action;
                     // Registration for this name ends here on every completion.
-                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out flag, out action);
+                    TalviTec.PPSP.Services.Impls.RetryableServiceProxy.stop(name, out retryFlag, out action);
                     if (e.Error != null)
                     {
                         TalviTec.PPSP.Foundation.Logger.Error(e.Error.ToString(), new object[0]);
-                        if (flag)
+                        if (retryFlag)
                         {
                             TalviTec.PPSP.Foundation.Logger.Info("{0} retry(only once)", new object[] { name });
                             // Started with false, so this second attempt cannot schedule another

@@ -20,21 +20,21 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.setLogicalPrinterIgnoreSettingAsync(ignoreArray, ignoreOtherPrinter, new Action<setLogicalPrinterIgnoreSettingCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
                     // stop must run before the error check. It closes this attempt under the key
                     // on success and on failure alike, and it also returns the delegate needed to
                     // start the repeat.
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        // On a failed attempt, isLast decides the outcome. If it is true, the call
+                        // On a failed attempt, canRetry decides the outcome. If it is true, the call
                         // is started again and the callback is not invoked here; the repeated
                         // attempt reports instead. If it is false, the caller gets
                         // ServiceResult.Error at once.
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             // The repeat reuses the key and the delegate returned by stop, and
@@ -80,14 +80,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.GetSearchConditionListAsync(new Action<GetSearchConditionListCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -124,14 +124,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.AddSearchConditionAsync(name, dict, new Action<AddSearchConditionCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -163,14 +163,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.DeleteSearchConditionAsync(name, new Action<DeleteSearchConditionCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -202,14 +202,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.EditSearchConditionAsync(oldName, newName, dict, new Action<EditSearchConditionCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -236,14 +236,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getJobConfirmSettingAsync(new Action<getJobConfirmSettingCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -280,14 +280,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.deleteJobOptionDataAsync(clientID, jobId, deleteOption, new Action<deleteJobOptionDataCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -315,14 +315,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getPageTrcExistAsync(jobId, new Action<getPageTrcExistCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -353,14 +353,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getJobListDragDropSettingAsync(new Action<getJobListDragDropSettingCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -392,14 +392,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getHaveSheetBreakPageAsync(id, new Action<getHaveSheetBreakPageCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -433,14 +433,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.setHaveSheetBreakPageAsync(clientID, id, haveSheetBreakPage, new Action<setHaveSheetBreakPageCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -472,14 +472,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.removeSheetBreakPageAsync(clientID, props, new Action<removeSheetBreakPageCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -520,14 +520,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getUserDefinitionSizeAsync(props, new Action<getUserDefinitionSizeCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -564,14 +564,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.updateJobPropertyAsync(jobID, new Action<updateJobPropertyCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -604,14 +604,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.lcdsConvertStartAsync(id, new Action<lcdsConvertStartCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -641,14 +641,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.lcdsConvertAbortAsync(id, new Action<lcdsConvertAbortCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -678,14 +678,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.lcdsConvertDeleteAsync(id, new Action<lcdsConvertDeleteCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -719,14 +719,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getLcdsReportListAsync(id, new Action<getLcdsReportListCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
@@ -764,14 +764,14 @@ namespace TalviTec.PPSP.Services.Impls
             {
                 ServiceProxy.getLcdsOpeInfoAsync(id, new Action<getLcdsOpeInfoCompletedEventArgs>((e) =>
                 {
-                    bool isLast;
+                    bool canRetry;
                     Action retryDelegate;
-                    RetryableServiceProxy.stop(key, out isLast, out retryDelegate);
+                    RetryableServiceProxy.stop(key, out canRetry, out retryDelegate);
 
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString());
-                        if (isLast)
+                        if (canRetry)
                         {
                             Logger.Info("{0} retry(only once)", key);
                             RetryableServiceProxy.start(key, retryDelegate, false);
