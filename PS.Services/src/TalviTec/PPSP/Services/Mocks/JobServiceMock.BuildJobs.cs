@@ -122,8 +122,7 @@ namespace TalviTec.PPSP.Services.Mocks
             PropDict args = new PropDict();
             args.Add("ClientID", clientID);
             args.Add("Result", Convert.ToUInt32(ServiceResult.OK));
-            // newJobId is already uint; the cast only keeps the event argument's type explicit.
-            args.Add("NewJobId", (uint)newJobId);
+            args.Add("NewJobId", newJobId);
             ServerEvent respEvt = new ServerEvent { type = "CreateBuildJobResponse", args = args };
             ServiceLocator.Event.DispatchEvent(respEvt);
 
