@@ -763,7 +763,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error("RasterImageViewer stopped due to insufficient memory. Available:{0} ImageNeedMemory:{1}", freeMemory, imageNeedMemory);
                     // The code -2002 marks a memory shortfall, as distinct from -3002 for
                     // OutOfMemoryException and -1 for other failures.
-                    CreateImageResult = -2002;
+                    CreateImageResult = Const_RESULT.RESULT_CREATE_IMAGE_MEMORY_ERROR_DPI;
                     return true;
                 }
 
@@ -886,7 +886,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             catch (OutOfMemoryException ex)
             {
-                CreateImageResult = -3002;
+                CreateImageResult = Const_RESULT.RESULT_GETIMAGE_MEMORY_ERROR;
                 Logger.Error("CheckImageMemorySetPreView is failed. Error is {0}", ex.Message);
                 return false;
             }

@@ -389,7 +389,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             // Result 4 is routed through the DPI warning; the dialog closes only when the check
             // returns false.
-            if (CreateImageResult == 4)
+            if (CreateImageResult == Const_RESULT.RESULT_RUN_CREATE_IMAGE_WARNING_ERROR_DPI)
             {
                 CheckDPIShowWarning(RIV_STATUS.RIV_START_OPENED_ERROR, checkRet =>
                 {
