@@ -416,7 +416,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             PropDict TRCInfoDict = new PropDict();
             TRCInfoDict.Set<uint>("JobId", this._model.JobId);
             TRCInfoDict.Set<int>("PageNo", this.PageNo);
-            TRCInfoDict.Set<string>("BaseDir", ((string)"UI/ServiceTemp/" + SystemConfiguration.Current.ClientUniqueID.ToString()));
+            TRCInfoDict.Set<string>("BaseDir", ("UI/ServiceTemp/" + SystemConfiguration.Current.ClientUniqueID.ToString()));
             TRCInfoDict.Set<string>("UserAdjustmentPhotoCurveName", this._model.ConvertSbyteToString(this._model._trcInfoStruct.imgUacRscName));
             TRCInfoDict.Set<string>("UserAdjustmentTextCurveName", this._model.ConvertSbyteToString(this._model._trcInfoStruct.textUacRscName));
             TRCInfoDict.Set<bool>("IsUserAdjustmentPhotoChecked", Convert.ToBoolean(this._model._trcInfoStruct.imgUacApply));
