@@ -6,7 +6,7 @@ namespace VELDEVAN.Services.Mocks
 {
     public partial class IotServiceMock : ServiceBase, IIotService
     {
-        #region Supply exchange sequences (shared and R2A; R2B is in IotServiceMock.4.cs)
+        #region Supply exchange sequences (shared and R2A; R2B is in IotServiceMock.DeviceSettings.cs)
         /// <summary>
         /// The pages of one exchange sequence: every step of the enum in ascending value, then END
         /// (0), which closes the exchange.
