@@ -28,19 +28,19 @@ namespace VELDEVAN.Services.Impls
 				setImpositionSpecialPages.props = props;
 				ServiceProxy.setImpositionSpecialPagesAsync(setImpositionSpecialPages, new Action<setImpositionSpecialPagesCompletedEventArgs>(delegate (setImpositionSpecialPagesCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
+					bool retry;
+					Action retryAction;
 					// stop must run before the error is checked. It ends the attempt registered
-					// under this key and reports through flag2 whether a retry is allowed and,
-					// through action2, what to re-run. Skipping it would leave the attempt
+					// under this key and reports through retry whether a retry is allowed and,
+					// through retryAction, what to re-run. Skipping it would leave the attempt
 					// registered and give no action to retry with.
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						// The full exception text is logged before deciding on a retry, so the
 						// first failure is recorded even when the retry later succeeds.
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							// The message is logged with the key, which contains the cmdId, so a
 							// retry can be matched to its first attempt in the log.
@@ -52,7 +52,7 @@ namespace VELDEVAN.Services.Impls
 							// through this same handler with retry no longer expected, and then
 							// ends in the error callback. Returning here keeps the caller's
 							// callback from firing for the failed first attempt.
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						// On a final failure the props argument is always null. Callers must check
@@ -90,19 +90,19 @@ namespace VELDEVAN.Services.Impls
 				getImpositionSpecialPageList.props = props;
 				ServiceProxy.getImpositionSpecialPageListAsync(getImpositionSpecialPageList, new Action<getImpositionSpecialPageListCompletedEventArgs>(delegate (getImpositionSpecialPageListCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -131,19 +131,19 @@ namespace VELDEVAN.Services.Impls
 				setImpositionSpecialPageList.props = props;
 				ServiceProxy.setImpositionSpecialPageListAsync(setImpositionSpecialPageList, new Action<setImpositionSpecialPageListCompletedEventArgs>(delegate (setImpositionSpecialPageListCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -172,19 +172,19 @@ namespace VELDEVAN.Services.Impls
 				deleteImpositionSpecialPages.props = props;
 				ServiceProxy.deleteImpositionSpecialPagesAsync(deleteImpositionSpecialPages, new Action<deleteImpositionSpecialPagesCompletedEventArgs>(delegate (deleteImpositionSpecialPagesCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -213,19 +213,19 @@ namespace VELDEVAN.Services.Impls
 				saveImpositionSpecialPages.props = props;
 				ServiceProxy.saveImpositionSpecialPagesAsync(saveImpositionSpecialPages, new Action<saveImpositionSpecialPagesCompletedEventArgs>(delegate (saveImpositionSpecialPagesCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -254,19 +254,19 @@ namespace VELDEVAN.Services.Impls
 				clearImpositionSpecialPageSetting.props = props;
 				ServiceProxy.clearImpositionSpecialPageSettingAsync(clearImpositionSpecialPageSetting, new Action<clearImpositionSpecialPageSettingCompletedEventArgs>(delegate (clearImpositionSpecialPageSettingCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -295,19 +295,19 @@ namespace VELDEVAN.Services.Impls
 				validateCyclingSpecialPage.props = props;
 				ServiceProxy.validateCyclingSpecialPageAsync(validateCyclingSpecialPage, new Action<validateCyclingSpecialPageCompletedEventArgs>(delegate (validateCyclingSpecialPageCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -341,19 +341,19 @@ namespace VELDEVAN.Services.Impls
 				readyPrint.printInfoDict = props;
 				ServiceProxy.readyPrintAsync(readyPrint, new Action<readyPrintCompletedEventArgs>(delegate (readyPrintCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -386,19 +386,19 @@ namespace VELDEVAN.Services.Impls
 				print.jobId = jobId;
 				ServiceProxy.printAsync(print, new Action<printCompletedEventArgs>(delegate (printCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						// A job command is re-sent once after a transport error. If the server had
@@ -429,19 +429,19 @@ namespace VELDEVAN.Services.Impls
 				cancelPrintJob.jobId = jobId;
 				ServiceProxy.cancelPrintJobAsync(cancelPrintJob, new Action<cancelPrintJobCompletedEventArgs>(delegate (cancelPrintJobCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -470,19 +470,19 @@ namespace VELDEVAN.Services.Impls
 				deletePrintJob.jobId = jobId;
 				ServiceProxy.deletePrintJobAsync(deletePrintJob, new Action<deletePrintJobCompletedEventArgs>(delegate (deletePrintJobCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -515,19 +515,19 @@ namespace VELDEVAN.Services.Impls
 				getJointJobPrintData.jobId = id;
 				ServiceProxy.getJointJobPrintDataAsync(getJointJobPrintData, new Action<getJointJobPrintDataCompletedEventArgs>(delegate (getJointJobPrintDataCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -638,19 +638,19 @@ namespace VELDEVAN.Services.Impls
 				// server before failing, the mail may be sent twice.
 				ServiceProxy.sendMailJobAsync(sendMailJob, new Action<sendMailJobCompletedEventArgs>(delegate (sendMailJobCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -687,19 +687,19 @@ namespace VELDEVAN.Services.Impls
 				// created empty request.
 				ServiceProxy.getJobTagListWithColorAsync(new getJobTagListWithColor(), new Action<getJobTagListWithColorCompletedEventArgs>(delegate (getJobTagListWithColorCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error, null);
@@ -732,19 +732,19 @@ namespace VELDEVAN.Services.Impls
 				addJobTag.tagName = tag;
 				ServiceProxy.addJobTagAsync(addJobTag, new Action<addJobTagCompletedEventArgs>(delegate (addJobTagCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);
@@ -779,19 +779,19 @@ namespace VELDEVAN.Services.Impls
 				renameJobTag.newTagName = newTag;
 				ServiceProxy.renameJobTagAsync(renameJobTag, new Action<renameJobTagCompletedEventArgs>(delegate (renameJobTagCompletedEventArgs e)
 				{
-					bool flag2;
-					Action action2;
-					RetryableServiceProxy.stop(key, out flag2, out action2);
+					bool retry;
+					Action retryAction;
+					RetryableServiceProxy.stop(key, out retry, out retryAction);
 					if (e.Error != null)
 					{
 						Logger.Error(e.Error.ToString(), new object[0]);
-						if (flag2)
+						if (retry)
 						{
 							Logger.Info("{0} retry(only once)", new object[]
 							{
 								key
 							});
-							RetryableServiceProxy.start(key, action2, false);
+							RetryableServiceProxy.start(key, retryAction, false);
 							return;
 						}
 						callback(ServiceResult.Error);

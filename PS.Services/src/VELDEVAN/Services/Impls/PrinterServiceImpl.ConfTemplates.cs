@@ -29,7 +29,7 @@ namespace VELDEVAN.Services.Impls
             // string, so the second attempt is tracked under the key of the first.
             string cmd = $"PrinterService_getPrinterConfTemplateList_{RetryableServiceProxy.cmdId}";
             // The lambda passed to start is the complete request. It builds a fresh request object
-            // and starts the asynchronous call, and it is the callback2 that stop returns for the
+            // and starts the asynchronous call, and it is the retryAction that stop returns for the
             // retry.
             RetryableServiceProxy.start(cmd, delegate
             {
@@ -41,7 +41,7 @@ namespace VELDEVAN.Services.Impls
                     // this cmd and hands back whether a retry is still allowed, plus the delegate
                     // that issues the request. That delegate is reused, so the retry sends the
                     // same props again.
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
@@ -51,7 +51,7 @@ namespace VELDEVAN.Services.Impls
                             // The retry is started under the same cmd key with doRetry false. A
                             // second failure therefore reaches the error callback instead of
                             // looping, so each call is sent at most twice.
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             // Returning here keeps the caller's callback from firing on the first
                             // failure. The caller gets exactly one answer, from the retry.
                             return;
@@ -90,14 +90,14 @@ namespace VELDEVAN.Services.Impls
                 getPrinterConfTemplateDefault.dict = props;
                 ServiceProxy.getPrinterConfTemplateDefaultAsync(getPrinterConfTemplateDefault, new Action<getPrinterConfTemplateDefaultCompletedEventArgs>(delegate(getPrinterConfTemplateDefaultCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -131,14 +131,14 @@ namespace VELDEVAN.Services.Impls
                 getPrinterConfTemplate.dict = props;
                 ServiceProxy.getPrinterConfTemplateAsync(getPrinterConfTemplate, new Action<getPrinterConfTemplateCompletedEventArgs>(delegate(getPrinterConfTemplateCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -170,14 +170,14 @@ namespace VELDEVAN.Services.Impls
                 setPrinterConfTemplate.dict = props;
                 ServiceProxy.setPrinterConfTemplateAsync(setPrinterConfTemplate, new Action<setPrinterConfTemplateCompletedEventArgs>(delegate(setPrinterConfTemplateCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -210,14 +210,14 @@ namespace VELDEVAN.Services.Impls
                 // after the server has already acted, the retry may repeat the copy.
                 ServiceProxy.copyPrinterConfTemplateAsync(copyPrinterConfTemplate, new Action<copyPrinterConfTemplateCompletedEventArgs>(delegate(copyPrinterConfTemplateCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -382,14 +382,14 @@ namespace VELDEVAN.Services.Impls
                 updateUnevenAdjustLut.props = props;
                 ServiceProxy.UpdateUnevenAdjustLutAsync(updateUnevenAdjustLut, new Action<UpdateUnevenAdjustLutCompletedEventArgs>(delegate(UpdateUnevenAdjustLutCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -421,14 +421,14 @@ namespace VELDEVAN.Services.Impls
                 updateFtnDetect.props = props;
                 ServiceProxy.UpdateFtnDetectAsync(updateFtnDetect, new Action<UpdateFtnDetectCompletedEventArgs>(delegate(UpdateFtnDetectCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -458,14 +458,14 @@ namespace VELDEVAN.Services.Impls
                 getCurrentPrinterConfTemplateName.dict = props;
                 ServiceProxy.getCurrentPrinterConfTemplateNameAsync(getCurrentPrinterConfTemplateName, new Action<getCurrentPrinterConfTemplateNameCompletedEventArgs>(delegate(getCurrentPrinterConfTemplateNameCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -495,14 +495,14 @@ namespace VELDEVAN.Services.Impls
                 setCurrentPrinterConfTemplateName.dict = props;
                 ServiceProxy.setCurrentPrinterConfTemplateNameAsync(setCurrentPrinterConfTemplateName, new Action<setCurrentPrinterConfTemplateNameCompletedEventArgs>(delegate(setCurrentPrinterConfTemplateNameCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(null, ServiceResult.Error);
@@ -536,14 +536,14 @@ namespace VELDEVAN.Services.Impls
                 printSystemChartCff.props = propDict;
                 ServiceProxy.printSystemChartCffAsync(printSystemChartCff, new Action<printSystemChartCffCompletedEventArgs>(delegate(printSystemChartCffCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         // The last two operations pass ServiceResult.CommunicationError, and the
@@ -581,14 +581,14 @@ namespace VELDEVAN.Services.Impls
                 getBadNozzleInfo.props = propDict;
                 ServiceProxy.getBadNozzleInfoAsync(getBadNozzleInfo, new Action<getBadNozzleInfoCompletedEventArgs>(delegate(getBadNozzleInfoCompletedEventArgs e)
                 {
-                    RetryableServiceProxy.stop(cmd, out var doRetry, out var callback2);
+                    RetryableServiceProxy.stop(cmd, out var doRetry, out var retryAction);
                     if (e.Error != null)
                     {
                         Logger.Error(e.Error.ToString(), Array.Empty<object>());
                         if (doRetry)
                         {
                             Logger.Info("{0} retry(only once)", cmd);
-                            RetryableServiceProxy.start(cmd, callback2, retry: false);
+                            RetryableServiceProxy.start(cmd, retryAction, retry: false);
                             return;
                         }
                         callback(ServiceResult.CommunicationError, null);

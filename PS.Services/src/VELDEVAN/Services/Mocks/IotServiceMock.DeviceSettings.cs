@@ -85,10 +85,10 @@ namespace VELDEVAN.Services.Mocks
                 // builder leaves it empty.
                 if (evtType != "")
                 {
-                    PrintService.ServerEvent ev2 = new PrintService.ServerEvent();
-                    ev2.type = evtType;
-                    ev2.args = retData;
-                    ServiceLocator.Event.DispatchEvent(ev2);
+                    PrintService.ServerEvent serverEvent = new PrintService.ServerEvent();
+                    serverEvent.type = evtType;
+                    serverEvent.args = retData;
+                    ServiceLocator.Event.DispatchEvent(serverEvent);
 
                 }
             };
@@ -159,10 +159,10 @@ namespace VELDEVAN.Services.Mocks
                 retData.Add("IotId", (uint)1);
                 if (evtType != "")
                 {
-                    PrintService.ServerEvent ev2 = new PrintService.ServerEvent();
-                    ev2.type = evtType;
-                    ev2.args = retData;
-                    ServiceLocator.Event.DispatchEvent(ev2);
+                    PrintService.ServerEvent serverEvent = new PrintService.ServerEvent();
+                    serverEvent.type = evtType;
+                    serverEvent.args = retData;
+                    ServiceLocator.Event.DispatchEvent(serverEvent);
 
                 }
             };

@@ -210,10 +210,10 @@ namespace VELDEVAN.Services.Mocks
                 retData.Add("IotId", (uint)1);
                 if (evtType != "")
                 {
-                    ServerEvent ev2 = new ServerEvent();
-                    ev2.type = evtType;
-                    ev2.args = retData;
-                    ServiceLocator.Event.DispatchEvent(ev2);
+                    ServerEvent serverEvent = new ServerEvent();
+                    serverEvent.type = evtType;
+                    serverEvent.args = retData;
+                    ServiceLocator.Event.DispatchEvent(serverEvent);
                 }
             };
 

@@ -8,45 +8,45 @@ namespace VELDEVAN.Services.Mocks
     {
         private PropDict GET_IOTCOMM_GET_DRYUNIT_INFO_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // num1 and num2 are reused for the operate, heater and auto flags of sides a and b, so
             // these flags only take the values 1 or 2.
             int num1 = 1;
             int num2 = 2;
-            dict2.Add("a_operate", num1);
-            dict2.Add("a_drum_setting_temp", 22);
-            dict2.Add("a_air_setting_temp", 23);
-            dict2.Add("a_drum_select", 3);
-            dict2.Add("a_sub_operate", 2);
-            dict2.Add("a_sub_setting_temp", 26);
-            dict2.Add("a_sup_heater_Auto", num2);
-            dict2.Add("a_add_operate", num1);
-            dict2.Add("a_add_upp_setting_temp", 42);
-            dict2.Add("a_add_mid_setting_temp", 43);
-            dict2.Add("a_add_low_setting_temp", 44);
-            dict2.Add("a_heatroller_select", 7);
-            dict2.Add("a_add_heater_auto", num2);
-            dict2.Add("a_add_air_setting_temp", 45);
-            dict2.Add("a_add_air_heater", num1);
-            dict2.Add("b_operate", num1);
-            dict2.Add("b_drum_setting_temp", 24);
-            dict2.Add("b_air_setting_temp", 25);
-            dict2.Add("b_drum_select", 1);
-            dict2.Add("b_sub_operate", num1);
-            dict2.Add("b_sub_setting_temp", 27);
-            dict2.Add("b_sup_heater_Auto", num2);
-            dict2.Add("b_add_operate", num2);
-            dict2.Add("b_add_upp_setting_temp", 46);
-            dict2.Add("b_add_mid_setting_temp", 47);
-            dict2.Add("b_add_low_setting_temp", 48);
-            dict2.Add("b_heatroller_select", 7);
-            dict2.Add("b_add_heater_auto", num2);
-            dict2.Add("b_add_air_setting_temp", 49);
-            dict2.Add("b_add_air_heater", num1);
-            dict1.Add("IOTCOMM_GET_DRYUNIT_INFO", dict2);
+            info.Add("a_operate", num1);
+            info.Add("a_drum_setting_temp", 22);
+            info.Add("a_air_setting_temp", 23);
+            info.Add("a_drum_select", 3);
+            info.Add("a_sub_operate", 2);
+            info.Add("a_sub_setting_temp", 26);
+            info.Add("a_sup_heater_Auto", num2);
+            info.Add("a_add_operate", num1);
+            info.Add("a_add_upp_setting_temp", 42);
+            info.Add("a_add_mid_setting_temp", 43);
+            info.Add("a_add_low_setting_temp", 44);
+            info.Add("a_heatroller_select", 7);
+            info.Add("a_add_heater_auto", num2);
+            info.Add("a_add_air_setting_temp", 45);
+            info.Add("a_add_air_heater", num1);
+            info.Add("b_operate", num1);
+            info.Add("b_drum_setting_temp", 24);
+            info.Add("b_air_setting_temp", 25);
+            info.Add("b_drum_select", 1);
+            info.Add("b_sub_operate", num1);
+            info.Add("b_sub_setting_temp", 27);
+            info.Add("b_sup_heater_Auto", num2);
+            info.Add("b_add_operate", num2);
+            info.Add("b_add_upp_setting_temp", 46);
+            info.Add("b_add_mid_setting_temp", 47);
+            info.Add("b_add_low_setting_temp", 48);
+            info.Add("b_heatroller_select", 7);
+            info.Add("b_add_heater_auto", num2);
+            info.Add("b_add_air_setting_temp", 49);
+            info.Add("b_add_air_heater", num1);
+            props.Add("IOTCOMM_GET_DRYUNIT_INFO", info);
             evtType = "Touch_UI_PrinterManager";
-            return dict1;
+            return props;
         }
 
         /// <summary>
@@ -54,145 +54,145 @@ namespace VELDEVAN.Services.Mocks
         /// </summary>
         private PropDict GET_IOTCOMM_GET_MONITOR_PONPTIME_INFO_VER2_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             evtType = "";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_GET_ROLLER_COLLO_INFO_VER2_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // Both keys alternate 1 and 2 starting at 1 for index 0, and cover indexes 0 to 8.
             for (int nIndex = 0; nIndex < 9; ++nIndex)
             {
                 string key1 = string.Format("operation{0}", nIndex);
                 int num1 = nIndex % 2 + 1;
-                dict2.Add(key1, num1);
+                info.Add(key1, num1);
                 string key2 = string.Format("enable{0}", nIndex);
                 int num2 = nIndex % 2 + 1;
-                dict2.Add(key2, num2);
+                info.Add(key2, num2);
             }
-            dict1.Add("IOTCOMM_GET_ROLLER_COLLO_INFO_VER2", dict2);
+            props.Add("IOTCOMM_GET_ROLLER_COLLO_INFO_VER2", info);
             evtType = "Touch_UI_RollerColloInfo";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_GET_DRYER_HEATER_BREAK_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 2; ++nIndex)
             {
                 string key = string.Format("enable{0}", nIndex);
                 // This yields enable0 as 0 and enable1 as 1.
                 int num = nIndex % 2;
-                dict2.Add(key, num);
+                info.Add(key, num);
             }
-            dict1.Add("IOTCOMM_GET_DRYER_HEATER_BREAK", dict2);
+            props.Add("IOTCOMM_GET_DRYER_HEATER_BREAK", info);
             evtType = "Touch_UI_DryerHeaterBreak";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_GET_ROLLED_PAPER_BALANCE_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("Rolled_paper_balance", 10000);
-            dict2.Add("Print_capacity", 0);
-            dict2.Add("Fcb_length", 0);
-            dict2.Add("Default_rolled_paper", 0);
-            dict1.Add("IOTCOMM_GET_ROLLED_PAPER_BALANCE", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("Rolled_paper_balance", 10000);
+            info.Add("Print_capacity", 0);
+            info.Add("Fcb_length", 0);
+            info.Add("Default_rolled_paper", 0);
+            props.Add("IOTCOMM_GET_ROLLED_PAPER_BALANCE", info);
             evtType = "Touch_UI_RoledPaperBalance";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_GET_COLOR_REGI_EXEC_TIME_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // This is a fixed timestamp, so every call returns the same execution time.
             DateTime regiExecTime = new DateTime(2018, 8, 31, 12, 59, 0);
-            dict2.Add("color_regi_exec_time", regiExecTime);
-            dict1.Add("IOTCOMM_GET_COLOR_REGI_EXEC_TIME", dict2);
+            info.Add("color_regi_exec_time", regiExecTime);
+            props.Add("IOTCOMM_GET_COLOR_REGI_EXEC_TIME", info);
             evtType = "Touch_UI_ColorRegiExecTime";
-            return dict1;
+            return props;
         }
 
         private PropDict IOTCOMM_GET_HEAD_SIDERAY_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 // Even indexes report 3 and odd indexes report 4. The same pattern is used in the
                 // sideray position, purge and async sideray replies.
                 if (nIndex % 2 == 0)
-                    dict2.Add("unit_status" + nIndex.ToString(), 3);
+                    info.Add("unit_status" + nIndex.ToString(), 3);
                 else
-                    dict2.Add("unit_status" + nIndex.ToString(), 4);
+                    info.Add("unit_status" + nIndex.ToString(), 4);
             }
-            dict1.Add("IOTCOMM_GET_HEAD_SIDERAY_STATUS", dict2);
+            props.Add("IOTCOMM_GET_HEAD_SIDERAY_STATUS", info);
             evtType = "IotComm_Get_Head_Sideray_Status";
-            return dict1;
+            return props;
         }
 
         private PropDict IOTCOMM_GET_SIDERAY_POSITION_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 if (nIndex % 2 == 0)
-                    dict2.Add("program_position" + nIndex.ToString(), 3);
+                    info.Add("program_position" + nIndex.ToString(), 3);
                 else
-                    dict2.Add("program_position" + nIndex.ToString(), 4);
+                    info.Add("program_position" + nIndex.ToString(), 4);
             }
-            dict1.Add("IOTCOMM_GET_SIDERAY_POSITION", dict2);
+            props.Add("IOTCOMM_GET_SIDERAY_POSITION", info);
             evtType = "IotComm_Get_Sideray_position";
-            return dict1;
+            return props;
         }
 
         private PropDict IOTCOMM_GET_PURGE_MSG_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 if (nIndex % 2 == 0)
-                    dict2.Add("unit_status" + nIndex.ToString(), 3);
+                    info.Add("unit_status" + nIndex.ToString(), 3);
                 else
-                    dict2.Add("unit_status" + nIndex.ToString(), 4);
+                    info.Add("unit_status" + nIndex.ToString(), 4);
             }
-            dict1.Add("IOTCOMM_GET_PURGE_MSG", dict2);
+            props.Add("IOTCOMM_GET_PURGE_MSG", info);
             evtType = "IotComm_Get_Purge_msg";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_ROLLED_PAPER_BALANCE_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // The async balance differs from the synchronous one, which returns 10000 with the
             // default roll at 0. Here the balance is 4000 against a default roll of 10000.
-            dict2.Add("Rolled_paper_balance", 4000);
-            dict2.Add("Print_capacity", 0);
-            dict2.Add("Fcb_length", 0);
-            dict2.Add("Default_rolled_paper", 10000);
-            dict1.Add("IOTCOMM_ASYNC_ROLLED_PAPER_BALANCE", dict2);
+            info.Add("Rolled_paper_balance", 4000);
+            info.Add("Print_capacity", 0);
+            info.Add("Fcb_length", 0);
+            info.Add("Default_rolled_paper", 10000);
+            props.Add("IOTCOMM_ASYNC_ROLLED_PAPER_BALANCE", info);
             evtType = "Touch_UI_RoledPaperBalanceAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_UP3I_DEVICE_STATUS(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("number", 0);
-            dict1.Add("IOTCOMM_ASYNC_UP3I_DEVICE_STATUS", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("number", 0);
+            props.Add("IOTCOMM_ASYNC_UP3I_DEVICE_STATUS", info);
             evtType = "Touch_UI_Up3iDeviceStatusAsync";
-            return dict1;
+            return props;
         }
 
         /// <summary>
@@ -216,12 +216,12 @@ namespace VELDEVAN.Services.Mocks
             }
 
 
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("code", code);
-            dict2.Add("nResult", 0);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("code", code);
+            info.Add("nResult", 0);
             bool bResult = true;
-            dict1.Add("IOTCOMM_REQ_RESPONSE", dict2);
+            props.Add("IOTCOMM_REQ_RESPONSE", info);
             evtType = "Touch_UI_ReqResponse";
             if (this._operateIotCommReqData.Contains("YesNo"))
             {
@@ -283,15 +283,15 @@ namespace VELDEVAN.Services.Mocks
             // The returned dictionary is the same either way. Only bResult and the async follow-up
             // differ: a sequence step on success, an error page on failure. The argument 5 is
             // passed to both.
-            dict2.Add("bResult", bResult);
+            info.Add("bResult", bResult);
             if (bResult) {
                 this.ReqAsyncSupplySeq(5);
-                return dict1;
+                return props;
             }
 
             this.ReqAsyncSupplyErr(5);
 
-            return dict1;
+            return props;
         }
 
         /// <summary>
@@ -302,12 +302,12 @@ namespace VELDEVAN.Services.Mocks
         private PropDict IOTCOMM_SEQ_R2A(uint code, out string evtType)
         {
 
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("code", code);
-            dict2.Add("nResult", 0);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("code", code);
+            info.Add("nResult", 0);
             bool bResult = true;
-            dict1.Add("IOTCOMM_REQ_RESPONSE", dict2);
+            props.Add("IOTCOMM_REQ_RESPONSE", info);
             evtType = "Touch_UI_ReqResponse";
             if (this._operateIotCommReqData.Contains("YesNo"))
             {
@@ -346,16 +346,16 @@ namespace VELDEVAN.Services.Mocks
 
             }
 
-            dict2.Add("bResult", bResult);
+            info.Add("bResult", bResult);
             if (bResult)
             {
                 this.ReqAsyncSupplySeq_R2A(5);
-                return dict1;
+                return props;
             }
 
             this.ReqAsyncSupplyErr_R2A(5);
 
-            return dict1;
+            return props;
         }
 
         /// <summary>
@@ -365,12 +365,12 @@ namespace VELDEVAN.Services.Mocks
         private PropDict IOTCOMM_SEQ_R2B(uint code, out string evtType)
         {
 
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("code", code);
-            dict2.Add("nResult", 0);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("code", code);
+            info.Add("nResult", 0);
             bool bResult = true;
-            dict1.Add("IOTCOMM_REQ_RESPONSE", dict2);
+            props.Add("IOTCOMM_REQ_RESPONSE", info);
             evtType = "Touch_UI_ReqResponse";
             if (this._operateIotCommReqData.Contains("YesNo"))
             {
@@ -409,170 +409,170 @@ namespace VELDEVAN.Services.Mocks
                 bResult = IocUiDefinesEnum.IOTCOMM_IOT_SUPPLY_EXCHANGE_TYPE_FUDOU_R2B.DEF_DEVELOP_EXCHANGE_SEQ_FUDOU_B_9 == this._iot_supply_seq_R2b[this._iot_supply_seq_index_R2b] || !this._exchangeSupplyErr_R2b;
             }
 
-            dict2.Add("bResult", bResult);
+            info.Add("bResult", bResult);
             if (bResult)
             {
                 this.ReqAsyncSupplySeq_R2B(5);
-                return dict1;
+                return props;
             }
 
             this.ReqAsyncSupplyErr_R2B(5);
 
-            return dict1;
+            return props;
         }
 
 
         private PropDict GET_IOTCOMM_REQ_RESPONSE_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("code", code);
-            dict2.Add("nResult", 0);
-            dict2.Add("bResult", true);
-            dict1.Add("IOTCOMM_REQ_RESPONSE", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("code", code);
+            info.Add("nResult", 0);
+            info.Add("bResult", true);
+            props.Add("IOTCOMM_REQ_RESPONSE", info);
             evtType = "Touch_UI_ReqResponse";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_SET_RESPONSE_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("code", code);
-            dict2.Add("nResult", 0);
-            dict2.Add("bResult", true);
-            dict1.Add("IOTCOMM_SET_RESPONSE", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("code", code);
+            info.Add("nResult", 0);
+            info.Add("bResult", true);
+            props.Add("IOTCOMM_SET_RESPONSE", info);
             evtType = "Touch_UI_SetResponse";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_COUNTER_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("total_counter", 1234567890);
-            dict2.Add("paper_counter", 1234567890);
-            dict2.Add("print_counter", 1234567890);
-            dict2.Add("paper_joint_pass", 1234);
-            dict1.Add("IOTCOMM_ASYNC_COUNTER", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("total_counter", 1234567890);
+            info.Add("paper_counter", 1234567890);
+            info.Add("print_counter", 1234567890);
+            info.Add("paper_joint_pass", 1234);
+            props.Add("IOTCOMM_ASYNC_COUNTER", info);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_SPEED_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
+            PropDict props = new PropDict();
             // The speed is stored directly under the top-level key as an int, not as a nested
             // dictionary like the other replies.
-            dict1.Add("IOTCOMM_ASYNC_SPEED", 150);
+            props.Add("IOTCOMM_ASYNC_SPEED", 150);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEAD_SIDERAY_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 if (nIndex % 2 == 0)
-                    dict2.Add("unit_status" + nIndex.ToString(), 3);
+                    info.Add("unit_status" + nIndex.ToString(), 3);
                 else
-                    dict2.Add("unit_status" + nIndex.ToString(), 4);
+                    info.Add("unit_status" + nIndex.ToString(), 4);
             }
-            dict1.Add("IOTCOMM_ASYNC_HEAD_SIDERAY_STATUS", dict2);
+            props.Add("IOTCOMM_ASYNC_HEAD_SIDERAY_STATUS", info);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_PRESSURE_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 // These values form one fixed base plus the index for each pressure field, giving
                 // each of the 10 entries a distinct value.
-                dict2.Add("vacuum_pump_pressure" + nIndex.ToString(), 1176252416 + nIndex);
-                dict2.Add("dist_tank_sv_pressure" + nIndex.ToString(), 1176244224 + nIndex);
+                info.Add("vacuum_pump_pressure" + nIndex.ToString(), 1176252416 + nIndex);
+                info.Add("dist_tank_sv_pressure" + nIndex.ToString(), 1176244224 + nIndex);
                 // The status is 8 for odd indexes and for multiples of 3, and 4 otherwise.
                 // Example: index 0 gives 8, 2 gives 4, 3 gives 8, 4 gives 4 and 6 gives 8. The
                 // status and the status_out fields always match.
-                int num = 1 == nIndex % 2 || nIndex % 3 == 0 ? 8 : 4;
-                dict2.Add("pressure_cont_status" + nIndex.ToString(), num);
-                dict2.Add("pressure_cont_status_out" + nIndex.ToString(), num);
+                int status = 1 == nIndex % 2 || nIndex % 3 == 0 ? 8 : 4;
+                info.Add("pressure_cont_status" + nIndex.ToString(), status);
+                info.Add("pressure_cont_status_out" + nIndex.ToString(), status);
             }
-            dict1.Add("IOTCOMM_ASYNC_PRESSURE", dict2);
+            props.Add("IOTCOMM_ASYNC_PRESSURE", info);
             evtType = "Touch_UI_PurgeAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEATER_DRYER_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // Each call moves the counter by one, so every status cycles through 0 to 3. Pairs of
             // fields are offset by 0 to 3 so that all four values appear in one reply. Example:
             // with a counter of 5, upper_tank is 1, lower_tank is 2, upper_head is 3 and
             // lower_head is 0.
-            dict2.Add("upper_tank_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            dict2.Add("lower_tank_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            dict2.Add("upper_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
-            dict2.Add("lower_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
-            dict2.Add("upper_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            dict2.Add("lower_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            dict2.Add("upper_support_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            dict2.Add("lower_support_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            dict2.Add("upper_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
-            dict2.Add("lower_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
+            info.Add("upper_tank_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
+            info.Add("lower_tank_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
+            info.Add("upper_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
+            info.Add("lower_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
+            info.Add("upper_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
+            info.Add("lower_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
+            info.Add("upper_support_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
+            info.Add("lower_support_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
+            info.Add("upper_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
+            info.Add("lower_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
             // The increment comes after all the fields are read, so every field in one reply uses
             // the same counter value. Because the counter is unsigned, wraparound keeps % 4 in the
             // range 0 to 3.
             ++this._cnt_AsyncHeaterDryerStatus;
-            dict1.Add("IOTCOMM_ASYNC_HEATER_DRYER_STATUS", dict2);
+            props.Add("IOTCOMM_ASYNC_HEATER_DRYER_STATUS", info);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_TANK_HEATER_TEMP_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
-                dict2.Add("tank_temp1" + nIndex.ToString(), 20 + nIndex);
-                dict2.Add("tank_temp2" + nIndex.ToString(), 30 + nIndex);
+                info.Add("tank_temp1" + nIndex.ToString(), 20 + nIndex);
+                info.Add("tank_temp2" + nIndex.ToString(), 30 + nIndex);
             }
-            dict1.Add("IOTCOMM_ASYNC_TANK_HEATER_TEMP", dict2);
+            props.Add("IOTCOMM_ASYNC_TANK_HEATER_TEMP", info);
             evtType = "Touch_UI_PurgeMonitorAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_TANK_HEATER_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
                 int num1 = nIndex % 2 + 1;
-                dict2.Add("tank_status1" + nIndex.ToString(), num1);
+                info.Add("tank_status1" + nIndex.ToString(), num1);
                 // tank_status2 is the opposite phase of tank_status1. Index 0 gives 1 and 2, and
                 // index 1 gives 2 and 1. tank_status always equals tank_status1.
                 int num2 = nIndex + 1;
                 int num3 = num2 % 2 + 1;
-                dict2.Add("tank_status2" + nIndex.ToString(), num3);
+                info.Add("tank_status2" + nIndex.ToString(), num3);
                 int num4 = nIndex % 2 + 1;
-                dict2.Add("tank_status" + nIndex.ToString(), num4);
+                info.Add("tank_status" + nIndex.ToString(), num4);
             }
-            dict1.Add("IOTCOMM_ASYNC_TANK_HEATER_STATUS", dict2);
+            props.Add("IOTCOMM_ASYNC_TANK_HEATER_STATUS", info);
             evtType = "Touch_UI_TankHeaterStatus";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEAD_HEATER_TEMP_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int index1 = 0; index1 < 10; ++index1)
             {
                 for (int index2 = 0; index2 < 10; ++index2)
@@ -581,18 +581,18 @@ namespace VELDEVAN.Services.Mocks
                     // two digits while both loops stay below 10. Example: index1 3 and index2 4
                     // give "head_temp34" with the value 70.
                     int num = (index1 + index2) * 10;
-                    dict2.Add("head_temp" + index1.ToString() + index2.ToString(), num);
+                    info.Add("head_temp" + index1.ToString() + index2.ToString(), num);
                 }
             }
-            dict1.Add("IOTCOMM_ASYNC_HEAD_HEATER_TEMP", dict2);
+            props.Add("IOTCOMM_ASYNC_HEAD_HEATER_TEMP", info);
             evtType = "Touch_UI_PurgeMonitorAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEAD_HEATER_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             for (int index1 = 0; index1 < 10; ++index1)
             {
                 for (int index2 = 0; index2 < 10; ++index2)
@@ -601,37 +601,37 @@ namespace VELDEVAN.Services.Mocks
                     // call and each call's pattern continues from where the last one stopped.
                     // Example: starting from 0, head_status00 is 1, head_status01 is 2 and
                     // head_status02 is 0.
-                    dict2.Add("head_status" + index1.ToString() + index2.ToString(), (++this._cnt_async_head_heater_status) % 3);
+                    info.Add("head_status" + index1.ToString() + index2.ToString(), (++this._cnt_async_head_heater_status) % 3);
                 }
             }
-            dict1.Add("IOTCOMM_ASYNC_HEAD_HEATER_STATUS", dict2);
+            props.Add("IOTCOMM_ASYNC_HEAD_HEATER_STATUS", info);
             evtType = "Touch_UI_HeadHeaterStatus";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEAD_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
             // Heads 0 to 9 report the statuses 1 to 10.
             for (int nIndex = 0; nIndex < 10; ++nIndex)
-                dict2.Add("head_status" + nIndex.ToString(), nIndex + 1);
-            dict1.Add("IOTCOMM_ASYNC_HEAD_STATUS", dict2);
+                info.Add("head_status" + nIndex.ToString(), nIndex + 1);
+            props.Add("IOTCOMM_ASYNC_HEAD_STATUS", info);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
 
         private PropDict GET_IOTCOMM_ASYNC_HEAD_POWER_STATUS_DICT(uint code, out string evtType)
         {
-            PropDict dict1 = new PropDict();
-            PropDict dict2 = new PropDict();
-            dict2.Add("head_comm_status", 0);
-            dict2.Add("head_revision_comm_status", 1);
-            dict2.Add("head_revision_update_status", 2);
-            dict2.Add("print_param_update_status", 3);
-            dict1.Add("IOTCOMM_ASYNC_HEAD_POWER_STATUS", dict2);
+            PropDict props = new PropDict();
+            PropDict info = new PropDict();
+            info.Add("head_comm_status", 0);
+            info.Add("head_revision_comm_status", 1);
+            info.Add("head_revision_update_status", 2);
+            info.Add("print_param_update_status", 3);
+            props.Add("IOTCOMM_ASYNC_HEAD_POWER_STATUS", info);
             evtType = "Touch_UI_PrinterStatusAsync";
-            return dict1;
+            return props;
         }
     }
 }

@@ -338,7 +338,7 @@ namespace VELDEVAN.Services.Mocks
                         // The shared Add below appends the last area dict built in either branch.
                         // For pattern 4 that is its only area; for pattern 5 it is the second
                         // area, after the one already added inside the branch.
-                        PropArray patternList5 = new PropArray();
+                        PropArray areaList = new PropArray();
                         //檢查領域
                         PropDict areaInspecsionDict = new PropDict();
                         if (page.Get<uint>("PatternId") == 4) {
@@ -398,7 +398,7 @@ namespace VELDEVAN.Services.Mocks
                             areaInspecsionDict.Add("Rotation", (uint)0);
                             // The first area of pattern 5 is added here, before the variable is
                             // reused.
-                            patternList5.Add(areaInspecsionDict);
+                            areaList.Add(areaInspecsionDict);
 
                             // A fresh dict is needed here. Reusing the one just added would make
                             // Add throw or overwrite on duplicate keys, and would change the entry
@@ -415,8 +415,8 @@ namespace VELDEVAN.Services.Mocks
                             areaInspecsionDict.Add("Rotation", (uint)0);
                         }
                         // For pattern 5 this is "領域3"; for pattern 4 it is the single "領域2" area.
-                        patternList5.Add(areaInspecsionDict);
-                        pattern.Add("AreaList", patternList5);
+                        areaList.Add(areaInspecsionDict);
+                        pattern.Add("AreaList", areaList);
                     }
                 }
                 // Each page carries a 64-entry MatrixNgCount and a 5-entry TypeNgCount. Page 2

@@ -688,12 +688,12 @@ namespace VELDEVAN.Services.Mocks
             callback(ServiceResult.OK);
 
             // 完了通知
-            PropDict dict2 = new PropDict();
-            dict2.Add<int>("ClientID", clientID);
-            dict2.Add<uint>("Result", 0);
-            dict2.Add<PropArray>("itemArray", newItemArray);
+            PropDict responseArgs = new PropDict();
+            responseArgs.Add<int>("ClientID", clientID);
+            responseArgs.Add<uint>("Result", 0);
+            responseArgs.Add<PropArray>("itemArray", newItemArray);
 
-            var dispacher = new ServerEvent { type = "CopyJointJobMemberResponse", args = dict2 };
+            var dispacher = new ServerEvent { type = "CopyJointJobMemberResponse", args = responseArgs };
             ServiceLocator.Event.DispatchEvent(dispacher);
         }
 

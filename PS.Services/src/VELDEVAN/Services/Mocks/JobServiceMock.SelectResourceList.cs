@@ -41,8 +41,8 @@ namespace VELDEVAN.Services.Mocks
                         {
                             // Uses the same index i as the header, relying on the parallel-array
                             // rule above.
-                            var count2 = RecListAry_Normalizer[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Normalizer[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Normalizer_Item = (PropDict)RecListAry_Normalizer[i][j];
                                 // A null select throws in the same way once a set matches. Only
@@ -87,8 +87,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Imposition_Item = (PropDict)RecSetAry_Imposition[i];
                         if (recSet.Equals(RecSetAry_Imposition_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Imposition[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Imposition[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Imposition_Item = (PropDict)RecListAry_Imposition[i][j];
                                 if (select.Equals(RecListAry_Imposition_Item.Get<string>("JobRecListName")))
@@ -237,8 +237,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_CustomImposition_Item = (PropDict)RecSetAry_CustomImposition[i];
                         if (recSet.Equals(RecSetAry_CustomImposition_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_CustomImposition[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_CustomImposition[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_CustomImposition_Item = (PropDict)RecListAry_CustomImposition[i][j];
                                 if (select.Equals(RecListAry_CustomImposition_Item.Get<string>("JobRecListName")))
@@ -267,8 +267,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_PageNumber_Item = (PropDict)RecSetAry_PageNumber[i];
                         if (recSet.Equals(RecSetAry_PageNumber_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_PageNumber[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_PageNumber[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_PageNumber_Item = (PropDict)RecListAry_PageNumber[i][j];
                                 if (select.Equals(RecListAry_PageNumber_Item.Get<string>("JobRecListName")))
@@ -318,8 +318,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_PDFPreflight_Item = (PropDict)RecSetAry_PDFPreflight[i];
                         if (recSet.Equals(RecSetAry_PDFPreflight_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_PDFPreflight[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_PDFPreflight[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_PDFPreflight_Item = (PropDict)RecListAry_PDFPreflight[i][j];
                                 if (select.Equals(RecListAry_PDFPreflight_Item.Get<string>("JobRecListName")))
@@ -344,8 +344,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Trapping_Item = (PropDict)RecSetAry_Trapping[i];
                         if (recSet.Equals(RecSetAry_Trapping_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Trapping[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Trapping[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Trapping_Item = (PropDict)RecListAry_Trapping[i][j];
                                 if (select.Equals(RecListAry_Trapping_Item.Get<string>("JobRecListName")))
@@ -384,8 +384,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_CustomNote_Item = (PropDict)RecSetAry_CustomNote[i];
                         if (recSet.Equals(RecSetAry_CustomNote_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_CustomNote[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_CustomNote[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_CustomNote_Item = (PropDict)RecListAry_CustomNote[i][j];
                                 if (select.Equals(RecListAry_CustomNote_Item.Get<string>("JobRecListName")))
@@ -410,8 +410,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Note_Item = (PropDict)RecSetAry_Note[i];
                         if (recSet.Equals(RecSetAry_Note_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Note[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Note[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Note_Item = (PropDict)RecListAry_Note[i][j];
                                 if (select.Equals(RecListAry_Note_Item.Get<string>("JobRecListName")))
@@ -492,8 +492,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_ColorPatch_Item = (PropDict)RecSetAry_ColorPatch[i];
                         if (recSet.Equals(RecSetAry_ColorPatch_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_ColorPatch[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_ColorPatch[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_ColorPatch_Item = (PropDict)RecListAry_ColorPatch[i][j];
                                 if (select.Equals(RecListAry_ColorPatch_Item.Get<string>("JobRecListName")))
@@ -519,8 +519,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Watermark_Item = (PropDict)RecSetAry_Watermark[i];
                         if (recSet.Equals(RecSetAry_Watermark_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Watermark[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Watermark[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Watermark_Item = (PropDict)RecListAry_Watermark[i][j];
                                 if (select.Equals(RecListAry_Watermark_Item.Get<string>("JobRecListName")))
@@ -544,8 +544,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Form_Item = (PropDict)RecSetAry_Form[i];
                         if (recSet.Equals(RecSetAry_Form_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Form[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Form[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Form_Item = (PropDict)RecListAry_Form[i][j];
                                 if (select.Equals(RecListAry_Form_Item.Get<string>("JobRecListName")))
@@ -569,8 +569,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_SpecialToner_Item = (PropDict)RecSetAry_SpecialToner[i];
                         if (recSet.Equals(RecSetAry_SpecialToner_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_SpecialToner[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_SpecialToner[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_SpecialToner_Item = (PropDict)RecListAry_SpecialToner[i][j];
                                 if (select.Equals(RecListAry_SpecialToner_Item.Get<string>("JobRecListName")))
@@ -597,8 +597,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Lcds_Item = (PropDict)RecSetAry_Lcds[i];
                         if (recSet.Equals(RecSetAry_Lcds_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Lcds[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Lcds[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Lcds_Item = (PropDict)RecListAry_Lcds[i][j];
                                 if (select.Equals(RecListAry_Lcds_Item.Get<string>("JobRecListName")))
@@ -651,8 +651,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_InspectionLevel_Item = (PropDict)RecSetAry_InspectionLevel[i];
                         if (recSet.Equals(RecSetAry_InspectionLevel_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_InspectionLevel[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_InspectionLevel[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_InspectionLevel_Item = (PropDict)RecListAry_InspectionLevel[i][j];
                                 if (select.Equals(RecListAry_InspectionLevel_Item.Get<string>("JobRecListName")))
@@ -691,8 +691,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Ipds_Item = (PropDict)RecSetAry_Ipds[i];
                         if (recSet.Equals(RecSetAry_Ipds_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Ipds[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Ipds[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Ipds_Item = (PropDict)RecListAry_Ipds[i][j];
                                 if (select.Equals(RecListAry_Ipds_Item.Get<string>("JobRecListName")))
@@ -724,8 +724,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_AFPDS_Item = (PropDict)RecSetAry_AFPDS[i];
                         if (recSet.Equals(RecSetAry_AFPDS_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_AFPDS[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_AFPDS[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_AFPDS_Item = (PropDict)RecListAry_AFPDS[i][j];
                                 if (select.Equals(RecListAry_AFPDS_Item.Get<string>("JobRecListName")))
@@ -755,8 +755,8 @@ namespace VELDEVAN.Services.Mocks
                         var RecSetAry_Pcl_Item = (PropDict)RecSetAry_Pcl[i];
                         if (recSet.Equals(RecSetAry_Pcl_Item.Get<string>("JobRecSetName")))
                         {
-                            var count2 = RecListAry_Pcl[i].Length;
-                            for (int j = 0; j < count2; j++)
+                            var listCount = RecListAry_Pcl[i].Length;
+                            for (int j = 0; j < listCount; j++)
                             {
                                 var RecListAry_Pcl_Item = (PropDict)RecListAry_Pcl[i][j];
                                 if (select.Equals(RecListAry_Pcl_Item.Get<string>("JobRecListName")))
