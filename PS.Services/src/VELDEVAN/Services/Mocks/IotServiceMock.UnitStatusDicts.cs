@@ -68,11 +68,9 @@ namespace VELDEVAN.Services.Mocks
             for (int nIndex = 0; nIndex < 9; ++nIndex)
             {
                 string key1 = string.Format("operation{0}", nIndex);
-                int num1 = nIndex % 2 + 1;
-                info.Add(key1, num1);
+                info.Add(key1, nIndex % 2 + 1);
                 string key2 = string.Format("enable{0}", nIndex);
-                int num2 = nIndex % 2 + 1;
-                info.Add(key2, num2);
+                info.Add(key2, nIndex % 2 + 1);
             }
             props.Add("IOTCOMM_GET_ROLLER_COLLO_INFO_VER2", info);
             evtType = "Touch_UI_RollerColloInfo";
@@ -87,8 +85,7 @@ namespace VELDEVAN.Services.Mocks
             {
                 string key = string.Format("enable{0}", nIndex);
                 // This yields enable0 as 0 and enable1 as 1.
-                int num = nIndex % 2;
-                info.Add(key, num);
+                info.Add(key, nIndex % 2);
             }
             props.Add("IOTCOMM_GET_DRYER_HEATER_BREAK", info);
             evtType = "Touch_UI_DryerHeaterBreak";
@@ -554,15 +551,11 @@ namespace VELDEVAN.Services.Mocks
             PropDict info = new PropDict();
             for (int nIndex = 0; nIndex < 10; ++nIndex)
             {
-                int num1 = nIndex % 2 + 1;
-                info.Add("tank_status1" + nIndex.ToString(), num1);
+                info.Add("tank_status1" + nIndex.ToString(), nIndex % 2 + 1);
                 // tank_status2 is the opposite phase of tank_status1. Index 0 gives 1 and 2, and
                 // index 1 gives 2 and 1. tank_status always equals tank_status1.
-                int num2 = nIndex + 1;
-                int num3 = num2 % 2 + 1;
-                info.Add("tank_status2" + nIndex.ToString(), num3);
-                int num4 = nIndex % 2 + 1;
-                info.Add("tank_status" + nIndex.ToString(), num4);
+                info.Add("tank_status2" + nIndex.ToString(), (nIndex + 1) % 2 + 1);
+                info.Add("tank_status" + nIndex.ToString(), nIndex % 2 + 1);
             }
             props.Add("IOTCOMM_ASYNC_TANK_HEATER_STATUS", info);
             evtType = "Touch_UI_TankHeaterStatus";
@@ -580,8 +573,7 @@ namespace VELDEVAN.Services.Mocks
                     // The key joins the two indexes without a separator, so it is always exactly
                     // two digits while both loops stay below 10. Example: index1 3 and index2 4
                     // give "head_temp34" with the value 70.
-                    int num = (index1 + index2) * 10;
-                    info.Add("head_temp" + index1.ToString() + index2.ToString(), num);
+                    info.Add("head_temp" + index1.ToString() + index2.ToString(), (index1 + index2) * 10);
                 }
             }
             props.Add("IOTCOMM_ASYNC_HEAD_HEATER_TEMP", info);
