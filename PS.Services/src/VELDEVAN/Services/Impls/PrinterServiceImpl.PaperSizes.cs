@@ -20,7 +20,7 @@ namespace VELDEVAN.Services.Impls {
             // logs "retry(only once)".
             RetryableServiceProxy.start(key, () => {
                 GetStkResourceList request = new GetStkResourceList();
-                request.type = (uint)iotid;
+                request.type = iotid;
                 request.select = select;
                 ServiceProxy.GetStkResourceListAsync(request, new Action<GetStkResourceListCompletedEventArgs>(e => {
                     bool retry;
@@ -67,7 +67,7 @@ namespace VELDEVAN.Services.Impls {
 
             RetryableServiceProxy.start(key, () => {
                 SetStkResourceList request = new SetStkResourceList();
-                request.type = (uint)iotid;
+                request.type = iotid;
                 request.list = list;
                 ServiceProxy.SetStkResourceListAsync(request, new Action<SetStkResourceListCompletedEventArgs>(e => {
                     bool retry;

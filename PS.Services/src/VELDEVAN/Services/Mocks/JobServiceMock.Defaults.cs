@@ -84,15 +84,15 @@ namespace VELDEVAN.Services.Mocks
                 d.Add("BarcodeCutMarkPrintSide", (uint)0); // 印刷面
                 d.Add("BarcodeContent", "abc"); // バーコードコンテンツ
                 d.Add("BarcodeTextPrint", true); // バーコードの下にテキストを印刷する
-                d.Add("BarcodeOffsetX", (int)56693); // バーコード
-                d.Add("BarcodeOffsetY", (int)5669); // バーコード
+                d.Add("BarcodeOffsetX", 56693); // バーコード
+                d.Add("BarcodeOffsetY", 5669); // バーコード
                 d.Add("CutMarkWidth", (uint)8504); // 断切りマーク用紙サイズ（幅）
                 d.Add("CutMarkHeight", (uint)2835); // 断切りマーク用紙サイズ（高さ）
-                d.Add("CutMarkOffSetX", (int)5669); // 断切りマークオフセット量x方向
-                d.Add("CutMarkOffSetY", (int)5669); // 断切りマークオフセット量y方向
+                d.Add("CutMarkOffSetX", 5669); // 断切りマークオフセット量x方向
+                d.Add("CutMarkOffSetY", 5669); // 断切りマークオフセット量y方向
 
-                d.Add("BindingMargin", (int)5669); // 綴じ代
-                d.Add("BackMargin", (int)3402); // 背幅
+                d.Add("BindingMargin", 5669); // 綴じ代
+                d.Add("BackMargin", 3402); // 背幅
                 // The same centimetre-to-point conversion, but as Int32 because gaps are signed.
                 // With "0.00" the result is 0.
                 d.Add("GapX", Convert.ToInt32(RoundNum(double.Parse("0.00") * 72 * 20 / 2.54 / 20, 0))); // x方向隙間
@@ -183,7 +183,7 @@ namespace VELDEVAN.Services.Mocks
             // Added after the switch, so every type gets the result keys, including types with no
             // case, which return only these two entries.
             d.Add("bResult", true);
-            d.Add("nDetail", (int)0);
+            d.Add("nDetail", 0);
             
             callback(d);
         }

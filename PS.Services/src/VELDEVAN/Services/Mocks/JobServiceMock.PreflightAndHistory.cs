@@ -393,7 +393,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetDict.Add<string>("JobRecSetMemo", "This Resource Set is common system default.");
                         // Each record is 1000 seconds after the one before, starting at
                         // 1318586400; index 2 gives 1318588400.
-                        datetime_value = 1318586400 + (int)(i * 1000);
+                        datetime_value = 1318586400 + (i * 1000);
                         RecSetDict.Add<int>("JobRecSetDateTimeValue", datetime_value);
 
                         // The epoch is built with DateTimeKind.Local and AddSeconds applies no
@@ -409,7 +409,7 @@ namespace VELDEVAN.Services.Mocks
                         RecSetDict.Add<string>("JobRecSetName", string.Format("JOB_RECSET{0}", i));
                         RecSetDict.Add<string>("ResourceSetName", string.Format("JOB_RECSET{0}", i));
                         RecSetDict.Add<string>("JobRecSetMemo", string.Format("This Resource Set is created for common Resource Set{0}.", i));
-                        datetime_value = 1318586400 + (int)(i * 1000);
+                        datetime_value = 1318586400 + (i * 1000);
                         RecSetDict.Add<int>("JobRecSetDateTimeValue", datetime_value);
 
                         DateTime origin = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Local);
@@ -462,7 +462,7 @@ namespace VELDEVAN.Services.Mocks
 
                 {
                     ARRAY_SIZE_OF_RECORD_LIST = 15;
-                    int RecSetAry_Normalizer_Length = (int)RecSetAry_Normalizer.Length;
+                    int RecSetAry_Normalizer_Length = RecSetAry_Normalizer.Length;
                     for (int i = 0; i < RecSetAry_Normalizer_Length; i++)
                     {
                         var RecSetAry_Normalizer_Item = (PropDict)RecSetAry_Normalizer.item[i];
@@ -489,7 +489,7 @@ namespace VELDEVAN.Services.Mocks
                             // List times restart at 1318586400 for every set and step 1000 seconds
                             // per entry, so entries with the same index in different sets share a
                             // timestamp.
-                            datetime_value = 1318586400 + (int)(j * 1000);
+                            datetime_value = 1318586400 + (j * 1000);
                             RecListDict.Add<int>("JobRecListDateTimeValue", datetime_value);
 
                             // Even and odd entries get opposite flag values so both states appear

@@ -32,7 +32,7 @@ namespace VELDEVAN.Services.Mocks
                 MediaOptInfoSet.Add("paperWeightValue", (uint)90 + (uint)10 * (un % 10));
                 // Colours cycle through 0 to 7, so trays 8 and 9 repeat the colours of trays 0 and
                 // 1.
-                MediaOptInfoSet.Add("paperColor", (uint)un % 8);
+                MediaOptInfoSet.Add("paperColor", un % 8);
                 MediaOptInfoSet.Add("paperDrilled", (uint)1);
                 MediaOptInfoSet.Add("paperPreprinted", (uint)1);
                 MediaOptInfoSet.Add("paperTabbed", (uint)1);

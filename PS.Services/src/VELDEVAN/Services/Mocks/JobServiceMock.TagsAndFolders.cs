@@ -687,7 +687,7 @@ namespace VELDEVAN.Services.Mocks
             for (uint i = 1; i <= 5; i++){
                 for (uint j = 1; j <= 100; j++){
                     var pd = new PropDict();
-                    pd.Add("jobID", (uint)i);
+                    pd.Add("jobID", i);
                     pd.Add("reportID", j);
                     // Numbers are zero-padded. For example j = 7 gives hostJobNo "00007" and
                     // senderName "user007", and i = 2 gives reportName "JOB002-REP007".
@@ -710,7 +710,7 @@ namespace VELDEVAN.Services.Mocks
                     pd.Add("ripProcTime", i*10);
                     pd.Add("jdl", $"JDL{i:000}");
                     pd.Add("jde", $"JDE{j:000}");
-                    pd.Add("numRecord", (uint)j*1000);
+                    pd.Add("numRecord", j*1000);
                     pd.Add("printStart", DateTime.Now.AddSeconds(i*1000+j*10));
                     // printEnd is always now plus 180 s. For every i from 1 to 5, printStart is at
                     // least 1010 s after the call, so printEnd comes before printStart in every

@@ -334,20 +334,20 @@ namespace VELDEVAN.Services.Mocks {
                 }
                 // Three consecutive jobs share one workflow group. i = 7 is in group 2 at sequence
                 // 1, with product "Product2" and part "Part1".
-                props.Add<UInt32>("WfGroupId", (UInt32)(i / 3));
+                props.Add<UInt32>("WfGroupId", i / 3);
                 props.Add<UInt32>("WfGroupCount", 3);
-                props.Add<UInt32>("WfGroupSequence", (UInt32)(i % 3));
+                props.Add<UInt32>("WfGroupSequence", i % 3);
                 props.Add<String>("WfProductName", "Product" + (i / 3).ToString());
                 props.Add<String>("WfPartName", "Part" + (i % 3).ToString());
                 props.Add<String>("WfPaperId", "PaperID-" + (i % 3).ToString());
                 props.Add<String>("WfPaperName", "ParperName-" + (i % 3).ToString());
-                props.Add<UInt32>("InspectionNgPage", (UInt32)(i % 3));
-                props.Add<UInt32>("InspectionPurgeCount", (UInt32)(i % 5));
-                props.Add<UInt32>("InspectionOkPage", (UInt32)(i % 3));
-                props.Add<UInt32>("InspectionSavedPage", (UInt32)(i % 3));
-                props.Add<UInt32>("InspectionSettingMode", (UInt32)(i % 3));
+                props.Add<UInt32>("InspectionNgPage", i % 3);
+                props.Add<UInt32>("InspectionPurgeCount", i % 5);
+                props.Add<UInt32>("InspectionOkPage", i % 3);
+                props.Add<UInt32>("InspectionSavedPage", i % 3);
+                props.Add<UInt32>("InspectionSettingMode", i % 3);
                 props.Add<String>("InspectionTemplate", "Template" + (i % 5).ToString());
-                props.Add<UInt32>("LastInspectionSettingMode", (UInt32)(i % 3));
+                props.Add<UInt32>("LastInspectionSettingMode", i % 3);
                 props.Add<UInt32>("LastInspectionReportCreationMode", 2);
                 props.Add<UInt32>("PrintedInspectionNgPages", 0);
                 if (i % 3 == 0)
@@ -363,7 +363,7 @@ namespace VELDEVAN.Services.Mocks {
                 props.Add<UInt32>("PrintedWasteSheets", 0);
                 props.Add<String>("Name", name);
                 props.Add<UInt32>("SubId", 0);
-                props.Add<UInt32>("HistoryStatus", (UInt32)((i % 9) + 1));
+                props.Add<UInt32>("HistoryStatus", (i % 9) + 1);
                 props.Add<String>("LogicalPrinter", "LP" + (i % 5).ToString());
                 props.Add<String>("Template", "Template" + (i % 5).ToString());
                 CommonInfoEnum.COMM_COLOR_MODE colormode = (i % 2 == 0) ? CommonInfoEnum.COMM_COLOR_MODE.MODE_GRAY : CommonInfoEnum.COMM_COLOR_MODE.MODE_COLOR;
@@ -382,19 +382,19 @@ namespace VELDEVAN.Services.Mocks {
                 if (i % 7 == 0) {
                     props.Add<String>("MediaName", "Scock" + (i / 7).ToString());
                 }
-                props.Add<UInt32>("PaperType", (UInt32)(i % 25));
+                props.Add<UInt32>("PaperType", i % 25);
                 props.Add<String>("CustomPaperName", "テスト用紙_" + i.ToString());
-                props.Add<UInt32>("PaperColor", (UInt32)(i % 8));
-                props.Add<UInt32>("PaperWeight", (UInt32)(i % 10));
-                props.Add<UInt32>("PaperWeightValue", (UInt32)(90 + 10 * (i % 10)));
-                props.Add<UInt32>("PaperSize", (UInt32)(i % 20 + 1));
+                props.Add<UInt32>("PaperColor", i % 8);
+                props.Add<UInt32>("PaperWeight", i % 10);
+                props.Add<UInt32>("PaperWeightValue", 90 + 10 * (i % 10));
+                props.Add<UInt32>("PaperSize", i % 20 + 1);
                 props.Add<UInt32>("PaperSize_X", (UInt32)168378);
                 props.Add<UInt32>("PaperSize_Y", (UInt32)119055);
-                props.Add<UInt32>("DuplexMode", (UInt32)(i % 3));
+                props.Add<UInt32>("DuplexMode", i % 3);
                 // The color and mono counts always add up to i. i = 23 gives 20 color and 3 mono.
-                props.Add<UInt32>("ColorPageCount", (UInt32)(i - (i % 10)));
-                props.Add<UInt32>("MonoPageCount", (UInt32)(i % 10));
-                props.Add<UInt32>("Nup", (UInt32)(i % 4) + 1);
+                props.Add<UInt32>("ColorPageCount", i - (i % 10));
+                props.Add<UInt32>("MonoPageCount", i % 10);
+                props.Add<UInt32>("Nup", (i % 4) + 1);
                 props.Add<ulong>("PrintedLength", 0);
                 props.Add<String>("Account", "アカウント" + i.ToString());
                 props.Add<String>("Comment", "コメント" + i.ToString());
@@ -418,33 +418,33 @@ namespace VELDEVAN.Services.Mocks {
                 props.Add<UInt32>("PrintedLogicalPageCount", 10);
                 // Values are computed as UInt32 and widened to ulong. The largest, i * 4 at i =
                 // 199, is 796.
-                props.Add<ulong>("Coverage_K", (UInt32)(i * 4));
-                props.Add<ulong>("Coverage_C", (UInt32)(i));
+                props.Add<ulong>("Coverage_K", i * 4);
+                props.Add<ulong>("Coverage_C", i);
                 props.Add<ulong>("Coverage_M", 2);
-                props.Add<ulong>("Coverage_Y", (UInt32)(i * 3));
-                props.Add<ulong>("Coverage_B_GLD", (UInt32)(i % 10));
-                props.Add<ulong>("Coverage_B_SLV", (UInt32)((i % 10) * 2));
-                props.Add<ulong>("Coverage_B_CLR", (UInt32)((i % 10) * 3));
-                props.Add<ulong>("Coverage_B_WHT", (UInt32)((i % 10) * 4));
-                props.Add<ulong>("Coverage_B_RED", (UInt32)((i % 10) * 5));
-                props.Add<ulong>("Coverage_F_GLD", (UInt32)(i % 10 + 1));
-                props.Add<ulong>("Coverage_F_SLV", (UInt32)((i % 10 + 1) * 2));
-                props.Add<ulong>("Coverage_F_CLR", (UInt32)((i % 10 + 1) * 3));
-                props.Add<ulong>("Coverage_F_WHT", (UInt32)((i % 10 + 1) * 4));
-                props.Add<ulong>("Coverage_F_RED", (UInt32)((i % 10 + 1) * 5));
-                props.Add<ulong>("SPTonerPageCount", (UInt32)(i / 2));
+                props.Add<ulong>("Coverage_Y", i * 3);
+                props.Add<ulong>("Coverage_B_GLD", i % 10);
+                props.Add<ulong>("Coverage_B_SLV", (i % 10) * 2);
+                props.Add<ulong>("Coverage_B_CLR", (i % 10) * 3);
+                props.Add<ulong>("Coverage_B_WHT", (i % 10) * 4);
+                props.Add<ulong>("Coverage_B_RED", (i % 10) * 5);
+                props.Add<ulong>("Coverage_F_GLD", i % 10 + 1);
+                props.Add<ulong>("Coverage_F_SLV", (i % 10 + 1) * 2);
+                props.Add<ulong>("Coverage_F_CLR", (i % 10 + 1) * 3);
+                props.Add<ulong>("Coverage_F_WHT", (i % 10 + 1) * 4);
+                props.Add<ulong>("Coverage_F_RED", (i % 10 + 1) * 5);
+                props.Add<ulong>("SPTonerPageCount", i / 2);
                 // Per-toner page counts cycle on i / 2, so two adjacent jobs share the same value.
                 // Front counts are one step above back counts.
-                props.Add<ulong>("SPTonerPageCount_B_GLD", (UInt32)(i / 2 % 10));
-                props.Add<ulong>("SPTonerPageCount_B_SLV", (UInt32)((i / 2 % 10) * 2));
-                props.Add<ulong>("SPTonerPageCount_B_CLR", (UInt32)((i / 2 % 10) * 3));
-                props.Add<ulong>("SPTonerPageCount_B_WHT", (UInt32)((i / 2 % 10) * 4));
-                props.Add<ulong>("SPTonerPageCount_B_RED", (UInt32)((i / 2 % 10) * 5));
-                props.Add<ulong>("SPTonerPageCount_F_GLD", (UInt32)(i / 2 % 10 + 1));
-                props.Add<ulong>("SPTonerPageCount_F_SLV", (UInt32)((i / 2 % 10 + 1) * 2));
-                props.Add<ulong>("SPTonerPageCount_F_CLR", (UInt32)((i / 2 % 10 + 1) * 3));
-                props.Add<ulong>("SPTonerPageCount_F_WHT", (UInt32)((i / 2 % 10 + 1) * 4));
-                props.Add<ulong>("SPTonerPageCount_F_RED", (UInt32)((i / 2 % 10 + 1) * 5));
+                props.Add<ulong>("SPTonerPageCount_B_GLD", i / 2 % 10);
+                props.Add<ulong>("SPTonerPageCount_B_SLV", (i / 2 % 10) * 2);
+                props.Add<ulong>("SPTonerPageCount_B_CLR", (i / 2 % 10) * 3);
+                props.Add<ulong>("SPTonerPageCount_B_WHT", (i / 2 % 10) * 4);
+                props.Add<ulong>("SPTonerPageCount_B_RED", (i / 2 % 10) * 5);
+                props.Add<ulong>("SPTonerPageCount_F_GLD", i / 2 % 10 + 1);
+                props.Add<ulong>("SPTonerPageCount_F_SLV", (i / 2 % 10 + 1) * 2);
+                props.Add<ulong>("SPTonerPageCount_F_CLR", (i / 2 % 10 + 1) * 3);
+                props.Add<ulong>("SPTonerPageCount_F_WHT", (i / 2 % 10 + 1) * 4);
+                props.Add<ulong>("SPTonerPageCount_F_RED", (i / 2 % 10 + 1) * 5);
 
                 // 混合サイズジョブサンプル
                 List<UInt32> mixSizeJobs = new List<UInt32>() { 6, 16 };

@@ -649,7 +649,7 @@ namespace VELDEVAN.Services.Mocks
 			PrintService.PropDict tensionProps = new PrintService.PropDict();
 			// AllPullRate is the only tension value stored as int. The other tension values are
 			// uint 9000.
-			tensionProps.Add("AllPullRate", (int)99999);
+			tensionProps.Add("AllPullRate", 99999);
 			tensionProps.Add("PlPrintEnter", (uint)9000);
 			tensionProps.Add("PlAEnter", (uint)9000);
 			tensionProps.Add("PlAExit", (uint)9000);
@@ -728,7 +728,7 @@ namespace VELDEVAN.Services.Mocks
 			// 紙送り
 			PrintService.PropDict feedProps = new PrintService.PropDict();
 			feedProps.Add("FeedType", (uint)1);         // 0:磁気 1:光電
-            feedProps.Add("MeasurePitch", (int)99);
+            feedProps.Add("MeasurePitch", 99);
 			feedProps.Add("AddPrintRegistAdjust", (uint)99);			// WebTop		-999～999
 			feedProps.Add("AddPrintRepeatInteger", (uint)50);			// RepTop		   0～50
 			feedProps.Add("AddPrintRepeatMole", (uint)9);				// MoleRepTop	   1～9

@@ -548,28 +548,28 @@ namespace VELDEVAN.Services.Mocks
                     info.Add<UInt32>("RegistMark_VerSize2", (UInt32)7200);
                     info.Add<UInt32>("RegistMark_HorPos2", (UInt32)57600);
                     info.Add<UInt32>("RegistMark_VerPos2", (UInt32)57600);
-                    info.Add<Boolean>("RegistMark_SameSide1", (Boolean)true);
-                    info.Add<Boolean>("ActiveRegi_Hor", (Boolean)false);
+                    info.Add<Boolean>("RegistMark_SameSide1", true);
+                    info.Add<Boolean>("ActiveRegi_Hor", false);
                     info.Add<UInt32>("ActiveRegi_HorGain", (UInt32)0);
-                    info.Add<Boolean>("ActiveRegi_Vert", (Boolean)false);
+                    info.Add<Boolean>("ActiveRegi_Vert", false);
                     info.Add<UInt32>("TomboMarkUse", (UInt32)0);
                     info.Add<UInt32>("TomboMark_HorPos1", (UInt32)72000);
                     info.Add<UInt32>("TomboMark_VerPos1", (UInt32)57600);
                     info.Add<UInt32>("TomboMark_HorPos2", (UInt32)86400);
                     info.Add<UInt32>("TomboMark_VerPos2", (UInt32)100800);
-                    info.Add<Boolean>("TomboMark_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("TomboMark_SameSide1", false);
                     info.Add<UInt32>("VerifyCodeUse", (UInt32)0);
                     info.Add<UInt32>("VerifyCode_HorPos1", (UInt32)129600);
                     info.Add<UInt32>("VerifyCode_VerPos1", (UInt32)115200);
                     info.Add<UInt32>("VerifyCode_HorPos2", (UInt32)129600);
                     info.Add<UInt32>("VerifyCode_VerPos2", (UInt32)115200);
-                    info.Add<Boolean>("VerifyCode_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("VerifyCode_SameSide1", false);
                     info.Add<UInt32>("PageNumberUse", (UInt32)0);
                     info.Add<UInt32>("PageNumber_HorPos1", (UInt32)43200);
                     info.Add<UInt32>("PageNumber_VerPos1", (UInt32)86400);
                     info.Add<UInt32>("PageNumber_HorPos2", (UInt32)43200);
                     info.Add<UInt32>("PageNumber_VerPos2", (UInt32)86400);
-                    info.Add<Boolean>("PageNumber_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("PageNumber_SameSide1", false);
                 }
                 else
                 {
@@ -583,28 +583,28 @@ namespace VELDEVAN.Services.Mocks
                     info.Add<UInt32>("RegistMark_VerSize2", (UInt32)8640);
                     info.Add<UInt32>("RegistMark_HorPos2", (UInt32)72000);
                     info.Add<UInt32>("RegistMark_VerPos2", (UInt32)72000);
-                    info.Add<Boolean>("RegistMark_SameSide1", (Boolean)false);
-                    info.Add<Boolean>("ActiveRegi_Hor", (Boolean)false);
+                    info.Add<Boolean>("RegistMark_SameSide1", false);
+                    info.Add<Boolean>("ActiveRegi_Hor", false);
                     info.Add<UInt32>("ActiveRegi_HorGain", (UInt32)0);
-                    info.Add<Boolean>("ActiveRegi_Vert", (Boolean)false);
+                    info.Add<Boolean>("ActiveRegi_Vert", false);
                     info.Add<UInt32>("TomboMarkUse", (UInt32)1);
                     info.Add<UInt32>("TomboMark_HorPos1", (UInt32)86400);
                     info.Add<UInt32>("TomboMark_VerPos1", (UInt32)100800);
                     info.Add<UInt32>("TomboMark_HorPos2", (UInt32)115200);
                     info.Add<UInt32>("TomboMark_VerPos2", (UInt32)129600);
-                    info.Add<Boolean>("TomboMark_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("TomboMark_SameSide1", false);
                     info.Add<UInt32>("VerifyCodeUse", (UInt32)1);
                     info.Add<UInt32>("VerifyCode_HorPos1", (UInt32)144000);
                     info.Add<UInt32>("VerifyCode_VerPos1", (UInt32)129600);
                     info.Add<UInt32>("VerifyCode_HorPos2", (UInt32)144000);
                     info.Add<UInt32>("VerifyCode_VerPos2", (UInt32)158400);
-                    info.Add<Boolean>("VerifyCode_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("VerifyCode_SameSide1", false);
                     info.Add<UInt32>("PageNumberUse", (UInt32)1);
                     info.Add<UInt32>("PageNumber_HorPos1", (UInt32)72000);
                     info.Add<UInt32>("PageNumber_VerPos1", (UInt32)100800);
                     info.Add<UInt32>("PageNumber_HorPos2", (UInt32)57600);
                     info.Add<UInt32>("PageNumber_VerPos2", (UInt32)115200);
-                    info.Add<Boolean>("PageNumber_SameSide1", (Boolean)false);
+                    info.Add<Boolean>("PageNumber_SameSide1", false);
                 }
                 dict.Add(info);
             }

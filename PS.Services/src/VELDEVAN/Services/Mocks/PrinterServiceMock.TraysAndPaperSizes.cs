@@ -619,7 +619,7 @@ namespace VELDEVAN.Services.Mocks
             else
             {
                 dict.Add<bool>("bResult", false);
-                dict.Add<int>("nDetail", (int)-16);
+                dict.Add<int>("nDetail", -16);
             }
             result.Invoke(dict);
         }
@@ -742,7 +742,7 @@ namespace VELDEVAN.Services.Mocks
             else
             {
                 dict.Add<bool>("bResult", false);
-                dict.Add<int>("nDetail", (int)-16);
+                dict.Add<int>("nDetail", -16);
             }
             result.Invoke(dict);
         }

@@ -136,7 +136,7 @@ namespace VELDEVAN.Services.Mocks
             for ( uint i = 0; i < IotCount; i++)
             {
                 var d = new PropDict();
-                d.Add("Id", (uint)(i + 1));
+                d.Add("Id", i + 1);
                 d.Add("EngineType", (uint)EngineType);
                 d.Add("FeedType", (uint)FeedType);
                 // KEYK and FUDO report single-sided; every other engine, including unknown ones,
@@ -305,7 +305,7 @@ namespace VELDEVAN.Services.Mocks
             PropDict d = new PropDict();
             // The returned IotId is always 1, whatever iotId was passed.
             d.Add("IotId", (uint)1);
-            d.Add("IsFuserWarmup", (bool)false);
+            d.Add("IsFuserWarmup", false);
             d.Add("FuserWaitTime", (uint)00);
             callback(d,ServiceResult.OK);
         }
@@ -326,7 +326,7 @@ namespace VELDEVAN.Services.Mocks
                 PropDict d = new PropDict();
                 d.Add("Number", (uint)1);//tray1
                 d.Add("Abbr", "1");
-                d.Add("Status", (int)0);
+                d.Add("Status", 0);
                 d.Add("Size", (uint)3);
                 d.Add("Width", (uint)119055);
                 d.Add("Height", (uint)168378);
@@ -341,7 +341,7 @@ namespace VELDEVAN.Services.Mocks
                 // Tray 1 reports the current _feederLevel before the rotation below updates it,
                 // while other trays read the updated value; with _feederLevel at 100, tray 1 shows
                 // 100 and trays A2-1/A2-2 show 70.
-                d.Add("CurrentLevel", (uint)(iotId == 1 ? _feederLevel : 100));
+                d.Add("CurrentLevel", iotId == 1 ? _feederLevel : 100);
                 d.Add("MaxLevel", (uint)100);
 
                 d.Add("DefValue", (uint)1);
@@ -377,7 +377,7 @@ namespace VELDEVAN.Services.Mocks
                 d = new PropDict();
                 d.Add("Number", (uint)2);//tray2
                 d.Add("Abbr", "2");
-                d.Add("Status", (int)0);
+                d.Add("Status", 0);
                 d.Add("Size", (uint)1);
                 d.Add("Width", (uint)238110);
                 d.Add("Height", (uint)168378);
@@ -409,7 +409,7 @@ namespace VELDEVAN.Services.Mocks
                 // partly filled and non-null.
                 d.Add("Number", Tray3List[this.EngineType]);
                 d.Add("Abbr", "A1-1");
-                d.Add("Status", (int)2);
+                d.Add("Status", 2);
                 d.Add("Size", (uint)2);
                 d.Add("Width", (uint)168378);
                 d.Add("Height", (uint)119055);
@@ -445,11 +445,11 @@ namespace VELDEVAN.Services.Mocks
                             d.Set("CurrentLevel", (uint)0);
                             break;
                         case 100:
-                            d.Set("Status", (int)0);
+                            d.Set("Status", 0);
                             d.Set("CurrentLevel", (uint)100);
                             break;
                         case 70:
-                            d.Set("Status", (int)0);
+                            d.Set("Status", 0);
                             d.Set("CurrentLevel", (uint)20);
                             break;
                     }
@@ -458,7 +458,7 @@ namespace VELDEVAN.Services.Mocks
                 d = new PropDict();
                 d.Add("Number", Tray4List[this.EngineType]);
                 d.Add("Abbr", "A1-2");
-                d.Add("Status", (int)0);
+                d.Add("Status", 0);
                 d.Add("Size", (uint)20);
                 d.Add("Width", (uint)100000);
                 d.Add("Height", (uint)100000);
@@ -485,13 +485,13 @@ namespace VELDEVAN.Services.Mocks
                 // first call sees _feederLevel at 40 gets status -1 for tray A1-2.
                 if (_feederLevel == 40)
                 {
-                    d.Set("Status", (int)-1);
+                    d.Set("Status", -1);
                 }
 
                 d = new PropDict();
                 d.Add("Number", Tray6List[this.EngineType]);
                 d.Add("Abbr", "A2-1");
-                d.Add("Status", (int)0);
+                d.Add("Status", 0);
                 d.Add("Size", (uint)3);
                 d.Add("Width", (uint)119055);
                 d.Add("Height", (uint)168378);
@@ -503,7 +503,7 @@ namespace VELDEVAN.Services.Mocks
                 d.Add("Weight", (uint)4);
                 d.Add("WeightVal",(uint)100);
                 d.Add("Tab", (uint)0);
-                d.Add("CurrentLevel", (uint)(iotId == 1 ? _feederLevel : 100));
+                d.Add("CurrentLevel", iotId == 1 ? _feederLevel : 100);
                 d.Add("MaxLevel", (uint)100);
 
                 d.Add("DefValue", (uint)1);
@@ -520,7 +520,7 @@ namespace VELDEVAN.Services.Mocks
 
                 d.Add("Number", Tray7List[this.EngineType]);
                 d.Add("Abbr", "A2-2");
-                d.Add("Status", (int)0);
+                d.Add("Status", 0);
                 d.Add("Size", (uint)3);
                 d.Add("Width", (uint)119055);
                 d.Add("Height", (uint)168378);
@@ -532,7 +532,7 @@ namespace VELDEVAN.Services.Mocks
                 d.Add("Weight", (uint)4);
                 d.Add("WeightVal",(uint)100);
                 d.Add("Tab", (uint)0);
-                d.Add("CurrentLevel", (uint)(iotId == 1 ? _feederLevel : 100));
+                d.Add("CurrentLevel", iotId == 1 ? _feederLevel : 100);
                 d.Add("MaxLevel", (uint)100);
 
                 d.Add("DefValue", (uint)1);
@@ -549,7 +549,7 @@ namespace VELDEVAN.Services.Mocks
 
                 d.Add("Number", (uint)5);
                 d.Add("Abbr", "A2-3");
-                d.Add("Status", (int)2);
+                d.Add("Status", 2);
                 d.Add("Size", (uint)2);
                 d.Add("Width", (uint)168378);
                 d.Add("Height", (uint)119055);
@@ -576,7 +576,7 @@ namespace VELDEVAN.Services.Mocks
                 // This last tray has no Abbr key, so readers of the list must handle its absence.
                 d = new PropDict();
                 d.Add("Number", (uint)9);
-                d.Add("Status", (int)2);
+                d.Add("Status", 2);
                 d.Add("Size", (uint)2);
                 d.Add("Width", (uint)168378);
                 d.Add("Height", (uint)119055);
@@ -649,8 +649,8 @@ namespace VELDEVAN.Services.Mocks
         {
             Logger.Debug("returing mock alignment adjustment");
             var ret = new PropDict();
-            ret.Add("AlignmentAdjustmentX", (int)0);
-            ret.Add("AlignmentAdjustmentY", (int)0);
+            ret.Add("AlignmentAdjustmentX", 0);
+            ret.Add("AlignmentAdjustmentY", 0);
 
             callback(ret, ServiceResult.OK);
         }

@@ -49,9 +49,9 @@ namespace VELDEVAN.Services.Mocks
         {
             // Communication Log Setting
             _comLogSettingDict = new PropDict();
-            _comLogSettingDict.Add("SaveType", (Int32)1);
-            _comLogSettingDict.Add("KeepDays", (Int32)30);
-            _comLogSettingDict.Add("KeepHistories", (Int32)1000);
+            _comLogSettingDict.Add("SaveType", 1);
+            _comLogSettingDict.Add("KeepDays", 30);
+            _comLogSettingDict.Add("KeepHistories", 1000);
 
             // 送信ログ
             _sendLogsArray = new PropArray();
@@ -64,7 +64,7 @@ namespace VELDEVAN.Services.Mocks
             log1.Add("RequiredTime", (UInt64)0);
             log1.Add("Nums", (UInt32)25);
             log1.Add("Result", (UInt32)1);
-            log1.Add("ErrorNumber", (Int32)0);
+            log1.Add("ErrorNumber", 0);
             _sendLogsArray.Add(log1);
             PropDict log2 = new PropDict();
             log2.Add("Address", "BBB@mail.example");
@@ -73,7 +73,7 @@ namespace VELDEVAN.Services.Mocks
             log2.Add("RequiredTime", (UInt64)0);
             log2.Add("Nums", (UInt32)5);
             log2.Add("Result", (UInt32)2);
-            log2.Add("ErrorNumber", (Int32)0);
+            log2.Add("ErrorNumber", 0);
             _sendLogsArray.Add(log2);
             PropDict log3 = new PropDict();
             log3.Add("Address", "CCC@mail.example");
@@ -82,7 +82,7 @@ namespace VELDEVAN.Services.Mocks
             log3.Add("RequiredTime", (UInt64)150);
             log3.Add("Nums", (UInt32)10);
             log3.Add("Result", (UInt32)3);
-            log3.Add("ErrorNumber", (Int32)0);
+            log3.Add("ErrorNumber", 0);
             _sendLogsArray.Add(log3);
             PropDict log4 = new PropDict();
             log4.Add("Address", "DDD@mail.example");
@@ -91,7 +91,7 @@ namespace VELDEVAN.Services.Mocks
             log4.Add("RequiredTime", (UInt64)358);
             log4.Add("Nums", (UInt32)55);
             log4.Add("Result", (UInt32)5);
-            log4.Add("ErrorNumber", (Int32)122);
+            log4.Add("ErrorNumber", 122);
             _sendLogsArray.Add(log4);
 
             // 受信ログ
@@ -103,7 +103,7 @@ namespace VELDEVAN.Services.Mocks
             log5.Add("RequiredTime", (UInt64)0);
             log5.Add("Nums", (UInt32)0);
             log5.Add("Result", (UInt32)1);
-            log5.Add("ErrorNumber", (Int32)0);
+            log5.Add("ErrorNumber", 0);
             _receiveLogsArray.Add(log5);
             PropDict log6 = new PropDict();
             log6.Add("Sender", "III@mail.example");
@@ -112,7 +112,7 @@ namespace VELDEVAN.Services.Mocks
             log6.Add("RequiredTime", (UInt64)0);
             log6.Add("Nums", (UInt32)3);
             log6.Add("Result", (UInt32)2);
-            log6.Add("ErrorNumber", (Int32)0);
+            log6.Add("ErrorNumber", 0);
             _receiveLogsArray.Add(log6);
             // This entry repeats the sender, subject and start time of the previous one and
             // differs only in its result and error number, so rows cannot be told apart by those
@@ -124,7 +124,7 @@ namespace VELDEVAN.Services.Mocks
             log7.Add("RequiredTime", (UInt64)0);
             log7.Add("Nums", (UInt32)7);
             log7.Add("Result", (UInt32)6);
-            log7.Add("ErrorNumber", (Int32)353);
+            log7.Add("ErrorNumber", 353);
             _receiveLogsArray.Add(log7);
 
             // 転送ログ
@@ -136,7 +136,7 @@ namespace VELDEVAN.Services.Mocks
             log8.Add("StartTime", DateTime.Parse("2011/10/01 12:00:00"));
             log8.Add("RequiredTime", (UInt64)0);
             log8.Add("Result", (UInt32)1);
-            log8.Add("ErrorNumber", (Int32)0);
+            log8.Add("ErrorNumber", 0);
             _transLogsArray.Add(log8);
             PropDict log9 = new PropDict();
             log9.Add("Destination", "FTPServer1.example");
@@ -144,7 +144,7 @@ namespace VELDEVAN.Services.Mocks
             log9.Add("StartTime", DateTime.Parse("2011/11/01 12:00:00"));
             log9.Add("RequiredTime", (UInt64)0);
             log9.Add("Result", (UInt32)2);
-            log9.Add("ErrorNumber", (Int32)0);
+            log9.Add("ErrorNumber", 0);
             _transLogsArray.Add(log9);
             PropDict log10 = new PropDict();
             log10.Add("Destination", "FTPServer2.example");
@@ -152,32 +152,32 @@ namespace VELDEVAN.Services.Mocks
             log10.Add("StartTime", DateTime.Parse("2012/03/01 12:15:00"));
             log10.Add("RequiredTime", (UInt64)800);
             log10.Add("Result", (UInt32)3);
-            log10.Add("ErrorNumber", (Int32)158);
+            log10.Add("ErrorNumber", 158);
             _transLogsArray.Add(log10);
 
             // Backup Items
             _backupItems = new PropDict();
-            _backupItems.Add("Setting", (Boolean)true);
-            _backupItems.Add("Font", (Boolean)false);
-            _backupItems.Add("License", (Boolean)false);
-            _backupItems.Add("ProccessingJobs", (Boolean)false);
-            _backupItems.Add("HoldJobs", (Boolean)true);
-            _backupItems.Add("ErrorJobs", (Boolean)true);
-            _backupItems.Add("PreviewBox", (Boolean)true);
-            _backupItems.Add("ScanBox", (Boolean)false);
-            _backupItems.Add("MailBox", (Boolean)false);
-            _backupItems.Add("SetPassword", (Boolean)true);
+            _backupItems.Add("Setting", true);
+            _backupItems.Add("Font", false);
+            _backupItems.Add("License", false);
+            _backupItems.Add("ProccessingJobs", false);
+            _backupItems.Add("HoldJobs", true);
+            _backupItems.Add("ErrorJobs", true);
+            _backupItems.Add("PreviewBox", true);
+            _backupItems.Add("ScanBox", false);
+            _backupItems.Add("MailBox", false);
+            _backupItems.Add("SetPassword", true);
             _backupItems.Add("Password", "ABC");
 
             // Font Keeping Disk
             _fontDiskArray = new PropArray();
             PropDict disk = new PropDict();
-            disk.Add("DiskNumber", (Int32)0);
+            disk.Add("DiskNumber", 0);
             disk.Add("Drive", "C:");
             disk.Add("Path", "\\Font");
             _fontDiskArray.Add(disk);
             disk = new PropDict();
-            disk.Add("DiskNumber", (Int32)1);
+            disk.Add("DiskNumber", 1);
             disk.Add("Drive", "D:");
             disk.Add("Path", "\\Font");
             _fontDiskArray.Add(disk);
@@ -284,7 +284,7 @@ namespace VELDEVAN.Services.Mocks
             // Type 0 entries are addressed by Address, while Type 1 entries leave Address empty
             // and use HostName and DomainName. The add, edit and delete methods select entries by
             // this Type.
-            destination.Add("Type", (Int32)0);
+            destination.Add("Type", 0);
             destination.Add("Address", "ftp01.example");
             destination.Add("HostName", "");
             destination.Add("DomainName", "");
@@ -297,7 +297,7 @@ namespace VELDEVAN.Services.Mocks
             _destinationArray.Add(destination);
             destination = new PropDict();
             destination.Add("DestName", "FTP Server #02");
-            destination.Add("Type", (Int32)0);
+            destination.Add("Type", 0);
             destination.Add("Address", "ftp02.example");
             destination.Add("HostName", "");
             destination.Add("DomainName", "");
@@ -310,7 +310,7 @@ namespace VELDEVAN.Services.Mocks
             _destinationArray.Add(destination);
             destination = new PropDict();
             destination.Add("DestName", "Windows Server #01");
-            destination.Add("Type", (Int32)1);
+            destination.Add("Type", 1);
             destination.Add("Address", "");
             destination.Add("HostName", "WinServ01");
             destination.Add("DomainName", "WORKGROUP01");
@@ -323,7 +323,7 @@ namespace VELDEVAN.Services.Mocks
             _destinationArray.Add(destination);
             destination = new PropDict();
             destination.Add("DestName", "Windows Server #02");
-            destination.Add("Type", (Int32)1);
+            destination.Add("Type", 1);
             destination.Add("Address", "");
             destination.Add("HostName", "WinServ02");
             destination.Add("DomainName", "WORKGROUP02");
@@ -933,7 +933,7 @@ namespace VELDEVAN.Services.Mocks
                 {
                     PropDict propDict = new PropDict();
                     propDict.Add("FileName", "Folder_" + i);
-                    propDict.Add("FileType", (Int32)2);
+                    propDict.Add("FileType", 2);
                     DateTime dtModified = DateTime.Now;
                     // Up to 1,000,000 seconds (about 11.6 days) plus 1 to 999 days are added to
                     // the current time, so every generated modified time lies in the future.
@@ -948,7 +948,7 @@ namespace VELDEVAN.Services.Mocks
                 {
                     PropDict propDict = new PropDict();
                     propDict.Add("FileName", "LOG_" + i + ".log");
-                    propDict.Add("FileType", (Int32)3);
+                    propDict.Add("FileType", 3);
                     DateTime dtModified = DateTime.Now;
                     dtModified = dtModified.AddSeconds(rnd.Next(1, 1000000));
                     dtModified = dtModified.AddDays(rnd.Next(1, 1000));
@@ -961,7 +961,7 @@ namespace VELDEVAN.Services.Mocks
                 {
                     PropDict propDict = new PropDict();
                     propDict.Add("FileName", "DOC_" + i + ".doc");
-                    propDict.Add("FileType", (Int32)3);
+                    propDict.Add("FileType", 3);
                     DateTime dtModified = DateTime.Now;
                     dtModified = dtModified.AddSeconds(rnd.Next(1, 1000000));
                     dtModified = dtModified.AddDays(rnd.Next(1, 1000));
@@ -974,7 +974,7 @@ namespace VELDEVAN.Services.Mocks
                 {
                     PropDict propDict = new PropDict();
                     propDict.Add("FileName", "ZIP_" + i + ".zip");
-                    propDict.Add("FileType", (Int32)3);
+                    propDict.Add("FileType", 3);
                     DateTime dtModified = DateTime.Now;
                     dtModified = dtModified.AddSeconds(rnd.Next(1, 1000000));
                     dtModified = dtModified.AddDays(rnd.Next(1, 1000));
@@ -987,14 +987,14 @@ namespace VELDEVAN.Services.Mocks
             {
                 PropDict propDict = new PropDict();
                 propDict.Add("FileName", "C:");
-                propDict.Add("FileType", (Int32)1);
+                propDict.Add("FileType", 1);
                 propDict.Add("ModifiedTime", DateTime.MinValue);
                 propDict.Add("Size", (Int64)0);
                 arrProp.Add(propDict);
 
                 propDict = new PropDict();
                 propDict.Add("FileName", "D:");
-                propDict.Add("FileType", (Int32)1);
+                propDict.Add("FileType", 1);
                 propDict.Add("ModifiedTime", DateTime.MinValue);
                 propDict.Add("Size", (Int64)0);
                 arrProp.Add(propDict);
