@@ -35,7 +35,7 @@ namespace VELDEVAN.Services.Mocks {
 			switch( type ) {
 			// This branch never touches is_new, so a preflight edit always reports success. It
 			// writes in place at lsNum instead of appending.
-			case 8:		// PDF/Xチェック
+			case (int)ResourceType.PDFPreflight:		// PDF/Xチェック
 				rsCount = RecSetAry_PDFPreflight.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_PDFPreflight.item[i]);
@@ -120,7 +120,7 @@ namespace VELDEVAN.Services.Mocks {
 				//
 				RecListAry_PDFPreflight[rsNum].Set(lsNum, add_list);
 				break;
-			case 14:	// ページ番号
+			case (int)ResourceType.PageNumber:	// ページ番号
 				rsCount = RecSetAry_PageNumber.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_PageNumber.item[i]);
@@ -192,7 +192,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_PageNumber[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 15:	// 個別指定メモ
+			case (int)ResourceType.CustomNote:	// 個別指定メモ
 				rsCount = RecSetAry_CustomNote.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_CustomNote.item[i]);
@@ -233,7 +233,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_CustomNote[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 16:	// ノート
+			case (int)ResourceType.Note:	// ノート
 				rsCount = RecSetAry_Note.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_Note.item[i]);
@@ -327,7 +327,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_Note[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 17:	// カラーパッチ
+			case (int)ResourceType.ColorPatch:	// カラーパッチ
 				rsCount = RecSetAry_ColorPatch.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_ColorPatch.item[i]);
@@ -367,7 +367,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_ColorPatch[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 6:		// 透かし
+			case (int)ResourceType.Watermark:		// 透かし
 				rsCount = RecSetAry_Watermark.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_Watermark.item[i]);
@@ -408,7 +408,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_Watermark[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 9:		// フォーム
+			case (int)ResourceType.Form:		// フォーム
 				rsCount = RecSetAry_Form.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_Form.item[i]);
@@ -448,7 +448,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_Form[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 7:		// 特定Markトナー
+			case (int)ResourceType.SpecialToner:		// 特定Markトナー
 				rsCount = RecSetAry_SpecialToner.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_SpecialToner.item[i]);
@@ -488,7 +488,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_SpecialToner[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 5:		// 個別定義マーク
+			case (int)ResourceType.UserRegistmark:		// 個別定義マーク
 				rsCount = RecSetAry_UserRegistmark.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_UserRegistmark.item[i]);
@@ -527,7 +527,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_UserRegistmark[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 20:	// IPDS
+			case (int)ResourceType.Ipds:	// IPDS
 				rsCount = RecSetAry_Ipds.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_Ipds.item[i]);
@@ -579,7 +579,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_Ipds[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 19:	// AFPDS
+			case (int)ResourceType.AFPDS:	// AFPDS
 				rsCount = RecSetAry_AFPDS.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_AFPDS.item[i]);
@@ -627,7 +627,7 @@ namespace VELDEVAN.Services.Mocks {
 					RecListAry_AFPDS[rsNum].Set(lsNum, add_list);
 				}
 				break;
-			case 21:	// PCLXL
+			case (int)ResourceType.Pcl:	// PCLXL
 				rsCount = RecSetAry_Pcl.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_Pcl.item[i]);
@@ -669,7 +669,7 @@ namespace VELDEVAN.Services.Mocks {
 				break;
 			// This branch edits in place and never sets is_new, so it always reports success. It
 			// does not set rsNum or lsNum.
-			case 23:	// 検品レベル
+			case (int)ResourceType.InspectionLevel:	// 検品レベル
 				rsCount = RecSetAry_InspectionLevel.Length;
 				for( int i=0; i<rsCount; i++ ) {
 					PropDict rec_info_to_tmp = (PropDict)(RecSetAry_InspectionLevel.item[i]);

@@ -21,7 +21,7 @@ namespace VELDEVAN.Services.Mocks
             switch (type)
             {
                 // Normalizer
-                case 3:
+                case (int)ResourceType.Normalizer:
                     if (RecSetAry_Normalizer != null)
                     {
                         int count = RecSetAry_Normalizer.Length;
@@ -113,7 +113,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Imposition
-                case 2:
+                case (int)ResourceType.Imposition:
                     if (RecSetAry_Imposition != null)
                     {
                         int count = RecSetAry_Imposition.Length;
@@ -286,7 +286,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Booklet Layout
-                case 24:
+                case (int)ResourceType.CustomImposer:
                     if (RecSetAry_Normalizer != null)
                     {
                         int count = RecSetAry_Normalizer.Length;
@@ -338,7 +338,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Page Number
-                case 14:
+                case (int)ResourceType.PageNumber:
 
                     if (RecSetAry_PageNumber != null)
                     {
@@ -413,7 +413,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Trapping
-                case 4:
+                case (int)ResourceType.Trapping:
                     if (RecSetAry_Trapping != null)
                     {
                         int count = RecSetAry_Trapping.Length;
@@ -480,7 +480,7 @@ namespace VELDEVAN.Services.Mocks
 
                     break;
                 // Custom Note
-                case 15:
+                case (int)ResourceType.CustomNote:
                     if (RecSetAry_CustomNote != null)
                     {
                         int count = RecSetAry_CustomNote.Length;
@@ -527,7 +527,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Printalig
-                case 16:
+                case (int)ResourceType.Note:
                     // This case searches the RecSetAry_Note and RecListAry_Note arrays.
                     if (RecSetAry_Note != null)
                     {
@@ -627,7 +627,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Color Patch
-                case 17:
+                case (int)ResourceType.ColorPatch:
                     if (RecSetAry_ColorPatch != null)
                     {
                         int count = RecSetAry_ColorPatch.Length;
@@ -673,7 +673,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Watermark
-                case 6:
+                case (int)ResourceType.Watermark:
                     if (RecSetAry_Watermark != null)
                     {
                         int count = RecSetAry_Watermark.Length;
@@ -743,7 +743,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Form
-                case 9:
+                case (int)ResourceType.Form:
                     if (RecSetAry_Form != null)
                     {
                         int count = RecSetAry_Form.Length;
@@ -817,7 +817,7 @@ namespace VELDEVAN.Services.Mocks
 
                     break;
                 // SpecialToner
-                case 7:
+                case (int)ResourceType.SpecialToner:
                     if (RecSetAry_SpecialToner != null)
                     {
                         int count = RecSetAry_SpecialToner.Length;
@@ -879,7 +879,7 @@ namespace VELDEVAN.Services.Mocks
                 // Inspection entries live in one flat set array where each item holds the set name
                 // in item[0] and the list name in item[1]. A single comparison therefore matches
                 // both names.
-                case 22:
+                case (int)ResourceType.Inspection:
                     // The count is read once, before the loop, so entries appended during the loop
                     // are not revisited.
                     int inspectionResourceCount = RecSetAry_Inspection.Length;
@@ -910,7 +910,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // User Registmark
-                case 5:
+                case (int)ResourceType.UserRegistmark:
                     if (RecSetAry_UserRegistmark != null)
                     {
                         int count = RecSetAry_UserRegistmark.Length;
@@ -956,7 +956,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // LCDS
-                case 18:
+                case (int)ResourceType.Lcds:
                     if (RecSetAry_Lcds != null)
                     {
                         int count = RecSetAry_Lcds.Length;
@@ -1052,7 +1052,7 @@ namespace VELDEVAN.Services.Mocks
 
                     break;
                 // IPDS
-                case 20:
+                case (int)ResourceType.Ipds:
                     if (RecSetAry_Ipds != null)
                     {
                         int count = RecSetAry_Ipds.Length;
@@ -1113,7 +1113,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // AFPDS
-                case 19:
+                case (int)ResourceType.AFPDS:
                     if (RecSetAry_AFPDS != null)
                     {
                         int count = RecSetAry_AFPDS.Length;
@@ -1172,7 +1172,7 @@ namespace VELDEVAN.Services.Mocks
 
                     break;
                 // PCL
-                case 21:
+                case (int)ResourceType.Pcl:
                     if (RecSetAry_Pcl != null)
                     {
                         int count = RecSetAry_Pcl.Length;
@@ -1221,7 +1221,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Inspection Level ADD
-                case 23:
+                case (int)ResourceType.InspectionLevel:
                     // This case uses the same flat layout as the inspection case: item[0] holds
                     // the set name and item[1] the list name. The count is read before the loop.
                     int ArrayCount = RecSetAry_InspectionLevel.Length;

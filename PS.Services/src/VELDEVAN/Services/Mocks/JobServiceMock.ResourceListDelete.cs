@@ -21,7 +21,7 @@ namespace VELDEVAN.Services.Mocks
             switch (type)
             {
                 // Normalizer 
-                case 3:
+                case (int)ResourceType.Normalizer:
                     // With no set array loaded there is nothing to search, and the call still
                     // reports success.
                     if (RecSetAry_Normalizer != null)
@@ -62,7 +62,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Imposition 
-                case 2:
+                case (int)ResourceType.Imposition:
                     // Same filtering as the other list-based kinds, but applied to the Imposition
                     // arrays.
                     if (RecSetAry_Imposition != null)
@@ -93,7 +93,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // CustomImposition 
-                case 24:
+                case (int)ResourceType.CustomImposer:
                     // Same filtering, applied to the CustomImposition arrays.
                     if (RecSetAry_CustomImposition != null)
                     {
@@ -123,7 +123,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // PageNumber 
-                case 14:
+                case (int)ResourceType.PageNumber:
                     // Same filtering, applied to the PageNumber arrays.
                     if (RecSetAry_PageNumber != null)
                     {
@@ -153,7 +153,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // PDFPreflight 
-                case 8:
+                case (int)ResourceType.PDFPreflight:
                     // Same filtering, applied to the PDFPreflight arrays.
                     if (RecSetAry_PDFPreflight != null)
                     {
@@ -183,7 +183,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Trapping 
-                case 4:
+                case (int)ResourceType.Trapping:
                     // Same filtering, applied to the Trapping arrays.
                     if (RecSetAry_Trapping != null)
                     {
@@ -213,7 +213,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // CustomNote 
-                case 15:
+                case (int)ResourceType.CustomNote:
                     // Same filtering, applied to the CustomNote arrays.
                     if (RecSetAry_CustomNote != null)
                     {
@@ -243,7 +243,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Note 
-                case 16:
+                case (int)ResourceType.Note:
                     // Same filtering, applied to the Note arrays.
                     if (RecSetAry_Note != null)
                     {
@@ -273,7 +273,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // ColorPatch 
-                case 17:
+                case (int)ResourceType.ColorPatch:
                     // Same filtering, applied to the ColorPatch arrays.
                     if (RecSetAry_ColorPatch != null)
                     {
@@ -303,7 +303,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Watermark 
-                case 6:
+                case (int)ResourceType.Watermark:
                     // Same filtering, applied to the Watermark arrays.
                     if (RecSetAry_Watermark != null)
                     {
@@ -333,7 +333,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Form 
-                case 9:
+                case (int)ResourceType.Form:
                     // Same filtering, applied to the Form arrays.
                     if (RecSetAry_Form != null)
                     {
@@ -363,7 +363,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // SpecialToner 
-                case 7:
+                case (int)ResourceType.SpecialToner:
                     // Same filtering, applied to the SpecialToner arrays.
                     if (RecSetAry_SpecialToner != null)
                     {
@@ -393,7 +393,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Inspection 
-                case 22:
+                case (int)ResourceType.Inspection:
                     // Inspection is not stored as per-set lists. The bucket array is derived
                     // entirely from the flat RecSetAry_Inspection.
                     if (RecSetAry_Inspection != null)
@@ -430,7 +430,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // UserRegistmark 
-                case 5:
+                case (int)ResourceType.UserRegistmark:
                     // Same filtering, applied to the UserRegistmark arrays.
                     if (RecSetAry_UserRegistmark != null)
                     {
@@ -460,7 +460,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Lcds 
-                case 18:
+                case (int)ResourceType.Lcds:
                     // Lcds uses the same set lookup as the other kinds, but it matches entries on
                     // a composite key.
                     if (RecSetAry_Lcds != null)
@@ -495,7 +495,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Ipds 
-                case 20:
+                case (int)ResourceType.Ipds:
                     // Same filtering, applied to the Ipds arrays.
                     if (RecSetAry_Ipds != null)
                     {
@@ -525,7 +525,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // AFPDS 
-                case 19:
+                case (int)ResourceType.AFPDS:
                     // Same filtering, applied to the AFPDS arrays.
                     if (RecSetAry_AFPDS != null)
                     {
@@ -555,7 +555,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Pcl 
-                case 21:
+                case (int)ResourceType.Pcl:
                     // Same filtering, applied to the Pcl arrays.
                     if (RecSetAry_Pcl != null)
                     {
@@ -585,7 +585,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // InspectionLevel        
-                case 23:
+                case (int)ResourceType.InspectionLevel:
                     // InspectionLevel uses the same flat layout as Inspection, with item[0] as the
                     // set name and item[1] as the entry name. As with Inspection, its buckets are
                     // compacted after removals.

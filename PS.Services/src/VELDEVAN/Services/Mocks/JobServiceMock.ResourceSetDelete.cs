@@ -14,7 +14,7 @@ namespace VELDEVAN.Services.Mocks
         {
             switch (type)
             {
-                case 3:
+                case (int)ResourceType.Normalizer:
                     // A null array means no sets of this type exist; nothing is changed and the
                     // call still reports success.
                     if (RecSetAry_Normalizer != null)
@@ -76,7 +76,7 @@ namespace VELDEVAN.Services.Mocks
                     }
 
                     break;
-                case 2:
+                case (int)ResourceType.Imposition:
                     if (RecSetAry_Imposition != null)
                     {
                         int recSetCnt = RecSetAry_Imposition.Length;
@@ -110,7 +110,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 24:
+                case (int)ResourceType.CustomImposer:
                     if (RecSetAry_CustomImposition != null)
                     {
                         int recSetCnt = RecSetAry_CustomImposition.Length;
@@ -143,7 +143,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 14:
+                case (int)ResourceType.PageNumber:
                     if (RecSetAry_PageNumber != null)
                     {
                         int recSetCnt = RecSetAry_PageNumber.Length;
@@ -176,7 +176,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 8:
+                case (int)ResourceType.PDFPreflight:
                     if (RecSetAry_PDFPreflight != null)
                     {
                         int recSetCnt = RecSetAry_PDFPreflight.Length;
@@ -209,7 +209,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 4:
+                case (int)ResourceType.Trapping:
                     if (RecSetAry_Trapping != null)
                     {
                         int recSetCnt = RecSetAry_Trapping.Length;
@@ -242,7 +242,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 15:
+                case (int)ResourceType.CustomNote:
                     if (RecSetAry_CustomNote != null)
                     {
                         int recSetCnt = RecSetAry_CustomNote.Length;
@@ -274,7 +274,7 @@ namespace VELDEVAN.Services.Mocks
                     }
 
                     break;
-                case 16:
+                case (int)ResourceType.Note:
                     if (RecSetAry_Note != null)
                     {
                         int recSetCnt = RecSetAry_Note.Length;
@@ -306,7 +306,7 @@ namespace VELDEVAN.Services.Mocks
                     }
 
                     break;
-                case 17:
+                case (int)ResourceType.ColorPatch:
                     if (RecSetAry_ColorPatch != null)
                     {
                         int recSetCnt = RecSetAry_ColorPatch.Length;
@@ -339,7 +339,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 6:
+                case (int)ResourceType.Watermark:
                     if (RecSetAry_Watermark != null)
                     {
                         int recSetCnt = RecSetAry_Watermark.Length;
@@ -372,7 +372,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 9:
+                case (int)ResourceType.Form:
                     if (RecSetAry_Form != null)
                     {
                         int recSetCnt = RecSetAry_Form.Length;
@@ -405,7 +405,7 @@ namespace VELDEVAN.Services.Mocks
 
 
                     break;
-                case 7:
+                case (int)ResourceType.SpecialToner:
                     if (RecSetAry_SpecialToner != null)
                     {
                         int recSetCnt = RecSetAry_SpecialToner.Length;
@@ -437,7 +437,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
 
-                case 18:
+                case (int)ResourceType.Lcds:
                     // These sets have a different layout from the other types, so survivors are
                     // rebuilt with their own keys.
                     if (RecSetAry_Lcds != null)

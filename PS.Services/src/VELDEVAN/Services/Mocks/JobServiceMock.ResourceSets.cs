@@ -257,7 +257,7 @@ namespace VELDEVAN.Services.Mocks
             RecSetDict = new PropDict();
             switch (type)
             {
-                case 3:  //Normalizer
+                case (int)ResourceType.Normalizer:  //Normalizer
                     if (RecSetAry_Normalizer != null)
                     {
                         int cnt = RecSetAry_Normalizer.Length;
@@ -284,7 +284,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 2:  //ImpositionControl
+                case (int)ResourceType.Imposition:  //ImpositionControl
                     if (RecSetAry_Imposition != null)
                     {
                         int cnt = RecSetAry_Imposition.Length;
@@ -306,7 +306,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Type 24 reads the custom imposition sets, not the imposition sets used by type
                 // 2.
-                case 24:  //ImpositionControl
+                case (int)ResourceType.CustomImposer:  //ImpositionControl
                     if (RecSetAry_CustomImposition != null)
                     {
                         int cnt = RecSetAry_CustomImposition.Length;
@@ -326,7 +326,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 14:  //PageNumber
+                case (int)ResourceType.PageNumber:  //PageNumber
                     if (RecSetAry_PageNumber != null)
                     {
                         int cnt = RecSetAry_PageNumber.Length;
@@ -346,7 +346,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 8:  //PdfPreflight
+                case (int)ResourceType.PDFPreflight:  //PdfPreflight
                     if (RecSetAry_PDFPreflight != null)
                     {
                         int cnt = RecSetAry_PDFPreflight.Length;
@@ -366,7 +366,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 4:  //Trapping
+                case (int)ResourceType.Trapping:  //Trapping
                     if (RecSetAry_Trapping != null)
                     {
                         int cnt = RecSetAry_Trapping.Length;
@@ -386,7 +386,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 15:  //CustomNote
+                case (int)ResourceType.CustomNote:  //CustomNote
                     if (RecSetAry_CustomNote != null)
                     {
                         int cnt = RecSetAry_CustomNote.Length;
@@ -406,7 +406,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 16:  //Note
+                case (int)ResourceType.Note:  //Note
                     if (RecSetAry_Note != null)
                     {
                         int cnt = RecSetAry_Note.Length;
@@ -426,7 +426,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 17:  //ColorPatch
+                case (int)ResourceType.ColorPatch:  //ColorPatch
                     if (RecSetAry_ColorPatch != null)
                     {
                         int cnt = RecSetAry_ColorPatch.Length;
@@ -446,7 +446,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 6:  //Watermark
+                case (int)ResourceType.Watermark:  //Watermark
                     if (RecSetAry_Watermark != null)
                     {
                         int cnt = RecSetAry_Watermark.Length;
@@ -466,7 +466,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 9:  //Form
+                case (int)ResourceType.Form:  //Form
                     if (RecSetAry_Form != null)
                     {
                         int cnt = RecSetAry_Form.Length;
@@ -486,7 +486,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 7:  //SpecialToner
+                case (int)ResourceType.SpecialToner:  //SpecialToner
                     if (RecSetAry_SpecialToner != null)
                     {
                         int cnt = RecSetAry_SpecialToner.Length;
@@ -506,7 +506,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 5:  //UserRegistmark
+                case (int)ResourceType.UserRegistmark:  //UserRegistmark
                     if (RecSetAry_UserRegistmark != null)
                     {
                         int cnt = RecSetAry_UserRegistmark.Length;

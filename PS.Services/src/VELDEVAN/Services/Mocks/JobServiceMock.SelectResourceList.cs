@@ -28,7 +28,7 @@ namespace VELDEVAN.Services.Mocks
             {
                 // Category 3: Normalizer settings. A match copies the common name, comment and
                 // timestamp fields plus the flags and page geometry.
-                case 3:
+                case (int)ResourceType.Normalizer:
                     count = RecSetAry_Normalizer.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -80,7 +80,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Category 2: Imposition, the largest category. Most fields copy straight from the
                 // stored entry, but several are fixed values or converted, as noted below.
-                case 2:
+                case (int)ResourceType.Imposition:
                     count = RecSetAry_Imposition.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -230,7 +230,7 @@ namespace VELDEVAN.Services.Mocks
                 // Category 24: custom imposition. BookBind, SheetDirection and BindOrientation are
                 // returned as int here, while category 2 returns them as string or enum. Callers
                 // must use the type that matches the category.
-                case 24:
+                case (int)ResourceType.CustomImposer:
                     count = RecSetAry_CustomImposition.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -260,7 +260,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Category 14: page numbering. Font and background colours come as an id plus
                 // separate C, M, Y and K ints.
-                case 14:
+                case (int)ResourceType.PageNumber:
                     count = RecSetAry_PageNumber.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -311,7 +311,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Category 8: PDF preflight. This is the only category that returns both the
                 // JobRecListDateTime string and the numeric JobRecListDateTimeValue.
-                case 8:
+                case (int)ResourceType.PDFPreflight:
                     count = RecSetAry_PDFPreflight.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -337,7 +337,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Category 4: trapping. InkStyle_list is the stored entry's own PropArray, not a
                 // copy built here.
-                case 4:
+                case (int)ResourceType.Trapping:
                     count = RecSetAry_Trapping.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -377,7 +377,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Category 15: custom note. strRecData is passed through as an unparsed string.
-                case 15:
+                case (int)ResourceType.CustomNote:
                     count = RecSetAry_CustomNote.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -403,7 +403,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Category 16: note. Each flag says whether a setting is shown in the note.
-                case 16:
+                case (int)ResourceType.Note:
                     count = RecSetAry_Note.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -485,7 +485,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Category 17: colour patch. It returns only the common fields and the patch file
                 // name.
-                case 17:
+                case (int)ResourceType.ColorPatch:
                     count = RecSetAry_ColorPatch.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -512,7 +512,7 @@ namespace VELDEVAN.Services.Mocks
                 // Categories 6, 9 and 7 share one shape: common fields, a file name and
                 // JobTemplateName. The keys are added in a different order from other categories,
                 // but that does not matter for keyed reads.
-                case 6:
+                case (int)ResourceType.Watermark:
                     count = RecSetAry_Watermark.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -537,7 +537,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 9:
+                case (int)ResourceType.Form:
                     count = RecSetAry_Form.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -562,7 +562,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 7:
+                case (int)ResourceType.SpecialToner:
                     count = RecSetAry_SpecialToner.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -590,7 +590,7 @@ namespace VELDEVAN.Services.Mocks
                 // Category 18: LCDS. It matches on JobRecListName but does not return
                 // JobRecListName, JobRecListComment or JobRecListDateTimeValue. Callers cannot use
                 // those keys to confirm a hit.
-                case 18:
+                case (int)ResourceType.Lcds:
                     count = RecSetAry_Lcds.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -644,7 +644,7 @@ namespace VELDEVAN.Services.Mocks
                 // Category 23: inspection level. DetectLevel is a nested PropDict, and
                 // SizeThreshold and ColorThreshold are arrays, all passed through from the stored
                 // entry.
-                case 23:
+                case (int)ResourceType.InspectionLevel:
                     count = RecSetAry_InspectionLevel.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -684,7 +684,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Categories 20 and 19 share IPDS/AFPDS-style fields. Only category 20 adds
                 // Force2up and ForceSimplex.
-                case 20:
+                case (int)ResourceType.Ipds:
                     count = RecSetAry_Ipds.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -717,7 +717,7 @@ namespace VELDEVAN.Services.Mocks
                         }
                     }
                     break;
-                case 19:
+                case (int)ResourceType.AFPDS:
                     count = RecSetAry_AFPDS.Length;
                     for (int i = 0; i < count; i++)
                     {
@@ -748,7 +748,7 @@ namespace VELDEVAN.Services.Mocks
                     }
                     break;
                 // Category 21: PCL. MediaOptInfo is passed through as the stored PropArray.
-                case 21:
+                case (int)ResourceType.Pcl:
                     count = RecSetAry_Pcl.Length;
                     for (int i = 0; i < count; i++)
                     {

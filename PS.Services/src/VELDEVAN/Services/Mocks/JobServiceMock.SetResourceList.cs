@@ -36,7 +36,7 @@ namespace VELDEVAN.Services.Mocks
                 // by key. The caller must supply them in this exact order: name, comment, thirteen
                 // flags, then width, height and dpi. A flag slot that does not hold a bool throws
                 // InvalidCastException. The same happens when a size slot does not hold an int.
-                case 3:  //Image Adjustment Recipe
+                case (int)ResourceType.Normalizer:  //Image Adjustment Recipe
                     max = RecSetAry_Normalizer.Length;
                     // Linear search over the set names. The first set whose JobRecSetName equals
                     // select wins.
@@ -121,7 +121,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // This is the only kind whose set array is created on first use. The other kinds
                 // expect their RecSetAry_* and RecListAry_* to exist already.
-                case 2:  //Presentation Editing Recipe
+                case (int)ResourceType.Imposition:  //Presentation Editing Recipe
                     // Lazy initialisation means the first store of this kind starts from the sets
                     // returned by InitJobResourceImposition.
                     if(RecSetAry_Imposition == null){
@@ -279,7 +279,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Page numbering recipes. Same search and add-or-replace rule, keyed on
                 // JobRecListName within the set named by select.
-                case 14:  //Page number adding recipe
+                case (int)ResourceType.PageNumber:  //Page number adding recipe
                     max = RecSetAry_PageNumber.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -354,7 +354,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // PDF check recipes store only the name and the two time fields. A comment or any
                 // other key in list is not kept.
-                case 8:  //PDF check recipe
+                case (int)ResourceType.PDFPreflight:  //PDF check recipe
                     max = RecSetAry_PDFPreflight.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -398,7 +398,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Trapping recipes. Scalars are copied by key, and the ink style list is stored as
                 // the PropArray from list.
-                case 4:   //Trapping Recipe
+                case (int)ResourceType.Trapping:   //Trapping Recipe
                     max = RecSetAry_Trapping.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -457,7 +457,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Custom note recipes keep just a file name besides the common name, comment and
                 // time fields.
-                case 15:   //Custom memo number adding record
+                case (int)ResourceType.CustomNote:   //Custom memo number adding record
                     max = RecSetAry_CustomNote.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -501,7 +501,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Note recipes are a fixed set of bool switches, copied by key. Each key must be
                 // present in list with a bool value.
-                case 16:   //Memo adjustment duly pursuant record
+                case (int)ResourceType.Note:   //Memo adjustment duly pursuant record
                     max = RecSetAry_Note.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -587,7 +587,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
 
                 // Color patch recipes keep just a file name besides the common fields.
-                case 17:   //Color patch adding record
+                case (int)ResourceType.ColorPatch:   //Color patch adding record
                     max = RecSetAry_ColorPatch.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -631,7 +631,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Watermark recipes. WatermarkColorTypeValue is copied at the top level, and the
                 // nested WatermarkInfo is rebuilt key by key.
-                case 6:   //Watermark overlay record
+                case (int)ResourceType.Watermark:   //Watermark overlay record
                     max = RecSetAry_Watermark.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -691,7 +691,7 @@ namespace VELDEVAN.Services.Mocks
                     break;
 
                 // Form overlay recipes. The nested FormInfo is rebuilt from the listed keys only.
-                case 9:    //Form overlay recipe
+                case (int)ResourceType.Form:    //Form overlay recipe
                     max = RecSetAry_Form.Length;
                     for (int i = 0; i < max; i++)
                     {
@@ -759,7 +759,7 @@ namespace VELDEVAN.Services.Mocks
 
                 // Clear pattern overlay recipes. The nested ClearPatternInfo is rebuilt from six
                 // keys.
-                case 7:    //Clear pattern overlay recipe
+                case (int)ResourceType.SpecialToner:    //Clear pattern overlay recipe
                     max = RecSetAry_SpecialToner.Length;
                     for (int i = 0; i < max; i++)
                     {
