@@ -1,23 +1,22 @@
+using System.Windows;
 using System.Windows.Controls;
-
+using System.Windows.Controls.Primitives;
+using VELDEVAN.Controls;
 using VELDEVAN.Framework;
-
 
 namespace VELDEVAN.JobProperty.Views
 {
-    /// <summary>
-    /// AutoSelectTrayPaperColor.xaml 的交互逻辑
-    /// </summary>
-    public partial class AutoSelectTrayPaperColor : VELDEVAN.Controls.UserControl, IJobProperty
+    public partial class AutoSelectTrayPaperType : VELDEVAN.Controls.UserControl, IJobProperty
     {
-        public AutoSelectTrayPaperColor()
+        public AutoSelectTrayPaperType()
         {
-            // InitializeComponent must run first, because it creates paperColorCustomName and the
-            // next lines would otherwise dereference null.
             InitializeComponent();
-            ((TextBox)paperColorCustomName).MaxLength = TextInputFilter.RESOURCE_CUSTOM_NAME_LENGTH;
-            // The filter is attached after the length cap is set.
-            new TextInputFilter().AddTextChangedEventHander(paperColorCustomName);
+  
+            // The custom-name limit is set before the handler is attached; no character filter is
+            // configured here, unlike the resource-name panels.
+            paperTypeCustomName.MaxLength = TextInputFilter.RESOURCE_CUSTOM_NAME_LENGTH;
+            TextInputFilter filter = new TextInputFilter();
+            filter.AddTextChangedEventHander(this.paperTypeCustomName);
         }
     }
 }
