@@ -329,7 +329,7 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 else
                 {
-                    _originalDict.Set("MarginUI", (int)0);
+                    _originalDict.Set("MarginUI", 0);
                 }
 
 
@@ -355,7 +355,7 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 else
                 {
-                    _originalDict.Set("OutlineEmphasisUI", (int)0);
+                    _originalDict.Set("OutlineEmphasisUI", 0);
                 }
 
                 // These UI flags hold the inverse of the stored settings.

@@ -21,7 +21,7 @@ namespace VELDEVAN.JobProperty.Models {
             // with empty strings. A null list, or a list with no item array, yields exactly 8
             // empty strings.
             var strp = new PropArray();
-            if (props == null || (object[]) props.item == null) {
+            if (props == null || props.item == null) {
                 for (var i = 0; i < 8; i++) {
                     strp.Add<string>("");
                 }
@@ -30,7 +30,7 @@ namespace VELDEVAN.JobProperty.Models {
 
             // Each entry is a dictionary keyed by "type", and its value is read from "current".
             // The "type" value decides how "current" is read and formatted.
-            foreach (PropDict p in (object[]) props.item) {
+            foreach (PropDict p in props.item) {
                 uint type = p.Get<uint>("type");
                 switch (type) {
                     // Quality is shown as its raw number, for example a current value of 3 gives
@@ -184,8 +184,8 @@ namespace VELDEVAN.JobProperty.Models {
             // Any null string that was added, such as a null name, is replaced with an empty
             // string, so consumers never see null.
             for (var i = 0; i < strp.Length; i++) {
-                if (((object[]) strp.item)[i] == null) {
-                    ((object[]) strp.item)[i] = "";
+                if (strp.item[i] == null) {
+                    strp.item[i] = "";
                 }
             }
 

@@ -320,24 +320,24 @@ namespace VELDEVAN.JobProperty.Models
 
             // A tray value equal to MEDIA_SELECTION_CODE means the paper is chosen by media name
             // instead of by tray, so a media name must be set.
-            if (this.TrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.MediaName))
+            if (this.TrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.MediaName))
             {
                 validator.ValidateMandatory(this.MediaName, "JobProps_PaperTray_Media_NoSelected");
             }
 
             // Blank front and back pages and separators need a media name only when they are
             // switched on and picked by media.
-            if (this.BlankPapersFrontTrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.BlankPapersFrontMediaName) && this.BlankPapersFront)
+            if (this.BlankPapersFrontTrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.BlankPapersFrontMediaName) && this.BlankPapersFront)
             {
                 validator.ValidateMandatory(this.BlankPapersFrontMediaName, "JobProps_BeginJob_Media_NoSelected");
             }
 
-            if (this.BlankPapersBackTrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.BlankPapersBackMediaName) && this.BlankPapersBack)
+            if (this.BlankPapersBackTrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.BlankPapersBackMediaName) && this.BlankPapersBack)
             {
                 validator.ValidateMandatory(this.BlankPapersBackMediaName, "JobProps_LastJob_Media_NoSelected");
             }
 
-            if (this.SeparatorsTrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.SeparatorsMediaName) && this.Separators)
+            if (this.SeparatorsTrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.SeparatorsMediaName) && this.Separators)
             {
                 validator.ValidateMandatory(this.SeparatorsMediaName, "JobProps_Specify_Media_NoSelected");
             }
@@ -345,7 +345,7 @@ namespace VELDEVAN.JobProperty.Models
             // The cover tray media applies only to booklet imposition.
             if (int.Parse(this.ImpositionTypeUI) == (int)ImpositionTypeCollectionModel.ImpositionTypeEnum.IMPOSITION_BOOKLET)
             {
-                if (this.Imposition1stTrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.Imposition1stMediaName))
+                if (this.Imposition1stTrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.Imposition1stMediaName))
                 {
                     validator.ValidateMandatory(this.Imposition1stMediaName, "JobProps_CoverTray_Media_NoSelected");
                 }
@@ -403,7 +403,7 @@ namespace VELDEVAN.JobProperty.Models
                 validator.ValidateMandatory(this.ImpositionWaterMarkName, "JobProps_Imposition_WaterMarkName_Empty");
             }
 
-            if (this.CoverPageTrayUI.Equals((int)TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.CoverPageMediaName))
+            if (this.CoverPageTrayUI.Equals(TrayCollectionModel.MEDIA_SELECTION_CODE) && string.IsNullOrEmpty(this.CoverPageMediaName))
             {
                 validator.ValidateMandatory(this.CoverPageMediaName, "JobProps_PrintCoverPage_Media_NoSelected");
             }

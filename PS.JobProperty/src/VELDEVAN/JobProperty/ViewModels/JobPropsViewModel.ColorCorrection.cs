@@ -543,7 +543,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 			// The UI range is centred on zero while the model is offset by 3; for example, a model
 			// value of 3 shows as 0 and a UI value of -2 is stored as 1. A model value below 3
 			// gives a negative UI value through the int cast.
-			get { return (int)Model.ImageSRgbAutoBrightness - 3; }
+			get { return Model.ImageSRgbAutoBrightness - 3; }
 			// Assigning int to the model assumes its type accepts this sum; a UI value below -3
 			// would make a negative stored value.
 			set { Model.ImageSRgbAutoBrightness = value + 3; }
@@ -554,7 +554,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 		public int ImageContrast
 		{
 			// Same offset of 3: model 5 shows as +2.
-			get { return (int)Model.ImageContrast - 3; }
+			get { return Model.ImageContrast - 3; }
 			set { Model.ImageContrast = value + 3; }
 		}
 		/// <summary>
@@ -563,7 +563,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 		public int ImageVividness
 		{
 			// Same offset of 3 as contrast.
-			get { return (int)Model.ImageVividness - 3; }
+			get { return Model.ImageVividness - 3; }
 			set { Model.ImageVividness = value + 3; }
 		}
 		/// <summary>
@@ -593,7 +593,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 		public int ImageTexture
 		{
 			// Same offset of 3 as the other image sliders.
-			get { return (int)Model.ImageTexture - 3; }
+			get { return Model.ImageTexture - 3; }
 			set { Model.ImageTexture = value + 3; }
 		}
 

@@ -609,7 +609,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
                 // Only U and Z fold types can enable this; every other fold, including no fold,
                 // returns false.
-                switch ((int)int.Parse(Model.Fold))
+                switch (int.Parse(Model.Fold))
                 {
                     case (int)FOLD.FOLD_TYPE1U:
                     case (int)FOLD.FOLD_TYPE1Z:
@@ -710,7 +710,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                         return false;
                 }
 
-                switch ((int)int.Parse(Model.Fold))
+                switch (int.Parse(Model.Fold))
                 {
                     case (int)FOLD.FOLD_TYPE1U:
                     case (int)FOLD.FOLD_TYPE1Z:

@@ -1336,7 +1336,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                 }
                 // If either side is grey (0), this is disabled regardless of the checkbox. Both
                 // modes must be integer strings or int.Parse throws.
-                if (int.Parse((string)base.Model.ColorMode) == 0 || int.Parse((string)base.Model.BackSideColorMode) == 0)
+                if (int.Parse(base.Model.ColorMode) == 0 || int.Parse(base.Model.BackSideColorMode) == 0)
                 {
                     return false;
                 }

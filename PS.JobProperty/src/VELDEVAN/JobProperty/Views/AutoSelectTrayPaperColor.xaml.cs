@@ -1,5 +1,3 @@
-using System.Windows.Controls;
-
 using VELDEVAN.Framework;
 
 
@@ -15,7 +13,7 @@ namespace VELDEVAN.JobProperty.Views
             // InitializeComponent must run first, because it creates paperColorCustomName and the
             // next lines would otherwise dereference null.
             InitializeComponent();
-            ((TextBox)paperColorCustomName).MaxLength = TextInputFilter.RESOURCE_CUSTOM_NAME_LENGTH;
+            paperColorCustomName.MaxLength = TextInputFilter.RESOURCE_CUSTOM_NAME_LENGTH;
             // The filter is attached after the length cap is set.
             new TextInputFilter().AddTextChangedEventHander(paperColorCustomName);
         }
