@@ -714,7 +714,7 @@ namespace VELDEVAN.JobProperty.Models
                             // Type value 0 is an insert sheet; only inserts and exceptions get
                             // extra fields, and records of any other type are added with media
                             // data only.
-                            if ((int)item.SpecialPageType == 0)
+                            if (item.SpecialPageType == SpecialPageTypeEnum.TYPE_INSERTS)
                             {
                                 // Enum-like numbers are stored as strings (position mode, duplex,
                                 // colour, shift) because the item model exposes these fields as

@@ -526,7 +526,7 @@ namespace VELDEVAN.JobProperty.Models
                 // The finish direction read from the UI decides the rotation here. It is written
                 // after the size branch above, so the value set here is the RotationAngle that
                 // remains.
-                if (finishDirUI == (uint)1)
+                if (finishDirUI == (uint)COMM_FINISH_SHEET_DIRECTION.COMM_FINISH_LANDSCAPE)
                 {
                     this._modifiedDict.Set<COMM_ROTATE>("RotationAngle", COMM_ROTATE.COMM_ROTATE_90);
                 }
