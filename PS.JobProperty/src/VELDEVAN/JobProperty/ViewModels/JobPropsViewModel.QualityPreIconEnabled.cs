@@ -202,8 +202,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                 if (int.Parse(Model.ColorMode) == 0 || int.Parse(Model.BackSideColorMode) == 0)
                     return false;
 
-                int tmp = int.Parse(Model.OverPrintWarning);
-                switch ((OVERPRINT_WARNING)tmp)
+                switch ((OVERPRINT_WARNING)int.Parse(Model.OverPrintWarning))
                 {
                     // Both off values of the overprint warning disable composite overprint; every
                     // other value, including unlisted ones, falls to the model flag.
@@ -534,8 +533,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             get
             {
                 // High-speed RIP mode disables high-speed EPS; RipMode must parse as an integer.
-                int tmp = int.Parse(RipMode);
-                if (tmp == (int)RIP_MODE.RIP_HIGH_SPEED)
+                if (int.Parse(RipMode) == (int)RIP_MODE.RIP_HIGH_SPEED)
                     return false;
 
                 return Model.IsHighSpeedEpsPreIconEnabled;
