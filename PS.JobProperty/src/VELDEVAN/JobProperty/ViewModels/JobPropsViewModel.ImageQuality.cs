@@ -272,14 +272,14 @@ namespace VELDEVAN.JobProperty.ViewModels
                 {
                     if (int.Parse(this.PrinterMode) == 11)
                     {
-                        return 0;
+                        return OUTLINEEMPHASISLEVEL_CONTONE600_MINIMUM;
                     }
                     else if (int.Parse(this.PrinterMode) == 12)
                     {
-                        return -2;
+                        return OUTLINEEMPHASISLEVEL_SCREEN1200_MINIMUMM;
                     }
                 }
-                return 1;
+                return OUTLINEEMPHASISLEVEL_MINIMUM;
             }
 
         }
@@ -291,9 +291,9 @@ namespace VELDEVAN.JobProperty.ViewModels
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_3321_P &&
                     int.Parse(this.PrinterMode) == 12)
                 {
-                    return 2;
+                    return OUTLINEEMPHASISLEVEL_SCREEN1200_MAXIMUM;
                 }
-                return 4;
+                return OUTLINEEMPHASISLEVEL_MAXIMUM;
             }
         }
         public bool OutlineEmphasis
