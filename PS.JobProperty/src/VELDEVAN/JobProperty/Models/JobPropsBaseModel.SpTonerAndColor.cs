@@ -185,8 +185,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// as double to suit range controls. The stored channels are uint, and nothing here clamps
 		/// them.
 		/// </summary>
-		public double SpTonerColorReplaceFrontCmykMin { get { return 0; } }
-		public double SpTonerColorReplaceFrontCmykMax { get { return 100; } }
+		public double SpTonerColorReplaceFrontCmykMin { get { return SPTONERCOLORREPLACEFRONTCMYK_MIN; } }
+		public double SpTonerColorReplaceFrontCmykMax { get { return SPTONERCOLORREPLACEFRONTCMYK_MAX; } }
 		public uint SpTonerColorReplaceRedFront
 		{
 			get { return Get<uint>(nameof(SpTonerColorReplaceRedFront)); }
@@ -207,8 +207,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// Fixed bounds for the front RGB channels: 0 to 255, one byte per channel. For example,
 		/// pure red is 255, 0, 0.
 		/// </summary>
-		public double SpTonerColorReplaceFrontRgbMin { get { return 0; } }
-		public double SpTonerColorReplaceFrontRgbMax { get { return 255; } }
+		public double SpTonerColorReplaceFrontRgbMin { get { return SPTONERCOLORREPLACEFRONTRGB_MIN; } }
+		public double SpTonerColorReplaceFrontRgbMax { get { return SPTONERCOLORREPLACEFRONTRGB_MAX; } }
 		public uint SpTonerColorReplaceToleranceFront
 		{
 			get { return Get<uint>(nameof(SpTonerColorReplaceToleranceFront)); }
@@ -219,8 +219,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// Fixed bounds for the front color-match tolerance: 0 to 5. The setter does not enforce
 		/// them, so values outside this range must be kept out by the caller or the UI.
 		/// </summary>
-		public double SpTonerColorReplaceToleranceFrontMin { get { return 0; } }
-		public double SpTonerColorReplaceToleranceFrontMax { get { return 5; } }
+		public double SpTonerColorReplaceToleranceFrontMin { get { return SPTONERCOLORREPLACETOLERANCEFRONT_MIN; } }
+		public double SpTonerColorReplaceToleranceFrontMax { get { return SPTONERCOLORREPLACETOLERANCEFRONT_MAX; } }
 		/// <summary>
 		/// This is a UI-side value kept next to the flag SpTonerSpecifyColorFront. Neither setter
 		/// updates the other, so whoever changes one has to keep the pair in step.
@@ -468,8 +468,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// <summary>
 		/// Back CMYK bounds, 0 to 100, the same as the front.
 		/// </summary>
-		public double SpTonerColorReplaceBackCmykMin { get { return 0; } }
-		public double SpTonerColorReplaceBackCmykMax { get { return 100; } }
+		public double SpTonerColorReplaceBackCmykMin { get { return SPTONERCOLORREPLACEBACKCMYK_MIN; } }
+		public double SpTonerColorReplaceBackCmykMax { get { return SPTONERCOLORREPLACEBACKCMYK_MAX; } }
 		public uint SpTonerColorReplaceRedBack
 		{
 			get { return Get<uint>(nameof(SpTonerColorReplaceRedBack)); }
@@ -488,8 +488,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// <summary>
 		/// Back RGB bounds, 0 to 255, the same as the front.
 		/// </summary>
-		public double SpTonerColorReplaceBackRgbMin { get { return 0; } }
-		public double SpTonerColorReplaceBackRgbMax { get { return 255; } }
+		public double SpTonerColorReplaceBackRgbMin { get { return SPTONERCOLORREPLACEBACKRGB_MIN; } }
+		public double SpTonerColorReplaceBackRgbMax { get { return SPTONERCOLORREPLACEBACKRGB_MAX; } }
 		public uint SpTonerColorReplaceToleranceBack
 		{
 			get { return Get<uint>(nameof(SpTonerColorReplaceToleranceBack)); }
@@ -500,8 +500,8 @@ namespace VELDEVAN.JobProperty.Models
 		/// Back tolerance bounds, 0 to 5, the same as the front. They are not enforced by the
 		/// setter.
 		/// </summary>
-		public double SpTonerColorReplaceToleranceBackMin { get { return 0; } }
-		public double SpTonerColorReplaceToleranceBackMax { get { return 5; } }
+		public double SpTonerColorReplaceToleranceBackMin { get { return SPTONERCOLORREPLACETOLERANCEBACK_MIN; } }
+		public double SpTonerColorReplaceToleranceBackMax { get { return SPTONERCOLORREPLACETOLERANCEBACK_MAX; } }
 		/// <summary>
 		/// This is the back UI-side value next to SpTonerSpecifyColorBack. It is not synchronized
 		/// with that flag here.

@@ -293,7 +293,7 @@ namespace VELDEVAN.JobProperty.Models
 
             // An input RGB profile name is needed only when RGB correction is on and the mode is
             // "4".
-            if (this.RgbColorCorrection && "4".Equals(this.RgbImageCcMode))
+            if (this.RgbColorCorrection && RGB_USERPROFILE_SELECTED.Equals(this.RgbImageCcMode))
             {
                 validator.ValidateMandatory(this.RgbImageCcModeCustomName, "JobProps_InputRGB_NoSelected");
             }

@@ -692,11 +692,11 @@ namespace VELDEVAN.JobProperty.ViewModels
                 // 1, and every other engine allows up to 9999.
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_EPC)
                 {
-                    return 1; 
+                    return COPIES_RECORDS_ONE_MAX; 
                 }
                 else
                 {
-                    return 9999;
+                    return COPIES_RECORDS_MAX;
                 }
             }
         }
@@ -1062,7 +1062,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 0;
+                return REFRESH_PAGE_START_SHEET_NUM_MIN;
             }
         }
 
@@ -1070,7 +1070,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 99;
+                return REFRESH_PAGE_START_SHEET_NUM_MAX;
             }
         }
 
@@ -1091,7 +1091,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 0;
+                return REFRESH_PAGE_MID_SHEET_NUM_MIN;
             }
         }
 
@@ -1099,7 +1099,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 99;
+                return REFRESH_PAGE_MID_SHEET_NUM_MAX;
             }
         }
 
@@ -1122,7 +1122,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // The mid-job refresh interval starts at 1, while the sheet counts start at 0. A
                 // zero interval is therefore outside the allowed input.
-                return 1;
+                return REFRESH_PAGE_MID_SHEET_INTERVAL_MIN;
             }
         }
 
@@ -1130,7 +1130,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 9999;
+                return REFRESH_PAGE_MID_SHEET_INTERVAL_MAX;
             }
         }
 
@@ -1151,7 +1151,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 0;
+                return REFRESH_PAGE_END_SHEET_NUM_MIN;
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                return 99;
+                return REFRESH_PAGE_END_SHEET_NUM_MAX;
             }
         }
 
