@@ -8,7 +8,7 @@ using VELDEVAN.Controls;
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
     /// <summary>
-    /// ImpositionEditorPreviewView.xaml の相互作用ロジック
+    /// ImpositionEditPreviewView.xaml の相互作用ロジック
     /// </summary>
     public partial class ImpositionEditPreviewView : VELDEVAN.Controls.UserControl
     {

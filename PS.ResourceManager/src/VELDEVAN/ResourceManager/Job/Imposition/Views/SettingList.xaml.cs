@@ -15,7 +15,7 @@ using Telerik.Windows.Documents.Spreadsheet.FormatProviders.OpenXml;
 namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 {
     /// <summary>
-    /// Interaction logic for SettingListWpf.xaml
+    /// Interaction logic for SettingList.xaml
     /// </summary>
     public partial class SettingList
     {
