@@ -14,7 +14,7 @@ using Resources = VELDEVAN.Foundation.Resources;
 namespace VELDEVAN.JobProperty.Summary.Views
 {
     /// <summary>
-    /// SummaryViewWpf.xaml 的交互逻辑
+    /// SummaryView.xaml 的交互逻辑
     /// </summary>
     public partial class SummaryView : VELDEVAN.Controls.UserControl
     {
