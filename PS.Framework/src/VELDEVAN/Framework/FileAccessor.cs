@@ -88,34 +88,34 @@ namespace VELDEVAN.Framework {
                             foreach (var str in rets[i].Split(DELEMETER_PAIRS)) {
                                 var pair = str.Split(DELEMETER_PAIR);
                                 if (pair.Length == 3) {
-                                    var type2 = Type.GetType(pair[0]);
+                                    var valueType = Type.GetType(pair[0]);
                                     // Every signed width is parsed with Int32.Parse and every
                                     // unsigned width with UInt32.Parse, so a stored Int64 above
                                     // Int32.MaxValue throws.
-                                    if (type2 == typeof(Int16) ||
-                                         type2 == typeof(Int32) ||
-                                         type2 == typeof(Int64)) {
+                                    if (valueType == typeof(Int16) ||
+                                         valueType == typeof(Int32) ||
+                                         valueType == typeof(Int64)) {
                                         propDict.Add(pair[1], Int32.Parse(pair[2]));
                                     }
-                                    else if (type2 == typeof(UInt16) ||
-                                         type2 == typeof(UInt32) ||
-                                         type2 == typeof(UInt64)) {
+                                    else if (valueType == typeof(UInt16) ||
+                                         valueType == typeof(UInt32) ||
+                                         valueType == typeof(UInt64)) {
                                         propDict.Add(pair[1], UInt32.Parse(pair[2]));
                                     }
-                                    else if (type2 == typeof(string)) {
+                                    else if (valueType == typeof(string)) {
                                         propDict.Add(pair[1], pair[2]);
                                     }
-                                    else if (type2 == typeof(DateTime)) {
+                                    else if (valueType == typeof(DateTime)) {
                                         propDict.Add(pair[1], DateTime.Parse(pair[2]));
                                     }
-                                    else if (type2 == typeof(bool)) {
+                                    else if (valueType == typeof(bool)) {
                                         propDict.Add(pair[1], bool.Parse(pair[2]));
                                     }
-                                    else if (type2 == typeof(double)) {
+                                    else if (valueType == typeof(double)) {
                                         propDict.Add(pair[1], Double.Parse(pair[2]));
                                     }
-                                    else if (type2 != null && type2.IsEnum == true) {
-                                        propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(type2, pair[2])));
+                                    else if (valueType != null && valueType.IsEnum == true) {
+                                        propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(valueType, pair[2])));
                                     }
                                     else {
                                         Logger.Error("{0} is not supported by FileAccessor.", pair[0]);
@@ -140,59 +140,59 @@ namespace VELDEVAN.Framework {
             }
             else if (objType == typeof(PropDict)) {
                 var propDict = new PropDict();
-                var type2 = typeof(bool);
+                var valueType = typeof(bool);
                 try {
-                    var str1 = ret.Split(DELEMETER_PAIRS);
-                    foreach (var str in str1) {
+                    var pairTexts = ret.Split(DELEMETER_PAIRS);
+                    foreach (var str in pairTexts) {
                         var pair = str.Split(DELEMETER_PAIR);
                         if (pair.Length == 3) {
-                            type2 = Type.GetType(pair[0]);
+                            valueType = Type.GetType(pair[0]);
                             // Type.GetType cannot resolve PropArray by its full name, so this
                             // branch catches it. The array is kept in a separate file named after
                             // the key.
-                            if (type2 == null) {
+                            if (valueType == null) {
                                 if (pair[0] == typeof(PropArray).ToString()) {
                                     // Recurses as Custom, so the nested file loads through the
                                     // PropArray branch under the key's file name.
-                                    Load(ResourceType.Custom, out object obj1, pair[1]);
-                                    propDict.Add(pair[1], (PropArray)obj1);
+                                    Load(ResourceType.Custom, out object nestedArray, pair[1]);
+                                    propDict.Add(pair[1], (PropArray)nestedArray);
                                 }
                                 else {
                                     Logger.Error("{0} is not supported by FileAccessor", pair[0]);
                                 }
                             }
-                            else if (type2 == typeof(Int32)) {
+                            else if (valueType == typeof(Int32)) {
                                 propDict.Add(pair[1], Int32.Parse(pair[2]));
                             }
-                            else if (type2 == typeof(UInt32)) {
+                            else if (valueType == typeof(UInt32)) {
                                 propDict.Add(pair[1], UInt32.Parse(pair[2]));
                             }
-                            else if (type2 == typeof(string)) {
+                            else if (valueType == typeof(string)) {
                                 propDict.Add(pair[1], pair[2]);
                             }
-                            else if (type2 == typeof(DateTime)) {
+                            else if (valueType == typeof(DateTime)) {
                                 propDict.Add(pair[1], DateTime.Parse(pair[2]));
                             }
-                            else if (type2 == typeof(bool)) {
+                            else if (valueType == typeof(bool)) {
                                 propDict.Add(pair[1], bool.Parse(pair[2]));
                             }
-                            else if (type2 == typeof(double)) {
+                            else if (valueType == typeof(double)) {
                                 propDict.Add(pair[1], Double.Parse(pair[2]));
                             }
-                            else if (type2.IsEnum == true) {
+                            else if (valueType.IsEnum == true) {
                                 // Enum values are reloaded as their number converted to
                                 // UInt32, not as the enum type.
-                                propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(type2, pair[2])));
+                                propDict.Add(pair[1], Convert.ToUInt32(Enum.Parse(valueType, pair[2])));
                             }
                             else {
-                                Logger.Error("{0} is not supported by FileAccessor.", type2.ToString());
+                                Logger.Error("{0} is not supported by FileAccessor.", valueType.ToString());
                             }
                         }
                     }
                 }
                 catch (Exception e) {
                     Logger.Error(e.ToString());
-                    Logger.Warn("Type is {0}", type2.ToString());
+                    Logger.Warn("Type is {0}", valueType.ToString());
                 }
 
                 obj = propDict;
@@ -293,16 +293,16 @@ namespace VELDEVAN.Framework {
 
             if (objType != null && objType == typeof(PropDict)) {
                 _readWriter.ReadData($"{filename}{FILENAME_EXTENSTION}", out string ret);
-                var type2 = typeof(bool);
+                var valueType = typeof(bool);
                 try {
                     // ret is assumed non-null here. If it is null, Split throws, the catch logs
                     // it, and the main file is not deleted.
-                    var str1 = ret.Split(DELEMETER_PAIRS);
-                    foreach (var str in str1) {
+                    var pairTexts = ret.Split(DELEMETER_PAIRS);
+                    foreach (var str in pairTexts) {
                         var pair = str.Split(DELEMETER_PAIR);
                         if (pair.Length == 3) {
-                            type2 = Type.GetType(pair[0]);
-                            if (type2 == null) {
+                            valueType = Type.GetType(pair[0]);
+                            if (valueType == null) {
                                 if (pair[0] == typeof(PropArray).ToString()) {
                                     _readWriter.DeleteData($"{pair[1]}{FILENAME_EXTENSTION}");
                                 }
@@ -314,7 +314,7 @@ namespace VELDEVAN.Framework {
                 }
                 catch (Exception e) {
                     Logger.Error(e.ToString());
-                    Logger.Warn("Type is {0}", type2.ToString());
+                    Logger.Warn("Type is {0}", valueType.ToString());
                 }
 
                 return 0;

@@ -63,9 +63,9 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                 completed(false);
                 return;
             }
-            base.ConvertPropertyForServiceSetter(delegate (bool res2)
+            base.ConvertPropertyForServiceSetter(delegate (bool converted)
             {
-                if (!res2)
+                if (!converted)
                 {
                     completed.Invoke(false);
                     return;
@@ -700,8 +700,8 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             // SupplyKeys appends adds 1 to num, so a file saved with count 120 that lacked 5 of
             // these keys ends with count 125. int.Parse throws if the attribute holds no integer,
             // and a missing count attribute throws before that.
-            string text2 = xml.Attribute("count").Value;
-            xml.Attribute("count").Value = (int.Parse(text2) + num).ToString();
+            string savedCount = xml.Attribute("count").Value;
+            xml.Attribute("count").Value = (int.Parse(savedCount) + num).ToString();
         }
         /// <summary>
         /// 【印刷オプション情報】の指定したpairエレメントが存在しなかった場合、そのpairエレメントを追加します
@@ -744,15 +744,16 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
         /// <summary>
         /// The steps run strictly in sequence through callbacks: paper sizes, then combo lists,
         /// then the getter conversion, then tray trimming. Each later step assumes the earlier
-        /// lists are already filled. The res2, res3 and res4 results are not checked.
+        /// lists are already filled. The sizesLoaded, combosFilled and converted results are not
+        /// checked.
         /// </summary>
         public void InitializeJobProperty(Action<bool> completed, PropDict itemsSourceDict = null)
         {
-            base.InitializePaperSizeCollection(delegate (bool res2)
+            base.InitializePaperSizeCollection(delegate (bool sizesLoaded)
             {
-                this.SpecifyComboListItems(itemsSourceDict, delegate (bool res3)
+                this.SpecifyComboListItems(itemsSourceDict, delegate (bool combosFilled)
                 {
-                    this.ConvertPropertyFromServiceGetter(delegate (bool res4)
+                    this.ConvertPropertyFromServiceGetter(delegate (bool converted)
                     {
                         if (this._originalDict.Contains("AuthJobUserIdType"))
                         {

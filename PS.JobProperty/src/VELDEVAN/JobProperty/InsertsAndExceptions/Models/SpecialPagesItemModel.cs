@@ -365,35 +365,35 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             ExceptionsPageRangeMax = pItem.Max;
             ExceptionsPageRangeMin = pItem.Min;
             IndexPage = pItem.Min;
-            string text = null;
+            string duplexText = null;
             // Both-sided print value 200 adds no duplex text; the text is only appended later for
             // page-range mode 3.
             if (int.Parse(ExceptionsBothSidedPrint) != 200)
             {
-                text = BothSidedPrintSelectTool.GetBothSidedPrint(ExceptionsBothSidedPrint);
+                duplexText = BothSidedPrintSelectTool.GetBothSidedPrint(ExceptionsBothSidedPrint);
             }
 
-            string text2 = null;
+            string colorModeText = null;
             // Colour mode 20 adds nothing; 1 shows full colour and every other value shows
             // grayscale.
             if (int.Parse(ExceptionsColorMode) != 20)
             {
                 if (int.Parse(ExceptionsColorMode) == 1)
                 {
-                    text2 = JobPropertyStrings.ColorModeOptions_FulllColor1;
+                    colorModeText = JobPropertyStrings.ColorModeOptions_FulllColor1;
                 }
                 else
                 {
-                    text2 = JobPropertyStrings.ColorModeOptions_GrayScale;
+                    colorModeText = JobPropertyStrings.ColorModeOptions_GrayScale;
                 }
             }
 
-            string text3 = null;
+            string imageShiftText = null;
             // Image shift 200 adds no text; any other value shows only the enabled label, not the
             // shift amounts.
             if (int.Parse(ExceptionsImageShift) != 200)
             {
-                text3 = JobPropertyStrings.ExceptionsImageShiftOptions_Enable;
+                imageShiftText = JobPropertyStrings.ExceptionsImageShiftOptions_Enable;
             }
 
             // The summary always starts with the tray name, and each optional part is added after
@@ -410,22 +410,22 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
 
             // Duplex text is shown only for explicit page ranges (mode 3), not for odd or even
             // page modes.
-            if (text != null && int.Parse(ExceptionsPageRangeMode) == 3)
+            if (duplexText != null && int.Parse(ExceptionsPageRangeMode) == 3)
             {
                 stringBuilder.Append(";");
-                stringBuilder.Append(text);
+                stringBuilder.Append(duplexText);
             }
 
-            if (text2 != null)
+            if (colorModeText != null)
             {
                 stringBuilder.Append(";");
-                stringBuilder.Append(text2);
+                stringBuilder.Append(colorModeText);
             }
 
-            if (text3 != null)
+            if (imageShiftText != null)
             {
                 stringBuilder.Append(";");
-                stringBuilder.Append(text3);
+                stringBuilder.Append(imageShiftText);
             }
 
             Setting = stringBuilder.ToString();
@@ -443,9 +443,9 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             pageRangeItem.Value = str;
             // The position of the first "-" decides the form: -1 means a single page, 0 means "-N"
             // (open start), the last index means "N-" (open end), anything else means "N-M".
-            int num = str.IndexOf("-");
+            int dashIndex = str.IndexOf("-");
             // Any mode other than 3 ignores the text: Value becomes the localized odd or even
-            // label and Min and Max are both 1. Because num is still tested below, a string
+            // label and Min and Max are both 1. Because dashIndex is still tested below, a string
             // containing "-" can then overwrite Min and Max.
             if (int.Parse(ExceptionsPageRangeMode) != 3)
             {
@@ -456,7 +456,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 pageRangeItem.Max = 1;
                 pageRangeItem.Min = 1;
             }
-            else if (num < 0)
+            else if (dashIndex < 0)
             {
                 try
                 {
@@ -476,11 +476,11 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
 
             // A leading dash starts the range at EXCEPTION_MIN_PAGERANGE and rewrites Value to a
             // closed range, for example "-12" becomes "1-12" with Min 1 and Max 12.
-            if (num == 0)
+            if (dashIndex == 0)
             {
                 try
                 {
-                    pageRangeItem.Max = int.Parse(str.Substring(num + 1));
+                    pageRangeItem.Max = int.Parse(str.Substring(dashIndex + 1));
                 }
                 catch
                 {
@@ -491,17 +491,17 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 pageRangeItem.Value = pageRangeItem.Min.ToString() + "-" + pageRangeItem.Max.ToString();
             }
 
-            if (num > 0)
+            if (dashIndex > 0)
             {
                 // A trailing dash ends the range at the configured document page range, for
                 // example "5-" gives Min 5 and Max equal to
                 // SystemConfiguration.Current.DocumentPageRange; Value stays "5-".
-                if (num == str.Length - 1)
+                if (dashIndex == str.Length - 1)
                 {
                     try
                     {
                         pageRangeItem.Max = SystemConfiguration.Current.DocumentPageRange;
-                        pageRangeItem.Min = int.Parse(str.Substring(0, num));
+                        pageRangeItem.Min = int.Parse(str.Substring(0, dashIndex));
                     }
                     catch
                     {
@@ -514,8 +514,8 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                     // is not checked against Max here, so "9-3" comes back as Min 9 and Max 3.
                     try
                     {
-                        pageRangeItem.Min = int.Parse(str.Substring(0, num));
-                        pageRangeItem.Max = int.Parse(str.Substring(num + 1));
+                        pageRangeItem.Min = int.Parse(str.Substring(0, dashIndex));
+                        pageRangeItem.Max = int.Parse(str.Substring(dashIndex + 1));
                     }
                     catch
                     {
@@ -653,8 +653,8 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             {
                 // Both values are parsed before any output is built, so a null or non-numeric
                 // paper type or colour throws FormatException here.
-                int num = int.Parse(MediaPaperType);
-                int num2 = int.Parse(MediaPaperColor);
+                int paperTypeId = int.Parse(MediaPaperType);
+                int paperColorId = int.Parse(MediaPaperColor);
                 MediaPaperTypeName = GetMediaPaperTypeName(TrayUI, MediaPaperType, MediaCoatingMaterial, MediaTabbed, MediaDrilled, MediaPreprinted, MediaWeight, MediaFeedAssist);
                 // Size type 20 is shown together with its width and length converted to the
                 // current unit: "2" is passed when the unit is "inch" and "1" otherwise.
@@ -674,7 +674,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 if (MediaPaperType == 9.ToString())
                 {
                     stringBuilder.Append(", ");
-                    stringBuilder.Append(string.Format(JobPropertyStrings.common_size_and_unit_format, ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)num).GetString(), MediaCustomPaperType));
+                    stringBuilder.Append(string.Format(JobPropertyStrings.common_size_and_unit_format, ((CommonInfoEnum.COMM_CONV_MEDIA_TYPE)paperTypeId).GetString(), MediaCustomPaperType));
                 }
                 else if (MediaPaperTypeName == EnumStrings.COMM_CONV_MEDIA_TYPE_TAB_MEDIA_106_216 || MediaPaperTypeName == EnumStrings.COMM_CONV_MEDIA_TYPE_HW_TAB_MEDIA_217_253)
                 {
@@ -699,12 +699,12 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 if (MediaPaperColor == 18.ToString())
                 {
                     stringBuilder.Append(", ");
-                    stringBuilder.Append(string.Format(JobPropertyStrings.common_size_and_unit_format, ((CommonInfoEnum.COMM_MEDIA_COLOR)num2).GetString(), MediaCustomPaperColor));
+                    stringBuilder.Append(string.Format(JobPropertyStrings.common_size_and_unit_format, ((CommonInfoEnum.COMM_MEDIA_COLOR)paperColorId).GetString(), MediaCustomPaperColor));
                 }
                 else
                 {
                     stringBuilder.Append(", ");
-                    stringBuilder.Append(((CommonInfoEnum.COMM_MEDIA_COLOR)num2).GetString());
+                    stringBuilder.Append(((CommonInfoEnum.COMM_MEDIA_COLOR)paperColorId).GetString());
                 }
 
                 return Setting = string.Format(JobPropertyStrings.common_size_and_unit_format, Setting, stringBuilder);

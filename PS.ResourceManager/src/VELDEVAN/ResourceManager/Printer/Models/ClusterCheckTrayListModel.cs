@@ -62,8 +62,8 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                     {
                         if (bRes)
                         {
-                            int num4 = result.Length;
-                            for (int binID = 0; binID < num4; binID++)
+                            int trayCount = result.Length;
+                            for (int binID = 0; binID < trayCount; binID++)
                             {
                                 uint TrayID = result.Get<PropDict>(binID).Get<uint>("TrayNumber");
                                 // Duplicate tray numbers in the result just set the same slot

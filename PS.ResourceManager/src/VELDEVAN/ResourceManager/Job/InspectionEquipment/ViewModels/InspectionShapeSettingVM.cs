@@ -453,10 +453,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             set
             {
                 Model.CodeFormat = value;
-                double num5;
-                double num6;
-                num5 = 0;
-                num6 = 0;
+                double marginX;
+                double marginY;
+                marginX = 0;
+                marginY = 0;
 
                 // Decode modes only; any other mode resets the minimum size with format 0.
                 // CodeFormat is parsed with int.Parse here and below, so it must hold a decimal
@@ -485,43 +485,43 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 this.MinCustomHeight = InspectionCommon.Current.SHAPE_CURRENT_MIN_LENGTH;
 
                 //1：ブロック種類タイプ[コードサイズ設定画面].
-                //num1：ブロック種類タイプ.
-                bool num1 = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(value ?? "0"));
+                //formatFlag：ブロック種類タイプ.
+                bool formatFlag = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(value ?? "0"));
 
                 //2：計測位置算出タイプ[コードサイズ設定画面].
-                //num3：計測位置算出タイプ.
-                bool num3 = InspectionCommon.Current.SetRotationType(this.Rotation);
+                //rotationFlag：計測位置算出タイプ.
+                bool rotationFlag = InspectionCommon.Current.SetRotationType(this.Rotation);
 
                 // Margin placement: both flags true puts the margin on X only, format flag true
                 // with rotation flag false puts it on Y only, and every other case puts it on both
                 // axes. Each axis loses the margin on both sides for the maximum size but only
                 // once for the maximum position.
-                if (num1 == true && num3 == true)
+                if (formatFlag == true && rotationFlag == true)
                 {
-                    num5 = InspectionCommon.Current.SHAPE_MARGIN;
+                    marginX = InspectionCommon.Current.SHAPE_MARGIN;
                 }
-                else if (num1 == true && num3 == false)
+                else if (formatFlag == true && rotationFlag == false)
                 {
-                    num6 = InspectionCommon.Current.SHAPE_MARGIN;
+                    marginY = InspectionCommon.Current.SHAPE_MARGIN;
                 }
                 else
                 {
-                    num5 = InspectionCommon.Current.SHAPE_MARGIN;
-                    num6 = InspectionCommon.Current.SHAPE_MARGIN;
+                    marginX = InspectionCommon.Current.SHAPE_MARGIN;
+                    marginY = InspectionCommon.Current.SHAPE_MARGIN;
                 }
 
                 // Worked example: paper width 210, margin 5 on X, minimum width 10 gives
                 // MaxCustomWidth = 200, MinCustomX = 5 and MaxCustomX = 210 - 5 - 10 = 195. This
                 // reads Model.MinCustomWidth, which was set a few lines above, so the minimum size
                 // must be applied before these limits.
-                MaxCustomWidth = Model.MaxPaperSizeWidth - 2 * num5;
-                MaxCustomHeight = Model.MaxPaperSizeLength - 2 * num6;
-                MaxCustomY = Model.MaxPaperSizeLength - num6 - Model.MinCustomHeight;
-                MaxCustomX = Model.MaxPaperSizeWidth - num5 - Model.MinCustomWidth;
+                MaxCustomWidth = Model.MaxPaperSizeWidth - 2 * marginX;
+                MaxCustomHeight = Model.MaxPaperSizeLength - 2 * marginY;
+                MaxCustomY = Model.MaxPaperSizeLength - marginY - Model.MinCustomHeight;
+                MaxCustomX = Model.MaxPaperSizeWidth - marginX - Model.MinCustomWidth;
 
                 //X座標（最小）、Y座標（最小）設定
-                this.MinCustomY = num6;
-                this.MinCustomX = num5;
+                this.MinCustomY = marginY;
+                this.MinCustomX = marginX;
                 // Clamps the position into the new range, checking the lower bound first. If
                 // MaxCustomX ends up below MinCustomX, the upper clamp wins and the position lands
                 // at the maximum.
@@ -564,7 +564,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 {
                     // For a new decode area, the default width and height are swapped when the
                     // rotation flag is false, so the default shape follows the rotation.
-                    if (num3 == true)
+                    if (rotationFlag == true)
                     {
                         this.CustomWidth = InspectionCommon.Current.DefaultCustomWidth;
                         this.CustomHeight = InspectionCommon.Current.DefaultCustomHeight;
@@ -603,58 +603,58 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     (Rotation == "4" && (value == "1" || value == "3")))
                 {
                     // ブロック幅(最小)と、ブロック高さ(最小)を入れ替え             
-                    double num1 = MinCustomWidth;
+                    double oldMinWidth = MinCustomWidth;
                     // The minimum width and height trade places, and so do the minimum X and Y,
                     // because the area is turned.
                     this.MinCustomWidth = this.MinCustomHeight;
-                    this.MinCustomHeight = num1;
+                    this.MinCustomHeight = oldMinWidth;
 
                     //(X座標,Y座標)を入れ替える
-                    double num2 = this.MinCustomX;
+                    double oldMinX = this.MinCustomX;
                     this.MinCustomX = this.MinCustomY;
-                    this.MinCustomY = num2;
+                    this.MinCustomY = oldMinX;
 
                     //計測位置算出タイプ.
-                    double num5;
-                    double num6;
-                    num5 = 0;
-                    num6 = 0;
-                    bool num3 = false;
+                    double marginX;
+                    double marginY;
+                    marginX = 0;
+                    marginY = 0;
+                    bool rotationFlag = false;
 
                     // Outside the decode modes, or when no format is set, both margins stay 0.
                     if (((this.ShapeSettingMode == ShapeSettingMode.NewDecode) || (this.ShapeSettingMode == ShapeSettingMode.EditDecode)) && (this.CodeFormat != null))
                     {
                         //1：ブロック種類タイプ[コードサイズ設定画面].
-                        bool num = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(this.CodeFormat));
+                        bool formatFlag = InspectionCommon.Current.SetBarCodeFormatType(int.Parse(this.CodeFormat));
 
                         //2：計測位置算出タイプ[コードサイズ設定画面].
-                        //num3：計測位置算出タイプ.
-                        num3 = InspectionCommon.Current.SetRotationType(value);
+                        //rotationFlag：計測位置算出タイプ.
+                        rotationFlag = InspectionCommon.Current.SetRotationType(value);
 
-                        if (num == true && num3 == true)
+                        if (formatFlag == true && rotationFlag == true)
                         {
-                            num5 = InspectionCommon.Current.SHAPE_MARGIN;
+                            marginX = InspectionCommon.Current.SHAPE_MARGIN;
                         }
-                        else if (num == true && num3 == false)
+                        else if (formatFlag == true && rotationFlag == false)
                         {
-                            num6 = InspectionCommon.Current.SHAPE_MARGIN;
+                            marginY = InspectionCommon.Current.SHAPE_MARGIN;
                         }
                         else
                         {
-                            num5 = InspectionCommon.Current.SHAPE_MARGIN;
-                            num6 = InspectionCommon.Current.SHAPE_MARGIN;
+                            marginX = InspectionCommon.Current.SHAPE_MARGIN;
+                            marginY = InspectionCommon.Current.SHAPE_MARGIN;
                         }
                     }
 
                     //X座標（最大）、XY座標 (最大) 
-                    MaxCustomX = Model.MaxPaperSizeWidth - Model.MinCustomWidth - num5;
-                    MaxCustomY = Model.MaxPaperSizeLength - Model.MinCustomHeight - num6;
+                    MaxCustomX = Model.MaxPaperSizeWidth - Model.MinCustomWidth - marginX;
+                    MaxCustomY = Model.MaxPaperSizeLength - Model.MinCustomHeight - marginY;
 
                     //X座標（最小）、Y座標（最小）
-                    this.MinCustomX = num5;
-                    this.MinCustomY = num6;
-                    MaxCustomHeight = Model.MaxPaperSizeLength - 2 * num6;
-                    MaxCustomWidth = Model.MaxPaperSizeWidth - 2 * num5;
+                    this.MinCustomX = marginX;
+                    this.MinCustomY = marginY;
+                    MaxCustomHeight = Model.MaxPaperSizeLength - 2 * marginY;
+                    MaxCustomWidth = Model.MaxPaperSizeWidth - 2 * marginX;
                     if (this.XCoordinate < this.MinCustomX)
                     {
                         this.XCoordinate = this.MinCustomX;
@@ -694,7 +694,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     else if (InspectionCommon.Current.isMenuListDecodeFlg == false
                         && this.ShapeSettingMode == ShapeSettingMode.NewDecode)
                     {
-                        if (num3 == true)
+                        if (rotationFlag == true)
                         {
                             this.CustomWidth = InspectionCommon.Current.DefaultCustomWidth;
                             this.CustomHeight = InspectionCommon.Current.DefaultCustomHeight;
