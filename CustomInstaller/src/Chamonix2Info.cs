@@ -11,7 +11,7 @@ namespace CustomInstaller
             Description = Properties.CustomInstallerRSC.Chamonix2_Description;
             ShellExtensionDLL = Properties.CustomInstallerRSC.Chamonix2_ShellExtentionDLL;
             ShortCutName = Properties.CustomInstallerRSC.Chamonix2_DropUtilityShortCutName;
-            ProdcutName = Properties.CustomInstallerRSC.Chamonix2_ProductName;
+            ProductName = Properties.CustomInstallerRSC.Chamonix2_ProductName;
             ProductNumber = Properties.CustomInstallerRSC.Chamonix2_ProductNumber;
             ProductCLSID = Properties.CustomInstallerRSC.Chamonix2_RegistryValueCLSID;
         }

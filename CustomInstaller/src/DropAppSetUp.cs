@@ -43,9 +43,9 @@ namespace CustomInstaller
         {
             foreach (var productinfo in productinfos)
             {
-                mLogger.LogWrite("ProductName {0} regist start", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} regist start", productinfo.ProductName);
                 Register(name, targetdir, productinfo);
-                mLogger.LogWrite("ProductName {0} regist end", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} regist end", productinfo.ProductName);
             }
         }
         
@@ -173,9 +173,9 @@ namespace CustomInstaller
         {
             foreach (var productinfo in productinfos)
             {
-                mLogger.LogWrite("ProductName {0} UnRegster start", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} UnRegster start", productinfo.ProductName);
                 UnRegster(productinfo);
-                mLogger.LogWrite("ProductName {0} UnRegster end", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} UnRegster end", productinfo.ProductName);
             }
         }
 
@@ -250,9 +250,9 @@ namespace CustomInstaller
         {
             foreach (var productinfo in productinfos)
             {
-                mLogger.LogWrite("ProductName {0} DeleteSaveData start", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} DeleteSaveData start", productinfo.ProductName);
                 DeleteSaveData(productinfo);
-                mLogger.LogWrite("ProductName {0} DeleteSaveData end", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} DeleteSaveData end", productinfo.ProductName);
             }
         }
 
@@ -369,7 +369,7 @@ namespace CustomInstaller
             sb.Append(Properties.CustomInstallerRSC.DROPUTILITY_PATH);
             if (!alldelete)
             {
-                sb.Append(productinfo.ProdcutName + @"\");
+                sb.Append(productinfo.ProductName + @"\");
                 sb.Append(Properties.CustomInstallerRSC.DESTINATION_LIST_FILE_NAME);
             }
             DeleteDirectory(sb);
@@ -390,7 +390,7 @@ namespace CustomInstaller
             sb.Append(Properties.CustomInstallerRSC.DROPUTILITY_PATH);
             if (!alldelete)
             {
-                sb.Append(productinfo.ProdcutName + @"\");
+                sb.Append(productinfo.ProductName + @"\");
 
                 sb.Append(Properties.CustomInstallerRSC.PRINTOPTION_SETTING_SAVE_FILE_NAME);
             }
@@ -453,9 +453,9 @@ namespace CustomInstaller
         {
             foreach (var productinfo in productinfos)
             {
-                mLogger.LogWrite("ProductName {0} PreCompile start", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} PreCompile start", productinfo.ProductName);
                 PreCompile(targetdir, install, productinfo);
-                mLogger.LogWrite("ProductName {0} PreCompile end", productinfo.ProdcutName);
+                mLogger.LogWrite("ProductName {0} PreCompile end", productinfo.ProductName);
             }
         }
         /// <summary>
@@ -478,10 +478,10 @@ namespace CustomInstaller
             if (Directory.Exists(targetdir))
             {
                 List<string> dllnames = new List<string>();
-                dllnames.Add(targetdir + productinfo.ProdcutName + @"\PrinterDriverApplication.exe");
-                dllnames.Add(targetdir + productinfo.ProdcutName + @"\VELDEVAN.Services.XmlSerializers.dll");
-                dllnames.Add(targetdir + productinfo.ProdcutName + @"\Microsoft.Expression.Drawing.dll");
-                dllnames.Add(targetdir + productinfo.ProdcutName + @"\Microsoft.Expression.Interactions.dll");
+                dllnames.Add(targetdir + productinfo.ProductName + @"\PrinterDriverApplication.exe");
+                dllnames.Add(targetdir + productinfo.ProductName + @"\VELDEVAN.Services.XmlSerializers.dll");
+                dllnames.Add(targetdir + productinfo.ProductName + @"\Microsoft.Expression.Drawing.dll");
+                dllnames.Add(targetdir + productinfo.ProductName + @"\Microsoft.Expression.Interactions.dll");
 
                 foreach (string dllname in dllnames)
                 {

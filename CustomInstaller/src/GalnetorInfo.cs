@@ -12,7 +12,7 @@ namespace CustomInstaller
             this.Description = Properties.CustomInstallerRSC.Galnetor_Description;
             this.ShellExtensionDLL = Properties.CustomInstallerRSC.Galnetor_ShellExtentionDLL;
             this.ShortCutName = Properties.CustomInstallerRSC.Galnetor_DropUtilityShortCutName;
-            this.ProdcutName = Properties.CustomInstallerRSC.Galnetor_ProductName;
+            this.ProductName = Properties.CustomInstallerRSC.Galnetor_ProductName;
             this.ProductNumber = Properties.CustomInstallerRSC.Galnetor_ProductNumber;
             // The same CLSID is used under HKCR\CLSID, as the drop handler value and in the
             // Approved list, so these must stay equal.

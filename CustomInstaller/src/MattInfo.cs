@@ -11,7 +11,7 @@ namespace CustomInstaller
             Description     = Properties.CustomInstallerRSC.Matt_Description;
             ShellExtensionDLL = Properties.CustomInstallerRSC.Matt_ShellExtentionDLL;
             ShortCutName    = Properties.CustomInstallerRSC.Matt_DropUtilityShortCutName;
-            ProdcutName     = Properties.CustomInstallerRSC.Matt_ProductName;
+            ProductName     = Properties.CustomInstallerRSC.Matt_ProductName;
             ProductNumber   = Properties.CustomInstallerRSC.Matt_ProductNumber;
             ProductCLSID    = Properties.CustomInstallerRSC.Matt_RegistryValueCLSID;
         }

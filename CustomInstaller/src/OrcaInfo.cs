@@ -21,7 +21,7 @@ namespace CustomInstaller
             this.ShellExtensionDLL = Properties.CustomInstallerRSC.Orca_ShellExtentionDLL;
 #pragma warning restore SA1101 // Prefix local calls with this
             this.ShortCutName = Properties.CustomInstallerRSC.Orca_DropUtilityShortCutName;
-            this.ProdcutName = Properties.CustomInstallerRSC.Orca_ProductName;
+            this.ProductName = Properties.CustomInstallerRSC.Orca_ProductName;
             this.ProductNumber = Properties.CustomInstallerRSC.Orca_ProductNumber;
             // The class identifier is kept as the resource string, unparsed.
             this.ProductCLSID = Properties.CustomInstallerRSC.Orca_RegistryValueCLSID;

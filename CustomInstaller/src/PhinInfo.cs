@@ -9,7 +9,7 @@ namespace CustomInstaller
             Description = Properties.CustomInstallerRSC.Phin_Description;
             ShellExtensionDLL = Properties.CustomInstallerRSC.Phin_ShellExtentionDLL;
             ShortCutName = Properties.CustomInstallerRSC.Phin_DropUtilityShortCutName;
-            ProdcutName = Properties.CustomInstallerRSC.Phin_ProductName;
+            ProductName = Properties.CustomInstallerRSC.Phin_ProductName;
             ProductNumber = Properties.CustomInstallerRSC.Phin_ProductNumber;
             // The registry class identifier is read from the Phin_ resource entries, so each of
             // the three products keeps its own.

@@ -10,7 +10,7 @@ namespace CustomInstaller
         public string Description { get; set; }
         public string ShellExtensionDLL { get; set; }
         public string ShortCutName { get; set; }
-        public string ProdcutName { get; set; }
+        public string ProductName { get; set; }
         public string ProductNumber { get; set; }
         public string ProductCLSID { get; set; }
     }

@@ -122,7 +122,7 @@ namespace CustomInstaller.Tests
         {
             Registry.CurrentUser.CreateSubKey(RSC.RegistryKeyExternalInfo).SetValue(RSC.RegistryKeyProductIndex, 1);
             string shared = Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments) + RSC.DROPUTILITY_PATH;
-            Directory.CreateDirectory(Path.Combine(shared, product.ProdcutName));
+            Directory.CreateDirectory(Path.Combine(shared, product.ProductName));
 
             setup.DeleteSaveData();
 

@@ -129,7 +129,7 @@ namespace GenericDropUtility.Tests
                 Assert.False(APPToAPPObject.GetNextFilesInfoFromRegstry(product, out files, out passed));
 
                 APPToAPPObject.SetProductComboIndex(2);
-                Assert.Equal(2, APPToAPPObject.GetProdcutComboIndex());
+                Assert.Equal(2, APPToAPPObject.GetProductComboIndex());
             }
             finally
             {

@@ -26,7 +26,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
         /// <summary>
         /// 前回選んだ製品コンボの位置。未保存なら -1
         /// </summary>
-        public static int GetProdcutComboIndex()
+        public static int GetProductComboIndex()
         {
             Object val = mRegistry.GetRegistryKeyValue(REGISTRY_KEY, VALUE_PRODUCT_INDEX);
             return (val == null) ? -1 : Convert.ToInt32(val);

@@ -84,7 +84,7 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
                 try
                 {
                     //APPインストール先からProduct IndexValueファイルを取得
-                    int index = APPToAPPObject.GetProdcutComboIndex();
+                    int index = APPToAPPObject.GetProductComboIndex();
 
                     // An index outside the product list falls back to the DefaultSelectedIot.ini
                     // value, which is not range-checked before it is used below.

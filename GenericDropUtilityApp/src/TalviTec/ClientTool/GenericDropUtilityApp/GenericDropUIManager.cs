@@ -58,7 +58,7 @@ namespace TalviTec.ClientTool.GenericDropUtilityApp
                 try
                 {
                     // 前回IOT Definitionsファイルで選択したものがあるなら取得(Ticket.#32052 - Splash)
-                    int selectedIndex = APPToAPPObject.GetProdcutComboIndex();
+                    int selectedIndex = APPToAPPObject.GetProductComboIndex();
                     // The saved index is used only when it is within the list; -1 or anything past
                     // the end falls through to the ini file.
                     if (selectedIndex > -1 && selectedIndex < iotapplist.Count)
