@@ -35,8 +35,8 @@ namespace CustomInstaller
             // CLogger (Singleton )
             mLogger = CLogger.GetInstance();
             // RSC file read application culture
-            var locale = GetpplicationALocale();
-            // Always a supported culture name, because GetpplicationALocale falls back to en-US.
+            var locale = GetApplicationLocale();
+            // Always a supported culture name, because GetApplicationLocale falls back to en-US.
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo(locale);
         }
 
@@ -60,7 +60,7 @@ namespace CustomInstaller
             // shortcuts are still made.
             dropappsetup.PreCompile(targetdir, true);
 
-            CreateShotcut(dropappsetup, targetdir);
+            CreateShortcut(dropappsetup, targetdir);
             mLogger.LogWrite("ShortCutFile maked.");
 
 
@@ -79,7 +79,7 @@ namespace CustomInstaller
             var targetdir = Context.Parameters["dir"];
 
             DropAppSetUp dropappsetup = new DropAppSetUp();
-            dropappsetup.UnRegster();
+            dropappsetup.UnRegister();
 
             // remove shortcut
             var shortcut = dropappsetup.GetShortCutPath();
@@ -117,7 +117,7 @@ namespace CustomInstaller
         /// </summary>
         /// <param name="dropappsetup"></param>
         /// <param name="targetdir"></param>
-        private void CreateShotcut(DropAppSetUp dropappsetup, string targetdir)
+        private void CreateShortcut(DropAppSetUp dropappsetup, string targetdir)
         {
             mLogger.LogWrite("CreateShotcut start");
             // targetdir is joined with a backslash, so it is expected to arrive without a trailing
@@ -176,7 +176,7 @@ namespace CustomInstaller
         /// Maps the current UI culture onto one of the cultures the resources are shipped for.
         /// Example: zh-HK gives zh-TW, zh-SG gives zh-CN, and fr-FR falls through to en-US.
         /// </summary>
-        public static string GetpplicationALocale()
+        public static string GetApplicationLocale()
         {
             var logger = CLogger.GetInstance();
 

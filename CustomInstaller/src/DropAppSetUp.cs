@@ -169,12 +169,12 @@ namespace CustomInstaller
         /// <summary>
         /// Each product is undone in its own call; one product's failure does not stop the next.
         /// </summary>
-        public void UnRegster()
+        public void UnRegister()
         {
             foreach (var productinfo in productinfos)
             {
                 mLogger.LogWrite("ProductName {0} UnRegster start", productinfo.ProductName);
-                UnRegster(productinfo);
+                UnRegister(productinfo);
                 mLogger.LogWrite("ProductName {0} UnRegster end", productinfo.ProductName);
             }
         }
@@ -183,7 +183,7 @@ namespace CustomInstaller
         /// registory unregistry
         /// </summary>
         /// <param name="productinfo"></param>
-        public void UnRegster(ProductInfoAbstract productinfo)
+        public void UnRegister(ProductInfoAbstract productinfo)
         {
             mLogger.LogWrite("UnRegister start");
             try

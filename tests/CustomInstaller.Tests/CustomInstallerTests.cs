@@ -181,7 +181,7 @@ namespace CustomInstaller.Tests
         {
             Thread.CurrentThread.CurrentUICulture = new CultureInfo(uiCulture);
 
-            Assert.Equal(expected, CustomInstaller.GetpplicationALocale());
+            Assert.Equal(expected, CustomInstaller.GetApplicationLocale());
         }
     }
 }

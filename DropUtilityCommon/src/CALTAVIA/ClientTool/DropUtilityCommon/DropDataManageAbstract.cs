@@ -21,7 +21,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
         {
             PrintDataProp = new PrintDataProp();
             SendFilesInfo = new PrintFilesInfo();
-            Cultureinfo = new CultureInfo(UtilityMethod.GetpplicationALocale());
+            Cultureinfo = new CultureInfo(UtilityMethod.GetApplicationLocale());
         }
     }
 }

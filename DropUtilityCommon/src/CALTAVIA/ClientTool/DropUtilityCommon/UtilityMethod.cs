@@ -20,7 +20,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
     public class UtilityMethod
     {
         // ÉçÉPÅ[ÉãéÊìæ
-        public static string GetpplicationALocale()
+        public static string GetApplicationLocale()
         {
             CLogger.GetInstance().LogWrite("CurrentUICulture-{0}", CultureInfo.CurrentUICulture.Name);
 
