@@ -15,9 +15,9 @@ namespace VELDEVAN.Framework {
         private static readonly string PPSP_LOG_UI_SUBFOLDER = "DriverResource";
         private static readonly string PPSP_LOG_UI_DEFAULT_FOLDER = "Default";
         private static readonly string APPDATA_LOG_SUBFOLDER = "PrtSrv";
-        private static readonly string FILENAME_EXTENSTION = ".dat";
-        private static readonly char DELEMETER_PAIR = '?';
-        private static readonly char DELEMETER_PAIRS = '|';
+        private static readonly string FILENAME_EXTENSION = ".dat";
+        private static readonly char DELIMITER_PAIR = '?';
+        private static readonly char DELIMITER_PAIRS = '|';
         private static readonly string ARRAY_DUMMY = "dummy";
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace VELDEVAN.Framework {
 
 
         public static bool Exists(ResourceType type) {
-            return _readWriter.CheckData($"{type.ToString()}{FILENAME_EXTENSTION}");
+            return _readWriter.CheckData($"{type.ToString()}{FILENAME_EXTENSION}");
         }
 
         /// <summary>
@@ -72,7 +72,7 @@ namespace VELDEVAN.Framework {
             _definedType.TryGetValue(type, out objType);
 
             string filename = String.IsNullOrEmpty(fileName) ? type.ToString() : fileName;
-            _readWriter.ReadData($"{filename}{FILENAME_EXTENSTION}", out string ret);
+            _readWriter.ReadData($"{filename}{FILENAME_EXTENSION}", out string ret);
 
             // Each line is one PropDict, and each '|' piece on it is "type?key?value". A piece
             // that does not split into exactly three parts is skipped, so a '?' inside a value
@@ -85,8 +85,8 @@ namespace VELDEVAN.Framework {
 
                         for (int i = 0; i < rets.Length; i++) {
                             var propDict = new PropDict();
-                            foreach (var str in rets[i].Split(DELEMETER_PAIRS)) {
-                                var pair = str.Split(DELEMETER_PAIR);
+                            foreach (var str in rets[i].Split(DELIMITER_PAIRS)) {
+                                var pair = str.Split(DELIMITER_PAIR);
                                 if (pair.Length == 3) {
                                     var valueType = Type.GetType(pair[0]);
                                     // Every signed width is parsed with Int32.Parse and every
@@ -142,9 +142,9 @@ namespace VELDEVAN.Framework {
                 var propDict = new PropDict();
                 var valueType = typeof(bool);
                 try {
-                    var pairTexts = ret.Split(DELEMETER_PAIRS);
+                    var pairTexts = ret.Split(DELIMITER_PAIRS);
                     foreach (var str in pairTexts) {
-                        var pair = str.Split(DELEMETER_PAIR);
+                        var pair = str.Split(DELIMITER_PAIR);
                         if (pair.Length == 3) {
                             valueType = Type.GetType(pair[0]);
                             // Type.GetType cannot resolve PropArray by its full name, so this
@@ -228,13 +228,13 @@ namespace VELDEVAN.Framework {
                         string dataBlock = "";
                         foreach (var pair in part.item) {
                             if (dataBlock != "") {
-                                dataBlock += DELEMETER_PAIRS;
+                                dataBlock += DELIMITER_PAIRS;
                             }
                             // A value's ToString must not contain '?', '|' or a line break, or
                             // Load will split it wrongly.
                             dataBlock = dataBlock
                                 + pair.val.GetType()
-                                + DELEMETER_PAIR + pair.key + DELEMETER_PAIR
+                                + DELIMITER_PAIR + pair.key + DELIMITER_PAIR
                                 + pair.val.ToString();
                         }
                         writeData.Add(dataBlock);
@@ -247,7 +247,7 @@ namespace VELDEVAN.Framework {
                     string dataBlock = "";
                     foreach (var pair in data.item) {
                         if (dataBlock != "") {
-                            dataBlock += DELEMETER_PAIRS;
+                            dataBlock += DELIMITER_PAIRS;
                         }
                         var str = pair.val.GetType().ToString();
 
@@ -258,13 +258,13 @@ namespace VELDEVAN.Framework {
                             Save(ResourceType.Custom, pair.val, pair.key);
                             dataBlock = dataBlock
                                 + str
-                                + DELEMETER_PAIR + pair.key + DELEMETER_PAIR
+                                + DELIMITER_PAIR + pair.key + DELIMITER_PAIR
                                 + ARRAY_DUMMY;
                         }
                         else {
                             dataBlock = dataBlock
                                 + str
-                                + DELEMETER_PAIR + pair.key + DELEMETER_PAIR
+                                + DELIMITER_PAIR + pair.key + DELIMITER_PAIR
                                 + pair.val.ToString();
                         }
                     }
@@ -278,7 +278,7 @@ namespace VELDEVAN.Framework {
                 return -2;
             }
 
-            return _readWriter.WriteData($"{filename}{FILENAME_EXTENSTION}", writeData);
+            return _readWriter.WriteData($"{filename}{FILENAME_EXTENSION}", writeData);
         }
 
         /// <summary>
@@ -292,25 +292,25 @@ namespace VELDEVAN.Framework {
             string filename = String.IsNullOrEmpty(fileName) ? type.ToString() : fileName;
 
             if (objType != null && objType == typeof(PropDict)) {
-                _readWriter.ReadData($"{filename}{FILENAME_EXTENSTION}", out string ret);
+                _readWriter.ReadData($"{filename}{FILENAME_EXTENSION}", out string ret);
                 var valueType = typeof(bool);
                 try {
                     // ret is assumed non-null here. If it is null, Split throws, the catch logs
                     // it, and the main file is not deleted.
-                    var pairTexts = ret.Split(DELEMETER_PAIRS);
+                    var pairTexts = ret.Split(DELIMITER_PAIRS);
                     foreach (var str in pairTexts) {
-                        var pair = str.Split(DELEMETER_PAIR);
+                        var pair = str.Split(DELIMITER_PAIR);
                         if (pair.Length == 3) {
                             valueType = Type.GetType(pair[0]);
                             if (valueType == null) {
                                 if (pair[0] == typeof(PropArray).ToString()) {
-                                    _readWriter.DeleteData($"{pair[1]}{FILENAME_EXTENSTION}");
+                                    _readWriter.DeleteData($"{pair[1]}{FILENAME_EXTENSION}");
                                 }
                             }
                         }
                     }
 
-                    _readWriter.DeleteData($"{filename}{FILENAME_EXTENSTION}");
+                    _readWriter.DeleteData($"{filename}{FILENAME_EXTENSION}");
                 }
                 catch (Exception e) {
                     Logger.Error(e.ToString());
@@ -322,7 +322,7 @@ namespace VELDEVAN.Framework {
 
             // Types that are not PropDict, including unmapped names, delete only their own file.
             // Files nested inside arrays are left.
-            _readWriter.DeleteData($"{filename}{FILENAME_EXTENSTION}");
+            _readWriter.DeleteData($"{filename}{FILENAME_EXTENSION}");
 
             return 0;
         }
