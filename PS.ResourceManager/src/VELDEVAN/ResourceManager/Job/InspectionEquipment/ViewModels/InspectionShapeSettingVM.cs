@@ -429,7 +429,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
         /// </summary>
         public uint CoordinateDecimalPlaces
         {
-            get { return (uint)Model.CoordinateDecimalPlaces; }
+            get { return Model.CoordinateDecimalPlaces; }
         }
         #endregion
 
