@@ -173,7 +173,7 @@ namespace VELDEVAN.Framework.Printer
                     di.IsISMConnected = false;
                 }
 
-                // OTLP_MDA_616(2017241960) - [AR]Add Purge device #6210
+                // OTLP_MDA_616(2017241960) - [AR]Add Purge device
                 if (device.Contains("IsPurgeConnected"))
                 {
                     di.IsPurgeConnected = device.Get<bool>("IsPurgeConnected");
@@ -784,7 +784,7 @@ namespace VELDEVAN.Framework.Printer
         // OTLP_MDA_339(2017241590) - Stacker Device Control
         public bool IsISMConnected { get; private set; }
 
-        // OTLP_MDA_616(2017241960) - [AR]Add Purge device #6210
+        // OTLP_MDA_616(2017241960) - [AR]Add Purge device
         public bool IsPurgeConnected { get; private set; }
 
         public uint UpperUnitId { get; private set; }

@@ -151,7 +151,7 @@ namespace VELDEVAN.ResourceManager.Job
                 {
                     CancelOpening();
 
-                    //Bug #3065 PCL画面表示中に陪審・資源一覧を削除した場合の対応
+                    //PCL画面表示中に陪審・資源一覧を削除した場合の対応
                     if (-15 == model.nResultDetail)
                     {
                         AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Recset_NotExist_Error",_strRecSetName);

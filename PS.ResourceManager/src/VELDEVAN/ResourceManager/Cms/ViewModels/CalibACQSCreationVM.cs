@@ -276,7 +276,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 _model.Algorithm = value;
 
-                #region #127763
+                #region Copy count and input value for the algorithm
                 // An algorithm value of "3" selects the 3D LUT limits; any other value uses the 1D
                 // ones. A user print count of 0 means no user value is set, so the default
                 // applies. For example, with Lut3DFwaPrintUser = 0 and Lut3DFwaPrintDef = 2,

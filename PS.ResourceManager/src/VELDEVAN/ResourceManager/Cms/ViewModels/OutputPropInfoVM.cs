@@ -284,7 +284,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         }
                         return;
                     },
-                        1,//#15544 10813 
+                        1,
                         "common_resource_property_failed");
                 }
             });
@@ -300,9 +300,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // PCFFileId by GetOutputProfilePCF, so it must be set before that call.
             if (OutputProfileType.ICC.ToString().Equals(type))
             {
-                //#15544 10813
                 PcfFileKind = 0;
-                //#9367
                 if (pageInfo.Contains("Copyright"))
                 {
                     SetContent(ApplicationStrings.properties_copyright_lbl, pageInfo.Get<string>("Copyright"));

@@ -157,7 +157,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         }
 
         /// <summary>
-        /// Work around for the bug - #36940 - Default values setting by the only first value selection  
+        /// Work around for default values setting by the only first value selection  
         /// </summary>
         /// <param name="sender">Not used</param>
         /// <param name="e">Not used</param>
@@ -166,7 +166,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // Column 2 shows InValue, which is visible only in modeless mode.
             this.vm = (UserTrcPropVM)this.DataContext;
 
-            //#39250 : Modeless mode is not shown InValue in Color Edit Popup.
+            // Modeless mode is not shown InValue in Color Edit Popup.
             if (this.vm.IsModeless)
             {
                 this.PointDataInformation.PointDataGrid.Columns[2].Visibility = Visibility.Visible;
@@ -176,7 +176,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 this.PointDataInformation.PointDataGrid.Columns[2].Visibility = Visibility.Collapsed;
             }
 
-            // #32705 : Exceptional Value InMax and OutMax in TRC have to be changed is you choose the color 
+            // Exceptional Value InMax and OutMax in TRC have to be changed is you choose the color 
             if (this.vm.InValueMax == XY_MAX_VALUE_100)
             {
                 this.vm.ExceptionalValueInMax = XY_MAX_VALUE_100;

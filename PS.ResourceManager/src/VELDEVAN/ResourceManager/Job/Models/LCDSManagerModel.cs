@@ -198,7 +198,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             }
 
                         }
-                        else//#11977不具合 Add 開始
+                        else// Reload once on failure: start
                         {
                             // On failure the load is tried once more, and only the count is
                             // updated from that result.
@@ -208,7 +208,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 return;
                             });
 
-                        }//#11977不具合 Add 終了
+                        }// Reload once on failure: end
                         OnPropertyChanged(nameof(JobRecListCount));
                         ResourceAdapter.SetRootBusyState(false);
                     });
@@ -227,7 +227,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         { OnPropertyChanged(nameof(JobRecListCount)); }
 
 
-                        else //#11977不具合 Add 開始
+                        else // Reload once on failure: start
                         {
                             LCDSListModel.LoadAsync((result2) =>
                             {
@@ -235,7 +235,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 return;
                             });
 
-                        }//#11977不具合 Add 終了
+                        }// Reload once on failure: end
                         ResourceAdapter.SetRootBusyState(false);
                         return;
                     });

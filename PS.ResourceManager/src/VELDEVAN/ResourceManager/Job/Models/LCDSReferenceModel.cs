@@ -200,13 +200,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
                 // Only FNT_Check raises its own change; the other type setters raise only
                 // Check_All.
@@ -223,13 +223,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -243,13 +243,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -263,13 +263,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -283,13 +283,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -303,13 +303,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -323,13 +323,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _cmecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -343,13 +343,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _tstcheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -363,13 +363,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _syscheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -383,13 +383,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _jslcheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -403,13 +403,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _fslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }
@@ -423,13 +423,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     _check_All = false;
                 }
-                else//#0000 Add 開始
+                else//Add 開始
                 {
                     if (_fntcheck && _frmcheck && _imgcheck && _lgocheck && _tilcheck && _jdlcheck && _pdecheck && _cmecheck && _tstcheck && _syscheck && _jslcheck)
                     {
                         _check_All = true;
                     }
-                }//#0000 Add 終了
+                }//Add 終了
                 OnPropertyChanged("Check_All");
             }
         }

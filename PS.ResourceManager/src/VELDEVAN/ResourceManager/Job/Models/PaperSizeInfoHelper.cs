@@ -99,7 +99,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             var paperSizeList = new List<PaperSizeItemModel>();
             // Added before the enabled finished sizes so the output-sheet entry is always first in
             // the list.
-            AddOutputSheetSize(paperSizeList);   //  DX imposiiton use Issue 224211 
+            AddOutputSheetSize(paperSizeList);   //  DX imposition use
 
 			foreach (var item in PaperSizeInfo.Current.EnabledFinishedPaperSizes)
 			{

@@ -254,7 +254,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.Models
             }
         }
 
-        // Bug 28953 Support other device(Color machine) Start.
+        // Support other device(Color machine) Start.
         /// <summary>
         /// device設定
         /// </summary>
@@ -303,7 +303,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.Models
             }
         }
 
-        // Bug 28953 Support other device(Color machine) End.
+        // Support other device(Color machine) End.
         
         // No 45845 2016.12.28 specialtoner color register
         /// <summary>

@@ -329,7 +329,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
             }
         }
 
-        #region[Color-374 BUG-23542 ADD-S]
+        #region Exceptional RGB
 
         /// <summary>
         /// 非選択

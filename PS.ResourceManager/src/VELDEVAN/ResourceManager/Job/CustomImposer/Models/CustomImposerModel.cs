@@ -302,7 +302,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
                 });
         }
 
-        //#18724 ページ数変更時のイベント
+        //ページ数変更時のイベント
         public event EventHandler PageCountChangedEventHandler;
         private void RaisePageCountChanged()
         {
@@ -362,7 +362,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
                 }
             }
 
-            //#18724 CustomImposerを作成する際にPageが無いのでMaxページだけ作る。
+            //CustomImposerを作成する際にPageが無いのでMaxページだけ作る。
             uint maxPage = tmpL.Count == 0 ? 0 : tmpL.Max();
             for (int i = 1; i <= maxPage; i++)
             {
@@ -1700,7 +1700,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
         }
         private List<ThumbnailPageItemModel> currentHighResolutionPages = new List<ThumbnailPageItemModel>();
         private int _preResolution;
-        //#18724 リクエスト中に新しいリクエストが飛んできた際に保持しておくスタック
+        //リクエスト中に新しいリクエストが飛んできた際に保持しておくスタック
         public class HighResolutionRequestStack
         {
             public List<ThumbnailPageItemModel> pages;

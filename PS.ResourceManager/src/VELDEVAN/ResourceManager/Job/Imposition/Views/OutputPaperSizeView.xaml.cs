@@ -148,14 +148,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 
         private void OutputPaperUpDown_GotFocus(object sender, RoutedEventArgs e)
         {
-            #region Bug #15914:0010862
+            #region Error check on focus
 
             if (vm != null)
             {
                 vm.InitializeErrorCheck();
             }
 
-            #endregion Bug #15914:0010862
+            #endregion Error check on focus
         }
 
         private void OutputPaperUpDown_LostFocus(object sender, RoutedEventArgs e)
