@@ -83,7 +83,7 @@ namespace VELDEVAN.JobProperty.Models
             get { return this.PreIconTypeGet("LcdsDefaultA4PreIconType"); }
         }
 
-        #region BDNV-74611 對応によりインスタンス変数を追加
+        #region PCL設定
         /// <summary>
         /// 排紙トレイ選択順序
         /// </summary>
@@ -112,7 +112,7 @@ namespace VELDEVAN.JobProperty.Models
             get { return this.PreIconTypeGet("AutoJobExportPreIconType"); }
         }
 
-        #region BDNV-76919 添付物登録対応
+        #region 添付物登録対応
         /// <summary>
         /// 添付物名
         /// </summary>

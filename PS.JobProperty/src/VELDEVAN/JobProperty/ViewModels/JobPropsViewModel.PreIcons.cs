@@ -1711,7 +1711,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             // device before this mark is set.
             if (DeviceInfo.Items[0].EngineType == Services.UPRTStructuresEnum.UPD_ENGINE.FXE2)
             {
-                isMatchIcon = OutputDeliveryPreIcon; // OD-1664 チェック条件は分支搬送のみ（Version 3.4, 2021/11/11仕様では、「分支搬送」or「搬送先」）
+                isMatchIcon = OutputDeliveryPreIcon; // チェック条件は分支搬送のみ（Version 3.4, 2021/11/11仕様では、「分支搬送」or「搬送先」）
                 msg = "jobProps_foreIcon_change_question_creaseTopAndTail";
             }
             else

@@ -500,7 +500,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                //IT-7400 『ステルス で利用不可のはずの機能が利用可能になっている』対応
+                //『ステルス で利用不可のはずの機能が利用可能になっている』対応
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_S7000
                     && int.Parse(PrinterMode) == 12)
                 {
@@ -524,7 +524,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         {
             get
             {
-                //IT-7400 『ステルス で利用不可のはずの機能が利用可能になっている』対応
+                //『ステルス で利用不可のはずの機能が利用可能になっている』対応
                 if (DeviceInfo.Items[0].EngineType == UPRTStructuresEnum.UPD_ENGINE.UPD_ENGINE_S7000
                     && int.Parse(PrinterMode) == 12)
                 {
@@ -1218,7 +1218,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             // any of these terms, or the grouping will shift.
             get
             {
-                // 258405: #147087 xFFX1 メンバージョブのオプション全プレ標準色オン Colorジョブのプリセットに、全プレ標準色をONとして登録後、
+                // xFFX1 メンバージョブのオプション全プレ標準色オン Colorジョブのプリセットに、全プレ標準色をONとして登録後、
                 // そのプリセットをもとに作成したメンバージョブの全プレ標準色アイコンが、表示されなくてもよい項目に表示される
                 if (Model.OptionKind != PrintOptionKind.JointJob && Model.OptionKind != PrintOptionKind.MemberJob
                     || (Model.OptionKind == PrintOptionKind.JointJob && Model.UseSpTonerPreIcon
@@ -1248,7 +1248,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             // or the two units will disagree on the same job.
             get
             {
-                // 258405: #147087 xFFX1 メンバージョブのオプション全プレ標準色オン Colorジョブのプリセットに、全プレ標準色をONとして登録後、
+                // xFFX1 メンバージョブのオプション全プレ標準色オン Colorジョブのプリセットに、全プレ標準色をONとして登録後、
                 // そのプリセットをもとに作成したメンバージョブの全プレ標準色アイコンが、表示されなくてもよい項目に表示される
                 if (Model.OptionKind != PrintOptionKind.JointJob && Model.OptionKind != PrintOptionKind.MemberJob
                     || (Model.OptionKind == PrintOptionKind.JointJob && Model.UseSpTonerPreIcon

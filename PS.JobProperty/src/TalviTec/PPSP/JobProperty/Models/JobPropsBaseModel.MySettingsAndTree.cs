@@ -113,10 +113,10 @@ namespace TalviTec.PPSP.JobProperty.Models
                 this._modifiedDict.Set<int>("Duplex", 0);
                 this._modifiedDict.Set<bool>("EvenRotate", false);
 
-                // DI-007471 begin
+                // Fascicle mode and number begin
                 this._modifiedDict.Set<CommonInfoEnum.COMM_FASICLE_MODE>("FascicleMode", fascicleMode);
                 this._modifiedDict.Set<int>("NumberOfFascicle", numberOfFascicle);
-                // DI-007471 end
+                // Fascicle mode and number end
 
                 this._modifiedDict.Set<int>("BackMargin", MarginUI);
                 // The finished size is reset to the indeterminate size with no name, and the
@@ -837,7 +837,7 @@ namespace TalviTec.PPSP.JobProperty.Models
 
         protected void SetSpecialPages(uint id, uint memId, PropArray arry, Action<bool> completed)
         {
-            //↓1032  Design check Check whether change exists sequence of issue# xxx start
+            //↓ Design check: whether a change exists, start
             if (OptionKind == PrintOptionKind.MultiSelection)
             {
                 // For a multiple selection, special pages are written only when the special-pages
@@ -862,7 +862,7 @@ namespace TalviTec.PPSP.JobProperty.Models
                     }
                 }
             }
-            //↑1032  Design check Check whether change exists sequence of issue# xxx end
+            //↑ Design check: whether a change exists, end
 
             ServiceLocator.Job.SetSpecialPagesProps(id, memId, arry, res4 =>
             {

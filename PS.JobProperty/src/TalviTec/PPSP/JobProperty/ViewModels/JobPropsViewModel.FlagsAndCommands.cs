@@ -57,7 +57,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
             }
         }
         
-		#region FPRODRV-39
+		#region Context Help and Margins
 		/// <summary>
         /// Gets a configuration value to show or not show context help section. Read Only.
         /// </summary>
@@ -121,8 +121,8 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         #endregion
         // 201501 Add End
 
-		#region FPRODRV-550, FPRODRV-561
-        // 201412 Add Start FPRODRV-550
+		#region Local Data Mode
+        // 201412 Add Start
         public bool IsLocalDataMode
         {
             // No storage of its own: the value lives on the model, so every other view model over
@@ -133,7 +133,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         }
 
         // 201501 Update Start
-        // 201412 Update Start FPRODRV-561
+        // 201412 Update Start
         public bool IsSelectResourceTextReadOnly
         {
             get 
@@ -201,9 +201,9 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
                 }
             }
         }
-        // 201412 Update End FPRODRV-561
+        // 201412 Update End
         // 201501 Update End
-        // 201412 Add End FPRODRV-550
+        // 201412 Add End
 		#endregion
         
         #region LAYOUT PAGE
@@ -316,7 +316,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         }
         // 201412 Add End for 1st Tray
 
-        // 2015/3/5  FPRODRV-597 画紙トレイ設定の一部が正しく表示されない問題 START
+        // 2015/3/5  画紙トレイ設定の一部が正しく表示されない問題 START
         /// <summary>
         /// Gets an object that represents <see cref="PaperTrayEnum.PrintCoverPage"/>.
         /// </summary>
@@ -324,7 +324,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
         {
             get { return PaperTrayEnum.PrintCoverPage; }
         }
-        // 2015/3/5  FPRODRV-597 画紙トレイ設定の一部が正しく表示されない問題 END
+        // 2015/3/5  画紙トレイ設定の一部が正しく表示されない問題 END
 
         #endregion PAPER/TRAY PAGE
 

@@ -738,7 +738,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
 			}
 		}
 
-		#region MPATH-122044
+		#region Outline Emphasis and Edge Enhancement
 		/// <summary>
 		/// Gets a value indicating whether this instance is Outline Emphasis unit enabled.
 		/// </summary>
@@ -832,7 +832,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
 			}
 		}
 		
-		#region MPATH-122043
+		#region Color Separations, Transparency, Trapping and Stroke
 		/// <summary>
 		/// Gets a value indicating whether this instance is Combine Color Separations unit enabled.
 		/// </summary>
@@ -895,7 +895,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
 			}
 		}
 		#endregion
-		#region MPATH-123742
+		#region High Speed EPS
 		/// <summary>
 		/// Gets a value indicating whether this instance is High Speed EPS unit enabled.
 		/// </summary>
@@ -941,7 +941,7 @@ namespace TalviTec.PPSP.JobProperty.ViewModels
 				return Model.IsGradationCorrectionUnitEnabled;
 			}
 		}
-		#region MPATH-123744
+		#region Barcode Correction
 		/// <summary>
 		/// Gets a value indicating whether this instance is Barcode Correction unit enabled.
 		/// </summary>
