@@ -436,7 +436,7 @@ namespace TalviTec.PPSP.Services.Impls
         ///               The SOAP response message is based on message "getDefault" in "Connect Method" specification.
         /// </summary>
         /// <param name="props">
-        /// Necessary PremissionID.description see ticket #25</param>
+        /// Necessary PremissionID.</param>
         /// <param name="callback">
         /// Out server property(see Table 17  PPSP Default XML Schema)</param>
         public void GetDefaultInfo(PropDict props, Action<PropDict, ServiceResult> callback)
