@@ -3,7 +3,7 @@ using VELDEVAN.Controls;
 namespace VELDEVAN.ResourceManager.Job.Views
 {
     /// <summary>
-    /// The view that PaginationModel.2 opens.
+    /// The view that PaginationModel opens.
     /// </summary>
     public partial class PaginationTouchView_Fenviro : UserControl
     {
