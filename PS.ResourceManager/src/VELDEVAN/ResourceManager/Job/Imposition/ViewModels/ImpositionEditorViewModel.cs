@@ -160,7 +160,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
 
                     // This uses the truncating conversion, while BleedSize and the mark settings
                     // use UiToCep. The two paths can store a different count for the same entry.
-                    Model.FinishedSizeWidth = (uint)ConvertUnitUtility.UiToCepTruncate(value); // #120651
+                    Model.FinishedSizeWidth = (uint)ConvertUnitUtility.UiToCepTruncate(value);
                 }
 
                 // The preview is redrawn only after the model actually changes. Equal input
@@ -327,7 +327,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                         return;
                     }
 
-                    Model.FinishedSizeHeight = (uint)ConvertUnitUtility.UiToCepTruncate(value); // #120651
+                    Model.FinishedSizeHeight = (uint)ConvertUnitUtility.UiToCepTruncate(value);
                 }
 
                 UpdateLayoutPreview();
@@ -723,7 +723,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        // [F3-1B_LayoutManager_レジマークが表示できない]No.15
         /// <summary>
         /// レジマーク標識の表示フラグ
         /// </summary>
@@ -765,7 +764,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        // [F3-1B_LayoutManager_レジマークが表示できない]No.15
         /// <summary>
         /// 折標示フラグ
         /// </summary>
@@ -806,7 +804,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
 
-        // [F3-1B_LayoutManager_レジマークが表示できない]No.15
         /// <summary>
         /// ノドのリピートフラグ
         /// </summary>
@@ -834,7 +831,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                 UpdateLayoutPreview();
             }
         }
-        // [F3-1B_LayoutManager_レジマークが表示できない] No.5
         public Visibility BackMarkTitleVisibility
         {
             get
@@ -892,7 +888,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                // [F3-1B_LayoutManager_レジマークが表示できない] No.5
                 return !this.IsProUserMode || this.IsPRRI ? Visibility.Collapsed : Model.BackMarkVisibility;
             }
         }
@@ -925,7 +920,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             }
         }
         
-        // [F3-1B_LayoutManager_レジマークが表示できない] No.5
         /// <summary>
         /// ジョブ情報の印刷表示フラグ
         /// </summary>
@@ -1023,7 +1017,6 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                // [F3-1B_LayoutManager_レジマークが表示できない] No.9
                 if (Model.Barcode || Model.CutMark)
                 {
                     return (System.Windows.Media.Imaging.BitmapImage)Application.Current.Resources["Icon_BarcodeCutMark_ON"];

@@ -1638,7 +1638,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 		}
 
 		/// <summary>
-		/// DviceLink获取完成后返回状态，Bug#5081状态失效时需要用到．
+		/// DviceLink获取完成后返回状态，状态失效时需要用到．
 		/// </summary>
 		public Boolean DviceLinkFeedBackStatus
 		{

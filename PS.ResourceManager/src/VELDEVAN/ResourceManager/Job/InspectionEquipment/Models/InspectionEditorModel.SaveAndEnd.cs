@@ -734,7 +734,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             );
         }
         /// <summary>
-        /// 編集No.2117 タイム計測完了時ログに出力
+        /// タイム計測完了時ログに出力
         /// </summary>
         /// <param name="startTime"></param>
         /// <param name="apiName"></param>
