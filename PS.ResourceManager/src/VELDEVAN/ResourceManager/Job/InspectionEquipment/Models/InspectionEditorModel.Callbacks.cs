@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 {
     public partial class InspectionEditorModel : PropsDialogModel
     {
-        private sealed partial class amx
+        private sealed partial class PageMoveContext
         {
             internal void OnMiniFinisherImageCreated(object sender, RunWorkerCompletedEventArgs e)
             {
@@ -154,7 +154,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         private sealed class OpeningContext
         {
             public PropDict jobPropatyInfo;
-            public amx pageMove;
+            public PageMoveContext pageMove;
 
             internal void OnCmykCorrectionCompleted(bool retDlpInfo)
             {
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             }
         }
 
-        private sealed partial class anw
+        private sealed partial class SaveResultContext
         {
             public Action<JobPropServiceResult> saveResult;
             public InspectionEditorModel owner;
