@@ -84,7 +84,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         {
                             // Lazy query: items are built during enumeration, after Clear, so the
                             // old contents are dropped first.
-                            var query = ((object[])result.item).Select(x => new PaginationItemModel((PropDict)x));
+                            var query = result.item.Select(x => new PaginationItemModel((PropDict)x));
                             this.Clear();
                             int nIndex = 1;
                             // Ids follow the sorted order. For example, names "B", "A" get A=1 and

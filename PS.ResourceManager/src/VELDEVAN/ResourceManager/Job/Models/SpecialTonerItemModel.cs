@@ -169,7 +169,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         {
                           // This query is lazy. It is enumerated only in the loops below, after
                           // Clear, so the items are built at that point.
-                          IEnumerable<SpecialTonerItemModel> specialtonerlistModel = (from PropDict x in (object[])result.item select new SpecialTonerItemModel(x));
+                          IEnumerable<SpecialTonerItemModel> specialtonerlistModel = (from PropDict x in result.item select new SpecialTonerItemModel(x));
 
                           this.Clear();
 

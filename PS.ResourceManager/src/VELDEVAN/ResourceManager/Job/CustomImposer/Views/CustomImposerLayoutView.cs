@@ -181,7 +181,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                             }
                             else
                             {
-                                orgPages.Add((CustomImposerBookPreviewModel)page);
+                                orgPages.Add(page);
                             }
                         }
 

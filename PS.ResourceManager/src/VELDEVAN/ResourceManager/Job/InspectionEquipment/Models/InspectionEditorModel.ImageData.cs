@@ -1273,7 +1273,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     owner.IsDeviceLinkFileNotFound = true;
                     if (array.Length != 0)
                     {
-                        IEnumerable<DeviceLinkProfileItemModel> profiles = ((object[])array.item).Select(x => new DeviceLinkProfileItemModel((PropDict)x, false));
+                        IEnumerable<DeviceLinkProfileItemModel> profiles = array.item.Select(x => new DeviceLinkProfileItemModel((PropDict)x, false));
                         foreach (DeviceLinkProfileItemModel profile in profiles)
                         {
                             // The flag is set true for each profile in turn and cleared only on a

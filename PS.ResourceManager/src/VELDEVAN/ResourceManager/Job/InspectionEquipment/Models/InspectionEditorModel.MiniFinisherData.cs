@@ -84,13 +84,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     // メッセージ表示
                     AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); },
-                        GetErrorMessage((int)pdi.result));
+                        GetErrorMessage(pdi.result));
                 }
                 else
                 {
                     // With no dialog open there is nothing to show the message on, so the code is
                     // kept for the caller to read instead.
-                    CreateImageResult = (int)pdi.result;
+                    CreateImageResult = pdi.result;
                 }
                 MiniFinisherAsyncResult = false;
                 Logger.Info("***** end CreateMiniFinisherImageAsync_ProgressChanged() ret={0}",
@@ -448,7 +448,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage((int)pdi.result));
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(pdi.result));
                 }
                 MiniFinisherAsyncResult = false;
                 return;

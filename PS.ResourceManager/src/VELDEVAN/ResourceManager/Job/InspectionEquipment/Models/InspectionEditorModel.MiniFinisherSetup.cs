@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             if (ary.item is object[])
                             {
                                 bool findJob = false;
-                                foreach (PropDict propDict in (object[])ary.item)
+                                foreach (PropDict propDict in ary.item)
                                 {
                                     uint id = propDict.Get<uint>("Id");
                                     uint HaveRun = propDict.Get<uint>("HaveRun");
@@ -331,7 +331,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             if (ary.item is object[])
                             {
                                 bool findJob = false;
-                                foreach (PropDict propDict in (object[])ary.item)
+                                foreach (PropDict propDict in ary.item)
                                 {
                                     uint id = propDict.Get<uint>("Id");
                                     if (jobId == id)

@@ -344,12 +344,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             int pageNo = this.PageNo;   // The PageNo to be judged
             if (InspectionApplyPerReport && IsJobProp)
             {
-                if (LcdsPageList != null && ((object[])LcdsPageList.item) != null)
+                if (LcdsPageList != null && LcdsPageList.item != null)
                 {
                     // In the per-report mode the page number is translated into a report page
                     // number through LcdsPageList; when no entry matches, FirstOrDefault yields 0,
                     // and page 0 falls inside no range, so no pattern matches.
-                    pageNo = (int)((LcdsPageList.item as object[]).Where(x => (int)(x as PropDict).Get<uint>(PAGENO_KEY) == this.PageNo)
+                    pageNo = (int)(LcdsPageList.item.Where(x => (int)(x as PropDict).Get<uint>(PAGENO_KEY) == this.PageNo)
                         .Select(y => (y as PropDict).Get<uint>("ReportPageNo"))).FirstOrDefault();
                 }
             }
@@ -833,7 +833,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (lcdsResult == ServiceResult.OK)
                         {
-                            if (lcdsPagesArray != null && (object[])lcdsPagesArray.item != null)
+                            if (lcdsPagesArray != null && lcdsPagesArray.item != null)
                             {
                                 LcdsPageList = lcdsPagesArray;
                                 PropDict propDictLcds = LcdsPageList.Get<PropDict>(0);//Initial serial number

@@ -550,7 +550,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // BuildMemberId stays 0 when PageNo is beyond the total page count.
                 BuildMemberId = 0;
                 int pages = 0;
-                foreach (PropDict dict in (Object[])_jointJobMemberInfoArray.item)
+                foreach (PropDict dict in _jointJobMemberInfoArray.item)
                 {
                     pages += dict.Get<int>("PagesNumber");
                     if (PageNo <= pages)

@@ -128,7 +128,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             // For LCDS jobs, the page's own "Rotate" value is added to the
                             // requested angle. If no entry matches PageNo, FirstOrDefault yields 0
                             // and the angle is unchanged.
-                            uint start = ((object[])LcdsPageList.item).Where(x => (int)(x as PropDict).Get<uint>(PAGENO_KEY) == PageNo).Select(y => (y as PropDict).Get<uint>("Rotate")).FirstOrDefault();
+                            uint start = LcdsPageList.item.Where(x => (int)(x as PropDict).Get<uint>(PAGENO_KEY) == PageNo).Select(y => (y as PropDict).Get<uint>("Rotate")).FirstOrDefault();
                             angle += start;
                             // The reduction runs only when the sum is above 360, so exactly 360
                             // stays 360. That counts as unrotated in the width and height swap

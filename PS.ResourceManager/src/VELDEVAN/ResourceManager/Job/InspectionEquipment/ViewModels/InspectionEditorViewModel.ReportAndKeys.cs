@@ -344,7 +344,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
 
             int selectareaindex = 0;
 
-            foreach (RadDiagramShape radDiagramShape in ((RadDiagram)this.Diagram).SelectedItems)
+            foreach (RadDiagramShape radDiagramShape in this.Diagram.SelectedItems)
             {
                 CtrlCSelectShapeItems.Add(radDiagramShape);
                 selectareaindex = GetSelectShapeIndex(j);
@@ -454,7 +454,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     shape.VerticalContentAlignment = VerticalAlignment.Top;
                     shape.HorizontalContentAlignment = HorizontalAlignment.Left;
 
-                    ((RadDiagram)this.Diagram).AddShape(shape, null, false);
+                    this.Diagram.AddShape(shape, null, false);
                 }
                 ++n;
             }
@@ -554,7 +554,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             if (index != -1)
             {
                 int j = 0;
-                foreach (RadDiagramShape shape in ((RadDiagram)this.Diagram).Items)
+                foreach (RadDiagramShape shape in this.Diagram.Items)
                 {
                     if (index == j - 1)
                     {
@@ -635,7 +635,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 shape.MinWidth = InspectionCommon.Current.GetShapeMinW();
                 shape.MinHeight = InspectionCommon.Current.GetShapeMinH();
 
-                ((RadDiagram)this.Diagram).AddShape(shape, null, false);
+                this.Diagram.AddShape(shape, null, false);
             }
         }
         #endregion //function
