@@ -266,12 +266,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_TomboMark_PositionMode)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -468,12 +468,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_CropMark_Type)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -515,12 +515,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_FontSizeOne)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -549,12 +549,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_FontSizeTwo)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -644,12 +644,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_CreepTotal)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -723,12 +723,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_Groove)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -789,12 +789,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_Spine)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -846,12 +846,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && (IsEnable_GapX || IsEnable_GapY))
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -917,12 +917,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_GapX)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
@@ -1003,12 +1003,12 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             get
             {
-                int num = 1;
+                int flag = 1;
                 if (IsEnable_ImpositionSetting && IsEnable_GapY)
                 {
-                    num = 0;
+                    flag = 0;
                 }
-                return LayoutPropsHelper.CheckForeGroundColor(num);
+                return LayoutPropsHelper.CheckForeGroundColor(flag);
             }
         }
 
