@@ -1015,15 +1015,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                                     if (propDict.Contains("DLPTempName"))
                                     {
-                                        string temp = string.Empty;
-                                        temp = propDict.Get<string>("DLPTempName");
-                                        ret = RevertTempName(temp, profileName, type);
+                                        ret = RevertTempName(propDict.Get<string>("DLPTempName"), profileName, type);
                                     }
                                     if (propDict.Contains("UserAdjustTempName"))
                                     {
-                                        string temp = string.Empty;
-                                        temp = propDict.Get<string>("UserAdjustTempName");
-                                        ret = RevertTempName(temp, profileName, type);
+                                        ret = RevertTempName(propDict.Get<string>("UserAdjustTempName"), profileName, type);
                                     }
                                     getProfileInfoResult(ret);
                                     return;

@@ -278,8 +278,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     dict.Set("AreaX", (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.XCoordinate - Ym).ToString()));  // Area left (CEP dot)
                     dict.Set("AreaY", (uint)InspectionCommon.Current.ConvertUiToCep(Math.Max(0.0, t.YCoordinate - Xm).ToString()));  // Area top (CEP dot)
 
-                    var tmp = InspectionCommon.Current.GetAreaTypeEString(t.VariableInspection);
-                    dict.Set("AreaType", tmp);
+                    dict.Set("AreaType", InspectionCommon.Current.GetAreaTypeEString(t.VariableInspection));
 
                     if (InspectionCommon.Current.IsDecodeType(t.VariableInspection))
                     {
