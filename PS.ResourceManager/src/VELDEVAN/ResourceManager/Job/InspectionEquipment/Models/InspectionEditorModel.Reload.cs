@@ -319,7 +319,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 this.AddProgressStep();
                 // A progress status of 2 ends the reload here: the handler is removed and the
                 // caller gets false before the request result is even checked.
-                if (this.ProgressStatus == 2)
+                if (this.ProgressStatus == STEPS_FINISHED)
                 {
                     ServiceLocator.Event.RemoveEventHandler("CollectPageForReload", this.WaitCollectPageForReload);
                     completed(false);

@@ -237,7 +237,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // If ProgressStatus is 2 when the callback runs, the load is abandoned. The event
                 // handler is removed so that WaitBeginPageInfo cannot continue the load
                 // afterwards.
-                if (ProgressStatus == 2)
+                if (ProgressStatus == STEPS_FINISHED)
                 {
                     ServiceLocator.Event.RemoveEventHandler("BeginPageInfoResult", WaitBeginPageInfo);
                     EndInspectionEquipment(IEParamLevel);
@@ -285,7 +285,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                 // The same ProgressStatus 2 check as in LoadImg, repeated because the event can
                 // arrive after the status changes.
-                if (ProgressStatus == 2)
+                if (ProgressStatus == STEPS_FINISHED)
                 {
                     EndInspectionEquipment(IEParamLevel);
                     _loadCompleted(false);
@@ -315,7 +315,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                     AddProgressStep();
                                     if (MiniFinisherAsyncResult)
                                     {
-                                        if (ProgressStatus == 2)
+                                        if (ProgressStatus == STEPS_FINISHED)
                                         {
                                             EndInspectionEquipment(EndInspectionEquipmentParam.REMOVEEVENT);
                                             _loadCompleted(false);
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                                                     if (MiniFinisherAsyncResult)
                                                     {
                                                         AddProgressStep();
-                                                        if (ProgressStatus == 2)
+                                                        if (ProgressStatus == STEPS_FINISHED)
                                                         {
                                                             EndInspectionEquipment(EndInspectionEquipmentParam.REMOVEEVENT);
                                                             _loadCompleted(false);

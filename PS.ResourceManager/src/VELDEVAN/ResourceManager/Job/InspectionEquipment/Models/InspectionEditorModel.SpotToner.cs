@@ -652,7 +652,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // Any state other than 2 makes the status 1. In state 2, the caller's value is
             // returned unchanged.
-            if (this.ProgressStatus != 2)
+            if (this.ProgressStatus != STEPS_FINISHED)
             {
                 progressStatus = 1;
             }

@@ -606,7 +606,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // When ProgressStatus is 2, every report is ignored and the operation is recorded as
             // failed.
-            if (this.ProgressStatus == 2)
+            if (this.ProgressStatus == STEPS_FINISHED)
             {
                 this.MiniFinisherAsyncResult = false;
                 return;

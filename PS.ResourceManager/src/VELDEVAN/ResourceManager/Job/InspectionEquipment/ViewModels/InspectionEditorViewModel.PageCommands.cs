@@ -740,7 +740,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             PageMoveProgressStatus = PageMoveProgressStart;
             // The progress dialog is created fresh for every move. Its cancel callback only sets
             // the status flag, which the loading stages poll.
-            _model.ieProgressFactory = new RIVProgressFactory(true, false, 14);
+            _model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
             _model.ieProgressFactory.ShowDialog((res, prop) =>
             {
                 if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
@@ -781,7 +781,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             }
 
             PageMoveProgressStatus = PageMoveProgressStart;
-            _model.ieProgressFactory = new RIVProgressFactory(true, false, 14);
+            _model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
             _model.ieProgressFactory.ShowDialog((res, prop) =>
             {
                 if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
@@ -818,7 +818,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             }
 
             PageMoveProgressStatus = PageMoveProgressStart;
-            _model.ieProgressFactory = new RIVProgressFactory(true, false, 14);
+            _model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
             _model.ieProgressFactory.ShowDialog((res, prop) =>
             {
                 if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)

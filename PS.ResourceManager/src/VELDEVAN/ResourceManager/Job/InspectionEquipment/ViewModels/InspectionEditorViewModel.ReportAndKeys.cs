@@ -42,9 +42,9 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 return;
             }
 
-            this.PageMoveProgressStatus = 0;
+            this.PageMoveProgressStatus = PageMoveProgressStart;
 
-            this._model.ieProgressFactory = new RIVProgressFactory(true, false, 14);
+            this._model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
 
             this._model.ieProgressFactory.ShowDialog((string res, object prop) =>
             {
@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
                 {
                     Logger.Error("IE Progress cancel.");
-                    this.PageMoveProgressStatus = 2;
+                    this.PageMoveProgressStatus = PageMoveProgressCancel;
                 }
             });
             // The wait cursor and start time are set before SetPageButtonCommand, so the buttons
@@ -88,16 +88,16 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 return;
             }
 
-            this.PageMoveProgressStatus = 0;
+            this.PageMoveProgressStatus = PageMoveProgressStart;
 
-            this._model.ieProgressFactory = new RIVProgressFactory(true, false, 14);
+            this._model.ieProgressFactory = new RIVProgressFactory(true, false, InspectionEditorModel.STEPS_COUNT);
 
             this._model.ieProgressFactory.ShowDialog((string res, object prop) =>
             {
                 if ((IE_STATUS)prop == IE_STATUS.IE_START_CANCEL)
                 {
                     Logger.Error("IE Progress cancel.");
-                    this.PageMoveProgressStatus = 2;
+                    this.PageMoveProgressStatus = PageMoveProgressCancel;
                 }
             });
             this.IEPageCursor = Cursors.Wait;
