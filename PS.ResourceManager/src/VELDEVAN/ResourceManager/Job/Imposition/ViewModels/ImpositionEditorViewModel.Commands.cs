@@ -522,11 +522,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         {
             // The upper UI limit is derived from 276661 internal units, and the lower limit from
             // 0.
-            get { return ConvertUnitUtility.CepToUiDouble(276661, 2); }
+            get { return ConvertUnitUtility.CepToUiDouble(SizeRangeConstants.RepeatMargin.Max, 2); }
         }
         public double MinRepeatMarginCount
         {
-            get { return ConvertUnitUtility.CepToUiDouble(0, 2); }
+            get { return ConvertUnitUtility.CepToUiDouble(SizeRangeConstants.RepeatMargin.Min, 2); }
         }
         public string ImpositionRepeatCalculateTitle
         {

@@ -288,9 +288,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(-276661);
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.TomboMarkOffset.Min);
                 }
-                return double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661));
+                return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.TomboMarkOffset.Min));
             }
         }
 
@@ -301,9 +301,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(276661);
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.TomboMarkOffset.Max);
                 }
-                return double.Parse(InternationalPreference.Current.ConvertCepToUi(276661));
+                return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.TomboMarkOffset.Max));
             }
         }
 

@@ -150,14 +150,14 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(-276661);
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.CreepOffset.Min);
                 }
                 else
                 {
                     // The regular-unit bound is produced as a formatted string and parsed back.
                     // This relies on the string being parseable by double.Parse under the current
                     // culture.
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661));   
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CreepOffset.Min));   
                 }
             }
         }
@@ -168,11 +168,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(276661);
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.CreepOffset.Max);
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(276661)); 
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CreepOffset.Max)); 
                 }
             }
         }
@@ -187,11 +187,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(0);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.BlankSpace.Min);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(0));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BlankSpace.Min));
                 }
                 
             }
@@ -203,11 +203,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(276661);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.BlankSpace.Max);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(276661));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BlankSpace.Max));
                 }
                 
             }
@@ -219,11 +219,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(-276661);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.BlankSpaceEx.Min);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BlankSpaceEx.Min));
                 }
                 
             }
@@ -235,11 +235,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(276661);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.BlankSpaceEx.Max);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(276661));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BlankSpaceEx.Max));
                 }
                 
             }
@@ -251,11 +251,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(-276661);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.LayoutAdjust.Min);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(-276661));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.LayoutAdjust.Min));
                 }
                 
             }
@@ -267,11 +267,11 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 if (IsMonoAndContinuousSheet && AppSettings.Current.CurrentIsImpotionDotUnit)
                 {
-                    return ConvertUnitUtility.CepToUiDot(276661);    
+                    return ConvertUnitUtility.CepToUiDot(SizeRangeConstants.LayoutAdjust.Max);    
                 }
                 else
                 {
-                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(276661));
+                    return double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.LayoutAdjust.Max));
                 }
                 
             }

@@ -1342,42 +1342,42 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
         /// <summary>
         /// オフセットの値の最小値 : 0(mm) カウント単位の値
         /// </summary>
-        public double MinBarCodeCutMarkOffset => double.Parse(InternationalPreference.Current.ConvertCepToUi(0, 2));
+        public double MinBarCodeCutMarkOffset => double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BarcodeCutMarkOffset.Min, 2));
         
         /// <summary>
         /// オフセットの値の最小値(文字列にして返す)
         /// </summary>
-        public string MinBarCodeCutMarkOffsetString => InternationalPreference.Current.ConvertCepToUi(0, 2);
+        public string MinBarCodeCutMarkOffsetString => InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BarcodeCutMarkOffset.Min, 2);
 
         /// <summary>
         /// オフセットの値の最大値 : 273.230(mm)(4mの1/3辺) カウント単位の値
         /// </summary>
-        public double MaxBarCodeCutMarkOffset => double.Parse(InternationalPreference.Current.ConvertCepToUi(276661, 2));
+        public double MaxBarCodeCutMarkOffset => double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BarcodeCutMarkOffset.Max, 2));
         
         /// <summary>
         /// オフセットの値の最大値(文字列にして返す)
         /// </summary>
-        public string MaxBarCodeCutMarkOffsetString => InternationalPreference.Current.ConvertCepToUi(276661, 2);
+        public string MaxBarCodeCutMarkOffsetString => InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.BarcodeCutMarkOffset.Max, 2);
 
         /// <summary>
         /// センターマークサイズの値の最小値 : 2.835(10pt)(mm) カウント単位の値
         /// </summary>
-        public double MinCutMarkSize => double.Parse(InternationalPreference.Current.ConvertCepToUi(2835, 2));
+        public double MinCutMarkSize => double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CutMarkSize.Min, 2));
         
         /// <summary>
         /// センターマークサイズの値の最小値(文字列にして返す)
         /// </summary>
-        public string MinCutMarkSizeString => InternationalPreference.Current.ConvertCepToUi(2835, 2);
+        public string MinCutMarkSizeString => InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CutMarkSize.Min, 2);
 
         /// <summary>
         /// センターマークサイズの値の最大値 : 11.339(40pt)(mm) カウント単位の値
         /// </summary>
-        public double MaxCutMarkSize => double.Parse(InternationalPreference.Current.ConvertCepToUi(11339, 2));
+        public double MaxCutMarkSize => double.Parse(InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CutMarkSize.Max, 2));
         
         /// <summary>
         /// センターマークサイズの値の最大値(文字列にして返す)
         /// </summary>
-        public string MaxCutMarkSizeString => InternationalPreference.Current.ConvertCepToUi(11339, 2);
+        public string MaxCutMarkSizeString => InternationalPreference.Current.ConvertCepToUi(SizeRangeConstants.CutMarkSize.Max, 2);
 
         /// <summary>
         /// （面付け完了時）印刷面選択	BarcodeCutMarkPrintSide
