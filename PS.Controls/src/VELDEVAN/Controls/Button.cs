@@ -227,7 +227,7 @@ namespace VELDEVAN.Controls
 			"IconGlyphColor", 
 			typeof(Brush), 
 			typeof(Button),
-			new FrameworkPropertyMetadata((PropertyChangedCallback)null));
+			new FrameworkPropertyMetadata(null));
 		
 		
 		public string GlyphIcon {

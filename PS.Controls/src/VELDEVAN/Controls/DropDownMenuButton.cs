@@ -68,13 +68,13 @@ namespace VELDEVAN.Controls
 
         public object ButtonContent
         {
-            get { return (object)GetValue(ButtonContentProperty); }
+            get { return GetValue(ButtonContentProperty); }
             set { SetValue(ButtonContentProperty, value); }
         }
 
         public object ButtonToolTip
         {
-            get { return (object)GetValue(ButtonToolTipProperty); }
+            get { return GetValue(ButtonToolTipProperty); }
             set { SetValue(ButtonToolTipProperty, value); }
         }
 

@@ -23,7 +23,7 @@ namespace VELDEVAN.Controls
 
         public object Header
         {
-            get { return (object)GetValue(HeaderProperty); }
+            get { return GetValue(HeaderProperty); }
             set { SetValue(HeaderProperty, value); }
         }
 
@@ -32,7 +32,7 @@ namespace VELDEVAN.Controls
 
         public object PopupHeader
         {
-            get { return (object)GetValue(PopupHeaderProperty); }
+            get { return GetValue(PopupHeaderProperty); }
             set { SetValue(PopupHeaderProperty, value); }
         }
 
@@ -55,7 +55,7 @@ namespace VELDEVAN.Controls
         /// Current items offset. Items are infinite looped.
         /// </summary>
         public static readonly DependencyProperty OffsetProperty =
-            LoopPanel.OffsetProperty.AddOwner(typeof(GadgetCarousel), new FrameworkPropertyMetadata((double)0.0, FrameworkPropertyMetadataOptions.AffectsArrange | FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
+            LoopPanel.OffsetProperty.AddOwner(typeof(GadgetCarousel), new FrameworkPropertyMetadata(0.0, FrameworkPropertyMetadataOptions.AffectsArrange | FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
         /// <summary>
         /// StartupGadgetListSource Property
@@ -78,7 +78,7 @@ namespace VELDEVAN.Controls
         public double Offset
         {
             get { return (double)GetValue(OffsetProperty); }
-            set { SetValue(OffsetProperty, (double)value); }
+            set { SetValue(OffsetProperty, value); }
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace VELDEVAN.Controls
         public IEnumerable StartupGadgetListSource
         {
             get { return (IEnumerable)GetValue(StartupGadgetListSourceProperty); }
-            set { SetValue(StartupGadgetListSourceProperty, (IEnumerable)value); }
+            set { SetValue(StartupGadgetListSourceProperty, value); }
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace VELDEVAN.Controls
         public IEnumerable CurrentLayout
         {
             get { return (IEnumerable)GetValue(CurrentLayoutProperty); }
-            set { SetValue(CurrentLayoutProperty, (IEnumerable)value); }
+            set { SetValue(CurrentLayoutProperty, value); }
         }
 
         /// <summary>
@@ -427,8 +427,8 @@ namespace VELDEVAN.Controls
                                 if (!arranged.Contains(m))
                                 {
                                     m.ParentIndex = -1;
-                                    m.UserContent = (nextPageUI[SCI] as Gadget).Content;
-                                    (nextPageUI[SCI] as Gadget).Content = null;
+                                    m.UserContent = nextPageUI[SCI].Content;
+                                    nextPageUI[SCI].Content = null;
                                     RootGrid.Children.Remove(nextPageUI[SCI]);
                                     SCI++;
                                 }
@@ -822,7 +822,7 @@ namespace VELDEVAN.Controls
             DoubleAnimation animation = new DoubleAnimation
             {
                 From = Offset,
-                To = (double)newOffset,
+                To = newOffset,
                 Duration = TimeSpan.FromMilliseconds(millisec),
                 EasingFunction = quadEase,
             };

@@ -105,7 +105,7 @@ namespace VELDEVAN.Controls
             UIElement v = CreateGridContent(xaml);
             if(v is UIElement)
             {
-                this.Children.Add(v as UIElement);
+                this.Children.Add(v);
             }
         }
 

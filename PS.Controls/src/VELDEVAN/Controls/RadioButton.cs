@@ -391,7 +391,7 @@ namespace VELDEVAN.Controls
                     {
                         if (!string.IsNullOrEmpty(this.Resource))
                         {
-                            var strResource = AssemblyResource.GetResourceString((IControl)this);
+                            var strResource = AssemblyResource.GetResourceString(this);
                             if (strResource != null)
                             {
                                 Text = strResource;

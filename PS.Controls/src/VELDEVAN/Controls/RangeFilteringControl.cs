@@ -144,12 +144,12 @@ namespace VELDEVAN.Controls
             // An end date is pushed to 23:59:59 of its day, so "to 5 Mar" keeps rows stamped
             // during 5 Mar. The value is rewritten in the view model before base.OnApplyFilter
             // reads it.
-            if ((FilterDataType)type == FilterDataType.DateTimeType)
+            if (type == FilterDataType.DateTimeType)
             {
                 if ((DataContext as FilteringViewModel).Filter2.Value is DateTime)
                 {
-                    DateTime end = (DateTime)(object)(DataContext as FilteringViewModel).Filter2.Value;
-                    (DataContext as FilteringViewModel).Filter2.Value = (object)new DateTime(end.Year, end.Month, end.Day, 23, 59, 59);
+                    DateTime end = (DateTime)(DataContext as FilteringViewModel).Filter2.Value;
+                    (DataContext as FilteringViewModel).Filter2.Value = new DateTime(end.Year, end.Month, end.Day, 23, 59, 59);
                 }
             }
 

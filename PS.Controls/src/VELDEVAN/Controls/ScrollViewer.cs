@@ -18,7 +18,7 @@ namespace VELDEVAN.Controls
     public class ScrollViewer : System.Windows.Controls.ScrollViewer
     {
         public static readonly DependencyProperty EnableFlickScrollProperty =
-            DependencyProperty.Register("EnableFlickScroll", typeof(bool), typeof(ScrollViewer), new PropertyMetadata((bool)false));
+            DependencyProperty.Register("EnableFlickScroll", typeof(bool), typeof(ScrollViewer), new PropertyMetadata(false));
         /// <summary>
         /// Animation target for flicks: ScrollViewer's own offsets are read-only, so a
         /// DoubleAnimation runs on this property and its callback forwards each frame to

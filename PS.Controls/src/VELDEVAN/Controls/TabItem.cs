@@ -50,7 +50,7 @@ namespace VELDEVAN.Controls
         public TabItem()
         {
             ControlBuilder = new Helper.ControlBuilder(this);
-            (ControlBuilder as Helper.ControlBuilder).TitlePropertyName = "Header";
+            ControlBuilder.TitlePropertyName = "Header";
         }
 
         public override void BeginInit()

@@ -445,7 +445,7 @@ namespace VELDEVAN.Controls
             SkbdWindow.Show();
             SkbdWindow.popupKbd.IsOpen = true;
             target.Focus();
-            FocusManager.SetFocusedElement(RootElement as DependencyObject, target);
+            FocusManager.SetFocusedElement(RootElement, target);
         }
 
 
@@ -500,7 +500,7 @@ namespace VELDEVAN.Controls
             if (target != null)
             {
                 target.Focus();
-                FocusManager.SetFocusedElement(RootElement as DependencyObject, target);
+                FocusManager.SetFocusedElement(RootElement, target);
             }
         }
 

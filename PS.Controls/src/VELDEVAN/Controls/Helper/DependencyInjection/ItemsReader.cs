@@ -50,7 +50,7 @@ namespace VELDEVAN.Controls.Helper.DependencyInjection
 
             this.control = control;
 
-            xmlElement = itemsSettings.GetElement((object)this.control,this.control.ItemsKey);
+            xmlElement = itemsSettings.GetElement(this.control, this.control.ItemsKey);
         }
 
         public System.Xml.Linq.XElement GetItemsSettingsRoot(string controlRootName)
