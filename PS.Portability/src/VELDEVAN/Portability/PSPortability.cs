@@ -269,7 +269,7 @@ namespace VELDEVAN.Portability
                     int height = decodePixeHeight;
                     // Keeps the aspect ratio with the height fixed, for example 4000x3000 at
                     // height 600 gives width 800; the fraction is truncated.
-                    int width = (int)((double)(bitmap.Width * decodePixeHeight) / (double)bitmap.Height);
+                    int width = (int)(bitmap.Width * decodePixeHeight / (double)bitmap.Height);
 
                     System.Drawing.Bitmap newBitmap = new System.Drawing.Bitmap(width, height);
 

@@ -23,19 +23,19 @@ namespace VELDEVAN.Portability.Controls{
 		/// ボタンコンテンツを取得または設定する
 		/// </summary>
 		public object Content{
-			get{ return (object)(GetValue(ContentProperty)); }
+			get{ return GetValue(ContentProperty); }
 			set{ SetValue(ContentProperty, value); }
 		}
 		// 目的：フィルタリング方法を変更した場合に、条件なしのセルへチェックマークを表示しないようにするため
 		public object CheckedContent{
-			get{ return (object)(GetValue(CheckedContentProperty)); }
+			get{ return GetValue(CheckedContentProperty); }
 			set{ SetValue(CheckedContentProperty, value); }
 		}
 		/// <summary>
 		/// ドロップダウン領域のコンテンツを取得または設定する
 		/// </summary>
 		public object DropDownContent{
-			get{ return (object)(GetValue(DropDownContentProperty)); }
+			get{ return GetValue(DropDownContentProperty); }
 			set{ SetValue(DropDownContentProperty, value); }
 		}
 
@@ -263,7 +263,7 @@ namespace VELDEVAN.Portability.Controls{
 				if(targetButton != null){
 					// The popup follows the toggle button's checked state; an indeterminate (null)
 					// state counts as closed.
-					UpdatePopupState((bool)(targetButton.IsChecked == true));
+					UpdatePopupState(targetButton.IsChecked == true);
 				}
 			}
 		}

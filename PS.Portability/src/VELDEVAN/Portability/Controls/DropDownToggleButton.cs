@@ -10,7 +10,7 @@ namespace VELDEVAN.Portability.Controls{
 		/// </summary>
 		public Object CheckedContent{
 			// Content shown by a template in place of the normal content while the popup is open.
-			get{ return (Object)GetValue(CheckedContentProperty); }
+			get{ return GetValue(CheckedContentProperty); }
 			set{ SetValue(CheckedContentProperty, value); }
 		}
 

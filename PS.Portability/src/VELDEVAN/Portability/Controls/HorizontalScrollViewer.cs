@@ -292,7 +292,7 @@ namespace VELDEVAN.Portability.Controls{
 				UpdateVisualState(false);
 				if(this.Items.Count != 0){
 					// Example: extent 1000 with 4 items gives an item step of 250.
-					this._itemScrollAmount = this.ScrollViewElement.ExtentWidth/(double)this.Items.Count;
+					this._itemScrollAmount = this.ScrollViewElement.ExtentWidth/ Items.Count;
 					double offset = ScrollViewElement.HorizontalOffset;
 					double extentWidth = ScrollViewElement.ExtentWidth;
 					double viewWidth = ScrollViewElement.ViewportWidth;

@@ -33,8 +33,8 @@ namespace VELDEVAN.Portability.Controls
 
         public event RoutedEventHandler StepChanging
         {
-            add => this.AddHandler(WizardControl.StepChangingEvent, (Delegate)value);
-            remove => this.RemoveHandler(WizardControl.StepChangingEvent, (Delegate)value);
+            add => this.AddHandler(WizardControl.StepChangingEvent, value);
+            remove => this.RemoveHandler(WizardControl.StepChangingEvent, value);
         }
 
         private void RaiseStepChangingEventImpl() => this.OnStepChanging(new RoutedEventArgs(WizardControl.StepChangingEvent));
@@ -45,8 +45,8 @@ namespace VELDEVAN.Portability.Controls
 
         public event RoutedEventHandler StepChanged
         {
-            add => this.AddHandler(WizardControl.StepChangedEvent, (Delegate)value);
-            remove => this.RemoveHandler(WizardControl.StepChangedEvent, (Delegate)value);
+            add => this.AddHandler(WizardControl.StepChangedEvent, value);
+            remove => this.RemoveHandler(WizardControl.StepChangedEvent, value);
         }
 
         private void RaiseStepChangedEventImpl() => this.OnStepChanged(new RoutedEventArgs(WizardControl.StepChangedEvent));
@@ -57,8 +57,8 @@ namespace VELDEVAN.Portability.Controls
 
         public event RoutedEventHandler Finished
         {
-            add => this.AddHandler(WizardControl.FinishedEvent, (Delegate)value);
-            remove => this.RemoveHandler(WizardControl.FinishedEvent, (Delegate)value);
+            add => this.AddHandler(WizardControl.FinishedEvent, value);
+            remove => this.RemoveHandler(WizardControl.FinishedEvent, value);
         }
 
         private void RaiseFinishedEvent() => this.OnFinished(new RoutedEventArgs(WizardControl.FinishedEvent));
@@ -293,7 +293,7 @@ namespace VELDEVAN.Portability.Controls
             // are in place.
             this.CurrentContent = wizardItem3.Content;
             this.CurrentHeader = wizardItem3.Header;
-            this.CurrentGuide = (object)wizardItem3.Guide;
+            this.CurrentGuide = wizardItem3.Guide;
             this.PreviousStepButtonFace = wizardItem3.PreviousStepButtonFace;
             this.PreviousStepCommand = wizardItem3.PreviousStepCommand;
             this.PreviousStepCommandParameter = wizardItem3.PreviousStepCommandParameter;
@@ -368,7 +368,7 @@ namespace VELDEVAN.Portability.Controls
 
         public WizardControl()
         {
-            this.DefaultStyleKey = (object)typeof(WizardControl);
+            this.DefaultStyleKey = typeof(WizardControl);
             this.AddEventHandler();
         }
 
@@ -445,7 +445,7 @@ namespace VELDEVAN.Portability.Controls
                 wizardItem2.IsProcessed = true;
                 this.CurrentContent = wizardItem2.Content;
                 this.CurrentHeader = wizardItem2.Header;
-                this.CurrentGuide = (object)wizardItem2.Guide;
+                this.CurrentGuide = wizardItem2.Guide;
                 this.PreviousStepButtonFace = wizardItem2.PreviousStepButtonFace;
                 this.PreviousStepCommand = wizardItem2.PreviousStepCommand;
                 this.PreviousStepCommandParameter = wizardItem2.PreviousStepCommandParameter;
@@ -481,7 +481,7 @@ namespace VELDEVAN.Portability.Controls
             wizardItem1.IsProcessed = true;
             this.CurrentContent = wizardItem1.Content;
             this.CurrentHeader = wizardItem1.Header;
-            this.CurrentGuide = (object)wizardItem1.Guide;
+            this.CurrentGuide = wizardItem1.Guide;
             this.PreviousStepButtonFace = wizardItem1.PreviousStepButtonFace;
             this.PreviousStepCommand = wizardItem1.PreviousStepCommand;
             this.PreviousStepCommandParameter = wizardItem1.PreviousStepCommandParameter;
@@ -569,9 +569,9 @@ namespace VELDEVAN.Portability.Controls
         private void UpdateContentState(bool useTransitions)
         {
             if (this._stepChanging)
-                VisualStateManager.GoToState((System.Windows.FrameworkElement)this, "Changing", useTransitions);
+                VisualStateManager.GoToState(this, "Changing", useTransitions);
             else
-                VisualStateManager.GoToState((System.Windows.FrameworkElement)this, "Changed", useTransitions);
+                VisualStateManager.GoToState(this, "Changed", useTransitions);
         }
 
         private void RaiseStepChangingEvent()
@@ -603,7 +603,7 @@ namespace VELDEVAN.Portability.Controls
                 wizardItem1.IsProcessed = true;
                 this.CurrentContent = wizardItem1.Content;
                 this.CurrentHeader = wizardItem1.Header;
-                this.CurrentGuide = (object)wizardItem1.Guide;
+                this.CurrentGuide = wizardItem1.Guide;
                 this.PreviousStepButtonFace = wizardItem1.PreviousStepButtonFace;
                 this.PreviousStepCommand = wizardItem1.PreviousStepCommand;
                 this.PreviousStepCommandParameter = wizardItem1.PreviousStepCommandParameter;
