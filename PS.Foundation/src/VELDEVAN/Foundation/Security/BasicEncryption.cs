@@ -18,7 +18,7 @@ namespace VELDEVAN.Foundation.Security
             sb.AppendFormat("{0:x4}", (ushort)(~key));
             for (int i = 0; i < plainText.Length; ++i)
             {
-                long val = (long)plainText[i];
+                long val = plainText[i];
                 val = val + key + i;
                 sb.AppendFormat("{0:x4}", (ushort)val);
             }
