@@ -531,7 +531,7 @@ namespace VELDEVAN.Framework
         {
             // The cast removes ambiguity for the null titleTag argument.
             ShowMessageInternal(notifyEventh, AsyncMessageType.Question, AsyncMessageButton.YES_BTN | AsyncMessageButton.NO_BTN,
-                defaultButton, (string)null, msg, msg, false, null, null);
+                defaultButton, null, msg, msg, false, null, null);
 
             return 0;
         }
@@ -636,7 +636,7 @@ namespace VELDEVAN.Framework
             // The owner is forced to the application's main window, no matter which dialog is
             // active.
             ShowMessageInternal(notifyEventh, type, btn, 0,
-                titleTag, msg, msgTag, false, null, ((Application)Portability.Application.Current).MainWindow);
+                titleTag, msg, msgTag, false, null, Portability.Application.Current.MainWindow);
 
             return 0;
         }

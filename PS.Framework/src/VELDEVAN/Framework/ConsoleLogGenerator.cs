@@ -159,13 +159,13 @@ namespace VELDEVAN.Framework
 			{
 				if (Printer.DeviceInfo.Items == null)
 				{
-					return (uint)0;
+					return 0;
 				}
 				if (Printer.DeviceInfo.Items[0].IsDuplex == true && SystemConfiguration.Current.IsLowerUnit)
 				{
-					return (uint)1;
+					return 1;
 				}
-				return (uint)0;
+				return 0;
 			}
 		}
 

@@ -370,9 +370,9 @@ namespace VELDEVAN.Framework
                 else
                 {
                     if (SystemConfiguration.Current.Theme == ThemeType.Ninth)
-                        _dialogView = new DialogTouchViewFenviro((int)Buttons);
+                        _dialogView = new DialogTouchViewFenviro(Buttons);
                     else
-                        _dialogView = new DialogTouchView((int)Buttons);
+                        _dialogView = new DialogTouchView(Buttons);
                 }
                 Logger.Debug("created dialog frame view ({0} ms)", Environment.TickCount - startTick);
 

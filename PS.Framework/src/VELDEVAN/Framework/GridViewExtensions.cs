@@ -243,7 +243,7 @@ namespace VELDEVAN.Framework
                         visualParameters.Style = new CellSelectionStyle
                         {
                             ForeColor = new ThemableColor(settings.HeaderForeground),
-                            Fill = new PatternFill(PatternType.Solid, (Color)settings.HeaderBackground, (Color)settings.HeaderBackground)
+                            Fill = new PatternFill(PatternType.Solid, settings.HeaderBackground, settings.HeaderBackground)
                         };
                     }
                 }
@@ -254,8 +254,8 @@ namespace VELDEVAN.Framework
                         visualParameters.Style = new CellSelectionStyle
                         {
                             ForeColor = new ThemableColor(settings.GroupHeaderForeground),
-                            Fill = new PatternFill(PatternType.Solid, (Color)settings.GroupHeaderBackground,
-                                (Color)settings.GroupHeaderBackground)
+                            Fill = new PatternFill(PatternType.Solid, settings.GroupHeaderBackground,
+                                settings.GroupHeaderBackground)
                         };
                     }
                 }
@@ -266,7 +266,7 @@ namespace VELDEVAN.Framework
                         visualParameters.Style = new CellSelectionStyle
                         {
                             ForeColor = new ThemableColor(settings.RowForeground),
-                            Fill = new PatternFill(PatternType.Solid, (Color)settings.RowBackground, (Color)settings.RowBackground)
+                            Fill = new PatternFill(PatternType.Solid, settings.RowBackground, settings.RowBackground)
                         };
                     }
                 }

@@ -41,11 +41,11 @@ namespace VELDEVAN.Framework
 
             GridViewPrintVM viewModel = new GridViewPrintVM(new GridViewPrintModel());
             CreateDialogView(viewModel, null, false, null, false, false);
-            ((ChildWindow)DialogView).Closed += (s, e) =>
+            DialogView.Closed += (s, e) =>
             {
                 if (completed != null)
                 {
-                    completed(((ChildWindow)DialogView).DialogResult == true);
+                    completed(DialogView.DialogResult == true);
                 }
             };
         }

@@ -115,7 +115,7 @@ namespace VELDEVAN.Framework
         /// </summary>
         private T _loadAppSetting<T>(string key)
         {
-            return (T)(object)AppSettings.Current[key];
+            return (T)AppSettings.Current[key];
         }
 
         /// <summary>

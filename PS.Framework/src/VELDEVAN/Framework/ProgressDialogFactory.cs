@@ -112,7 +112,7 @@ namespace VELDEVAN.Framework
             {
                 // Adds the flag numerically rather than with a bitwise OR, so calling this twice
                 // with true corrupts Buttons.
-                Buttons += (int)ChildWindowButton.Cancel;
+                Buttons += ChildWindowButton.Cancel;
             }
         }
 
@@ -124,7 +124,7 @@ namespace VELDEVAN.Framework
         {
             if (b)
             {
-                Buttons += (int)ChildWindowButton.Close;
+                Buttons += ChildWindowButton.Close;
             }
         }
 
@@ -146,7 +146,7 @@ namespace VELDEVAN.Framework
         {
             if (b)
             {
-                Buttons += (int)ChildWindowButton.Ok;
+                Buttons += ChildWindowButton.Ok;
             }
         }
 

@@ -203,7 +203,7 @@ namespace VELDEVAN.Framework
                     }
                     else
                     {
-                        _dispatcherObject.Dispatcher.BeginInvoke((Delegate)handler, this, e);
+                        _dispatcherObject.Dispatcher.BeginInvoke(handler, this, e);
                     }
 
                 }

@@ -24,7 +24,7 @@ namespace VELDEVAN.Framework.Job
             Items = new ObservableCollection<ResourceInfo>();
             for (int i = 0; i < count; i++)
             {
-                VELDEVAN.PrintService.PropDict resourceSet = (VELDEVAN.PrintService.PropDict)((object[])resourceSets.item)[i];
+                VELDEVAN.PrintService.PropDict resourceSet = (VELDEVAN.PrintService.PropDict)resourceSets.item[i];
                 ResourceInfo resourceInfo = new ResourceInfo();
                 // The item is added before its name is set, and Name raises no change notice, so
                 // observers of Items only ever see it nameless.

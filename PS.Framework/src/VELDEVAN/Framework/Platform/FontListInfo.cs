@@ -96,7 +96,7 @@ namespace VELDEVAN.Framework.Platform
 
             for (int s = 0; s < stdArray.Length; s++)
             {
-                var stdInfo = (PropDict)((object[])stdArray.item)[s];
+                var stdInfo = (PropDict)stdArray.item[s];
                 standardFonts.Add(new FontItemModel(stdInfo));
             }
 
@@ -105,7 +105,7 @@ namespace VELDEVAN.Framework.Platform
 
             for (int o = 0; o < optArray.Length; o++)
             {
-                var optInfo = (PropDict)((object[])optArray.item)[o];
+                var optInfo = (PropDict)optArray.item[o];
                 optionFonts.Add(new FontItemModel(optInfo));
             }
 

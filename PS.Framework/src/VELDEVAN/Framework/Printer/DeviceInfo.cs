@@ -81,7 +81,7 @@ namespace VELDEVAN.Framework.Printer
             {
                 // This indexes the raw object array directly, so devices.item must be an object[]
                 // with at least Length entries.
-                PropDict device = (PropDict)((object[])devices.item)[i];
+                PropDict device = (PropDict)devices.item[i];
                 var di = new DeviceInfo();
                 // Added before its fields are filled, so any listener on Items sees a device whose
                 // properties are still default.

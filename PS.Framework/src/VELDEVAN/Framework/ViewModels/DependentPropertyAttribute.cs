@@ -135,7 +135,7 @@ namespace VELDEVAN.Framework.ViewModels
             internal DependencyCollection(ICustomTypeProvider classObject)
             {
                 this.collection = new XDocument(new XElement("Root"));
-                this.propertyChangedNotifier = new PropertyChangedNotifier(((object)classObject).GetType());
+                this.propertyChangedNotifier = new PropertyChangedNotifier(classObject.GetType());
                 this.propertyChangedNotifier.PropertyChanged += this.PropertyChangedOnTargetObject;
             }
 

@@ -934,7 +934,7 @@ namespace VELDEVAN.Framework.ViewModels
                             // added inside the ConnectNetworkFolder callback. The final order of
                             // FolderItems therefore follows the order in which those callbacks
                             // run.
-                            foreach (PropDict tmpfolder in ((object[])folders.item).OrderBy(d => ((PropDict)d).Get<string>("DestName")))
+                            foreach (PropDict tmpfolder in folders.item.OrderBy(d => ((PropDict)d).Get<string>("DestName")))
                             {
                                 // アクセス許可チェッカー（情報取得はできるだけ独立処理としているので切り出しをここまで元ソースに関与させない）
                                 networkModel.ConnectNetworkFolder(tmpfolder.Get<string>("DestName"), (resC) =>
@@ -1042,7 +1042,7 @@ namespace VELDEVAN.Framework.ViewModels
         virtual protected void AddDrives(PropArray folders, List<String> folderpath, bool AllowServerFullAccess)
         {
 
-            foreach (PropDict tmpfolder in (object[])folders.item)
+            foreach (PropDict tmpfolder in folders.item)
             {
                 string drivepath = tmpfolder.Get<string>("Path");
                 UInt32 DriveType = tmpfolder.Get<UInt32>("Type");

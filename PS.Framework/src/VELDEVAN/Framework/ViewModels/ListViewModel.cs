@@ -39,7 +39,7 @@ namespace VELDEVAN.Framework.ViewModels
                 var r = _model.Where(x => FilterItem(x));
                 Items = new ObservableCollection<TItemModel>(r);
 
-                ((ObservableCollection<TItemModel>)_model).CollectionChanged += _items_CollectionChanged;
+                _model.CollectionChanged += _items_CollectionChanged;
             }
         }
 
@@ -51,7 +51,7 @@ namespace VELDEVAN.Framework.ViewModels
         {
             try
             {
-                ((ObservableCollection<TItemModel>)Model).CollectionChanged -= _items_CollectionChanged;
+                Model.CollectionChanged -= _items_CollectionChanged;
                 Logger.Debug("Items CollectionChanged EvRemoved: {0}", GetType().Name);
             }
             catch (Exception e)
@@ -135,10 +135,10 @@ namespace VELDEVAN.Framework.ViewModels
                 if (_model != value)
                 {
                     if (_model != null)
-                        ((ObservableCollection<TItemModel>)_model).CollectionChanged -= _items_CollectionChanged;
+                        _model.CollectionChanged -= _items_CollectionChanged;
                     _model = value;
                     if (_model != null)
-                        ((ObservableCollection<TItemModel>)_model).CollectionChanged += _items_CollectionChanged;
+                        _model.CollectionChanged += _items_CollectionChanged;
                     Items = new ObservableCollection<TItemModel>(_model != null ? _model.Where(x => FilterItem(x)) : Enumerable.Empty<TItemModel>());
                     OnPropertyChanged("ItemNum");
                     OnPropertyChanged("Model");

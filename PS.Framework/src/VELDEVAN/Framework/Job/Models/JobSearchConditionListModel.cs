@@ -56,7 +56,7 @@ namespace VELDEVAN.Framework.Job.Models
 					this.Clear();
 					for( int i = 0 ; i < array.Length ; i++ )
 					{
-						PropDict dict = (PropDict)((object[])array.item)[i];
+						PropDict dict = (PropDict)array.item[i];
 						JobSearchConditionItemModel item = new JobSearchConditionItemModel( dict );
 						int insert = 0;
 						// Inserts after every existing item whose name compares less than or equal

@@ -35,7 +35,7 @@ namespace VELDEVAN.Framework.Models.FileSelection
                     {
                         // Iterates a copy of the item array so removing entries from ary during
                         // the loop is allowed.
-                        foreach (var v in (object[])ary.item)
+                        foreach (var v in ary.item)
                         {
                             if (!filterAction(((PropDict)v).Get<string>("Name")))
                                 ary.Remove(ary.IndexOf(v));

@@ -27,7 +27,7 @@ namespace VELDEVAN.Framework.Models.FileSelection
                     if (ary != null && ary.item != null && filterAction != null)
                     {
                         // Iterates a copy so entries can be removed from ary inside the loop.
-                        foreach (var v in (object[])ary.item)
+                        foreach (var v in ary.item)
                         {
                             if (!filterAction(((PropDict)v).Get<string>("Name")))
                                 ary.Remove(ary.IndexOf(v));

@@ -73,11 +73,11 @@ namespace VELDEVAN.Framework.Printer.Models
 
                 if (Items.Any(x => x.Level == ServerEventLevel.Error))
                 {
-                    return ((System.Windows.Application)Portability.Application.Current).Resources["Icon_Supply_ErrorOverlay"] as BitmapImage;
+                    return Portability.Application.Current.Resources["Icon_Supply_ErrorOverlay"] as BitmapImage;
                 }
                 else if (Items.Any(x => x.Level == ServerEventLevel.Warning))
                 {
-                    return ((System.Windows.Application)Portability.Application.Current).Resources["Icon_Supply_WarningOverlay"] as BitmapImage;
+                    return Portability.Application.Current.Resources["Icon_Supply_WarningOverlay"] as BitmapImage;
                 }
                 else
                 {

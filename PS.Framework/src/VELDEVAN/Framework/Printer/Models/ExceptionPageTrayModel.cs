@@ -16,9 +16,9 @@ namespace VELDEVAN.Framework.Printer.Models
         {
             // Like the first-page list but without a first-page entry. Banner goes first, and
             // computer and bypass go last.
-            this.Insert(0, (ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BANNER));
-            this.Add((ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.COMPUTER));
-            this.Add((ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BYPASS));
+            this.Insert(0, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BANNER));
+            this.Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.COMPUTER));
+            this.Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BYPASS));
         }
 
         /// <summary>

@@ -62,7 +62,7 @@ namespace VELDEVAN.Framework.Printer.Models
 				                   || x.Status == UPD_FEEDER_STS.FEEDER_OUT_OF_POSITION
 				                   || x.Status == UPD_FEEDER_STS.FEEDER_OPEN))
 				{
-					return (BitmapImage)((System.Windows.Application)Application.Current).Resources["Icon_Error_16"];
+					return (BitmapImage)Application.Current.Resources["Icon_Error_16"];
 				}
 				
 				if (Items.Any(x => x.Status == UPD_FEEDER_STS.FEEDER_MANUAL_FEED
@@ -72,7 +72,7 @@ namespace VELDEVAN.Framework.Printer.Models
 				                   || x.Status == UPD_FEEDER_STS.FEEDER_MW_MATCH_NO_ACTION
 				                  ))
 				{
-					return (BitmapImage)((System.Windows.Application)Application.Current).Resources["Icon_Warning_16"];
+					return (BitmapImage)Application.Current.Resources["Icon_Warning_16"];
 				}
 				
 				return null;

@@ -19,10 +19,10 @@ namespace VELDEVAN.Framework.Printer.Models
         /// </summary>
         public override void EditItemModelList()
         {
-            this.Insert(0, (ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BANNER));
-            this.Insert(1, (ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.FIRSTPAGE));
-            this.Add((ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.COMPUTER));
-            this.Add((ISyteRo)new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BYPASS));
+            this.Insert(0, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BANNER));
+            this.Insert(1, new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.FIRSTPAGE));
+            this.Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.COMPUTER));
+            this.Add(new SyteRoItemModel(CommonInfoEnum.COMM_TRAY.BYPASS));
         }
     }
 

@@ -678,7 +678,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 // runs.
                 if (TotalPVArea != 0)
                 {
-                    return Math.Round((double)TotalPamac / 1424119511.4390228 / ((double)TotalPVArea / 6237000), 1).ToString("F1");
+                    return Math.Round(TotalPamac / 1424119511.4390228 / ((double)TotalPVArea / 6237000), 1).ToString("F1");
                 }
                 else
                 {
@@ -695,7 +695,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 // the totals.
                 if (CurrentPVArea != 0)
                 {
-                    return Math.Round((double)CurrentPamac / 1424119511.4390228 / ((double)CurrentPVArea / 6237000), 1).ToString("F1");
+                    return Math.Round(CurrentPamac / 1424119511.4390228 / ((double)CurrentPVArea / 6237000), 1).ToString("F1");
                 }
                 else
                 {

@@ -32,12 +32,12 @@ namespace VELDEVAN.Framework.Printer.Models
                 if (Items.Any(x => x.Status == UPRTStructuresEnum.UPD_CONS_STS.EXPIRED ||
                                    x.Status == UPRTStructuresEnum.UPD_CONS_STS.FAULTY))
                 {
-                    return (BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources["Icon_Supply_ErrorOverlay"];
+                    return (BitmapImage)Portability.Application.Current.Resources["Icon_Supply_ErrorOverlay"];
                 }
                 if (Items.Any(x => x.Status == UPRTStructuresEnum.UPD_CONS_STS.NONFUNCTIONAL ||
                                    x.Status == UPRTStructuresEnum.UPD_CONS_STS.OBSOLETE))
                 {
-                    return (BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources["Icon_Supply_WarningOverlay"];
+                    return (BitmapImage)Portability.Application.Current.Resources["Icon_Supply_WarningOverlay"];
                 }
                 return null;
             }

@@ -95,7 +95,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 }
                 else
                 {
-                    return ((System.Windows.Application)Portability.Application.Current).Resources[icon] as BitmapImage;
+                    return Portability.Application.Current.Resources[icon] as BitmapImage;
                 }
             }
         }

@@ -33,7 +33,7 @@ namespace VELDEVAN.Framework.Printer.Models
                         || x.Status == UPRTStructuresEnum.UPD_DSTSTS.FULL
                         || x.Status == UPRTStructuresEnum.UPD_DSTSTS.Unknow))
                 {
-                    return (BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources["Icon_Supply_WarningOverlay"];
+                    return (BitmapImage)Portability.Application.Current.Resources["Icon_Supply_WarningOverlay"];
                 }
                 else
                 {

@@ -158,7 +158,7 @@ namespace VELDEVAN.Framework.Printer.Models
             {
                 // Any status other than Ready shows the warning icon; Ready shows no image.
                 if (Status != UPD_DSTSTS.Ready)
-                    return (BitmapImage) ((System.Windows.Application) VELDEVAN.Portability.Application.Current).Resources["Icon_Warning_16"];
+                    return (BitmapImage)Portability.Application.Current.Resources["Icon_Warning_16"];
 
                 return null;
             }

@@ -123,7 +123,7 @@ namespace VELDEVAN.Framework.Printer.Models
         {
             // With no "Color" key the value falls back to 0 instead of reading a missing entry;
             // Type, Status and Level have no such fallback.
-            get { return Contains("Color") ? (UPD_LDCOLOR)this.Get<uint>("Color") : (UPD_LDCOLOR)0; }
+            get { return Contains("Color") ? (UPD_LDCOLOR)this.Get<uint>("Color") : 0; }
             set { this.Set<uint>("Color", (uint)value); }
         }
 

@@ -156,7 +156,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 {
                     for (int i = 0; i < array.Length; ++i)
                     {
-                        WasteBottleAndDrumInfoItemModel itemModel = new WasteBottleAndDrumInfoItemModel((PropDict)((object[])array.item)[i]);
+                        WasteBottleAndDrumInfoItemModel itemModel = new WasteBottleAndDrumInfoItemModel((PropDict)array.item[i]);
 
                         if (itemModel.Type == UPD_CS.UPD_CS_WASTE_BOTTLE || itemModel.Type == UPD_CS.UPD_CS_DRUM_CLEANER || itemModel.Type == UPD_CS.UPD_CS_FUSER)
                         {
@@ -171,7 +171,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 else
                 {
                     // OrderBy is stable, so items with equal sort keys keep their server order.
-                    foreach (var e in ((object[])array.item).Select(x => new WasteBottleAndDrumInfoItemModel((PropDict)x)).OrderBy(x => _WasteBottleAndDrumSortOrder(x)))
+                    foreach (var e in array.item.Select(x => new WasteBottleAndDrumInfoItemModel((PropDict)x)).OrderBy(x => _WasteBottleAndDrumSortOrder(x)))
                     {
                         // Fuser entries are dropped for these engines. The matching set in
                         // UpdateConsList names UPD_ENGINEBELT where this one names
@@ -228,7 +228,7 @@ namespace VELDEVAN.Framework.Printer.Models
                     {
                         // Each event entry is turned into a fresh PropDict, so the new item holds
                         // only Type, Status, Level and, where set, Color.
-                        PropDict Cons = (PropDict)((object[])array.item)[i];
+                        PropDict Cons = (PropDict)array.item[i];
                         PropDict config = new PropDict();
 
                         // Toner, ozone filter, developer and transfer roller are skipped and keep
@@ -453,7 +453,7 @@ namespace VELDEVAN.Framework.Printer.Models
                 else
                 {
                     Clear();
-                    foreach (var e in ((object[])array.item).Select(x => new WasteBottleAndDrumInfoItemModel((PropDict)x)).OrderBy(x => _WasteBottleAndDrumSortOrder(x)))
+                    foreach (var e in array.item.Select(x => new WasteBottleAndDrumInfoItemModel((PropDict)x)).OrderBy(x => _WasteBottleAndDrumSortOrder(x)))
                     {
                         // Range checks rely on the numeric order of UPD_CS. Items from Y_LDCOLOR
                         // up to CARTRIDGE and from DRUM_CLEANER up to FUSER pass, plus the waste

@@ -99,7 +99,7 @@ namespace VELDEVAN.Framework.Queue.Models
 
                 if (result.Length > 0)
                 {
-                    foreach (PropDict dict in result.item as object[])
+                    foreach (PropDict dict in result.item)
                     {
                         QueueItemModel item = new QueueItemModel(dict);
                         // Names wrapped in angle brackets mark hidden queues, which never appear
@@ -174,7 +174,7 @@ namespace VELDEVAN.Framework.Queue.Models
                     else if (errArray != null && errArray.Length > 0)
                     {
                         StringBuilder errMsg = new StringBuilder();
-                        foreach (var name in errArray.item as object[])
+                        foreach (var name in errArray.item)
                         {
                             errMsg.Append("\n").Append(name);
                         }
@@ -240,7 +240,7 @@ namespace VELDEVAN.Framework.Queue.Models
                     else if (array != null && array.Length > 0)
                     {
                         StringBuilder sb = new StringBuilder();
-                        foreach (string failedVpId in array.item as object[])
+                        foreach (string failedVpId in array.item)
                         {
                             sb.Append(failedVpId).Append("\n");
                         }
@@ -302,7 +302,7 @@ namespace VELDEVAN.Framework.Queue.Models
                     else if (array != null && array.Length > 0)
                     {
                         StringBuilder sb = new StringBuilder();
-                        foreach (string failedVpId in array.item as object[])
+                        foreach (string failedVpId in array.item)
                         {
                             sb.Append(failedVpId).Append("\n");
                         }
@@ -367,7 +367,7 @@ namespace VELDEVAN.Framework.Queue.Models
                     if (result == ServiceResult.QueueFrozenFail && array != null && array.Length > 0)
                     {
                         StringBuilder sb = new StringBuilder();
-                        foreach (string failedVpId in array.item as object[])
+                        foreach (string failedVpId in array.item)
                         {
                             sb.Append(failedVpId).Append("\n");
                         }
@@ -401,7 +401,7 @@ namespace VELDEVAN.Framework.Queue.Models
                     else if (errArray != null && errArray.Length > 0)
                     {
                         StringBuilder errMsg = new StringBuilder();
-                        foreach (var name in errArray.item as object[])
+                        foreach (var name in errArray.item)
                         {
                             errMsg.Append("\n").Append(name);
                         }

@@ -32,9 +32,9 @@ namespace VELDEVAN.Framework.Queue.Models
                 {
                     this.Clear();
                     // A null item array leaves the list empty but still reports success.
-                    if ((object[])array.item != null)
+                    if (array.item != null)
                     {
-                        foreach (PropDict item in (object[])array.item)
+                        foreach (PropDict item in array.item)
                         {
                             this.Add(new TemplateItemModel(item, JobTemplateType.Normal));
                         }
