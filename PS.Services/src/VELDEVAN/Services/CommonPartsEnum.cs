@@ -229,7 +229,7 @@ namespace VELDEVAN.Services
         public static string GetString<TEnum>( this TEnum source ) where TEnum
             : struct, IConvertible
         {
-            return EnumUtility.GetString<TEnum>( source, (ResourceManager)null );
+            return EnumUtility.GetString<TEnum>( source, null);
         }
         public static uint GetValue<TEnum>( this TEnum soruce ) where TEnum : struct
         {

@@ -28,7 +28,7 @@ namespace VELDEVAN.Services.Impls
                 // The completion delegate is passed as the user state.
                 // ServiceProxy_getNotifyCalibrationMasterCompleted casts it back to this exact
                 // Action type, so the cast here must match the event-args type.
-                ServiceProxy.getNotifyCalibrationMasterAsync(args, (Action<getNotifyCalibrationMasterCompletedEventArgs>)delegate(getNotifyCalibrationMasterCompletedEventArgs e)
+                ServiceProxy.getNotifyCalibrationMasterAsync(args, delegate (getNotifyCalibrationMasterCompletedEventArgs e)
                 {
                     Action action;
                     // stop runs before the error check on every completion, including success. It
@@ -82,7 +82,7 @@ namespace VELDEVAN.Services.Impls
                 args.inData = reqInfo;
                 // Same pattern as GetNotifyCalibrationMaster, but the request field here is inData
                 // rather than initDict.
-                ServiceProxy.setNotifyCalibrationMasterAsync(args, (Action<setNotifyCalibrationMasterCompletedEventArgs>)delegate(setNotifyCalibrationMasterCompletedEventArgs e)
+                ServiceProxy.setNotifyCalibrationMasterAsync(args, delegate (setNotifyCalibrationMasterCompletedEventArgs e)
                 {
                     Action action;
                     // The flag and the action must be read before branching. Moving this call
@@ -132,7 +132,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getUICalibLutInfo args = new getUICalibLutInfo();
                 args.dict = dict;
-                ServiceProxy.getUICalibLutInfoAsync(args, (Action<getUICalibLutInfoCompletedEventArgs>)delegate(getUICalibLutInfoCompletedEventArgs e)
+                ServiceProxy.getUICalibLutInfoAsync(args, delegate (getUICalibLutInfoCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -175,7 +175,7 @@ namespace VELDEVAN.Services.Impls
             {
                 delUICalibLutFile args = new delUICalibLutFile();
                 args.dict = props;
-                ServiceProxy.delUICalibLutFileAsync(args, (Action<delUICalibLutFileCompletedEventArgs>)delegate(delUICalibLutFileCompletedEventArgs e)
+                ServiceProxy.delUICalibLutFileAsync(args, delegate (delUICalibLutFileCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -215,7 +215,7 @@ namespace VELDEVAN.Services.Impls
             {
                 delCalibLutInfo args = new delCalibLutInfo();
                 args.dict = props;
-                ServiceProxy.delCalibLutInfoAsync(args, (Action<delCalibLutInfoCompletedEventArgs>)delegate(delCalibLutInfoCompletedEventArgs e)
+                ServiceProxy.delCalibLutInfoAsync(args, delegate (delCalibLutInfoCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -254,7 +254,7 @@ namespace VELDEVAN.Services.Impls
             {
                 renameCalTarget args = new renameCalTarget();
                 args.dict = props;
-                ServiceProxy.renameCalTargetAsync(args, (Action<renameCalTargetCompletedEventArgs>)delegate(renameCalTargetCompletedEventArgs e)
+                ServiceProxy.renameCalTargetAsync(args, delegate (renameCalTargetCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -295,7 +295,7 @@ namespace VELDEVAN.Services.Impls
             {
                 cancelPrintCalibChart args = new cancelPrintCalibChart();
                 args.dict = props;
-                ServiceProxy.cancelPrintCalibChartAsync(args, (Action<cancelPrintCalibChartCompletedEventArgs>)delegate(cancelPrintCalibChartCompletedEventArgs e)
+                ServiceProxy.cancelPrintCalibChartAsync(args, delegate (cancelPrintCalibChartCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -336,7 +336,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getPrintCalibChartInfo args = new getPrintCalibChartInfo();
                 args.dict = dict;
-                ServiceProxy.getPrintCalibChartInfoAsync(args, (Action<getPrintCalibChartInfoCompletedEventArgs>)delegate(getPrintCalibChartInfoCompletedEventArgs e)
+                ServiceProxy.getPrintCalibChartInfoAsync(args, delegate (getPrintCalibChartInfoCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -383,7 +383,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getTraySettingInitData args = new getTraySettingInitData();
                 args.inData = dict;
-                ServiceProxy.getTraySettingInitDataAsync(args, (Action<getTraySettingInitDataCompletedEventArgs>)delegate(getTraySettingInitDataCompletedEventArgs e)
+                ServiceProxy.getTraySettingInitDataAsync(args, delegate (getTraySettingInitDataCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -425,7 +425,7 @@ namespace VELDEVAN.Services.Impls
             {
                 restoreCalibLutFile args = new restoreCalibLutFile();
                 args.inData = dict;
-                ServiceProxy.restoreCalibLutFileAsync(args, (Action<restoreCalibLutFileCompletedEventArgs>)delegate(restoreCalibLutFileCompletedEventArgs e)
+                ServiceProxy.restoreCalibLutFileAsync(args, delegate (restoreCalibLutFileCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -466,7 +466,7 @@ namespace VELDEVAN.Services.Impls
             {
                 calibPrintChartStart args = new calibPrintChartStart();
                 args.inData = dict;
-                ServiceProxy.calibPrintChartStartAsync(args, (Action<calibPrintChartStartCompletedEventArgs>)delegate(calibPrintChartStartCompletedEventArgs e)
+                ServiceProxy.calibPrintChartStartAsync(args, delegate (calibPrintChartStartCompletedEventArgs e)
                 {
                     Action action;
                     // stop must run before the timeout check, because a first failure of any kind,
@@ -528,7 +528,7 @@ namespace VELDEVAN.Services.Impls
             {
                 confirmPrintCalibStart args = new confirmPrintCalibStart();
                 args.inData = dict;
-                ServiceProxy.confirmPrintCalibStartAsync(args, (Action<confirmPrintCalibStartCompletedEventArgs>)delegate(confirmPrintCalibStartCompletedEventArgs e)
+                ServiceProxy.confirmPrintCalibStartAsync(args, delegate (confirmPrintCalibStartCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -588,7 +588,7 @@ namespace VELDEVAN.Services.Impls
             {
                 calibSaveTargetFile args = new calibSaveTargetFile();
                 args.inData = reqInfo;
-                ServiceProxy.calibSaveTargetFileAsync(args, (Action<calibSaveTargetFileCompletedEventArgs>)delegate(calibSaveTargetFileCompletedEventArgs e)
+                ServiceProxy.calibSaveTargetFileAsync(args, delegate (calibSaveTargetFileCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -632,7 +632,7 @@ namespace VELDEVAN.Services.Impls
             {
                 assignCalibToTray args = new assignCalibToTray();
                 args.inData = props;
-                ServiceProxy.assignCalibToTrayAsync(args, (Action<assignCalibToTrayCompletedEventArgs>)delegate(assignCalibToTrayCompletedEventArgs e)
+                ServiceProxy.assignCalibToTrayAsync(args, delegate (assignCalibToTrayCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -671,7 +671,7 @@ namespace VELDEVAN.Services.Impls
             {
                 assignCalibToMedia args = new assignCalibToMedia();
                 args.inData = props;
-                ServiceProxy.assignCalibToMediaAsync(args, (Action<assignCalibToMediaCompletedEventArgs>)delegate(assignCalibToMediaCompletedEventArgs e)
+                ServiceProxy.assignCalibToMediaAsync(args, delegate (assignCalibToMediaCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);
@@ -711,7 +711,7 @@ namespace VELDEVAN.Services.Impls
             {
                 assignCalibToMediaList args = new assignCalibToMediaList();
                 args.inData = props;
-                ServiceProxy.assignCalibToMediaListAsync(args, (Action<assignCalibToMediaListCompletedEventArgs>)delegate(assignCalibToMediaListCompletedEventArgs e)
+                ServiceProxy.assignCalibToMediaListAsync(args, delegate (assignCalibToMediaListCompletedEventArgs e)
                 {
                     Action action;
                     RetryableServiceProxy.stop(key, out bool canRetryIfNeeded, out action);

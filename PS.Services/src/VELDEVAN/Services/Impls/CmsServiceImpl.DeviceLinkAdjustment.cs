@@ -12,17 +12,17 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void CalcInputOutputCMYK(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling CalcInputOutputCMYK: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling CalcInputOutputCMYK: props=%s", props);
             // The device id is always 1 here. It is captured by the lambda, so the retry sends the
             // same value as the first attempt.
             uint iotId = 1;
             // cmdId is read once, when the key is built. The retry reuses this same string, so
             // start and stop for both attempts share one key.
-            string key = string.Format("CmsService_calcInputOutputCMYK_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
+            string key = string.Format("CmsService_calcInputOutputCMYK_{0}", RetryableServiceProxy.cmdId);
             // The lambda given to start builds a fresh request on each run from the captured
             // props. Changes the caller makes to props before a retry are therefore sent with the
             // retry.
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.calcInputOutputCMYK req = new VELDEVAN.PrintService.calcInputOutputCMYK();
                 req.iotId = iotId;
@@ -30,7 +30,7 @@ namespace VELDEVAN.Services.Impls
                 // The completion lambda travels as the call's user state, and
                 // ServiceProxy_calcInputOutputCMYKCompleted invokes it. Its type must match the
                 // cast in that handler exactly.
-                CmsServiceImpl.ServiceProxy.calcInputOutputCMYKAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.calcInputOutputCMYKAsync(req,
                     (Action<VELDEVAN.PrintService.calcInputOutputCMYKCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -52,13 +52,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -78,19 +78,19 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void CalcOutputCMYK(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling CalcOutputCMYK: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling CalcOutputCMYK: props=%s", props);
             // The device id is fixed at 1 and captured, so both attempts send it.
             uint iotId = 1;
             // The key is built once from the current cmdId, and the retry shares it.
-            string key = string.Format("CmsService_calcOutputCMYK_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_calcOutputCMYK_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.calcOutputCMYK req = new VELDEVAN.PrintService.calcOutputCMYK();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state must stay an Action over calcOutputCMYKCompletedEventArgs to
                 // match the cast in its completion handler.
-                CmsServiceImpl.ServiceProxy.calcOutputCMYKAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.calcOutputCMYKAsync(req,
                     (Action<VELDEVAN.PrintService.calcOutputCMYKCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -109,13 +109,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -134,18 +134,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void AdjustDeviceLinkProfileByGrid(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling AdjustDeviceLinkProfileByGrid: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling AdjustDeviceLinkProfileByGrid: props=%s", props);
             uint iotId = 1;
             // cmdId is taken once, so both attempts use one key.
-            string key = string.Format("CmsService_adjustDeviceLinkProfileByGrid_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_adjustDeviceLinkProfileByGrid_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.adjustDeviceLinkProfileByGrid req = new VELDEVAN.PrintService.adjustDeviceLinkProfileByGrid();
                 req.iotId = iotId;
                 req.props = props;
                 // The completion lambda passed as user state must match the Action type cast in
                 // ServiceProxy_adjustDeviceLinkProfileByGridCompleted.
-                CmsServiceImpl.ServiceProxy.adjustDeviceLinkProfileByGridAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.adjustDeviceLinkProfileByGridAsync(req,
                     (Action<VELDEVAN.PrintService.adjustDeviceLinkProfileByGridCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -164,13 +164,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -189,18 +189,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void AdjustDeviceLinkProfileByCMYK(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling AdjustDeviceLinkProfileByCMYK: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling AdjustDeviceLinkProfileByCMYK: props=%s", props);
             uint iotId = 1;
             // One key per call, built from cmdId at call time and reused by the retry.
-            string key = string.Format("CmsService_adjustDeviceLinkProfileByCMYK_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_adjustDeviceLinkProfileByCMYK_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.adjustDeviceLinkProfileByCMYK req = new VELDEVAN.PrintService.adjustDeviceLinkProfileByCMYK();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_adjustDeviceLinkProfileByCMYKCompleted.
-                CmsServiceImpl.ServiceProxy.adjustDeviceLinkProfileByCMYKAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.adjustDeviceLinkProfileByCMYKAsync(req,
                     (Action<VELDEVAN.PrintService.adjustDeviceLinkProfileByCMYKCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -218,13 +218,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -243,18 +243,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void GetSelectUserAdjustmentCurve(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling GetSelectUserAdjustmentCurve: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling GetSelectUserAdjustmentCurve: props=%s", props);
             uint iotId = 1;
             // The key is fixed for the whole call, including the retry.
-            string key = string.Format("CmsService_getSelectUserAdjustmentCurve_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_getSelectUserAdjustmentCurve_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.getSelectUserAdjustmentCurve req = new VELDEVAN.PrintService.getSelectUserAdjustmentCurve();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state must match the cast in
                 // ServiceProxy_getSelectUserAdjustmentCurveCompleted.
-                CmsServiceImpl.ServiceProxy.getSelectUserAdjustmentCurveAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.getSelectUserAdjustmentCurveAsync(req,
                     (Action<VELDEVAN.PrintService.getSelectUserAdjustmentCurveCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -271,13 +271,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -296,18 +296,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void CompositeUserAdjustmentCurve(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling CompositeUserAdjustmentCurve: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling CompositeUserAdjustmentCurve: props=%s", props);
             uint iotId = 1;
             // The key is built once so that the retry matches the first attempt.
-            string key = string.Format("CmsService_compositeUserAdjustmentCurve_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_compositeUserAdjustmentCurve_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.compositeUserAdjustmentCurve req = new VELDEVAN.PrintService.compositeUserAdjustmentCurve();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_compositeUserAdjustmentCurveCompleted.
-                CmsServiceImpl.ServiceProxy.compositeUserAdjustmentCurveAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.compositeUserAdjustmentCurveAsync(req,
                     (Action<VELDEVAN.PrintService.compositeUserAdjustmentCurveCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -324,13 +324,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -349,18 +349,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void SetKeepPureColor(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling SetKeepPureColor: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling SetKeepPureColor: props=%s", props);
             uint iotId = 1;
             // One key for both attempts.
-            string key = string.Format("CmsService_setKeepPureColor_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_setKeepPureColor_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.setKeepPureColor req = new VELDEVAN.PrintService.setKeepPureColor();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_setKeepPureColorCompleted.
-                CmsServiceImpl.ServiceProxy.setKeepPureColorAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.setKeepPureColorAsync(req,
                     (Action<VELDEVAN.PrintService.setKeepPureColorCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -377,13 +377,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -402,18 +402,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void ReloadDeviceLinkProfile(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling ReloadDeviceLinkProfile: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling ReloadDeviceLinkProfile: props=%s", props);
             uint iotId = 1;
             // The key is taken once and reused by the retry.
-            string key = string.Format("CmsService_reloadDeviceLinkProfile_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_reloadDeviceLinkProfile_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.reloadDeviceLinkProfile req = new VELDEVAN.PrintService.reloadDeviceLinkProfile();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_reloadDeviceLinkProfileCompleted.
-                CmsServiceImpl.ServiceProxy.reloadDeviceLinkProfileAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.reloadDeviceLinkProfileAsync(req,
                     (Action<VELDEVAN.PrintService.reloadDeviceLinkProfileCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -430,13 +430,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -455,18 +455,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void UndoDeviceLinkProfileModified(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling UndoDeviceLinkProfileModified: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling UndoDeviceLinkProfileModified: props=%s", props);
             uint iotId = 1;
             // Both attempts share this key.
-            string key = string.Format("CmsService_undoDeviceLinkProfileModified_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_undoDeviceLinkProfileModified_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.undoDeviceLinkProfileModified req = new VELDEVAN.PrintService.undoDeviceLinkProfileModified();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_undoDeviceLinkProfileModifiedCompleted.
-                CmsServiceImpl.ServiceProxy.undoDeviceLinkProfileModifiedAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.undoDeviceLinkProfileModifiedAsync(req,
                     (Action<VELDEVAN.PrintService.undoDeviceLinkProfileModifiedCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -483,13 +483,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -508,18 +508,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void RedoDeviceLinkProfileModified(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling RedoDeviceLinkProfileModified: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling RedoDeviceLinkProfileModified: props=%s", props);
             uint iotId = 1;
             // Both attempts share this key.
-            string key = string.Format("CmsService_redoDeviceLinkProfileModified_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_redoDeviceLinkProfileModified_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.redoDeviceLinkProfileModified req = new VELDEVAN.PrintService.redoDeviceLinkProfileModified();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_redoDeviceLinkProfileModifiedCompleted.
-                CmsServiceImpl.ServiceProxy.redoDeviceLinkProfileModifiedAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.redoDeviceLinkProfileModifiedAsync(req,
                     (Action<VELDEVAN.PrintService.redoDeviceLinkProfileModifiedCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -536,13 +536,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -561,18 +561,18 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void EndModifierDeviceLinkProfile(VELDEVAN.PrintService.PropDict props, Action<VELDEVAN.PrintService.CmsResDlpAdjustResult, VELDEVAN.PrintService.PropDict> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling EndModifierDeviceLinkProfile: props=%s", (object)props);
+            VELDEVAN.Foundation.Logger.Debug("calling EndModifierDeviceLinkProfile: props=%s", props);
             uint iotId = 1;
             // One key for both attempts.
-            string key = string.Format("CmsService_endModifierDeviceLinkProfile_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_endModifierDeviceLinkProfile_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.endModifierDeviceLinkProfile req = new VELDEVAN.PrintService.endModifierDeviceLinkProfile();
                 req.iotId = iotId;
                 req.props = props;
                 // The user state type must match the cast in
                 // ServiceProxy_endModifierDeviceLinkProfileCompleted.
-                CmsServiceImpl.ServiceProxy.endModifierDeviceLinkProfileAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.endModifierDeviceLinkProfileAsync(req,
                     (Action<VELDEVAN.PrintService.endModifierDeviceLinkProfileCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -589,13 +589,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, (VELDEVAN.PrintService.PropDict)null);
+                                callback(VELDEVAN.PrintService.CmsResDlpAdjustResult.Error, null);
                         }
                         else
                             callback(e.Result.status, e.Result.props);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -615,16 +615,16 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void GetFeedBackProfileList(VELDEVAN.PrintService.PropDict paramDict, Action<VELDEVAN.PrintService.PropDict, VELDEVAN.PrintService.ResourceResult> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling GetFeedBackProfileList: PropDict=%s", (object)paramDict);
+            VELDEVAN.Foundation.Logger.Debug("calling GetFeedBackProfileList: PropDict=%s", paramDict);
             // The key is built once from cmdId and reused by the retry.
-            string key = string.Format("CmsService_getFeedBackProfileList_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_getFeedBackProfileList_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.getFeedBackProfileList req = new VELDEVAN.PrintService.getFeedBackProfileList();
                 req.paramDict = paramDict;
                 // The user state type must match the cast in
                 // ServiceProxy_getFeedBackProfileListCompleted.
-                CmsServiceImpl.ServiceProxy.getFeedBackProfileListAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.getFeedBackProfileListAsync(req,
                     (Action<VELDEVAN.PrintService.getFeedBackProfileListCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -641,13 +641,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback((VELDEVAN.PrintService.PropDict)null, VELDEVAN.PrintService.ResourceResult.Error);
+                                callback(null, VELDEVAN.PrintService.ResourceResult.Error);
                         }
                         else
                             callback(e.Result.result, e.Result.status);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -666,16 +666,16 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void MakeCMYKDeviceLinkProfileFBDifference(VELDEVAN.PrintService.PropDict infoDict, Action<VELDEVAN.PrintService.PropDict, VELDEVAN.PrintService.ResourceResult> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling MakeCMYKDeviceLinkProfileFBDifference: PropDict=%s", (object)infoDict);
+            VELDEVAN.Foundation.Logger.Debug("calling MakeCMYKDeviceLinkProfileFBDifference: PropDict=%s", infoDict);
             // One key for both attempts.
-            string key = string.Format("CmsService_makeCMYKDeviceLinkProfileFBDifference_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_makeCMYKDeviceLinkProfileFBDifference_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.makeCMYKDeviceLinkProfileFBDifference req = new VELDEVAN.PrintService.makeCMYKDeviceLinkProfileFBDifference();
                 req.paramDict = infoDict;
                 // The user state type must match the cast in
                 // ServiceProxy_makeCMYKDeviceLinkProfileFBDifferenceCompleted.
-                CmsServiceImpl.ServiceProxy.makeCMYKDeviceLinkProfileFBDifferenceAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.makeCMYKDeviceLinkProfileFBDifferenceAsync(req,
                     (Action<VELDEVAN.PrintService.makeCMYKDeviceLinkProfileFBDifferenceCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -692,13 +692,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback((VELDEVAN.PrintService.PropDict)null, VELDEVAN.PrintService.ResourceResult.Error);
+                                callback(null, VELDEVAN.PrintService.ResourceResult.Error);
                         }
                         else
                             callback(e.Result.result, e.Result.status);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -717,16 +717,16 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void GetFeedBackInfoData(VELDEVAN.PrintService.PropDict paramDict, Action<VELDEVAN.PrintService.PropDict, VELDEVAN.PrintService.ResourceResult> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling GetFeedBackInfoData: PropDict=%s", (object)paramDict);
+            VELDEVAN.Foundation.Logger.Debug("calling GetFeedBackInfoData: PropDict=%s", paramDict);
             // One key for both attempts.
-            string key = string.Format("CmsService_getFeedBackInfoData_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_getFeedBackInfoData_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.getFeedBackInfoData req = new VELDEVAN.PrintService.getFeedBackInfoData();
                 req.paramDict = paramDict;
                 // The user state type must match the cast in
                 // ServiceProxy_getFeedBackInfoDataCompleted.
-                CmsServiceImpl.ServiceProxy.getFeedBackInfoDataAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.getFeedBackInfoDataAsync(req,
                     (Action<VELDEVAN.PrintService.getFeedBackInfoDataCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -743,13 +743,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback((VELDEVAN.PrintService.PropDict)null, VELDEVAN.PrintService.ResourceResult.Error);
+                                callback(null, VELDEVAN.PrintService.ResourceResult.Error);
                         }
                         else
                             callback(e.Result.result, e.Result.status);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>
@@ -769,16 +769,16 @@ namespace VELDEVAN.Services.Impls
         /// </summary>
         public void CreateCMYKDeviceLinkProfile(VELDEVAN.PrintService.PropDict paramDict, Action<VELDEVAN.PrintService.PropDict, VELDEVAN.PrintService.ResourceResult> callback)
         {
-            VELDEVAN.Foundation.Logger.Debug("calling CreateCMYKDeviceLinkProfile: PropDict=%s", (object)paramDict);
+            VELDEVAN.Foundation.Logger.Debug("calling CreateCMYKDeviceLinkProfile: PropDict=%s", paramDict);
             // One key for both attempts.
-            string key = string.Format("CmsService_createCMYKDeviceLinkProfile_{0}", (object)VELDEVAN.Services.Impls.RetryableServiceProxy.cmdId);
-            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, (Action)(() =>
+            string key = string.Format("CmsService_createCMYKDeviceLinkProfile_{0}", RetryableServiceProxy.cmdId);
+            VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, () =>
             {
                 VELDEVAN.PrintService.createCMYKDeviceLinkProfile req = new VELDEVAN.PrintService.createCMYKDeviceLinkProfile();
                 req.paramDict = paramDict;
                 // The user state type must match the cast in
                 // ServiceProxy_createCMYKDeviceLinkProfileCompleted.
-                CmsServiceImpl.ServiceProxy.createCMYKDeviceLinkProfileAsync(req, (object)
+                CmsServiceImpl.ServiceProxy.createCMYKDeviceLinkProfileAsync(req,
                     (Action<VELDEVAN.PrintService.createCMYKDeviceLinkProfileCompletedEventArgs>)(e =>
                     {
                         bool again;
@@ -795,13 +795,13 @@ namespace VELDEVAN.Services.Impls
                                 VELDEVAN.Services.Impls.RetryableServiceProxy.start(key, action, false);
                             }
                             else
-                                callback((VELDEVAN.PrintService.PropDict)null, VELDEVAN.PrintService.ResourceResult.Error);
+                                callback(null, VELDEVAN.PrintService.ResourceResult.Error);
                         }
                         else
                             callback(e.Result.result, e.Result.status);
                     })
                 );
-            }), true);
+            }, true);
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace VELDEVAN.Services.Impls
                 param.iotId = iotId;
                 param.resourceSet = resSet;
 
-                ServiceProxy.getUserTrcProfileListAsync( param, (Action<getUserTrcProfileListCompletedEventArgs>)delegate( getUserTrcProfileListCompletedEventArgs e )
+                ServiceProxy.getUserTrcProfileListAsync( param, delegate (getUserTrcProfileListCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
@@ -39,42 +39,42 @@ namespace VELDEVAN.Services.Impls
                     // closed before a retry is started under the same key. The out values tell
                     // whether one more attempt is allowed and give the delegate that sent the
                     // request.
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
                         // A timeout is reported as TimeOut straight away and never retried, even
                         // when a retry is still allowed. Only other errors reach the retry branch.
-                        if ( e.Error is TimeoutException )
+                        if (e.Error is TimeoutException)
                         {
-                            Logger.Error( "GetUserTrcResourceList error:TimeoutException)" );
-                            callback( ResourceResult.TimeOut, null );
+                            Logger.Error("GetUserTrcResourceList error:TimeoutException)");
+                            callback(ResourceResult.TimeOut, null);
                         }
                         else
                         {
-                            if ( retry )
+                            if (retry)
                             {
-                                Logger.Info( "{0} retry(only once)", key );
+                                Logger.Info("{0} retry(only once)", key);
                                 // The delegate starts again with false, so if this attempt fails
                                 // too, stop gives no retry and the caller gets Error. Two attempts
                                 // at most are made: 1 + 1.
-                                RetryableServiceProxy.start( key, action, false );
+                                RetryableServiceProxy.start(key, action, false);
                                 // Returning here keeps the callback from running for the failed
                                 // first attempt. The caller hears only the outcome of the retry.
                                 return;
                             }
-                            Logger.Error( "GetUserTrcResourceList error:{0}, key:{1})", e.Error, key );
-                            callback( ResourceResult.Error, null );
+                            Logger.Error("GetUserTrcResourceList error:{0}, key:{1})", e.Error, key);
+                            callback(ResourceResult.Error, null);
                         }
                     }
                     else
                     {
                         // On success the server's own status and list go to the caller unchanged,
                         // so a non-error transport result can still carry a failing status.
-                        callback( e.Result.status, e.Result.resInfo );
+                        callback(e.Result.status, e.Result.resInfo);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -111,37 +111,37 @@ namespace VELDEVAN.Services.Impls
                 // to it before a retry runs would go out with the retry.
                 param.props = props;
 
-                ServiceProxy.importUserTrcProfileAsync( param, (Action<importUserTrcProfileCompletedEventArgs>)delegate( importUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.importUserTrcProfileAsync( param, delegate (importUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
                         // Here a timeout counts like any other error: it is retried once and then
                         // reported as Error, never as TimeOut.
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
+                            Logger.Info("{0} retry(only once)", key);
                             // No callback runs when a retry starts. The caller is called once, by
                             // whichever attempt finishes last.
-                            RetryableServiceProxy.start( key, action, false );
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
                         // The server's result code is passed through as is on success.
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -168,34 +168,34 @@ namespace VELDEVAN.Services.Impls
                 deleteUserTrcProfile param = new deleteUserTrcProfile();
                 param.props = props;
 
-                ServiceProxy.deleteUserTrcProfileAsync( param, (Action<deleteUserTrcProfileCompletedEventArgs>)delegate( deleteUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.deleteUserTrcProfileAsync( param, delegate (deleteUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
                         // A failed delete is sent once more. The same dictionary goes out again,
                         // so the second request matches the first.
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -221,32 +221,32 @@ namespace VELDEVAN.Services.Impls
                 copyUserTrcProfile param = new copyUserTrcProfile();
                 param.props = props;
 
-                ServiceProxy.copyUserTrcProfileAsync( param, (Action<copyUserTrcProfileCompletedEventArgs>)delegate( copyUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.copyUserTrcProfileAsync( param, delegate (copyUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -271,32 +271,32 @@ namespace VELDEVAN.Services.Impls
                 exportUserTrcProfile param = new exportUserTrcProfile();
                 param.props = props;
 
-                ServiceProxy.exportUserTrcProfileAsync( param, (Action<exportUserTrcProfileCompletedEventArgs>)delegate( exportUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.exportUserTrcProfileAsync( param, delegate (exportUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -320,44 +320,44 @@ namespace VELDEVAN.Services.Impls
                 updateUserTrcProfile param = new updateUserTrcProfile();
                 param.props = props;
 
-                ServiceProxy.updateUserTrcProfileAsync( param, (Action<updateUserTrcProfileCompletedEventArgs>)delegate( updateUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.updateUserTrcProfileAsync( param, delegate (updateUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
                         // Like the TRC list call, update reports a timeout as TimeOut without
                         // retrying. Other errors get one retry before Error.
-                        if ( e.Error is TimeoutException )
+                        if (e.Error is TimeoutException)
                         {
-                            Logger.Error( "UpdateUserTrcProfile error:TimeoutException)" );
-                            callback( ResourceResult.TimeOut );
+                            Logger.Error("UpdateUserTrcProfile error:TimeoutException)");
+                            callback(ResourceResult.TimeOut);
                         }
                         else
                         {
-                            if ( retry )
+                            if (retry)
                             {
-                                Logger.Info( "{0} retry(only once)", key );
-                                RetryableServiceProxy.start( key, action, false );
+                                Logger.Info("{0} retry(only once)", key);
+                                RetryableServiceProxy.start(key, action, false);
                                 // The return keeps the error callback below from firing while the
                                 // retry is running.
                                 return;
                             }
                             // This point is reached only for non-timeout errors after the single
                             // retry is used up.
-                            Logger.Error( "UpdateUserTrcProfile error:{0}, key:{1})", e.Error, key );
-                            callback( ResourceResult.Error );
+                            Logger.Error("UpdateUserTrcProfile error:{0}, key:{1})", e.Error, key);
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -383,35 +383,35 @@ namespace VELDEVAN.Services.Impls
                 getUserTrcProfile param = new getUserTrcProfile();
                 param.props = props;
 
-                ServiceProxy.getUserTrcProfileAsync( param, (Action<getUserTrcProfileCompletedEventArgs>)delegate( getUserTrcProfileCompletedEventArgs e )
+                ServiceProxy.getUserTrcProfileAsync( param, delegate (getUserTrcProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
-                        if ( retry )
+                        Logger.Error(e.Error.ToString());
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
                             // On final failure the caller gets Error with a null dictionary, so a
                             // callback must check the status before using the second argument.
-                            callback( ResourceResult.Error, null );
+                            callback(ResourceResult.Error, null);
                         }
                     }
                     else
                     {
                         // On success the server's status and resInfo are both passed on. resInfo
                         // is whatever the server returned for that status.
-                        callback( e.Result.status, e.Result.resInfo );
+                        callback(e.Result.status, e.Result.resInfo);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -447,34 +447,34 @@ namespace VELDEVAN.Services.Impls
                 param.iotId = iotId;
                 param.resourceSet = resSet;
 
-                ServiceProxy.getDensityAdjustProfileListAsync( param, (Action<getDensityAdjustProfileListCompletedEventArgs>)delegate( getDensityAdjustProfileListCompletedEventArgs e )
+                ServiceProxy.getDensityAdjustProfileListAsync( param, delegate (getDensityAdjustProfileListCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
                             // Timeouts are not split out here. After one retry any error becomes
                             // Error with a null list.
-                            callback( ResourceResult.Error, null );
+                            callback(ResourceResult.Error, null);
                         }
                     }
                     else
                     {
-                        callback( e.Result.status, e.Result.resInfo );
+                        callback(e.Result.status, e.Result.resInfo);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -503,32 +503,32 @@ namespace VELDEVAN.Services.Impls
                 // profile uses props instead.
                 param.dict = dict;
 
-                ServiceProxy.importDensityAdjustProfileAsync( param, (Action<importDensityAdjustProfileCompletedEventArgs>)delegate( importDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.importDensityAdjustProfileAsync( param, delegate (importDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -553,33 +553,33 @@ namespace VELDEVAN.Services.Impls
                 deleteDensityAdjustProfile param = new deleteDensityAdjustProfile();
                 param.dict = dict;
 
-                ServiceProxy.deleteDensityAdjustProfileAsync( param, (Action<deleteDensityAdjustProfileCompletedEventArgs>)delegate( deleteDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.deleteDensityAdjustProfileAsync( param, delegate (deleteDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
+                            Logger.Info("{0} retry(only once)", key);
                             // The retry resends the same delegate and so the same dict instance.
-                            RetryableServiceProxy.start( key, action, false );
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -604,32 +604,32 @@ namespace VELDEVAN.Services.Impls
                 copyDensityAdjustProfile param = new copyDensityAdjustProfile();
                 param.dict = dict;
 
-                ServiceProxy.copyDensityAdjustProfileAsync( param, (Action<copyDensityAdjustProfileCompletedEventArgs>)delegate( copyDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.copyDensityAdjustProfileAsync( param, delegate (copyDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -653,32 +653,32 @@ namespace VELDEVAN.Services.Impls
                 exportDensityAdjustProfile param = new exportDensityAdjustProfile();
                 param.dict = dict;
 
-                ServiceProxy.exportDensityAdjustProfileAsync( param, (Action<exportDensityAdjustProfileCompletedEventArgs>)delegate( exportDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.exportDensityAdjustProfileAsync( param, delegate (exportDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -705,32 +705,32 @@ namespace VELDEVAN.Services.Impls
                 updateDensityAdjustProfile param = new updateDensityAdjustProfile();
                 param.dict = dict;
 
-                ServiceProxy.updateDensityAdjustProfileAsync( param, (Action<updateDensityAdjustProfileCompletedEventArgs>)delegate( updateDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.updateDensityAdjustProfileAsync( param, delegate (updateDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
-                            callback( ResourceResult.Error );
+                            callback(ResourceResult.Error);
                         }
                     }
                     else
                     {
-                        callback( e.Result.result );
+                        callback(e.Result.result);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -755,34 +755,34 @@ namespace VELDEVAN.Services.Impls
                 // This request type carries the dictionary in props, not dict.
                 param.props = dict;
 
-                ServiceProxy.getDensityAdjustProfileAsync( param, (Action<getDensityAdjustProfileCompletedEventArgs>)delegate( getDensityAdjustProfileCompletedEventArgs e )
+                ServiceProxy.getDensityAdjustProfileAsync( param, delegate (getDensityAdjustProfileCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString());
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
                             // After the retry is spent, the caller gets Error and a null
                             // dictionary.
-                            callback( ResourceResult.Error, null );
+                            callback(ResourceResult.Error, null);
                         }
                     }
                     else
                     {
-                        callback( e.Result.status, e.Result.resInfo );
+                        callback(e.Result.status, e.Result.resInfo);
                     }
-                } );
+                });
             }, true );
         }
 
@@ -805,34 +805,34 @@ namespace VELDEVAN.Services.Impls
                 getCMYKInputProfileList param = new getCMYKInputProfileList();
                 param.props = p;
 
-                ServiceProxy.getCMYKInputProfileListAsync( param, (Action<getCMYKInputProfileListCompletedEventArgs>)delegate( getCMYKInputProfileListCompletedEventArgs e )
+                ServiceProxy.getCMYKInputProfileListAsync( param, delegate (getCMYKInputProfileListCompletedEventArgs e)
                 {
                     bool retry;
                     Action action;
 
-                    RetryableServiceProxy.stop( key, out retry, out action );
+                    RetryableServiceProxy.stop(key, out retry, out action);
 
-                    if ( e.Error != null )
+                    if (e.Error != null)
                     {
-                        Logger.Error( e.Error.ToString() );
+                        Logger.Error(e.Error.ToString());
 
-                        if ( retry )
+                        if (retry)
                         {
-                            Logger.Info( "{0} retry(only once)", key );
-                            RetryableServiceProxy.start( key, action, false );
+                            Logger.Info("{0} retry(only once)", key);
+                            RetryableServiceProxy.start(key, action, false);
                         }
                         else
                         {
                             // Any error, a timeout included, ends as Error with a null list once
                             // the single retry is used.
-                            callback( ResourceResult.Error, null );
+                            callback(ResourceResult.Error, null);
                         }
                     }
                     else
                     {
-                        callback( e.Result.status, e.Result.resInfo );
+                        callback(e.Result.status, e.Result.resInfo);
                     }
-                } );
+                });
             }, true );
         }
 

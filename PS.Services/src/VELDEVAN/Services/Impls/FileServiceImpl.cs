@@ -114,7 +114,7 @@ namespace VELDEVAN.Services.Impls
                             Thread.Sleep(1);
 
                             //書き込む
-                            writer.Write(readBytes, 0, (int)readSize);
+                            writer.Write(readBytes, 0, readSize);
                             currentBytes += readSize;
 
                             DateTime now = DateTime.Now;

@@ -16,15 +16,15 @@ namespace VELDEVAN.Services.Impls
       Logger.Debug("calling GetRealtimeCorrectionLog");
       // The key embeds the current cmdId so concurrent calls of the same operation register under
       // distinct entries for start and stop.
-      string key = string.Format("JobService_GetRealtimeCorrectionLog_{0}", (object) RetryableServiceProxy.cmdId);
+      string key = string.Format("JobService_GetRealtimeCorrectionLog_{0}", RetryableServiceProxy.cmdId);
       // The completion lambda is passed as the async call's user state. The matching Completed
       // handler casts it back and invokes it, so each reply reaches the callback of the request
       // that issued it. The true flag allows the single retry.
-      RetryableServiceProxy.start(key, (Action) (() => ServiceBase.ServiceProxy.getRealtimeCorrectionLogAsync(new getRealtimeCorrectionLog()
+      RetryableServiceProxy.start(key, () => ServiceBase.ServiceProxy.getRealtimeCorrectionLogAsync(new getRealtimeCorrectionLog()
       {
         jobId = jobId,
         historyId = jobHistoryId
-      }, (object) (Action<getRealtimeCorrectionLogCompletedEventArgs>) (e =>
+      }, (Action<getRealtimeCorrectionLogCompletedEventArgs>)(e =>
       {
         bool retry;
         Action task;
@@ -36,17 +36,17 @@ namespace VELDEVAN.Services.Impls
           Logger.Error(e.Error.ToString());
           if (retry)
           {
-            Logger.Info("{0} retry(only once)", (object) key);
+            Logger.Info("{0} retry(only once)", key);
             // Passing false marks the resubmission as the last attempt. A second failure reaches
             // the else branch and reports CommunicationError instead of retrying again.
             RetryableServiceProxy.start(key, task, false);
           }
           else
-            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, (PropArray) null);
+            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, null);
         }
         else
           callback.Invoke(e.Result.status, e.Result.pageList);
-      }))), true);
+      })), true);
     }
 
     /// <summary>
@@ -69,11 +69,11 @@ namespace VELDEVAN.Services.Impls
       Logger.Debug("calling getCustomImposerData");
       // This key uses the GeneralService prefix, unlike the JobService keys of the other calls in
       // this file. It must match the key passed to stop in the lambda below.
-      string key = string.Format("GeneralService_getCustomImposerData_{0}", (object) RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (Action) (() => ServiceBase.ServiceProxy.getCustomImposerDataAsync(new getCustomImposerData()
+      string key = string.Format("GeneralService_getCustomImposerData_{0}", RetryableServiceProxy.cmdId);
+      RetryableServiceProxy.start(key, () => ServiceBase.ServiceProxy.getCustomImposerDataAsync(new getCustomImposerData()
       {
         props = propDict
-      }, (object) (Action<getCustomImposerDataCompletedEventArgs>) (e =>
+      }, (Action<getCustomImposerDataCompletedEventArgs>)(e =>
       {
         bool retry;
         Action task;
@@ -83,15 +83,15 @@ namespace VELDEVAN.Services.Impls
           Logger.Error(e.Error.ToString());
           if (retry)
           {
-            Logger.Info("{0} retry(only once)", (object) key);
+            Logger.Info("{0} retry(only once)", key);
             RetryableServiceProxy.start(key, task, false);
           }
           else
-            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, (VELDEVAN.PrintService.PropDict) null);
+            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, null);
         }
         else
           callback.Invoke(e.Result.status, e.Result.props);
-      }))), true);
+      })), true);
     }
 
     private void ServiceProxy_getCustomImposerDataCompleted(
@@ -108,11 +108,11 @@ namespace VELDEVAN.Services.Impls
     public void SetCustomImposerData(VELDEVAN.PrintService.PropDict propDict, Action<VELDEVAN.PrintService.ServiceResult, VELDEVAN.PrintService.PropDict> callback)
     {
       Logger.Debug("calling setCustomImposerData");
-      string key = string.Format("GeneralService_setCustomImposerData_{0}", (object) RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (Action) (() => ServiceBase.ServiceProxy.setCustomImposerDataAsync(new setCustomImposerData()
+      string key = string.Format("GeneralService_setCustomImposerData_{0}", RetryableServiceProxy.cmdId);
+      RetryableServiceProxy.start(key, () => ServiceBase.ServiceProxy.setCustomImposerDataAsync(new setCustomImposerData()
       {
         props = propDict
-      }, (object) (Action<setCustomImposerDataCompletedEventArgs>) (e =>
+      }, (Action<setCustomImposerDataCompletedEventArgs>)(e =>
       {
         bool retry;
         Action task;
@@ -122,15 +122,15 @@ namespace VELDEVAN.Services.Impls
           Logger.Error(e.Error.ToString());
           if (retry)
           {
-            Logger.Info("{0} retry(only once)", (object) key);
+            Logger.Info("{0} retry(only once)", key);
             RetryableServiceProxy.start(key, task, false);
           }
           else
-            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, (VELDEVAN.PrintService.PropDict) null);
+            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, null);
         }
         else
           callback.Invoke(e.Result.status, e.Result.props);
-      }))), true);
+      })), true);
     }
 
     private void ServiceProxy_setCustomImposerDataCompleted(
@@ -147,11 +147,11 @@ namespace VELDEVAN.Services.Impls
     {
       VELDEVAN.PrintService.PropDict propDict1 = new VELDEVAN.PrintService.PropDict();
       Logger.Debug("calling GetJobMediaCalibInfo");
-      string key = string.Format("JobService_GetJobMediaCalibInfo_{0}", (object) RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (Action) (() => ServiceBase.ServiceProxy.getJobMediaCalibInfoAsync(new getJobMediaCalibInfo()
+      string key = string.Format("JobService_GetJobMediaCalibInfo_{0}", RetryableServiceProxy.cmdId);
+      RetryableServiceProxy.start(key, () => ServiceBase.ServiceProxy.getJobMediaCalibInfoAsync(new getJobMediaCalibInfo()
       {
         initDict = propDict
-      }, (object) (Action<getJobMediaCalibInfoCompletedEventArgs>) (e =>
+      }, (Action<getJobMediaCalibInfoCompletedEventArgs>)(e =>
       {
         bool retry;
         Action task;
@@ -161,15 +161,15 @@ namespace VELDEVAN.Services.Impls
           Logger.Error(e.Error.ToString());
           if (retry)
           {
-            Logger.Info("{0} retry(only once)", (object) key);
+            Logger.Info("{0} retry(only once)", key);
             RetryableServiceProxy.start(key, task, false);
           }
           else
-            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, (VELDEVAN.PrintService.PropDict) null);
+            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, null);
         }
         else
           callback.Invoke(e.Result.status, e.Result.props);
-      }))), true);
+      })), true);
     }
 
     private void ServiceProxy_getJobMediaCalibInfoCompleted(
@@ -186,11 +186,11 @@ namespace VELDEVAN.Services.Impls
     {
       VELDEVAN.PrintService.PropDict propDict1 = new VELDEVAN.PrintService.PropDict();
       Logger.Debug("calling GetJobCalibInfo");
-      string key = string.Format("JobService_GetJobCalibInfo_{0}", (object) RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (Action) (() => ServiceBase.ServiceProxy.getJobCalibInfoAsync(new getJobCalibInfo()
+      string key = string.Format("JobService_GetJobCalibInfo_{0}", RetryableServiceProxy.cmdId);
+      RetryableServiceProxy.start(key, () => ServiceBase.ServiceProxy.getJobCalibInfoAsync(new getJobCalibInfo()
       {
         initDict = propDict
-      }, (object) (Action<getJobCalibInfoCompletedEventArgs>) (e =>
+      }, (Action<getJobCalibInfoCompletedEventArgs>)(e =>
       {
         bool retry;
         Action task;
@@ -200,15 +200,15 @@ namespace VELDEVAN.Services.Impls
           Logger.Error(e.Error.ToString());
           if (retry)
           {
-            Logger.Info("{0} retry(only once)", (object) key);
+            Logger.Info("{0} retry(only once)", key);
             RetryableServiceProxy.start(key, task, false);
           }
           else
-            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, (VELDEVAN.PrintService.PropDict) null);
+            callback.Invoke(VELDEVAN.PrintService.ServiceResult.CommunicationError, null);
         }
         else
           callback.Invoke(e.Result.status, e.Result.props);
-      }))), true);
+      })), true);
     }
 
     private void ServiceProxy_getJobCalibInfoCompleted(

@@ -29,7 +29,7 @@ namespace VELDEVAN.Services.Impls
                 // The delegate is passed as the userState argument of the asynchronous call.
                 // ServiceProxy_getHaveSheetBreakPageCompleted takes it back out of e.UserState and
                 // runs it, which is how each call gets its own closure over id_Key and callback.
-                ServiceProxy.getHaveSheetBreakPageAsync(privateRequest, (Action<getHaveSheetBreakPageCompletedEventArgs>)delegate (getHaveSheetBreakPageCompletedEventArgs e)
+                ServiceProxy.getHaveSheetBreakPageAsync(privateRequest, delegate (getHaveSheetBreakPageCompletedEventArgs e)
                 {
                     // Stop runs before the error check on every completion, success or failure. It
                     // returns whether a retry is still allowed and the behaviour to re-run. Moving
@@ -88,7 +88,7 @@ namespace VELDEVAN.Services.Impls
                 privateRequest.haveSheetBreakPage = haveSheetBreakPage;
                 // Same pattern as above: the delegate travels as userState and is run by
                 // ServiceProxy_setHaveSheetBreakPageCompleted.
-                ServiceProxy.setHaveSheetBreakPageAsync(privateRequest, (Action<setHaveSheetBreakPageCompletedEventArgs>)delegate (setHaveSheetBreakPageCompletedEventArgs e)
+                ServiceProxy.setHaveSheetBreakPageAsync(privateRequest, delegate (setHaveSheetBreakPageCompletedEventArgs e)
                 {
                     // Stop is called first so the entry is released before either retrying or
                     // reporting.
@@ -134,7 +134,7 @@ namespace VELDEVAN.Services.Impls
                 removeSheetBreakPage privateRequest = new removeSheetBreakPage();
                 privateRequest.clientID = clientID;
                 privateRequest.props = props;
-                ServiceProxy.removeSheetBreakPageAsync(privateRequest, (Action<removeSheetBreakPageCompletedEventArgs>)delegate (removeSheetBreakPageCompletedEventArgs e)
+                ServiceProxy.removeSheetBreakPageAsync(privateRequest, delegate (removeSheetBreakPageCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -187,7 +187,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getUserDefinitionSize privateRequest = new getUserDefinitionSize();
                 privateRequest.props = props;
-                ServiceProxy.getUserDefinitionSizeAsync(privateRequest, (Action<getUserDefinitionSizeCompletedEventArgs>)delegate (getUserDefinitionSizeCompletedEventArgs e)
+                ServiceProxy.getUserDefinitionSizeAsync(privateRequest, delegate (getUserDefinitionSizeCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -228,7 +228,7 @@ namespace VELDEVAN.Services.Impls
             {
                 updateJobProperty privateRequest = new updateJobProperty();
                 privateRequest.jobID = jobID;
-                ServiceProxy.updateJobPropertyAsync(privateRequest, (Action<updateJobPropertyCompletedEventArgs>)delegate (updateJobPropertyCompletedEventArgs e)
+                ServiceProxy.updateJobPropertyAsync(privateRequest, delegate (updateJobPropertyCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -270,7 +270,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.lcdsConvertStart privateRequest = new PrintService.lcdsConvertStart();
                 privateRequest.jobId = id;
-                ServiceProxy.lcdsConvertStartAsync(privateRequest, (Action<lcdsConvertStartCompletedEventArgs>)delegate (PrintService.lcdsConvertStartCompletedEventArgs e)
+                ServiceProxy.lcdsConvertStartAsync(privateRequest, delegate (PrintService.lcdsConvertStartCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -312,7 +312,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.lcdsConvertAbort privateRequest = new PrintService.lcdsConvertAbort();
                 privateRequest.jobId = id;
-                ServiceProxy.lcdsConvertAbortAsync(privateRequest, (Action<lcdsConvertAbortCompletedEventArgs>)delegate (PrintService.lcdsConvertAbortCompletedEventArgs e)
+                ServiceProxy.lcdsConvertAbortAsync(privateRequest, delegate (PrintService.lcdsConvertAbortCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -352,7 +352,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.lcdsConvertDelete privateRequest = new PrintService.lcdsConvertDelete();
                 privateRequest.jobId = id;
-                ServiceProxy.lcdsConvertDeleteAsync(privateRequest, (Action<lcdsConvertDeleteCompletedEventArgs>)delegate (PrintService.lcdsConvertDeleteCompletedEventArgs e)
+                ServiceProxy.lcdsConvertDeleteAsync(privateRequest, delegate (PrintService.lcdsConvertDeleteCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -393,7 +393,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.getLcdsReportList privateRequest = new PrintService.getLcdsReportList();
                 privateRequest.jobId = id;
-                ServiceProxy.getLcdsReportListAsync(privateRequest, (Action<getLcdsReportListCompletedEventArgs>)delegate (PrintService.getLcdsReportListCompletedEventArgs e)
+                ServiceProxy.getLcdsReportListAsync(privateRequest, delegate (PrintService.getLcdsReportListCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -435,7 +435,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.getLcdsOpeInfo privateRequest = new PrintService.getLcdsOpeInfo();
                 privateRequest.jobId = id;
-                ServiceProxy.getLcdsOpeInfoAsync(privateRequest, (Action<getLcdsOpeInfoCompletedEventArgs>)delegate (PrintService.getLcdsOpeInfoCompletedEventArgs e)
+                ServiceProxy.getLcdsOpeInfoAsync(privateRequest, delegate (PrintService.getLcdsOpeInfoCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -475,7 +475,7 @@ namespace VELDEVAN.Services.Impls
             {
                 PrintService.getLcdsOpeInfoHistory privateRequest = new PrintService.getLcdsOpeInfoHistory();
                 privateRequest.jobId = id;
-                ServiceProxy.getLcdsOpeInfoHistoryAsync(privateRequest, (Action<getLcdsOpeInfoHistoryCompletedEventArgs>)delegate (PrintService.getLcdsOpeInfoHistoryCompletedEventArgs e)
+                ServiceProxy.getLcdsOpeInfoHistoryAsync(privateRequest, delegate (PrintService.getLcdsOpeInfoHistoryCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -517,7 +517,7 @@ namespace VELDEVAN.Services.Impls
                 privateRequest.jobId = id;
                 privateRequest.kind = kind;
                 privateRequest.path = path;
-                ServiceProxy.saveLcdsOpeInfoAsync(privateRequest, (Action<saveLcdsOpeInfoCompletedEventArgs>)delegate (PrintService.saveLcdsOpeInfoCompletedEventArgs e)
+                ServiceProxy.saveLcdsOpeInfoAsync(privateRequest, delegate (PrintService.saveLcdsOpeInfoCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -561,7 +561,7 @@ namespace VELDEVAN.Services.Impls
                 privateRequest.jobId = id;
                 privateRequest.kind = kind;
                 privateRequest.path = path;
-                ServiceProxy.saveLcdsOpeInfoHistoryAsync(privateRequest, (Action<saveLcdsOpeInfoHistoryCompletedEventArgs>)delegate (PrintService.saveLcdsOpeInfoHistoryCompletedEventArgs e)
+                ServiceProxy.saveLcdsOpeInfoHistoryAsync(privateRequest, delegate (PrintService.saveLcdsOpeInfoHistoryCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -602,7 +602,7 @@ namespace VELDEVAN.Services.Impls
                 replyOTEXT privateRequest = new replyOTEXT();
                 privateRequest.jobId = jobId;
                 privateRequest.pageNo = pageNo;
-                ServiceProxy.replyOTEXTAsync(privateRequest, (Action<replyOTEXTCompletedEventArgs>)delegate (replyOTEXTCompletedEventArgs e)
+                ServiceProxy.replyOTEXTAsync(privateRequest, delegate (replyOTEXTCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -642,7 +642,7 @@ namespace VELDEVAN.Services.Impls
             {
                 // The request carries no fields, so a fresh empty request object is built on each
                 // attempt.
-                ServiceProxy.notifyOTEXTRequestAsync(new notifyOTEXTRequest(), (Action<notifyOTEXTRequestCompletedEventArgs>)delegate (notifyOTEXTRequestCompletedEventArgs e)
+                ServiceProxy.notifyOTEXTRequestAsync(new notifyOTEXTRequest(), delegate (notifyOTEXTRequestCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -682,7 +682,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getInspectionSummary privateRequest = new PrintService.getInspectionSummary();
                 privateRequest.props = propDict;
-                ServiceProxy.getInspectionSummaryAsync(privateRequest, (Action<getInspectionSummaryCompletedEventArgs>)delegate (getInspectionSummaryCompletedEventArgs e)
+                ServiceProxy.getInspectionSummaryAsync(privateRequest, delegate (getInspectionSummaryCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)
@@ -722,7 +722,7 @@ namespace VELDEVAN.Services.Impls
             {
                 getInspectionData privateRequest = new getInspectionData();
                 privateRequest.props = propDict;
-                ServiceProxy.getInspectionDataAsync(privateRequest, (Action<getInspectionDataCompletedEventArgs>)delegate (getInspectionDataCompletedEventArgs e)
+                ServiceProxy.getInspectionDataAsync(privateRequest, delegate (getInspectionDataCompletedEventArgs e)
                 {
                     RetryableServiceProxy.stop(id_Key, out var isNeedRetry_once, out var id_Behavior);
                     if (e.Error != null)

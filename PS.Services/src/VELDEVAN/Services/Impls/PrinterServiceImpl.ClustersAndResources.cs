@@ -27,12 +27,12 @@ namespace VELDEVAN.Services.Impls
       // The key holds the operation name and RetryableServiceProxy.cmdId at call time. The same
       // key is captured for stop and for the retry start, so both refer to the entry made here.
       string key = string.Format("PrinterService_GetAssignedTrayList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.GetAssignedTrayListAsync(new GetAssignedTrayList()
         {
           props = props
-        }, (object) new System.Action<GetAssignedTrayListCompletedEventArgs>((GetAssignedTrayListCompletedEventArgs e) =>
+        }, new System.Action<GetAssignedTrayListCompletedEventArgs>((GetAssignedTrayListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -60,7 +60,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.resInfo, true);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_GetAssignedTrayListCompleted(object sender, GetAssignedTrayListCompletedEventArgs e)
@@ -76,12 +76,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling SetClusterAssign");
       string key = string.Format("PrinterService_SetClusterAssign_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.SetClusterAssignAsync(new SetClusterAssign()
         {
           props = props
-        }, (object) new System.Action<SetClusterAssignCompletedEventArgs>((SetClusterAssignCompletedEventArgs e) =>
+        }, new System.Action<SetClusterAssignCompletedEventArgs>((SetClusterAssignCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -100,7 +100,7 @@ namespace VELDEVAN.Services.Impls
           else
             result(e.Result.dict);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_SetClusterAssignCompleted(object sender, SetClusterAssignCompletedEventArgs e)
@@ -116,13 +116,13 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling SetTrayAssign");
       string key = string.Format("PrinterService_SetTrayAssign_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.SetTrayAssignAsync(new SetTrayAssign()
         {
           arys = arys,
           props = props
-        }, (object) new System.Action<SetTrayAssignCompletedEventArgs>((SetTrayAssignCompletedEventArgs e) =>
+        }, new System.Action<SetTrayAssignCompletedEventArgs>((SetTrayAssignCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -141,7 +141,7 @@ namespace VELDEVAN.Services.Impls
           else
             result(e.Result.dict);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_SetTrayAssignCompleted(object sender, SetTrayAssignCompletedEventArgs e)
@@ -157,12 +157,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling ClusterListExport");
       string key = string.Format("PrinterService_ClusterListExport_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.ClusterListExportAsync(new ClusterListExport()
         {
           props = props
-        }, (object) new System.Action<ClusterListExportCompletedEventArgs>((ClusterListExportCompletedEventArgs e) =>
+        }, new System.Action<ClusterListExportCompletedEventArgs>((ClusterListExportCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -181,7 +181,7 @@ namespace VELDEVAN.Services.Impls
           else
             result(e.Result.dict);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_ClusterListExportCompleted(object sender, ClusterListExportCompletedEventArgs e)
@@ -197,12 +197,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling ClusterListImport");
       string key = string.Format("PrinterService_ClusterListImport_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.ClusterListImportAsync(new ClusterListImport()
         {
           props = props
-        }, (object) new System.Action<ClusterListImportCompletedEventArgs>((ClusterListImportCompletedEventArgs e) =>
+        }, new System.Action<ClusterListImportCompletedEventArgs>((ClusterListImportCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -221,7 +221,7 @@ namespace VELDEVAN.Services.Impls
           else
             result(e.Result.dict);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_ClusterListImportCompleted(object sender, ClusterListImportCompletedEventArgs e)
@@ -237,13 +237,13 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling GetDefaultPrinterResourceList");
       string key = string.Format("PrinterService_GetDefaultPrinterResourceList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.GetDefaultPrinterResourceListAsync(new GetDefaultPrinterResourceList()
         {
           iotid = iotid,
           type = type
-        }, (object) new System.Action<GetDefaultPrinterResourceListCompletedEventArgs>((GetDefaultPrinterResourceListCompletedEventArgs e) =>
+        }, new System.Action<GetDefaultPrinterResourceListCompletedEventArgs>((GetDefaultPrinterResourceListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -262,7 +262,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.props);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_GetDefaultPrinterResourceListCompleted(object sender, GetDefaultPrinterResourceListCompletedEventArgs e)
@@ -279,14 +279,14 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling GetPrinterResourceList");
       string key = string.Format("PrinterService_GetPrinterResourceList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.GetPrinterResourceListAsync(new GetPrinterResourceList()
         {
           iotid = iotid,
           type = type,
           rscSetName = rscSetName
-        }, (object) new System.Action<GetPrinterResourceListCompletedEventArgs>((GetPrinterResourceListCompletedEventArgs e) =>
+        }, new System.Action<GetPrinterResourceListCompletedEventArgs>((GetPrinterResourceListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -306,7 +306,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.status, e.Result.resInfo);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_GetPrinterResourceListCompleted(object sender, GetPrinterResourceListCompletedEventArgs e)
@@ -322,12 +322,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling UpdatePrintResourceProfile");
       string key = string.Format("PrinterService_UpdatePrintResourceProfile_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.UpdatePrintResourceProfileAsync(new UpdatePrintResourceProfile()
         {
           inData = inData
-        }, (object) new System.Action<UpdatePrintResourceProfileCompletedEventArgs>((UpdatePrintResourceProfileCompletedEventArgs e) =>
+        }, new System.Action<UpdatePrintResourceProfileCompletedEventArgs>((UpdatePrintResourceProfileCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -346,7 +346,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.result);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_UpdatePrintResourceProfileCompleted(object sender, UpdatePrintResourceProfileCompletedEventArgs e)
@@ -362,12 +362,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling DeletePrintResourceProfile");
       string key = string.Format("PrinterService_DeletePrintResourceProfile_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.DeletePrintResourceProfileAsync(new DeletePrintResourceProfile()
         {
           inData = inData
-        }, (object) new System.Action<DeletePrintResourceProfileCompletedEventArgs>((DeletePrintResourceProfileCompletedEventArgs e) =>
+        }, new System.Action<DeletePrintResourceProfileCompletedEventArgs>((DeletePrintResourceProfileCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -386,7 +386,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.result);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_DeletePrintResourceProfileCompleted(object sender, DeletePrintResourceProfileCompletedEventArgs e)
@@ -402,12 +402,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling CopyPrintResourceProfile");
       string key = string.Format("PrinterService_CopyPrintResourceProfile_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.CopyPrintResourceProfileAsync(new CopyPrintResourceProfile()
         {
           inData = inData
-        }, (object) new System.Action<CopyPrintResourceProfileCompletedEventArgs>((CopyPrintResourceProfileCompletedEventArgs e) =>
+        }, new System.Action<CopyPrintResourceProfileCompletedEventArgs>((CopyPrintResourceProfileCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -426,7 +426,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.result);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_CopyPrintResourceProfileCompleted(object sender, CopyPrintResourceProfileCompletedEventArgs e)
@@ -442,12 +442,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling ExportPrintResourceProfile");
       string key = string.Format("PrinterService_ExportPrintResourceProfile_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.ExportPrintResourceProfileAsync(new ExportPrintResourceProfile()
         {
           inData = inData
-        }, (object) new System.Action<ExportPrintResourceProfileCompletedEventArgs>((ExportPrintResourceProfileCompletedEventArgs e) =>
+        }, new System.Action<ExportPrintResourceProfileCompletedEventArgs>((ExportPrintResourceProfileCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -466,7 +466,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.result);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_ExportPrintResourceProfileCompleted(object sender, ExportPrintResourceProfileCompletedEventArgs e)
@@ -482,12 +482,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling importPrintResourceProfile");
       string key = string.Format("PrinterService_importPrintResourceProfile_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.importPrintResourceProfileAsync(new importPrintResourceProfile()
         {
           inData = inData
-        }, (object) new System.Action<importPrintResourceProfileCompletedEventArgs>((importPrintResourceProfileCompletedEventArgs e) =>
+        }, new System.Action<importPrintResourceProfileCompletedEventArgs>((importPrintResourceProfileCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -506,7 +506,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.result);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_importPrintResourceProfileCompleted(object sender, importPrintResourceProfileCompletedEventArgs e)
@@ -522,12 +522,12 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling GetPrinterInfo");
       string key = string.Format("PrinterService_GetPrinterInfo_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         ServiceBase.ServiceProxy.GetPrinterInfoAsync(new GetPrinterInfo()
         {
           inData = inData
-        }, (object) new System.Action<GetPrinterInfoCompletedEventArgs>((GetPrinterInfoCompletedEventArgs e) =>
+        }, new System.Action<GetPrinterInfoCompletedEventArgs>((GetPrinterInfoCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -546,7 +546,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.status, e.Result.resInfo);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_GetPrinterInfoCompleted(object sender, GetPrinterInfoCompletedEventArgs e)
@@ -562,7 +562,7 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling GetStkCfResourceList");
       string key = string.Format("PrinterService_GetStkCfResourceList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         // The iotid argument goes into the request field named type; this call sends no separate
         // iotid.
@@ -570,7 +570,7 @@ namespace VELDEVAN.Services.Impls
         {
           type = iotid,
           select = select
-        }, (object) new System.Action<GetStkCfResourceListCompletedEventArgs>((GetStkCfResourceListCompletedEventArgs e) =>
+        }, new System.Action<GetStkCfResourceListCompletedEventArgs>((GetStkCfResourceListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -589,7 +589,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.resInfo, true);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_GetStkCfResourceListCompleted(object sender, GetStkCfResourceListCompletedEventArgs e)
@@ -604,7 +604,7 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling SetStkCfResourceList");
       string key = string.Format("PrinterService_SetStkCfResourceList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         SetStkCfResourceList request = new SetStkCfResourceList()
         {
@@ -615,7 +615,7 @@ namespace VELDEVAN.Services.Impls
         // bForce is set after the object initializer, so the request carries type, select, list
         // and this flag before it is sent.
         request.bForce = bForce;
-        ServiceBase.ServiceProxy.SetStkCfResourceListAsync(request, (object) new System.Action<SetStkCfResourceListCompletedEventArgs>((SetStkCfResourceListCompletedEventArgs e) =>
+        ServiceBase.ServiceProxy.SetStkCfResourceListAsync(request, new System.Action<SetStkCfResourceListCompletedEventArgs>((SetStkCfResourceListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -640,7 +640,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.props);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_SetStkCfResourceListCompleted(object sender, SetStkCfResourceListCompletedEventArgs e)
@@ -656,7 +656,7 @@ namespace VELDEVAN.Services.Impls
     {
       Logger.Debug("calling EditStkCfResourceList");
       string key = string.Format("PrinterService_EditStkCfResourceList_{0}", RetryableServiceProxy.cmdId);
-      RetryableServiceProxy.start(key, (System.Action) (() =>
+      RetryableServiceProxy.start(key, () =>
       {
         EditStkCfResourceList request = new EditStkCfResourceList()
         {
@@ -666,7 +666,7 @@ namespace VELDEVAN.Services.Impls
           listdist = list_dist
         };
         request.bForce = bForce;
-        ServiceBase.ServiceProxy.EditStkCfResourceListAsync(request, (object) new System.Action<EditStkCfResourceListCompletedEventArgs>((EditStkCfResourceListCompletedEventArgs e) =>
+        ServiceBase.ServiceProxy.EditStkCfResourceListAsync(request, new System.Action<EditStkCfResourceListCompletedEventArgs>((EditStkCfResourceListCompletedEventArgs e) =>
         {
           bool enableRetry;
           System.Action trigger;
@@ -690,7 +690,7 @@ namespace VELDEVAN.Services.Impls
           else
             callback(e.Result.props);
         }));
-      }), true);
+      }, true);
     }
 
     private void ServiceProxy_EditStkCfResourceListCompleted(object sender, EditStkCfResourceListCompletedEventArgs e)

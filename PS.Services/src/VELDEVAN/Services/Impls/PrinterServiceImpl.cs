@@ -249,11 +249,11 @@ namespace VELDEVAN.Services.Impls
 
             // Up starts light gray and down starts white for both sides, giving the starting look
             // of the two toggle buttons.
-            outData.Add<Brush>("AUpBckgrg", (Brush)new SolidColorBrush(Colors.LightGray));
-            outData.Add<Brush>("ADownBckgrg", (Brush)new SolidColorBrush(Colors.White));
+            outData.Add<Brush>("AUpBckgrg", new SolidColorBrush(Colors.LightGray));
+            outData.Add<Brush>("ADownBckgrg", new SolidColorBrush(Colors.White));
 
-            outData.Add<Brush>("BUpBckgrg", (Brush)new SolidColorBrush(Colors.LightGray));
-            outData.Add<Brush>("BDownBckgrg", (Brush)new SolidColorBrush(Colors.White));
+            outData.Add<Brush>("BUpBckgrg", new SolidColorBrush(Colors.LightGray));
+            outData.Add<Brush>("BDownBckgrg", new SolidColorBrush(Colors.White));
 
             // Auto storage starts switched on, unlike the other values, which start empty or zero.
             outData.Add<bool>("AutoStorageStatus", true);
@@ -314,11 +314,11 @@ namespace VELDEVAN.Services.Impls
 
             // The brush and auto storage keys are the same names the purge screen uses, so a view
             // bound to these keys works on either screen.
-            outData.Add<Brush>("AUpBckgrg", (Brush)new SolidColorBrush(Colors.LightGray));
-            outData.Add<Brush>("ADownBckgrg", (Brush)new SolidColorBrush(Colors.White));
+            outData.Add<Brush>("AUpBckgrg", new SolidColorBrush(Colors.LightGray));
+            outData.Add<Brush>("ADownBckgrg", new SolidColorBrush(Colors.White));
 
-            outData.Add<Brush>("BUpBckgrg", (Brush)new SolidColorBrush(Colors.LightGray));
-            outData.Add<Brush>("BDownBckgrg", (Brush)new SolidColorBrush(Colors.White));
+            outData.Add<Brush>("BUpBckgrg", new SolidColorBrush(Colors.LightGray));
+            outData.Add<Brush>("BDownBckgrg", new SolidColorBrush(Colors.White));
 
             outData.Add<bool>("AutoStorageStatus", true);
 

@@ -93,7 +93,7 @@ namespace VELDEVAN.Services.Mocks
 				dict.Add("Subject", "Subject" + (i + 1).ToString());
 				dict.Add("ReceivingTime", DateTime.Now.AddHours(i));
 				// Gives counts 9, 10 and 11 for mails 1 to 3.
-				dict.Add("Nums", (uint)(i + 9));
+				dict.Add("Nums", i + 9);
 				receiveMailList.Add(dict);
 			}
 		}

@@ -70,7 +70,7 @@ namespace VELDEVAN.Services.Mocks
                         continue;
 
                     PropDict colorDataPropDict = new PropDict();
-                    colorDataPropDict.Add<string>(PropertyKey.EditColor, ((int)i).ToString());
+                    colorDataPropDict.Add<string>(PropertyKey.EditColor, i.ToString());
                     // PointCollection is added explicitly as null; the points go under ColorPoint
                     // instead.
                     colorDataPropDict.Add<object>(PropertyKey.PointCollection, null);
@@ -115,7 +115,7 @@ namespace VELDEVAN.Services.Mocks
                         continue;
 
                     PropDict colorDataPropDict = new PropDict();
-                    colorDataPropDict.Add<string>(PropertyKey.EditColor, ((int)i).ToString());
+                    colorDataPropDict.Add<string>(PropertyKey.EditColor, i.ToString());
                     colorDataPropDict.Add<object>(PropertyKey.PointCollection, null);
 
                     PropArray ColorPointArray = new PropArray();
@@ -349,7 +349,7 @@ namespace VELDEVAN.Services.Mocks
                 for (int i = 2; i < 9; i++)//cmyk rgby
                 {
                     PropDict colorDataPropDict = new PropDict();
-                    colorDataPropDict.Add<string>(PropertyKey.EditColor, ((int)i).ToString());
+                    colorDataPropDict.Add<string>(PropertyKey.EditColor, i.ToString());
                     colorDataPropDict.Add<object>(PropertyKey.PointCollection, null);
 
                     PropArray ColorPointArray = new PropArray();
@@ -610,7 +610,7 @@ namespace VELDEVAN.Services.Mocks
             props.Set<string>(PropertyKey.CreatedDate, "");
             // The patch count 1584 is the same number that appears in the third file name from
             // GetCMYKInputMesPatternList.
-            props.Set<ushort>(PropertyKey.NumOfPatch, (ushort)1584);
+            props.Set<ushort>(PropertyKey.NumOfPatch, 1584);
             props.Set<string>(PropertyKey.ColorSpaceStrings, "CMYK L*a*b*");
             props.Set<string>(PropertyKey.Instrumentation, "");
             props.Set<string>(PropertyKey.Illuminant, "");
@@ -932,7 +932,7 @@ namespace VELDEVAN.Services.Mocks
             }
 
             props.Set<string>(PropertyKey.CreatedDate, "20200413");
-            props.Set<ushort>(PropertyKey.NumOfPatch, (ushort)1584);
+            props.Set<ushort>(PropertyKey.NumOfPatch, 1584);
             props.Set<string>(PropertyKey.ColorSpaceStrings, "L*a*b*");
             props.Set<string>(PropertyKey.Instrumentation, "Instrumentation");
             props.Set<string>(PropertyKey.Illuminant, "D50");
@@ -1154,8 +1154,8 @@ namespace VELDEVAN.Services.Mocks
                 dict.Add<bool>(PropertyKey.DeleteFlag, false);
                 // Every CMYK entry shares one CreateTime and ModifyTime value, unlike the RGB
                 // entries above.
-                dict.Add<ulong>(PropertyKey.CreateTime, (ulong)1475207074);
-                dict.Add<ulong>(PropertyKey.ModifyTime, (ulong)1475207074);
+                dict.Add<ulong>(PropertyKey.CreateTime, 1475207074);
+                dict.Add<ulong>(PropertyKey.ModifyTime, 1475207074);
                 dict.Add<string>(PropertyKey.DisplayNameEN, "Device Link Profile for CMYK " + count.ToString());
                 dict.Add<string>(PropertyKey.CommentEN, "This is comment" + count.ToString());
                 dict.Add<string>(PropertyKey.DisplayNameJP, "Device Link Profile for CMYK " + count.ToString());
@@ -1190,9 +1190,9 @@ namespace VELDEVAN.Services.Mocks
             // reload, undo, redo or end result gets its own instance.
             PropDict retDict = new PropDict();
             retDict.Add<string>(PropertyKey.InputFileName, "");
-            retDict.Add<uint>(PropertyKey.InputFileKind, (uint)0);
+            retDict.Add<uint>(PropertyKey.InputFileKind, 0);
             retDict.Add<string>(PropertyKey.OutputFileName, "");
-            retDict.Add<uint>(PropertyKey.OutputFileKind, (uint)0);
+            retDict.Add<uint>(PropertyKey.OutputFileKind, 0);
             // Radio selections are stored as digit strings, not numbers.
             retDict.Add<string>(PropertyKey.PaperColorCorrectRadio, "0");
 
@@ -1210,7 +1210,7 @@ namespace VELDEVAN.Services.Mocks
             retDict.Add<string>(PropertyKey.KColorCtrlSelected, "1");
             // The value is stored as uint 200, the same default that GetDeviceLinkProfileInitData
             // and GetDeviceLinkProfileDefaultData use.
-            retDict.Add<uint>(PropertyKey.SplitControlValue, (uint)200);
+            retDict.Add<uint>(PropertyKey.SplitControlValue, 200);
             retDict.Add<bool>(PropertyKey.TonerRegulateChecked, false);
 
             // This is the same engine switch as GetOutputProperties, except that other engines get
@@ -1227,10 +1227,10 @@ namespace VELDEVAN.Services.Mocks
             }
 
             retDict.Add<bool>(PropertyKey.TargetAdjustChecked, false);
-            retDict.Add<short>(PropertyKey.BrightnessSlider, (short)0);
-            retDict.Add<short>(PropertyKey.ChromaSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueGRSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueBYSlider, (short)0);
+            retDict.Add<short>(PropertyKey.BrightnessSlider, 0);
+            retDict.Add<short>(PropertyKey.ChromaSlider, 0);
+            retDict.Add<short>(PropertyKey.HueGRSlider, 0);
+            retDict.Add<short>(PropertyKey.HueBYSlider, 0);
             retDict.Add<bool>(PropertyKey.HighlightChecked, true);
             retDict.Add<bool>(PropertyKey.MidChecked, true);
             retDict.Add<bool>(PropertyKey.ShadowChecked, true);
@@ -1267,12 +1267,12 @@ namespace VELDEVAN.Services.Mocks
 			for (int i = 0; i < 256; i++ ) 
 			{
 				outArray1.Add<byte>((byte)i);
-				outArray2.Add<byte>((byte)((double)i * 0.25));
-				outArray3.Add<byte>((byte)((double)i * 0.5));
-				outArray4.Add<byte>((byte)((double)i * 0.75));
-				outArray5.Add<byte>((byte)((double)i * 0.75));
-				outArray6.Add<byte>((byte)((double)i * 0.5));
-				outArray7.Add<byte>((byte)((double)i * 0.25));
+				outArray2.Add<byte>((byte)(i * 0.25));
+				outArray3.Add<byte>((byte)(i * 0.5));
+				outArray4.Add<byte>((byte)(i * 0.75));
+				outArray5.Add<byte>((byte)(i * 0.75));
+				outArray6.Add<byte>((byte)(i * 0.5));
+				outArray7.Add<byte>((byte)(i * 0.25));
 				outArray8.Add<byte>((byte)i);
 			}
 			PropDict InLut = new PropDict();
@@ -1292,7 +1292,7 @@ namespace VELDEVAN.Services.Mocks
             retDict.Add<bool>(PropertyKey.IsRedo, true);
             retDict.Add<bool>(PropertyKey.DeviceLinkDefaultFlag, false);
             // GridMax uses a literal string key and a byte value of 8.
-            retDict.Add<byte>("GridMax", (byte)8 );
+            retDict.Add<byte>("GridMax", 8);
             return (retDict);
         }
 
@@ -1309,14 +1309,14 @@ namespace VELDEVAN.Services.Mocks
             retDict.Add<string>(PropertyKey.Comment, "");
             retDict.Add<string>(PropertyKey.InputFileName, "");
             retDict.Add<string>(PropertyKey.OutputFileName, "");
-            retDict.Add<uint>(PropertyKey.InputFileKind, (uint)0);
-            retDict.Add<uint>(PropertyKey.OutputFileKind, (uint)0);
+            retDict.Add<uint>(PropertyKey.InputFileKind, 0);
+            retDict.Add<uint>(PropertyKey.OutputFileKind, 0);
             retDict.Add<string>(PropertyKey.BlackPointRadio, "1");
             retDict.Add<string>(PropertyKey.KKeepRadio, "2");
             retDict.Add<string>(PropertyKey.KOneColorRadio, "1");
             retDict.Add<string>(PropertyKey.K100Radio, "0");
             retDict.Add<string>(PropertyKey.KColorCtrlSelected, "1");
-            retDict.Add<uint>(PropertyKey.SplitControlValue, (uint)200);
+            retDict.Add<uint>(PropertyKey.SplitControlValue, 200);
             retDict.Add<bool>(PropertyKey.TonerRegulateChecked, false);
             // A null inData throws NullReferenceException, and the engine string must match the
             // enum name exactly.
@@ -1332,10 +1332,10 @@ namespace VELDEVAN.Services.Mocks
             }
 
             retDict.Add<bool>(PropertyKey.TargetAdjustChecked, false);
-            retDict.Add<short>(PropertyKey.BrightnessSlider, (short)0);
-            retDict.Add<short>(PropertyKey.ChromaSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueGRSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueBYSlider, (short)0);
+            retDict.Add<short>(PropertyKey.BrightnessSlider, 0);
+            retDict.Add<short>(PropertyKey.ChromaSlider, 0);
+            retDict.Add<short>(PropertyKey.HueGRSlider, 0);
+            retDict.Add<short>(PropertyKey.HueBYSlider, 0);
             retDict.Add<bool>(PropertyKey.HighlightChecked, true);
             retDict.Add<bool>(PropertyKey.MidChecked, true);
             retDict.Add<bool>(PropertyKey.ShadowChecked, true);
@@ -1364,7 +1364,7 @@ namespace VELDEVAN.Services.Mocks
             retDict.Add<string>(PropertyKey.PureColorCRadio, "0");
             retDict.Add<string>(PropertyKey.PureColorMRadio, "0");
             retDict.Add<string>(PropertyKey.PureColorYRadio, "1");
-            retDict.Add<uint>(PropertyKey.PrinterConfigFileTonerLimitMax, (uint)0);
+            retDict.Add<uint>(PropertyKey.PrinterConfigFileTonerLimitMax, 0);
             // The selected name "A" is the first entry of PCFNames.
             retDict.Add<string>(PropertyKey.PrinterConfigFileName, "A");
             // Names and toner limits are parallel arrays of equal length, so "A" pairs with 0 and
@@ -1438,7 +1438,7 @@ namespace VELDEVAN.Services.Mocks
             PropDict retDict = new PropDict();
             // TonerLimit is a uint, and the display names are nested in their own dictionary under
             // PCFDisplayName.
-            retDict.Add<uint>(PropertyKey.TonerLimit, (uint)240);
+            retDict.Add<uint>(PropertyKey.TonerLimit, 240);
             retDict.Add<string>(PropertyKey.PcfName, "PRVT 80 Press CLR_TCH 90");
             PropDict DisplayName = new PropDict();
             DisplayName.Add<string>(PropertyKey.DisplayNameJP, "PRVT 80 Press CLR_TCH 90 JP");
@@ -1459,14 +1459,14 @@ namespace VELDEVAN.Services.Mocks
             retDict.Add<string>(PropertyKey.Comment, "");
             retDict.Add<string>(PropertyKey.InputFileName, "");
             retDict.Add<string>(PropertyKey.OutputFileName, "");
-            retDict.Add<uint>(PropertyKey.InputFileKind, (uint)0);
-            retDict.Add<uint>(PropertyKey.OutputFileKind, (uint)0);
+            retDict.Add<uint>(PropertyKey.InputFileKind, 0);
+            retDict.Add<uint>(PropertyKey.OutputFileKind, 0);
             retDict.Add<string>(PropertyKey.BlackPointRadio, "1");
             retDict.Add<string>(PropertyKey.KKeepRadio, "2");
             retDict.Add<string>(PropertyKey.KOneColorRadio, "1");
             retDict.Add<string>(PropertyKey.K100Radio, "0");
             retDict.Add<string>(PropertyKey.KColorCtrlSelected, "1");
-            retDict.Add<uint>(PropertyKey.SplitControlValue, (uint)200);
+            retDict.Add<uint>(PropertyKey.SplitControlValue, 200);
             retDict.Add<bool>(PropertyKey.TonerRegulateChecked, false);
             if (inData.Get<string>(PropertyKey.EngineType) == UPRTStructuresEnum.UPD_ENGINE.RAUS.ToString())
             {
@@ -1480,10 +1480,10 @@ namespace VELDEVAN.Services.Mocks
             }
 
             retDict.Add<bool>(PropertyKey.TargetAdjustChecked, false);
-            retDict.Add<short>(PropertyKey.BrightnessSlider, (short)0);
-            retDict.Add<short>(PropertyKey.ChromaSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueGRSlider, (short)0);
-            retDict.Add<short>(PropertyKey.HueBYSlider, (short)0);
+            retDict.Add<short>(PropertyKey.BrightnessSlider, 0);
+            retDict.Add<short>(PropertyKey.ChromaSlider, 0);
+            retDict.Add<short>(PropertyKey.HueGRSlider, 0);
+            retDict.Add<short>(PropertyKey.HueBYSlider, 0);
             retDict.Add<bool>(PropertyKey.HighlightChecked, true);
             retDict.Add<bool>(PropertyKey.MidChecked, true);
             retDict.Add<bool>(PropertyKey.ShadowChecked, true);
@@ -1812,12 +1812,12 @@ namespace VELDEVAN.Services.Mocks
             for (int i = 0; i < 256; i++)
             {
                 outArray1.Add<byte>((byte)i);
-                outArray2.Add<byte>((byte)((double)i * 0.25));
-                outArray3.Add<byte>((byte)((double)i * 0.5));
-                outArray4.Add<byte>((byte)((double)i * 0.75));
-                outArray5.Add<byte>((byte)((double)i * 0.75));
-                outArray6.Add<byte>((byte)((double)i * 0.5));
-                outArray7.Add<byte>((byte)((double)i * 0.25));
+                outArray2.Add<byte>((byte)(i * 0.25));
+                outArray3.Add<byte>((byte)(i * 0.5));
+                outArray4.Add<byte>((byte)(i * 0.75));
+                outArray5.Add<byte>((byte)(i * 0.75));
+                outArray6.Add<byte>((byte)(i * 0.5));
+                outArray7.Add<byte>((byte)(i * 0.25));
                 outArray8.Add<byte>((byte)i);
             }
             // The in-LUT scales cyan by 1, magenta by 0.25, yellow by 0.5 and black by 0.75. The
@@ -1931,9 +1931,9 @@ namespace VELDEVAN.Services.Mocks
             // unscaled. At i = 255 that gives 191, 127, 63 and 255.
             for (int i = 0; i < 256; i++)
             {
-                outArray1.Add<byte>((byte)((double)i*0.75));
-                outArray2.Add<byte>((byte)((double)i*0.5));
-                outArray3.Add<byte>((byte)((double)i*0.25));
+                outArray1.Add<byte>((byte)(i * 0.75));
+                outArray2.Add<byte>((byte)(i * 0.5));
+                outArray3.Add<byte>((byte)(i * 0.25));
                 outArray4.Add<byte>((byte)i);
             }
             PropDict UACLut = new PropDict();
@@ -1963,9 +1963,9 @@ namespace VELDEVAN.Services.Mocks
             // key.
             for (int i = 0; i < 256; i++)
             {
-                outArray1.Add<byte>((byte)((double)i * 0.75));
-                outArray2.Add<byte>((byte)((double)i * 0.5));
-                outArray3.Add<byte>((byte)((double)i * 0.25));
+                outArray1.Add<byte>((byte)(i * 0.75));
+                outArray2.Add<byte>((byte)(i * 0.5));
+                outArray3.Add<byte>((byte)(i * 0.25));
                 outArray4.Add<byte>((byte)i);
             }
             PropDict OutLut = new PropDict();
@@ -2105,7 +2105,7 @@ namespace VELDEVAN.Services.Mocks
             // ResourceName and TickedId are literal keys, while ProfileName uses PropertyKey. The
             // ticket is a uint 1.
             retDict.Add<string>("ResourceName", "Resource");
-            retDict.Add<uint>("TickedId", (uint)1);
+            retDict.Add<uint>("TickedId", 1);
             retDict.Add<string>(PropertyKey.ProfileName, "Profile");
 
             callback(retDict, ResourceResult.OK);
@@ -2232,68 +2232,68 @@ namespace VELDEVAN.Services.Mocks
             Algorithm.Add<uint>(2);
             Algorithm.Add<uint>(3);
             dict.Add<PropArray>(PropertyKey.Algorithm, Algorithm);
-            dict.Add<uint>(PropertyKey.CalibAlgoId, (uint)1);
-            dict.Add<uint>(PropertyKey.ScreenId, (uint)1);
-            dict.Add<uint>(PropertyKey.TrayId, (uint)1);
+            dict.Add<uint>(PropertyKey.CalibAlgoId, 1);
+            dict.Add<uint>(PropertyKey.ScreenId, 1);
+            dict.Add<uint>(PropertyKey.TrayId, 1);
             dict.Add<string>(PropertyKey.TargetName, "");
             dict.Add<string>(PropertyKey.ScanAdjustName,"");
-            dict.Add<uint>(PropertyKey.OutputTypeId, (uint)1);
+            dict.Add<uint>(PropertyKey.OutputTypeId, 1);
 
-            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintMax, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintDef, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintUser, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPGS1307SGPScanDef, (uint)1);
+            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintMax, 1);
+            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintMin, 1);
+            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintDef, 1);
+            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPrintUser, 1);
+            dict.Add<uint>(PropertyKey.Lut3DPGS1307SGPPGS1307SGPScanDef, 1);
 
-            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintMax, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintDef, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintUser, (uint)1);
-            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPGS1307SGPScanDef, (uint)1);
-            dict.Add<uint>(PropertyKey.PGS1307SGPminSize100X, (uint)1);
-            dict.Add<uint>(PropertyKey.PGS1307SGPminSize100Y, (uint)1);
+            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintMax, 1);
+            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintMin, 1);
+            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintDef, 1);
+            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPrintUser, 1);
+            dict.Add<uint>(PropertyKey.Lut1DPGS1307SGPPGS1307SGPScanDef, 1);
+            dict.Add<uint>(PropertyKey.PGS1307SGPminSize100X, 1);
+            dict.Add<uint>(PropertyKey.PGS1307SGPminSize100Y, 1);
 
-            dict.Add<uint>(PropertyKey.MesDeviceId, (uint)5);
+            dict.Add<uint>(PropertyKey.MesDeviceId, 5);
             dict.Add<bool>(PropertyKey.IsEyeOneReaderUse, false);
 
             // Target print limits run from 1 to 99, with both default and user value at 5.
-            dict.Add<uint>(PropertyKey.Target3DPrintMax, (uint)99);
-            dict.Add<uint>(PropertyKey.Target3DPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.Target3DPrintDef, (uint)5);
-            dict.Add<uint>(PropertyKey.Target3DPrintUser, (uint)5);
-            dict.Add<uint>(PropertyKey.Target3DPGS1307SGPScanDef, (uint)3);
+            dict.Add<uint>(PropertyKey.Target3DPrintMax, 99);
+            dict.Add<uint>(PropertyKey.Target3DPrintMin, 1);
+            dict.Add<uint>(PropertyKey.Target3DPrintDef, 5);
+            dict.Add<uint>(PropertyKey.Target3DPrintUser, 5);
+            dict.Add<uint>(PropertyKey.Target3DPGS1307SGPScanDef, 3);
 
-            dict.Add<uint>(PropertyKey.Target1DPrintMax, (uint)99);
-            dict.Add<uint>(PropertyKey.Target1DPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.Target1DPrintDef, (uint)5);
-            dict.Add<uint>(PropertyKey.Target1DPrintUser, (uint)5);
-            dict.Add<uint>(PropertyKey.Target1DPGS1307SGPScanDef, (uint)1);
-            dict.Add<uint>(PropertyKey.TargetG7PrintMax, (uint)99);
-            dict.Add<uint>(PropertyKey.TargetG7PrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.TargetG7PrintDef, (uint)5);
+            dict.Add<uint>(PropertyKey.Target1DPrintMax, 99);
+            dict.Add<uint>(PropertyKey.Target1DPrintMin, 1);
+            dict.Add<uint>(PropertyKey.Target1DPrintDef, 5);
+            dict.Add<uint>(PropertyKey.Target1DPrintUser, 5);
+            dict.Add<uint>(PropertyKey.Target1DPGS1307SGPScanDef, 1);
+            dict.Add<uint>(PropertyKey.TargetG7PrintMax, 99);
+            dict.Add<uint>(PropertyKey.TargetG7PrintMin, 1);
+            dict.Add<uint>(PropertyKey.TargetG7PrintDef, 5);
 
-            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintMax, (uint)3);
-            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintDef, (uint)2);
-            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintUser, (uint)4);
-            dict.Add<uint>(PropertyKey.ScanAdjust3DPGS1307SGPScanDef, (uint)5);
-            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintMax, (uint)3);
-            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintDef, (uint)2);
-            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintUser, (uint)1);
-            dict.Add<uint>(PropertyKey.ScanAdjust1DPGS1307SGPScanDef, (uint)1);
+            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintMax, 3);
+            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintMin, 1);
+            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintDef, 2);
+            dict.Add<uint>(PropertyKey.ScanAdjust3DPrintUser, 4);
+            dict.Add<uint>(PropertyKey.ScanAdjust3DPGS1307SGPScanDef, 5);
+            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintMax, 3);
+            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintMin, 1);
+            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintDef, 2);
+            dict.Add<uint>(PropertyKey.ScanAdjust1DPrintUser, 1);
+            dict.Add<uint>(PropertyKey.ScanAdjust1DPGS1307SGPScanDef, 1);
 
             // Smg targets use the narrower range 3 to 22, with default 7.
-            dict.Add<uint>(PropertyKey.Target3DSmgPrintMax, (uint)22);
-            dict.Add<uint>(PropertyKey.Target3DSmgPrintMin, (uint)3);
-            dict.Add<uint>(PropertyKey.Target3DSmgPrintDef, (uint)7);
-            dict.Add<uint>(PropertyKey.Target3DSmgPrintUser, (uint)7);
-            dict.Add<uint>(PropertyKey.Target3DSmgPGS1307SGPScanDef, (uint)3);
-            dict.Add<uint>(PropertyKey.Target1DSmgPrintMax, (uint)22);
-            dict.Add<uint>(PropertyKey.Target1DSmgPrintMin, (uint)1);
-            dict.Add<uint>(PropertyKey.Target1DSmgPrintDef, (uint)5);
-            dict.Add<uint>(PropertyKey.Target1DSmgPrintUser, (uint)5);
-            dict.Add<uint>(PropertyKey.Target1DSmgPGS1307SGPScanDef, (uint)1);
+            dict.Add<uint>(PropertyKey.Target3DSmgPrintMax, 22);
+            dict.Add<uint>(PropertyKey.Target3DSmgPrintMin, 3);
+            dict.Add<uint>(PropertyKey.Target3DSmgPrintDef, 7);
+            dict.Add<uint>(PropertyKey.Target3DSmgPrintUser, 7);
+            dict.Add<uint>(PropertyKey.Target3DSmgPGS1307SGPScanDef, 3);
+            dict.Add<uint>(PropertyKey.Target1DSmgPrintMax, 22);
+            dict.Add<uint>(PropertyKey.Target1DSmgPrintMin, 1);
+            dict.Add<uint>(PropertyKey.Target1DSmgPrintDef, 5);
+            dict.Add<uint>(PropertyKey.Target1DSmgPrintUser, 5);
+            dict.Add<uint>(PropertyKey.Target1DSmgPGS1307SGPScanDef, 1);
 
             callback(CmsResResult.OK, dict);
         }
@@ -2384,11 +2384,11 @@ namespace VELDEVAN.Services.Mocks
                     dict.Add<string>(PropertyKey.FileName, "Calib File Name" + (i+1).ToString());
                 }
                 
-                dict.Add<uint>(PropertyKey.PaperTypeId, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperTypeId, 1);
                 dict.Add<int>(PropertyKey.FileType, 0);
-                dict.Add<uint>(PropertyKey.PaperWeightID, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperWeightID, 1);
                 dict.Add<string>(PropertyKey.ScreenType, "");
-                dict.Add<uint>(PropertyKey.ScreenId, (uint)1);
+                dict.Add<uint>(PropertyKey.ScreenId, 1);
                 dict.Add<string>(PropertyKey.Update, "");
                 dict.Add<string>(PropertyKey.Allocate, "");
                 dict.Add<string>(PropertyKey.Comment, "FileComment" + i.ToString());
@@ -2396,7 +2396,7 @@ namespace VELDEVAN.Services.Mocks
                 // equal.
                 dict.Add<DateTime>(PropertyKey.UpdatedDateTime, DateTime.Now);
                 dict.Add<string>(PropertyKey.Target, "");
-                dict.Add<uint>(PropertyKey.PaperCoatId, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperCoatId, 1);
                 outList.Add<PropDict>(dict);
             }
 
@@ -2441,17 +2441,17 @@ namespace VELDEVAN.Services.Mocks
             {
                 PropDict dict = new PropDict();
                 dict.Add<string>(PropertyKey.FileName, "File" + i.ToString());
-                dict.Add<uint>(PropertyKey.PaperTypeId, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperTypeId, 1);
                 dict.Add<int>(PropertyKey.FileType, 0);
-                dict.Add<uint>(PropertyKey.PaperWeightID, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperWeightID, 1);
                 dict.Add<string>(PropertyKey.ScreenType, "");
-                dict.Add<uint>(PropertyKey.ScreenId, (uint)1);
+                dict.Add<uint>(PropertyKey.ScreenId, 1);
                 dict.Add<string>(PropertyKey.Update, "");
                 dict.Add<string>(PropertyKey.Allocate, "");
                 dict.Add<string>(PropertyKey.Comment, "FileComment" + i.ToString());
                 dict.Add<DateTime>(PropertyKey.UpdatedDateTime, DateTime.Now);
                 dict.Add<string>(PropertyKey.Target, "");
-                dict.Add<uint>(PropertyKey.PaperCoatId, (uint)1);
+                dict.Add<uint>(PropertyKey.PaperCoatId, 1);
                 outList.Add<PropDict>(dict);
             }
             callback(ResourceResult.OK, outList);
@@ -2513,12 +2513,12 @@ namespace VELDEVAN.Services.Mocks
             // Keys here begin in lower case, as in mesDeviceId and screenId, and are literal
             // strings.
             props.Add<int>("mesDeviceId", 151);
-            props.Add<uint>("screenId", (uint)1);
+            props.Add<uint>("screenId", 1);
 
-            props.Add<uint>("CalibAlgoId", (uint)1);
+            props.Add<uint>("CalibAlgoId", 1);
             props.Add<string>("ScanAdjustFileName", "");
             props.Add<string>("TargetFileName", "Calib File Name1");
-            props.Add<uint>("paperTrayId", (uint)1);
+            props.Add<uint>("paperTrayId", 1);
             props.Add<string>("Comment", "");
             props.Add<bool>("ShowDensityValue", true);
             props.Add<bool>("IsFeedback", true);
@@ -2556,7 +2556,7 @@ namespace VELDEVAN.Services.Mocks
             }
             props.Add<PropDict>("currentGraphData", currentGraphData);
             props.Add<PropDict>("targetGraphData", targetGraphData);
-            props.Add<uint>("Is4DLUT", (uint)1);
+            props.Add<uint>("Is4DLUT", 1);
             props.Add<double>("PredicteddE3D", 1);
             props.Add<double>("DE3D", 2);
             PropDict posPredDE = new PropDict();
@@ -2631,9 +2631,9 @@ namespace VELDEVAN.Services.Mocks
             // here use an upper-case first letter.
             props = new PropDict();
             props.Add<int>("MesDeviceId", 151);
-            props.Add<uint>("ScreenId", (uint)1);
-            props.Add<uint>("TrayId", (uint)1);
-            props.Add<uint>("CalibAlgoId", (uint)1);
+            props.Add<uint>("ScreenId", 1);
+            props.Add<uint>("TrayId", 1);
+            props.Add<uint>("CalibAlgoId", 1);
             props.Add<string>("TargetFileName", "");
             callback(ResourceResult.OK, props);
         }
@@ -2691,10 +2691,10 @@ namespace VELDEVAN.Services.Mocks
             props = new PropDict();
             props.Add<uint>("JobId", 1);
             props.Add<int>("MesDeviceId", 151);
-            props.Add<uint>("ColorModeId", (uint)1);
-            props.Add<uint>("CalibModeId", (uint)1);
-            props.Add<uint>("CalibAlgoId", (uint)1);
-            props.Add<uint>("ScreenId", (uint)1);
+            props.Add<uint>("ColorModeId", 1);
+            props.Add<uint>("CalibModeId", 1);
+            props.Add<uint>("CalibAlgoId", 1);
+            props.Add<uint>("ScreenId", 1);
 
             callback(ResourceResult.OK, props);
         }
@@ -3255,7 +3255,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData.Add<double>(PropertyKey.SpotColorK, (double)4.00);
             cmsSpotData.Add<string>(PropertyKey.TintCurveName, "TintCurveName");
             cmsSpotData.Add<string>(PropertyKey.ProfileName, "");
-            cmsSpotData.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData.Add<string>(PropertyKey.TargetText, "");
             // Tint flags are ints: the first tint is off (0) and the second and third are on (1).
             cmsSpotData.Add<int>(PropertyKey.IsFirstTintEnabled, 0);
@@ -3287,7 +3287,7 @@ namespace VELDEVAN.Services.Mocks
         {
             PropDict rdDeltaEDict = new PropDict();
             // The colour difference is always 0.
-            rdDeltaEDict.Add<double>(PropertyKey.ColorDifferances, (double)0);
+            rdDeltaEDict.Add<double>(PropertyKey.ColorDifferances, 0);
             callback(ResourceResult.OK, rdDeltaEDict);
         }
         #endregion
@@ -3427,7 +3427,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData1.Add<string>(PropertyKey.TintCurveName, "spot color1");
             cmsSpotData1.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
             // Order is 1 for every entry.
-            cmsSpotData1.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData1.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData1.Add<string>(PropertyKey.SpotColorCategory, "DIC");
             PropDict cmsSpotData2 = new PropDict();
             cmsSpotData2.Add<int>(PropertyKey.inktype, 1);
@@ -3443,7 +3443,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData2.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData2.Add<string>(PropertyKey.TintCurveName, "spot color4");
             cmsSpotData2.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData2.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData2.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData2.Add<string>(PropertyKey.SpotColorCategory, "TOYO");
             PropDict cmsSpotData3 = new PropDict();
             cmsSpotData3.Add<int>(PropertyKey.inktype, 2);
@@ -3458,7 +3458,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData3.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData3.Add<string>(PropertyKey.TintCurveName, "spot color4");
             cmsSpotData3.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData3.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData3.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData3.Add<string>(PropertyKey.SpotColorCategory, "TOYO");
             PropDict cmsSpotData4 = new PropDict();
             cmsSpotData4.Add<int>(PropertyKey.inktype, 3);
@@ -3473,7 +3473,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData4.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData4.Add<string>(PropertyKey.TintCurveName, "spot color4");
             cmsSpotData4.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData4.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData4.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData4.Add<string>(PropertyKey.SpotColorCategory, "TOYO");
             PropDict cmsSpotData5 = new PropDict();
             cmsSpotData5.Add<int>(PropertyKey.inktype, 4);
@@ -3488,7 +3488,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData5.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData5.Add<string>(PropertyKey.TintCurveName, "spot color3");
             cmsSpotData5.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData5.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData5.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData5.Add<string>(PropertyKey.SpotColorCategory, "PANTONE");
             PropDict cmsSpotData6 = new PropDict();
             cmsSpotData6.Add<int>(PropertyKey.inktype, 5);
@@ -3503,7 +3503,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData6.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData6.Add<string>(PropertyKey.TintCurveName, "spot color3");
             cmsSpotData6.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData6.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData6.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData6.Add<string>(PropertyKey.SpotColorCategory, "PANTONE");
             PropDict cmsSpotData7 = new PropDict();
             cmsSpotData7.Add<int>(PropertyKey.inktype, 6);
@@ -3520,7 +3520,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData7.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData7.Add<string>(PropertyKey.TintCurveName, "spot color2");
             cmsSpotData7.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData7.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData7.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData7.Add<string>(PropertyKey.SpotColorCategory, "User");
             PropDict cmsSpotData8 = new PropDict();
             cmsSpotData8.Add<int>(PropertyKey.inktype, 7);
@@ -3536,7 +3536,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData8.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData8.Add<string>(PropertyKey.TintCurveName, "spot color1");
             cmsSpotData8.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData8.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData8.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData8.Add<string>(PropertyKey.SpotColorCategory, "DIC");
             PropDict cmsSpotData9 = new PropDict();
             cmsSpotData9.Add<int>(PropertyKey.inktype, 8);
@@ -3552,7 +3552,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData9.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData9.Add<string>(PropertyKey.TintCurveName, "spot color1");
             cmsSpotData9.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData9.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData9.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData9.Add<string>(PropertyKey.SpotColorCategory, "DIC");
             PropDict cmsSpotData10 = new PropDict();
             cmsSpotData10.Add<int>(PropertyKey.inktype, 9);
@@ -3568,7 +3568,7 @@ namespace VELDEVAN.Services.Mocks
             cmsSpotData10.Add<double>(PropertyKey.SpotColorK, (double)0.00);
             cmsSpotData10.Add<string>(PropertyKey.TintCurveName, "spot color1");
             cmsSpotData10.Add<string>(PropertyKey.ProfileName, "5% L*2.01 a*3.01 b* 4.04");
-            cmsSpotData10.Add<ushort>(PropertyKey.Order, (ushort)1);
+            cmsSpotData10.Add<ushort>(PropertyKey.Order, 1);
             cmsSpotData10.Add<string>(PropertyKey.SpotColorCategory, "DIC");
             // Entries are added out of creation order, as 3, 4, 6, 9, 10, 1, 2, 5, 7, 8. So
             // inktype reads 2, 3, 5, 8, 9, 0, 1, 4, 6, 7 down the list, and entries of one

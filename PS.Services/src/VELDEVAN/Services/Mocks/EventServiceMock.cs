@@ -1192,12 +1192,12 @@ namespace VELDEVAN.Services.Mocks
             PropDict generateStrParam(uint index, uint input, uint min, uint max, string current)
             {
                 PropDict param = new PropDict();
-                param.Add("index", (uint)index);
+                param.Add("index", index);
                 param.Add("type", (uint)2);
-                param.Add("input", (uint)input);
-                param.Add("min", (uint)min);
-                param.Add("max", (uint)max);
-                param.Add("current", (string)current);
+                param.Add("input", input);
+                param.Add("min", min);
+                param.Add("max", max);
+                param.Add("current", current);
 
                 return param;
             }
@@ -1205,12 +1205,12 @@ namespace VELDEVAN.Services.Mocks
             PropDict generateParam(uint index, uint type, uint input, uint min, uint max, uint current)
             {
                 PropDict param = new PropDict();
-                param.Add("index", (uint)index);
-                param.Add("type", (uint)type);
-                param.Add("input", (uint)input);
-                param.Add("min", (uint)min);
-                param.Add("max", (uint)max);
-                param.Add("current", (uint)current);
+                param.Add("index", index);
+                param.Add("type", type);
+                param.Add("input", input);
+                param.Add("min", min);
+                param.Add("max", max);
+                param.Add("current", current);
 
                 return param;
             }
@@ -1218,8 +1218,8 @@ namespace VELDEVAN.Services.Mocks
             PropDict generateAction(uint id, bool focus)
             {
                 PropDict action = new PropDict();
-                action.Add("id", (uint)id);
-                action.Add("focus", (bool)focus);
+                action.Add("id", id);
+                action.Add("focus", focus);
 
                 return action;
             }
@@ -1473,11 +1473,11 @@ namespace VELDEVAN.Services.Mocks
                         {
                             var item = new PropDict();
                             item.Add("Id", jobid + ACTIVE_JOBS);
-                            item.Add("IotId", (uint)iotId);
+                            item.Add("IotId", iotId);
                             item.Add("Size", (ulong)jobid * 1024);
                             // PaperSizeType runs from 1 to 10 with the last digit of jobid.
                             item.Add("PaperSizeType", (int)(jobid % 10) + 1);
-                            item.Add("Name", (string)name);
+                            item.Add("Name", name);
                             item.Add("Owner", "anonymous");
                             item.Add("LogicalPrinter", "LP" + (jobid % 10).ToString());
                             item.Add("Template", "Template" + (jobid % 10).ToString());
@@ -1591,15 +1591,15 @@ namespace VELDEVAN.Services.Mocks
                                 item.Add("Folder", "Folder_E");
                             }
                             item.Add("JobType", (uint)jobType);
-                            item.Add("MemberId", (uint)memberId);
-                            item.Add("SecurePrint", (bool)secured);
-                            item.Add("AuthJob", (bool)auth);
-                            item.Add("HaveRun", (uint)hasRun);
-                            item.Add("HaveBep", (uint)hasBep);
-                            item.Add("HavePSPF", (bool)hasPspf);
-                            item.Add("HaveRippedTiff", (bool)hasTiff);
-                            item.Add("HaveRippedPDF", (bool)hasPdf);
-                            item.Add("HaveThumbnailInfo", (bool)hasThumb);
+                            item.Add("MemberId", memberId);
+                            item.Add("SecurePrint", secured);
+                            item.Add("AuthJob", auth);
+                            item.Add("HaveRun", hasRun);
+                            item.Add("HaveBep", hasBep);
+                            item.Add("HavePSPF", hasPspf);
+                            item.Add("HaveRippedTiff", hasTiff);
+                            item.Add("HaveRippedPDF", hasPdf);
+                            item.Add("HaveThumbnailInfo", hasThumb);
                             if (jobid % 3 == 0)
                             {
                                 item.Add("RipMode", (uint)1);
@@ -1755,18 +1755,18 @@ namespace VELDEVAN.Services.Mocks
                     item.Add("HistoryDate", now.AddSeconds(999 * 4));
                     item.Add("Tag", "TAG_999");
                     item.Add("JobType", (uint)jobType);
-                    item.Add("MemberId", (uint)memberId);
-                    item.Add("SecurePrint", (bool)secured);
-                    item.Add("AuthJob", (bool)auth);
-                    item.Add("AuthUser", (string)authUser);
-                    item.Add("AuthPasswd", (string)authPasswd);
+                    item.Add("MemberId", memberId);
+                    item.Add("SecurePrint", secured);
+                    item.Add("AuthJob", auth);
+                    item.Add("AuthUser", authUser);
+                    item.Add("AuthPasswd", authPasswd);
                     item.Add("HaveRun", (uint)hasRun);
-                    item.Add("HaveBep", (uint)hasBep);
-                    item.Add("HavePSPF", (bool)hasPspf);
-                    item.Add("HaveRippedTiff", (bool)hasTiff);
-                    item.Add("HaveRippedPDF", (bool)hasPdf);
-                    item.Add("HaveThumbnailInfo", (bool)hasThumb);
-                    item.Add("Name", (string)name);
+                    item.Add("HaveBep", hasBep);
+                    item.Add("HavePSPF", hasPspf);
+                    item.Add("HaveRippedTiff", hasTiff);
+                    item.Add("HaveRippedPDF", hasPdf);
+                    item.Add("HaveThumbnailInfo", hasThumb);
+                    item.Add("Name", name);
                     item.Add("SubId", i + 1);
                     item.Add("HistoryStatus", (uint)1);
                     item.Add("LogicalPrinter", "LP_999");
@@ -1801,9 +1801,9 @@ namespace VELDEVAN.Services.Mocks
                 #endregion
 
                 PropDict dict = new PropDict();
-                dict.Add("ClientID", (int)1);
-                dict.Add("Result", (int)0);
-                dict.Add("List", (PropArray)jlist);
+                dict.Add("ClientID", 1);
+                dict.Add("Result", 0);
+                dict.Add("List", jlist);
 
                 yield return dict;
                 #endregion
@@ -1830,9 +1830,9 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Id", (int)0);
-                dict.Add("JobAccept", (bool)((counter % (Interval * 2) == 0) ? true : false));
-                dict.Add("JobProcess", (bool)((counter % (Interval * 2) == 0) ? true : false));
+                dict.Add("Id", 0);
+                dict.Add("JobAccept", (counter % (Interval * 2) == 0) ? true : false);
+                dict.Add("JobProcess", (counter % (Interval * 2) == 0) ? true : false);
 
                 yield return dict;
             }
@@ -1906,10 +1906,10 @@ namespace VELDEVAN.Services.Mocks
                 dict.Add("PrinterStatus_Upper", (int)iot);
                 dict.Add("PrinterStatus_Lower", (int)iot);
                 dict.Add("SystemStatus", (int)sys);
-                dict.Add("JobProcessStop", (bool)false);
-                dict.Add("FontDownload", (bool)false);
-                dict.Add("BackupRestore", (bool)false);
-                dict.Add("Emergency", (bool)false);
+                dict.Add("JobProcessStop", false);
+                dict.Add("FontDownload", false);
+                dict.Add("BackupRestore", false);
+                dict.Add("Emergency", false);
                 dict.Add("PrinterStatusMode", (int)mode);
 
                 yield return dict;
@@ -1974,7 +1974,7 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Result", (int)0);
+                dict.Add("Result", 0);
 
                 yield return dict;
             }
@@ -1995,7 +1995,7 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Result", (int)0);
+                dict.Add("Result", 0);
 
                 yield return dict;
             }
@@ -2079,7 +2079,7 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Result", (int)0);
+                dict.Add("Result", 0);
 
                 yield return dict;
             }
@@ -2100,7 +2100,7 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Result", (int)0);
+                dict.Add("Result", 0);
 
                 yield return dict;
             }
@@ -2121,7 +2121,7 @@ namespace VELDEVAN.Services.Mocks
             public IEnumerable<PropDict> ArgumentList(uint counter)
             {
                 PropDict dict = new PropDict();
-                dict.Add("Result", (int)0);
+                dict.Add("Result", 0);
 
                 yield return dict;
             }

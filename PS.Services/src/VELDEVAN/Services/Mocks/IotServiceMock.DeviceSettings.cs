@@ -47,7 +47,7 @@ namespace VELDEVAN.Services.Mocks
 
             // Value 0 ends the exchange: the index, pending answer, error flag and _beforePage_R2b
             // are all reset so the next exchange starts from the beginning.
-            if ((uint)evt == 0)
+            if (evt == 0)
             {
                 _iot_supply_seq_index_R2b = 0;
                 _exchangeSupplyYesNo_R2b = -1;

@@ -52,7 +52,7 @@ namespace VELDEVAN.Services.Mocks
             }
             _exchangeSupplyYesNo = -1;
 
-            if ((uint)evt == 0)
+            if (evt == 0)
             {
                 _iot_supply_seq_index = 0;
                 _exchangeSupplyYesNo = -1;
@@ -125,7 +125,7 @@ namespace VELDEVAN.Services.Mocks
                 ReqAsyncSupplyErr_R2A(3);
             }
 
-            if ((uint)evt == 0)
+            if (evt == 0)
             {
                 _iot_supply_seq_index_R2a = 0;
                 _exchangeSupplyYesNo_R2a = -1;

@@ -512,16 +512,16 @@ namespace VELDEVAN.Services.Mocks
             // fields are offset by 0 to 3 so that all four values appear in one reply. Example:
             // with a counter of 5, upper_tank is 1, lower_tank is 2, upper_head is 3 and
             // lower_head is 0.
-            info.Add("upper_tank_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            info.Add("lower_tank_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            info.Add("upper_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
-            info.Add("lower_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
-            info.Add("upper_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            info.Add("lower_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            info.Add("upper_support_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % (uint)4));
-            info.Add("lower_support_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % (uint)4));
-            info.Add("upper_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % (uint)4));
-            info.Add("lower_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % (uint)4));
+            info.Add("upper_tank_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % 4));
+            info.Add("lower_tank_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % 4));
+            info.Add("upper_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % 4));
+            info.Add("lower_head_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % 4));
+            info.Add("upper_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % 4));
+            info.Add("lower_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % 4));
+            info.Add("upper_support_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 1U) % 4));
+            info.Add("lower_support_dryer_ctrl_status", (int)(_cnt_AsyncHeaterDryerStatus % 4));
+            info.Add("upper_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 2U) % 4));
+            info.Add("lower_addition_dryer_ctrl_status", (int)((_cnt_AsyncHeaterDryerStatus + 3U) % 4));
             // The increment comes after all the fields are read, so every field in one reply uses
             // the same counter value. Because the counter is unsigned, wraparound keeps % 4 in the
             // range 0 to 3.

@@ -251,17 +251,17 @@ namespace VELDEVAN.Services.Mocks
 
                 props.Add<uint>("Id", new_jobid);
                 props.Add<uint>("IotId", 1);
-                props.Add<ulong>("Size", (ulong)1024);
+                props.Add<ulong>("Size", 1024);
                 props.Add<string>("Name", jobName);
                 props.Add<string>("Owner", userName);
                 props.Add<int>("Status", 16);
                 props.Add<uint>("Format", (uint)JobFormat.PDF);
                 props.Add<DateTime>("ReceivedDate", DateTime.Now);
-                props.Add<uint>("RippedPageCount", (uint)0);
-                props.Add<uint>("PrintedPageCount", (uint)0);
-                props.Add<uint>("TotalPageCount", (uint)1);
-                props.Add<uint>("PrintedCopyCount", (uint)0);
-                props.Add<ushort>("TotalCopyCount", (ushort)1);
+                props.Add<uint>("RippedPageCount", 0);
+                props.Add<uint>("PrintedPageCount", 0);
+                props.Add<uint>("TotalPageCount", 1);
+                props.Add<uint>("PrintedCopyCount", 0);
+                props.Add<ushort>("TotalCopyCount", 1);
                 props.Add<uint>("RipMode", 1);
                 // A single timestamp is used so the four dates keep their order, 1 s, 2 s, 3 s and
                 // 4 s after tm.
@@ -369,11 +369,11 @@ namespace VELDEVAN.Services.Mocks
                 props.Add<int>("Status", 16);
                 props.Add<uint>("Format", (uint)JobFormat.PDF);
                 props.Add<DateTime>("ReceivedDate", DateTime.Now);
-                props.Add<uint>("RippedPageCount", (uint)0);
-                props.Add<uint>("PrintedPageCount", (uint)0);
-                props.Add<uint>("TotalPageCount", (uint)1);
-                props.Add<uint>("PrintedCopyCount", (uint)0);
-                props.Add<ushort>("TotalCopyCount", (ushort)1);
+                props.Add<uint>("RippedPageCount", 0);
+                props.Add<uint>("PrintedPageCount", 0);
+                props.Add<uint>("TotalPageCount", 1);
+                props.Add<uint>("PrintedCopyCount", 0);
+                props.Add<ushort>("TotalCopyCount", 1);
                 props.Add<uint>("RipMode", 1);
                 DateTime tm = DateTime.Now;
                 props.Add<DateTime>("RipStartDate", tm.AddSeconds(1));

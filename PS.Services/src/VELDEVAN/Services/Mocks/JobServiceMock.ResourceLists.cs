@@ -356,12 +356,12 @@ namespace VELDEVAN.Services.Mocks
 			result.Add<string>("ResourceName", select);
 			// Resolution is stored as float and size as uint, so readers must ask for those exact
 			// types when reading the dictionary back.
-			result.Add<float>("Xresolution", (float)300);
-			result.Add<float>("Yresolution", (float)300);
+			result.Add<float>("Xresolution", 300);
+			result.Add<float>("Yresolution", 300);
 			// At 300 by 300 resolution, 320 by 320 means a mark about 1.07 by 1.07 units of the
 			// resolution's unit, assuming the size is in pixels.
-			result.Add<uint>("Width", (uint)320);
-			result.Add<uint>("Height", (uint)320);				
+			result.Add<uint>("Width", 320);
+			result.Add<uint>("Height", 320);				
 
 			// コールバック呼び出し
 			callback(ServiceResult.OK, result);		

@@ -29,7 +29,7 @@ namespace VELDEVAN.Services.Mocks
                 MediaOptInfoSet.Add("paperWeight", (uint)1);
                 // The weight steps by 10 per tray: tray 0 gives 90, tray 9 gives 180. The % 10 has
                 // no effect while the loop stops at 10.
-                MediaOptInfoSet.Add("paperWeightValue", (uint)90 + (uint)10 * (un % 10));
+                MediaOptInfoSet.Add("paperWeightValue", 90 + 10 * (un % 10));
                 // Colours cycle through 0 to 7, so trays 8 and 9 repeat the colours of trays 0 and
                 // 1.
                 MediaOptInfoSet.Add("paperColor", un % 8);

@@ -697,8 +697,8 @@ namespace VELDEVAN.Services.Mocks
                     pd.Add("account", $"ACC{i}");
                     // Job 2 alone gets process 2, job 3 alone gets status 9, and job 4 alone is
                     // not collated. These give each job a different sample value.
-                    pd.Add("process", (i==2)?(uint)2:(uint)1);
-                    pd.Add("status", (i==3)?(uint)9:(uint)6);
+                    pd.Add("process", (i==2)? 2 : (uint)1);
+                    pd.Add("status", (i==3)? 9 : (uint)6);
                     // All times are offsets from the moment of the call, so every call returns
                     // different times. For i = 2 and j = 3, sendTime is now plus 2000 s, ripStart
                     // plus 2010 s, ripEnd plus 2050 s and printStart plus 2030 s.

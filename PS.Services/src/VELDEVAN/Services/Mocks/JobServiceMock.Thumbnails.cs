@@ -281,47 +281,47 @@ namespace VELDEVAN.Services.Mocks
 			// below.
 			PropDict lArea1 = new PropDict();
 			lArea1.Set<string>("AreaName", "エリア1");
-			lArea1.Set<uint>("AreaOrder", (uint)1);
-			lArea1.Set<uint>("AreaX", (uint)9312);
-			lArea1.Set<uint>("AreaY", (uint)6720);
-			lArea1.Set<uint>("AreaWidth", (uint)21024);
-			lArea1.Set<uint>("AreaHeight", (uint)13248);
+			lArea1.Set<uint>("AreaOrder", 1);
+			lArea1.Set<uint>("AreaX", 9312);
+			lArea1.Set<uint>("AreaY", 6720);
+			lArea1.Set<uint>("AreaWidth", 21024);
+			lArea1.Set<uint>("AreaHeight", 13248);
 			lArea1.Set<string>("AreaType", "QRコード");
 			lAreaInfoList.Add(lArea1);
 
 			PropArray lPages = new PropArray();
 
 			PropDict lPage1 = new PropDict();
-			lPage1.Set<uint>("PageId", (uint)2);
+			lPage1.Set<uint>("PageId", 2);
 			lPage1.Set<string>("PatternName", "パターン１");
 			lPage1.Set<string>("PageRange", "2");
-			lPage1.Set<uint>("PageSizeWidth", (uint)181417);
-			lPage1.Set<uint>("PageSizeHeight", (uint)255118);
+			lPage1.Set<uint>("PageSizeWidth", 181417);
+			lPage1.Set<uint>("PageSizeHeight", 255118);
 			lPage1.Set<string>("PageSizeName", "SRA3");
-			lPage1.Set<uint>("PageInspectionLevel", (uint)2);
+			lPage1.Set<uint>("PageInspectionLevel", 2);
 			// Both pages hold the same area array instance, so a change made through one page's
 			// AreaList shows on the other.
 			lPage1.Set<PropArray>("AreaList", lAreaInfoList);
-			lPage1.Set<uint>("PageSizeDirection", (uint)0);
+			lPage1.Set<uint>("PageSizeDirection", 0);
 			lPage1.Set<string>("PageLevelSettingName", "InspectionLevel1");
 			lPages.Add(lPage1);
 
 			PropDict lPage2 = new PropDict();
-			lPage2.Set<uint>("PageId", (uint)3);
+			lPage2.Set<uint>("PageId", 3);
 			lPage2.Set<string>("PatternName", "パターン2");
 			lPage2.Set<string>("PageRange", "3");
-			lPage2.Set<uint>("PageSizeWidth", (uint)181417);
-			lPage2.Set<uint>("PageSizeHeight", (uint)255118);
+			lPage2.Set<uint>("PageSizeWidth", 181417);
+			lPage2.Set<uint>("PageSizeHeight", 255118);
 			lPage2.Set<string>("PageSizeName", "SRA3");
-			lPage2.Set<uint>("PageInspectionLevel", (uint)2);
+			lPage2.Set<uint>("PageInspectionLevel", 2);
 			lPage2.Set<PropArray>("AreaList", lAreaInfoList);
-			lPage2.Set<uint>("PageSizeDirection", (uint)0);
+			lPage2.Set<uint>("PageSizeDirection", 0);
 			lPage2.Set<string>("PageLevelSettingName", "InspectionLevel2");
 			lPages.Add(lPage2);
 			
 
 			lTemplate.Set<bool>("Repeat", false);
-			lTemplate.Set<uint>("Version", (uint)1);
+			lTemplate.Set<uint>("Version", 1);
 			lTemplate.Set<PropArray>("PageList", lPages);
 
 			callback(ResourceResult.OK, lTemplate);

@@ -388,8 +388,8 @@ namespace VELDEVAN.Services.Mocks {
                 props.Add<UInt32>("PaperWeight", i % 10);
                 props.Add<UInt32>("PaperWeightValue", 90 + 10 * (i % 10));
                 props.Add<UInt32>("PaperSize", i % 20 + 1);
-                props.Add<UInt32>("PaperSize_X", (UInt32)168378);
-                props.Add<UInt32>("PaperSize_Y", (UInt32)119055);
+                props.Add<UInt32>("PaperSize_X", 168378);
+                props.Add<UInt32>("PaperSize_Y", 119055);
                 props.Add<UInt32>("DuplexMode", i % 3);
                 // The color and mono counts always add up to i. i = 23 gives 20 color and 3 mono.
                 props.Add<UInt32>("ColorPageCount", i - (i % 10));

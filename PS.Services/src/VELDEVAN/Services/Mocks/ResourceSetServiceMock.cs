@@ -311,7 +311,7 @@ namespace VELDEVAN.Services.Mocks
 					// The count is read once before the loop, so copies appended inside it are not
 					// visited again. Every entry whose name matches gets its own copy, so two
 					// entries named the same source give two new entries.
-					if ( strSrcSet.Equals( (string)recOld.Get<String>( "ResourceSetName" ) ) ) {
+					if ( strSrcSet.Equals(recOld.Get<String>("ResourceSetName")) ) {
 						PropDict recNew = new PropDict();
 						recNew.Add<String>( "ResourceSetName", strDistSet );
 						recNew.Add<String>( "ResourceSetComment", recOld.Get<String>("ResourceSetComment") );

@@ -142,10 +142,10 @@ namespace VELDEVAN.Services.Mocks
             {
                 PropDict iotUnitInfo = new PropDict();
                 iotUnitInfo.Add("Id", i + 1);
-                iotUnitInfo.Add("EngineType", (i % 2 == 0) ? (uint)110 : (uint)101);
-                iotUnitInfo.Add("FeedType", (i % 2 == 0) ? (uint)2 : (uint)1);
-                iotUnitInfo.Add("Sides", (i % 2 == 0) ? (uint)2 : (uint)1);
-                iotUnitInfo.Add("Colors", (i % 2 == 0) ? (uint)6 : (uint)1);
+                iotUnitInfo.Add("EngineType", (i % 2 == 0) ? 110 : (uint)101);
+                iotUnitInfo.Add("FeedType", (i % 2 == 0) ? 2 : (uint)1);
+                iotUnitInfo.Add("Sides", (i % 2 == 0) ? 2 : (uint)1);
+                iotUnitInfo.Add("Colors", (i % 2 == 0) ? 6 : (uint)1);
                 iotUnitInfo.Add("MaxMonoSpped", (uint)100);
                 iotUnitInfo.Add("MaxColorSpped", (uint)100);
                 iotUnitInfo.Add("MaxCFSpped", (uint)500);
