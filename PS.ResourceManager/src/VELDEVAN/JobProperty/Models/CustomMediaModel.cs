@@ -806,7 +806,7 @@ namespace VELDEVAN.JobProperty.Models
                         originalDict.Add(_useDevice, 0u);
                     }
 
-                    _originalDict = (PropDict)originalDict;
+                    _originalDict = originalDict;
                     _modifiedDict = new PropDict();
 
                     // This comes after _originalDict is assigned, because the properties read here

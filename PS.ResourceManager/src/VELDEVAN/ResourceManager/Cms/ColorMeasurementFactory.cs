@@ -39,11 +39,11 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = 400;
                 Height = 400;
             }
-            Buttons = (int)DialogButtonType.OK | (int)DialogButtonType.Cancel;
+            Buttons = DialogButtonType.OK | DialogButtonType.Cancel;
             // OK is relabelled as a start button, because confirming this dialog begins the
             // measurement.
-            CustomizedButtonLabels((int)DialogButtonType.OK, "common_start_btn");
-            CustomizedButtonLabels((int)DialogButtonType.Cancel, "commonKey_cancel_btn");
+            CustomizedButtonLabels(DialogButtonType.OK, "common_start_btn");
+            CustomizedButtonLabels(DialogButtonType.Cancel, "commonKey_cancel_btn");
         }
 
         private WHERE_FROM_ENUM _whereFrom = WHERE_FROM_ENUM.CMSTAB_OUTPUT;

@@ -132,7 +132,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // vm.WindowClose receives CancelEventArgs, so it can keep the window from
                     // closing.
                     this.CreateDialogView(vm, callerback, false);
-                    ((System.Windows.Window)this.DialogView).Closing += new CancelEventHandler( vm.WindowClose );
+                    DialogView.Closing += new CancelEventHandler( vm.WindowClose );
 
                 } else {
                     AsyncMessage.ShowErrorMessage(null, "serviceCall_error");

@@ -56,8 +56,8 @@ namespace VELDEVAN.ResourceManager.Cms
                 Title = ApplicationStrings.deviceLinkProp_Reference_From_SystemSetting_title_lbl;
             }
             
-            Buttons = (int)(DialogButtons.OK |
-							DialogButtons.Cancel);
+            Buttons = DialogButtons.OK |
+							DialogButtons.Cancel;
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace VELDEVAN.ResourceManager.Cms
             Width = WIDTH;
             Height = HEIGHT;
             Title = ApplicationStrings.deviceLinkProp_Reference_title_lbl;
-            Buttons = (int)(DialogButtons.OK |
-                            DialogButtons.Cancel);
+            Buttons = DialogButtons.OK |
+                            DialogButtons.Cancel;
         }
 
         /// <summary>

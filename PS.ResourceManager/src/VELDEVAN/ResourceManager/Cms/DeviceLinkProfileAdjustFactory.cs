@@ -170,7 +170,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     // ResourceOpe権限ある場合のみ、「別名で保存」を表示する
                     if (SystemState.LogonState.AddAuthorities.Contains("ResourceOpe"))
                     {
-                        vm.setFirstExtraButton(ApplicationStrings.UserTrcProp_SaveAtOtherName_Button, (ICommand)new SaveAtCommandImpl(vm, model, this._selectedItem));
+                        vm.setFirstExtraButton(ApplicationStrings.UserTrcProp_SaveAtOtherName_Button, new SaveAtCommandImpl(vm, model, this._selectedItem));
                     }
 
                     // ダイアログを表示する

@@ -54,26 +54,26 @@ namespace VELDEVAN.ResourceManager.Cms
 			if(_isFromJobProps)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 			else if(isFromPrintChart)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 			else if(isFromFeedBack)
 			{
 				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
             else if (isRasterImageView)
             {
                 Title = ApplicationStrings.deviceLinkProfile_select_title;
-                Buttons = (int)(DialogButtons.OK |
-                                DialogButtons.Cancel);
+                Buttons = DialogButtons.OK |
+                                DialogButtons.Cancel;
             }
 			else
 			{
@@ -104,26 +104,26 @@ namespace VELDEVAN.ResourceManager.Cms
 			if(_isFromJobProps)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 			else if(isFromPrintChart)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 			else if(isFromFeedBack)
 			{
 				Title = ApplicationStrings.deviceLink_FeedBack_ProfileTitle;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 			else if(isRasterImageView)
 			{
 				Title = ApplicationStrings.deviceLinkProfile_select_title;				
-				Buttons = (int)(DialogButtons.OK | 
-								DialogButtons.Cancel);
+				Buttons = DialogButtons.OK |
+								DialogButtons.Cancel;
 			}
 		    else
 			{

@@ -72,7 +72,7 @@ namespace VELDEVAN.ResourceManager.Cms {
                     this.CreateDialogView(vm, callerback, false);
 
                     ((VELDEVAN.Portability.Controls.ChildWindow)this.DialogView).HasCloseButton = false;
-                    ((VELDEVAN.Controls.ChildWindow)this.DialogView).Opened += new EventHandler(DialogView_Opened);
+                    DialogView.Opened += new EventHandler(DialogView_Opened);
                 }
                 else
                 {

@@ -32,7 +32,7 @@ namespace VELDEVAN.ResourceManager.Cms
             Width = WIDTH;
             Height = HEIGHT;
             Title = ApplicationStrings.outputProfile_mgr_title;
-            Buttons = (int)DialogButton.GroupCreate | (int)DialogButton.GroupExport | (int)DialogButton.GroupImport;
+            Buttons = DialogButton.GroupCreate | DialogButton.GroupExport | DialogButton.GroupImport;
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Cms
             Width = WIDTH;
             Height = HEIGHT;
             Title = ApplicationStrings.outputProfile_select_title;
-            Buttons = (int)DialogButton.OKCancel;
+            Buttons = DialogButton.OKCancel;
         }
 
         public bool IsFromJobProps { get; set; }

@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 Height = 750;
             }
-            Buttons = (int)DialogButton.OKCancel ;
+            Buttons = DialogButton.OKCancel;
         }
 
         public override void ShowDialog(Action<string, Object> callerback)

@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
             }
 
-            Buttons = (int)DialogButton.OKCancel ;
+            Buttons = DialogButton.OKCancel;
             // The caller's dictionary replaces the empty default, so the model receives the
             // caller's instance.
             _property = property;

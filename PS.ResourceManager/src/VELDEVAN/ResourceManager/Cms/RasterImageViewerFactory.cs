@@ -282,7 +282,7 @@ namespace VELDEVAN.ResourceManager.Cms
                         this.CreateDialogView(viewModel, callerback, false, null, false, false);
                         if (this.DialogView != null)
                         {
-                            (this.DialogView as System.Windows.Window).WindowState = System.Windows.WindowState.Maximized;
+                            DialogView.WindowState = System.Windows.WindowState.Maximized;
                         }
 
                         // An image-data error is reported over the open viewer, and the viewer

@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Height = HEIGHT;
             }
             Title = ApplicationStrings.rgbInputProfile_mgr_title;
-            Buttons = (int)DialogButton.GroupCreate | (int)DialogButton.GroupExport | (int)DialogButton.GroupImport;
+            Buttons = DialogButton.GroupCreate | DialogButton.GroupExport | DialogButton.GroupImport;
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms
             }
 
             Title = ApplicationStrings.rgbInputProfile_select_title;
-            Buttons = (int)DialogButton.OKCancel;
+            Buttons = DialogButton.OKCancel;
 
             _isLocalDataMode = isLocalDataMode;
         }
@@ -191,7 +191,7 @@ namespace VELDEVAN.ResourceManager.Cms
 
         private void SetInputProfileDialog()
         {
-            Buttons = (int)DialogButton.OKCancel;
+            Buttons = DialogButton.OKCancel;
         }
 
         /// <summary>

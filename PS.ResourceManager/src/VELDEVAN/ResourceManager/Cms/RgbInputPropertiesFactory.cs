@@ -44,7 +44,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 }
             }
 
-            Buttons = (int)DialogButton.OKCancel;
+            Buttons = DialogButton.OKCancel;
         }
 
         public override void ShowDialog(Action<string, Object> callerback)

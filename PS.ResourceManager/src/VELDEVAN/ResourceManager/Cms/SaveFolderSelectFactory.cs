@@ -41,9 +41,9 @@ namespace VELDEVAN.ResourceManager.Cms
                 Height = 700;
             }
 
-            Buttons = (int)DialogButton.OKCancel ;
+            Buttons = DialogButton.OKCancel;
             // The Cancel button gets its label from the commonKey_cancel_btn key.
-            CustomizedButtonLabels((int)DialogButton.Cancel, "commonKey_cancel_btn");
+            CustomizedButtonLabels(DialogButton.Cancel, "commonKey_cancel_btn");
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace VELDEVAN.ResourceManager.Cms
 
             Title = ApplicationStrings.scannerProfile_newScanner_title;
 
-            Buttons = (int)DialogButton.GroupCreate ;
+            Buttons = DialogButton.GroupCreate;
 
             this._iotId = iotId;
         }

@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Cms
             this.Title = ApplicationStrings.scannerProfileSaveView_title;
             _iotId = iotId;
             _scannerProfilePath = scannerProfilePath;
-            Buttons = (int)(DialogButtons.OK | DialogButtons.Cancel);
+            Buttons = DialogButtons.OK | DialogButtons.Cancel;
             // Only the OK button is relabelled; Cancel keeps its default label.
             CustomizedButtonLabels(DialogButtons.OK, "scannerProfile_save_btn");
         }

@@ -20,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Cms
         /// This initial value reads the first device entry, so constructing the factory needs at
         /// least one entry there, even though the constructor then overwrites the field.
         /// </summary>
-        private uint _iotId = (uint)VELDEVAN.Framework.Printer.DeviceInfo.Items[0].Id;
+        private uint _iotId = Framework.Printer.DeviceInfo.Items[0].Id;
 
         public SpotColorExportFactory(List<SpotColorListItemModel> items, uint iotId)
         {

@@ -21,7 +21,7 @@ namespace VELDEVAN.ResourceManager.Cms
             Height = 600;
             Title = ApplicationStrings.SpotColorExportResult_title;
             // Only the Icon button flag is set, so the dialog shows no OK or Cancel button.
-            Buttons = (int)DialogButtons.Icon;
+            Buttons = DialogButtons.Icon;
             this.nameDict = names;
         }
 

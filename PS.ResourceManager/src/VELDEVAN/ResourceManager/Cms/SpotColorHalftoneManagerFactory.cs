@@ -26,14 +26,14 @@ namespace VELDEVAN.ResourceManager.Cms
             {
                 case SpotColorHalftoneManagerModel.HalftoneManagerFrom.MANAGER:
                     Title = ApplicationStrings.spotColorHalftoneManager_title;
-                    Buttons = (int)DialogButtons.Cancel;
+                    Buttons = DialogButtons.Cancel;
                     Width = 805;
                     Height = 600;
                     CustomizedButtonLabels(DialogButtons.Cancel, "spotColorHalftoneManager_cancel_btn");
                     break;
                 case SpotColorHalftoneManagerModel.HalftoneManagerFrom.QUOTA:
                     Title = ApplicationStrings.spotColorHalftoneQuota_title;
-                    Buttons = (int)(DialogButtons.OK | DialogButtons.Cancel);
+                    Buttons = DialogButtons.OK | DialogButtons.Cancel;
                     Width = 805;
                     Height = 600;
                     // The curve text is kept only in QUOTA mode; in MANAGER mode the model gets an

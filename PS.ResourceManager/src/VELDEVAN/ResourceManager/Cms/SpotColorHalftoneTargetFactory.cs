@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Cms
         public SpotColorHalftoneTargetFactory(string spotColorName ,TintTargetInfo tintTargetinfo )
         {
             Title = ApplicationStrings.spotColorHalftoneTarget_title;
-            Buttons = (int)(DialogButtons.OK | DialogButtons.Cancel);
+            Buttons = DialogButtons.OK | DialogButtons.Cancel;
           
 
             Width = 788;

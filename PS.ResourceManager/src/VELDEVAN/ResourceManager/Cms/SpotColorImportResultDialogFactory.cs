@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Cms
             Height = 600;
             Title = ApplicationStrings.SpotColorImportResult_title;
             // Only the Icon button flag is set, so no OK or Cancel button is shown.
-            Buttons = (int)DialogButtons.Icon;
+            Buttons = DialogButtons.Icon;
             nameDict = names;
         }
 

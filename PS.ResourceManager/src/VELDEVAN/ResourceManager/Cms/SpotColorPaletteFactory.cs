@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Cms
             else
                 Height = 715;
 
-            Buttons = (int)DialogButtons.Cancel;
+            Buttons = DialogButtons.Cancel;
         }
 
         public override void ShowDialog(Action<string, object> callerback)

@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Cms
         public SpotColorPreferencesFactory()
         {
             Title = ApplicationStrings.spotColorPreferences_title;
-            Buttons = (int)(DialogButtons.OK | DialogButtons.Cancel);
+            Buttons = DialogButtons.OK | DialogButtons.Cancel;
 
             // Listed locales get 560 or 610 for longer labels; all others get 500.
             switch (VELDEVAN.Framework.AppSettings.Current.CurrentLocale)

@@ -85,7 +85,7 @@ namespace VELDEVAN.ResourceManager.Cms
                 Width = 990;
             }
 
-            Buttons = (int)DialogButtonType.OK | (int)DialogButtonType.Cancel;
+            Buttons = DialogButtonType.OK | DialogButtonType.Cancel;
         }
 
         /// <summary>

@@ -76,7 +76,7 @@ namespace VELDEVAN.ResourceManager.Cms
           // Set before CreateDialogView because the owner window is looked up by this type; the
           // cast fails if the stored dialog is not a Window.
           model.ParentModelessDialogType = DialogFactoryManager.ModelessDialogTypes.OTHERSAVE;
-          this.CreateDialogView(viewModel, callerback, false, (Window)DialogFactoryManager.Instance.GetModelessDialog(model.ParentModelessDialogType));
+          this.CreateDialogView(viewModel, callerback, false, DialogFactoryManager.Instance.GetModelessDialog(model.ParentModelessDialogType));
         }
         else
         {

@@ -293,8 +293,8 @@ namespace VELDEVAN.ResourceManager.Cms
 
                     CreateDialogView(viewModel, callerback, false);
                     //リソースマネージャのUIClose時に選択中のリソースタイプのData属性をEXTに合わせるため
-                    ((ChildWindow)this.DialogView).Closed += viewModel.UserTrcClose;
-                    ((System.Windows.FrameworkElement)_dialogView).Loaded += (s, e) =>
+                    DialogView.Closed += viewModel.UserTrcClose;
+                    _dialogView.Loaded += (s, e) =>
                     {
                         if (selectName != null)
                         {

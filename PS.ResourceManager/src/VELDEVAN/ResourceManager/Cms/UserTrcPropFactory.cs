@@ -268,7 +268,7 @@ namespace VELDEVAN.ResourceManager.Cms
                         if (_pageFrom == PageFrom.RASTERIMAGEVIEW)
                         {
                             //ラスタ画像ビューより開いた画面の表示状態保持
-                            ((ChildWindow)this.DialogView).Closed += viewModel.UserTrcPropClose;
+                            DialogView.Closed += viewModel.UserTrcPropClose;
                         }
                     }
                     else
@@ -376,7 +376,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     if (dict != null)
                     {
                         //別名保存画面を閉じる
-                        ((Window)(userTrcCopyFactory.DialogView)).Close();
+                        userTrcCopyFactory.DialogView.Close();
                         // The copy window is closed by this callback and not by itself; the new
                         // name then becomes both Name and OldName so later edits apply to the
                         // copy.

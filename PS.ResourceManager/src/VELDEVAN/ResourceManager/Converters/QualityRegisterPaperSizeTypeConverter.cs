@@ -13,7 +13,7 @@ namespace VELDEVAN.ResourceManager.Converters
     {
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            return value == null ? null : (object)System.Convert.ToInt32(value, CultureInfo.InvariantCulture);
+            return value == null ? null : System.Convert.ToInt32(value, CultureInfo.InvariantCulture);
         }
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -161,7 +161,7 @@ namespace VELDEVAN.ResourceManager.Job
                     var view = new WatermarkFactoryView(viewModel);
                     this.CreateDialogView(viewModel, view, action, false);
 
-                    ((ChildWindow)this.DialogView).Closed += new EventHandler(addDialog_Closed);
+                    DialogView.Closed += new EventHandler(addDialog_Closed);
 
                 }
                 else

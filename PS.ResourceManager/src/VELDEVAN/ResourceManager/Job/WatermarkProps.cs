@@ -116,7 +116,7 @@ namespace VELDEVAN.ResourceManager.Job
                     this.dialogView.Height = DIALOG_HEIGHT;
                 }
                 this.dialogView.Width = DIALOG_WIDTH;
-                ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+                dialogView.Closed += new EventHandler(addDialog_Closed);
             }
 
         }
@@ -142,7 +142,7 @@ namespace VELDEVAN.ResourceManager.Job
                         dialogView.DataContext = _editvm;
                         this.dialogView.Height = DIALOG_EDIT_HEIGHT;
                         this.dialogView.Width = DIALOG_EDIT_WIDTH;
-                        ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+                        dialogView.Closed += new EventHandler(addDialog_Closed);
                         ShowEditView();
 
                     }
@@ -168,7 +168,7 @@ namespace VELDEVAN.ResourceManager.Job
                 dialogView.DataContext = vmCopy;
                 this.dialogView.Height = DIALOG_COPY_HEIGHT;
                 this.dialogView.Width = DIALOG_COPY_WIDTH;
-                ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+                dialogView.Closed += new EventHandler(addDialog_Closed);
             }
 
         }
@@ -221,7 +221,7 @@ namespace VELDEVAN.ResourceManager.Job
                 this.dialogView.Height = DIALOG_HEIGHT;
             }
             this.dialogView.Width = DIALOG_WIDTH;
-            ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+            dialogView.Closed += new EventHandler(addDialog_Closed);
         }
         private void InitImport()
         {
@@ -255,7 +255,7 @@ namespace VELDEVAN.ResourceManager.Job
                 this.dialogView.Height = DIALOG_HEIGHT;
             }
             this.dialogView.Width = DIALOG_WIDTH;
-            ((ChildWindow)dialogView).Closed += new EventHandler(addDialog_Closed);
+            dialogView.Closed += new EventHandler(addDialog_Closed);
         }
 
         public void ShowNew()
@@ -266,7 +266,7 @@ namespace VELDEVAN.ResourceManager.Job
                 return;
             Init();
             this.dialogView.Title = ApplicationStrings.Watermark_Resource_New_title;
-            ((ChildWindow)dialogView).Show();
+            dialogView.Show();
             //
             // 複数ウィンドウ起動抑止
             //
@@ -304,7 +304,7 @@ namespace VELDEVAN.ResourceManager.Job
             {
                 this.dialogView.Title = ApplicationStrings.Watermark_Resource_Edit_title;
             }
-            ((ChildWindow)dialogView).Show();
+            dialogView.Show();
             //
             // 複数ウィンドウ起動抑止
             //
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Job
             InitCopy();
 
             this.dialogView.Title = ApplicationStrings.Watermark_Resource_Copy_title;
-            ((ChildWindow)dialogView).Show();
+            dialogView.Show();
 
             //
             // 複数ウィンドウ起動抑止
@@ -392,7 +392,7 @@ namespace VELDEVAN.ResourceManager.Job
             InitExport();
             this.dialogView.Title = ApplicationStrings.Watermark_Resource_Export_title;
 
-            ((ChildWindow)dialogView).Show();
+            dialogView.Show();
 
             //
             // 複数ウィンドウ起動抑止
@@ -411,7 +411,7 @@ namespace VELDEVAN.ResourceManager.Job
 
             InitImport();
             this.dialogView.Title = ApplicationStrings.Watermark_Resource_Import_title;
-            ((ChildWindow)dialogView).Show();
+            dialogView.Show();
 
             //
             // 複数ウィンドウ起動抑止

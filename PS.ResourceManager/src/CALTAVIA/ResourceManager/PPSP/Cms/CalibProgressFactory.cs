@@ -191,7 +191,7 @@ namespace CALTAVIA.ResourceManager.PPSP.Cms
         {
             if (this.DialogView != null)
             {
-                this.DialogView.EnableButton((int)DialogButtons.OK, isEnable);
+                this.DialogView.EnableButton(DialogButtons.OK, isEnable);
             }
         }
 

@@ -474,7 +474,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (IsOpened == true)
                     {
                         timer.Stop();
-                        ((Window)_factory.DialogView).Close();
+                        _factory.DialogView.Close();
                         completed(true);
                     }
                 }

@@ -781,7 +781,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     {
                                         // The algorithm array items are unboxed as uint, so any
                                         // other element type throws here.
-                                        IEnumerable<string> as_string = from x in (object[])arryAlgo.item select ((uint)x).ToString();
+                                        IEnumerable<string> as_string = from x in arryAlgo.item select ((uint)x).ToString();
                                         foreach (string s in as_string)
                                         {
                                             PropDict rec = new PropDict();
@@ -878,9 +878,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     }
                                     else
                                     {
-                                        if ((object[])arry.item != null)
+                                        if (arry.item != null)
                                         {
-                                            foreach (PropDict subArry in (object[])arry.item)
+                                            foreach (PropDict subArry in arry.item)
                                             {
                                                 if (OrgTargetFileName == subArry.Get<string>(@"FileName"))
                                                 {
@@ -1323,9 +1323,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.Algorithm = dict.Get<uint>("CalibAlgoId").ToString();
                         this.TargetFile = dict.Get<string>("TargetFileName");
                         this.OrgTargetFileName = dict.Get<string>("TargetFileName");
-                        if ((object[])props.Get<PropArray>("arryTargetFile").item != null)
+                        if (props.Get<PropArray>("arryTargetFile").item != null)
                         {
-                            foreach (PropDict subArry in (object[])props.Get<PropArray>("arryTargetFile").item)
+                            foreach (PropDict subArry in props.Get<PropArray>("arryTargetFile").item)
                             {
                                 if (OrgTargetFileName == subArry.Get<string>(@"FileName"))
                                 {

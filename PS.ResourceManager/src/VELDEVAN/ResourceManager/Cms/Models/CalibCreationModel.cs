@@ -1131,7 +1131,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         // Each entry is unboxed as uint; an entry of any other
                                         // boxed type throws InvalidCastException inside the
                                         // callback.
-                                        IEnumerable<string> enumerablecalibAlgoIds = ((object[])arrCalibAlgoId.item).Select(x => ((uint)x).ToString());
+                                        IEnumerable<string> enumerablecalibAlgoIds = arrCalibAlgoId.item.Select(x => ((uint)x).ToString());
                                         PropDict modifyPropDict = new PropDict();
                                         foreach (string calibAlgoId in enumerablecalibAlgoIds)
                                         {
@@ -1274,9 +1274,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     if (arry.item != null)
                                     {
-                                        foreach (PropDict targetdic in ((object[])arry.item))
+                                        foreach (PropDict targetdic in arry.item)
                                         {
-                                            if (this.OrgTargetFileName == (string)targetdic.Get<string>("FileName") && targetdic.Get<uint>("TonerTarget") == 0)
+                                            if (this.OrgTargetFileName == targetdic.Get<string>("FileName") && targetdic.Get<uint>("TonerTarget") == 0)
                                             {
                                                 this.isConTargetFile = true;
                                                 this.TargetFile = this.OrgTargetFileName;
@@ -1499,9 +1499,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // of TonerTarget, and the flag is only ever set true.
                         if (props.Get<PropArray>("arryTargetFile").item != null)
                         {
-                            foreach (PropDict targetFileDict in (object[])props.Get<PropArray>("arryTargetFile").item)
+                            foreach (PropDict targetFileDict in props.Get<PropArray>("arryTargetFile").item)
                             {
-                                if (this.OrgTargetFileName == (string)targetFileDict.Get<string>("FileName"))
+                                if (this.OrgTargetFileName == targetFileDict.Get<string>("FileName"))
                                 {
                                     this.isConTargetFile = true;
                                     this.TargetFile = this.OrgTargetFileName;

@@ -1077,7 +1077,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     PropDict pd = new PropDict();
                                     pd = new PropDict();
                                     pd.Add("Value", ((uint)CEP_MEASURETOOL.CEP_MEASURETOOL_USE47_GP5000_BASIC_LAB_SPCTRLRPHTMTR).ToString());
-                                    pd.Add("Name", EnumUtility.GetString((CEP_MEASURETOOL)CEP_MEASURETOOL.CEP_MEASURETOOL_USE47_GP5000_BASIC_LAB_SPCTRLRPHTMTR));
+                                    pd.Add("Name", EnumUtility.GetString(CEP_MEASURETOOL.CEP_MEASURETOOL_USE47_GP5000_BASIC_LAB_SPCTRLRPHTMTR));
                                     this.MesDeviceItems.Add(new CalibComboboxItemModel(pd));
                                 }
 
@@ -1097,7 +1097,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 var arrAlgo = dict.Get<PropArray>("Algorithm");
                                 if (null != arrAlgo && arrAlgo.Length > 0)
                                 {
-                                    var result1 = ((object[])arrAlgo.item).Select(x => ((uint)x).ToString());
+                                    var result1 = arrAlgo.item.Select(x => ((uint)x).ToString());
                                     PropDict pd = new PropDict();
                                     foreach (var item in result1)
                                     {
@@ -1213,7 +1213,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 else if (null != arry.item)
                                 {
                                     // check the targetFile is exist
-                                    foreach (PropDict item in (object[])arry.item)
+                                    foreach (PropDict item in arry.item)
                                     {
                                         if (this.OrgTargetFileName == item.Get<string>("FileName"))
                                         {
@@ -1259,7 +1259,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 if (null != arryScan.item)
                                                 {
                                                     // check the ScanFile is exist
-                                                    foreach (PropDict item in (object[])arryScan.item)
+                                                    foreach (PropDict item in arryScan.item)
                                                     {
                                                         if (this.ScanAdjustFile.Equals(item.Get<string>("FileName")))
                                                         {
@@ -1345,7 +1345,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                         Logger.Info("Get calib init data success.");
                                                         if (null != arryScan.item)
                                                         {
-                                                            foreach (PropDict item in (object[])arryScan.item)
+                                                            foreach (PropDict item in arryScan.item)
                                                             {
                                                                 if (this.ScanAdjustFile.Equals(item.Get<string>("FileName")))
                                                                 {
@@ -1452,7 +1452,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if ((dict.Contains("WarnList")) && (dict.Get<PropArray>("WarnList").Length > 0))
                     {
                         var warnList = dict.Get<PropArray>("WarnList");
-                        var resTypes = ((object[])warnList.item).Select(x => (uint)x);
+                        var resTypes = warnList.item.Select(x => (uint)x);
                         var result = new StringBuilder();
                         foreach (var item in resTypes)
                         {
@@ -1460,7 +1460,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             // A comma goes after every code whose value differs from the last
                             // element. A repeated code equal to the last one therefore gets no
                             // comma.
-                            if (item != (uint)((object[])warnList.item)[warnList.Length - 1])
+                            if (item != (uint)warnList.item[warnList.Length - 1])
                             {
                                 result.Append(ApplicationStrings.punctuation_Comma);
                             }
@@ -1566,7 +1566,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // IsAutoWindowClose is set before Close so the progress window can tell a
                         // programmatic close from the user closing it.
                         this.progressFactory.IsAutoWindowClose = true;
-                        ((Window)this.progressFactory.DialogView).Close();
+                        progressFactory.DialogView.Close();
                     }
 
                     new CalibViewResultsFactory(this.IotId, dict, this._fbNum, this.CalibModeId).ShowDialog((resultRet, RepeatFbNum) =>
@@ -1691,7 +1691,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         if (this.progressFactory != null)
                         {
                             this.progressFactory.IsAutoWindowClose = true;
-                            ((Window)this.progressFactory.DialogView).Close();
+                            progressFactory.DialogView.Close();
                         }
 
                         callback.Invoke(false, null);
@@ -1738,7 +1738,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         PropArray targetFileArry = props.Get<PropArray>("arryTargetFile");
                         if (null != targetFileArry.item)
                         {
-                            foreach (PropDict item in (object[])targetFileArry.item)
+                            foreach (PropDict item in targetFileArry.item)
                             {
                                 // Unlike Load, this loop does not break, but a match has the same
                                 // effect. When nothing matches, isConTargetFile keeps its earlier

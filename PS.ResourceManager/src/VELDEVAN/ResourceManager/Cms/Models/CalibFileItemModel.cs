@@ -282,7 +282,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Drilled = default(COMM_MEDIA_DRILLED)
                 };
                 MediaTypeInfoConverter.ConvertMediaTypeInfoToEnum(model, out cnvMediaType, UPD_ENGINE.PLATEN);
-                PaperType = EnumUtility.GetString((COMM_CONV_MEDIA_TYPE)cnvMediaType);
+                PaperType = EnumUtility.GetString(cnvMediaType);
             }
         }
     }

@@ -11,7 +11,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
     public class CalibILSCreationModel : CalibISMCreationModel
     {
         public CalibILSCreationModel(bool isTarget, CalibILSCreationFactory factory, uint iotId, CEP_CALIB_CALIBMODE startType, string printer, CALIB_TYPE calibType, string lutName = "", bool isSpToner = false)
-            : base(isTarget, (CalibISMCreationFactory)null, iotId, startType, printer, calibType, lutName, isSpToner)
+            : base(isTarget, null, iotId, startType, printer, calibType, lutName, isSpToner)
         {
             Factory = factory;
         }

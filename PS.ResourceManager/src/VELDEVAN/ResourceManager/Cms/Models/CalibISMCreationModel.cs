@@ -1224,7 +1224,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     if (!this._modifiedDict.Contains(kv.key))
                     {
-                        this._modifiedDict.Add(kv.key, (object)kv.val);
+                        this._modifiedDict.Add(kv.key, kv.val);
                     }
                 }
             }

@@ -995,8 +995,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 // For i in 0..1023 this appends a single digit 0 to 3, which keeps the builder at
                 // eleven characters before the removal at the end of the loop.
-                sb.Append((int)(i / CPointNUM));
-                pointC.X = (double)(i % CPointNUM);
+                sb.Append(i / CPointNUM);
+                pointC.X = i % CPointNUM;
                 // With a missing dictionary the Y value is never reset, so the curve keeps the
                 // last assigned Y (0 when nothing was read) and is drawn flat at that value.
                 if (currentDict != null)
@@ -1004,7 +1004,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     pointC.Y = currentDict.Get<double>("currentGraphData" + i);
                 }
 
-                pointK.X = (double)(i % CPointNUM);
+                pointK.X = i % CPointNUM;
                 if (targetDict != null)
                 {
                     pointK.Y = targetDict.Get<double>("targetGraphData" + i);
@@ -1013,7 +1013,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // Predicted points are always collected, even when _isShowPredicted is false. This
                 // keeps every channel list at three curves, so index 2 is always the predicted
                 // curve.
-                pointPredict.X = (double)(i % CPointNUM);
+                pointPredict.X = i % CPointNUM;
                 if (predictDict != null)
                 {
                     pointPredict.Y = predictDict.Get<double>("predictedGraphData" + i);
@@ -1387,7 +1387,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         protected virtual void CloseView()
         {
-            ((Window)_factory.DialogView).Close();
+            _factory.DialogView.Close();
         }
     }
 }

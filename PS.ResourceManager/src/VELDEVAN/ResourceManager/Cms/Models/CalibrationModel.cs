@@ -111,9 +111,9 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // entries.
                     FileList.Clear();
                     // (object[])nullチェック
-                    if ((object[])arry.item != null)
+                    if (arry.item != null)
                     {
-                        foreach (PropDict userdata in (object[])arry.item)
+                        foreach (PropDict userdata in arry.item)
                         {
                             FileList.Add(new CalibFileItemModel(userdata));
                         }

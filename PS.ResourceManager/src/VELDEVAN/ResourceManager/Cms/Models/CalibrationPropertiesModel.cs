@@ -1535,7 +1535,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // The file is in use, so the user is asked whether to force the change.
                     // Declining completes false and leaves the file as it was.
                     AsyncMessage.ShowWarningMessage(
-                        (AsyncMessageViewBase.NotifyEventHandler)((sender, ex) =>
+                        (sender, ex) =>
                         {
                             if (ex.result == AsyncMessageResult.Yes)
                             {
@@ -1572,7 +1572,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 completed(false);
                             }
-                        }), 12, "calibration_rename_using_comfirm", nameBefore);
+                        }, 12, "calibration_rename_using_comfirm", nameBefore);
                 }
                 else if (ResourceResult.RscLocked == result)
                 {
@@ -1583,7 +1583,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 else if (ResourceResult.RscExist == result)
                 {
                     AsyncMessage.ShowWarningMessage(
-                        (AsyncMessageViewBase.NotifyEventHandler)((sender, ex) =>
+                        (sender, ex) =>
                         {
                             if (ex.result == AsyncMessageResult.Yes)
                             {
@@ -1620,7 +1620,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 completed(false);
                             }
-                        }), 12, "clibSaveAssign_save_same_override", FileName);
+                        }, 12, "clibSaveAssign_save_same_override", FileName);
                 }
                 else if (ResourceResult.RscModifyNG == result)
                 {

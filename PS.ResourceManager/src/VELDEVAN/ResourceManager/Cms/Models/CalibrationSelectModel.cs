@@ -98,7 +98,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             // Each entry must be a PropDict; any other element type throws an
                             // InvalidCastException here.
-                            foreach (PropDict dics in (object[])arry.item)
+                            foreach (PropDict dics in arry.item)
                             {
                                 this._fileList.Add(new CalibFileItemModel(dics));
                             }

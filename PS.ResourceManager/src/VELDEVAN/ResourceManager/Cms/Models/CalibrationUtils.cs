@@ -545,7 +545,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Reads WarnList as an object array and casts each element to uint. The cast unboxes,
             // so every element must be a boxed uint, or the enumeration throws. A null array
             // throws as soon as it is enumerated.
-            IEnumerable<uint> warnlist = (tempData.item as object[]).Select(x => (uint)x);
+            IEnumerable<uint> warnlist = tempData.item.Select(x => (uint)x);
             StringBuilder tempMsg = new StringBuilder();
 
             foreach (uint tempWarn in warnlist)
@@ -566,7 +566,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // element gets no comma, even when it sits earlier in the list. For example,
                 // warnings 3, 5, 3 print as "a3" + "b5," + "a3" with no comma after the first
                 // entry.
-                if (tempWarn != (uint)(tempData.item as object[])[tempData.Length - 1])
+                if (tempWarn != (uint)tempData.item[tempData.Length - 1])
                 {
                     tempMsg.Append(ApplicationStrings.punctuation_Comma);
                 }

@@ -209,7 +209,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 eoa = new ColorReaderAdapter(param);
                 // The cast assumes the dialog view derives from DispatcherObject, and an
                 // InvalidCastException here lands in the catch below.
-                eoa.DispatcherObject = (DispatcherObject)_factory.DialogView;
+                eoa.DispatcherObject = _factory.DialogView;
                 // The handler must be attached before colorReaderStart, or an early exit would not
                 // be reported.
                 eoa.ColorReaderExited += ColorReader_Exited;

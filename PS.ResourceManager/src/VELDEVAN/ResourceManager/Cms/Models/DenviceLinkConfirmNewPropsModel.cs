@@ -1340,7 +1340,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     AsyncMessage.ShowWarningMessage((s, e) =>
                     {
                         // Close progress dialog
-                        ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                        deviceLinkProfileProgressFactory.DialogView.Close();
                         // execute override
                         if (e.result == AsyncMessageResult.Yes)
                         {
@@ -1392,7 +1392,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         }
                                         else
                                         {
-                                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                                            deviceLinkProfileProgressFactory.DialogView.Close();
                                             completed(string.Empty, false);
                                             return;
                                         }
@@ -1401,7 +1401,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     AsyncMessage.ShowErrorMessage((s2, ev) =>
                                     {
                                         // Close progress dialog
-                                        ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                                        deviceLinkProfileProgressFactory.DialogView.Close();
                                         completed(string.Empty, false);
                                     }, msgKey, inData.Get<String>("ProfileName"));
                                 }
@@ -1477,7 +1477,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                             return;
                         }
@@ -1485,7 +1485,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     AsyncMessage.ShowErrorMessage((s, ev) =>
                     {
                         // Close progress dialog
-                        ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                        deviceLinkProfileProgressFactory.DialogView.Close();
                         completed(string.Empty, false);
                     }, msgKey, inData.Get<String>("ProfileName"));
                 }
@@ -1615,7 +1615,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (PROGRESS_STATUS.CEP_PROFILE_CREATE_END == b)
                 {
                     // close progress dialog
-                    ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                    deviceLinkProfileProgressFactory.DialogView.Close();
                     completed(profileName, true);
                     return;
                 }
@@ -1649,14 +1649,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             // Close progress dialog
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                         }, "deviceLinkProf_FeedBack_CreateFailed");
                     }
                     else
                     {
                         // Close progress dialog
-                        ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                        deviceLinkProfileProgressFactory.DialogView.Close();
                         completed(string.Empty, false);
                     }
                     return;
@@ -1680,7 +1680,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             // Close progress dialog
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                         }, "jobRes_ResourceList_MaxEntry_Add_Error", profileName);
                     }
@@ -1689,7 +1689,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Logger.Error("Apply FeedBack Info Data End Failed.");
                         if (CmsCommonErrCode.GetErrCodeMessage(result, _deviceLinkProfFeedBackModel.FeedBackName))
                         {
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                             return;
                         }
@@ -1698,7 +1698,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             AsyncMessage.ShowErrorMessage((s, e) =>
                             {
                                 // Close progress dialog
-                                ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                                deviceLinkProfileProgressFactory.DialogView.Close();
                                 completed(string.Empty, false);
                             }, "deviceLinkProf_FeedBack_CreateFailed");
                         }
@@ -1790,7 +1790,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             // Close progress dialog
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                         }, "jobRes_ResourceList_MaxEntry_Add_Error", paramDict.Get<String>("NewFeedBackName"));
                     }
@@ -1801,7 +1801,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // display error message
                         if (CmsCommonErrCode.GetErrCodeMessage(result, _deviceLinkProfFeedBackModel.FeedBackName))
                         {
-                            ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                            deviceLinkProfileProgressFactory.DialogView.Close();
                             completed(string.Empty, false);
                             return;
                         }
@@ -1810,7 +1810,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             AsyncMessage.ShowErrorMessage((s, e) =>
                             {
                                 // Close progress dialog
-                                ((Window)deviceLinkProfileProgressFactory.DialogView).Close();
+                                deviceLinkProfileProgressFactory.DialogView.Close();
                                 completed(string.Empty, false);
                             }, "deviceLinkProf_FeedBack_CreateFailed");
                         }

@@ -397,7 +397,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 // Order matters: OutputFileKind must change before the printer configuration name,
                 // because its setter is what triggers the toner refresh.
-                OutputFileKind = value == true ? (uint)MAKE_KIND.NO + (uint)2 : BeforeOutputFileKind;
+                OutputFileKind = value == true ? (uint)MAKE_KIND.NO + 2 : BeforeOutputFileKind;
 
                 if(_isStandardChecked)
                 {
@@ -853,7 +853,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     pcfProps.Set<string>("Name", "");
                     // Kind 2 (NO + 2) asks for the standard profile's PCF, which matches
                     // IsStandardChecked being set to true during the property load.
-                    pcfProps.Set<uint>("PCFFileId", (uint)MAKE_KIND.NO + (uint)2);
+                    pcfProps.Set<uint>("PCFFileId", (uint)MAKE_KIND.NO + 2);
                     pcfProps.Set<string>("RsName", this._resoureSetName);
                     GetOutputProfilePCF(pcfProps, (pcfresult) =>
                     {
@@ -910,7 +910,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             // "PCFNames" is required. A missing key or a non-array item fails here. Names are
             // appended, so the list is expected to be empty on entry.
-            foreach (string pcf in from object x in (object[])dict.Get<PropArray>("PCFNames").item
+            foreach (string pcf in from object x in dict.Get<PropArray>("PCFNames").item
                                    select x as string)
             {
                 PrinterConfigFiles.Add(pcf);
@@ -931,7 +931,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             if (dict.Contains("PCFTonerLimit"))
             {
-                foreach (uint value in from object x in (object[])dict.Get<PropArray>("PCFTonerLimit").item
+                foreach (uint value in from object x in dict.Get<PropArray>("PCFTonerLimit").item
                                        select x as uint?)
                 {
                     PrinterConfigFileTonerLimits.Add(value);
@@ -1177,7 +1177,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             else
             {
-                pcfProps.Set<uint>("PCFFileId", (uint)MAKE_KIND.NO + (uint)2);
+                pcfProps.Set<uint>("PCFFileId", (uint)MAKE_KIND.NO + 2);
             }
             pcfProps.Set<string>("RsName", this._resoureSetName);
 

@@ -1510,10 +1510,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 						// Each LUT array must hold at least LUT_LENGTH (256) entries. Every entry
 						// is turned into a string and parsed, so a missing or non-numeric entry
 						// throws inside this callback.
-						cyanValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Cyan").item)[i].ToString()));
-						magentaValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Magenta").item)[i].ToString()));
-						yellowValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Yellow").item)[i].ToString()));
-						keyPlateValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("KeyPlate").item)[i].ToString()));
+						cyanValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Cyan").item[i].ToString()));
+						magentaValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Magenta").item[i].ToString()));
+						yellowValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Yellow").item[i].ToString()));
+						keyPlateValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("KeyPlate").item[i].ToString()));
 					}
 					Dictionary<Services.CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>> lut =
 						new Dictionary<CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>>();
@@ -1552,10 +1552,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 					for (int i = 0; i < LUT_LENGTH; i++)
 					{
-						cyanValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Cyan").item)[i].ToString()));
-						magentaValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Magenta").item)[i].ToString()));
-						yellowValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("Yellow").item)[i].ToString()));
-						keyPlateValue.Add((byte)int.Parse(((object[])lutPropDict.Get<PropArray>("KeyPlate").item)[i].ToString()));
+						cyanValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Cyan").item[i].ToString()));
+						magentaValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Magenta").item[i].ToString()));
+						yellowValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("Yellow").item[i].ToString()));
+						keyPlateValue.Add((byte)int.Parse(lutPropDict.Get<PropArray>("KeyPlate").item[i].ToString()));
 					}
 					Dictionary<Services.CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>> lut =
 						new Dictionary<CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>>();
@@ -1908,10 +1908,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			for (int i = 0; i < LUT_LENGTH; i++)
 			{
 				// The four curves are read in step, so all four arrays are indexed up to 255.
-				cyanInValue.Add((byte)int.Parse(((object[])inlutDict.Get<PropArray>("Cyan").item)[i].ToString()));
-				magentaInValue.Add((byte)int.Parse(((object[])inlutDict.Get<PropArray>("Magenta").item)[i].ToString()));
-				yellowInValue.Add((byte)int.Parse(((object[])inlutDict.Get<PropArray>("Yellow").item)[i].ToString()));
-				keyPlateInValue.Add((byte)int.Parse(((object[])inlutDict.Get<PropArray>("KeyPlate").item)[i].ToString()));
+				cyanInValue.Add((byte)int.Parse(inlutDict.Get<PropArray>("Cyan").item[i].ToString()));
+				magentaInValue.Add((byte)int.Parse(inlutDict.Get<PropArray>("Magenta").item[i].ToString()));
+				yellowInValue.Add((byte)int.Parse(inlutDict.Get<PropArray>("Yellow").item[i].ToString()));
+				keyPlateInValue.Add((byte)int.Parse(inlutDict.Get<PropArray>("KeyPlate").item[i].ToString()));
 			}
 			Dictionary<Services.CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>> inLut =
 				new Dictionary<CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>>();
@@ -1938,10 +1938,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 			// LUT_LENGTHは256点なので
 			for (int i = 0; i < LUT_LENGTH; i++)
 			{
-				cyanOutValue.Add((byte)int.Parse(((object[])outlutDict.Get<PropArray>("Cyan").item)[i].ToString()));
-				magentaOutValue.Add((byte)int.Parse(((object[])outlutDict.Get<PropArray>("Magenta").item)[i].ToString()));
-				yellowOutValue.Add((byte)int.Parse(((object[])outlutDict.Get<PropArray>("Yellow").item)[i].ToString()));
-				keyPlateOutValue.Add((byte)int.Parse(((object[])outlutDict.Get<PropArray>("KeyPlate").item)[i].ToString()));
+				cyanOutValue.Add((byte)int.Parse(outlutDict.Get<PropArray>("Cyan").item[i].ToString()));
+				magentaOutValue.Add((byte)int.Parse(outlutDict.Get<PropArray>("Magenta").item[i].ToString()));
+				yellowOutValue.Add((byte)int.Parse(outlutDict.Get<PropArray>("Yellow").item[i].ToString()));
+				keyPlateOutValue.Add((byte)int.Parse(outlutDict.Get<PropArray>("KeyPlate").item[i].ToString()));
 			}
 			Dictionary<Services.CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>> outLut =
 				new Dictionary<CommonInfoEnum.COMM_COLOR_TYPE, ObservableCollectionWithSort<byte>>();

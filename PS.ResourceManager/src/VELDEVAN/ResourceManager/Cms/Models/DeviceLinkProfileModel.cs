@@ -560,7 +560,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             int number;
             // The length check comes before Substring, so Substring can never run past the end of
             // the name.
-            if (_backUpIndex > 0 && (_backUpIndex + 5 == e.Name.Length) && e.FeedBackStatus && int.TryParse((String)e.Name.Substring(_backUpIndex + 3, 2), out number))
+            if (_backUpIndex > 0 && (_backUpIndex + 5 == e.Name.Length) && e.FeedBackStatus && int.TryParse(e.Name.Substring(_backUpIndex + 3, 2), out number))
             {
                 feedBackFiles.Add(e);
             }
@@ -800,7 +800,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// A list opened without a factory (the touch views build their own).
         /// </summary>
         public DeviceLinkProfileModel(bool isFromJobProps, bool isFromPrintChart, bool isFromFeedBack)
-            : this(isFromJobProps, isFromPrintChart, isFromFeedBack, (DeviceLinkProfileFactory)null)
+            : this(isFromJobProps, isFromPrintChart, isFromFeedBack, null)
         {
         }
     }

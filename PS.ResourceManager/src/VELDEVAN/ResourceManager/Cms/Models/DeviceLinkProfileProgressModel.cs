@@ -474,7 +474,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     timer.Stop();
 
                     // 关闭进捗对话框
-                    ((Window)this._factory.DialogView).Close();
+                    _factory.DialogView.Close();
 
                     // 调用回调函数
                     completed(true);

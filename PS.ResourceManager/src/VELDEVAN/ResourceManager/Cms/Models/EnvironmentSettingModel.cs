@@ -307,7 +307,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 				// The item must be an object[] of PropDict, or the cast throws
 				// InvalidCastException. The order of the array becomes the combo order.
-				var _bgArray = ((object[])BackgroundColorArray.item).Select(x => new EnvironmentSettingItemModel<PreviewBgcolorKind>((PropDict)x));
+				var _bgArray = BackgroundColorArray.item.Select(x => new EnvironmentSettingItemModel<PreviewBgcolorKind>((PropDict)x));
 				
 				_backgroundColor.Clear();
 				
@@ -341,7 +341,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 				_navigatorColor = new ObservableCollection<EnvironmentSettingItemModel<NaviBorderColorKind>>();
 
-				var _naviArray = ((object[])NavigatorColorArray.item).Select(x => new EnvironmentSettingItemModel<NaviBorderColorKind>((PropDict)x));
+				var _naviArray = NavigatorColorArray.item.Select(x => new EnvironmentSettingItemModel<NaviBorderColorKind>((PropDict)x));
 
 				_navigatorColor.Clear();
 
@@ -404,7 +404,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 _spTonerFront = new ObservableCollection<EnvironmentSettingItemModel<SpTonerFrontKind>>();
 
-                var _spTonerFrontArray = ((object[])SpTonerFrontArray.item).Select(x => new EnvironmentSettingItemModel<SpTonerFrontKind>((PropDict)x));
+                var _spTonerFrontArray = SpTonerFrontArray.item.Select(x => new EnvironmentSettingItemModel<SpTonerFrontKind>((PropDict)x));
 
                 _spTonerFront.Clear();
 
@@ -467,7 +467,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                 _spTonerBack = new ObservableCollection<EnvironmentSettingItemModel<SpTonerBackKind>>();
 
-                var _spTonerBackArray = ((object[])SpTonerBackArray.item).Select(x => new EnvironmentSettingItemModel<SpTonerBackKind>((PropDict)x));
+                var _spTonerBackArray = SpTonerBackArray.item.Select(x => new EnvironmentSettingItemModel<SpTonerBackKind>((PropDict)x));
 
                 _spTonerBack.Clear();
 

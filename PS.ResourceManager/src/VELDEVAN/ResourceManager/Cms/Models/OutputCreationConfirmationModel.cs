@@ -338,7 +338,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             // ShowDialog callback. It is then reset so the dialog can be shown
                             // again.
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             if (f.result == AsyncMessageResult.Yes)
                             {
@@ -360,7 +360,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
                                                 outputCreationProgressFactory.AutoClose = true;
-                                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                outputCreationProgressFactory.DialogView.Close();
                                                 outputCreationProgressFactory.AutoClose = false;
                                                 callback(false);
                                             }, msgKey, this._outputCreationModel.ResourceName);
@@ -373,7 +373,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
                                                 outputCreationProgressFactory.AutoClose = true;
-                                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                outputCreationProgressFactory.DialogView.Close();
                                                 outputCreationProgressFactory.AutoClose = false;
                                                 callback(false);
                                             }, msgKey1, this._outputCreationModel.ResourceName);
@@ -386,7 +386,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
                                                 outputCreationProgressFactory.AutoClose = true;
-                                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                outputCreationProgressFactory.DialogView.Close();
                                                 outputCreationProgressFactory.AutoClose = false;
                                                 callback(false);
                                             }, msgKey2, this._outputCreationModel.ResourceName);
@@ -399,7 +399,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             AsyncMessage.ShowErrorMessage((sender, e) =>
                                             {
                                                 outputCreationProgressFactory.AutoClose = true;
-                                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                outputCreationProgressFactory.DialogView.Close();
                                                 outputCreationProgressFactory.AutoClose = false;
                                                 callback(false);
                                             }, msgKey4, this._outputCreationModel.ResourceName);
@@ -417,7 +417,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 AsyncMessage.ShowErrorMessage((sender, e) =>
                                                 {
                                                     outputCreationProgressFactory.AutoClose = true;
-                                                    ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                    outputCreationProgressFactory.DialogView.Close();
                                                     outputCreationProgressFactory.AutoClose = false;
                                                     callback(false);
                                                 }, "profile_new_error", this._outputCreationModel.ResourceName);
@@ -425,7 +425,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             else
                                             {
                                                 outputCreationProgressFactory.AutoClose = true;
-                                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                                outputCreationProgressFactory.DialogView.Close();
                                                 outputCreationProgressFactory.AutoClose = false;
                                                 callback(false);
                                             }
@@ -450,7 +450,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }, msgKey5, this._outputCreationModel.ResourceName);
@@ -463,7 +463,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }, msgKey6, this._outputCreationModel.ResourceName);
@@ -476,7 +476,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }, msgKey7, this._outputCreationModel.ResourceName);
@@ -489,7 +489,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }, msgKey8, this._outputCreationModel.ResourceName);
@@ -502,7 +502,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         AsyncMessage.ShowErrorMessage((sender, e) =>
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }, msgKey9, this._outputCreationModel.ResourceName);
@@ -517,7 +517,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             AsyncMessage.ShowErrorMessage((sender, e) =>
                             {
                                 outputCreationProgressFactory.AutoClose = true;
-                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                outputCreationProgressFactory.DialogView.Close();
                                 outputCreationProgressFactory.AutoClose = false;
                                 callback(false);
                             }, msgKey10, this._outputCreationModel.ResourceName);
@@ -525,7 +525,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         else
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }
@@ -549,7 +549,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     Logger.Error(@"Create new profile Failed.");
                     AsyncMessage.ShowErrorMessage((sender, e) =>
                     {
-                        ((Window)outputCreationProgressFactory.DialogView).Close();
+                        outputCreationProgressFactory.DialogView.Close();
                         completed(false);
                     }, "profile_new_error");
                     return;
@@ -558,7 +558,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                      if ((PROGRESS_STATUS)result== PROGRESS_STATUS.SUCCESS)
                     {
-                        ((Window)outputCreationProgressFactory.DialogView).Close();
+                        outputCreationProgressFactory.DialogView.Close();
                         completed(true);
                     }
                     else if ((PROGRESS_STATUS)result == PROGRESS_STATUS.CEP_PROFILE_CREATE_CANCEL)
@@ -580,13 +580,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             AsyncMessage.ShowErrorMessage((sender, e) =>
                             {
-                                ((Window)outputCreationProgressFactory.DialogView).Close();
+                                outputCreationProgressFactory.DialogView.Close();
                                 completed(false);
                             }, "profile_new_error");
                         }
                         else
                         {
-                            ((Window)outputCreationProgressFactory.DialogView).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             completed(false);
                         }
                     }

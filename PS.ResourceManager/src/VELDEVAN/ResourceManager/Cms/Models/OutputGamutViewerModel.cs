@@ -482,10 +482,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // off the UI thread.
                         if (this._factory.DialogView != null)
                         {
-                            ((DependencyObject)this._factory.DialogView).Dispatcher.BeginInvoke(
-                                (System.Delegate)new System.Action(() =>
+                            _factory.DialogView.Dispatcher.BeginInvoke(
+                                new System.Action(() =>
                             {
-                                ((Window)this._factory.DialogView).Close();
+                                _factory.DialogView.Close();
                             }));
                         }
                     }
@@ -494,8 +494,8 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         Logger.Error("Exception Error in GamutViewerExeCompNone() Message:{0}", e.Message);
                         if (this._factory.DialogView != null)
                         {
-                            ((DependencyObject)this._factory.DialogView).Dispatcher.BeginInvoke(
-                                (System.Delegate)new System.Action(() =>
+                            _factory.DialogView.Dispatcher.BeginInvoke(
+                                new System.Action(() =>
                             {
                                 // DialogView Unlock
                                 this.UnLockDialogView();
@@ -548,7 +548,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// </summary>
         private void LockDialogView()
         {
-            Grid layoutRoot = ((FrameworkElement)this._factory.DialogView).FindName("LayoutRoot") as Grid;
+            Grid layoutRoot = _factory.DialogView.FindName("LayoutRoot") as Grid;
             if (layoutRoot != null
                 && layoutRoot.Children.Contains(this._dialogViewLockObject) == false)
             {

@@ -486,7 +486,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         this.IccFiles.Clear();
                         if (arr.Length != 0)
                         {
-                            IEnumerable<ProFileItemModel> proFileList = from x in (object[])arr.item select new ProFileItemModel((PropDict)x);
+                            IEnumerable<ProFileItemModel> proFileList = from x in arr.item select new ProFileItemModel((PropDict)x);
                             // Counters start at -1 and step up right after each Add, so each one
                             // equals the index of the item just added; e.g. the third ICC item
                             // added gives Icccount 2.
@@ -565,7 +565,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         // Same fill and preselect steps as the local data branch; keep the two in
                         // step when changing either.
-                        IEnumerable<ProFileItemModel> proFileList = from x in (object[])array.item select new ProFileItemModel((PropDict)x);
+                        IEnumerable<ProFileItemModel> proFileList = from x in array.item select new ProFileItemModel((PropDict)x);
                         int Icccount = -1;
                         int Cocount = -1;
                         foreach (ProFileItemModel profileModel in proFileList)

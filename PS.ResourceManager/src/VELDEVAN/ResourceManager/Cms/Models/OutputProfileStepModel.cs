@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // parameter. A non-null name goes through the string-typed call below.
             if (proFileName == null)
             {
-                this._factory.SetFactoryProps(null, (object)null);
+                this._factory.SetFactoryProps(null, null);
             }
             else
             {

@@ -649,7 +649,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 // this programmatic close is told apart from a user closing the
                                 // progress window.
                                 outputCreationProgressFactory.AutoClose = true;
-                                (outputCreationProgressFactory.DialogView as Window).Close();
+                                outputCreationProgressFactory.DialogView.Close();
                                 outputCreationProgressFactory.AutoClose = false;
                                 callback(false);
                             }, "profile_setProps_error");
@@ -657,7 +657,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         else
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            (outputCreationProgressFactory.DialogView as Window).Close();
+                            outputCreationProgressFactory.DialogView.Close();
                             outputCreationProgressFactory.AutoClose = false;
                             callback(false);
                         }
@@ -814,7 +814,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // Is there normal complete
                     if ((PROGRESS_STATUS)result == PROGRESS_STATUS.CEP_PROFILE_CREATE_OK)
                     {
-                        (outputCreationProgressFactory.DialogView as Window).Close();
+                        outputCreationProgressFactory.DialogView.Close();
                         completed(true);
                     }
                     // Cancel
@@ -836,7 +836,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             AsyncMessage.ShowErrorMessage((s, e) =>
                             {
                                 outputCreationProgressFactory.AutoClose = true;
-                                (outputCreationProgressFactory.DialogView as Window).Close();
+                                outputCreationProgressFactory.DialogView.Close();
 
                                 completed(false);
                             }, "profile_setProps_error");
@@ -844,7 +844,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         else
                         {
                             outputCreationProgressFactory.AutoClose = true;
-                            (outputCreationProgressFactory.DialogView as Window).Close();
+                            outputCreationProgressFactory.DialogView.Close();
 
                             completed(false);
                         }
@@ -857,7 +857,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     AsyncMessage.ShowErrorMessage((s, e) =>
                     {
                         outputCreationProgressFactory.AutoClose = true;
-                        (outputCreationProgressFactory.DialogView as Window).Close();
+                        outputCreationProgressFactory.DialogView.Close();
                         completed(false);
                     }, "profile_setProps_error");
                 }

@@ -259,7 +259,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         public override void Apply(Action<bool> completed)
         {
             // The props go to the factory with a null key, and Apply always reports success.
-            _factory.SetFactoryProps((string)null, this.SetInputProperty());
+            _factory.SetFactoryProps(null, this.SetInputProperty());
             completed(true);
         }
 

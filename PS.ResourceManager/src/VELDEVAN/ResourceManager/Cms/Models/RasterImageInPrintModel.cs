@@ -223,7 +223,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         }
                         else
                         {
-                            changeOptionDict.Add<ushort>(CHANGEOPTION_KEY, (ushort)0);
+                            changeOptionDict.Add<ushort>(CHANGEOPTION_KEY, 0);
                         }
                         changeOptionDict.Add<byte>(BRIGHTNESS_KEY, changeOption.brightness);
                         changeOptionDict.Add<bool>(IMAGEUSERADJUST_KEY, Convert.ToBoolean(changeOption.imageUserAdjust));
@@ -299,7 +299,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // finished job.
                     this.IsAutoWindowClose = true;
 
-                    ((System.Windows.Window)this.Factory.DialogView).Close();
+                    Factory.DialogView.Close();
 
                     this.Factory.SetFactoryProps(String.Empty, true);
 
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     this.IsAutoWindowClose = true;
 
-                    ((System.Windows.Window)this.Factory.DialogView).Close();
+                    Factory.DialogView.Close();
 
                     this.Factory.SetFactoryProps(String.Empty, false);
 
@@ -474,7 +474,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // result then reflects whether the delete succeeded.
                     this.DeleteRivPrint(deleteRivPrintResult =>
                     {
-                        ((System.Windows.Window)this.Factory.DialogView).Close();
+                        Factory.DialogView.Close();
 
                         this.Factory.SetFactoryProps(String.Empty, deleteRivPrintResult);
 

@@ -449,11 +449,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     itemList[0].BrightnessAdjustment = _brightnessAdjustment;
                     if (this.IsPageAdjustmentChecked)
                     {
-                        result = UpdateEditPointData(pointNum, _registerPointDict[pointNum], (ColorAdjustmentItemModel)itemList[0]);
+                        result = UpdateEditPointData(pointNum, _registerPointDict[pointNum], itemList[0]);
                     }
                     else
                     {
-                        result = UpdateEditPointDataForAllPoint(pointNum, _registerPointDict[pointNum], (ColorAdjustmentItemModel)itemList[0], false);
+                        result = UpdateEditPointDataForAllPoint(pointNum, _registerPointDict[pointNum], itemList[0], false);
                     }
             
                     // The first failed update stops the loop; points after it are not written.
@@ -585,7 +585,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherGetTrcFilePath failed: Result={0}",outResult.ToString());
                 AsyncMessage.ShowErrorMessage(
-                    (sendr, ex) => ((Window)factory.DialogView).Close(),
+                    (sendr, ex) => factory.DialogView.Close(),
                     "RasterImageViewer_ImageData_Error",
                     new object[0]
                     );
@@ -703,7 +703,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // AutoClose is set only around Close so the progress window can shut itself
                     // here without affecting its normal behaviour.
                     this.rivProgressFactory.AutoClose = true;
-                    ((Window)this.rivProgressFactory.DialogView).Close();
+                    rivProgressFactory.DialogView.Close();
                     this.rivProgressFactory.AutoClose = false;
                 }
                 // The error is shown only while the main dialog exists, because closing the
@@ -711,7 +711,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (this.factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage(
-                        (sendr, ex) => ((Window)factory.DialogView).Close(),
+                        (sendr, ex) => factory.DialogView.Close(),
                         "RasterImageViewer_ImageData_Error",
                         new object[0]
                         );
@@ -741,13 +741,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 if (this.rivProgressFactory != null)
                 {
                     this.rivProgressFactory.AutoClose = true;
-                    ((Window)this.rivProgressFactory.DialogView).Close();
+                    rivProgressFactory.DialogView.Close();
                     this.rivProgressFactory.AutoClose = false;
                 }
                 if (this.factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage(
-                        (sendr, ex) => ((Window)factory.DialogView).Close(),
+                        (sendr, ex) => factory.DialogView.Close(),
                         "RasterImageViewer_ImageData_Error",
                         new object[0]
                         );
@@ -775,7 +775,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherGetTrc failed: Result={0}", outResult.ToString());
                 AsyncMessage.ShowErrorMessage(
-                    (sendr, ex) => ((Window)factory.DialogView).Close(),
+                    (sendr, ex) => factory.DialogView.Close(),
                     "RasterImageViewer_ImageData_Error",
                     new object[0]
                     );
@@ -796,7 +796,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherGetCmykCorrection failed: Result={0}", outResult.ToString());
                 AsyncMessage.ShowErrorMessage(
-                    (sendr, ex) => ((Window)factory.DialogView).Close(),
+                    (sendr, ex) => factory.DialogView.Close(),
                     "RasterImageViewer_ImageData_Error",
                     new object[0]
                     );
@@ -819,7 +819,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherGetWarningFeatureInfo failed: Result={0}", outResult.ToString());
                 AsyncMessage.ShowErrorMessage(
-                    (sendr, ex) => ((Window)factory.DialogView).Close(),
+                    (sendr, ex) => factory.DialogView.Close(),
                     "RasterImageViewer_ImageData_Error",
                     new object[0]
                     );
@@ -845,7 +845,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 Logger.Error("miniFinisherSetCmykCorrection failed: Result={0}", outResult.ToString());
                 AsyncMessage.ShowErrorMessage(
-                    (sendr, ex) => ((Window)factory.DialogView).Close(),
+                    (sendr, ex) => factory.DialogView.Close(),
                     "RasterImageViewer_ImageData_Error",
                     new object[0]
                     );

@@ -202,7 +202,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         {
             Color color = Colors.White;
             PropDict item = this.PageColorArray == null ? null
-                : ((object[])this.PageColorArray.item).OfType<PropDict>().FirstOrDefault(d => (int)d.Get<PreviewPagecolorKind>("ColorKey") == pageColor);
+                : PageColorArray.item.OfType<PropDict>().FirstOrDefault(d => (int)d.Get<PreviewPagecolorKind>("ColorKey") == pageColor);
             if (item != null)
             {
                 color = (Color)ColorConverter.ConvertFromString(item.Get<string>("FillColor"));

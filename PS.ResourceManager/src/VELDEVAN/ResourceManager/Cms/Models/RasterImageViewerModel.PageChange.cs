@@ -489,7 +489,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         // turned off again, so later closes of this dialog keep their usual
                         // behaviour.
                         this.rivProgressFactory.AutoClose = true;
-                        ((Window)this.rivProgressFactory.DialogView).Close();
+                        rivProgressFactory.DialogView.Close();
                         this.rivProgressFactory.AutoClose = false;
                     }
 

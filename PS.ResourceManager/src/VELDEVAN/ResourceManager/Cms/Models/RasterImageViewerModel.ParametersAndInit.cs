@@ -229,10 +229,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         if (result == ServiceResult.OK)
                         {
-                            if ((ary.item as object[]) != null)
+                            if (ary.item != null)
                             {
                                 bool isRIVDataExisting = false;
-                                object[] jobArray = ary.item as object[];
+                                object[] jobArray = ary.item;
                                 foreach (PropDict job in jobArray)
                                 {
                                     var id = job.Get<uint>("Id");
@@ -296,10 +296,10 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     {
                         if (result == ServiceResult.OK)
                         {
-                            if ((ary.item as object[]) != null)
+                            if (ary.item != null)
                             {
                                 bool isExisted = false;
-                                foreach (PropDict job in (ary.item as object[]))
+                                foreach (PropDict job in ary.item)
                                 {
                                     var id = job.Get<uint>("Id");
                                     if (jobId == id)
@@ -396,7 +396,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 string tempRIVPath = LOCAL_RIV_PATH;
                // -o overwrites existing files without prompting and -d sets the target folder.
                // Both paths are quoted so that spaces in them survive argument parsing.
-               string args = string.Format(" -o -d \"{0}\" \"{1}\"", (object)tempRIVPath, (object)fileName);
+               string args = string.Format(" -o -d \"{0}\" \"{1}\"", tempRIVPath, fileName);
                 using (Process p = new Process())
                 {
                     p.StartInfo.FileName = AssemblyHelper.GetBaseDirectory() + "unzip.exe";

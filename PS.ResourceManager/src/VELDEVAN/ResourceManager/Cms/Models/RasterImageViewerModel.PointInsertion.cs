@@ -135,7 +135,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // old rows stay removed.
                 if (result != 0)
                 {
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => ((Window)this.factory.DialogView).Close(), "RasterImageViewer_ImageData_Error");
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => factory.DialogView.Close(), "RasterImageViewer_ImageData_Error");
                     return false;
                 }
 
@@ -213,7 +213,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 }
                 if (result != 0)
                 {
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => ((Window)this.factory.DialogView).Close(), "RasterImageViewer_ImageData_Error");
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => factory.DialogView.Close(), "RasterImageViewer_ImageData_Error");
                     return false;
                 }
 

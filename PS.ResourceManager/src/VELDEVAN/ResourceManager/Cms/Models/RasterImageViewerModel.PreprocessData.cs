@@ -38,7 +38,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (this.rivProgressFactory != null)
                     {
                         this.rivProgressFactory.AutoClose = true;
-                        ((Window)this.rivProgressFactory.DialogView).Close();
+                        rivProgressFactory.DialogView.Close();
                         this.rivProgressFactory.AutoClose = false;
                     }
                     // This records that the check ended the load, as opposed to a failure further
@@ -66,7 +66,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (this.rivProgressFactory != null)
                     {
                         this.rivProgressFactory.AutoClose = true;
-                        ((Window)this.rivProgressFactory.DialogView).Close();
+                        rivProgressFactory.DialogView.Close();
                         this.rivProgressFactory.AutoClose = false;
                     }
                     completed(RIVParamLevel);
@@ -559,7 +559,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             if (this.rivProgressFactory != null)
                                             {
                                                 this.rivProgressFactory.AutoClose = true;
-                                                ((Window)this.rivProgressFactory.DialogView).Close();
+                                                rivProgressFactory.DialogView.Close();
                                                 this.rivProgressFactory.AutoClose = false;
                                             }
                                             AsyncMessage.ShowMessageQuestion((msg_sender, msg_e) =>
@@ -596,7 +596,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                                         }
                                                                         else
                                                                         {
-                                                                            ((Window)factory.DialogView).Close();
+                                                                            factory.DialogView.Close();
                                                                             Logger.Error("GetMiniFinisherData failed: ID={0}", JobId.ToString());
                                                                             IsCancelExecuteFlg = true;
                                                                             completed(EndRasterImageViewerParam.FINALIZE_NO_NEED);
@@ -676,7 +676,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (this.rivProgressFactory != null)
                     {
                         this.rivProgressFactory.AutoClose = true;
-                        ((Window)this.rivProgressFactory.DialogView).Close();
+                        rivProgressFactory.DialogView.Close();
                         this.rivProgressFactory.AutoClose = false;
                     }
                     IsMsgNoButtonCheckedResult = true;
@@ -696,7 +696,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (this.rivProgressFactory != null)
                     {
                         this.rivProgressFactory.AutoClose = true;
-                        ((Window)this.rivProgressFactory.DialogView).Close();
+                        rivProgressFactory.DialogView.Close();
                         this.rivProgressFactory.AutoClose = false;
                     }
                     completed(RIVParamLevel);

@@ -533,7 +533,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // dialog tell a programmatic close apart from a user close. The field is cleared
                 // so a later Show creates a new dialog.
                 rivProgressFactory.AutoClose = true;
-                ((Window)rivProgressFactory.DialogView).Close();
+                rivProgressFactory.DialogView.Close();
                 rivProgressFactory.AutoClose = false;
                 rivProgressFactory = null;
             }
@@ -791,7 +791,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     return _colorConcentrationItemDataCollection;
                 }
                 _colorConcentrationItemDataCollection = new ObservableCollection<ColorConcentrationItemModel>();
-                IEnumerable<ColorConcentrationItemModel> temp = ((object[])ColorConcentrationItemData.item).Select(x => new ColorConcentrationItemModel((PrintService.PropDict)x));
+                IEnumerable<ColorConcentrationItemModel> temp = ColorConcentrationItemData.item.Select(x => new ColorConcentrationItemModel((PrintService.PropDict)x));
                 _colorConcentrationItemDataCollection.Clear();
                 int i = 0;
                 foreach (ColorConcentrationItemModel data in temp)

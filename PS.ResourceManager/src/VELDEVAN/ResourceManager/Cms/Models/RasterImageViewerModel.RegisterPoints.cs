@@ -61,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 Logger.Error("miniFinisherGetImageFromTextAnchor failed: Result={0}", result.ToString());
                 AsyncMessage.ShowErrorMessage((sender, args) =>
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }, GetErrorMessage(result));
                 return;
             }
@@ -111,7 +111,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 Logger.Error("miniFinisherGetImageFromAnchor failed: Result={0}", result.ToString());
                 AsyncMessage.ShowErrorMessage((sender, args) =>
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }, GetErrorMessage(result));
             }
 
@@ -160,7 +160,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     if (factory.DialogView != null)
                     {
-                        ((Window)factory.DialogView).Close();
+                        factory.DialogView.Close();
                     }
                 }, "RasterImageViewer_ImageData_Error");
                 return;
@@ -181,7 +181,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 AsyncMessage.ShowErrorMessage((sender, args) =>
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }, "RasterImageViewer_ImageData_Error");
                 return;
             }
@@ -395,7 +395,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     if (factory.DialogView != null && !checkRet)
                     {
-                        ((Window)factory.DialogView).Close();
+                        factory.DialogView.Close();
                     }
                 });
                 return;
@@ -409,7 +409,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // guarded.
                 if (factory.DialogView != null)
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }
             }, GetErrorMessage(CreateImageResult));
         }
@@ -423,7 +423,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             {
                 if (factory.DialogView != null)
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }
             }, "RasterImageViewer_ImageData_Error");
         }

@@ -322,7 +322,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
             if (pageNo != _pageNo)
             {
-                _pageNo = (int)pageNo;
+                _pageNo = pageNo;
             }
 
             // サーバからのイベントが発生した時に呼び出されるハンドラを登録

@@ -478,7 +478,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
                     if (uacIsChange || isAdjustPerPage)
                     {
-                        ServiceLocator.Job.SetJobProps(SystemConfiguration.Current.ClientUniqueID, this.JobId, (uint)reportNo, jobPropsDict, 0, (result) =>
+                        ServiceLocator.Job.SetJobProps(SystemConfiguration.Current.ClientUniqueID, this.JobId, reportNo, jobPropsDict, 0, (result) =>
                         {
                             Logger.Debug("SaveJointJobPropsStart finish: job.SetJobProps", false);
                             if (result != JobPropServiceResult.OK)

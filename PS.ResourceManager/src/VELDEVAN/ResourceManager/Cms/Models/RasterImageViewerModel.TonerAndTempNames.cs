@@ -99,7 +99,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 // On load the question is always considered. Otherwise it is asked only for Print
                 // jobs where it has not been shown yet and the front ST colour is still non-zero.
                 if (isLoad || (JobType == CepJobInformationEnum.JOB_INFO_JOB_TYPE.JOB_INFO_JOB_TYPE_PRINT
-                    && !IsPageMoveShowMsg && (long) RivSTColorFront != 0L))
+                    && !IsPageMoveShowMsg && RivSTColorFront != 0L))
                 {
                     // The special toner is checked at index 5, so there must be exactly six ink
                     // usages. With any other count no message is shown.

@@ -289,7 +289,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             // The item payload is cast to an array of PropDict entries. Only
                             // entries whose Type string is "ICC" are kept, and all others are
                             // dropped.
-                            IEnumerable<ProFileItemModel> proFiles = ((object[])arr.item).Select(x => new ProFileItemModel((PropDict)x));
+                            IEnumerable<ProFileItemModel> proFiles = arr.item.Select(x => new ProFileItemModel((PropDict)x));
                             foreach (var file in proFiles)
                             {
                                 file.Updated = InternationalPreference.Current.ConvertShortDateTimeString(TimeZoneInfo.ConvertTime(file.UpdatedDateTime, TimeZoneInfo.Local));
@@ -324,7 +324,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         IccFiles.Clear();
                         if (array.Length != 0)
                         {
-                            IEnumerable<ProFileItemModel> proFiles = ((object[])array.item).Select(x => new ProFileItemModel((PropDict)x));
+                            IEnumerable<ProFileItemModel> proFiles = array.item.Select(x => new ProFileItemModel((PropDict)x));
                             foreach (var file in proFiles)
                             {
                                 file.Updated = InternationalPreference.Current.ConvertShortDateTimeString(TimeZoneInfo.ConvertTime(file.UpdatedDateTime, TimeZoneInfo.Local));
@@ -382,7 +382,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // The selected item is cast directly to ProFileItemModel.
                     var item = (ProFileItemModel)SelectedItemICC;
                     string _jobPropProfileName = item.Name;
-                    _factory.SetFactoryProps((string)null, (object)_jobPropProfileName);
+                    _factory.SetFactoryProps(null, _jobPropProfileName);
                 }
                 completed(true);
             }

@@ -323,7 +323,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 {
                     if (!_modifiedDict.Contains(kv.key))
                     {
-                        _modifiedDict.Add(kv.key, (object)kv.val);
+                        _modifiedDict.Add(kv.key, kv.val);
                     }
                 }
             }

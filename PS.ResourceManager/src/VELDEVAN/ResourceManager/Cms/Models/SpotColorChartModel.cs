@@ -84,7 +84,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         info.Add("ProfileType", string.Empty);
                         info.Add("ProfileName", string.Empty);
                     }
-                    info.Add("Intent", (int)AppSettings.Current.SpotColorPreferencesIntent);
+                    info.Add("Intent", AppSettings.Current.SpotColorPreferencesIntent);
                     info.Set("IsWithoutDelete", true);
                     // Clears every CategoryNameN key left from the previous selection, so a
                     // narrower choice does not keep stale category names from an earlier "All"
@@ -401,7 +401,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                 info.Add("ProfileType", string.Empty);
                 info.Add("ProfileName", string.Empty);
             }
-            info.Add("Intent", (int)AppSettings.Current.SpotColorPreferencesIntent);
+            info.Add("Intent", AppSettings.Current.SpotColorPreferencesIntent);
             info.Set("IsWithoutDelete", true);
             if (SelectedCategory.Equals(ApplicationStrings.spotColorManager_Category_All_Selected_Value))
             {

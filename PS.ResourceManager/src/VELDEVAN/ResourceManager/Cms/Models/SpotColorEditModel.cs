@@ -1365,7 +1365,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                         {
                                             //編集処理終了
                                             completed(false);
-                                            ((Window)this._spotColorEditFactory.DialogView).Close();
+                                            _spotColorEditFactory.DialogView.Close();
                                         }
                                         else
                                         {
@@ -1384,7 +1384,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             //編集処理終了
                             completed(false);
-                            ((Window)this._spotColorEditFactory.DialogView).Close();
+                            _spotColorEditFactory.DialogView.Close();
                         }
                         else
                         {
@@ -1395,7 +1395,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     //編集処理終了
                                     completed(false);
-                                    ((Window)this._spotColorEditFactory.DialogView).Close();
+                                    _spotColorEditFactory.DialogView.Close();
                                 }
                                 else
                                 {
@@ -1427,7 +1427,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 //編集処理終了
                                 completed(false);
-                                ((Window)this._spotColorEditFactory.DialogView).Close();
+                                _spotColorEditFactory.DialogView.Close();
                             }
                             else
                             {
@@ -1455,7 +1455,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             {
                                                 //編集処理終了
                                                 completed(false);
-                                                ((Window)this._spotColorEditFactory.DialogView).Close();
+                                                _spotColorEditFactory.DialogView.Close();
                                             }
                                             else
                                             {
@@ -1474,7 +1474,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             {
                                 //編集処理終了
                                 completed(false);
-                                ((Window)this._spotColorEditFactory.DialogView).Close();
+                                _spotColorEditFactory.DialogView.Close();
                             }
                             else
                             {
@@ -1484,7 +1484,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                     {
                                         //編集処理終了
                                         completed(false);
-                                        ((Window)this._spotColorEditFactory.DialogView).Close();
+                                        _spotColorEditFactory.DialogView.Close();
                                     }
                                     else
                                     {

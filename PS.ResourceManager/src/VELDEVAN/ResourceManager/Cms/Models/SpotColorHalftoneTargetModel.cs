@@ -807,7 +807,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         {
                             if (res)
                             {
-                                ((Window)_spotColorHalftoneTargetFactory.DialogView).Close();
+                                _spotColorHalftoneTargetFactory.DialogView.Close();
                             }
                         });
                     }

@@ -638,7 +638,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     Logger.Error("CmsSpot Update failed by Other from {0}", resultUpdate);
                                     completed(false);
-                                    ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                                    _spotColorPaletteFactory.DialogView.Close();
                                 },
                                 "spotColor_preference_notExist_notContinue_error");
                             break;
@@ -669,7 +669,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 (s, ev) =>
                                                 {
                                                     completed(false);
-                                                    ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                                                    _spotColorPaletteFactory.DialogView.Close();
                                                 },
                                                 "spotColor_preference_notExist_notContinue_error");
                                             break;
@@ -679,7 +679,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                             // closes, and the factory is then told the new name so
                                             // the selection can follow the saved colour.
                                             completed(true);
-                                            ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                                            _spotColorPaletteFactory.DialogView.Close();
                                             this._spotColorPaletteFactory.SetFactoryProps(null, this.SpotColorName);
                                             break;
                                         default:
@@ -697,7 +697,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                         case CmsResResult.OK:
                             Logger.Debug("CmsSpot Update succeeded from {0}", resultUpdate);
                             completed(true);
-                            ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                            _spotColorPaletteFactory.DialogView.Close();
                             this._spotColorPaletteFactory.SetFactoryProps(null, this.SpotColorName);
                             break;
                         // An overwrite alert asks the user; on Yes the same request is sent again
@@ -730,7 +730,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                         {
                                                             Logger.Error("CmsSpot Update failed by Other from {0}", result);
                                                             completed(false);
-                                                            ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                                                            _spotColorPaletteFactory.DialogView.Close();
                                                         },
                                                     "spotColor_preference_notExist_notContinue_error");
                                                     break;
@@ -738,7 +738,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                                 case CmsResResult.OK:
                                                     Logger.Debug("CmsSpot Update succeeded from {0}", result);
                                                     completed(true);
-                                                    ((System.Windows.Window)this._spotColorPaletteFactory.DialogView).Close();
+                                                    _spotColorPaletteFactory.DialogView.Close();
                                                     this._spotColorPaletteFactory.SetFactoryProps(null, this.SpotColorName);
                                                     break;
                                                 default:

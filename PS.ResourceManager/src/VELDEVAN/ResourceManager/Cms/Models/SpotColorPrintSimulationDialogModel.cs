@@ -461,7 +461,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             Color color = new Color();
             ColorUtils.CMYKtoRGB(double.Parse(c), double.Parse(m), double.Parse(y), double.Parse(k), out r, out g, out b);
             // Previews are always fully opaque.
-            color.A = (byte)COLOR_VALUE_255;
+            color.A = COLOR_VALUE_255;
             // The byte cast keeps only the low eight bits of each converted component.
             color.R = (byte)r;
             color.G = (byte)g;
@@ -828,7 +828,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             int g = 0;
             int b = 0;
             ColorUtils.CMYKtoRGB(double.Parse(c), double.Parse(m), double.Parse(y), double.Parse(k), out r, out g, out b);
-            color.A = (byte)COLOR_VALUE_255;
+            color.A = COLOR_VALUE_255;
             color.R = (byte)r;
             color.G = (byte)g;
             color.B = (byte)b;

@@ -154,7 +154,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     return;
                 }
                 timer.Stop();
-                ((Window)_factory.DialogView).Close();
+                _factory.DialogView.Close();
                 closed();
             };
             timer.Start();

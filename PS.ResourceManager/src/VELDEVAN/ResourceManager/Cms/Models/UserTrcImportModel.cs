@@ -395,7 +395,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // Progress is the share of files already handled, from FileItemsTotalNum and the items
             // still queued; e.g. total 4 with 3 left gives (4-3)*100/4 = 25 and text "1/4".
             // FileItemsTotalNum must be non-zero here, since it is the divisor.
-            BusyStateProgressValue = (int)((FileItemsTotalNum - fileItems.Count) * 100 / FileItemsTotalNum);
+            BusyStateProgressValue = (FileItemsTotalNum - fileItems.Count) * 100 / FileItemsTotalNum;
             BusyStateText = string.Format(MessageStrings.common_resource_import_progress, (FileItemsTotalNum - fileItems.Count).ToString(), FileItemsTotalNum.ToString());
         }
 

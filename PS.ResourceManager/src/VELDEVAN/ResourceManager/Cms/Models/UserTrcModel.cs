@@ -158,7 +158,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             }
             else
             {
-                AsyncMessage.ShowWarningMessage((AsyncMessageViewBase.NotifyEventHandler)null, 1, "userTrcMgr_SelectNon");
+                AsyncMessage.ShowWarningMessage(null, 1, "userTrcMgr_SelectNon");
                 completed.Invoke(false);
             }
         }
@@ -385,7 +385,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 {
                                     // A single locked file ends the run. The reload runs right
                                     // away without waiting for the OK on the message.
-                                    AsyncMessage.ShowWarningMessageOK((AsyncMessageViewBase.NotifyEventHandler)null, "file_delete_locked", new List<object>() { _errorNames.ToString() });
+                                    AsyncMessage.ShowWarningMessageOK(null, "file_delete_locked", new List<object>() { _errorNames.ToString() });
                                     this.Load(completed => { this.IsBusyState = false; });
                                 }
                             }
@@ -421,7 +421,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                                 }
                                 else
                                 {
-                                    AsyncMessage.ShowErrorMessage((AsyncMessageViewBase.NotifyEventHandler)null, "profile_delete_error", new List<object>() { _errorNames.ToString() });
+                                    AsyncMessage.ShowErrorMessage(null, "profile_delete_error", new List<object>() { _errorNames.ToString() });
                                     this.Load(completed => { this.IsBusyState = false; });
                                 }
                             }

@@ -897,7 +897,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // empty list is reported as a missing target.
                         if (arry.item != null)
                         {
-                            foreach (PropDict dict in (object[])arry.item)
+                            foreach (PropDict dict in arry.item)
                             {
                                 // Matching uses OrgTargetFileName, the name chosen in the
                                 // selection dialog, not the display value in TargetFile.
@@ -973,7 +973,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
                             // A result of 0 is success. The printed file path is kept on the model
                             // and used to start the LUT build.
-                            if ((int)(PROGRESS_RESULT)prop == 0)
+                            if ((PROGRESS_RESULT)prop == 0)
                             {
                                 _model.CalibFilePath = path;
                                 _model.StartLUTFile(path,
@@ -981,7 +981,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     {
                                         if (ret == true)
                                         {
-                                            (_model.Factory.DialogView as Window).Close();
+                                            _model.Factory.DialogView.Close();
 
                                             _model.Factory.SetFactoryProps(null, name);
                                             return;
@@ -1015,7 +1015,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     // window close once the operator dismisses the message. The
                                     // same pair is used in every failure branch.
                                     _model.progressFactory.IsAutoWindowClose = true;
-                                    (_model.progressFactory.DialogView as Window).Close();
+                                    _model.progressFactory.DialogView.Close();
                                 });
                                 Logger.Error("CalibACQS print Papsize Too Small.");
                                 return;
@@ -1028,7 +1028,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 AsyncMessage.ShowWarningMessage((s, e) =>
                                 {
                                     _model.progressFactory.IsAutoWindowClose = true;
-                                    (_model.progressFactory.DialogView as Window).Close();
+                                    _model.progressFactory.DialogView.Close();
                                 }, 1, "calibACQS_already_warning");
                                 return;
                             }
@@ -1067,7 +1067,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     AsyncMessage.ShowErrorMessage((s, e) =>
                                     {
                                         _model.progressFactory.IsAutoWindowClose = true;
-                                        (_model.progressFactory.DialogView as Window).Close();
+                                        _model.progressFactory.DialogView.Close();
                                     }, "calib_maxPaperSizeInval_error", CmsCommonUtils.GetCurrentUnitCepValue(276662), InternationalPreference.Current.CurrentUnit);
 
                                     // Returns early because this branch shows its own message and
@@ -1102,7 +1102,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 (s, e) =>
                                 {
                                     _model.progressFactory.IsAutoWindowClose = true;
-                                    (_model.progressFactory.DialogView as Window).Close();
+                                    _model.progressFactory.DialogView.Close();
                                 },
                                 errorMessage);
                         }
@@ -1131,7 +1131,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 (s, e) =>
                                 {
                                     _model.progressFactory.IsAutoWindowClose = true;
-                                    (_model.progressFactory.DialogView as Window).Close();
+                                    _model.progressFactory.DialogView.Close();
                                 },
                                 "calib_printTimeOut_error");
                                return;
@@ -1143,7 +1143,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 (s, e) =>
                                 {
                                     _model.progressFactory.IsAutoWindowClose = true;
-                                    (_model.progressFactory.DialogView as Window).Close();
+                                    _model.progressFactory.DialogView.Close();
                                 },
                                 "calibCreation_print_error");
                                return;

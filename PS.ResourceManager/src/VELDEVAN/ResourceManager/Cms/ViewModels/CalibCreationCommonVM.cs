@@ -157,7 +157,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     if (ret)
                     {
-                        ((Window)Factory.DialogView).Close();
+                        Factory.DialogView.Close();
                         Factory.SetFactoryProps(null, name);
                     }
                 });

@@ -1117,7 +1117,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 StartLUTFile(value, false, progressFactory,(ret,name)=> {
                     if (ret)
                     {
-                        ((Window)Factory.DialogView).Close();
+                        Factory.DialogView.Close();
                         Factory.SetFactoryProps(null, name);
                     }
                     else {
@@ -1230,7 +1230,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             ShowPapSizeTooSmallError((e) =>
                             {
                                 progress.IsAutoWindowClose = true;
-                                ((Window)progress.DialogView).Close();
+                                progress.DialogView.Close();
                             });
                             return;
                         }
@@ -1240,7 +1240,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             AsyncMessage.ShowErrorMessage((s, e) =>
                             {
                                 progress.IsAutoWindowClose = true;
-                                ((Window)progress.DialogView).Close();
+                                progress.DialogView.Close();
                             }, "calib_maxPaperSizeInval_error", new object[] { CmsCommonUtils.GetCurrentUnitCepValue(CommonMsgId.ERRMSGPAPERSIZE), VELDEVAN.Framework.InternationalPreference.Current.CurrentUnit });
                             return;
                         }
@@ -1263,7 +1263,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e) =>
                         {
                             progress.IsAutoWindowClose = true;
-                            ((Window)progress.DialogView).Close();
+                            progress.DialogView.Close();
                         },
                         tipId);
 
@@ -1620,14 +1620,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             colorObj = new VELDEVAN.Framework.ColorReaderAdapter(colorParamater);
                                             // This cast requires Factory.DialogView to be a
                                             // DispatcherObject.
-                                            colorObj.DispatcherObject = (System.Windows.Threading.DispatcherObject)Factory.DialogView;
+                                            colorObj.DispatcherObject = Factory.DialogView;
                                             colorObj.ColorReaderExited += new VELDEVAN.Framework.ColorReaderEventHandler(ColorReader_Exited);
                                             colorObj.colorReaderStart();
                                         }
                                         else 
                                         {
                                             progressFactory.IsAutoWindowClose = true;
-                                            ((Window)progressFactory.DialogView).Close();
+                                            progressFactory.DialogView.Close();
                                             _isOpening = false;
                                         }
                                     });
@@ -1640,7 +1640,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((send, ret) =>
                                         {
                                             progressFactory.IsAutoWindowClose = true;
-                                            ((Window)progressFactory.DialogView).Close();
+                                            progressFactory.DialogView.Close();
                                             _isOpening = false;
                                         }, "calib_mesFile_not_specified");
                                         return;
@@ -1672,7 +1672,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 {
                                                     if (ret)
                                                     {
-                                                        ((Window)Factory.DialogView).Close();
+                                                        Factory.DialogView.Close();
                                                         Factory.SetFactoryProps(null, name);
                                                     }
                                                     else
@@ -1696,7 +1696,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
-                                                    ((Window)progressFactory.DialogView).Close();
+                                                    progressFactory.DialogView.Close();
                                                     _isOpening = false;
                                                 }, "calib_mesFile_notExists");
                                             }
@@ -1707,7 +1707,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
-                                                    ((Window)progressFactory.DialogView).Close();
+                                                    progressFactory.DialogView.Close();
                                                     _isOpening = false;
                                                 },
                                                 "common_file_unauthorizedAccess", new object[] { fullName });
@@ -1719,7 +1719,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
-                                                    ((Window)progressFactory.DialogView).Close();
+                                                    progressFactory.DialogView.Close();
                                                     _isOpening = false;
                                                 },
                                                 "common_file_generalException", new object[] { fullName });
@@ -1732,7 +1732,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 {
                                                     // ビジー通知ダイアルログ終了
                                                     progressFactory.IsAutoWindowClose = true;
-                                                    ((Window)progressFactory.DialogView).Close();
+                                                    progressFactory.DialogView.Close();
                                                     _isOpening = false;
                                                 },
                                                 "common_file_upload_network_error", new object[] { fullName });
@@ -1751,7 +1751,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         {
                                             if (ret)
                                             {
-                                                ((Window)Factory.DialogView).Close();
+                                                Factory.DialogView.Close();
                                                 Factory.SetFactoryProps(null, name);
                                             }
                                         });
@@ -1932,7 +1932,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     //CD_UPL状態
                     if(progressFactory!=null){
                         progressFactory.IsAutoWindowClose = true;
-                        ((Window)progressFactory.DialogView).Close();
+                        progressFactory.DialogView.Close();
                     }
                     
                     //CD_演算結果値画面
@@ -2080,7 +2080,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (this.progressFactory != null)
                         {
                             this.progressFactory.IsAutoWindowClose = true;
-                            ((Window)this.progressFactory.DialogView).Close();
+                            this.progressFactory.DialogView.Close();
                         }
                         callback(false, null);
                     }, strMessageId);
@@ -2104,7 +2104,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             if (e.ColorReaderResult != VELDEVAN.Framework.ColorReaderResult.Finished)
             {
                 progressFactory.IsAutoWindowClose = true;
-                ((Window)progressFactory.DialogView).Close();
+                progressFactory.DialogView.Close();
                 _isOpening = false;
             }
             switch (e.ColorReaderResult)
@@ -2126,7 +2126,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
-                                ((Window)progressFactory.DialogView).Close();
+                                progressFactory.DialogView.Close();
                             }, "common_file_unauthorizedAccess", new object[] { FullName });
                         }
                         else if (result == VELDEVAN.Framework.COLOR_CEP_FSTREAM_EXCEPTION.COLOREXCEPTION)
@@ -2134,7 +2134,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
-                                ((Window)progressFactory.DialogView).Close();
+                                progressFactory.DialogView.Close();
                             }, "common_file_generalException", new object[] { FullName });
                         }
                         else 
@@ -2142,7 +2142,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             VELDEVAN.Framework.AsyncMessage.ShowErrorMessage((s, e1) =>
                             {
                                 progressFactory.IsAutoWindowClose = true;
-                                ((Window)progressFactory.DialogView).Close();
+                                progressFactory.DialogView.Close();
                             }, "calibEyeOne_File_UpLoadError");
                         }
                     });

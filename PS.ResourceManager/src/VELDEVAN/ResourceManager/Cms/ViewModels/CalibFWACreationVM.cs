@@ -851,7 +851,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             if (ret)
                             {
-                                ((Window)_model.Factory.DialogView).Close();
+                                _model.Factory.DialogView.Close();
                                 _model.Factory.SetFactoryProps(null, name);
                                 return;
                             }
@@ -893,7 +893,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             // In every error path here, IsAutoWindowClose is set to true before
                             // the progress dialog is closed.
                             _model.progressFactory.IsAutoWindowClose = true;
-                            ((Window)_model.progressFactory.DialogView).Close();
+                            _model.progressFactory.DialogView.Close();
                         });
 
                         Logger.Error("CalibFWA print Papsize Too Small.");
@@ -906,7 +906,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         AsyncMessage.ShowWarningMessage(
                         (s, e) => { 
                             _model.progressFactory.IsAutoWindowClose = true;
-                            ((Window)_model.progressFactory.DialogView).Close(); 
+                            _model.progressFactory.DialogView.Close(); 
                         }, 
                         1, 
                         "calibFWA_already_warning");
@@ -950,7 +950,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         AsyncMessage.ShowErrorMessage(
                             (s, e) => { 
                                 _model.progressFactory.IsAutoWindowClose = true;
-                                ((Window)_model.progressFactory.DialogView).Close(); 
+                                _model.progressFactory.DialogView.Close(); 
                             }, 
                             "calib_maxPaperSizeInval_error", 
                             CmsCommonUtils.GetCurrentUnitCepValue(276662),
@@ -976,7 +976,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     AsyncMessage.ShowErrorMessage(
                         (s, e) => { 
                             _model.progressFactory.IsAutoWindowClose = true;
-                            ((Window)_model.progressFactory.DialogView).Close(); 
+                            _model.progressFactory.DialogView.Close(); 
                         }, 
                         msgCep);
                         });
@@ -1000,7 +1000,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 AsyncMessage.ShowErrorMessage(
                                     (s, e) => { 
                                         _model.progressFactory.IsAutoWindowClose = true;
-                                        ((Window)_model.progressFactory.DialogView).Close(); 
+                                        _model.progressFactory.DialogView.Close(); 
                                     }, 
                                     "calib_printTimeOut_error");
                             }
@@ -1011,7 +1011,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 AsyncMessage.ShowErrorMessage(
                                     (s, e) => { 
                                         _model.progressFactory.IsAutoWindowClose = true;
-                                        ((Window)_model.progressFactory.DialogView).Close(); 
+                                        _model.progressFactory.DialogView.Close(); 
                                         }, 
                                     "calibCreation_print_error");
                             }

@@ -89,7 +89,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // The model's change notifications are forwarded as this VM's own. [DependentProperty]
             // members such as IsSelectEnabled are then refreshed when Starter or SelectedScanValue
             // changes.
-            DependentPropertyAttribute.Initialize(this, (NotificationObject)model).PropertyChanged += DependentPropertyChanged;
+            DependentPropertyAttribute.Initialize(this, model).PropertyChanged += DependentPropertyChanged;
         }
 
         #region Differences information
@@ -254,7 +254,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         public int CopyCount
         {
-            get { return (int)this._model.CopyCount; }
+            get { return _model.CopyCount; }
             set { this._model.CopyCount = value; }
         }
 
@@ -527,7 +527,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                 //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                 progressFactory.IsAutoWindowClose = true;
-                                ((Window)progressFactory.DialogView).Close();
+                                progressFactory.DialogView.Close();
                             });
                             // Paper-too-small uses its own message with the configured width and
                             // height. The return skips the shared error message below, so only one
@@ -542,7 +542,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                 //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                 progressFactory.IsAutoWindowClose = true;
-                                ((Window)progressFactory.DialogView).Close();
+                                progressFactory.DialogView.Close();
                             }, "calib_maxPaperSizeInval_error", CmsCommonUtils.GetCurrentUnitCepValue((int)CEP_PAPERSIZE.CEP_PAPERSIZE_MAX_PAPERSIZE), InternationalPreference.Current.CurrentUnit);
                             return;
                         }
@@ -566,7 +566,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                             //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                             progressFactory.IsAutoWindowClose = true;
-                            ((Window)progressFactory.DialogView).Close();
+                            progressFactory.DialogView.Close();
                         }, message);
                     });
                 }
@@ -857,7 +857,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                     // handed to the factory.
                                                     if (ret)
                                                     {
-                                                        ((Window)this._model.Factory.DialogView).Close();
+                                                        _model.Factory.DialogView.Close();
                                                         this._model.Factory.SetFactoryProps(null, name);
                                                     }
                                                     else
@@ -898,7 +898,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 AsyncMessage.ShowWarningMessage((s, e) =>
                                                 {
                                                     startProgressFactory.IsAutoWindowClose = true;
-                                                    ((Window)startProgressFactory.DialogView).Close();
+                                                    startProgressFactory.DialogView.Close();
                                                     _isOpening = false;
                                                 }, 1, "calibScanner_already_warning");
 
@@ -946,7 +946,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             AsyncMessage.ShowErrorMessage((s, e) =>
                                             {
                                                 startProgressFactory.IsAutoWindowClose = true;
-                                                ((Window)startProgressFactory.DialogView).Close();
+                                                startProgressFactory.DialogView.Close();
                                                 //Unlock dialog
                                                 _isOpening = false;
                                             }, message);
@@ -975,7 +975,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                     //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                                     //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                                     startProgressFactory.IsAutoWindowClose = true;
-                                                    ((Window)startProgressFactory.DialogView).Close();
+                                                    startProgressFactory.DialogView.Close();
 
                                                     //Unlock dialog
                                                     _isOpening = false;
@@ -989,7 +989,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                     //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                                     //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                                     startProgressFactory.IsAutoWindowClose = true;
-                                                    ((Window)startProgressFactory.DialogView).Close();
+                                                    startProgressFactory.DialogView.Close();
                                                     //Unlock dialog
                                                     _isOpening = false;
                                                 }, "calibScannerCreation_read_error");
@@ -1038,7 +1038,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                   {
                                       if (ret)
                                       {
-                                          ((Window)this._model.Factory.DialogView).Close();
+                                          _model.Factory.DialogView.Close();
                                           this._model.Factory.SetFactoryProps(null, name);
                                       }
                                       else
@@ -1077,7 +1077,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                   AsyncMessage.ShowWarningMessage((s, e) =>
                                   {
                                       startProgressFactory.IsAutoWindowClose = true;
-                                      ((Window)startProgressFactory.DialogView).Close();
+                                      startProgressFactory.DialogView.Close();
                                       _isOpening = false;
                                   }, 1, "calibScanner_already_warning");
 
@@ -1122,7 +1122,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                               AsyncMessage.ShowErrorMessage((s, e) =>
                               {
                                   startProgressFactory.IsAutoWindowClose = true;
-                                  ((Window)startProgressFactory.DialogView).Close();
+                                  startProgressFactory.DialogView.Close();
                                   //Unlock dialog
                                   _isOpening = false;
                               }, message);
@@ -1146,7 +1146,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                       //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                       //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                       startProgressFactory.IsAutoWindowClose = true;
-                                      ((Window)startProgressFactory.DialogView).Close();
+                                      startProgressFactory.DialogView.Close();
                                       //Unlock dialog
                                       _isOpening = false;
                                   }, "calib_printTimeOut_error");
@@ -1159,7 +1159,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                       //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                                       //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                                       startProgressFactory.IsAutoWindowClose = true;
-                                      ((Window)startProgressFactory.DialogView).Close();
+                                      startProgressFactory.DialogView.Close();
                                       //Unlock dialog
                                       _isOpening = false;
                                   }, "calibScannerCreation_read_error");
@@ -1225,7 +1225,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // IsAutoWindowClose lets the progress dialog close without its own
                         // confirmation.
                         startProgressFactory.IsAutoWindowClose = true;
-                        ((Window)startProgressFactory.DialogView).Close();
+                        startProgressFactory.DialogView.Close();
                     }
 
                     CalibViewResultsFactory fac = new CalibViewResultsFactory(this._model.IotId, dict, this.FbNum, this.CalibModeId);
@@ -1391,7 +1391,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         //temp feature workaround for LDO 3.Alpha in case more time consumed for PrintChart 
                         //to use formal API 'CancelOperation', set tmp IsAutoWindowClose=true,then programe can automatism close job progressing window.
                         startProgressFactory.IsAutoWindowClose = true;
-                        ((Window)startProgressFactory.DialogView).Close();
+                        startProgressFactory.DialogView.Close();
                     }
                     // A calculation failure reports false, so the caller unlocks the dialog for
                     // another attempt.

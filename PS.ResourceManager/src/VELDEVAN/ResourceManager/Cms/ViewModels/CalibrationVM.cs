@@ -257,7 +257,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             // Model property changes are re-raised under the same name on this view model, so
             // bindings to the forwarded properties keep updating.
-            DependentPropertyAttribute.Initialize(this, (NotificationObject)_model).PropertyChanged += new PropertyChangedEventHandler(CalibrationVM_PropertyChanged);
+            DependentPropertyAttribute.Initialize(this, _model).PropertyChanged += new PropertyChangedEventHandler(CalibrationVM_PropertyChanged);
 
             #region Receive Event
             // The list reloads whenever the server raises a calibration refresh event.
@@ -283,7 +283,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             PropDict pros = new PropDict();
             pros.Add("IotId", this._model.IotId);
-            pros.Add("ClientUniqueID", (Int32)SystemConfiguration.Current.ClientUniqueID);
+            pros.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
             pros.Add("Category", "Calibration");
 
             // Scheduling must be stopped before any creation dialog opens. Every branch that goes
@@ -453,7 +453,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             PropDict pros = new PropDict();
             pros.Add("IotId", this._model.IotId);
-            pros.Add("ClientUniqueID", (Int32)SystemConfiguration.Current.ClientUniqueID);
+            pros.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
             pros.Add("Category", "Calibration");
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
@@ -593,7 +593,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
             PropDict pros = new PropDict();
             pros.Add("IotId", this._model.IotId);
-            pros.Add("ClientUniqueID", (int)SystemConfiguration.Current.ClientUniqueID);
+            pros.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
@@ -1080,7 +1080,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         {
             PropDict pros = new PropDict();
             pros.Add("IotId", this._model.IotId);
-            pros.Add("ClientUniqueID", (Int32)SystemConfiguration.Current.ClientUniqueID);
+            pros.Add("ClientUniqueID", SystemConfiguration.Current.ClientUniqueID);
 
             ServiceLocator.Cms.StopCalibSchedule(pros, (res) =>
             {
@@ -1329,7 +1329,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 PropDict args = new PropDict();
                 // IOT_ID_TEMP is always 1 in the code shown, so assignment requests always carry
                 // IotId 1.
-                args.Set("IotId", (uint)this.IOT_ID_TEMP);
+                args.Set("IotId", IOT_ID_TEMP);
                 if (file == null)
                 {
                     args.Set("CalibName", "");

@@ -330,7 +330,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // whatever the result was.
                 if (result.Equals(ServiceResult.OK.ToString()))
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }
                 if (dict != null)
                 {

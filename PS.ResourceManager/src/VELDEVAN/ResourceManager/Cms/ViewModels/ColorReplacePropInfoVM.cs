@@ -179,7 +179,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // The last element of the array is a header entry, and every element
                         // before it is one rule.
                         int count = array.Length;
-                        PropDict title = (PropDict)((object[])array.item)[count - 1];
+                        PropDict title = (PropDict)array.item[count - 1];
                         // A reply whose header names a different profile is dropped, since a later
                         // selection has already replaced this one. A header with no name is
                         // accepted.
@@ -194,7 +194,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             // under the same menu label "define" plus a number starting at 1.
                             for (var i = 0; i < count - 1; i++)
                             {
-                                ColorReplacementListItemModel showItem = new ColorReplacementListItemModel((PropDict)((object[])array.item)[i]);
+                                ColorReplacementListItemModel showItem = new ColorReplacementListItemModel((PropDict)array.item[i]);
                                 showItem.IsFromColorReplace = true;
                                 // 1个目，预览用颜色取得
                                 if (i == 0)

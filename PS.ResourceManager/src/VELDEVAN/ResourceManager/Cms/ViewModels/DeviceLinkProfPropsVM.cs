@@ -771,7 +771,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     this.Model.BrightnessSlider = ADJUST_MAX;
                 }
-                else if (value < (double)ADJUST_MIN)
+                else if (value < ADJUST_MIN)
                 {
                     this.Model.BrightnessSlider = ADJUST_MIN;
                 }
@@ -799,7 +799,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     this.Model.ChromaSlider = ADJUST_MAX;
                 }
-                else if (value < (double)ADJUST_MIN)
+                else if (value < ADJUST_MIN)
                 {
                     this.Model.ChromaSlider = ADJUST_MIN;
                 }
@@ -826,7 +826,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     this.Model.HueGRSlider = ADJUST_MAX;
                 }
-                else if (value < (double)ADJUST_MIN)
+                else if (value < ADJUST_MIN)
                 {
                     this.Model.HueGRSlider = ADJUST_MIN;
                 }
@@ -853,7 +853,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 {
                     this.Model.HueBYSlider = ADJUST_MAX;
                 }
-                else if (value < (double)ADJUST_MIN)
+                else if (value < ADJUST_MIN)
                 {
                     this.Model.HueBYSlider = ADJUST_MIN;
                 }

@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// Also used as the upper bound in the four adjust slider setters; it equals ADJUST_MAX
         /// (100), so an input above 100 is stored as 100.
         /// </summary>
-        private const double ORG_D50_Y_VAL = (double)100;
+        private const double ORG_D50_Y_VAL = 100;
         private const double ORG_D50_Z_VAL = 82.49;
         /// <summary>
         /// Floor of the toner limit range, and also the cap that TonerRegulateSelected applies when

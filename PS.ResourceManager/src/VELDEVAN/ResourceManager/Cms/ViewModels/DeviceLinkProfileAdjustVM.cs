@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 // A null or empty property name means the whole model changed, so it is passed on
                 // as null and every binding on this view model is re-read.
-                this.OnPropertyChanged((string)null);
+                this.OnPropertyChanged(null);
                 return;
             }
 

@@ -100,7 +100,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         // 自動的に画面を閉じません
                                         Model.IsAutoWindowClose = true;
                                         // RasterImageInPrintダイアログを閉じる
-                                        (Model.Factory.DialogView as System.Windows.Window).Close();
+                                        Model.Factory.DialogView.Close();
                                         Model.Factory.SetFactoryProps(string.Empty, rivPrintResult);
                                     }
                                     if (Model.IsWindowClose)
@@ -121,7 +121,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // 自動的に画面を閉じません
                                 Model.IsAutoWindowClose = true;
                                 // RasterImageInPrintダイアログを閉じる
-                                (Model.Factory.DialogView as System.Windows.Window).Close();
+                                Model.Factory.DialogView.Close();
                                 Model.Factory.SetFactoryProps(string.Empty, readyRivPrintResult);
                             }
                         });
@@ -155,7 +155,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 // 自動的に画面を閉じません
                                                 Model.IsAutoWindowClose = true;
                                                 // RasterImageInPrintダイアログを閉じる
-                                                (Model.Factory.DialogView as System.Windows.Window).Close();
+                                                Model.Factory.DialogView.Close();
                                                 Model.Factory.SetFactoryProps(string.Empty, rivPrintResult);
                                             }
                                             if (Model.IsWindowClose)
@@ -176,7 +176,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         // 自動的に画面を閉じません
                                         Model.IsAutoWindowClose = true;
                                         // RasterImageInPrintダイアログを閉じる
-                                        (Model.Factory.DialogView as System.Windows.Window).Close();
+                                        Model.Factory.DialogView.Close();
                                         Model.Factory.SetFactoryProps(string.Empty, readyRivPrintResult);
                                     }
                                 });
@@ -192,7 +192,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // 自動的に画面を閉じません
                                 Model.IsAutoWindowClose = true;
                                 // RasterImageInPrintダイアログを閉じる
-                                (Model.Factory.DialogView as System.Windows.Window).Close();
+                                Model.Factory.DialogView.Close();
                                 Model.Factory.SetFactoryProps(string.Empty, upLoadResult);
                             }
                         });
@@ -218,7 +218,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     // 自動的に画面を閉じません
                                     Model.IsAutoWindowClose = true;
                                     // RasterImageInPrintダイアログを閉じる
-                                    (Model.Factory.DialogView as System.Windows.Window).Close();
+                                    Model.Factory.DialogView.Close();
                                     Model.Factory.SetFactoryProps(string.Empty, rivPrintResult);
                                 }
                                 if (Model.IsWindowClose)
@@ -239,7 +239,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             // 自動的に画面を閉じません
                             Model.IsAutoWindowClose = true;
                             // RasterImageInPrintダイアログを閉じる
-                            (Model.Factory.DialogView as System.Windows.Window).Close();
+                            Model.Factory.DialogView.Close();
                             Model.Factory.SetFactoryProps(string.Empty, readyRivPrintResult);
                         }
                     });
@@ -256,7 +256,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // 自動的に画面を閉じません
                 Model.IsAutoWindowClose = true;
                 // RasterImageInPrintダイアログを閉じる
-                (Model.Factory.DialogView as System.Windows.Window).Close();
+                Model.Factory.DialogView.Close();
                 Model.Factory.SetFactoryProps(string.Empty, false);
             }
         }

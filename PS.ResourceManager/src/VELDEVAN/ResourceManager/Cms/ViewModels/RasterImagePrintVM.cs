@@ -59,14 +59,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
         /// </summary>
         public int MinCopies
         {
-            get { return (int)COPIES_MIN; }
+            get { return COPIES_MIN; }
         }
         /// <summary>
         /// コピー部数最大値
         /// </summary>
         public int MaxCopies
         {
-            get { return (int)COPIES_MAX; }
+            get { return COPIES_MAX; }
         }
         /// <summary>
         /// 印刷の設定「ページを変更する」ページ数

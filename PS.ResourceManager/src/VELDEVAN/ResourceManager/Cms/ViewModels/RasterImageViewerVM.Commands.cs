@@ -527,7 +527,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (dict.GetType() == typeof(String))
                         {
                             // Close Dialog
-                            ((Window)utFactory.DialogView).Close();
+                            utFactory.DialogView.Close();
                             // release resouce.
                             utFactory = null;
                             // add for No.248 Indicates that the UI does not affect the selection of the dialog box.
@@ -805,7 +805,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (dict.GetType() == typeof(String))
                         {
                             // Close Dialog
-                            ((Window)utFactory.DialogView).Close();
+                            utFactory.DialogView.Close();
                             // release resouce.
                             utFactory = null;
                             // add for No.248 Indicates that the UI does not affect the selection of the dialog box.

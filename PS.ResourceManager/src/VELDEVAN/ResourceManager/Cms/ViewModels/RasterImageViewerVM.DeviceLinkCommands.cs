@@ -188,7 +188,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // Graphic pixels follow the photo edit flag when graphics are treated as photo,
                 // and the text edit flag otherwise. Both sides are cast to long so the two
                 // enum-typed values compare numerically.
-                if ((long)Model.GraphicsTreatmentMode == (long)GRAPHICS_TREATMENT_MODE.Photo)
+                if (Model.GraphicsTreatmentMode == (long)GRAPHICS_TREATMENT_MODE.Photo)
                 {
                     if (isDeviceLinkEdit) {
                         colorData.item.ColorConcentrationColorAfterApplyViewText = IsNotPhotoEdit ?
@@ -413,7 +413,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 // profile is kept.
                                 if (selectedItem != null)
                                 {
-                                    ((Window)_deviceLinkProfileFactory.DialogView).Close();
+                                    _deviceLinkProfileFactory.DialogView.Close();
                                     // The dialog is closed here because the callback owns it. The
                                     // reference is then dropped.
                                     _deviceLinkProfileFactory = null;
@@ -446,7 +446,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         if (selectedItem != null)
                         {
-                            ((Window)_deviceLinkProfileFactory.DialogView).Close();
+                            _deviceLinkProfileFactory.DialogView.Close();
                             _deviceLinkProfileFactory = null;
 
                             ObservableCollection<int> showProgressType = new ObservableCollection<int>();
@@ -538,7 +538,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             // The flag is set true at the start of each pass and cleared only when
                             // a name matches, so after the loop it is true exactly when no profile
                             // matched. An empty list counts as the profile being missing.
-                            foreach (DeviceLinkProfileItemModel matchItem in ((object[])array.item).Select(x => (DeviceLinkProfileItemModel)x))
+                            foreach (DeviceLinkProfileItemModel matchItem in array.item.Select(x => (DeviceLinkProfileItemModel)x))
                             {
                                 vm.IsDeviceLinkFileNotFound = true;
                                 if (matchItem.Name == vm.CmykDeviceLinkProfile)

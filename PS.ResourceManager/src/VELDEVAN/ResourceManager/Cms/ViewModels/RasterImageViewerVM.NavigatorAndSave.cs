@@ -94,14 +94,14 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // that dialog's own close handling can tell it was closed from here. The branch
                 // runs only when the factory, its model and its VM all exist.
                 UTrcfactory.TrcPropModel.CloseFlag = true;
-                ((Window)UTrcfactory.DialogView).Close();
+                UTrcfactory.DialogView.Close();
             }
             else if (OpeningType == OPENING_DIALOG_TYPE.DEVICELINK_PROFILE_OPENING && DLinkProfilefactory != null && DLinkProfilefactory.DLinkProfileModel != null && DLinkProfilefactory.DLinkProfileVM != null)
             {
                 // Same order as the tone-curve case: set the model's close flag first, then close
                 // the device-link profile window.
                 DLinkProfilefactory.DLinkProfileModel.CloseFlag = true;
-                ((Window)DLinkProfilefactory.DialogView).Close();
+                DLinkProfilefactory.DialogView.Close();
             }
 
             // Two teardown paths: if FinalizeMiniFinisher returns true, EndJob and the JobStatus
@@ -351,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         if (factory.DialogView != null)
                         {
-                            ((Window)factory.DialogView).Close();
+                            factory.DialogView.Close();
                             _messageFlag = false;
                         }
                     }, "RasterImageViewer_ImageData_Error");
@@ -380,7 +380,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         {
                             if (factory.DialogView != null)
                             {
-                                ((Window)factory.DialogView).Close();
+                                factory.DialogView.Close();
                                 _messageFlag = false;
                             }
                         }, "RasterImageViewer_ImageData_Error");

@@ -495,7 +495,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             if (this._model.rivProgressFactory != null)
             {
                 this._model.rivProgressFactory.AutoClose = true;
-                ((Window)this._model.rivProgressFactory.DialogView).Close();
+                _model.rivProgressFactory.DialogView.Close();
                 this._model.rivProgressFactory.AutoClose = false;
             }
             AsyncMessage.ShowMessageQuestion(delegate (object msg_sender, AsyncMessageNotifyEventArgs msg_e)

@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             GetPreviewImageAsync(resultGetPreview => {
                 _model.AddProgressStep();
                 // 取得预览的处理没有OK 跳出
-                if ((int)_model.CreateImageResult == (int)CreateImageStatus.OrginalImageAllKeyNotFound)
+                if (_model.CreateImageResult == (int)CreateImageStatus.OrginalImageAllKeyNotFound)
                 {
                     RIVPageCursor = Cursors.Arrow;
                     SetPageButtonCommand();
@@ -103,7 +103,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // Other attempts to close the shared progress dialog keep their normal
                         // behaviour.
                         _model.rivProgressFactory.AutoClose = true;
-                        ((Window)_model.rivProgressFactory.DialogView).Close();
+                        _model.rivProgressFactory.DialogView.Close();
                         _model.rivProgressFactory.AutoClose = false;
                         if (resultGetPreview)
                         {
@@ -656,7 +656,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     {
                         if (factory.DialogView != null)
                         {
-                            ((Window)factory.DialogView).Close();
+                            factory.DialogView.Close();
                         }
 
                     }, "RasterImageViewer_ImageData_Error");

@@ -1509,7 +1509,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                     Model._registerPointDict.Add(item.PointNum, newPoint);
                 }
                 //任意のアイテムを表示する
-                if ((byte)item.PointNumVisibility == (byte)Visibility.Visible)
+                if (item.PointNumVisibility == (byte)Visibility.Visible)
                 {
                     //表示する
                     if (item.Page.Equals(PageNo.ToString()))

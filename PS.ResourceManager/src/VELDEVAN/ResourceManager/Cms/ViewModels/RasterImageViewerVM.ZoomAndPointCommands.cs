@@ -171,7 +171,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // smaller magnification. Text that is not a number leaves the selection as it is.
                 if (int.TryParse(vm.SelectedMagnification, out index))
                 {
-                    vm.SelectedMagnification = ((int)index - 1).ToString();
+                    vm.SelectedMagnification = (index - 1).ToString();
                 }
             }
 
@@ -428,7 +428,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // other result leaves the viewer unchanged.
                         if (dict != null && ((PropDict)dict).Contains("Start"))
                         {
-                            ((Window)factory.DialogView).Close();
+                            factory.DialogView.Close();
                             factory = null;
 
                             // "Start" holds the resolution from before the change. It is compared
@@ -527,7 +527,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             if (vm._model.rivProgressFactory != null)
                                             {
                                                 vm._model.rivProgressFactory.AutoClose = true;
-                                                ((Window)vm._model.rivProgressFactory.DialogView).Close();
+                                                vm._model.rivProgressFactory.DialogView.Close();
                                                 vm._model.rivProgressFactory.AutoClose = false;
                                             }
 
@@ -545,7 +545,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                             }
                                             else
                                             {
-                                                ((Window)vm._model.factory.DialogView).Close();
+                                                vm._model.factory.DialogView.Close();
                                             }
                                         }
                                     });
@@ -555,7 +555,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     if (vm._model.rivProgressFactory != null)
                                     {
                                         vm._model.rivProgressFactory.AutoClose = true;
-                                        ((Window)vm._model.rivProgressFactory.DialogView).Close();
+                                        vm._model.rivProgressFactory.DialogView.Close();
                                         vm._model.rivProgressFactory.AutoClose = false;
                                     }
                                 }
@@ -604,11 +604,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                         if (vm._model.rivProgressFactory != null)
                                         {
                                             vm._model.rivProgressFactory.AutoClose = true;
-                                            ((Window)vm._model.rivProgressFactory.DialogView).Close();
+                                            vm._model.rivProgressFactory.DialogView.Close();
                                             vm._model.rivProgressFactory.AutoClose = false;
                                         }
 
-                                        ((Window)vm.Model.factory.DialogView).Close();
+                                        vm.Model.factory.DialogView.Close();
                                     }
                                 });
                             }
@@ -617,7 +617,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 if (vm._model.rivProgressFactory != null)
                                 {
                                     vm._model.rivProgressFactory.AutoClose = true;
-                                    ((Window)vm._model.rivProgressFactory.DialogView).Close();
+                                    vm._model.rivProgressFactory.DialogView.Close();
                                     vm._model.rivProgressFactory.AutoClose = false;
                                 }
                             }
@@ -671,7 +671,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             (sender, e) =>
                             {
                                 vm._model.rivProgressFactory.AutoClose = true;
-                                ((Window)vm._model.rivProgressFactory.DialogView).Close();
+                                vm._model.rivProgressFactory.DialogView.Close();
                                 vm._model.rivProgressFactory.AutoClose = false;
                             }));
                         }

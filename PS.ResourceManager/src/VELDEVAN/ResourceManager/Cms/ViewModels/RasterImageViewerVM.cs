@@ -307,7 +307,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (this._model?.rivProgressFactory != null)
                         {
                             this._model.rivProgressFactory.AutoClose = true;
-                            ((Window)this._model.rivProgressFactory.DialogView).Close();
+                            _model.rivProgressFactory.DialogView.Close();
                             this._model.rivProgressFactory.AutoClose = false;
                         }
 
@@ -371,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                     if (this._model?.rivProgressFactory != null)
                                     {
                                         this._model.rivProgressFactory.AutoClose = true;
-                                        ((Window)this._model.rivProgressFactory.DialogView).Close();
+                                        _model.rivProgressFactory.DialogView.Close();
                                         this._model.rivProgressFactory.AutoClose = false;
                                     }
 
@@ -416,7 +416,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         if (this._model?.rivProgressFactory != null)
                         {
                             this._model.rivProgressFactory.AutoClose = true;
-                            ((Window)this._model.rivProgressFactory.DialogView).Close();
+                            _model.rivProgressFactory.DialogView.Close();
                             this._model.rivProgressFactory.AutoClose = false;
                         }
 
@@ -743,7 +743,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         }
 
                         // 必要メモリ容量の計算
-                        long calcSize = (long)this.Model.PagePreViewImage.PixelWidth * (long)this.Model.PagePreViewImage.PixelHeight * 36 + 104857600;
+                        long calcSize = Model.PagePreViewImage.PixelWidth * (long)this.Model.PagePreViewImage.PixelHeight * 36 + 104857600;
 
                         // システムの空きメモリと比較する
                         ComputerInfo clsComputerInfo = new ComputerInfo();

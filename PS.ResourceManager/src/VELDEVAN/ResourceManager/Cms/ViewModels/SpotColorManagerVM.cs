@@ -289,7 +289,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                             if (result == ServiceResult.OK)
                             {
                                 // リソース配列から田を格納するTintCurveNameを取得する
-                                string tintCurveName = ((PropDict)((object[])aryOrigin.item)[0]).Get<string>("TintCurveName");
+                                string tintCurveName = ((PropDict)aryOrigin.item[0]).Get<string>("TintCurveName");
 
                                 // Both collections are rebuilt together so that later keyword
                                 // filtering works against this load only. The same item instance
@@ -301,7 +301,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                 for (int i = 1; i < aryOrigin.Length; i++)
                                 {
                                     // ItemModel内でPropDictから格納するべきデータはModel側で取得するようにした
-                                    SpotColorListItemModel item = new SpotColorListItemModel((PropDict)((object[])aryOrigin.item)[i], tintCurveName);
+                                    SpotColorListItemModel item = new SpotColorListItemModel((PropDict)aryOrigin.item[i], tintCurveName);
                                     // Items whose name is empty are dropped from both collections.
                                     if (!string.Empty.Equals(item.SpotColorName))
                                     {
@@ -342,7 +342,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                 if (ret == ServiceResult.OK)
                                                 {
                                                     // リソース配列から田を格納するTintCurveNameを取得する
-                                                    string tintCurveName = ((PropDict)((object[])arry.item)[0]).Get<string>("TintCurveName");
+                                                    string tintCurveName = ((PropDict)arry.item[0]).Get<string>("TintCurveName");
 
                                                     model.SpotColorCurrentCollection.Clear();
                                                     model.SpotColorOriginCollection.Clear();
@@ -351,7 +351,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                                                     for (int i = 1; i < arry.Length; i++)
                                                     {
                                                         // ItemModel内でPropDictから格納するべきデータはModel側で取得するようにした
-                                                        SpotColorListItemModel item = new SpotColorListItemModel((PropDict)((object[])arry.item)[i], tintCurveName);
+                                                        SpotColorListItemModel item = new SpotColorListItemModel((PropDict)arry.item[i], tintCurveName);
                                                         if (!string.Empty.Equals(item.SpotColorName))
                                                         {
                                                             model.SpotColorCurrentCollection.Add(item);
@@ -678,7 +678,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // カテゴリ情報用のPropDictコレクションを取得し、コレクション初期化用のLambda式を用いて
                         // SpotColorCategoryItemModelコレクションを初期化する
                         // なお、この時先頭要素は先ほど追加したカテゴリ情報（全てが格納されている状態）なので格納しない
-                        IEnumerable<SpotColorCategoryItemModel> spotColorNameList = ((object[])array.item).Select(x => new SpotColorCategoryItemModel((PropDict)x));
+                        IEnumerable<SpotColorCategoryItemModel> spotColorNameList = array.item.Select(x => new SpotColorCategoryItemModel((PropDict)x));
 
                         int categoryLoopIndex = 0;
                         foreach (SpotColorCategoryItemModel model in spotColorNameList)

@@ -297,7 +297,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             set
             {
                 // Only a different list instance is stored. No change notice is raised.
-                if ((object)value != (object)this._selectedListItems)
+                if (value != _selectedListItems)
                 {
                     this._selectedListItems = value;
                 }
@@ -443,7 +443,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             ColorUtils.CMYKtoRGB(OutC, OutM, OutY, OutK, out red, out green, out blue);
 
             // Assign the R, G, B value.
-            colorValue.A = (byte)COLOR_VALUE_255;
+            colorValue.A = COLOR_VALUE_255;
             colorValue.R = (byte)red;
             colorValue.G = (byte)green;
             colorValue.B = (byte)blue;
@@ -492,7 +492,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             item.OutColorValues = OutColor;
 
             // item was created above, so it is never null here, and this branch always runs.
-            if ((object)item != null)
+            if (item != null)
             {
                 indexItem = 0;
                 // isLast is true when an entry with the same original name already exists.
@@ -541,7 +541,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         void AddDataToCollection(ColorReplacementListItemModel item)
         {
-            if ((object)item != null)
+            if (item != null)
             {
                 Replacements.Add(item);
             }
@@ -599,7 +599,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         private void DeleteReplacementItem(ColorReplacementListItemModel item)
         {
-            if ((object)item != null)
+            if (item != null)
             {
                 DeleteItemData(item);
             }
@@ -612,7 +612,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         private void DisplayReplaceSetting(ColorReplacementListItemModel item)
         {
-            if ((object)item != null)
+            if (item != null)
             {
                 // The original color is rebuilt from stored RGB, so its CMYK may differ slightly
                 // from the library's own values.
@@ -690,17 +690,17 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             // the same name under the current output type.
             for (var i = 0; i < _model.AllOriginData.Length; i++)
             {
-                String originalName = ((PropDict)((object[])_model.AllOriginData.item)[i]).Get<string>("OriginalName");
+                String originalName = ((PropDict)_model.AllOriginData.item[i]).Get<string>("OriginalName");
                 var list = Replacements.Where(x => x.OriginalName.Equals(originalName)).FirstOrDefault();
                 if (list == null)
                 {
-                    ColorReplacementListItemModel item = new ColorReplacementListItemModel((PropDict)((object[])_model.AllOriginData.item)[i]);
+                    ColorReplacementListItemModel item = new ColorReplacementListItemModel((PropDict)_model.AllOriginData.item[i]);
                     item.IsFromColorReplace = false;
                     item.InType = ColorType.Spot;
-                    item.OriginalName = ((PropDict)((object[])_model.AllOriginData.item)[i]).Get<string>("OriginalName");
+                    item.OriginalName = ((PropDict)_model.AllOriginData.item[i]).Get<string>("OriginalName");
                     keyList.Add(item.OriginalName);
                     item.OutType = (ColorType)Int32.Parse(OutType);
-                    item.SpotName = ((PropDict)((object[])_model.AllOriginData.item)[i]).Get<string>("OriginalName");
+                    item.SpotName = ((PropDict)_model.AllOriginData.item[i]).Get<string>("OriginalName");
                     valueList.Add(item.SpotName);
                 }
 
@@ -726,10 +726,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 // whenever it is not null.
                 if (result == ServiceResult.OK.ToString())
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }
 
-                if ((object)dict != null)
+                if (dict != null)
                 {
                     string PreviewColor = ((PropDict)dict).Get<string>("PreviewColor");
                     // In these four locales the decimal mark is a comma, so commas between
@@ -759,10 +759,10 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             {
                 if (result == ServiceResult.OK.ToString())
                 {
-                    ((Window)factory.DialogView).Close();
+                    factory.DialogView.Close();
                 }
 
-                if ((object)dict != null)
+                if (dict != null)
                 {
                     string PreviewColor = ((PropDict)dict).Get<string>("PreviewColor");
                     if (AppSettings.Current.CurrentLocale == "de-DE" ||
@@ -814,7 +814,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                         // removed row.
                         this.InitValue();
                         SetOutputResultChars();
-                        ((DialogModel)Model).Load(
+                        Model.Load(
                                    completed =>
                                    {
                                    });
@@ -825,7 +825,7 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
 
         public bool DeleteCanExcute(object parameter)
         {
-            return (object)this.SelectedItem != null;
+            return SelectedItem != null;
         }
 
         public void AddExtractSpotColorAllExecute(object parameter)

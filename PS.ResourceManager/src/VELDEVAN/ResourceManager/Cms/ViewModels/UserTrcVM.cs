@@ -630,12 +630,12 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             if (_model.UserTrcFactory.PageFrom == WHERE_FROM_ENUM.RASTERIMAGEVIEWER || _model.UserTrcFactory.PageFrom == WHERE_FROM_ENUM.JOBPROPERTY)
             {
                 var pageFrom = PageFrom.RASTERIMAGEVIEW;
-                factory = new UserTrcPropFactory((ShowPageKind)pageKind, pageFrom, name, (ColorResourceListItemModel)((ColorResourceManagerVM)this).SelectedItem, null, false);
+                factory = new UserTrcPropFactory((ShowPageKind)pageKind, pageFrom, name, (ColorResourceListItemModel)this.SelectedItem, null, false);
             }
             else
             {
                 var pageFrom = PageFrom.USERTRC;
-                factory = new UserTrcPropFactory((ShowPageKind)pageKind, pageFrom, name, (ColorResourceListItemModel)((ColorResourceManagerVM)this).SelectedItem, null, false);
+                factory = new UserTrcPropFactory((ShowPageKind)pageKind, pageFrom, name, (ColorResourceListItemModel)this.SelectedItem, null, false);
             }
             factory.TrcModel = _model;
             factory.ShowDialog((result, dict) =>

@@ -12,7 +12,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // SaveFileName exists only after InitializeComponent, so this call must precede
             // configuring the box.
             InitializeComponent();
-            ((System.Windows.Controls.TextBox)this.SaveFileName).MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
+            SaveFileName.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
 
             // Both filters hook the box's text changes; the Windows file-name character filter is
             // registered before the multi-byte filter.

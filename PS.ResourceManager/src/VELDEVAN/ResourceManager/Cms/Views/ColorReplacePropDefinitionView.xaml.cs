@@ -11,7 +11,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
 			// InitializeComponent must run first, since SpotNameText is only assigned once the
 			// XAML is loaded.
 			this.InitializeComponent();
-			((System.Windows.Controls.TextBox)this.SpotNameText).MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
+			SpotNameText.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
 			var tiFilter = new TextInputFilter();
 			// The filter hooks text changes on the same box, so typed or pasted spot names are
 			// filtered as well as length-capped.

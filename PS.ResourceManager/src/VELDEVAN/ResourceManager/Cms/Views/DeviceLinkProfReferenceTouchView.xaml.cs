@@ -46,7 +46,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             {
                 // At least three tabs are needed, or RemoveAt(2) throws. A second Loaded event
                 // removes whichever tab has moved into index 2.
-                this.DeviceLinkReferenceDialogTouchTab.Items.RemoveAt((int)DEVICELINKREFERENCETONER);
+                this.DeviceLinkReferenceDialogTouchTab.Items.RemoveAt(DEVICELINKREFERENCETONER);
                 // The selection is reset so it does not point at the removed tab or past the end
                 // of the list.
                 this.DeviceLinkReferenceDialogTouchTab.SelectedIndex = DEVICELINKREFERENCEKCOLOR;

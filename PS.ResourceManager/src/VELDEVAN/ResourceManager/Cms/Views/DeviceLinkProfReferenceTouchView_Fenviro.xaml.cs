@@ -45,7 +45,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             {
                 // RemoveAt(2) requires at least three tabs and throws otherwise. It must run
                 // before the width loop, so only the remaining tabs are sized.
-                this.DeviceLinkReferenceDialogTouchTab.Items.RemoveAt((int)DEVICELINKREFERENCETONER);
+                this.DeviceLinkReferenceDialogTouchTab.Items.RemoveAt(DEVICELINKREFERENCETONER);
                 this.DeviceLinkReferenceDialogTouchTab.SelectedIndex = DEVICELINKREFERENCEKCOLOR;
                 for (int i = 0; i < this.DeviceLinkReferenceDialogTouchTab.Items.Count; i++)
                 {

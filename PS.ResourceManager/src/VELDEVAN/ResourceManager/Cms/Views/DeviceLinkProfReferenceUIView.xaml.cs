@@ -42,7 +42,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             {
                 // RemoveAt(2) throws if fewer than three tabs exist, and it runs again on every
                 // Loaded event.
-                this.DeviceLinkReferenceDialogUITab.Items.RemoveAt((int)DEVICELINKREFERENCETONER);
+                this.DeviceLinkReferenceDialogUITab.Items.RemoveAt(DEVICELINKREFERENCETONER);
                 this.DeviceLinkReferenceDialogUITab.SelectedIndex = DEVICELINKREFERENCEKCOLOR;
             }
         }

@@ -252,7 +252,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                     point.Y = ThumbnailCurvesHeight - yValue - ThumbnailCurvesHeight / 2;
                     lineY.Points.Add(point);
 
-                    point.X = (double)ThumbnailCurvesWidth;
+                    point.X = ThumbnailCurvesWidth;
                     point.Y = ThumbnailCurvesHeight - yValue - ThumbnailCurvesHeight / 2;
                     lineY.Points.Add(point);
                 }
@@ -261,7 +261,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                     point.X = 0.0;
                     point.Y = ThumbnailCurvesHeight - yValue;
                     lineY.Points.Add(point);
-                    point.X = (double)ThumbnailCurvesWidth;
+                    point.X = ThumbnailCurvesWidth;
                     point.Y = ThumbnailCurvesHeight - yValue;
                     lineY.Points.Add(point);
                 }
@@ -309,7 +309,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         /// </summary>
         private double SetpolyXLine(double xLineCoordinate, int xMaxLineCoordinate)
         {
-            return (this.ThumbnailCurvesWidth * (xLineCoordinate / (double)xMaxLineCoordinate));
+            return (this.ThumbnailCurvesWidth * (xLineCoordinate / xMaxLineCoordinate));
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         public RasterImagePrintView()
 		{
 			InitializeComponent();
-			((UIElement)Copies).KeyDown += CopiesKeyDown;
+			Copies.KeyDown += CopiesKeyDown;
 
 			var pageRangeFormatFilter = new PageRangeFormatFilter();
 			pageRangeFormatFilter.AddTextChangedEventHander(Pages);
@@ -31,8 +31,8 @@ namespace VELDEVAN.ResourceManager.Cms.Views
 		/// </summary>
 		private void RasterImagePrintView_Loaded(object sender, RoutedEventArgs e)
 		{
-			((NumericUpDown)Copies).ValueTextBox.MaxLength = 4;
-			((NumericUpDown)Copies).ValueTextBox.Padding = new Thickness(12, 0, 12, 0);
+			Copies.ValueTextBox.MaxLength = 4;
+			Copies.ValueTextBox.Padding = new Thickness(12, 0, 12, 0);
 		}
 	}
 }

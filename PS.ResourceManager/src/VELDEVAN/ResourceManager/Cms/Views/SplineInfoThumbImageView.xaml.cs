@@ -52,7 +52,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         /// leaving margin above and below the 0 to 100 output range.
         /// </summary>
         public static readonly DependencyProperty CanvasXMaxValueProperty =
-         (DependencyProperty)Register("CanvasXMaxValue", 100, null);
+         Register("CanvasXMaxValue", 100, null);
         public int CanvasXMaxValue
         {
             get { return (int)GetValue(CanvasXMaxValueProperty); }
@@ -60,7 +60,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         }
 
         public static readonly DependencyProperty CanvasXMinValueProperty =
-         (DependencyProperty)Register("CanvasXMinValue", 0, null);
+         Register("CanvasXMinValue", 0, null);
         public int CanvasXMinValue
         {
             get { return (int)GetValue(CanvasXMinValueProperty); }
@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         }
 
         public static readonly DependencyProperty CanvasYMaxValueProperty =
-        (DependencyProperty)Register("CanvasYMaxValue", 130, null);
+        Register("CanvasYMaxValue", 130, null);
         public int CanvasYMaxValue
         {
             get { return (int)GetValue(CanvasYMaxValueProperty); }
@@ -76,7 +76,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         }
 
         public static readonly DependencyProperty CanvasYMinValueProperty =
-        (DependencyProperty)Register("CanvasYMinValue", -20, null);
+        Register("CanvasYMinValue", -20, null);
         public int CanvasYMinValue
         {
             get { return (int)GetValue(CanvasYMinValueProperty); }
@@ -88,7 +88,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         /// when computing canvasIntervalValue. The defaults are 65 and 25, a ratio of 2.6.
         /// </summary>
         public static readonly DependencyProperty CanvasIntervalValueProperty =
-         (DependencyProperty)Register("CanvasIntervalValue", 65.0, null);
+         Register("CanvasIntervalValue", 65.0, null);
         public double CanvasIntervalValue
         {
             get { return (double)GetValue(CanvasIntervalValueProperty); }
@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         }
 
         public static readonly DependencyProperty XOrYIntervalValueProperty =
-         (DependencyProperty)Register("XOrYIntervalValue", 25.0, null);
+         Register("XOrYIntervalValue", 25.0, null);
         public double XOrYIntervalValue
         {
             get { return (double)GetValue(XOrYIntervalValueProperty); }
@@ -300,7 +300,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // the defaults (65 / 25 * -20 = -52) this is ThumbnailCurvesHeight + 10.4 - 52, so a
             // larger ThumbnailCurvesHeight shifts it by the same amount.
             double canvasIntervalValue = this.ThumbnailCurvesHeight + increment + this.CanvasIntervalValue / this.XOrYIntervalValue * this.CanvasYMinValue;  //计算放大而偏离坐标原点的值
-            CurvePoints = curveAry.GetBSplinePointData(PointData, ref ControlPoints, (double)this.CanvasXMaxValue, (double)this.CanvasYMaxValue,
+            CurvePoints = curveAry.GetBSplinePointData(PointData, ref ControlPoints, CanvasXMaxValue, CanvasYMaxValue,
                                                         this.CanvasYMaxValue, this.CanvasYMinValue, ThumbnailPointsWidth, canvasIntervalValue,
                                                         this.ThumbnailCurvesHeight, this.ThumbnailMaxNumPoints, this.CanvasXAndYRatioValue);
             //获取控制点

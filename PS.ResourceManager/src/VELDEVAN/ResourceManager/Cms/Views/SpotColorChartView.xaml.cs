@@ -26,7 +26,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             if (DataContext is SpotColorChartVM vm)
             {
                 string keyword = searchTextBox.Text;
-                ((SpotColorChartVM)vm).FilteredList.SearchKeyword = keyword;
+                vm.FilteredList.SearchKeyword = keyword;
             }
         }
     }

@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             if (DataContext is SpotColorHalftoneManagerVM vm)
             {
                 string keyword = searchTextBox.Text;
-                ((SpotColorHalftoneManagerVM)vm).FilteredList.SearchKeyword = keyword;
+                vm.FilteredList.SearchKeyword = keyword;
             }
         }
 
@@ -53,7 +53,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         {
             if (DataContext is SpotColorHalftoneManagerVM vm)
             {
-                ((SpotColorHalftoneManagerVM)vm).SetSelectedItems(FilesDataGrid.SelectedItems);
+                vm.SetSelectedItems(FilesDataGrid.SelectedItems);
             }
         }
     }

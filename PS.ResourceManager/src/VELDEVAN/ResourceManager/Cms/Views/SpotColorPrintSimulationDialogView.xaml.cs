@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
         /// </summary>
         private void SpotColorPrintSimulationDialogView_Loaded(object sender, RoutedEventArgs e)
         {
-            ((DataGrid)((VELDEVAN.Controls.DataGrid)this.ColorList.FindName("ColorList"))).Columns[2].Visibility = Visibility.Collapsed;
+            ((VELDEVAN.Controls.DataGrid)this.ColorList.FindName("ColorList")).Columns[2].Visibility = Visibility.Collapsed;
             ((MenuItem)((VELDEVAN.Controls.ContextMenu)this.ColorList.FindName("ColorAjustMenu")).Items[0]).Visibility = Visibility.Collapsed;
             ((MenuItem)((VELDEVAN.Controls.ContextMenu)this.ColorList.FindName("ColorAjustMenu")).Items[1]).Visibility = Visibility.Collapsed;
         }

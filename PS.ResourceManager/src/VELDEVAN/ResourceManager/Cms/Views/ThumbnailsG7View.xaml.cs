@@ -523,7 +523,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                 {
                     // The cast assumes ObservableCollectionWithSort derives from
                     // ObservableCollection.
-                    this.SetThumbnailPolyLine(key, (ObservableCollection<ControlPointItem>)this.AllItemsSource[key]);
+                    this.SetThumbnailPolyLine(key, this.AllItemsSource[key]);
                 }
             }
         }
@@ -634,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // nothing is drawn. The control points that were passed in are used later for the
             // markers.
             var newPoints = new CurveAlgorithm().GetBSplinePointData(PointData, ref points, CoordinateEnd, CoordinateEnd, CoordinateEnd, CoordinateStart,
-                    ThumbnailPointsWidth, ThumbnailPointsWidth, ThumbnailPointsWidth, (double)ThumbnailMaxNumPoints, CanvasXAndYRatioValue);
+                    ThumbnailPointsWidth, ThumbnailPointsWidth, ThumbnailPointsWidth, ThumbnailMaxNumPoints, CanvasXAndYRatioValue);
 
             if (newPoints == null)
             {
@@ -691,7 +691,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
                         // so the part outside the plot is not connected.
                         if ((newPoints[i].OutValue * multiple >= ThumbnailCurvesWidth))
                         {
-                            var point = new Point((newPoints[i].InValue - moveDx) * multiple, (double)ThumbnailCurvesWidth);
+                            var point = new Point((newPoints[i].InValue - moveDx) * multiple, ThumbnailCurvesWidth);
                             polyline.Points.Add(point);
                             polyline.Stroke = new SolidColorBrush(rectColor);
                             polyline.StrokeThickness = penThickness;

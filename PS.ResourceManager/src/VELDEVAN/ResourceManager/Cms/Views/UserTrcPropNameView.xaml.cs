@@ -10,7 +10,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             // Named fields such as Profilename exist only after InitializeComponent, so the length
             // limits and filters must be set after it.
             InitializeComponent();
-            ((System.Windows.Controls.TextBox)this.Profilename).MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
+            Profilename.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
 
             TextInputFilter filter = new TextInputFilter();
             // Only the name filter blocks Windows-forbidden characters; the comment filter keeps
@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Cms.Views
             filter.ProhibitWinDefaultChars();
             filter.AddTextChangedEventHander(this.Profilename);
 
-            ((System.Windows.Controls.TextBox)this.CommentTextBox).MaxLength = InputFilter.RESOURCE_COMMENT_LETTER_LENGTH;
+            CommentTextBox.MaxLength = InputFilter.RESOURCE_COMMENT_LETTER_LENGTH;
             TextInputFilter filterComment = new TextInputFilter();
             filterComment.AddTextChangedEventHander(this.CommentTextBox);
         }

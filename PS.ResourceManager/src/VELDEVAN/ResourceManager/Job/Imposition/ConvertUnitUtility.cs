@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
         /// </summary>
         public static int PixelToCep(uint size, float resolution)
         {
-            float inch = ((float)size) / resolution;
+            float inch = size / resolution;
             return InternationalPreference.Current.ConvertInchToCep(inch.ToString());
         }
 

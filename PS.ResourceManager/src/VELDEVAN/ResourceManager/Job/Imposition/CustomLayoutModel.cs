@@ -115,7 +115,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
 
         public void UpdateAllProperties()
         {
-            OnPropertyChanged((string)null);
+            OnPropertyChanged(null);
         }
 
         private void NotifyChanged(bool changed)

@@ -143,7 +143,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             InitSelectedFittingMethod();
             InitOptions();
             UpdateItemsEnabled();
-            OnPropertyChanged((string)null);
+            OnPropertyChanged(null);
             completed(true);
         }
 
@@ -1609,7 +1609,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition
             InitSelectedPaperSizeItem();
             InitSelectedFittingMethod();
             BindingObserver.SetMethod(BindingMethod);
-            OnPropertyChanged((string)null);
+            OnPropertyChanged(null);
             LayoutChanged();
         }
 

@@ -99,7 +99,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
                 }
 
                 this.CreateDialogView(vm, "InspectionShapeSettingView", callerback);
-                ((ChildWindow)this.DialogView).Closed += (sender, e) =>
+                DialogView.Closed += (sender, e) =>
                 {
                     vm.ShapeSettingWindowClose(sender, e);
                 };

@@ -408,7 +408,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment
             {
                 var rd = VELDEVAN.Portability.Helper.VisualTreeHelper.FindParent<RadDiagram>(target);
 
-                var rdP = ((Visual)rd).PointToScreen(new Point(0, 0));
+                var rdP = rd.PointToScreen(new Point(0, 0));
                 var tipP = popupBd.PointToScreen(new Point(0, 0));
                 var targetP = target.PointToScreen(new Point(0, 0));
 

@@ -76,8 +76,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             page.Add("FinishSheetDirection", (uint)0);
             page.Add("FinishedSizeWidth", (uint)0);
             page.Add("FinishedSizeHeight", (uint)0);
-            page.Add("OffsetX", (int)0);
-            page.Add("OffsetY", (int)0);
+            page.Add("OffsetX", 0);
+            page.Add("OffsetY", 0);
             // Even page numbers are back pages: 2 and 4 give true, 1 and 3 false.
             page.Add("IsBackPage", pageNo % 2 == 0);
 

@@ -84,7 +84,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 {
                                     // On a service failure the existing items are left as they
                                     // were and false is reported.
-                                    AsyncMessage.ShowErrorMessage((AsyncMessageViewBase.NotifyEventHandler)null, "serviceCall_error");
+                                    AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                                     completed(false);
                                     return;
                                 }
@@ -92,7 +92,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 {
                                     // The query is deferred; the FormItemModel objects are created
                                     // while the loops below enumerate it.
-                                    var itemsets = from itemset in (object[])result.item
+                                    var itemsets = from itemset in result.item
                                                    select new FormItemModel((PropDict)itemset);
                                     Clear();
 

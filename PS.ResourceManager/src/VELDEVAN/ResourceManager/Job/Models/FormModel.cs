@@ -288,7 +288,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 return;
             }
 
-            this._formFactory.SetFactoryProps("", (object)strlistRec);
+            this._formFactory.SetFactoryProps("", strlistRec);
 
             completed(true);
         }

@@ -75,7 +75,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 // Each value is cast directly to the expected type, so a value of any other type
                 // throws InvalidCastException. Keys that are not listed are skipped.
-                switch ((string)member.key)
+                switch (member.key)
                 {
                     case "JobRecListName":
                         JobRecListName = (string)member.val;

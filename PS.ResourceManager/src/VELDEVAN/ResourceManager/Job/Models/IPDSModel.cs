@@ -694,7 +694,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 // the not-selected warning.
                 if (JobRscListSelect != null && JobRscListSelect.DisplayName != string.Empty)
                 {
-                    _factory.SetFactoryProps(null, (object)JobRscListSelect.DisplayName);
+                    _factory.SetFactoryProps(null, JobRscListSelect.DisplayName);
                     completed(true);
                 }
                 else

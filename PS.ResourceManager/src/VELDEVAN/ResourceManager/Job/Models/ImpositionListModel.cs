@@ -70,7 +70,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                             {
                                 // The outer list is projected lazily, so each item model is built
                                 // only when enumerated below, after Clear has emptied the list.
-                                var JobList = ((object[])result.item).Select(x => new ImpositionListItemModel((PropDict)x));                               
+                                var JobList = result.item.Select(x => new ImpositionListItemModel((PropDict)x));                               
                                 Clear();
 
                                 int nIndex = 1;

@@ -2393,7 +2393,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 args.Add(resourceName);
 
                 _impositionFactory.SetFactoryProps("", args);
-                ((Action<bool>)completed)(true);
+                completed(true);
             });
 
         }

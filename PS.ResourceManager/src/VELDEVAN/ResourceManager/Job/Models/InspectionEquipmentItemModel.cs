@@ -18,7 +18,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             foreach (var member in props.item)
             {
-                switch ((string)member.key)
+                switch (member.key)
                 {
                     case "JobRecListName":
                         JobRecListName = (string)member.val;

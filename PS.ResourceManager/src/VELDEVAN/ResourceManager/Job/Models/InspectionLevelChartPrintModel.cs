@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             PropDict props = new PropDict();
             // The chart is always sent to the first device; the id is narrowed to uint and the
             // tray number to byte, so a tray number above 255 wraps.
-            props.Add("IotId", (uint)DeviceInfo.Items[0].Id);
+            props.Add("IotId", DeviceInfo.Items[0].Id);
             // 連料検出グレード設定表サンプル
             props.Add("ChartType", (byte)ChartType.COMM_CHART_INSPECTION_LEVEL_SAMPLE);
 

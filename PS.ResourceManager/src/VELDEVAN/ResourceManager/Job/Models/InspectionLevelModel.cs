@@ -250,7 +250,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 // when names repeat.
                                 foreach (InspectionLevelItemModel item in this._inspectionLevelModel)
                                 {
-                                    InspectionLevelItemModel pageRescouceItem = (InspectionLevelItemModel)item;
+                                    InspectionLevelItemModel pageRescouceItem = item;
                                     if (pageRescouceItem.JobRecListName.Equals(strSelPaperSizeName))
                                     {
                                         this.JobRscListSelect = pageRescouceItem;

@@ -376,7 +376,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         // キャンセル要求送信
                         ServiceLocator.Job.CancelCreateJobResource(type, canceldict, cancelRes =>
                         {
-                            if ((ResourceResult)cancelRes == ResourceResult.OK)
+                            if (cancelRes == ResourceResult.OK)
                             {
                                 // The cancel outcome goes back into the factory as a progress
                                 // status, so the dialog callback above reports it as CANCEL or
@@ -548,7 +548,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                             // キャンセル要求送信
                                             ServiceLocator.Job.CancelCreateJobResource(type, canceldict, cancelRes =>
                                             {
-                                                if ((ResourceResult)cancelRes == ResourceResult.OK)
+                                                if (cancelRes == ResourceResult.OK)
                                                 {
                                                     jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                 }
@@ -585,7 +585,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 // キャンセル要求送信
                                                 ServiceLocator.Job.CancelCreateJobResource(type, canceldict, cancelRes =>
                                                 {
-                                                    if ((ResourceResult)cancelRes == ResourceResult.OK)
+                                                    if (cancelRes == ResourceResult.OK)
                                                     {
                                                         jobresProgressFactory.SetFactoryProps(string.Empty, PROGRESS_STATUS.CEP_JOBRESOURCE_CREATE_CANCEL);
                                                     }

@@ -57,7 +57,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 {
                                     // Select is lazy, so the items are only built inside the
                                     // foreach, after Clear.
-                                    tmplist = ((IEnumerable<object>)result.item).Select(x =>
+                                    tmplist = result.item.Select(x =>
                                         new LCDSListItemModel(((PrintService.PropDict)x)));
                                     Clear();
                                     // Row numbers start at 1 and follow the server order, e.g.

@@ -567,7 +567,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         #region 定数
 
-        private uint DEF_LCDS_SMPL_ROTATE_AUTO = (uint)1;
+        private uint DEF_LCDS_SMPL_ROTATE_AUTO = 1;
 
         private enum _UIServiceUNIT
         {

@@ -167,7 +167,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
             if (JobRscListSelect != null && !string.IsNullOrEmpty(JobRscListSelect.DisplayName))
             {
-                _factory.SetFactoryProps(null, (object)JobRscListSelect.DisplayName);
+                _factory.SetFactoryProps(null, JobRscListSelect.DisplayName);
                 completed(true);
             }
             else

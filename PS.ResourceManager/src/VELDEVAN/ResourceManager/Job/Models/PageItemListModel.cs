@@ -46,7 +46,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
 			// Every element of the array is cast to PropDict, so an element of any other type
 			// throws here.
-			foreach (PropDict item in (object[])array.item)
+			foreach (PropDict item in array.item)
 			{
 				this.Add(new PageItemModel(item, defaultLayout));
 			}

@@ -148,7 +148,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         var pairingSize = MediaSizeInfo.GetPairingSize(sizeType);
                         if (pairingSize != COMM_MEDIA_SIZE.UNDEFINED)
                         {
-                            pairingPaper = collection.FirstOrDefault(x => x.PaperSizeValue == (COMM_MEDIA_SIZE)pairingSize);
+                            pairingPaper = collection.FirstOrDefault(x => x.PaperSizeValue == pairingSize);
                         }
                     }
                 }

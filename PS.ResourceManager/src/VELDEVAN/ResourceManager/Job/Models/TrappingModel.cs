@@ -502,10 +502,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 case 0:
                     // Widths are stored in device units. They are converted to the current user
                     // unit at the 1200 by 1200 mode, then the unit name is added.
-                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Default, 3, "N") + InternationalPreference.Current.CurrentUnit;
+                    strRet = InternationalPreference.Current.ConvertCepToUi2(propitem.TrapWidth_Default, 3, "N") + InternationalPreference.Current.CurrentUnit;
                     break;
                 case 1:
-                    strRet = InternationalPreference.Current.ConvertCepToUi2((int)propitem.TrapWidth_Black, 3, "N") + InternationalPreference.Current.CurrentUnit;
+                    strRet = InternationalPreference.Current.ConvertCepToUi2(propitem.TrapWidth_Black, 3, "N") + InternationalPreference.Current.CurrentUnit;
                     break;
                 case 2:
                     // Codes 0 to 3 map to the four distribution texts.

@@ -676,7 +676,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 {
                                     if (result.Length != 0)
                                     {
-                                        var events = from item in result.item as object[]
+                                        var events = from item in result.item
                                                      let props = item as PropDict
                                                      select new UserRegistmarkItemModel(props);
                                         // Clear runs only after the server answered, so the old

@@ -41,7 +41,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             if (validate())
             {
                 var message = ValidationStrings.ResourceManager.GetString(msgTag);
-                AsyncMessage.ShowMessage((s, e) => { }, AsyncMessageType.Exec, 1, (string)null, "dialog_warn_string", message);
+                AsyncMessage.ShowMessage((s, e) => { }, AsyncMessageType.Exec, 1, null, "dialog_warn_string", message);
                 return false;
             }
             return true;
@@ -62,7 +62,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         private void NotifyWarn()
         {
-            AsyncMessage.ShowMessage((s, e) => { }, AsyncMessageType.Exec, 1, (string)null, "dialog_warn_string", _errorMessage.ToString());
+            AsyncMessage.ShowMessage((s, e) => { }, AsyncMessageType.Exec, 1, null, "dialog_warn_string", _errorMessage.ToString());
         }
     }
 }

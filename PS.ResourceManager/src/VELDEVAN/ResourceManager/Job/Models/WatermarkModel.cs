@@ -171,7 +171,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
             if (prperties.Length != 0)
             {
-                var items = ((object[])prperties.item).Select(x => new WatermarkItemModel((PropDict)x));
+                var items = prperties.item.Select(x => new WatermarkItemModel((PropDict)x));
                 if (waterListModel == null)
                 {
                     waterListModel = new WatermarkListModel(this);
@@ -694,7 +694,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>ListBox와 bing 할 ItemList</summary>
         public WatermarkListModel jobRecList
         {
-            get { return (null != waterListModel) ? waterListModel as WatermarkListModel : null; }
+            get { return (null != waterListModel) ? waterListModel : null; }
             set { waterListModel = value; }
         }
 
@@ -712,7 +712,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 {
                     // When the list is null the count is reported as "0". It is returned as a
                     // string for display.
-                    count = (waterListModel as WatermarkListModel).Count;
+                    count = waterListModel.Count;
                 }
 
                 return count.ToString();

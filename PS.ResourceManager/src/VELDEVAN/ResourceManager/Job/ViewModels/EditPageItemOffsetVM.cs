@@ -22,7 +22,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // The UI value is converted back to internal units and truncated to int, so a
                 // value that does not land on a whole unit loses its fraction on each round trip.
-                this.Model.OffsetX = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.OffsetX = ConvertUnitUtility.UiToCep(value);
             }
         }
 
@@ -34,7 +34,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             }
             set
             {
-                this.Model.OffsetY = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.OffsetY = ConvertUnitUtility.UiToCep(value);
             }
         }
 

@@ -213,7 +213,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             }
             set
             {
-                this.Model.OffsetX = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.OffsetX = ConvertUnitUtility.UiToCep(value);
             }
         }
 
@@ -225,7 +225,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             }
             set
             {
-                this.Model.OffsetY = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.OffsetY = ConvertUnitUtility.UiToCep(value);
             }
         }
 

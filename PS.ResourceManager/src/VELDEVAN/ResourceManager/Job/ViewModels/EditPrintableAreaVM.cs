@@ -68,7 +68,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // The internal value is truncated to int; the notification lets the field show the
                 // stored, rounded value.
-                this.Model.Width = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.Width = ConvertUnitUtility.UiToCep(value);
                 OnPropertyChanged("Width");
             }
         }
@@ -81,7 +81,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             }
             set
             {
-                this.Model.Height = (int)ConvertUnitUtility.UiToCep(value);
+                this.Model.Height = ConvertUnitUtility.UiToCep(value);
                 OnPropertyChanged("Height");
             }
         }

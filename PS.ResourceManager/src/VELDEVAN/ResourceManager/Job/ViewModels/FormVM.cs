@@ -208,7 +208,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			JobResListExportDialogFactory dialog = new JobResListExportDialogFactory(_model.JobRecType);
 			if(view != null)
 			{
-				dialog.ShowDialog((RadGridView)view);
+				dialog.ShowDialog(view);
 			}
 		}
 

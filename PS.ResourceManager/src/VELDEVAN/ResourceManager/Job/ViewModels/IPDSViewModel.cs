@@ -143,7 +143,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         {
             if (this.view != null)
             {
-                new JobResListExportDialogFactory(this._model.JobRecType).ShowDialog((Telerik.Windows.Controls.RadGridView)this.view);
+                new JobResListExportDialogFactory(this._model.JobRecType).ShowDialog(view);
             }
         }
 

@@ -478,7 +478,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             if (this.view != null)
             {
                 // The view is cast to RadGridView; any other view type throws here.
-                exportFactory.ShowDialog((RadGridView)this.view);
+                exportFactory.ShowDialog(view);
             }
             #endregion
         }

@@ -288,13 +288,13 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             Array.Resize(ref _colorThresholdRow, ColorThreshold.Length);
             for (int i = 0; i < ColorThreshold.Length; i++)
             {
-                ColorThresholdRow[i] = ((object[])ColorThreshold.item)[i].ToString();
+                ColorThresholdRow[i] = ColorThreshold.item[i].ToString();
             }
             Array.Resize(ref _sizeThresholdHeader, SizeThreshold.Length);
             for (int j = 0; j < SizeThreshold.Length; j++)
             {
                 // Size headers are shown with one decimal, e.g. 2.5 gives "2.5" and 3 gives "3.0".
-                SizeThresholdHeader[j] = String.Format("{0:f1}", ((object[])SizeThreshold.item)[j]);
+                SizeThresholdHeader[j] = String.Format("{0:f1}", SizeThreshold.item[j]);
             }
 
             var newDetectLevelItems = new ObservableCollection<DetectLevel>();

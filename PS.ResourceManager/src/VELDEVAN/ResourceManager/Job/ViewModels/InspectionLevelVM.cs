@@ -228,7 +228,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // The export factory takes the view as a RadGridView, so this view must be a
                 // Telerik grid.
-                factory.ShowDialog((RadGridView)view);
+                factory.ShowDialog(view);
             }
         }
 

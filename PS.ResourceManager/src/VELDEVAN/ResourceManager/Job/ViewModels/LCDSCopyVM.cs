@@ -78,7 +78,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             }
             set
             {
-                int temp = (int)value;
+                int temp = value;
                 // Assigning only on change avoids rewriting the model with the index it already
                 // holds.
                 if (temp >= 0 && _lcdsCopyModel.JobRecSetIndex != temp)

@@ -398,7 +398,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			if (view != null)
 			{
                 ConsoleLogGenerator.Current.AddLog(ConsoleLogType.SYSD00402, new string[]{}); 
-				CSVexportDialog.ShowDialog((RadGridView)view);
+				CSVexportDialog.ShowDialog(view);
 			}
 		}
 

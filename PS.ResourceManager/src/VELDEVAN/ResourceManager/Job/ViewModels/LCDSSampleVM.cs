@@ -153,13 +153,13 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 		/// </summary>
 		public double ImgOffSetX
         {
-            get { return (double)base.Model.ImgOffSetX / 10.0; }
+            get { return Model.ImgOffSetX / 10.0; }
 			set { base.Model.ImgOffSetX = (UInt32)Math.Round((double)value * 10.0); }
         }
 
 		public double ImgOffSetY
         {
-            get { return (double)base.Model.ImgOffSetY / 10.0; }
+            get { return Model.ImgOffSetY / 10.0; }
             set { base.Model.ImgOffSetY = (UInt32)Math.Round((double)value * 10.0) ; }
         }
 

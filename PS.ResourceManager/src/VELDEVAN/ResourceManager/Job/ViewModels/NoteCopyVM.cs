@@ -48,7 +48,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         {
             get { return _noteCopyModel.JobRecSetIndex; }
             set{
-                int index = (int)value;
+                int index = value;
 
                 // Negative indexes, as a list sends when its selection clears, and unchanged
                 // values are ignored so the model keeps the last valid set.

@@ -129,7 +129,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             // The filtered view wraps the same collection the model holds, so items added or
             // removed through the model show up here without rebuilding it.
-            FilteredList = new FilteredCollection<NoteItemModel>((ObservableCollection<NoteItemModel>)jobRecList);
+            FilteredList = new FilteredCollection<NoteItemModel>(jobRecList);
             // An empty or null keyword matches every item. Otherwise an item matches when the
             // keyword appears anywhere in its name or its comment, compared case-insensitively
             // under the current culture. For example, "abc" matches a name of "XABCY".
@@ -204,7 +204,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // Null print settings are passed, and the tab caption of this resource is used as
                 // the print title.
-                view.Print((PrintSettings)null, resName);
+                view.Print(null, resName);
             }
         }
         #endregion
@@ -222,7 +222,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // The view is cast to a grid here, so this command assumes the attached view is a
                 // RadGridView.
-                exportDialog.ShowDialog((RadGridView)view);
+                exportDialog.ShowDialog(view);
             }
         }
         #endregion

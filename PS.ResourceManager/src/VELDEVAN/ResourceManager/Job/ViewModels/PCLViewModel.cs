@@ -256,7 +256,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             var factory = new JobResListExportDialogFactory(this._model.JobRecType);
             if (this.view != null)
             {
-                factory.ShowDialog((Telerik.Windows.Controls.RadGridView)this.view);
+                factory.ShowDialog(view);
             }
         }
 

@@ -61,7 +61,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         {
             get { return _pageCopyModel.JobRecSetIndex; }
             set{
-                int index = (int)value;
+                int index = value;
 
                 // Negative indexes and repeats are dropped, so a cleared selection in the view
                 // never resets the model.

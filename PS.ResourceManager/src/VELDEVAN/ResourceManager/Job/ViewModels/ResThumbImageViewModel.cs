@@ -516,7 +516,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                 // Rounds up, so 10 items with PageSize 4 give 3 pages. PageSize must be above
                 // zero. With 0 the division yields NaN or infinity, and the cast to int does not
                 // give a usable count.
-                get { return (int)Math.Ceiling((double)TotalItemCount / (double)PageSize); }
+                get { return (int)Math.Ceiling(TotalItemCount / (double)PageSize); }
             }
 
             public bool MoveToFirstPage()

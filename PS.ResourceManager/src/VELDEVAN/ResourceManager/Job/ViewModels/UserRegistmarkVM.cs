@@ -217,7 +217,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
       var loader = new JobResListExportDialogFactory(_model.JobRecType);
       if (this.view != null)
       {
-        loader.ShowDialog((RadGridView)this.view);
+        loader.ShowDialog(view);
       }
     }
 

@@ -228,7 +228,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             // The cast requires the list model to be an ObservableCollection of items. The filter
             // then tracks later additions and removals.
             this.FilteredList =
-                new FilteredCollection<WatermarkItemModel>((ObservableCollection<WatermarkItemModel>)this.jobRecList);
+                new FilteredCollection<WatermarkItemModel>(jobRecList);
             this.FilteredList.FilterAction = (item, kwd) =>
                 {
                     // An empty keyword matches everything. Otherwise name or comment must contain
@@ -280,35 +280,35 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         /// <param name="parameter"></param>
         public override void EditCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ShowEdit();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ShowEdit();
         }
 
         /// <summary> 削除ボタン押下時の動作処理 </summary>
         /// <param name="parameter"></param>
         public override void DeleteCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ShowDelete();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ShowDelete();
         }
 
         /// <summary> コピーボタン押下時の動作処理 </summary>
         /// <param name="parameter"></param>
         public override void CopyCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ShowCopy();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ShowCopy();
         }
 
         /// <summary> 保存ボタン押下時の動作処理 </summary>
         /// <param name="parameter"></param>
         public override void SaveCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ShowSave();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ShowSave();
         }
 
         /// <summary> 読込ボタン押下時の動作処理 </summary>
         /// <param name="parameter"></param>
         public override void LoadCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ShowLoad();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ShowLoad();
         }
 
         /// <summary> テンプレートリスト印刷ボタン押下時の動作処理 </summary>
@@ -332,7 +332,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
             {
                 // The export dialog reads its data straight from the grid, so the grid's current
                 // filter and order apply.
-                factory.ShowDialog((RadGridView)this.view);
+                factory.ShowDialog(view);
             }
         }
 
@@ -340,7 +340,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         /// <param name="parameter"></param>
         public override void RedispCommandExecute(object parameter)
         {
-            (propDlg ?? new WatermarkProps((WatermarkItemModel)this._waterModel.JobRscListSelect, this._waterModel)).ReDisplay();
+            (propDlg ?? new WatermarkProps(_waterModel.JobRscListSelect, this._waterModel)).ReDisplay();
         }
 
 

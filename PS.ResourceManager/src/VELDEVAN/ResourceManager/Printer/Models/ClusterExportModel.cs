@@ -568,7 +568,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             }
 
             PropDict exportInfo = new PropDict();
-            exportInfo.Add("IotId", (uint)this._type);
+            exportInfo.Add("IotId", _type);
             exportInfo.Add("Mode", (uint)iMode);
             exportInfo.Add("ExportPath", fullPath);
             exportInfo.Add("Force", overwrite);

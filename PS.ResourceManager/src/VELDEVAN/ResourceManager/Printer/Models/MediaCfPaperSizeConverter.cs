@@ -37,7 +37,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
 
             // Example: 1.5 with deno 10 gives 1*14400 + 5*14400/10 = 21600, the inverse of CepToUI
             // for that value.
-            return (uint)(temp1 * 14400 + (long)(temp2 * 14400) / deno);
+            return (uint)(temp1 * 14400 + temp2 * 14400 / deno);
         }
     }
 }

@@ -487,7 +487,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             string propName = props.Get<string>(NAME);
             uint sourceType = props.Get<uint>(SOURCETYPE);
             string resourceSet = VELDEVAN.Framework.ResourceSet.ResourceSetInfo.Current.RscSetList.SelectedResourceSet;
-            ServiceLocator.Printer.StkCfResourceListImport((uint)_type, resourceSet, propName, this._MediaComment, props.Get<string>(FULLPATH), bForce, (int)sourceType, (result) =>
+            ServiceLocator.Printer.StkCfResourceListImport(_type, resourceSet, propName, this._MediaComment, props.Get<string>(FULLPATH), bForce, (int)sourceType, (result) =>
             {
                 bRet = result.Get<bool>("bResult");
                 nRet = result.Get<int>("nDetail");

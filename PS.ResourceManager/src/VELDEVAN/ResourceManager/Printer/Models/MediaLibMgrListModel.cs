@@ -533,7 +533,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                             {
                                 this.Clear();
                                 IEnumerable<MediaResourceListItemModel> items =
-                                    from i in (object[])result.item
+                                    from i in result.item
                                     select (new MediaResourceListItemModel(
                                     (PropDict)i)
                                    );
@@ -577,7 +577,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                             this.Clear();
 
                             IEnumerable<MediaResourceListItemModel> items =
-                                from i in (object[])result.item
+                                from i in result.item
                                 select (new MediaResourceListItemModel(
                                 (PropDict)i)
                                );

@@ -219,7 +219,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
             }
             FeederTrayItemModel tray = trays[0];
             PropArray trayList = new PropArray();
-            trayList.Add((uint)tray.Number);
+            trayList.Add(tray.Number);
             ResourceProxy.SetTrayInfoList(iotid, trayList, dict, (PropDict result) =>
             {
                 if (!result.Get<bool>("bResult"))

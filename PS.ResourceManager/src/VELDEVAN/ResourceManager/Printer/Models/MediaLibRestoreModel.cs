@@ -306,7 +306,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models {
                     dict.Add("SelResName", "");
 
                     var sevent = new ServerEvent() {
-                        type = ((PrintServiceEvents)(PrintServiceEvents.MediaLib_Refresh)).ToString(),
+                        type = PrintServiceEvents.MediaLib_Refresh.ToString(),
                         args = dict
                     };
 

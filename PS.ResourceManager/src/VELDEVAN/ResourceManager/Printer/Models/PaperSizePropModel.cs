@@ -265,7 +265,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         // The first add is sent with the force flag false. A clash or a size in
                         // use comes back as an error code, and only after the user answers Yes is
                         // the same list sent again with true.
-                        ServiceLocator.Printer.SetPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list, false, (result) =>
+                        ServiceLocator.Printer.SetPaperSizeList(iot_id, list, false, (result) =>
                         {
                             bRet = result.Get<bool>("bResult");
                             nRet = result.Get<int>("nDetail");
@@ -281,7 +281,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                 // 用紙サイズ強制登録
                                                 ConsoleLogGenerator.Current.AddLog(
                                                             ConsoleLogType.CL_TYPE_RESOURCES_PAPERSIZE_ADD, _paperNewItem.PaperSizeName);
-                                                ServiceLocator.Printer.SetPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list, true,
+                                                ServiceLocator.Printer.SetPaperSizeList(iot_id, list, true,
                                                 (force_result) =>
                                                 {
                                                     bRet = force_result.Get<bool>("bResult");
@@ -388,7 +388,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                 // After a forced add, any failure gets the generic
                                                 // edit error. The failure codes are not told apart
                                                 // here.
-                                                ServiceLocator.Printer.SetPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list, true,
+                                                ServiceLocator.Printer.SetPaperSizeList(iot_id, list, true,
                                                 (force_result) =>
                                                 {
                                                     bRet = force_result.Get<bool>("bResult");
@@ -477,7 +477,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                         // a type 1 entry are compared name to name. A renamed entry is first sent
                         // with false; a name clash then comes back as PP_ERR_INVALID and the user
                         // is asked before the call is repeated with true.
-                        ServiceLocator.Printer.EditPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list_org, (VELDEVAN.PrintService.PropDict)list, (origName.Equals(ChkName)), (result) =>
+                        ServiceLocator.Printer.EditPaperSizeList(iot_id, list_org, list, (origName.Equals(ChkName)), (result) =>
                         {
                             bRet = result.Get<bool>("bResult");
                             nRet = result.Get<int>("nDetail");
@@ -495,7 +495,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                             ConsoleLogType.CL_TYPE_RESOURCES_PAPERSIZE_UPDATE, list.Get<string>("PaperSizeName"));
                                                 // The forced edit sends the same before and after
                                                 // records, with the flag true.
-                                                ServiceLocator.Printer.EditPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list_org, (VELDEVAN.PrintService.PropDict)list, true, 
+                                                ServiceLocator.Printer.EditPaperSizeList(iot_id, list_org, list, true, 
                                                     (force_result) =>
                                                     {
                                                         bRet = force_result.Get<bool>("bResult");
@@ -595,7 +595,7 @@ namespace VELDEVAN.ResourceManager.Printer.Models
                                                 // 用紙サイズ上書き許可して強制変更
                                                 ConsoleLogGenerator.Current.AddLog(
                                                             ConsoleLogType.CL_TYPE_RESOURCES_PAPERSIZE_UPDATE, ChkName);
-                                                ServiceLocator.Printer.EditPaperSizeList(iot_id, (VELDEVAN.PrintService.PropDict)list_org, (VELDEVAN.PrintService.PropDict)list, true,
+                                                ServiceLocator.Printer.EditPaperSizeList(iot_id, list_org, list, true,
                                                     (force_result) =>
                                                     {
                                                         bRet = force_result.Get<bool>("bResult");

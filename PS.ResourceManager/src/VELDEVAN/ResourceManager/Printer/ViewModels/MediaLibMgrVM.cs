@@ -520,7 +520,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
                         return;
                     }
                     PropArray array = res;
-                    object[] cnf = array != null ? array.item as object[] : null;
+                    object[] cnf = array != null ? array.item : null;
                     if (array != null && cnf != null)
                     {
                         foreach (var ary in cnf)

@@ -138,7 +138,7 @@ namespace VELDEVAN.ResourceManager.Printer.Views
                         _exportVM = new PaperSizeExportVM(_exportModel);
                         _exportView = new PaperSizeExportView();
                         dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
-                        this.dialogView.DialogContent = _exportView as UIElement;
+                        this.dialogView.DialogContent = _exportView;
                         this.dialogView.DataContext = _exportVM;
                         this.dialogView.Height = DIALOG_EXPIMP_HEIGHT;
                         this.dialogView.Width = DIALOG_EXPIMP_WIDTH;
@@ -174,7 +174,7 @@ namespace VELDEVAN.ResourceManager.Printer.Views
                         _importVM = new PaperSizeImportVM(_importModel);
                         _importView = new PaperSizeImportView(_importVM);
                         dialogView = new DialogView(DialogViewButtons.OK | DialogViewButtons.Cancel);
-                        this.dialogView.DialogContent = _importView as UIElement;
+                        this.dialogView.DialogContent = _importView;
                         this.dialogView.DataContext = _importVM;
                         this.dialogView.Height = DIALOG_EXPIMP_HEIGHT;
                         this.dialogView.Width = DIALOG_EXPIMP_WIDTH;

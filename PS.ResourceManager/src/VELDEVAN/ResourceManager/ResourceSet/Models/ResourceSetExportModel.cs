@@ -245,14 +245,14 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         Logger.Info("RscSet Backup Success");
 
                         EventHandler dClose = null;
-                        dClose = (EventHandler)((s, e1) =>
+                        dClose = (s, e1) =>
                         {
                             this.Dialog.Closed += (s2, e2) =>
                             {
                                 AsyncMessage.ShowInformationMessage(null, "resourceset_exportsuccess");
                             };
                             this.Dialog.Close();
-                        });
+                        };
 
                         this._pDlg.DialogView.Closed += dClose;
                         this._pDlg.Close();
@@ -334,14 +334,14 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                         // The success message is attached to the owner dialog's
                                         // Closed event so that it appears only after both the
                                         // progress dialog and the owner dialog are gone.
-                                        dClose = (EventHandler)((s, e1) =>
+                                        dClose = (s, e1) =>
                                         {
                                             this.Dialog.Closed += (s2, e2) =>
                                             {
                                                 AsyncMessage.ShowInformationMessage(null, "resourceset_exportsuccess");
                                             };
                                             this.Dialog.Close();
-                                        });
+                                        };
 
                                         // プログレスが出来立ての場合と、クローズ要求中の場合を区別する
                                         if (this._pDlg.DialogView != null && !this._pDlg.IsClosed)

@@ -74,7 +74,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                                    var algorithmArray = dict.Get<PropArray>("Algorithm");
                                    if (algorithmArray != null && algorithmArray.Length > 0)
                                    {
-                                       var algStrValues = ((object[])algorithmArray.item).Select(x => ((uint)x).ToString());
+                                       var algStrValues = algorithmArray.item.Select(x => ((uint)x).ToString());
 
                                        PropDict comboDict = new PropDict();
                                        foreach (string algVal in algStrValues)
@@ -177,12 +177,12 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                                    // (1440 per inch, 25.4 mm per inch). Example: 21000 becomes
                                    // 21000*1440/254 = 119055. The uint product overflows above
                                    // about 2.98 million.
-                                   this.Width = (uint)(dict.Get<uint>("ExternalminSize100X") * 1440 / 254);
+                                   this.Width = dict.Get<uint>("ExternalminSize100X") * 1440 / 254;
                                }
 
                                if (dict.Contains("ExternalminSize100Y"))
                                {
-                                   this.Height = (uint)(dict.Get<uint>("ExternalminSize100Y") * 1440 / 254);
+                                   this.Height = dict.Get<uint>("ExternalminSize100Y") * 1440 / 254;
                                }
                            }
 
@@ -201,7 +201,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                                }
                                else if (arry.item != null)
                                {
-                                   foreach (PropDict dic in (Object[])(arry.item))
+                                   foreach (PropDict dic in arry.item)
                                    {
                                        if (this.OrgTargetFileName == dic.Get<string>("FileName") && dic.Get<uint>("TonerTarget") != (uint)TonerTargetType.None)
                                        {
@@ -448,7 +448,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
                         // its TonerTarget. A non-match leaves the flag unchanged.
                         if (props.Get<PropArray>("arryTargetFile").item != null)
                         {
-                            foreach (PropDict dic in (Object[])(props.Get<PropArray>("arryTargetFile").item))
+                            foreach (PropDict dic in props.Get<PropArray>("arryTargetFile").item)
                             {
                                 if (this.OrgTargetFileName == dic.Get<string>("FileName"))
                                 {

@@ -89,7 +89,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner
 
         protected override void CloseView()
         {
-            ((Window)_spFactory.DialogView).Close();
+            _spFactory.DialogView.Close();
         }
     }
 }

@@ -1005,7 +1005,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.Models
                         PropArray arryTargetFile = props.Get<PropArray>("arryTargetFile");
                         if (arryTargetFile.item != null)
                         {
-                            foreach (PropDict targetFile in (object[])arryTargetFile.item)
+                            foreach (PropDict targetFile in arryTargetFile.item)
                             {
                                 if (this.OrgTargetFileName == targetFile.Get<string>("FileName"))
                                 {

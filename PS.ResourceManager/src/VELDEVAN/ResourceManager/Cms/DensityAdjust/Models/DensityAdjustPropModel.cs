@@ -234,7 +234,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
                 // read. Later changes to that property are not picked up until the cached
                 // collection is replaced, so Load refills this same instance instead of assigning
                 // a new one.
-                var coll = ((object[])DensityAdjustPropertyInformation.item).Select(x => { return new DensityAdjustPropItemModel((PropDict)x); });
+                var coll = DensityAdjustPropertyInformation.item.Select(x => { return new DensityAdjustPropItemModel((PropDict)x); });
                 this._colorCollection.Clear();
                 foreach (var item in coll)
                 {
@@ -296,7 +296,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
             ObservableCollectionWithSort<ControlPointItem> tmp = new ObservableCollectionWithSort<ControlPointItem>();
             // Each array entry must be a PropDict with InValue and OutValue; any other element
             // type throws an InvalidCastException here.
-            var coll = ((object[])array.item).Select(x => { return new ControlPointItem((PropDict)x); });
+            var coll = array.item.Select(x => { return new ControlPointItem((PropDict)x); });
             tmp.Clear();
             foreach (var item in coll)
             {
@@ -387,7 +387,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Models
 
                             // The collection is cleared and refilled instead of replaced, so views
                             // bound to this instance see the loaded curves.
-                            var coll = ((object[])pa.item).Select(x => { return new DensityAdjustPropItemModel((PropDict)x); });
+                            var coll = pa.item.Select(x => { return new DensityAdjustPropItemModel((PropDict)x); });
                             this.Collection.Clear();
                             foreach (var item in coll)
                             {

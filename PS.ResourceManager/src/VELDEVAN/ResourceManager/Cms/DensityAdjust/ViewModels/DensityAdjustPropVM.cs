@@ -937,7 +937,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.ViewModels
                     Logger.Error("Return to the previous edit failed by Other from {0}.", SelectedColorValue);
                     // メッセージ出力
                     // 以前の編集に戻ることができません。システムの管理者にお問い合わせください。
-                    AsyncMessage.ShowErrorMessage((AMRE.NotifyEventHandler)null, "file_edit_error");
+                    AsyncMessage.ShowErrorMessage(null, "file_edit_error");
                 }
 
                 // notify

@@ -17,7 +17,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Views
 
             //****** ▽プロファイル名・説明コメント入力チェック ▽********
             //プロファイル名の最大文字数（文字入力中に最大長を超える入力は行われません）
-            this.ProfileName.MaxLength = (int)TextInputFilter.RESOURCE_NAME_LENGTH;
+            this.ProfileName.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
 
             //プロファイル名の入力フィルターを作成（TextChangedイベント版）
             var profileNameInputFilter = new TextInputFilter();
@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.Cms.DensityAdjust.Views
 
             //******************** 説明コメント入力 ********************
             //説明コメントの最大文字数（文字入力中に最大長を超える入力は行われません）
-            this.CommentTextBox.MaxLength = (int)InputFilter.RESOURCE_COMMENT_LETTER_LENGTH;
+            this.CommentTextBox.MaxLength = InputFilter.RESOURCE_COMMENT_LETTER_LENGTH;
 
             //説明コメントの入力フィルターを作成（TextChangedイベント版）
             var commentInputFilter = new TextInputFilter();

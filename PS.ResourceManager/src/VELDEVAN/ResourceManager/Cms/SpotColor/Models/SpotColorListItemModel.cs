@@ -1040,7 +1040,7 @@ namespace VELDEVAN.ResourceManager.Cms.SpotColor.Models
 
             foreach (PropKeyValue kvp in props.item)
             {
-                switch ((string)kvp.key)
+                switch (kvp.key)
                 {
                     case API_TYPE:
                         Type = (int)kvp.val;

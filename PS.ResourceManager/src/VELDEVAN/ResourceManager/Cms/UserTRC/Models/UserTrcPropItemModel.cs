@@ -34,14 +34,14 @@ namespace VELDEVAN.ResourceManager.Cms.UserTRC.Models
                     case "EditColor":
                         // The double cast through object throws InvalidCastException if the value
                         // is not a string; only a null passes unchanged.
-                        this.EditColor = (string)(object)propKeyValue.val;
+                        this.EditColor = (string)propKeyValue.val;
                         break;
                     case "ColorPoint":
-                        this.ColorPoint = (PropArray)(object)propKeyValue.val;
+                        this.ColorPoint = (PropArray)propKeyValue.val;
                         break;
                     case "PointCollection":
 	                    this.ControlPointCollection =
-		                    (ObservableCollectionWithSort<ControlPointItem>)(object)propKeyValue.val;
+		                    (ObservableCollectionWithSort<ControlPointItem>)propKeyValue.val;
                         break;
                 }
             }

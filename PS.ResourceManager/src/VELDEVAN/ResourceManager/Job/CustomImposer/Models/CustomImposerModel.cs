@@ -2049,7 +2049,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
                 }
             }
             pDict.Add<uint>("PaperSize", (uint)pageSize);
-            pDict.Add<uint>("SheetDirection", (uint)(CommonInfoEnum.COMM_SHEET_DIRECTION)customImposerNewPageModel.SheetDirection);
+            pDict.Add<uint>("SheetDirection", (uint)customImposerNewPageModel.SheetDirection);
 
             ThumbnailPageItemModel newPageItem = new ThumbnailPageItemModel(pDict);
             long targetCount = customImposerNewPageModel.PageNumber + ThumbnailPageItemData.Count;
@@ -2209,7 +2209,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             {
                 if (initialData.Contains(pr.key))
                 {
-                    switch (((object)pr.val).GetType().Name)
+                    switch (pr.val.GetType().Name)
                     {
                         case "Boolean":
                             if (initialData.Get<bool>(pr.key) != saveData.Get<bool>(pr.key)) return true;
@@ -2288,21 +2288,21 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Models
             CustomImposerData.Add<string>("CustomImposerName", customName);
             CustomImposerData.Add<string>("CustomImposerComment", "");
             CustomImposerData.Add<uint>("BookBind", (uint)VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Services.BookBind.CalenderTempleteBookBind.CalenderTempleteBookBind_None);
-            CustomImposerData.Add<uint>("FixedForm", (uint)0x1);
-            CustomImposerData.Add<uint>("SizeWidth", (uint)29700);
-            CustomImposerData.Add<uint>("SizeHeight", (uint)42000);
+            CustomImposerData.Add<uint>("FixedForm", 0x1);
+            CustomImposerData.Add<uint>("SizeWidth", 29700);
+            CustomImposerData.Add<uint>("SizeHeight", 42000);
             CustomImposerData.Add<uint>("BindOrientation", (uint)CommonInfoEnum.COMM_BOOK_ORIENTATION.CENTERBINDING);
             CustomImposerData.Add<uint>("SheetDirection", (uint)CommonInfoEnum.COMM_SHEET_DIRECTION.LANDSCAPE);
-            CustomImposerData.Add<uint>("PageNumber", (uint)0x10);
+            CustomImposerData.Add<uint>("PageNumber", 0x10);
 
             // 20分追加 -Start
             CustomImposerData.Add<bool>("IsTemplateRepeat", false);
-            CustomImposerData.Add<uint>("RepeatPageRange", (uint)0xC8);
+            CustomImposerData.Add<uint>("RepeatPageRange", 0xC8);
             // 20分追加 -End
 
             if (customImposerData == null)
             {
-                CustomImposerData.Add<uint>("MaxPagePattern", (uint)0xC8); // default 200
+                CustomImposerData.Add<uint>("MaxPagePattern", 0xC8); // default 200
             }
             else
             {

@@ -560,7 +560,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
         /// <param name="completed"></param>
         public override void Apply(Action<bool> completed)
         {
-            ((DialogModel)Model).Apply(new Action<bool>((isOK) =>
+            Model.Apply(new Action<bool>((isOK) =>
             {
                 // When the model's apply succeeds, the dialog closes through the base Cancel path
                 // with the caller's callback.

@@ -487,7 +487,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                             thmubTextBox.Width = newWidth;
                             thmubTextBox.Height = newHeight;
                         }
-                        content.Content = (object)thumbImage;
+                        content.Content = thumbImage;
                     }
                     else
                     {
@@ -506,7 +506,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.Views
                             thumbTextBox.Width = newWidth;
                             thumbTextBox.Height = newHeight;
                         }
-                        content.Content = (object)thumbTextBox;
+                        content.Content = thumbTextBox;
                     }
                     newTargetData.ImageAspectRatio = thumbImage.Width / thumbImage.Height;
                     // The item was landscape before rotating, so after the swap it is tall. Only

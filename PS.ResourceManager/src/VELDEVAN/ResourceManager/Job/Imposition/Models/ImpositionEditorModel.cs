@@ -50,8 +50,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             _mgrModel.IsJobProp = true;
             PhysicalPageModel = new ObservableCollection<PhysicalPagePreviewModel>();
             PropsSettingModeDict = new Dictionary<PROPS_SETTING_MODE, string>();
-            PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.LIGHT_USER, (System.Resources.ResourceManager)null));
-            PropsSettingModeDict.Add(PROPS_SETTING_MODE.PROFESSIONAL_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.PROFESSIONAL_USER, (System.Resources.ResourceManager)null));
+            PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.LIGHT_USER, null));
+            PropsSettingModeDict.Add(PROPS_SETTING_MODE.PROFESSIONAL_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.PROFESSIONAL_USER, null));
         }
 
         public ImpositionEditorModel(PropsDialogModel model, string jobRecListName, string jobRecListComment) : this(model, new PropDict(), false)
@@ -83,8 +83,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             UsermarkManager = new UserMarkFileManager(rscSetName);
             CustomLayout = new CustomLayoutModel(UsermarkManager, BindingObserver, SettingObserver);
             PropsSettingModeDict = new Dictionary<PROPS_SETTING_MODE, string>();
-            PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.LIGHT_USER, (System.Resources.ResourceManager)null));
-            PropsSettingModeDict.Add(PROPS_SETTING_MODE.PROFESSIONAL_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.PROFESSIONAL_USER, (System.Resources.ResourceManager)null));
+            PropsSettingModeDict.Add(PROPS_SETTING_MODE.LIGHT_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.LIGHT_USER, null));
+            PropsSettingModeDict.Add(PROPS_SETTING_MODE.PROFESSIONAL_USER, EnumUtility.GetString<PROPS_SETTING_MODE>(PROPS_SETTING_MODE.PROFESSIONAL_USER, null));
             SetEventHandler();
         }
 
@@ -1104,7 +1104,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         private void RefreshResourceList(PropDict dict)
         {
             _mgrModel.orgSelItem = new ImpositionListItemModel(dict);
-            _mgrModel.JobResourceListRefresh((string)null);
+            _mgrModel.JobResourceListRefresh(null);
         }
 
         private void SetJobResourceList(int type, string rscSetName, PropDict dict, bool overwrite, Action<bool> completed, bool listRefresh = false)
@@ -1384,7 +1384,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
                 }
                 // The SYSTEM_DEFAULT set is moved to the front of the list and keeps its relative
                 // order. The other sets keep the order the server returned.
-                List<ResourceSetItemModel> items = ((object[])result.item).Select(i => new ResourceSetItemModel((PropDict)i)).ToList();
+                List<ResourceSetItemModel> items = result.item.Select(i => new ResourceSetItemModel((PropDict)i)).ToList();
                 List<ResourceSetItemModel> defaultItems = items.Where(r => r.ResourceSetName == DEFAULT_RSC_SET_NAME).ToList();
                 if (defaultItems != null && defaultItems.Count > 0)
                 {
@@ -1773,7 +1773,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
         public void UpdateAllProperties()
         {
             UpdateItemsEnabled();
-            this.OnPropertyChanged((string)null);
+            this.OnPropertyChanged(null);
             InitSelectedPaperSizeItem();
             InitSelectedFittingMethod();
         }
@@ -2061,7 +2061,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Models
             {
                 checkKeys.Add(mainKey + "Overwrite");
             }
-            return ((Dictionary<string, object>)dict.ToDictionary())
+            return dict.ToDictionary()
                 .Where(item => checkKeys.Contains(item.Key) && !(bool)item.Value)
                 .ToList();
         }

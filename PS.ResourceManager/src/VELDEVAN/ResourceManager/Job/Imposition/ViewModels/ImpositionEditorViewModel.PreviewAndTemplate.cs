@@ -391,7 +391,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
             {
                 // The model keeps the offset mark as 1 or 0. Only a value of exactly 1 reads back
                 // as true.
-                Model.OffsetMark = value == true ? (uint)1 : (uint)0;
+                Model.OffsetMark = value == true ? 1 : (uint)0;
                 UpdateLayoutPreview();
             }
         }

@@ -125,7 +125,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     return ConvertUnitUtility.CepToUiDot((int)Model.FinishedSizeWidth, 0);
                 }
 
-                return ConvertUnitUtility.CepToUiDouble((double)Model.FinishedSizeWidth, 2);
+                return ConvertUnitUtility.CepToUiDouble(Model.FinishedSizeWidth, 2);
             } 
             set 
             {
@@ -305,7 +305,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.ViewModels
                     return ConvertUnitUtility.CepToUiDot((int)Model.FinishedSizeHeight, 0);
                 }
 
-                return ConvertUnitUtility.CepToUiDouble((double)Model.FinishedSizeHeight, 2);
+                return ConvertUnitUtility.CepToUiDouble(Model.FinishedSizeHeight, 2);
             } 
             set 
             {

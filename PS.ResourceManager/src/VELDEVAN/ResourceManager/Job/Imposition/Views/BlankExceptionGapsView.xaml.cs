@@ -348,7 +348,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 
                 // The direction comes from _vm.SelectedGapDirection, so SelectX or SelectY must
                 // have run before the first edit.
-                var highlightType = (LayoutPropsModel.HighlightType)(_vm.SelectedGapDirection == BlankExceptionGapsVM.GapDirection.X ? LayoutPropsModel.HighlightType.ExceptionGapX : LayoutPropsModel.HighlightType.ExceptionGapY);
+                var highlightType = _vm.SelectedGapDirection == BlankExceptionGapsVM.GapDirection.X ? LayoutPropsModel.HighlightType.ExceptionGapX : LayoutPropsModel.HighlightType.ExceptionGapY;
                 _impVm.SetHighlightSetting(true, highlightType.ToString());
             }
 
@@ -435,7 +435,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
             var type = sender as DataGrid;
             // The direction is read from the last letter of the grid name. Any name not ending in
             // "X" counts as Y.
-            var highlightType = (LayoutPropsModel.HighlightType)(type.Name.Last().ToString().Equals("X") ? LayoutPropsModel.HighlightType.ExceptionGapX : LayoutPropsModel.HighlightType.ExceptionGapY);
+            var highlightType = type.Name.Last().ToString().Equals("X") ? LayoutPropsModel.HighlightType.ExceptionGapX : LayoutPropsModel.HighlightType.ExceptionGapY;
             _impVm.SetHighlightSetting(isGot, highlightType.ToString());
         }
         #region ExceptionGapsListSelection事件

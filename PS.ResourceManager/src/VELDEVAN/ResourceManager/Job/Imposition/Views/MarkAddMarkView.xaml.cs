@@ -55,7 +55,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                     {
                         // The icon property is cast to ImageSource, so it must hold an ImageSource
                         // or null.
-                        BarcodeCutMarkIcon.Source = (ImageSource)vm.BarcodeCutMarkIcon;
+                        BarcodeCutMarkIcon.Source = vm.BarcodeCutMarkIcon;
                     }
                 };
             }

@@ -67,7 +67,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                 if (lb != null && lb.Items != null)
                 {
                     lb.Margin = new Thickness(0, 18, 0, 0);
-                    lb.FontSize = (double)(((System.Windows.Application)Application.Current).Resources["FontSize_Small"]);
+                    lb.FontSize = (double)(Application.Current.Resources["FontSize_Small"]);
 
                     // Items are cast to ListBoxItem here, so this styling assumes the list holds
                     // ListBoxItem instances directly.

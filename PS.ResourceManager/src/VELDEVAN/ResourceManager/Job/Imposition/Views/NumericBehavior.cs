@@ -147,7 +147,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                     parent.LostFocus += parent_LostFocus;
                 }
 
-                var vm = (this.AssociatedObject as FrameworkElement).DataContext;
+                var vm = AssociatedObject.DataContext;
                 if (vm is ImpositionEditorViewModel)
                 {
                     (vm as ImpositionEditorViewModel).Model.PhygicalPageChangedEventHandler += PhygicalPageChanged;
@@ -168,7 +168,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                 element.LostFocus -= parent_LostFocus;
             }
 
-            var vm = (this.AssociatedObject as FrameworkElement).DataContext;
+            var vm = AssociatedObject.DataContext;
             if (vm is ImpositionEditorViewModel)
             {
                 (vm as ImpositionEditorViewModel).Model.PhygicalPageChangedEventHandler -= PhygicalPageChanged;
@@ -182,7 +182,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
         private void PhygicalPageChanged(object sender, EventArgs e)
         {
             // The handler unsubscribes first, so later recalculations do not steal focus again.
-            var vm = (this.AssociatedObject as FrameworkElement).DataContext;
+            var vm = AssociatedObject.DataContext;
             if (vm is ImpositionEditorViewModel)
             {
                 (vm as ImpositionEditorViewModel).Model.PhygicalPageChangedEventHandler -= PhygicalPageChanged;

@@ -234,7 +234,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 				_lcdsPageList = value;
 				// Each element of value.item must be a PropDict; assigning this property rebuilds
 				// ReportList, which also resets the report and page position.
-				this.ReportList = ((IEnumerable<object>)value.item).Select(x => new InspectionReportItemModel((PropDict)x)).ToList();
+				this.ReportList = value.item.Select(x => new InspectionReportItemModel((PropDict)x)).ToList();
 				this.OnPropertyChanged("LcdsPageList");
 			}
 		}
@@ -268,7 +268,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 				// ReportList setter always resets to report 1, page 1; ReportCount is the ReportNo
 				// of the last entry, so the list is expected to be ordered by report. On an empty
 				// list ReportCount and ReportPageCount are set to 0.
-				InspectionReportItemModel lastReportItem = _reportList.LastOrDefault(x => (long)x.ReportNo == this.ReportNo);
+				InspectionReportItemModel lastReportItem = _reportList.LastOrDefault(x => x.ReportNo == this.ReportNo);
 				this.ReportPageCount = lastReportItem != null ? (int)lastReportItem.ReportPageNo : 0;
 			}
 		}

@@ -371,7 +371,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (ieProgressFactory != null)
                 {
                     ieProgressFactory.AutoClose = true;
-                    ((Window)ieProgressFactory.DialogView).Close();
+                    ieProgressFactory.DialogView.Close();
                     ieProgressFactory.AutoClose = false;
                 }
 
@@ -382,7 +382,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) =>
                     {
                         VELDEVAN.Foundation.Logger.Info(String.Format("***** end GetViewableResolution() IE closed."));
-                        ((Window)factory.DialogView).Close();
+                        factory.DialogView.Close();
                     }, GetErrorMessage(result));
                 }
 
@@ -728,7 +728,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 {
                     TRCInfoDict.Set<string>("TempFolderName", LOCAL_IE_PATH);
                 }
-                ServiceLocator.File.GetProfile(TRCInfoDict, (Action<int, long, long>)null, new Action<ServiceResult, string>(download.OnProfileDownloaded));
+                ServiceLocator.File.GetProfile(TRCInfoDict, null, new Action<ServiceResult, string>(download.OnProfileDownloaded));
             }
 
             internal void OnServerPageDataCompleted(object sender, RunWorkerCompletedEventArgs e)

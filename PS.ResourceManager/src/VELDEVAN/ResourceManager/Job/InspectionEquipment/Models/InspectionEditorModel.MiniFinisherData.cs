@@ -76,14 +76,14 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         // as automatic rather than as a user cancel. It is lowered again right
                         // after for the next use of the same progress factory.
                         ieProgressFactory.AutoClose = true;
-                        ((Window)ieProgressFactory.DialogView).Close();
+                        ieProgressFactory.DialogView.Close();
                         ieProgressFactory.AutoClose = false;
                     }
                 }
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); },
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); },
                         GetErrorMessage(pdi.result));
                 }
                 else
@@ -102,7 +102,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             // bit 1 (value 2). For example, outTagInfo 6 gives "110", and that character is "1",
             // so a text tag exists. A value of 0 or 1 yields a one-character string, which has no
             // such bit, and so counts as no text.
-            string tagInfo = Convert.ToString((long)pdi.outTagInfo, 2);
+            string tagInfo = Convert.ToString(pdi.outTagInfo, 2);
             if (tagInfo.Length > 1)
             {
                 if ("1".Equals(tagInfo.Substring(tagInfo.Length - 2, 1)))
@@ -213,7 +213,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(result));
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(result));
                 }
                 return false;
             }
@@ -224,7 +224,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); },
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); },
                         GetErrorMessage(CreateImageResult));
                 }
                 return false;
@@ -448,7 +448,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(pdi.result));
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(pdi.result));
                 }
                 MiniFinisherAsyncResult = false;
                 return;
@@ -465,7 +465,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); },
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); },
                         GetErrorMessage(CreateImageResult));
                 }
                 MiniFinisherAsyncResult = false;
@@ -533,7 +533,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(result));
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(result));
                 }
                 return false;
             }
@@ -546,7 +546,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     // メッセージ表示
-                    AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); },
+                    AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); },
                         GetErrorMessage(CreateImageResult));
                 }
                 return false;
@@ -592,7 +592,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     if (factory.DialogView != null)
                     {
                         // メッセージ表示
-                        AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(result));
+                        AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(result));
                         return false;
                     }
                     else
@@ -609,7 +609,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     if (factory.DialogView != null)
                     {
                         // メッセージ表示
-                        AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(CreateImageResult));
+                        AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(CreateImageResult));
                         return false;
                     }
                     else
@@ -782,7 +782,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         // null, while the engine-failure branch below casts without that check.
                         if (factory.DialogView != null)
                         {
-                            ((Window)factory.DialogView).Close();
+                            factory.DialogView.Close();
                         }
                     }, GetErrorMessage(CreateImageResult));
                     return;
@@ -792,7 +792,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetImageFromImgAnchor failed: Result={0}", result.ToString());
                 //メッセージ表示
-                AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(result));
+                AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(result));
             }
 
         }
@@ -838,7 +838,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (factory.DialogView != null)
                         {
-                            ((Window)factory.DialogView).Close();
+                            factory.DialogView.Close();
                         }
                     }, GetErrorMessage(CreateImageResult));
                     return;
@@ -848,7 +848,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetImageFromTextAnchor failed: Result={0}", result.ToString());
                 //メッセージ表示
-                AsyncMessage.ShowErrorMessage((sendr, ex) => { ((Window)factory.DialogView).Close(); }, GetErrorMessage(result));
+                AsyncMessage.ShowErrorMessage((sendr, ex) => { factory.DialogView.Close(); }, GetErrorMessage(result));
             }
         }
         #endregion

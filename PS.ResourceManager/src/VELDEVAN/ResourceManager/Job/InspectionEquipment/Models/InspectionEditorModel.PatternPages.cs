@@ -1035,7 +1035,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
             // The view is rebuilt and grouped by Title, so that each pattern's items appear under
             // its name. SettingItemList is then raised for the binding.
-            _settingItemList = new ListCollectionView((System.Collections.IList)SettingItemListAll);
+            _settingItemList = new ListCollectionView(SettingItemListAll);
             _settingItemList.GroupDescriptions.Add(new PropertyGroupDescription("Title"));
             OnPropertyChanged("SettingItemList");
         }

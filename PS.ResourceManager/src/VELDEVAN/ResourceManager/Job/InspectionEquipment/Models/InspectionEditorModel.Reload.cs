@@ -388,7 +388,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         // asynchronous and the dialog may already be gone when the user confirms.
                         if (this.factory.DialogView != null)
                         {
-                            ((Window)this.factory.DialogView).Close();
+                            factory.DialogView.Close();
                         }
                     }, GetErrorMessage(-3200));
                 }
@@ -410,7 +410,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                     {
                         if (this.factory.DialogView != null)
                         {
-                            ((Window)this.factory.DialogView).Close();
+                            factory.DialogView.Close();
                         }
                     }, "serviceCall_error");
                 }

@@ -720,7 +720,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         // AutoClose is set only for this Close call and then cleared, so the
                         // dialog's later closes behave as before.
                         this.ieProgressFactory.AutoClose = true;
-                        ((Window)ieProgressFactory.DialogView).Close();
+                        ieProgressFactory.DialogView.Close();
                         this.ieProgressFactory.AutoClose = false;
                     }
                     Logger.Error("PageMoveSaveTrcInfoInTemp Is Failed: JobId={0}, PageNo={1}.", JobId, pageNum);

@@ -216,7 +216,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetTrcFilePath failed: Result={0}", result.ToString());
                 AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                    (factory.DialogView as Window).Close();
+                    factory.DialogView.Close();
                 }, "InspectionEquipment_ImageData_Error");
 
                 return false;
@@ -318,13 +318,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (ieProgressFactory != null)
                 {
                     ieProgressFactory.AutoClose = true;
-                    (ieProgressFactory.DialogView as Window).Close();
+                    ieProgressFactory.DialogView.Close();
                     ieProgressFactory.AutoClose = false;
                 }
                 if (factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                        (factory.DialogView as Window).Close();
+                        factory.DialogView.Close();
                     }, "InspectionEquipment_ImageData_Error");
                 }
                 return false;
@@ -349,13 +349,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (ieProgressFactory != null)
                 {
                     ieProgressFactory.AutoClose = true;
-                    (ieProgressFactory.DialogView as Window).Close();
+                    ieProgressFactory.DialogView.Close();
                     ieProgressFactory.AutoClose = false;
                 }
                 if (factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                        (factory.DialogView as Window).Close();
+                        factory.DialogView.Close();
                     }, "InspectionEquipment_ImageData_Error");
                 }
                 return false;
@@ -379,7 +379,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetTrc failed: Result={0}", ret.ToString());
                 AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                    (factory.DialogView as Window).Close();
+                    factory.DialogView.Close();
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
             }
@@ -396,7 +396,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetCmykCorrection failed: Result={0}", ret.ToString());
                 AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                    (factory.DialogView as Window).Close();
+                    factory.DialogView.Close();
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
             }
@@ -413,7 +413,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherGetWarningFeatureInfo failed: Result={0}", ret.ToString());
                 AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                    (factory.DialogView as Window).Close();
+                    factory.DialogView.Close();
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
             }
@@ -439,7 +439,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
             {
                 Logger.Error("miniFinisherSetCmykCorrection failed: Result={0}", ret.ToString());
                 AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                    (factory.DialogView as Window).Close();
+                    factory.DialogView.Close();
                 }, "InspectionEquipment_ImageData_Error");
                 return false;
             }
@@ -638,7 +638,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                        (factory.DialogView as Window).Close();
+                        factory.DialogView.Close();
                     }, GetErrorMessage(outputData.result));
                 }
 
@@ -657,7 +657,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 if (factory.DialogView != null)
                 {
                     AsyncMessage.ShowErrorMessage((object sendr, AsyncMessageNotifyEventArgs ex) => {
-                        (factory.DialogView as Window).Close();
+                        factory.DialogView.Close();
                     }, GetErrorMessage(CreateImageResult));
                 }
 

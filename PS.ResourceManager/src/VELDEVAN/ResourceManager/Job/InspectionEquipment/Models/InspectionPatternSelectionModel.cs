@@ -279,7 +279,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                 // after i.
                 patternCnt = 0;
                 #region 設定したパターン名に重複がないかチェック
-                foreach (PatternDataItemModel item in ((ObservableCollection<PatternDataItemModel>)this.PatternList))
+                foreach (PatternDataItemModel item in PatternList)
                 {
                     if (patterndataitemmodel.PatternName == item.PatternName)
                     {
@@ -307,7 +307,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
 
                 patternCnt = 0;
                 Boolean repeatFlg = false;
-                foreach (PatternDataItemModel patternData in ((ObservableCollection<PatternDataItemModel>)this.PatternList))
+                foreach (PatternDataItemModel patternData in PatternList)
                 {
 
                     string[] pageValues = patternData.PatternValue.Split(',');

@@ -54,7 +54,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             // its last valid set index.
             set
             {
-                int sel = (int)value;
+                int sel = value;
 
                 // Writes only on a real change, so re-binding the same index does not touch the
                 // model.

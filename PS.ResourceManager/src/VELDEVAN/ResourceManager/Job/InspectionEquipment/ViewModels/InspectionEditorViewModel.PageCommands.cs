@@ -357,7 +357,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                             if (factory.DialogView != null)
                             {
                                 Logger.Error("IE Close");
-                                ((Window)factory.DialogView).Close();
+                                factory.DialogView.Close();
                             }
                         }, Model.GetErrorMessage(-2001));
                     }
@@ -593,7 +593,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                             // appears to tell the dialog the close is not a user cancel.
                             _model.ieProgressFactory.AutoClose = true;
 
-                            ((Window)_model.ieProgressFactory.DialogView).Close();
+                            _model.ieProgressFactory.DialogView.Close();
 
                             _model.ieProgressFactory.AutoClose = false;
 
@@ -683,7 +683,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 _model.ieProgressFactory.AutoClose = true;
 
-                ((Window)_model.ieProgressFactory.DialogView).Close();
+                _model.ieProgressFactory.DialogView.Close();
 
                 _model.ieProgressFactory.AutoClose = false;
             }

@@ -512,10 +512,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     {   //画像をのぞく
                         // Right and bottom edges are rounded to two places before comparing, so
                         // tiny float differences do not flag an area as outside the image.
-                        x = InspectionCommon.Current.RoundNum(shape.X + shape.Width, (uint)2);
-                        y = InspectionCommon.Current.RoundNum(shape.Y + shape.Height, (uint)2);
-                        double _imgW = InspectionCommon.Current.RoundNum(imgW, (uint)2);
-                        double _imgH = InspectionCommon.Current.RoundNum(imgH, (uint)2);
+                        x = InspectionCommon.Current.RoundNum(shape.X + shape.Width, 2);
+                        y = InspectionCommon.Current.RoundNum(shape.Y + shape.Height, 2);
+                        double _imgW = InspectionCommon.Current.RoundNum(imgW, 2);
+                        double _imgH = InspectionCommon.Current.RoundNum(imgH, 2);
                         if ((x > _imgW) || (y > _imgH))
                         {   //エリアがはみでている
                            

@@ -481,12 +481,12 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 // Matches on both report number and page within the report; the model values are
                 // widened to long before comparing with the int properties.
-                InspectionReportItemModel inspectionReportItemModel = this.ReportList.FirstOrDefault<InspectionReportItemModel>((Func<InspectionReportItemModel, bool>)(x => (long)x.ReportNo == this.ReportNo && (long)x.ReportPageNo == this.ReportPageNo));
+                InspectionReportItemModel inspectionReportItemModel = this.ReportList.FirstOrDefault<InspectionReportItemModel>(x => x.ReportNo == this.ReportNo && x.ReportPageNo == this.ReportPageNo);
                 this.PageNo = (int)inspectionReportItemModel.PageNo;
                 // The last entry for the current report gives its page count, so ReportList must
                 // be ordered by page within each report. For example, entries for report 2 with
                 // pages 1, 2, 3 give ReportPageCount 3.
-                this.ReportPageCount = (int)this.ReportList.LastOrDefault<InspectionReportItemModel>((Func<InspectionReportItemModel, bool>)(x => (long)x.ReportNo == this.ReportNo)).ReportPageNo;
+                this.ReportPageCount = (int)this.ReportList.LastOrDefault<InspectionReportItemModel>(x => x.ReportNo == this.ReportNo).ReportPageNo;
             }
             // Every navigation command is refreshed because any single move can change which of
             // them may run, such as enabling Prev once PageNo leaves 1.
@@ -515,8 +515,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 return;
             if (this.ReportList.Count < 1)
                 return;
-            this.PageNo = (int)this.ReportList.FirstOrDefault<InspectionReportItemModel>((Func<InspectionReportItemModel, bool>)(x => (long)x.ReportNo == ReportNo && (long)x.ReportPageNo == ReportPageNo)).PageNo;
-            this.ReportPageCount = (int)this.ReportList.LastOrDefault<InspectionReportItemModel>((Func<InspectionReportItemModel, bool>)(x => (long)x.ReportNo == ReportNo)).ReportPageNo;
+            this.PageNo = (int)this.ReportList.FirstOrDefault<InspectionReportItemModel>(x => x.ReportNo == ReportNo && x.ReportPageNo == ReportPageNo).PageNo;
+            this.ReportPageCount = (int)this.ReportList.LastOrDefault<InspectionReportItemModel>(x => x.ReportNo == ReportNo).ReportPageNo;
         }
 
         /// <summary>

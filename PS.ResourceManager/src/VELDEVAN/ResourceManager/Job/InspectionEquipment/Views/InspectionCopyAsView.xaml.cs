@@ -20,7 +20,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Views
 
             // prohibit characters to be input
             ByteInputFilter inputFilterJobName = new ByteInputFilter();
-            ((ByteInputFilter)inputFilterJobName).ProhibitWinDefaultChars();
+            inputFilterJobName.ProhibitWinDefaultChars();
             inputFilterJobName.AddTextChangedEventHander(this.ProfileName);
 
             // set maximum input of the text box

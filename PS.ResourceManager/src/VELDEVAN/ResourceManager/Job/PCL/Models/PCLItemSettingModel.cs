@@ -36,7 +36,7 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
             {
                 // Returns a fresh copy so edits to the list do not touch the tray list held by the
                 // first device entry; throws if no device is present.
-                return ((SyteRoListModel)DeviceInfo.Items[0].ExceptionPageTray).CopySelf();
+                return DeviceInfo.Items[0].ExceptionPageTray.CopySelf();
             }
         }
 
@@ -95,7 +95,7 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
                 // The casts assume the stored unsigned values fit in int; larger values wrap to
                 // negatives.
                 MediaPaperSizeType = (int)_itemModel.mediaPaperSizeType;
-                MediaPaperSizeName = (string)_itemModel.mediaPaperSizeName;
+                MediaPaperSizeName = _itemModel.mediaPaperSizeName;
                 MediaPaperSizeWidth = (int)_itemModel.mediaPaperSizeWidth;
                 MediaPaperSizeLength = (int)_itemModel.mediaPaperSizeLength;
                 MediaPaperColor = _itemModel.mediaPaperColor.ToString();
@@ -169,13 +169,13 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
             {
                 // Tray 25 needs a named media; an empty name stops the apply and reports failure
                 // so the dialog stays open.
-                if ((uint)TrayUI == 25 && this.MediaName == "")
+                if (TrayUI == 25 && this.MediaName == "")
                 {
                     AsyncMessage.ShowWarningMessageOK(null, "pcl_MediaNotSelectError");
                     completed.Invoke(false);
                     return;   
                 }
-                if ((uint)TrayUI == 200)
+                if (TrayUI == 200)
                 {
                     _itemModel.mediaPaperSizeType = (uint)MediaPaperSizeType;
                     _itemModel.mediaPaperSizeName = MediaPaperSizeName;
@@ -201,7 +201,7 @@ namespace VELDEVAN.ResourceManager.Job.PCL.Models
                 }
                 // Passes the item whether or not the media fields were updated, so the factory
                 // always receives the current tray and media name.
-                _factory.SetFactoryProps((string)null, _itemModel);
+                _factory.SetFactoryProps(null, _itemModel);
                 completed.Invoke(true);
                 return;
             }

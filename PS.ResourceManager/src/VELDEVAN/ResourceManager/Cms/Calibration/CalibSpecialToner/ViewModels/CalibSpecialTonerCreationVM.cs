@@ -78,7 +78,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
         }
         public void CloseDialogView(string name)
         {
-            ((Window)this.Factory.DialogView).Close();
+            Factory.DialogView.Close();
             this.Factory.SetFactoryProps(null, name);
         }
 
@@ -96,7 +96,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
             dict.Set<uint>(PropDictKeys.MesDeviceId, uint.Parse(MesDevice));
             dict.Set<uint>(PropDictKeys.ScreenId, uint.Parse(ScreenType));
             dict.Set<uint>(PropDictKeys.TrayId, SelectedTrayNum);
-            dict.Set<uint>(PropDictKeys.OutputTypeId, (uint)SelectedOutputTrayValue);
+            dict.Set<uint>(PropDictKeys.OutputTypeId, SelectedOutputTrayValue);
             dict.Set<string>(PropDictKeys.ScanAdjustName, this.ScanAdjustFile);
             dict.Set<string>(PropDictKeys.TargetName, this.OrgTargetFileName);
             dict.Set<uint>(PropDictKeys.DensityType, (uint)AppSettings.Current.CurrentStatMode);
@@ -158,7 +158,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
                         // The progress window must be allowed to close before Close is called on
                         // it.
                         progressFactory.IsAutoWindowClose = true;//窗口允许关闭
-                        ((Window)progressFactory.DialogView).Close();
+                        progressFactory.DialogView.Close();
                     }
                     // The calculation result is merged with the sent settings, then colour and
                     // target are overwritten so the results dialog sees the values of this run.
@@ -346,7 +346,7 @@ namespace VELDEVAN.ResourceManager.Cms.Calibration.CalibSpecialToner.ViewModels
                         if (progressFactory != null)
                         {
                             progressFactory.IsAutoWindowClose = true;//窗口允许关闭
-                            ((Window)progressFactory.DialogView).Close();
+                            progressFactory.DialogView.Close();
                         }
                         callback(false, null);
                     }, strError);

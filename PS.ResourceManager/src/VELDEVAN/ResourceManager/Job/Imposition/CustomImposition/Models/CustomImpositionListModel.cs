@@ -86,7 +86,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                                 {
                                     // The query is lazy; items are built only while the loop below
                                     // walks it, after the list has been cleared.
-                                    IEnumerable<CustomImpositionListItemModel> orderedEnumerable = from x in (object[])result.item
+                                    IEnumerable<CustomImpositionListItemModel> orderedEnumerable = from x in result.item
                                                                                                    select new CustomImpositionListItemModel((PropDict)x);
                                     this.Clear();
                                     // IDs restart at 1 on every load, so they are display

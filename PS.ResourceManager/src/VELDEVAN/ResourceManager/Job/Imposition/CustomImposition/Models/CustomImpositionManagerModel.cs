@@ -188,7 +188,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.CustomImposition.Models
                 propArray = (PropArray)obj;
                 if (propArray.Length != 0)
                 {
-                    IEnumerable<CustomImpositionListItemModel> orderedEnumerable = from x in (object[])propArray.item
+                    IEnumerable<CustomImpositionListItemModel> orderedEnumerable = from x in propArray.item
                                                                                    select new CustomImpositionListItemModel((PropDict)x);
                     if (impListModel == null)
                     {

@@ -307,9 +307,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             get
             {
                 var key = getHoleImageKey();
-                if(((Application)Portability.Application.Current).Resources.Contains(key))
+                if(Portability.Application.Current.Resources.Contains(key))
                 {
-                    return (BitmapImage)((Application)Portability.Application.Current).Resources[key];
+                    return (BitmapImage)Portability.Application.Current.Resources[key];
                 }
                 return null;
             }
@@ -381,9 +381,9 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             get
             {
                 var key = getStapleImageKey();
-                if (((Application)Portability.Application.Current).Resources.Contains(key))
+                if (Portability.Application.Current.Resources.Contains(key))
                 {
-                    return (BitmapImage)((Application)Portability.Application.Current).Resources[key];
+                    return (BitmapImage)Portability.Application.Current.Resources[key];
                 }
                 return null;
             }

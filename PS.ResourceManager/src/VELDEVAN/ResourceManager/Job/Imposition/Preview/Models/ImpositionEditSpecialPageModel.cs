@@ -93,7 +93,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     return;
                 }
                 SetOriginalDict(dict);
-                OnPropertyChanged((string)null);
+                OnPropertyChanged(null);
                 completed(true);
             });
         }

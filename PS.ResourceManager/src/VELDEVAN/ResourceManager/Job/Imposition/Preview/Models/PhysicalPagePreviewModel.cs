@@ -423,7 +423,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             {
                 if(_originalDict.Contains("DummyViewBoxWidth"))
                 {
-                    return (double)_originalDict.Get<int>("DummyViewBoxWidth");
+                    return _originalDict.Get<int>("DummyViewBoxWidth");
                 }
 
                 return null;
@@ -453,7 +453,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             {
                 if (_originalDict.Contains("DummyViewBoxHeight"))
                 {
-                    return (double)_originalDict.Get<int>("DummyViewBoxHeight");
+                    return _originalDict.Get<int>("DummyViewBoxHeight");
                 }
 
                 return null;
@@ -719,7 +719,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             ObservableCollection<LogicalItemPreviewModel> listHolder = new ObservableCollection<LogicalItemPreviewModel>();
             if (Contains(PropKey.LogicalItemArray) && Get<PropArray>(PropKey.LogicalItemArray).Length > 0)
             {
-                ((object[])Get<PropArray>(PropKey.LogicalItemArray).item).ToList().ForEach(dct =>
+                Get<PropArray>(PropKey.LogicalItemArray).item.ToList().ForEach(dct =>
                 {
                     LogicalItemPreviewModel model = new LogicalItemPreviewModel((PropDict)dct, bookBind, cropRegiMarkType);
                     model.PageBorderVisibility = pageFrameVisible;
@@ -805,7 +805,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
             bool isGrayScalePage = false;
             foreach (var item in LogicalItems)
             {
-                if ((int)item.ItemType == 0) //Logical page
+                if (item.ItemType == 0) //Logical page
                 {
                     isGrayScalePage = LogicalImageItemList.GetLogicalPageInfo((uint)item.PageNumber).IsGrayScale;
                     break;
@@ -922,10 +922,10 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                 }
             }
             var itemArray = ToPropDict().Get<PropArray>(PropKey.LogicalItemArray);
-            if (itemArray.item != null && ((object[])itemArray.item).ToList().Count > 0)
+            if (itemArray.item != null && itemArray.item.ToList().Count > 0)
             {
                 logInfoSB += "\n  LogicalItemsLayoutInfo:\n";
-                foreach (var item in (object[])itemArray.item)
+                foreach (var item in itemArray.item)
                 {
                     logInfoSB += "    ";
                     foreach (var pair in (item as PropDict).item)
@@ -1122,7 +1122,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
         {
             if (typeDict.Contains(PropKey.HighlightItemArray) && typeDict.Get<PropArray>(PropKey.HighlightItemArray).Length > 0)
             {
-                var hItems = ((object[])typeDict.Get<PropArray>(PropKey.HighlightItemArray).item).ToList();
+                var hItems = typeDict.Get<PropArray>(PropKey.HighlightItemArray).item.ToList();
                 // When gap indexes are supplied, only those 1-based entries are shown. An index of
                 // 0 or one past the end of the list is skipped.
                 if (settingDict.ContainsKey("ExceptionGapIndexs"))
@@ -1152,7 +1152,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.Models
                     var expGaps = typeDict.Get<PropArray>("ExceptionGaps");
                     if (expGaps != null && expGaps.Length > 0)
                     {
-                        ((object[])expGaps.item).ToList().Select(x => HighlightItems[(int)((x as PropDict).Get<uint>("GapIndex")) - 1]).ToList()
+                        expGaps.item.ToList().Select(x => HighlightItems[(int)((x as PropDict).Get<uint>("GapIndex")) - 1]).ToList()
                             .ForEach(x => HighlightItems.Remove(x));
                     }
                 }

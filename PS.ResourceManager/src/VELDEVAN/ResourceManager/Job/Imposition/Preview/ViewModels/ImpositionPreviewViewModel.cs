@@ -483,7 +483,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
 
             double width = wInPt;
 
-            double tmpWidth = (width + 0) * ((double)_itemSizeParcent / 100);
+            double tmpWidth = (width + 0) * (_itemSizeParcent / 100);
 
 
 
@@ -707,7 +707,7 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Preview.ViewModels
             // Lower the resolution by 10 for every full group of four logical pages on the busiest
             // sheet, so dense sheets request smaller images. Example: band value 60 with 9 logical
             // pages gives 60 - (9/4)*10 = 60 - 20 = 40.
-            resolution = resolution - ((int)(maxLogicalImageCount / 4) * 10);
+            resolution = resolution - (maxLogicalImageCount / 4 * 10);
             // The reduction can go below zero for many logical pages; clamp it to MinResolution.
             resolution = resolution < MinResolution ? MinResolution : resolution;
 
