@@ -48,7 +48,7 @@ namespace VELDEVAN.JobProperty
 			// The snapshot is taken once at open time; later changes to the window are not
 			// reflected in BackgroundCapture.
 			_backgroundCapture = new OverlayBackgroundCapture();
-			_backgroundCapture.CaptureRenderImage(this as Window);
+			_backgroundCapture.CaptureRenderImage(this);
 		}
 
 		/// <summary>

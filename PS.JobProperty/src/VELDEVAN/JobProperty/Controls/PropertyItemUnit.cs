@@ -105,7 +105,7 @@ namespace VELDEVAN.JobProperty.Controls
         /// </summary>
         public object Title
         {
-            get { return (object)GetValue(TitleProperty); }
+            get { return GetValue(TitleProperty); }
             set
             {
                 SetValue(TitleProperty, value);
@@ -202,7 +202,7 @@ namespace VELDEVAN.JobProperty.Controls
             DependencyProperty.Register("IsEnabled", typeof(bool), typeof(PropertyItemUnit), new PropertyMetadata(OnIsEnabledPropertyChanged));
         private static void OnIsEnabledPropertyChanged(System.Windows.DependencyObject d, System.Windows.DependencyPropertyChangedEventArgs e)
         {
-            ((d as PropertyItemUnit).titleLabel as VELDEVAN.Controls.Label).IsEnabled = (bool)d.GetValue(PropertyItemUnit.IsEnabledProperty);
+            (d as PropertyItemUnit).titleLabel.IsEnabled = (bool)d.GetValue(PropertyItemUnit.IsEnabledProperty);
         }
 
 
@@ -459,7 +459,7 @@ namespace VELDEVAN.JobProperty.Controls
             else if (this.Title is System.Windows.Controls.Grid)
             {
                 var titleContent = this.Title as System.Windows.Controls.Grid;
-                FindControl(titleContent as DependencyObject);
+                FindControl(titleContent);
             }
             else if (this.Content is System.Windows.Controls.TextBox)
             {

@@ -205,7 +205,7 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 Logger.Error("Calibrationget calib file list failed by Other from {0}", result);
                 // The device path shows a service-call error before reporting failure.
-                AsyncMessage.ShowErrorMessage((VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, "serviceCall_error");
+                AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                 completed(false);
             });
         }
@@ -214,7 +214,7 @@ namespace VELDEVAN.JobProperty.Models
         {
             // Apply is refused with a warning until a file is chosen, and the dialog gets false.
             if(this.SelectedItem == null){
-                AsyncMessage.ShowWarningMessage((VELDEVAN.Framework.Views.AsyncMessageViewBase.NotifyEventHandler)null, 1, "cmykInputProfile_notSelect");
+                AsyncMessage.ShowWarningMessage(null, 1, "cmykInputProfile_notSelect");
                 completed(false);
                 return ;
             }

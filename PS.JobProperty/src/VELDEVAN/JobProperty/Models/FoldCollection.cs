@@ -49,7 +49,7 @@ namespace VELDEVAN.JobProperty.Models
 
                         var value = element.Attribute(XName.Get("Value")).Value;
                         itemModel.Value = value;
-                        itemModel.ItemImage = (System.Windows.Media.Imaging.BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources[
+                        itemModel.ItemImage = (System.Windows.Media.Imaging.BitmapImage)Portability.Application.Current.Resources[
                                 element.Attribute(XName.Get("Icon")).Value];
                         itemModel.Available = true;
 

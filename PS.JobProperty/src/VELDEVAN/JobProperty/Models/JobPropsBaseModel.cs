@@ -237,11 +237,11 @@ namespace VELDEVAN.JobProperty.Models
                 {
                     // The cast assumes that the device's tray list is a SyteRoListModel.
                     // CopySelf gives the screen its own list.
-                    return ((SyteRoListModel)DeviceInfo.Items[0].AutoTraysNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].AutoTraysNoCustom.CopySelf();
                 }
                 if (this.HistoryId == 0)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].AutoTrays).CopySelf();
+                    return DeviceInfo.Items[0].AutoTrays.CopySelf();
                 }
                 return DeviceInfo.Items[0].AllSyteRos;
             }
@@ -257,11 +257,11 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (FavoriteType == JobTemplateType.CustomShortTermTemplate || FavoriteType == JobTemplateType.CustomLongTermTemplate)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].InsertTraysNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].InsertTraysNoCustom.CopySelf();
                 }
                 if (HistoryId == 0)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].InsertTrays).CopySelf();
+                    return DeviceInfo.Items[0].InsertTrays.CopySelf();
                 }
                 return DeviceInfo.Items[0].AllSyteRos;
             }
@@ -277,11 +277,11 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (FavoriteType == JobTemplateType.CustomShortTermTemplate || FavoriteType == JobTemplateType.CustomLongTermTemplate)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].FirstPageTrayNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].FirstPageTrayNoCustom.CopySelf();
                 }
                 if (HistoryId == 0)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].FirstPageTray).CopySelf();
+                    return DeviceInfo.Items[0].FirstPageTray.CopySelf();
                 }
                 return DeviceInfo.Items[0].AllSyteRos;
             }
@@ -297,7 +297,7 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (FavoriteType == JobTemplateType.CustomShortTermTemplate || FavoriteType == JobTemplateType.CustomLongTermTemplate)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].CoverPageJobTrayNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].CoverPageJobTrayNoCustom.CopySelf();
                 }
                 // Unlike the other tray lists, the history check comes before the data-type check,
                 // so a history job gets every sytero even for LCDS. Only new LCDS jobs get
@@ -308,9 +308,9 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (DataType != VELDEVAN.Services.CommonInfoEnum.COMM_INPUT_FILE.COMM_INPUT_LCDS)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].CoverPageJobTray).CopySelf();
+                    return DeviceInfo.Items[0].CoverPageJobTray.CopySelf();
                 }
-                return ((SyteRoListModel)DeviceInfo.Items[0].CoverPageJobTrayLcds).CopySelf();
+                return DeviceInfo.Items[0].CoverPageJobTrayLcds.CopySelf();
             }
         }
 
@@ -324,11 +324,11 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (FavoriteType == JobTemplateType.CustomShortTermTemplate || FavoriteType == JobTemplateType.CustomLongTermTemplate)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].SpecialPageTrayNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].SpecialPageTrayNoCustom.CopySelf();
                 }
                 if (HistoryId == 0)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].SpecialPageTray).CopySelf();
+                    return DeviceInfo.Items[0].SpecialPageTray.CopySelf();
                 }
                 return DeviceInfo.Items[0].AllSyteRos;
             }
@@ -344,11 +344,11 @@ namespace VELDEVAN.JobProperty.Models
                 }
                 if (FavoriteType == JobTemplateType.CustomShortTermTemplate || FavoriteType == JobTemplateType.CustomLongTermTemplate)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].ExceptionPageTrayNoCustom).CopySelf();
+                    return DeviceInfo.Items[0].ExceptionPageTrayNoCustom.CopySelf();
                 }
                 if (HistoryId == 0)
                 {
-                    return ((SyteRoListModel)DeviceInfo.Items[0].ExceptionPageTray).CopySelf();
+                    return DeviceInfo.Items[0].ExceptionPageTray.CopySelf();
                 }
                 return DeviceInfo.Items[0].AllSyteRos;
             }

@@ -213,7 +213,7 @@ namespace VELDEVAN.JobProperty.Models
 
 										if (conflictionArray.Length > 0)
 										{
-											foreach (PropDict dict in conflictionArray.item as object[])
+											foreach (PropDict dict in conflictionArray.item)
 											{
 												// Entries marked NoDisplay=true are left out of both
 												// message texts and do not count toward
@@ -298,7 +298,7 @@ namespace VELDEVAN.JobProperty.Models
                                                             // substitutions. If a substitution targets the same
                                                             // key, the substitution is the value that remains.
                                                             Set(key, val);
-                                                            foreach (PropDict dict in conflictionArray.item as object[])
+                                                            foreach (PropDict dict in conflictionArray.item)
                                                             {
                                                                 if (dict.Contains("Substitution"))
                                                                 {
@@ -453,7 +453,7 @@ namespace VELDEVAN.JobProperty.Models
 					{
 						if (tmpConflictArray.Length > 0)
 						{
-							foreach (PropDict dict in tmpConflictArray.item as object[])
+							foreach (PropDict dict in tmpConflictArray.item)
 							{
 								andConflictArray.Add(dict);
 							}
@@ -463,7 +463,7 @@ namespace VELDEVAN.JobProperty.Models
 
 				if (andConflictArray.Length > 0)
 				{
-					foreach (PropDict dict in andConflictArray.item as object[])
+					foreach (PropDict dict in andConflictArray.item)
 					{
 						_AddConflictDict(parentConflictArray, dict);
 					}
@@ -484,7 +484,7 @@ namespace VELDEVAN.JobProperty.Models
 						isMatched = true;
 						if (tmpConflictArray.Length > 0)
 						{
-							foreach (PropDict dict in tmpConflictArray.item as object[])
+							foreach (PropDict dict in tmpConflictArray.item)
 							{
 								_AddConflictDict(parentConflictArray, dict);
 							}
@@ -1131,7 +1131,7 @@ namespace VELDEVAN.JobProperty.Models
 			string key = dict.Get<string>("Key");
 			if (ary.Length > 0)
 			{
-				foreach (var dict2 in ary.item as object[])
+				foreach (var dict2 in ary.item)
 				{
 					string key2 = ((PropDict)dict2).Get<string>("Key");
 					if (key == key2)

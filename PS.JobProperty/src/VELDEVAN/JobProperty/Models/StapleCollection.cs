@@ -57,7 +57,7 @@ namespace VELDEVAN.JobProperty.Models
                         itemModel.Value = value;
                         // The cast fails with InvalidCastException if the Icon key names a
                         // resource that is not a BitmapImage. A missing key gives null.
-                        itemModel.ItemImage = (System.Windows.Media.Imaging.BitmapImage)((System.Windows.Application)VELDEVAN.Portability.Application.Current).Resources[
+                        itemModel.ItemImage = (System.Windows.Media.Imaging.BitmapImage)Portability.Application.Current.Resources[
                                 element.Attribute(XName.Get("Icon")).Value];
                         itemModel.Available = true;
 

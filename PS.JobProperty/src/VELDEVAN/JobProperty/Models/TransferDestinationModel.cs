@@ -61,7 +61,7 @@ namespace VELDEVAN.JobProperty.Models
                     destList.Clear();
                     for (int i = 0; i < resultArray.Length; i++)
                     {
-                        SaveDestinationItemModel itemModel = new SaveDestinationItemModel((PropDict)((object[])resultArray.item)[i]);
+                        SaveDestinationItemModel itemModel = new SaveDestinationItemModel((PropDict)resultArray.item[i]);
                         destList.Add(itemModel);
                     }
 

@@ -94,7 +94,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             var result = PaperTypeCollection.FirstOrDefault(item => item.Value == PaperTypeUI);
                             if (result != null)
                             {
-                                MediaTypeWeightUI = ((int)result.Weight).ToString();
+                                MediaTypeWeightUI = result.Weight.ToString();
                             }
                         }
                         else
@@ -132,7 +132,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                             var result = PaperTypeCollection.FirstOrDefault(item => item.Value == PaperTypeUI);
                             if (result != null)
                             {
-                                MediaTypeWeightUI = ((int)result.Weight).ToString();
+                                MediaTypeWeightUI = result.Weight.ToString();
                             }
                         }
                         else
@@ -167,7 +167,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                                     MediaTypeInfoItemModel pyMediaTypeInfo = MediaTypeInfoConverter.GetMediaTypeInfo(conMediaType);
                                     if (pyMediaTypeInfo != null)
                                     {
-                                        COMM_MEDIA_WEIGHT mediaPaperTypeWeight = (COMM_MEDIA_WEIGHT)pyMediaTypeInfo.Weight;
+                                        COMM_MEDIA_WEIGHT mediaPaperTypeWeight = pyMediaTypeInfo.Weight;
                                         MediaTypeWeightUI = ((int)mediaPaperTypeWeight).ToString();
                                         Model.MediaTypeUseDevice = (uint)pyMediaTypeInfo.UseDevice;
                                         if (pyMediaTypeInfo.PaperTypeUI == COMM_CONV_MEDIA_TYPE.Bond_Customer)
@@ -201,7 +201,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                                 var result = PaperTypeCollection?.FirstOrDefault(item => item.Value == PaperTypeUI);
                                 if (result != null)
                                 {
-                                    MediaTypeWeightUI = ((int)result.Weight).ToString();
+                                    MediaTypeWeightUI = result.Weight.ToString();
                                 }
                                 else
                                 {

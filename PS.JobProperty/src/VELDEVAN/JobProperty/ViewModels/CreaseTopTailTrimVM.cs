@@ -308,7 +308,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // Selection values arrive as numeric strings from the combo box; a non-numeric
                 // value throws.
-                Model.CreaseMode = (uint)uint.Parse(value);
+                Model.CreaseMode = uint.Parse(value);
             }
         }
 
@@ -334,7 +334,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.CreaseOutputDirection = (uint)uint.Parse(value);
+                Model.CreaseOutputDirection = uint.Parse(value);
             }
         }
 
@@ -355,7 +355,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.CreaseOutputMode = (uint)uint.Parse(value);
+                Model.CreaseOutputMode = uint.Parse(value);
             }
         }
 
@@ -459,7 +459,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreaseDirectionUI(1, (uint)uint.Parse(value));
+                Model.SetCreaseDirectionUI(1, uint.Parse(value));
             }
         }
 
@@ -473,7 +473,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreasePressureLevelUI(1, (uint)uint.Parse(value));
+                Model.SetCreasePressureLevelUI(1, uint.Parse(value));
             }
         }
 
@@ -527,7 +527,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreaseDirectionUI(2, (uint)uint.Parse(value));
+                Model.SetCreaseDirectionUI(2, uint.Parse(value));
             }
         }
 
@@ -539,7 +539,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreasePressureLevelUI(2, (uint)uint.Parse(value));
+                Model.SetCreasePressureLevelUI(2, uint.Parse(value));
             }
         }
 
@@ -600,7 +600,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreaseDirectionUI(3, (uint)uint.Parse(value));
+                Model.SetCreaseDirectionUI(3, uint.Parse(value));
             }
         }
 
@@ -612,7 +612,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreasePressureLevelUI(3, (uint)uint.Parse(value));
+                Model.SetCreasePressureLevelUI(3, uint.Parse(value));
             }
         }
 
@@ -671,7 +671,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreaseDirectionUI(4, (uint)uint.Parse(value));
+                Model.SetCreaseDirectionUI(4, uint.Parse(value));
             }
         }
 
@@ -683,7 +683,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreasePressureLevelUI(4, (uint)uint.Parse(value));
+                Model.SetCreasePressureLevelUI(4, uint.Parse(value));
             }
         }
 
@@ -742,7 +742,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreaseDirectionUI(5, (uint)uint.Parse(value));
+                Model.SetCreaseDirectionUI(5, uint.Parse(value));
             }
         }
 
@@ -754,7 +754,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                Model.SetCreasePressureLevelUI(5, (uint)uint.Parse(value));
+                Model.SetCreasePressureLevelUI(5, uint.Parse(value));
             }
         }
 

@@ -31,7 +31,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// The count is read from the filtered collection, so it reflects only the entries that
         /// match the keyword.
         /// </summary>
-        public string JdeSetCount => ((System.Collections.ObjectModel.Collection<JdeFileItemModel>)FilteredItems).Count.ToString();
+        public string JdeSetCount => FilteredItems.Count.ToString();
 
         public JdeSelectVM(JdeSelectModel model, string selectName = null)
             : base(model)
@@ -46,7 +46,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     // anywhere in the file name, ignoring case, so "ab" matches "xAByz.jde".
                     return string.IsNullOrEmpty(kwd) ? true : (item.FileName.IndexOf(kwd, StringComparison.CurrentCultureIgnoreCase) != -1);
                 };
-            ((System.Collections.ObjectModel.ObservableCollection<JdeFileItemModel>)FilteredItems).CollectionChanged += (s, e) => OnPropertyChanged("JdeSetCount");
+            FilteredItems.CollectionChanged += (s, e) => OnPropertyChanged("JdeSetCount");
 
             if (selectName != null)
             {

@@ -27,7 +27,7 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// The count is read from the filtered collection, so it reflects only the entries that
         /// match the keyword.
         /// </summary>
-        public string JdlSetCount => ((System.Collections.ObjectModel.Collection<JdlFileItemModel>)FilteredItems).Count.ToString();
+        public string JdlSetCount => FilteredItems.Count.ToString();
 
         public JdlSelectVM(JdlSelectModel model, string selectName = null)
             : base(model)
@@ -42,7 +42,7 @@ namespace VELDEVAN.JobProperty.ViewModels
                     // anywhere in the file name, ignoring case.
                     return string.IsNullOrEmpty(kwd) ? true : (item.FileName.IndexOf(kwd, StringComparison.CurrentCultureIgnoreCase) != -1);
                 };
-            ((System.Collections.ObjectModel.ObservableCollection<JdlFileItemModel>)FilteredItems).CollectionChanged += (s, e) => OnPropertyChanged("JdlSetCount");
+            FilteredItems.CollectionChanged += (s, e) => OnPropertyChanged("JdlSetCount");
 
             if (selectName != null)
             {

@@ -464,7 +464,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.GlossControl = value ? (uint)1 : (uint)0;
+                this.Model.GlossControl = value ? 1 : (uint)0;
             }
         }
 
@@ -494,7 +494,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.ShadowTonePriority = value ? (uint)1 : (uint)0;
+                this.Model.ShadowTonePriority = value ? 1 : (uint)0;
             }
         }
 
@@ -932,7 +932,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // The checkbox is inverted against the model: checked stores 0 and unchecked
                 // stores 1.
-                this.Model.MinimumLineWidthBase = value ? (uint)0 : (uint)1;
+                this.Model.MinimumLineWidthBase = value ? 0 : (uint)1;
             }
         }
 
@@ -1025,7 +1025,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.RealtimeToneCorrectionMode = value ? (uint)1 : (uint)0;
+                this.Model.RealtimeToneCorrectionMode = value ? 1 : (uint)0;
             }
         }
 
@@ -1040,7 +1040,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.RealtimeToneCorrectionCorrect = value ? (uint)1 : (uint)0;
+                this.Model.RealtimeToneCorrectionCorrect = value ? 1 : (uint)0;
             }
         }
 
@@ -1245,7 +1245,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.RealtimeToneCorrectionPurgeAction = value ? (uint)1 : (uint)0;
+                this.Model.RealtimeToneCorrectionPurgeAction = value ? 1 : (uint)0;
             }
         }
 
@@ -1369,7 +1369,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.RealtimeAlignmentCorrectionMode = value ? (uint)1 : (uint)0;
+                this.Model.RealtimeAlignmentCorrectionMode = value ? 1 : (uint)0;
             }
         }
 
@@ -1384,7 +1384,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             }
             set
             {
-                this.Model.RealtimeAlignmentCorrectionCorrect = value ? (uint)1 : (uint)0;
+                this.Model.RealtimeAlignmentCorrectionCorrect = value ? 1 : (uint)0;
             }
         }
 

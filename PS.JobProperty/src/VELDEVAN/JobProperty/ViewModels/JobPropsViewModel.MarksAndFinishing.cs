@@ -674,8 +674,8 @@ namespace VELDEVAN.JobProperty.ViewModels
         /// </summary>
         public bool OffsetMark
         {
-            get { return Model.OffsetMark == (uint)1; }
-            set { Model.OffsetMark = value ? (uint)1 : (uint)0; }
+            get { return Model.OffsetMark == 1; }
+            set { Model.OffsetMark = value ? 1 : (uint)0; }
         }
 
         public bool OffsetMarkByFilterControl

@@ -91,7 +91,7 @@ namespace VELDEVAN.JobProperty.ViewModels
             {
                 // The size is shown with zero decimals and the "N" group separators. For example,
                 // 1234567 shows as "1,234,567" under an en-US style format.
-                return InternationalPreference.Current.ConvertNumFormat((double)Model.DataSize, 0, "N");
+                return InternationalPreference.Current.ConvertNumFormat(Model.DataSize, 0, "N");
             }
         }
 

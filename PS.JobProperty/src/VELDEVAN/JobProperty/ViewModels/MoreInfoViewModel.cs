@@ -91,7 +91,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 
         public string DataType
         {
-            get { return EnumUtility.GetString((Services.CommonInfoEnum.COMM_INPUT_FILE)Model.DataType); }
+            get { return EnumUtility.GetString(Model.DataType); }
         }
 
         public string ReaderStartTime

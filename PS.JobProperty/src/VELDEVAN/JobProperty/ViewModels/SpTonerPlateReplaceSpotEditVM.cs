@@ -391,12 +391,12 @@ namespace VELDEVAN.JobProperty.ViewModels
 				if (dict != null)
 				{
 					//SPOT名プレビュー用の文字列を取得
-					string dilogCMYKValues = ((PropDict)(dic)).Get<string>("PreviewColor");
+					string dilogCMYKValues = dic.Get<string>("PreviewColor");
 					// Turns "(c,m,y,k)" into four strings, e.g. "(10,20,0,5)" becomes
 					// ["10","20","0","5"]. Always splits on ',', not COMMA.
 					OriginalColorCMYKList = dilogCMYKValues.Replace(RIGHT_BRACKET, string.Empty).Replace(LEFT_BRACKET, string.Empty).Split(COMMA_COLOR).ToList();
 
-					SpotName = ((PropDict)(dic)).Get<string>("SpotName");
+					SpotName = dic.Get<string>("SpotName");
 
 					// Cleared because the name now comes from the dialog, so Add need not look its
 					// colour up again.
@@ -486,7 +486,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 			if (Replacements.Where(e => e.InValue == item.InValue).FirstOrDefault() != null)
 			{
 				// 重複しているため登録できません。
-				AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK_BTN, "spTonerPlateReplaceSpot_notAdd_msg", new object[] { });
+				AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "spTonerPlateReplaceSpot_notAdd_msg", new object[] { });
 				return;
 			}
 
@@ -518,7 +518,7 @@ namespace VELDEVAN.JobProperty.ViewModels
 					case CHECK_RESULT.OK:
 						return true;
 					case CHECK_RESULT.MAXBYTELENGTH_ERR:
-						AsyncMessage.ShowWarningMessage(null, (int)AsyncMessageButton.OK_BTN, "spTonerPlateReplace_maxbyte_warning", new object[] { });
+						AsyncMessage.ShowWarningMessage(null, AsyncMessageButton.OK_BTN, "spTonerPlateReplace_maxbyte_warning", new object[] { });
 						return false;
 					default:
 						break;

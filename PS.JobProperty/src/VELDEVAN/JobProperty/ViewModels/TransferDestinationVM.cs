@@ -41,9 +41,9 @@ namespace VELDEVAN.JobProperty.ViewModels
 			get
 			{
                 if (!SystemConfiguration.Current.IsFenviroTouch)
-				return (Style)((System.Windows.Application)Application.Current).FindResource("FxDataGridStyle");
+				return (Style)Application.Current.FindResource("FxDataGridStyle");
                 else
-                    return (Style)((System.Windows.Application)Application.Current).FindResource("FxDataGridStyle_Small");
+                    return (Style)Application.Current.FindResource("FxDataGridStyle_Small");
 
 			}
 		}

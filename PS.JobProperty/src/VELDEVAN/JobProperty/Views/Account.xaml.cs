@@ -11,7 +11,7 @@ namespace VELDEVAN.JobProperty.Views
             // The character cap alone would allow over 31 bytes of multi-byte text, so the byte
             // cap is also set.
             AccountText.MaxByteLength = 31;
-            ((System.Windows.Controls.TextBox)AccountText).MaxLength = 31;
+            AccountText.MaxLength = 31;
             ByteInputFilter input = new ByteInputFilter();
             input.AddTextChangedEventHander(AccountText);
         }

@@ -8,7 +8,7 @@ namespace VELDEVAN.JobProperty.Views
         public DestinationTypeResource()
         {
             InitializeComponent();
-            ((System.Windows.Controls.TextBox)ProfileName).MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
+            ProfileName.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
             TextInputFilter winChar = new TextInputFilter();
             // Prohibited characters must be configured before the handler is attached, so the
             // first text change is already checked.

@@ -12,7 +12,7 @@ namespace VELDEVAN.JobProperty.Views
         {
             // Must run first so ImageCalibrationText exists before its length and filter are set.
             InitializeComponent();
-            ((TextBox)ImageCalibrationText).MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
+            ImageCalibrationText.MaxLength = TextInputFilter.RESOURCE_NAME_LENGTH;
 
             // Rejects characters not valid in Windows names while the calibration name is typed.
             TextInputFilter lr_Filter = new TextInputFilter();

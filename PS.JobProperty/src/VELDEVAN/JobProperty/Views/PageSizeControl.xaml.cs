@@ -12,7 +12,7 @@ namespace VELDEVAN.JobProperty.Views
             // configurations keep the margin set in XAML.
             if (SystemConfiguration.Current.IsAltabexTouch)
             {
-                ((System.Windows.FrameworkElement)JobCheck).Margin = new System.Windows.Thickness(0, 8, 0, 0);
+                JobCheck.Margin = new System.Windows.Thickness(0, 8, 0, 0);
             }
         }
     }

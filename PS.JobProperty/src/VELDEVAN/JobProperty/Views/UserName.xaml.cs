@@ -11,7 +11,7 @@ namespace VELDEVAN.JobProperty.Views
             // Both caps are 31: the byte cap binds for multi-byte text, the character cap for
             // single-byte text.
             UserNameText.MaxByteLength = 31;
-            ((System.Windows.Controls.TextBox)UserNameText).MaxLength = 31;
+            UserNameText.MaxLength = 31;
             ByteInputFilter input = new ByteInputFilter();
             input.AddTextChangedEventHander(UserNameText);
         }

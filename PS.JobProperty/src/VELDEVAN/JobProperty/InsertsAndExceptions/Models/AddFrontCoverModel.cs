@@ -45,7 +45,7 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                 if (value == (int)TrayType.COVER && Contains("CoverSide") && this.CoverSide != "0")
                 {
                     String newVaule = string.Format("[{0}] : [{1}]\n", baseModel.GetKeyString("PrintFrontCoverSide"), baseModel.GetKeyValueString<String>("PrintFrontCoverSide", this.CoverSide));
-                    newVaule += string.Format("[{0}] : [{1}]\n", baseModel.GetKeyString("TrayUI"), baseModel.GetKeyValueString<int>("TrayUI", (int)value));
+                    newVaule += string.Format("[{0}] : [{1}]\n", baseModel.GetKeyString("TrayUI"), baseModel.GetKeyValueString<int>("TrayUI", value));
                     String oldVaule = string.Format("[{0}] : [{1}]\n", baseModel.GetKeyString("PrintFrontCoverSide"), baseModel.GetKeyValueString<String>("PrintFrontCoverSide", "0"));
                     // Yes forces the cover side to "0" before the tray is stored; No re-raises the
                     // change notification so the view reverts to the stored tray.
@@ -261,18 +261,18 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
             // A fresh entry is built each time; the add call uses _isNew to tell an insert from a
             // replacement, and special pages are re-sorted afterwards.
             newItem = new SpecialPagesItemModel(new PropDict());
-			(newItem as SpecialPagesItemModel).SpecialPageType = SpecialPageTypeEnum.TYPE_FRONTCOVER;
-			(newItem as SpecialPagesItemModel).CoverSide = CoverSide;
-			(newItem as SpecialPagesItemModel).MediaPaperTypeName = this.MediaPaperTypeName;
+			newItem.SpecialPageType = SpecialPageTypeEnum.TYPE_FRONTCOVER;
+			newItem.CoverSide = CoverSide;
+			newItem.MediaPaperTypeName = this.MediaPaperTypeName;
 
-			ApplyMediaAttrs (newItem as SpecialPagesItemModel);
+			ApplyMediaAttrs (newItem);
 
-			(newItem as SpecialPagesItemModel).FormatAsFrontCoverItem (); 
+			newItem.FormatAsFrontCoverItem (); 
 
 			// Refreshes the cover-side binding after the entry is built.
 			OnPropertyChanged ("CoverSide");
 
-            baseModel.AddFrontCoverPage(newItem as SpecialPagesItemModel, _isNew);
+            baseModel.AddFrontCoverPage(newItem, _isNew);
 
             SortSpecialPages();
 		}

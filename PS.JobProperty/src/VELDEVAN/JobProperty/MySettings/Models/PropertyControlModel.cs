@@ -233,7 +233,7 @@ namespace VELDEVAN.JobProperty.MySettings.Models
             // sends it to the user's server profile along with the logon level and user name.
             if (_vm.Model.OptionKind == PrintOptionKind.Driver || _vm.Model.OptionKind == PrintOptionKind.DropUtility)
             {
-                ((AppSettings)AppSettings.Product).MySettings = displayStr;
+                AppSettings.Product.MySettings = displayStr;
                 completed(true);
             }
             else

@@ -108,7 +108,7 @@ namespace VELDEVAN.JobProperty.MySettings.ViewModels
 
                             if (parameter != null)
                             {
-                                PropertyControlView view = parameter as PropertyControlView;
+                                PropertyControlView view = parameter;
                                 if (view != null)
                                 {
                                     view.ScrollSelectedList();
@@ -145,7 +145,7 @@ namespace VELDEVAN.JobProperty.MySettings.ViewModels
                             if (parameter != null)
                             {
                                 PropertyControlView view =
-                                    parameter as PropertyControlView;
+                                    parameter;
                                 if (view != null)
                                 {
                                     view.ScrollSelectableList();
@@ -169,7 +169,7 @@ namespace VELDEVAN.JobProperty.MySettings.ViewModels
                             MoveCurrentItem(listPosition, listPosition - 1);
                             if (parameter != null)
                             {
-                                PropertyControlView view = parameter as PropertyControlView;
+                                PropertyControlView view = parameter;
                                 if (view != null)
                                 {
                                     view.ScrollSelectedList();
@@ -192,7 +192,7 @@ namespace VELDEVAN.JobProperty.MySettings.ViewModels
                             MoveCurrentItem(listPosition, listPosition + 1);
                             if (parameter != null)
                             {
-                                PropertyControlView view = parameter as PropertyControlView;
+                                PropertyControlView view = parameter;
                                 if (view != null)
                                 {
                                     view.ScrollSelectedList();

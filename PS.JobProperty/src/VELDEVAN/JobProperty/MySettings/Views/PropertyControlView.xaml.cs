@@ -36,7 +36,7 @@ namespace VELDEVAN.JobProperty.MySettings.Views
         /// </summary>
         public void ScrollSelectableList()
         {
-            var sortColumn = PropertyControlGrid.Columns[0] as System.Windows.Controls.DataGridColumn;
+            var sortColumn = PropertyControlGrid.Columns[0];
             PropertyControlViewModel viewModel =
                    DataContext as PropertyControlViewModel;
             if (viewModel != null && viewModel.ListItem != null)

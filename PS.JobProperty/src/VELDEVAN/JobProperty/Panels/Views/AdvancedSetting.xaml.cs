@@ -61,7 +61,7 @@ namespace VELDEVAN.JobProperty.Panels.Views
             {
                 // The ScrollViewer is looked up once inside the tree's visual tree and then reused
                 // on later loads.
-                _scrollViewer = VisualTreeHelper.FindChild<ScrollViewer>((DependencyObject)AdvancedSettingTree);
+                _scrollViewer = VisualTreeHelper.FindChild<ScrollViewer>(AdvancedSettingTree);
             }
             if (_scrollViewer != null)
             {

@@ -284,7 +284,7 @@ namespace VELDEVAN.JobProperty.Summary.Models
             }
 
             // svrColumnSetting stays null on the local path and when no column flag changed.
-            _factory.SetFactoryProps(svrColumnSetting, (object)isUpdateSvr);
+            _factory.SetFactoryProps(svrColumnSetting, isUpdateSvr);
             completed(true);
         }
 

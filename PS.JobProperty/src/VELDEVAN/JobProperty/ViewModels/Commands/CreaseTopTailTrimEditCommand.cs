@@ -297,16 +297,16 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 // size and element 1 the settings.
                 if (propArray.Length == 1)
                 {
-                    _viewModel.Model.SetModifiedDict((propArray.item as object[])[0] as PropDict, true);
+                    _viewModel.Model.SetModifiedDict(propArray.item[0] as PropDict, true);
 
-                    crtlDita = ((propArray.item as object[])[0] as PropDict);
+                    crtlDita = (propArray.item[0] as PropDict);
                 }
                 else
                 {
-                    _viewModel.Model.ChangeSelectedPaperSizeItem((propArray.item as object[])[0] as PaperSizeItemModel);
-                    _viewModel.Model.SetModifiedDict((propArray.item as object[])[1] as PropDict, true);
+                    _viewModel.Model.ChangeSelectedPaperSizeItem(propArray.item[0] as PaperSizeItemModel);
+                    _viewModel.Model.SetModifiedDict(propArray.item[1] as PropDict, true);
 
-                    crtlDita = ((propArray.item as object[])[1] as PropDict);
+                    crtlDita = (propArray.item[1] as PropDict);
                 }
 
                 // The staple mode is also pushed to the view model so the change shows in the

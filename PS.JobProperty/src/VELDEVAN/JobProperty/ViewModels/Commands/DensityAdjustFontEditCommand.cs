@@ -48,7 +48,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
 
             resourceName = _viewModel.Model.TextTonerCurveName;
 
-            var p = new DensityAdjustPropFactory(ShowPageKind.InsertTemp, resourceName, (ColorResourceListItemModel)null, PageFrom.JOB_PROPERTY);
+            var p = new DensityAdjustPropFactory(ShowPageKind.InsertTemp, resourceName, null, PageFrom.JOB_PROPERTY);
             p.ShowDialog(new System.Action<string, object>((string result, object newName) =>
             {
                 try

@@ -97,7 +97,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 bool isShow = optionKind != PrintOptionKind.Driver && optionKind != PrintOptionKind.DropUtility && optionKind != PrintOptionKind.Template;
                 // DialogView must be a FrameworkElement; if its DataContext is another type, the
                 // visibility is left unchanged.
-                var dV = ((System.Windows.FrameworkElement)factory.DialogView).DataContext as ColorResourceManagerVM;
+                var dV = factory.DialogView.DataContext as ColorResourceManagerVM;
                 if (dV != null)
                 {
                     dV.NewVisibility = isShow ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;

@@ -96,7 +96,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 PrintOptionKind optionKind = _viewModel.Model.OptionKind;
                 // The New button is hidden for the driver, drop utility and template kinds.
                 bool isShow = optionKind != PrintOptionKind.Driver && optionKind != PrintOptionKind.DropUtility && optionKind != PrintOptionKind.Template;
-                var dV = ((System.Windows.FrameworkElement)factory.DialogView).DataContext as ColorResourceManagerVM;
+                var dV = factory.DialogView.DataContext as ColorResourceManagerVM;
                 if (dV != null)
                 {
                     dV.NewVisibility = isShow ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;

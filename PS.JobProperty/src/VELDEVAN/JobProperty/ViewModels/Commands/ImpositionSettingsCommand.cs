@@ -76,7 +76,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 {
                     if (factory.DialogView.DialogResult.HasValue && factory.DialogView.DialogResult.Value)
                     {
-                        var vm = (factory.DialogView as FrameworkElement).DataContext as ImpositionEditorViewModel;
+                        var vm = factory.DialogView.DataContext as ImpositionEditorViewModel;
                         // Special pages no longer match after a template import or BookBind
                         // change, so they are removed once OK is pressed.
                         if (vm.Model.IsTemplateImport || vm.Model.IsBookBindChanged) // When there is a template import or a BookBind change, reset special pages

@@ -90,7 +90,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                             // The cast chooses the DialogFactory ShowDialog overload whose
                             // callback returns a PropDict.
                             var factory2 = new PaginationTouchJobPropSettingFactory(dict);
-                            ((DialogFactory<PaginationPropModel, PaginationPropVM, System.Windows.Controls.UserControl>)factory2).ShowDialog((res, dict2) =>
+                            factory2.ShowDialog((res, dict2) =>
                             {
                                 if (dict2 == null) return;
                                 var pageDict = (PropDict)dict2;
@@ -135,7 +135,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                             // This is the non-touch dialog; its write-back mirrors the touch
                             // branch key for key.
                             var factory2 = new PaginationSettingFactory(dict);
-                            ((DialogFactory<PaginationPropModel, PaginationPropVM, PaginationPropView>)factory2).ShowDialog((res, dict2) =>
+                            factory2.ShowDialog((res, dict2) =>
                             {
                                 if (dict2 == null) return;
                                 var pageDict = (PropDict)dict2;

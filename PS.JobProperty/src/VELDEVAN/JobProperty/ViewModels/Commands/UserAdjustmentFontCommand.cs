@@ -114,7 +114,7 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 bool IsCheckMode = jobPropsModel.OptionKind == PrintOptionKind.Driver || jobPropsModel.OptionKind == PrintOptionKind.DropUtility
                                     || jobPropsModel.OptionKind == PrintOptionKind.Template ? false : true;
 
-                if ((userTrcFactory.DialogView as FrameworkElement).DataContext is ColorResourceManagerVM colorResourceManagerVM)
+                if (userTrcFactory.DialogView.DataContext is ColorResourceManagerVM colorResourceManagerVM)
                 {
                     colorResourceManagerVM.NewVisibility = IsCheckMode ? Visibility.Visible : Visibility.Collapsed;
                 }
