@@ -110,7 +110,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
             mProgressInfo.SendingSize += readsize;
             // The upload covers 95 points of the scale. Example: 2048 of 4096 bytes sent with an
             // offset of 3 gives 0.5*100*0.95+3 = 50.5.
-            double progress = (((double)mProgressInfo.SendingSize / (double)mProgressInfo.Fileinfo.Length) * (100) * (0.95) + (double)offset);
+            double progress = ((mProgressInfo.SendingSize / (double)mProgressInfo.Fileinfo.Length) * (100) * (0.95) + offset);
             mProgressInfo.Progress = progress;
             mRequestSync.SetProgress(mProgressInfo);
         }

@@ -351,7 +351,7 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
             // ReportProgress already raises this event on the thread that created the worker (the
             // UI thread), so BeginInvoke only defers the update.
             PROGRESS_BAR.Dispatcher.BeginInvoke(
-                (Action)(() => PROGRESS_BAR.Value = (double)e.ProgressPercentage));
+                (Action)(() => PROGRESS_BAR.Value = e.ProgressPercentage));
         }
 
         /// <summary>
