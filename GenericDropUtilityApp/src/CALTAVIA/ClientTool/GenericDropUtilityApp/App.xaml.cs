@@ -577,7 +577,7 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
             num += ((uint)data[index + 3]) << 24;
             num += ((uint)data[index + 2]) << 16;
             num += ((uint)data[index + 1]) << 8;
-            num += ((uint)data[index]);
+            num += data[index];
             return num;
         }
 
