@@ -19,7 +19,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
         /// Largest value a signed 32-bit length can hold; bigger files need the 64-bit length
         /// fields.
         /// </summary>
-        private const Int64 OLD_FORMAT_MAX = (Int64)2147483647;
+        private const Int64 OLD_FORMAT_MAX = 2147483647;
 
 
         private const int FILE_FORMAT_HEADER_ID = 10001; // IDを0xFFFFx0000にすると別バイナリを認識してしまいエラーになる。要注意

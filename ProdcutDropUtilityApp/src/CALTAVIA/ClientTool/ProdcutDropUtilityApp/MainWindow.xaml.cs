@@ -141,7 +141,7 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
                     // browser.
                     AsyncMessage.ShowErrorMessageTopMost((_, ev) => {
                         if (VELDEVAN.Portability.Application.Current.IsRunningOutOfBrowser) {
-                            ((System.Windows.Application)VELDEVAN.Portability.Application.Current).MainWindow.Close();
+                            VELDEVAN.Portability.Application.Current.MainWindow.Close();
                         }
                     }, "PrinterDriverApplication_ipAddress_invalid_msg");
                     // Returning here skips the version check, so no connection is started with the

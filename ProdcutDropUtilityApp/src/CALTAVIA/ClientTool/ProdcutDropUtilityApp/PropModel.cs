@@ -204,8 +204,8 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             {
 
                 Dictionary<string, uint> paperTray = new Dictionary<string, uint>();
-                paperTray.Add("テスト", (uint)1);
-                paperTray.Add("テスト2", (uint)2);
+                paperTray.Add("テスト", 1);
+                paperTray.Add("テスト2", 2);
                 itemsSourceDict.Set<Dictionary<string, uint>>("PaperTray", paperTray);
 
                 Dictionary<string, uint> paperSize = new Dictionary<string, uint>();
