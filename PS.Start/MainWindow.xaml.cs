@@ -114,7 +114,7 @@ namespace VELDEVAN.Start
                 Logger.Info("no {0} to open the dialog with", list);
                 return;
             }
-            open((PropDict)((object[])items.item)[0]);
+            open((PropDict)items.item[0]);
         }
 
         /// <summary>The request of a resource list, as its list screen makes it: the selected resource set (and the printer).</summary>
@@ -462,7 +462,7 @@ namespace VELDEVAN.Start
                 {
                     // the first page thumb of the custom imposer's first canvas that holds one, placed as its layout view places it (unscaled)
                     var canvases = result == ServiceResult.OK ? data.Get<PropArray>("CustomImposerCanvasThumbDataArray") : null;
-                    var thumbs = canvases == null ? null : ((object[])canvases.item).Select(c => ((PropDict)c).Get<PropArray>("customImposerThumbDataArray")).FirstOrDefault(t => t.Length > 0);
+                    var thumbs = canvases == null ? null : canvases.item.Select(c => ((PropDict)c).Get<PropArray>("customImposerThumbDataArray")).FirstOrDefault(t => t.Length > 0);
                     First("custom imposer pages", thumbs != null, thumbs, thumb =>
                     {
                         var setting = data.Get<PropDict>("CustomImposerSettingData");
@@ -499,7 +499,7 @@ namespace VELDEVAN.Start
                 {
                     // the first job's copy: its name on the job properties, and the names the copy's must differ from
                     props.Name = job.Get<string>("Name");
-                    var names = ((object[])jobs.item).Select(j => ((PropDict)j).Get<string>("Name")).ToList();
+                    var names = jobs.item.Select(j => ((PropDict)j).Get<string>("Name")).ToList();
                     new CopyPrintFactory(new JobPropsViewModel(props)) { NameList = names }.ShowDialog(Logged);
                 }))));
             this.Add(() => new PropertyControlsTouchDialogFactory(null), _ => DefaultJobProps(props => new PropertyControlsTouchDialogFactory(new JobPropsViewModel(props)).ShowDialog()));
