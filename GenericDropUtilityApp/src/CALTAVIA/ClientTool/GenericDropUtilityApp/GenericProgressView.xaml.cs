@@ -34,8 +34,8 @@ namespace CALTAVIA.ClientTool.GenericDropUtilityApp
         {
             mLogger.LogWrite("PROGRESS_USERCONTROL_EndEvent start");
 
-            // With one file left the batch is done and the dialog returns true.
-            if (GenericDropUIManager.GetInstance().SendFilesInfo.GetCount() == 1)
+            // With one file left and no send error the batch is done and the dialog returns true.
+            if (GenericDropUIManager.GetInstance().SendFilesInfo.GetCount() == 1 && !PROGRESS_USERCONTROL.End)
             {
                 DialogResult = true;
                 this.Close();

@@ -47,10 +47,10 @@ namespace TalviTec.ClientTool.GenericDropUtilityApp {
 		/// <param name="e"></param>
 		private void PROGRESS_USERCONTROL_EndEvent(object sender, System.Windows.RoutedEventArgs e) {
 			mLogger.LogWrite("PROGRESS_USERCONTROL_EndEvent start");
-			// When only one file is left in the send list, the batch is over and the dialog
-			// reports success. Otherwise End marks a failed run, and any other state sends the
-			// next file.
-			if(GenericDropUIManager.GetInstance().SendFilesInfo.GetCount() == 1) {
+			// When only one file is left in the send list and no send failed, the batch is over
+			// and the dialog reports success. Otherwise End marks a failed run, and any other
+			// state sends the next file.
+			if(GenericDropUIManager.GetInstance().SendFilesInfo.GetCount() == 1 && !PROGRESS_USERCONTROL.End) {
 				DialogResult = true;
 				Close();
 			} else if(PROGRESS_USERCONTROL.End) {
