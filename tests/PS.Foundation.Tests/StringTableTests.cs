@@ -52,6 +52,13 @@ namespace PS.Foundation.Tests
         }
 
         [Fact]
+        public void ImportFilterOfReplaceTablesMatchesEveryListedExtension()
+        {
+            var patterns = ApplicationStrings.colorReplaceProfile_Import_filterType.Split('|')[1].Split(';');
+            Assert.All(patterns, p => Assert.StartsWith("*.", p));
+        }
+
+        [Fact]
         public void MessageIsFormattedWithItsArguments()
         {
             Assert.Equal("RIP失敗しました。E01", MessageUtil.FormattedMessageString("uicm_rip_error", "E01"));

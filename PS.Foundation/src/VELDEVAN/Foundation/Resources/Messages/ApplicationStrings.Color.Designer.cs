@@ -1253,7 +1253,7 @@ namespace VELDEVAN.Foundation.Resources.Messages
         }
         
         /// <summary>
-        ///   「ICCプロファイル置換テーブル (*.itf,*.dat,*.zip,*.itz)|itf;*.dat;*.zip;*.itz|すべてのファイル(*.*)|*.*」 に類似した型のローカライズされた文字列を検索します。
+        ///   「ICCプロファイル置換テーブル (*.itf,*.dat,*.zip,*.itz)|*.itf;*.dat;*.zip;*.itz|すべてのファイル(*.*)|*.*」 に類似した型のローカライズされた文字列を検索します。
         /// </summary>
         public static string colorReplaceProfile_Import_filterType {
             get {
