@@ -508,18 +508,18 @@ namespace VELDEVAN.JobProperty.InsertsAndExceptions.Models
                         // An open end uses EXCEPTION_MAX_PAGERANGE here, not DocumentPageRange as
                         // the list parser does, so "3-" can end at a different page.
                         range.Max = SpecialPagesItemModel.EXCEPTION_MAX_PAGERANGE;
+                        range.Min = Int32.Parse(str.Substring(0, position));
                     }
                     catch
                     {
                         return null;
                     }
-                    range.Min = Int32.Parse(str.Substring(0, position));
                 }
                 else
                 {
-                    range.Min = Int32.Parse(str.Substring(0, position));
                     try
                     {
+                        range.Min = Int32.Parse(str.Substring(0, position));
                         range.Max = Int32.Parse(str.Substring(position + 1));
                     }
                     catch

@@ -1113,8 +1113,8 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
 
         /// <summary>
         /// Parses range text into Min and Max. "4" gives 4-4. "-5" gives 1-5, with Value rewritten
-        /// to "1-5". "7-" gives 7-200000. "3-9" gives 3-9. A single value that is not a number
-        /// returns null.
+        /// to "1-5". "7-" gives 7-200000. "3-9" gives 3-9. A bound that is not a number returns
+        /// null.
         /// </summary>
         public PageRangeItem CreatePageRangeItem(string str)
         {
@@ -1169,20 +1169,18 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
                     {
                         // An open end runs up to EXCEPTION_MAX_PAGERANGE.
                         model.Max = EXCEPTION_MAX_PAGERANGE;
+                        model.Min = int.Parse(str.Substring(0, nPagerange));
                     }
                     catch
                     {
                         return null;
                     }
-                    model.Min = int.Parse(str.Substring(0, nPagerange));
                 }
                 else
                 {
-                    // Unlike the parse of Max, this parse is outside a try block. A start that is
-                    // not a number throws instead of returning null.
-                    model.Min = int.Parse(str.Substring(0, nPagerange));
                     try
                     {
+                        model.Min = int.Parse(str.Substring(0, nPagerange));
                         model.Max = int.Parse(str.Substring(nPagerange + 1));
                     }
                     catch

@@ -456,18 +456,18 @@ namespace TalviTec.PPSP.JobProperty.InsertsAndExceptions.Models
                         try
                         {
                             item.Max = SpecialPagesItemModel.EXCEPTION_MAX_PAGERANGE;
+                            item.Min = Int32.Parse(str.Substring(0, index));
                         }
                         catch
                         {
                             return null;
                         }
-                        item.Min = Int32.Parse(str.Substring(0, index));
                     }
                     else
                     {
-                        item.Min = Int32.Parse(str.Substring(0, index));
                         try
                         {
+                            item.Min = Int32.Parse(str.Substring(0, index));
                             item.Max = Int32.Parse(str.Substring(index + 1));
                         }
                         catch
