@@ -55,10 +55,10 @@ namespace TalviTec.PPSP.JobProperty.Models
                                 if (DeviceInfo.Items[0].PaperDestinations.IsTriFoldCAvailable ||
                                     (Int32.Parse(value) != 3 && Int32.Parse(value) != 4))
                                 {
-                                    if (DeviceInfo.Items[0].PaperDestinations.IsTriFoldCAvailable ||
+                                    if (DeviceInfo.Items[0].PaperDestinations.IsTriFoldZAvailable ||
                                         (Int32.Parse(value) != 5 && Int32.Parse(value) != 6))
                                     {
-                                        if (DeviceInfo.Items[0].PaperDestinations.IsTriFoldCAvailable ||
+                                        if (DeviceInfo.Items[0].PaperDestinations.IsZFoldAvailable ||
                                             (Int32.Parse(value) != 7 && Int32.Parse(value) != 8 && Int32.Parse(value) != 12))
                                         {
                                             Add(item);
