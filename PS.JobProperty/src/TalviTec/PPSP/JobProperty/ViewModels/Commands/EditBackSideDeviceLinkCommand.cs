@@ -19,9 +19,9 @@ namespace TalviTec.PPSP.JobProperty.ViewModels.Commands
 
             if (_viewModel.Model.CMYKColorCorrection)
             {
-                // Enabled only for an ICC CMYK profile while the front-side device link is not
-                // also applied to the back side.
-                if (_viewModel.Model.CmykColorCorrectionProfileType == ((uint)CommonInfoEnum.COMM_PRFILE_TYPE.ICC_PROFILE).ToString()
+                // Enabled only for the device link profile type while the front-side device link
+                // is not also applied to the back side.
+                if (_viewModel.Model.CmykColorCorrectionProfileType == ((uint)Services.CommonInfoEnum.CMYK_PROFILE_TYPE.COMMONINFO_PROFILE_DEVICELINK).ToString()
                     && !_viewModel.CmykDeviceLinkProfileToBackSide)
                 {
                     return true;
