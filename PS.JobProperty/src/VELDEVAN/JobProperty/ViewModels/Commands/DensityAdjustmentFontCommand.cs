@@ -53,6 +53,19 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                     initialName = _viewModel.Model.TextTonerCurveName;
                 }
             }
+            // The handler is attached before ShowDialog, which moves it onto the dialog view when
+            // it builds the view, also when the list is loaded at once (local data mode).
+            factory.OpenHandler += (s, e) =>
+            {
+                PrintOptionKind optionKind = _viewModel.Model.OptionKind;
+                // The New button is hidden for the driver, drop utility and template kinds.
+                bool isShow = optionKind != PrintOptionKind.Driver && optionKind != PrintOptionKind.DropUtility && optionKind != PrintOptionKind.Template;
+                var dV = factory.DialogView.DataContext as ColorResourceManagerVM;
+                if (dV != null)
+                {
+                    dV.NewVisibility = isShow ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+                }
+            };
             factory.ShowDialog(new System.Action<string, object>((string result, object dict) =>
             {
                 // A null result switches the chosen curve off and clears its name together.
@@ -88,20 +101,6 @@ namespace VELDEVAN.JobProperty.ViewModels.Commands
                 }
                 return;
             }), initialName);
-
-            // The handler is attached after ShowDialog, so it takes effect only if the dialog
-            // raises OpenHandler after this point.
-            factory.OpenHandler += (s, e) =>
-            {
-                PrintOptionKind optionKind = _viewModel.Model.OptionKind;
-                // The New button is hidden for the driver, drop utility and template kinds.
-                bool isShow = optionKind != PrintOptionKind.Driver && optionKind != PrintOptionKind.DropUtility && optionKind != PrintOptionKind.Template;
-                var dV = factory.DialogView.DataContext as ColorResourceManagerVM;
-                if (dV != null)
-                {
-                    dV.NewVisibility = isShow ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
-                }
-            };
         }
     }
 }

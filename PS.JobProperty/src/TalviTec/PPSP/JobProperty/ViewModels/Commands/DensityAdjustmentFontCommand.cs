@@ -62,6 +62,21 @@ namespace TalviTec.PPSP.JobProperty.ViewModels.Commands
                 }
             }
 
+            //ImgTonerCurveのチェヌチックボックスを操作する時、ドロップにユーティリティを起動した場合は、新規登録を表示しない　2011.06.14
+            factory.OpenHandler += (s, e) =>
+            {
+                var printOptionKind = _viewModel.Model.OptionKind;
+                // The "New" entry is hidden when the job options come from Driver, DropUtility or
+                // Template, and shown for every other kind.
+                bool isDefault = printOptionKind != PrintOptionKind.Driver && printOptionKind != PrintOptionKind.DropUtility && printOptionKind != PrintOptionKind.Template;
+
+                var imageVM = (factory.DialogView.DataContext as ColorResourceManagerVM);
+                if (imageVM != null)
+                {
+                    imageVM.NewVisibility = isDefault ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+                }
+            };
+
             // 【修正内容】UMSのバグ対応
             // 【対応内容】LocalMode の時、UMS資源を開くルートを無くす。
             // 【対応ブランチ】PT13_CT該当ブランチからUMS資源を削除する   ////2013.5.27　UMS資源を削除する修正するタグ
@@ -104,21 +119,6 @@ namespace TalviTec.PPSP.JobProperty.ViewModels.Commands
                      }
                  }
              }, curProName);
-
-            //ImgTonerCurveのチェヌチックボックスを操作する時、ドロップにユーティリティを起動した場合は、新規登録を表示しない　2011.06.14
-            factory.OpenHandler += (s, e) =>
-            {
-                var printOptionKind = _viewModel.Model.OptionKind;
-                // The "New" entry is hidden when the job options come from Driver, DropUtility or
-                // Template, and shown for every other kind.
-                bool isDefault = printOptionKind != PrintOptionKind.Driver && printOptionKind != PrintOptionKind.DropUtility && printOptionKind != PrintOptionKind.Template;
-
-                var imageVM = (factory.DialogView.DataContext as ColorResourceManagerVM);
-                if (imageVM != null)
-                {
-                    imageVM.NewVisibility = isDefault ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
-                }
-            };
 
 
         }
