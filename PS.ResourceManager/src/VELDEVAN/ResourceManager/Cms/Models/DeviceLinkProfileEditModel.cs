@@ -146,12 +146,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 							// Primaryのみチェック
 							if (e.result == AsyncMessageResult.OK)
 							{
-								// The retry passes true for both flags, is made only after the
-								// user confirms, and reports through ResourceResult rather than
-								// CmsResResult.
-								ResourceProxy.UpdateOutputProfile(true, true, this.ProfileName, props, (ResourceResult secondresult) =>
+								// The retry passes true for both flags and is made only after the
+								// user confirms.
+								ResourceProxy.UpdateDeviceLinkProfile(null, true, true, this.ProfileName, props, (CmsResResult secondresult) =>
 								{
-									if (secondresult == ResourceResult.OK)
+									if (secondresult == CmsResResult.OK)
 									{
 										this._factory.SetFactoryProps(null, this.ProfileName);
 										// Here result is always RscNameAlreadyExist, so these
@@ -160,14 +159,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 										completed(true);
 										return;
 									}
-									else if (secondresult == ResourceResult.RscModifyNG) // NG ResourceManager権限がない場合
+									else if (secondresult == CmsResResult.RscModifyNG) // NG ResourceManager権限がない場合
 									{
 										Logger.Error("OutputProfile edit failed by RscModifyNG from {0}", result);
 										AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_Modify_NG_Edit_Error", this.ProfileName);
 										completed(false);
 										return;
 									}
-									else if (secondresult == ResourceResult.DiskFull) // NG ディスクフル
+									else if (secondresult == CmsResResult.DiskFull) // NG ディスクフル
 									{
 										Logger.Error("OutputProfile edit failed by DiskFull from {0}", result);
 										AsyncMessage.ShowErrorMessage(null, "jobRes_ResourceList_DiskFull_Add_Error",this.ProfileName);
