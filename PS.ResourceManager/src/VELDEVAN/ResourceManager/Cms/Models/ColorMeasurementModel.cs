@@ -513,13 +513,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         private void ColorReader_Exited(object sender, ColorReaderEventArgs e)
         {
             ColorReaderAdapter cra = (ColorReaderAdapter)sender;
-            // Every non-normal result triggers this early callback and then its own case below, so
-            // the completion callback runs twice for those results.
-            if (e.ColorReaderResult != ColorReaderResult.Finished)
-            {
-                _applyCompleted(false);
-            }
-
+            // Every non-normal result reports failure once, in its own case below.
             switch (e.ColorReaderResult)
             {
                 case ColorReaderResult.Finished:
