@@ -95,8 +95,10 @@ namespace TalviTec.PPSP.ResourceManager.Common.Models
         /// <param name="result">Check result(true: OK, false: NG)</param>
         public void ValidateNameCheck(string name, Action<bool> result)
         {
-            // The name argument is never checked; the result comes only from ShowResult.
+            // Only an empty name is refused here; a name that already exists is answered by the
+            // copy itself, which offers to overwrite it.
             PropertyValidator validator = new PropertyValidator();
+            validator.ValidateMandatory(name, "stockRscName_empty_invalid");
             result(validator.ShowResult()==ValidationResult.ValidationOK);
         }
     }
