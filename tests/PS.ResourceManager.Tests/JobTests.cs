@@ -1,11 +1,14 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using VELDEVAN.Foundation.Localizability;
+using VELDEVAN.Framework.Printer.Models;
 using VELDEVAN.PrintService;
 using VELDEVAN.ResourceManager.Job.CustomImposer.Models;
 using VELDEVAN.ResourceManager.Job.Models;
 using VELDEVAN.ResourceManager.Job.Imposition.BookletAndCalendar.Services;
 using VELDEVAN.ResourceManager.Job.ThumbnailEditor.Models;
 using Xunit;
+using static VELDEVAN.Services.CommonInfoEnum;
 
 namespace PS.ResourceManager.Tests
 {
@@ -105,6 +108,25 @@ namespace PS.ResourceManager.Tests
 
             Assert.Equal(2, list.Count);
             Assert.True(list.MarkSizeLoaded);
+        }
+
+        [Fact]
+        public void PaperSizeLookupOfCustomFindsAUserSizeNamedAsTheFixedCustom()
+        {
+            // a user-defined size named Custom, then the fixed Custom entry that the lists end with
+            var user = new PropDict();
+            user.Add("PaperSizeName", COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString());
+            user.Add("PaperSizeValue", (uint)COMM_MEDIA_SIZE.SIZE_CUSTOM);
+            user.Add("nPaperSizeType", 1u);
+            var fixedCustom = new PropDict();
+            fixedCustom.Add("PaperSizeName", COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString());
+            fixedCustom.Add("PaperSizeValue", (uint)COMM_MEDIA_SIZE.SIZE_CUSTOM);
+            fixedCustom.Add("nPaperSizeType", 0u);
+            var sizes = new List<PaperSizeItemModel> { new PaperSizeItemModel(user), new PaperSizeItemModel(fixedCustom) };
+
+            var found = PaperSizeInfoHelper.GetPaperSizeBy(((uint)COMM_MEDIA_SIZE.SIZE_CUSTOM).ToString(), COMM_MEDIA_SIZE.SIZE_CUSTOM.GetString(), sizes);
+
+            Assert.Same(sizes[0], found);
         }
     }
 }

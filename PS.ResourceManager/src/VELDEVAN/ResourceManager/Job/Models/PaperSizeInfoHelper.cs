@@ -128,10 +128,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
             COMM_MEDIA_SIZE sizeType = ImpositionUtil.ToEnum<COMM_MEDIA_SIZE>(sizeCode);
 
             // A Custom code is matched by name first, so user-defined custom sizes resolve to
-            // their own entry; SingleOrDefault throws if two entries share that name.
+            // their own entry; where two entries share that name, the first in the list is taken.
             if (sizeType == COMM_MEDIA_SIZE.SIZE_CUSTOM && paperName != "" && collection.Any(c => c.PaperSizeName.Equals(paperName)))
             {
-                return collection.SingleOrDefault(c => c.PaperSizeName.Equals(paperName));
+                return collection.FirstOrDefault(c => c.PaperSizeName.Equals(paperName));
             }
 
             // No entry with this size: for a short-edge-horizontal size, try its paired size, else
