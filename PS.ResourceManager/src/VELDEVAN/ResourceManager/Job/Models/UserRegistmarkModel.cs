@@ -143,8 +143,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
             {
                 regmarkListModel = new UserRegistmarkListModel(this);
                 // Load only fetches when no list model exists yet; the constructor always creates
-                // one, so on an instance built by that constructor this branch does not run and
-                // completed is never called.
+                // one, whose list the view model and the refreshes load, so such an instance
+                // reports true at once below.
                 regmarkListModel.LoadAsync((bool result) =>
                     {
                         if (result == false)
@@ -159,6 +159,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                         }
                         completed(true);
                     });
+            }
+            else
+            {
+                completed(true);
             }
         }
 
