@@ -1,3 +1,4 @@
+using VELDEVAN.Foundation.Resources.Messages;
 using VELDEVAN.Framework.Models;
 using VELDEVAN.Framework.ViewModels;
 using VELDEVAN.ResourceManager.Cms.Models;
@@ -20,11 +21,11 @@ namespace VELDEVAN.ResourceManager.Cms
             // string, selects the edit title.
             if (this.Name == null)
             {
-                this.Title = string.Format("colorReplaceProp_title");
+                this.Title = ApplicationStrings.colorReplaceProp_title;
             }
             else
             {
-                this.Title = string.Format("colorReplaceEdit_title");
+                this.Title = ApplicationStrings.colorReplaceEdit_title;
             }
             // Only ProfileName reaches the model; Name only chooses the title.
             ColorReplacePropModel model = new ColorReplacePropModel(ProfileName);
