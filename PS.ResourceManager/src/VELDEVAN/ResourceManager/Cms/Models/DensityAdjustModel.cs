@@ -84,7 +84,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             IsLocalDataMode = isLocalDataMode;
             if (isLocalDataMode)
             {
-                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.Colorimetric;
+                CmsCommonUtils.CMSResourceType = VELDEVAN.Framework.ResourceType.DensityAdjust;
                 serviceMethod = CmsCommonUtils.GetLocalDataModeList;
             }
             else

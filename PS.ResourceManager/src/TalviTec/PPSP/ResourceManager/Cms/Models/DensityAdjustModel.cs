@@ -66,7 +66,7 @@ namespace TalviTec.PPSP.ResourceManager.Cms.Models
             // on that shared utility first so the local list is read as density-adjustment data.
             if (isLocalDataMode)
             {
-                CmsCommonUtils.CMSResourceType = ResourceType.DADJ;
+                CmsCommonUtils.CMSResourceType = ResourceType.DensityAdjust;
                 this.serviceMethod = CmsCommonUtils.GetLocalDataModeList;
             }
             else
