@@ -326,12 +326,13 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             int inBrightnessAdjustment = this._brightnessAdjustment + 5;
             inputImageInfo.inBrightnessAdjustment = inBrightnessAdjustment;
             var deviceLinkProfile = this.CmykDeviceLinkProfile;
-            // deviceLinkProfileName is assigned only when a profile is set. The worker passes it
-            // to Encoding.UTF8.GetBytes, so an unset name is not turned into an empty string here.
+            // As in the synchronous path, an unset (empty) name is passed on unchanged; the worker
+            // hands it to Encoding.UTF8.GetBytes, which takes an empty string but not null.
             if (!string.IsNullOrEmpty(deviceLinkProfile))
             {
-                inputImageInfo.deviceLinkProfileName = SetProfileName(deviceLinkProfile, ProfileType.DLP.ToString());
+                deviceLinkProfile = SetProfileName(deviceLinkProfile, ProfileType.DLP.ToString());
             }
+            inputImageInfo.deviceLinkProfileName = deviceLinkProfile;
 
             var photoUserAdjustPath = this.CheckPhotoProfileName();
             if (!string.IsNullOrEmpty(photoUserAdjustPath))
