@@ -161,6 +161,7 @@ namespace VELDEVAN.ResourceManager.Job
             model = new IPDSModel(this);
             model.IsJobProp = true;
             model.JobPropResourceSet = this._strRecSetName;
+            model.IsLocalDataMode = ServiceLocator.Standalone && this._IsLocalDataMode;
 
             model.Load(result =>
             {
