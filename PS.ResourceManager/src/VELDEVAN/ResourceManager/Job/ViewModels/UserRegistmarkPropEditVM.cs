@@ -28,9 +28,9 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             //获取要选择的文件
             string filterFole = ApplicationStrings.jobRes_fileSelect_type3 + "|*.tif;*.tiff";
-            // With a finger pointing device only the server can be picked; the client source is
+            // With the touch pointing device only the server can be picked; the client source is
             // never offered in that mode.
-            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Finger)
+            if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 FileSelection = new OpenFileSelectionViewModel(filterFole, false,
                     FileSelectionViewModel.SelectableSourceType.Server);
