@@ -22,7 +22,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet
                 Width = 720;
                 Height = 380;
             }
-            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Finger)
+            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 Width = 1000;
                 Height = 600;

@@ -23,7 +23,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet
                 Width = 1368;
                 Height = 900;
             }
-            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Finger)
+            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 Width = 1000;
                 Height = 750;

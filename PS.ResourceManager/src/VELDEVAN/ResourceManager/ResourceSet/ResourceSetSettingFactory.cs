@@ -30,7 +30,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet
                 Width = 720;
                 Height = 1032;
             }
-            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Finger)
+            else if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
             {
                 Width = 1000;
                 Height = 750;
@@ -60,7 +60,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet
                 // The final height depends on the license the model reads during Load, so it
                 // cannot be fixed in the constructor. Finger input uses 750 or 350 and other
                 // devices use 720 or 330.
-                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Finger)
+                if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.Touch)
                 {
                     if (model.LCDSLicense)
                     {
