@@ -226,9 +226,10 @@ namespace CALTAVIA.ClientTool.DropUtilityCommon
       {
         return;
       }
-      // Only the file name is passed, without its folder.
-      FileProperty item = (FileProperty)POUC_FILE_LISTVIEW.Items[POUC_FILE_LISTVIEW.SelectedIndex];
-      if (!m_PrintFilesInfo.DeleteFile(item.Name))
+      // The rows follow the list's order, so the selected index names the selected file, even
+      // where two files in different folders share a name.
+      FileInfo item = m_PrintFilesInfo.GetList()[POUC_FILE_LISTVIEW.SelectedIndex];
+      if (!m_PrintFilesInfo.GetList().Remove(item))
       {
         Console.WriteLine("ListView Data Delete failed!!!!!!!!!");
       }

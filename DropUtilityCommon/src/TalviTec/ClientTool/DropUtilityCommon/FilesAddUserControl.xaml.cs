@@ -222,9 +222,11 @@ namespace TalviTec.ClientTool.DropUtilityCommon
         }
 
         // ファイルを指定します。
-        FileProperty fileproperty = (FileProperty)POUC_FILE_LISTVIEW.Items[POUC_FILE_LISTVIEW.SelectedIndex];
+        // The rows follow the list's order, so the selected index names the selected file, even
+        // where two files in different folders share a name.
+        FileInfo fileinfo = m_PrintFilesInfo.GetList()[POUC_FILE_LISTVIEW.SelectedIndex];
         //ファイル情報から、該当するファイルを削除する。
-        if( false == m_PrintFilesInfo.DeleteFile(fileproperty.Name) )
+        if( false == m_PrintFilesInfo.GetList().Remove(fileinfo) )
         {
             Console.WriteLine("ListView Data Delete failed!!!!!!!!!");
         }
