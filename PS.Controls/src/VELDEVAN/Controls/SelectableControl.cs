@@ -59,7 +59,8 @@ namespace VELDEVAN.Controls
         /// The selector is added only if it has no parent yet; it keeps the default column and row
         /// 0. Child order then matches column order: selector at 0, optional splitter at 1, content
         /// after them. UpdateViewContent relies on this by using ViewContentPosition as both grid
-        /// position and child index.
+        /// position and child index. A selector that already has a parent stays where it is, and
+        /// the content goes after the children that this grid already holds.
         /// </summary>
         private static void OnSelectorPropertyChanged(
             System.Windows.DependencyObject d, System.Windows.DependencyPropertyChangedEventArgs e)
@@ -100,6 +101,10 @@ namespace VELDEVAN.Controls
                     {
                         ctrl.ViewContentPosition = 1;
                     }
+                }
+                else if (ctrl.ViewContentPosition < 0)
+                {
+                    ctrl.ViewContentPosition = ctrl.Children.Count;
                 }
                 // ItemsControl declares no SelectedItemChanged event of its own, so the handler is
                 // attached by event name.
