@@ -324,11 +324,10 @@ namespace VELDEVAN.Portability.Helper
     /// </summary>
     public static class ItemCollectionHelper {
         /// <summary>
-        /// Unlike ElementAtOrDefault, this throws when the index is out of range rather than
-        /// returning null.
+        /// Like ElementAtOrDefault, this returns null when the index is out of range.
         /// </summary>
         public static object ElementAtOrDefault(ItemCollection collection, int index) {
-            return collection.GetItemAt(index);
+            return index >= 0 && index < collection.Count ? collection.GetItemAt(index) : null;
         }
     }
 

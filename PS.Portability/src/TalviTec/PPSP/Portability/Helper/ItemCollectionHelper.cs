@@ -6,8 +6,8 @@ namespace TalviTec.PPSP.Portability.Helper
     {
         public static object ElementAtOrDefault(ItemCollection collection, int index)
         {
-            // This throws for an index out of range, despite the OrDefault name.
-            return collection.GetItemAt(index);
+            // An index out of range gives null, as the OrDefault name says.
+            return index >= 0 && index < collection.Count ? collection.GetItemAt(index) : null;
         }
     }
 }
