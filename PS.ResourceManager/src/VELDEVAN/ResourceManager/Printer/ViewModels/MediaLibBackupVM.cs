@@ -24,27 +24,27 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 			FileSelectionViewModel.SelectableSourceType st;
 			//Server & Client
 			if (ServerAddress.IsLoopback)
-				st = FileSelectionViewModel.SelectableSourceType.Client;
-			else
 				st = FileSelectionViewModel.SelectableSourceType.Server;
+			else
+				st = FileSelectionViewModel.SelectableSourceType.Both;
 
 			FileSelection = new VELDEVAN.Framework.ViewModels.FileSelection.SaveFileSelectionViewModel((ApplicationStrings.restore_filter_zipfile + "|*.zip"), st);
 
-			if (st == FileSelectionViewModel.SelectableSourceType.Server)
+			if (st == FileSelectionViewModel.SelectableSourceType.Both)
 			{
 				// When the server is remote, the last source the user picked is restored.
 				if (VELDEVAN.Framework.AppSettings.Current.MediaBackupRestoreSource == "Client")
 				{
-					FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.LocalPath;
+					FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.Client;
 				}
 				else
 				{
-					FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.ServerPath;
+					FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.Server;
 				}
 			}
 			else
 			{
-				FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.ServerPath;
+				FileSelection.SourceType = VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.Server;
 			}
 
 			if (VELDEVAN.Framework.AppSettings.Current.MediaBackupRestoreClientFolder != "")
@@ -91,7 +91,7 @@ namespace VELDEVAN.ResourceManager.Printer.ViewModels
 			// ".zip" is always appended to the name the user entered.
 			Model.FileName = (FileSelection.SelectedFileName) + ".zip";
 
-			if (FileSelection.SourceType == VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.LocalPath)
+			if (FileSelection.SourceType == VELDEVAN.Framework.Models.FileSelection.FileSelectionSourceType.Client)
 			{
 				VELDEVAN.Framework.AppSettings.Current.MediaBackupRestoreSource = "Client";
 				VELDEVAN.Framework.AppSettings.Current.MediaBackupRestoreClientFolder = FileSelection.SelectedFolderItem.FullName;
