@@ -237,6 +237,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     }
 
 					//Loadが失敗することを伝える
+                    model.RemoveEventHandler();
                     CancelOpening();
                 }
 			});

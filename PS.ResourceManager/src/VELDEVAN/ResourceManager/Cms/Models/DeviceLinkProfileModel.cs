@@ -714,12 +714,17 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
 
         /// <summary>
-        /// Keeps the list in step with resource set changes made elsewhere. The handler is never
-        /// detached, so the static event keeps this model alive.
+        /// Keeps the list in step with resource set changes made elsewhere. The handler is detached
+        /// by RemoveEventHandler once the dialog has closed or its load has failed.
         /// </summary>
         private void RscSetList_ResourceSetChanged(object sender, EventArgs e)
         {
             Load((bool completed) => { });
+        }
+
+        public void RemoveEventHandler()
+        {
+            ResourceSetInfo.Current.RscSetList.ResourceSetChanged -= RscSetList_ResourceSetChanged;
         }
 
         private DeviceLinkPropInfoVM _deviceLinkPropInfo = new DeviceLinkPropInfoVM();

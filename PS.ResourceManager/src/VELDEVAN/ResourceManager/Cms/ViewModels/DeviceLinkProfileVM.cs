@@ -82,5 +82,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
                 factory.ShowDialog((r, dict) => Model.Load(completed => { }));
             });
         }
+
+        public override void OnClosed()
+        {
+            base.OnClosed();
+            Model.RemoveEventHandler();
+        }
     }
 }
