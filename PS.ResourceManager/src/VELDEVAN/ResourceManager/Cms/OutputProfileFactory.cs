@@ -110,6 +110,7 @@ namespace VELDEVAN.ResourceManager.Cms
                     {
                         AsyncMessage.ShowErrorMessage(null, "serviceCall_error");
                     }
+                    model.RemoveEventHandler();
                     CancelOpening();
                     return;
                 }

@@ -738,6 +738,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
 
         }
 
+        /// <summary>
+        /// Detaches the resource set handler once the dialog has closed or its load has failed.
+        /// </summary>
+        public void RemoveEventHandler()
+        {
+            ResourceSetInfo.Current.RscSetList.ResourceSetChanged -= new EventHandler(RscSetList_ResourceSetChanged);
+        }
+
 
         #endregion
 

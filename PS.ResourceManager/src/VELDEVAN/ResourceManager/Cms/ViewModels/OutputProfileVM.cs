@@ -94,5 +94,11 @@ namespace VELDEVAN.ResourceManager.Cms.ViewModels
             var factory = new OutputPropertiesFactory(item, StartMode.PROPBUTTON, FileSelectionSourceType.Server);
             factory.ShowDialog((result, dict) => Model.Load(completed => { }));
         }
+
+        public override void OnClosed()
+        {
+            base.OnClosed();
+            Model.RemoveEventHandler();
+        }
     }
 }
