@@ -358,8 +358,6 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             _iotId = iotId;
             _factory = factory;
             // _props is the dictionary that Load, SetCalibConcentration and SetConcentration read.
-            // The special-toner constructor stores into the separate props field, so those methods
-            // see an empty _props when that constructor is used.
             _props = props;
 
             FBNum = fbNum;
@@ -380,11 +378,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
         /// <param name="fbNum"></param>
         public CalibG7ViewResultsModel(uint iotId, CalibViewSpecialTonerResultsFactory factory, PropDict props, uint fbNum)
         {
-            // This overload leaves _factory null, while Load, Apply, Reset and returnSaveStatus
-            // all dereference _factory.
-            this.iotId = iotId;
+            // This overload leaves _factory null, so Load, Apply, Reset and returnSaveStatus use
+            // factory in its place.
+            _iotId = iotId;
             this.factory = factory;
-            this.props = props;
+            _props = props;
             FBNum = fbNum;
         }
 
@@ -975,7 +973,14 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     if (_props.Get<bool>("IsAdjustIotMaxDen"))
                     {
                         IsDenCovVisibility = System.Windows.Visibility.Visible;
-                        _factory.Height = _factory.Height + 34;
+                        if (_factory != null)
+                        {
+                            _factory.Height = _factory.Height + 34;
+                        }
+                        else
+                        {
+                            factory.Height = factory.Height + 34;
+                        }
                     }
                     else
                     {
@@ -1242,7 +1247,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             _fbNum++;
             btnType = BUTTON_TYPE.REPEAT;
             //ダイアログの非表示
-            _factory.DialogView.CloseDialog();
+            (_factory != null ? _factory.DialogView : factory.DialogView).CloseDialog();
         }
 
         /// <summary>
@@ -1253,10 +1258,11 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             // btnType is expected to be set before this is called. The REPEAT case passes the
             // feedback count, while the SAVE and PREVSAVE cases pass null. CLOSE and CANCEL leave
             // the factory untouched. A PREVSAVE that is already set is not sent again.
+            Action<string, object> setFactoryProps = _factory != null ? (Action<string, object>)_factory.SetFactoryProps : factory.SetFactoryProps;
             if (btnType == BUTTON_TYPE.REPEAT)
             {
                 //リピート
-                _factory.SetFactoryProps(BUTTON_TYPE.REPEAT.ToString(), _fbNum);
+                setFactoryProps(BUTTON_TYPE.REPEAT.ToString(), _fbNum);
             }
             else if (btnType == BUTTON_TYPE.CLOSE)
             {
@@ -1272,12 +1278,12 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                     // SAVE. btnType is rewritten as well, so later calls take the skip branch and
                     // do not send it a second time.
                     btnType = BUTTON_TYPE.PREVSAVE;
-                    _factory.SetFactoryProps(BUTTON_TYPE.PREVSAVE.ToString(), null);
+                    setFactoryProps(BUTTON_TYPE.PREVSAVE.ToString(), null);
                 }
                 else
                 {
                     btnType = BUTTON_TYPE.SAVE;
-                    _factory.SetFactoryProps(BUTTON_TYPE.SAVE.ToString(), null);
+                    setFactoryProps(BUTTON_TYPE.SAVE.ToString(), null);
                 }
             }
         }
@@ -1298,7 +1304,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
             _fbNum++;
             btnType = BUTTON_TYPE.REPEAT;
             //ダイアログの非表示
-            _factory.DialogView.CloseDialog();
+            (_factory != null ? _factory.DialogView : factory.DialogView).CloseDialog();
         }
 
 
