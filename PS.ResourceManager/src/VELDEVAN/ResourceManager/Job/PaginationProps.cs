@@ -417,10 +417,9 @@ namespace VELDEVAN.ResourceManager.Job
                     }
 
                     dialogView.Show(false);
-                    // CancelOpening runs only on success here. If init fails, the opening state is
-                    // not cleared.
-                    CancelOpening();
                 }
+                // Opening state is cleared whether or not the dialog was shown.
+                CancelOpening();
             });
         }
 
