@@ -299,8 +299,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
        /// </summary>
        /// <param name="distDict">変更するプロパティのProperty Dictionary</param>
        /// <param name="orgDict">変更する対象の登録済みProperty Dictionary</param>
-       /// <returns>結果(true:成功、false:失敗)</returns>
-       public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+       /// <param name="completed">結果(true:成功、false:失敗)</param>
+       public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
        {
            bool bRet = true;
            
@@ -319,17 +319,19 @@ namespace VELDEVAN.ResourceManager.Job.Models
                ServiceLocator.Job.EditJobResourceList((int)eJobId, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, orgDict, dict, false
                                                     , SystemConfiguration.Current.ClientUniqueID, (PropDict result) =>
                    {
-                       // The result is set inside the callback; the method returns bRet right
-                       // after starting the call, so it returns true unless the callback already
-                       // ran synchronously.
+                       // The result is reported only once the server has answered.
                        bRet = result.Get<bool>("bResult");
                        nRet = result.Get<int>("nDetail");
                        // The list is reloaded after the server reply so the edited item is shown
                        // and reselected by name.
                        JobResourceListRefresh((string)null);
+                       completed(bRet);
                    });
            }
-           return bRet;
+           else
+           {
+               completed(bRet);
+           }
        }
         #endregion
 
