@@ -438,7 +438,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
 
         /// <summary>Job Resource List 편집(추가, 수정, 삭제)</summary>
 
-        public bool EditJobResourceList(VELDEVAN.PrintService.PropDict distDict, PropDict orgDict)
+        public void EditJobResourceList(VELDEVAN.PrintService.PropDict distDict, PropDict orgDict, Action<bool> completed)
         {
             var bRet = true;
             var nRet = 0;
@@ -452,8 +452,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 doMergeProp.Merge(orgDict); // 원본의 값을 가져 옴
                 doMergeProp.Merge(distDict); //갖고온 원복값과 수정된 값을 머지 
 
-                // The result arrives in a callback. bRet is returned straight away, so the caller
-                // sees true unless the callback has already run by then.
+                // The result is reported from the callback, once the server has answered.
                 ServiceLocator.Job.EditJobResourceList((int)SettingCommonModel.JOB_RESOURCE_ID.WATERMARK, ResourceSetInfo.Current.RscSetList.SelectedResourceSet, orgDict, doMergeProp, false, SystemConfiguration.Current.ClientUniqueID, (result) =>
                 {
                     bRet = result.Get<bool>("bResult");
@@ -461,9 +460,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // The list is refreshed after every edit reply, whether it succeeded or
                     // failed.
                     JobResourceListRefresh();
+                    completed(bRet);
                 });
             }
-            return bRet;
+            else
+            {
+                completed(bRet);
+            }
         }
 
 

@@ -382,7 +382,8 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         /// </summary>
         /// <param name="distDict">変更内容</param>
         /// <param name="orgDict">変更前の内容</param>
-        public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+        /// <param name="completed">編集結果通知</param>
+        public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
         {
             bool bRet = true;
             int nType = 6;
@@ -399,11 +400,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     {
                         bRet = result.Get<bool>("bResult");
                         JobResourceListRefresh();
+                        completed(bRet);
                     });
             }
-            // The service call is asynchronous, so this returns before the callback sets bRet. The
-            // result is true unless the callback has already run.
-            return bRet;
+            else
+            {
+                completed(bRet);
+            }
         }
 
         /// <summary>
