@@ -113,9 +113,7 @@ namespace VELDEVAN.ResourceManager.Job.CustomImposer.ViewModels
                             PageSizeChangedEventHandler(pageSizeInfo, new EventArgs());
 
                         }
-                        // The model is set here and then again inside updatePageSize with the same
-                        // value.
-                        Model.SelectedOutputPaperSize = value;
+                        // updatePageSize sets the model, after it has read the previous selection.
                         updatePageSize(value);
                     }
                 }
