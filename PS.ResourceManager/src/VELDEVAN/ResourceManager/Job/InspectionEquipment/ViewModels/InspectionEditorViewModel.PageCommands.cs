@@ -67,11 +67,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             if (InspectionCommon.Current.IsDecodeType(SelectedItem.VariableInspection) && SelectedItem.CodeFormat != null)
             {
                 // For rotations of 90 and 270, the minimum width and length are exchanged while
-                // the decode format's minimum size is computed.
+                // the decode format's minimum size is computed, except for QR and DataMatrix.
                 if (SelectedItem.Rotation == ((int)RotationType.TopToBottom).ToString() ||
                     SelectedItem.Rotation == ((int)RotationType.BottomToTop).ToString())
                 {
-                    if (SelectedItem.CodeFormat != ((int)InspectionCommon.InspectionAreaCodeFormat.DataMatrix).ToString() ||
+                    if (SelectedItem.CodeFormat != ((int)InspectionCommon.InspectionAreaCodeFormat.DataMatrix).ToString() &&
                         SelectedItem.CodeFormat != ((int)InspectionCommon.InspectionAreaCodeFormat.QRCode).ToString())                      
                     {
                         InspectionCommon.Current.isMiniWidthLengthSwap = true;
