@@ -282,7 +282,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             (sender_force, e_force) =>
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                                 {
                                                                                     // After a failed edit the shared selection gets back
                                                                                     // the original name and comment, so the list does
@@ -324,7 +324,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.Yes)
+                                                    if (result_message == AsyncMessageResult.OK)
                                                     {
                                                         completed(bRet);
                                                     }
@@ -357,10 +357,10 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             (sender_force, e_force) =>
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                                // Tests the OK/Cancel answer of the outer dialog and
-                                                                                // not this one, so the YES test here depends on what
-                                                                                // that outer result holds.
-                                                                                if (result_message == AsyncMessageResult.Yes)
+                                                                                // Tests the OK/Cancel answer of the outer dialog, which
+                                                                                // has to be OK to get here, so completed runs whatever
+                                                                                // the OK dialog returns.
+                                                                                if (result_message == AsyncMessageResult.OK)
                                                                                 {
                                                                                     completed(bRet);
                                                                                 }
@@ -374,7 +374,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             (sender_force, e_force) =>
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                                 {
                                                                                     _inspectionLevelModel.JobRscListSelect.JobRecListName = list_src.Get<string>("JobRecListName");
                                                                                     _inspectionLevelModel.JobRscListSelect.JobRecListComment = list_src.Get<string>("JobRecListComment");
@@ -409,7 +409,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.Yes)
+                                                    if (result_message == AsyncMessageResult.OK)
                                                     {
                                                         completed(bRet);
                                                     }
@@ -422,7 +422,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.Yes)
+                                                    if (result_message == AsyncMessageResult.OK)
                                                     {
                                                         _inspectionLevelModel.JobRscListSelect.JobRecListName = list_src.Get<string>("JobRecListName");
                                                         _inspectionLevelModel.JobRscListSelect.JobRecListComment = list_src.Get<string>("JobRecListComment");
@@ -482,7 +482,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.Yes)
+                                    if (result_message == AsyncMessageResult.OK)
                                     {
                                         callback(bRet);
                                     }
@@ -495,7 +495,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.Yes)
+                                    if (result_message == AsyncMessageResult.OK)
                                     {
                                         callback(bRet);
                                     }
@@ -511,7 +511,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.Yes)
+                                    if (result_message == AsyncMessageResult.OK)
                                     {
                                         callback(bRet);
                                     }
@@ -548,7 +548,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -563,7 +563,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -577,7 +577,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -591,7 +591,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -604,7 +604,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                             (sender_force, e_force) =>
                                                             {
                                                                 AsyncMessageResult result_message_force = e_force.result;
-                                                                if (result_message_force == AsyncMessageResult.Yes)
+                                                                if (result_message_force == AsyncMessageResult.OK)
                                                                 {
                                                                     callback(bRet);
                                                                 }
@@ -634,7 +634,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.Yes)
+                                    if (result_message == AsyncMessageResult.OK)
                                     {
                                         callback(bRet);
                                     }
