@@ -238,7 +238,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                     switch (nRet)
                                     {
                                         // Another resource already has the new name. After the
-                                        // user answers YES the edit is sent again with the
+                                        // user answers OK the edit is sent again with the
                                         // overwrite flag set to true. Any other answer completes
                                         // with false.
                                         case (int)PrintErr.PrintErrJobRscAlreadyExisted:
@@ -246,7 +246,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                 (sender, e) =>
                                                 {
                                                     AsyncMessageResult result_message = e.result;
-                                                    if (result_message == AsyncMessageResult.Yes)
+                                                    if (result_message == AsyncMessageResult.OK)
                                                     {
                                                         ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURSE_UPDATE_PARAM, _inspectionLevelItem.JobRecListName);
                                                         // The forced retry can still fail because of a lock
@@ -267,9 +267,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                                                             {
                                                                                 AsyncMessageResult result_message_force = e_force.result;
                                                                                 // This tests the outer name-clash answer, which has
-                                                                                // to be YES to get here. So completed runs whatever
+                                                                                // to be OK to get here. So completed runs whatever
                                                                                 // the OK dialog returns.
-                                                                                if (result_message == AsyncMessageResult.Yes)
+                                                                                if (result_message == AsyncMessageResult.OK)
                                                                                 {
                                                                                     completed(bRet);
                                                                                 }
@@ -521,14 +521,14 @@ namespace VELDEVAN.ResourceManager.Job.Models
                                 list.Get<string>("JobRecListName"));
                             break;
                         case (int)PrintErr.PrintErrJobRscAlreadyExisted:
-                            // Asks before overwriting. On YES the same list is sent again with
+                            // Asks before overwriting. On OK the same list is sent again with
                             // overwrite set to true. On any other answer the callback gets false.
                             AsyncMessage.ShowWarningMessage(
 
                                 (sender, e) =>
                                 {
                                     AsyncMessageResult result_message = e.result;
-                                    if (result_message == AsyncMessageResult.Yes)
+                                    if (result_message == AsyncMessageResult.OK)
                                     {
                                         ConsoleLogGenerator.Current.AddLog(ConsoleLogType.JOB_RESOURSE_CREATE, list.Get<string>("JobRecListName"));
                                         // The errors of the forced retry get their own messages,
