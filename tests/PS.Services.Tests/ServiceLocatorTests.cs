@@ -77,6 +77,18 @@ namespace PS.Services.Tests
         }
 
         [Fact]
+        public void JobMock_InspectionLevels_StayWhenTheResourceSetsAreAskedAgain()
+        {
+            var job = new VELDEVAN.Services.Mocks.JobServiceMock();
+            job.GetJobResourceSetList(2, (sets, ok) => { });
+            job.GetJobResourceSetList(2, (sets, ok) => { });
+
+            PropArray levels = null;
+            job.GetJobResourceList(23, "SYSTEM_DEFAULT", (list, ok, detail) => levels = list);
+            Assert.Equal(10, levels.Length);
+        }
+
+        [Fact]
         public void ErrorServiceImpl_AsksThePrintServiceOverTheClient()
         {
             _service.Errors[3] = new List<string> { "E200" };

@@ -670,9 +670,7 @@
              }
              else
              {
-                 // On a repeat call the field is replaced with a new empty array and that array is
-                 // returned. The earlier list slots are kept.
-                 this.RecSetAry_InspectionLevel = new VELDEVAN.PrintService.PropArray();
+                 // This is a repeat call: the cached set array is returned.
                  returnArray = this.RecSetAry_InspectionLevel;
              }
              return returnArray;
