@@ -89,6 +89,27 @@ namespace PS.Services.Tests
         }
 
         [Fact]
+        public void ResourceSetMock_RenameToATakenName_ReportsDuplicateAndKeepsBothSets()
+        {
+            var mock = new VELDEVAN.Services.Mocks.ResourceSetServiceMock();
+            PropArray sets = null;
+            mock.GetResourceSetList((r, ok) => sets = r.Get<PropArray>("ResourceSetList"));
+            var member1 = (PropDict)sets.item[1];
+            var renamed = new PropDict();
+            foreach (PropKeyValue kv in member1.item)
+                renamed.Add(kv.key, kv.val);
+            renamed.Set("ResourceSetName", "RESOURCESET_MEMBER2");
+
+            PropDict res = null;
+            mock.EditResourceSet(member1, renamed, false, r => res = r);
+            Assert.Equal(-14, res.Get<int>("nDetail"));
+            Assert.Equal("RESOURCESET_MEMBER1", ((PropDict)sets.item[1]).Get<string>("ResourceSetName"));
+
+            mock.EditResourceSet(member1, member1, false, r => res = r);
+            Assert.True(res.Get<bool>("bResult"));
+        }
+
+        [Fact]
         public void ErrorServiceImpl_AsksThePrintServiceOverTheClient()
         {
             _service.Errors[3] = new List<string> { "E200" };

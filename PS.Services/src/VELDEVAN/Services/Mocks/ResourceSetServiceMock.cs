@@ -192,8 +192,8 @@ namespace VELDEVAN.Services.Mocks
 					bNew = false;
 					SetNum = i;
 				}
-				if ( recDistSet.Get<String>("ResourceSetName").Equals( recExist.Get<String>("ResourceSetName") ) ) {
-					bDuplication = false;
+				if ( recDistSet.Get<String>("ResourceSetName").Equals( recExist.Get<String>("ResourceSetName") ) && !recSrcSet.Get<String>("ResourceSetName").Equals( recExist.Get<String>("ResourceSetName") ) ) {
+					bDuplication = true;
 				}
 			}
 
