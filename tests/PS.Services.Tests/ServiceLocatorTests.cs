@@ -89,6 +89,18 @@ namespace PS.Services.Tests
         }
 
         [Fact]
+        public void JobMock_BookletLayoutCopy_IsStoredUnderItsNewName()
+        {
+            var job = new VELDEVAN.Services.Mocks.JobServiceMock();
+            job.GetJobResourceSetList(2, (sets, ok) => { });
+            job.JobResourceListCopy(24, "SYSTEM_DEFAULT", "CustomImposition3", "SYSTEM_DEFAULT", "Copied", false, r => { });
+
+            PropDict copy = null;
+            job.GetSelectJobResourcList(24, "SYSTEM_DEFAULT", "Copied", r => copy = r);
+            Assert.Equal(15, copy.Get<int>("PageNumber"));
+        }
+
+        [Fact]
         public void ResourceSetMock_RenameToATakenName_ReportsDuplicateAndKeepsBothSets()
         {
             var mock = new VELDEVAN.Services.Mocks.ResourceSetServiceMock();

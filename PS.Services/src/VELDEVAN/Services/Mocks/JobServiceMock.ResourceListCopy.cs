@@ -287,23 +287,23 @@ namespace VELDEVAN.Services.Mocks
                     break;
                 // Booklet Layout
                 case (int)ResourceType.CustomImposer:
-                    if (RecSetAry_Normalizer != null)
+                    if (RecSetAry_CustomImposition != null)
                     {
-                        int count = RecSetAry_Normalizer.Length;
+                        int count = RecSetAry_CustomImposition.Length;
                         for (int i = 0; i < count; i++)
                         {
-                            PropDict pdSetData = (PropDict)RecSetAry_Normalizer.item[i];
+                            PropDict pdSetData = (PropDict)RecSetAry_CustomImposition.item[i];
                             if (strSrcSet.Equals(pdSetData.item[0].val)) // JobRecSetName
                             {
-                                int recListCount = RecListAry_Normalizer[i].Length;
+                                int recListCount = RecListAry_CustomImposition[i].Length;
                                 for (int j = 0; j < recListCount; j++)
                                 {
-                                    PropDict pdListData = (PropDict)RecListAry_Normalizer[i].item[j];
+                                    PropDict pdListData = (PropDict)RecListAry_CustomImposition[i].item[j];
                                     if (strSrcList.Equals(pdListData.item[0].val)) // JobRecListName
                                     {
                                         for (int k = 0; k < count; k++)
                                         {
-                                            PropDict pdSetDataNew = (PropDict)RecSetAry_Normalizer.item[k];
+                                            PropDict pdSetDataNew = (PropDict)RecSetAry_CustomImposition.item[k];
                                             if (strDistSet.Equals(pdSetDataNew.item[0].val)) // JobRecSetName
                                             {
                                                 PropDict pdListDataNew = new PropDict();
@@ -327,6 +327,7 @@ namespace VELDEVAN.Services.Mocks
                                                 pdListDataNew.Add("BindOrientation", pdListData.Get<int>("BindOrientation"));
                                                 pdListDataNew.Add("PageNumber", pdListData.Get<int>("PageNumber"));
 
+                                                RecListAry_CustomImposition[k].Add(pdListDataNew);
                                                 break;
                                             }
                                         }
