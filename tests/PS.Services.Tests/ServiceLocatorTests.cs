@@ -101,6 +101,24 @@ namespace PS.Services.Tests
         }
 
         [Fact]
+        public void PrinterMock_RenamingAPaperSize_EditsItInPlace()
+        {
+            var mock = new VELDEVAN.Services.Mocks.PrinterServiceMock();
+            PropArray sizes = null;
+            mock.GetPaperSizeInfoList(0, a => sizes = a);
+            int count = sizes.Length;
+            var source = (PropDict)sizes.item[0];
+            var renamed = new PropDict();
+            foreach (PropKeyValue kv in source.item)
+                renamed.Add(kv.key, kv.val);
+            renamed.Set("PaperSizeName", "Renamed");
+
+            mock.EditPaperSizeList(0, source, renamed, false, r => Assert.True(r.Get<bool>("bResult")));
+            Assert.Equal(count, sizes.Length);
+            Assert.Equal("Renamed", ((PropDict)sizes.item[0]).Get<string>("PaperSizeName"));
+        }
+
+        [Fact]
         public void ResourceSetMock_RenameToATakenName_ReportsDuplicateAndKeepsBothSets()
         {
             var mock = new VELDEVAN.Services.Mocks.ResourceSetServiceMock();

@@ -685,14 +685,19 @@ namespace VELDEVAN.Services.Mocks
 
             bool new_size = true;
             int jj = 0;
+            int src = -1;
             int maxpprlst = PaperSizeAry.Length;
 
             for (int j = 0; j < maxpprlst; j++)
             {
                 PropDict reclst = (PropDict)PaperSizeAry.item[j];
 
-                // Only the destination name is matched. list_src is never read, so an edit that
-                // renames a size adds a new entry and keeps the old one.
+                // The source entry is the one an edit to a name no other size holds replaces, so
+                // a rename keeps its place and leaves no copy under the old name.
+                if (src < 0 && list_src.Get<string>("PaperSizeName").Equals(reclst.Get<string>("PaperSizeName")))
+                {
+                    src = j;
+                }
                 if (list_dist.Get<string>("PaperSizeName").Equals(reclst.Get<string>("PaperSizeName")))
                 {
                     new_size = false;
@@ -722,7 +727,11 @@ namespace VELDEVAN.Services.Mocks
             save.Add<uint>("nPaperSizeDateTime", dummy);
             save.Add<string>("PaperSizeDateTime", dateTime.ToString());
 
-            if (new_size)               //New list adding
+            if (new_size && src >= 0)   //Rename
+            {
+                PaperSizeAry.Set<PropDict>(src, save);
+            }
+            else if (new_size)               //New list adding
             {
                 PaperSizeAry.Add<PropDict>(save);
             }
