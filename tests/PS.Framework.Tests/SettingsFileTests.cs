@@ -42,6 +42,31 @@ namespace PS.Framework.Tests
         }
 
         [Fact]
+        public void FileAccessorReadsBackALongAndAShortInAnArrayWithTheirTypes()
+        {
+            FileAccessor.Initialize(Folder);
+            try
+            {
+                var entry = new PropDict();
+                entry.Add("size", 5000000000L);
+                entry.Add("count", (short)3);
+                var array = new PropArray();
+                array.Add(entry);
+                FileAccessor.Save(ResourceType.Custom, array, FileName);
+
+                object obj;
+                FileAccessor.Load(ResourceType.Custom, out obj, FileName);
+                var loaded = ((PropArray)obj).Get<PropDict>(0);
+                Assert.Equal(5000000000L, loaded.Get<long>("size"));
+                Assert.Equal((short)3, loaded.Get<short>("count"));
+            }
+            finally
+            {
+                FileAccessor.Delete(ResourceType.Custom, FileName);
+            }
+        }
+
+        [Fact]
         public void PortugueseDatesAreDayFirstWithA24HourClock()
         {
             var preference = InternationalPreference.Current;

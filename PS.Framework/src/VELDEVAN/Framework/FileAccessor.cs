@@ -89,18 +89,17 @@ namespace VELDEVAN.Framework {
                                 var pair = str.Split(DELIMITER_PAIR);
                                 if (pair.Length == 3) {
                                     var valueType = Type.GetType(pair[0]);
-                                    // Every signed width is parsed with Int32.Parse and every
-                                    // unsigned width with UInt32.Parse, so a stored Int64 above
-                                    // Int32.MaxValue throws.
+                                    // Every integer width is read back as the type it was
+                                    // saved with.
                                     if (valueType == typeof(Int16) ||
                                          valueType == typeof(Int32) ||
                                          valueType == typeof(Int64)) {
-                                        propDict.Add(pair[1], Int32.Parse(pair[2]));
+                                        propDict.Add(pair[1], Convert.ChangeType(pair[2], valueType));
                                     }
                                     else if (valueType == typeof(UInt16) ||
                                          valueType == typeof(UInt32) ||
                                          valueType == typeof(UInt64)) {
-                                        propDict.Add(pair[1], UInt32.Parse(pair[2]));
+                                        propDict.Add(pair[1], Convert.ChangeType(pair[2], valueType));
                                     }
                                     else if (valueType == typeof(string)) {
                                         propDict.Add(pair[1], pair[2]);
