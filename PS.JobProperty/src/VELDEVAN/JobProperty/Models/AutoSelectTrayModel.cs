@@ -729,9 +729,9 @@ namespace VELDEVAN.JobProperty.Models
                         else
                         {
                             MediaTypeWeight = MediaTypeWeightUI;
-                            // On RP10I, UseDevice is not forced here, because the paper type
-                            // conversion above already set it from the media info.
-                            if (DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.RP10I_PRODUCT)
+                            // On RP10I with a changed paper type, UseDevice is not forced here,
+                            // because the paper type conversion above already set it from the media info.
+                            if (DeviceInfo.Items[0].EngineType != UPRTStructuresEnum.UPD_ENGINE.RP10I_PRODUCT || !_modifiedDict.Contains("PaperTypeUI"))
                             {
                                 MediaTypeUseDevice = (int)COMM_MEDIA_USE_DEVICE.DontUseDevice;
                             }                                                      
