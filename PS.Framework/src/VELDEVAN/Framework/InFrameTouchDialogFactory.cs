@@ -276,6 +276,20 @@ namespace VELDEVAN.Framework
 
             var wrapPanelButton = new WrapPanel();
 
+            // The maximize button acts on the panel that becomes the dialog below.
+            if (HasMaximumButton)
+            {
+                _maximumButton = new GlyphButton()
+                {
+                    Glyph = "Icon_Titlebar_maximize",
+                    Command = MaximumCommand,
+                    CommandParameter = wrapPanelButton,
+                    HorizontalAlignment = HorizontalAlignment.Center,
+                    VerticalAlignment = VerticalAlignment.Center
+                };
+                buttonStackPanel.Children.Add(_maximumButton);
+            }
+
             inFrameDialogGrid.Children.Add(buttonStackPanel);
             Grid.SetRow(buttonStackPanel, 0);
             Grid.SetColumn(buttonStackPanel, 1);
