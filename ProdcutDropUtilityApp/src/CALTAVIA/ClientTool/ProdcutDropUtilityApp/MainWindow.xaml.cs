@@ -79,13 +79,13 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
         }
 
         /// <summary>
-        /// Only the first dropped path is used; a drop of something other than files gives null
-        /// here and list[0] throws.
+        /// Only the first dropped path is used; a drop of something other than files is ignored.
         /// </summary>
         private void Window_Drop(object sender, DragEventArgs e)
         {
             var fileManager = new FileManager(null) ;
             var list = e.Data.GetData(DataFormats.FileDrop) as string[] ;
+            if (list == null) return ;
 
             fileManager.SetFileFullPath( list[0] ) ;
 
