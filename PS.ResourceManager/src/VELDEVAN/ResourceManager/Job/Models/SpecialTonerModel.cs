@@ -403,12 +403,12 @@ namespace VELDEVAN.ResourceManager.Job.Models
 			OnPropertyChanged("IsBtnRscLoad");
 		}
 
-		public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+		public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
 		{
 			bool bRet = true;
 			int nJobRecType = 7;
 			int nRet = 0;
-			// An empty change set sends nothing to the server and returns true.
+			// An empty change set sends nothing to the server and reports true.
 			if (distDict.Length != 0)
 			{
 				PropDict editPropDict = new PropDict();
@@ -428,11 +428,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
 					 bRet = result.Get<bool>("bResult");
 					 nRet = result.Get<int>("nDetail");
 					 JobResourceListRefresh();
+					 completed(bRet);
 				 });
 			}
-			// The server call reports back through a callback, so the returned value is the one
-			// set before the call (true) unless that callback has already run; nRet is never read.
-			return bRet;
+			else
+			{
+				completed(bRet);
+			}
 		}
 
 		public void GetJobResource(Action<SpecialTonerItemModel, bool> props)

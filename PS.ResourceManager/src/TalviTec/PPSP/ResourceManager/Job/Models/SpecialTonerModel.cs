@@ -392,13 +392,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         }
 
 
-        public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+        public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
         {
             bool bRet = true;
             int iJobType = 7;
             int nRet = 0;//エラー番号取得用
 
-            // An empty change dictionary sends nothing and returns true.
+            // An empty change dictionary sends nothing and reports true.
             if (distDict.Length != 0)
             {
                 PropDict sendDict = new PropDict();
@@ -420,11 +420,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                             bRet = result.Get<bool>("bResult");
                             nRet = result.Get<int>("nDetail");
                             JobResourceListRefresh(null);
+                            completed(bRet);
                         });
             }
-            // The service call completes through a callback, so this value is usually still the
-            // initial true. Its result is seen only through the list refresh run in the callback.
-            return bRet;
+            else
+            {
+                completed(bRet);
+            }
         }
 
         public void GetJobResource(Action<SpecialTonerItemModel, bool> props)
