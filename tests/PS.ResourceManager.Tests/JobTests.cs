@@ -111,6 +111,23 @@ namespace PS.ResourceManager.Tests
         }
 
         [Fact]
+        public void MarkUsedStateFromTheManagersOwnSlotsKeepsTheirNames()
+        {
+            var slot = new PropDict();
+            slot.Add("UserMark", true);
+            slot.Add("UserMarkFile", "Logo");
+            var slots = new PropArray();
+            slots.Add(slot);
+            var manager = new UserMarkFileManager("");
+            manager.Initialize(slots);
+            manager.GetMarkFileList = null;
+
+            manager.UpdateMarkUsedState();
+
+            Assert.Equal("Logo", manager.GetResourceName(1));
+        }
+
+        [Fact]
         public void PaperSizeLookupOfCustomFindsAUserSizeNamedAsTheFixedCustom()
         {
             // a user-defined size named Custom, then the fixed Custom entry that the lists end with

@@ -211,7 +211,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void UpdateMarkUsedState()
         {
-            var markList = this.GetMarkFileList();
+            var markList = this.GetMarkFileList().ToList();
             this.UpdateUsedState(markList);
         }
 
