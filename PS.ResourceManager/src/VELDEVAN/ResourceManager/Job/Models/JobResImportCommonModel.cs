@@ -236,8 +236,8 @@ namespace VELDEVAN.ResourceManager.Job.Models
                 else
                 {
                     // The name is cut at the last dot. For example, "logo.v2.frm" gives "logo.v2".
-                    // Each file name must contain a dot for this to work.
-                    resName = file.Substring(0, file.LastIndexOf('.'));// FileName without extension
+                    // A file name without a dot is taken whole.
+                    resName = file.LastIndexOf('.') < 0 ? file : file.Substring(0, file.LastIndexOf('.'));// FileName without extension
                 }
                 // Length check
                 validator.ValidateStringLength(resName, 48,"jobRscName_length_invalid");
@@ -471,7 +471,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
             else
             {
-                resName = _fileNames[0].Substring(0, _fileNames[0].LastIndexOf('.'));// FileName without extension
+                resName = _fileNames[0].LastIndexOf('.') < 0 ? _fileNames[0] : _fileNames[0].Substring(0, _fileNames[0].LastIndexOf('.'));// FileName without extension
             }
 
             // Do not start new import if cancellation is in progress
@@ -1016,7 +1016,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
             }
             else
             {
-                resName = _fileNames[0].Substring(0, _fileNames[0].LastIndexOf('.'));// FileName without extension
+                resName = _fileNames[0].LastIndexOf('.') < 0 ? _fileNames[0] : _fileNames[0].Substring(0, _fileNames[0].LastIndexOf('.'));// FileName without extension
             }
             // Do not start new import if cancellation is in progress
             if (_jobresProgressFactory != null && _jobresProgressFactory.Canceled)
