@@ -145,7 +145,7 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// </summary>
         public void ShowNewDialog()
         {
-            // _newedit is never assigned in the code shown.
+            _newedit = new IPDSNewEditFactory(this);
             _newedit.ShowDialog();
         }
 
