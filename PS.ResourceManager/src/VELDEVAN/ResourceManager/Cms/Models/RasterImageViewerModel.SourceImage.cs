@@ -702,7 +702,7 @@ namespace VELDEVAN.ResourceManager.Cms.Models
                             if (this.IsTextUserAdjustOverwrite)
                             {
                                 //文字属性　上書き：指定行、（指定ページ、指定属性）の位置補正する
-                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.Page.Equals(this.PageNo.ToString()) && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
+                                editPointDataList = this.ColorAdjustmentData.Where(cad => cad.PointNum == key && cad.Page.Equals(this.PageNo.ToString()) && cad.Attribute.Equals(ApplicationStrings.RasterImageViewer_Color_PixlInformation_Text)).ToList<ColorAdjustmentItemModel>();
                             }
                             else
                             {
