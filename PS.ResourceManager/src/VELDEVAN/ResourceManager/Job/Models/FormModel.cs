@@ -453,9 +453,9 @@ namespace VELDEVAN.ResourceManager.Job.Models
         /// <summary>
         /// Sends the original record and a merged copy to the server; keys in distDict override
         /// those in orgDict because it is merged second. An empty distDict sends nothing and
-        /// returns true.
+        /// reports true; otherwise completed gets the server's result once it answers.
         /// </summary>
-        public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+        public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
         {
             bool bRet = true;
             int JobRecType = 9;
@@ -474,10 +474,13 @@ namespace VELDEVAN.ResourceManager.Job.Models
                     // The list is reloaded after every server answer, so the view shows the
                     // server's state whether the edit succeeded or not.
                     this.JobResourceListRefresh();
+                    completed(bRet);
                 });
             }
-
-            return bRet;
+            else
+            {
+                completed(bRet);
+            }
         }
 
         /// <summary>

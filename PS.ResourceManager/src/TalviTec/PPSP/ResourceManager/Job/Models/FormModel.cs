@@ -417,15 +417,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
         /// <summary>
         /// ジョブ資源一覧の編集
         /// </summary>
-        public bool EditJobResourceList(PropDict distDict, PropDict orgDict)
+        public void EditJobResourceList(PropDict distDict, PropDict orgDict, Action<bool> completed)
         {
-            // The service call completes asynchronously, so bRet is usually returned before the
-            // callback sets it, and true is returned even if the edit fails.
             bool bRet = true;
             int  jobRscType = 9;
             int  nRet = 0;
 
-            // An empty change set sends nothing to the server and returns true.
+            // An empty change set sends nothing to the server and reports true.
             if (distDict.Length > 0)
             {
                 PropDict merge = new PropDict();
@@ -440,10 +438,13 @@ namespace TalviTec.PPSP.ResourceManager.Job.Models
                     bRet = result.Get<bool>("bResult");
                     nRet = result.Get<int>("nDetail");
                     JobResourceListRefresh();
+                    completed(bRet);
                 });
             }
-
-            return bRet;
+            else
+            {
+                completed(bRet);
+            }
         }
         #endregion
 
