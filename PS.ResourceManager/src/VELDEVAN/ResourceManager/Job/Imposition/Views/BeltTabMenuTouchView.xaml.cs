@@ -48,8 +48,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
 
         /// <summary>
         /// Divides the control's width evenly among the visible tabs, e.g. 600 wide with 4 visible
-        /// gives 150 each. Hidden tabs get the same width too. With no visible tabs the division is
-        /// by zero and the cast result is undefined.
+        /// gives 150 each. Hidden tabs get the same width too. With no visible tabs the widths stay
+        /// as they are.
         /// </summary>
         private void TabWidthCheck(System.Windows.Controls.TabControl ctrl)
         {
@@ -62,6 +62,8 @@ namespace VELDEVAN.ResourceManager.Job.Imposition.Views
                     visItemCnt++;
                 }
             }
+            if (visItemCnt == 0)
+                return;
             int splitWidth = (int)( ctrl.ActualWidth / visItemCnt );
             for (int i = 0; i < itemCount; i++)
             {
