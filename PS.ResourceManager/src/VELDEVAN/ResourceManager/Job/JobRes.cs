@@ -715,6 +715,8 @@ namespace VELDEVAN.ResourceManager.Job
                 // Close-time errors are only logged, so closing never throws.
                 Logger.Debug(ex.StackTrace);
             }
+            // The closed frame is dropped, so the next Show builds its own view.
+            dialogView = null;
         }
         //add end (22008 improvements for paple driver)
     }
