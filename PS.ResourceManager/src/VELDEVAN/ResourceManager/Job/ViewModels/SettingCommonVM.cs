@@ -39,6 +39,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
 		private Visibility _isNewVisibleMode = Visibility.Collapsed;
 
+		private System.ComponentModel.PropertyChangedEventHandler _logonStateChanged;
+
 		public SettingCommonVM(SettingCommonModel model)
 			: base(model)
 		{
@@ -47,8 +49,9 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			// The visibility getters below read the logged-on user's rights at the moment they are
 			// called. When the logon state changes, every rights-dependent property is re-raised
 			// so that bound buttons re-query. A new rights-based property must be added to this
-			// list, or it keeps showing the previous user's state.
-			SystemState.LogonState.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(delegate(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+			// list, or it keeps showing the previous user's state. OnClosed removes this handler and
+			// the one below.
+			SystemState.LogonState.PropertyChanged += _logonStateChanged = new System.ComponentModel.PropertyChangedEventHandler(delegate(object sender, System.ComponentModel.PropertyChangedEventArgs e)
 				{
 					OnPropertyChanged("IsNewVisibleMode");
 					OnPropertyChanged("IsEditVisibleMode");
@@ -280,6 +283,17 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 			// Another view signals a change to the expanded state through the "RscPropExpand"
 			// event. This re-raises ResourceExpanded, so the stored setting is read again.
 			OnPropertyChanged("ResourceExpanded");
+		}
+
+		/// <summary>
+		/// Once the dialog showing this view model has closed, the logon state and the event
+		/// service no longer hold it.
+		/// </summary>
+		public override void OnClosed()
+		{
+			base.OnClosed();
+			SystemState.LogonState.PropertyChanged -= _logonStateChanged;
+			ServiceLocator.Event.RemoveEventHandler("RscPropExpand", RscPropExpand);
 		}
 
 		private ICommand _newCmd;
