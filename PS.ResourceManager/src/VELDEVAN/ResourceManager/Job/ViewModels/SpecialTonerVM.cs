@@ -218,8 +218,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
       };
 
       // Reapplies the single selected grid row as the current entry when preview is toggled; with
-      // zero or several rows selected it does nothing.
-      JobInfo.Current.EnablePreviewChanged += new EventHandler((s, e) =>
+      // zero or several rows selected it does nothing. OnClosed removes it again.
+      JobInfo.Current.EnablePreviewChanged += _enablePreviewChanged = new EventHandler((s, e) =>
       {
         if (JobRscListSelectedCount == 1)
           JobRscListSelect = JobRscListSelectedItems[0] as SpecialTonerItemModel;
@@ -228,6 +228,15 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
     public FilteredCollection<SpecialTonerItemModel> FilteredList { get; private set; }
     #region <<SettingCommonVM>>
+
+    /// <summary>
+    /// Once the dialog has closed, the job info no longer holds this view model.
+    /// </summary>
+    public override void OnClosed()
+    {
+      base.OnClosed();
+      JobInfo.Current.EnablePreviewChanged -= _enablePreviewChanged;
+    }
 
     /// <summary>
     /// Setting the keyword re-runs FilterAction on the filtered list.
@@ -306,6 +315,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
     }
 
     private SpecialTonerProps propDlg = null;
+    private EventHandler _enablePreviewChanged;
     private SpecialTonerModel _SpTonerModel = null;
     private string _KeyName = "SpecialTonerView";
 
