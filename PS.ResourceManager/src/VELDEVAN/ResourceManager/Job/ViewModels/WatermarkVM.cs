@@ -29,6 +29,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         #region プロパティ情報
         private WatermarkProps propDlg;
         private WatermarkModel _waterModel;
+        private EventHandler _enablePreviewChanged;
 
 		private string _KeyName = "WatermarkView";
         #endregion
@@ -242,9 +243,9 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                                 != -1;
                 };
 
-            // Subscribes to a singleton, so this view model stays referenced for as long as
-            // JobInfo lives.
-            VELDEVAN.Framework.Job.JobInfo.Current.EnablePreviewChanged += (s, e) =>
+            // Subscribes to a singleton, so this view model stays referenced until OnClosed
+            // removes the handler.
+            VELDEVAN.Framework.Job.JobInfo.Current.EnablePreviewChanged += _enablePreviewChanged = (s, e) =>
                 {
                     // The selection is reassigned only when exactly one row is selected, so the
                     // preview follows a single item.
@@ -267,6 +268,15 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         public override void SetSearchKeyword(string keyword)
         {
             this.FilteredList.SearchKeyword = keyword;
+        }
+
+        /// <summary>
+        /// Once the dialog has closed, the job info no longer holds this view model.
+        /// </summary>
+        public override void OnClosed()
+        {
+            base.OnClosed();
+            VELDEVAN.Framework.Job.JobInfo.Current.EnablePreviewChanged -= _enablePreviewChanged;
         }
 
         /// <summary> 新規ボタン押下時の動作処理 </summary>
