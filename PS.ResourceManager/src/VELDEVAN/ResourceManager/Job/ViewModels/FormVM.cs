@@ -26,6 +26,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         private FormProps propDlg;
 		 private VELDEVAN.ResourceManager.Job.Models.FormModel _formModel;
         private string _KeyName = "FormView";
+        private System.EventHandler _enablePreviewChanged;
         #endregion
 
 //--VM--
@@ -130,8 +131,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
 
             // When preview enabling changes, the single selected item is reassigned so the item
             // shown in the property view refreshes. With zero or several items selected, nothing
-            // happens.
-            JobInfo.Current.EnablePreviewChanged +=(s, e) =>
+            // happens. OnClosed removes it again.
+            JobInfo.Current.EnablePreviewChanged += _enablePreviewChanged = (s, e) =>
             {
                 //- プロパティー表示中の項目も更新行う
                 if (JobRscListSelectedCount == 1)
@@ -153,6 +154,15 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         public override void SetSearchKeyword(string keyword)
         {
             FilteredList.SearchKeyword = keyword;
+        }
+
+        /// <summary>
+        /// Once the dialog has closed, the job info no longer holds this view model.
+        /// </summary>
+        public override void OnClosed()
+        {
+            base.OnClosed();
+            JobInfo.Current.EnablePreviewChanged -= _enablePreviewChanged;
         }
         #endregion
 
