@@ -46,6 +46,7 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         #endregion
 
         private string _KeyName = "InspectionEquipmentView";
+        private EventHandler _enablePreviewChanged;
         #endregion
 
         #region Constructor
@@ -112,8 +113,8 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
                     || item.JobRecListComment.IndexOf(kwd, StringComparison.CurrentCultureIgnoreCase) != -1;
 
             // When the preview setting changes, a single selected row is pushed back as the
-            // current selection so dependent views refresh.
-            JobInfo.Current.EnablePreviewChanged += (s, e) =>
+            // current selection so dependent views refresh. OnClosed removes it again.
+            JobInfo.Current.EnablePreviewChanged += _enablePreviewChanged = (s, e) =>
             {
                 if (JobRscListSelectedCount == 1)
                 {
@@ -137,6 +138,15 @@ namespace VELDEVAN.ResourceManager.Job.ViewModels
         public override void SetSearchKeyword(string keyword)
         {
             this.FilteredList.SearchKeyword = keyword;
+        }
+
+        /// <summary>
+        /// Once the dialog has closed, the job info no longer holds this view model.
+        /// </summary>
+        public override void OnClosed()
+        {
+            base.OnClosed();
+            JobInfo.Current.EnablePreviewChanged -= _enablePreviewChanged;
         }
 
         /// <summary>
