@@ -387,8 +387,7 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                     }
                     _restoreFiles.Sort();
                     // When the zip has a version file, it must upload before the first resource
-                    // entry. If that upload fails, nothing further happens and completed is never
-                    // called.
+                    // entry. If that upload fails, the archive is closed and the import fails.
                     if (SysVersionFlg)
                     {
                         var entry = zipArchive.Entries.FirstOrDefault(x => x.Name == SYSVERSION_INI);
@@ -404,6 +403,12 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                     {
                                         zipStream.Close();
                                     }));
+                                }
+                                else
+                                {
+                                    zipStream.Close();
+                                    AsyncMessage.ShowErrorMessageString(null, MessageStrings.resourceset_importerror);
+                                    completed(false);
                                 }
                             }, entry.Length);
                         }
