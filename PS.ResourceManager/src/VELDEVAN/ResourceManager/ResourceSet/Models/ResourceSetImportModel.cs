@@ -310,15 +310,16 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                     return;
                 }
                 bool SysVersionFlg = false;
+                Stream zipStream = null;
                 try
                 {
-                    Stream zipStream = File.Open(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                    zipStream = File.Open(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                     ZipArchive zipArchive = new ZipArchive(zipStream);
 
-                    // An archive with no entries aborts here. The stream is not closed on this
-                    // path.
+                    // An archive with no entries aborts here, and the stream is closed.
                     if ((zipArchive == null) || (zipArchive.Entries.Count() == 0))
                     {
+                        zipStream.Close();
                         Logger.Error("Zip Open Error : {0} ", filePath);
                         AsyncMessage.ShowErrorMessageString(null, MessageStrings.resourceset_importerror);
                         completed(false);
@@ -421,8 +422,11 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         }));
                     }
                 }
-                catch (FileNotFoundException ex)
+                catch (Exception ex)
                 {
+                    // A file that cannot be opened or read as a zip ends here, with its stream
+                    // closed.
+                    zipStream?.Close();
                     Logger.Error("fileOpen Error : {0} : {1}", filePath, ex.Message);
                     AsyncMessage.ShowErrorMessageString(null, MessageStrings.resourceset_importerror);
                     completed(false);
@@ -496,12 +500,14 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                         }
                         else
                         {
+                            Stream zipStream = null;
                             try
                             {
                                 // The zip is reopened for each file because the stream from Apply
                                 // was closed after the first upload. This stream is closed once
-                                // the upload finishes, or if the entry is missing.
-                                Stream zipStream = File.Open(SelectedFolder.FullName + "/" + SelectedFile.Name, System.IO.FileMode.Open, System.IO.FileAccess.Read);
+                                // the upload finishes, or if the entry is missing or the file
+                                // cannot be read.
+                                zipStream = File.Open(SelectedFolder.FullName + "/" + SelectedFile.Name, System.IO.FileMode.Open, System.IO.FileAccess.Read);
                                 ZipArchive zipArchive = new ZipArchive(zipStream);
                                 if (zipArchive != null)
                                 {
@@ -578,8 +584,9 @@ namespace VELDEVAN.ResourceManager.ResourceSet.Models
                                     });
                                 }
                             }
-                            catch (FileNotFoundException ex)
+                            catch (Exception ex)
                             {
+                                zipStream?.Close();
                                 Logger.Error("fileOpen Error : {0} : {1}", SelectedFolder.FullName + "/" + SelectedFile.Name, ex.Message);
                                 ServiceLocator.SystemSetting.CancelRestore(endResult =>
                                 {
