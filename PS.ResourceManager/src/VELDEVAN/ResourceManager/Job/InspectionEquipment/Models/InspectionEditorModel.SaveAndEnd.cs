@@ -34,7 +34,8 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
         {
             // Each call handles one report number and then recurses from the SetJobProps callback,
             // so members are saved one at a time, in order. completeCallback(Success) is reached
-            // only once the enumerator is exhausted.
+            // only once the enumerator is exhausted; a failed SetJobProps ends the chain with its
+            // result.
             if (enumerator.MoveNext())
             {
                 // listCount is passed by value, so each recursion level sees a count one lower
@@ -77,6 +78,11 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                             0,
                             (pcResult) =>
                             {
+                                if (pcResult != JobPropServiceResult.OK)
+                                {
+                                    completeCallback(pcResult);
+                                    return;
+                                }
                                 SaveJointJobPropsStart(enumerator, completeCallback, listCount);
                             });
                     }
@@ -171,7 +177,7 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.Models
                         0,
                         (pcResult) =>
                         {
-                            saveResult(JobPropServiceResult.OK);
+                            saveResult(pcResult);
                         }
                     );
                 }
