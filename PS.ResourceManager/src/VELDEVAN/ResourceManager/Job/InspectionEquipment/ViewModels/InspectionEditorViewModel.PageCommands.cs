@@ -313,10 +313,10 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                     IsPageMoveShowMsg = false;
                 }
                 // Cancel comes from two sources: the user declining the missing-curve question
-                // (IsCancelExecuteFlg) or the progress dialog's cancel button. Either way the
-                // page, report position and pattern roll back to their values from before the
-                // move.
-                if (IsCancelExecuteFlg || _model.PageMoveProgressStatus == PageMoveProgressCancel)
+                // (IsCancelExecuteFlg) or the progress dialog's cancel button. Either way, and
+                // when the new page failed to load, the page, report position and pattern roll
+                // back to their values from before the move.
+                if (!result || IsCancelExecuteFlg || _model.PageMoveProgressStatus == PageMoveProgressCancel)
                 {
                     //前のページに戻します。
                     PageNo = temppage;
@@ -402,9 +402,13 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
                 {
                     if (result)
                     {
-                        // The callback is invoked only on success. A false result from
-                        // GetDlpInfoData leaves completed uncalled here.
                         post_Click_when_IS_SET_CMYK_PROFILE_Success(completed, pageNum);
+                    }
+                    else
+                    {
+                        IEPageCursor = Cursors.Arrow;
+                        SetPageButtonCommand();
+                        completed.Invoke(false);
                     }
                 });
             }
@@ -412,11 +416,16 @@ namespace VELDEVAN.ResourceManager.Job.InspectionEquipment.ViewModels
             {
                 PageReload(result =>
                 {
-                    // completed runs only on a successful reload, so the rollback in
-                    // CheckUserAdjust is not reached on failure.
+                    // A failed reload reports false, so CheckUserAdjust rolls the move back.
                     if (result)
                     {
                         post_PageReload_Success(completed, PageNo);
+                    }
+                    else
+                    {
+                        IEPageCursor = Cursors.Arrow;
+                        SetPageButtonCommand();
+                        completed.Invoke(false);
                     }
                 });
             }
