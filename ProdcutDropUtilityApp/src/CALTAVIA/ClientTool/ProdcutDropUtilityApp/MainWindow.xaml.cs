@@ -64,15 +64,21 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             app.SetApplicationMode(standaloneMode);
 
             if (standaloneMode == false) {
-                // UriBuilder takes the host as typed; int.Parse throws FormatException on an empty
-                // or non-numeric port and OverflowException past Int32, neither caught here. A
-                // port outside 0-65535 makes UriBuilder throw.
-                var uriBuilder = new UriBuilder(Uri.UriSchemeHttp, serverAddrTextBox.Text, int.Parse(portTextBox.Text));
+                // UriBuilder takes the host as typed; an empty, non-numeric or out-of-range port, or
+                // a host it can't take, shows the invalid-address message and starts no connection.
+                try {
+                    var uriBuilder = new UriBuilder(Uri.UriSchemeHttp, serverAddrTextBox.Text, int.Parse(portTextBox.Text));
 
-                var uri = uriBuilder.Uri;
-                Logger.Info("[URI] : {0}", uri.AbsoluteUri);
+                    var uri = uriBuilder.Uri;
+                    Logger.Info("[URI] : {0}", uri.AbsoluteUri);
 
-                ServiceBase.SetServerAddress(uri);
+                    ServiceBase.SetServerAddress(uri);
+                }
+                catch (Exception addrEx) when (addrEx is FormatException || addrEx is OverflowException || addrEx is ArgumentOutOfRangeException) {
+                    Logger.Error(addrEx.Message);
+                    AsyncMessage.ShowErrorMessageTopMost(null, "PrinterDriverApplication_ipAddress_invalid_msg");
+                    return;
+                }
             }
 
             app.StartServerConnection(TemplateTextBox.Text);
@@ -105,7 +111,17 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
 
                 m_Logger.LogWrite("{0} strUri={1}", MethodBase.GetCurrentMethod().Name, strUri);
 
-                var uri = new Uri( strUri );
+                Uri uri;
+                try {
+                    uri = new Uri( strUri );
+                }
+                catch (UriFormatException uriEx) {
+                    // An address or port that makes no URI shows the invalid-address message and
+                    // starts no connection.
+                    m_Logger.LogWrite("{0} {1}", MethodBase.GetCurrentMethod().Name, uriEx.Message);
+                    AsyncMessage.ShowErrorMessageTopMost(null, "PrinterDriverApplication_ipAddress_invalid_msg");
+                    return;
+                }
 
                 m_Logger.LogWrite("{0} uri={1}", MethodBase.GetCurrentMethod().Name, uri );
 
@@ -128,14 +144,14 @@ namespace CALTAVIA.ClientTool.ProdcutDropUtilityApp
             currentApp.SetApplicationMode(isStandalone);
 
             if (!isStandalone) {
-                // Only UriFormatException is caught; a port that fails int.Parse still propagates.
+                // A port that fails int.Parse or is out of range is taken as an invalid address too.
                 try {
                     var builder = new UriBuilder(Uri.UriSchemeHttp, serverAddrTextBox.Text, int.Parse(portTextBox.Text));
                     var serverUri = builder.Uri;
                     Logger.Info("[URI] : {0}", serverUri.AbsoluteUri);
                     ServiceBase.SetServerAddress(serverUri);
                 }
-                catch (UriFormatException uriEx) {
+                catch (Exception uriEx) when (uriEx is FormatException || uriEx is OverflowException || uriEx is ArgumentOutOfRangeException) {
                     Logger.Error(uriEx.Message);
                     // Closes the main window after the error message only when running out of
                     // browser.
