@@ -27,7 +27,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
         public EditMarkItemFactory(MarkItemModel mark, EditMarkItemParameter parameter)
         {
             Title = ApplicationStrings.Imposition_editmark_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             // Touch input gets a larger dialog so the controls are easier to hit with a finger.
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.FINGER)
             {
@@ -79,7 +79,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
             _pageItem = page;
             _callback = callback;
             Title = ApplicationStrings.Imposition_editpage_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             // These are the default sizes; the touch branch below widens the dialog only.
             Width = 280;
             Height = 300;
@@ -124,7 +124,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
         public AddMarkItemFactory(EditMarkItemParameter parameter)
         {
             Title = ApplicationStrings.Imposition_addmark_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             _parameter = parameter;
         }
 
@@ -156,7 +156,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
         public AddPageItemFactory(AddPageItemParameter parameter)
         {
             Title = ApplicationStrings.Imposition_addpage_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             _parameter = parameter;
         }
 
@@ -198,7 +198,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
         public EditPageItemFactory(PageItemModel pageItem, EditPageItemParameter parameter)
         {
             Title = ApplicationStrings.Imposition_editpage_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.FINGER)
             {
                 Width = 800;
@@ -249,7 +249,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
         public EditPrintableAreaFactory(EditPrintableAreaParameter parameter)
         {
             Title = ApplicationStrings.Imposition_printable_area_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             if (SystemConfiguration.Current.PointingDevice == PointingDeviceType.FINGER)
             {
                 Width = 580;

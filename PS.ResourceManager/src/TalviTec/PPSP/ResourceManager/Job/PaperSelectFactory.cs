@@ -17,7 +17,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
             Width = 800;
             Height = 600;
             Title = ApplicationStrings.Imposition_SelectPaper_title;
-            Buttons = ErrorDialogButtons.INFORMATION;
+            Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
         }
 
         #region DialogFactory members

@@ -21,7 +21,7 @@ namespace TalviTec.PPSP.ResourceManager.Job
             this.Execute = execute;
 
             this.Title = ApplicationStrings.Mark_UserMark_Title;
-            this.Buttons = ErrorDialogButtons.INFORMATION;
+            this.Buttons = (int)TalviTec.PPSP.Framework.Views.DialogViewButtons.OKCancel;
             this.Width = 800;
             this.Height = 600;
         }
