@@ -90,7 +90,7 @@ namespace VELDEVAN.ResourceManager.Cms
             }
             _type = type;
 
-            // Close and Yes are combined flags; the dialog shows both buttons.
+            // Close and OK are combined flags; the dialog shows both buttons.
             this.Buttons = DialogButtons.Close | DialogButtons.OK;
             _registColorDevice = registColorDevice;
         }
